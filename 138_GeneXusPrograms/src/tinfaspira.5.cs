@@ -1,0 +1,640 @@
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Http;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.WebControls;
+using GeneXus.Http.Client ;
+using GeneXus.Programs;
+using GeneXus.Storage ;
+using System.Web ;
+
+namespace GeneXus.Programs {
+public partial class tinfaspira : GXDataArea , System.Web.SessionState.IRequiresSessionState
+{
+   #region ServerEvents
+   /// <summary>
+   /// Copies field values into the Z-prefixed set that the page description says serves as the
+   /// stored-record snapshot for change detection on save. The GX_JID value selects the source and
+   /// the set of fields: 20 and 0 give one behaviour, -20 another, and any other value leaves every
+   /// Z field untouched.
+   /// </summary>
+   protected void ZM8843( short GX_JID )
+   {
+      // Codes 20 and 0 refresh the same fields, so a call with either value has the same effect.
+      // Z403AptConAsp, Z508AptObsApt and the name and description fields such as Z75DptoNom are
+      // not written here; they keep whatever they held before the call.
+      if ( ( GX_JID == 20 ) || ( GX_JID == 0 ) )
+      {
+         // Outside insert mode the snapshot is taken from the fetched row rather than from the
+         // editable A fields. Any edits already made to the A fields are therefore not copied, so
+         // a later comparison can still see them as changes.
+         if ( ! IsIns( )  )
+         {
+            // Every value is read from element [0] of its T008811 buffer. The buffers must hold a
+            // row before this runs: an empty array throws IndexOutOfRangeException, and a stale
+            // row would leave a snapshot that does not match the record.
+            Z404AptNumDoc = T008811_A404AptNumDoc[0] ;
+            Z405AptTipDoc = T008811_A405AptTipDoc[0] ;
+            Z406AptDocExp = T008811_A406AptDocExp[0] ;
+            Z407AptFecSol = T008811_A407AptFecSol[0] ;
+            Z408AptEstado = T008811_A408AptEstado[0] ;
+            Z409AptPriApe = T008811_A409AptPriApe[0] ;
+            Z410AptSegApe = T008811_A410AptSegApe[0] ;
+            Z411AptNombre = T008811_A411AptNombre[0] ;
+            Z412AptNomCom = T008811_A412AptNomCom[0] ;
+            Z413AptFecNac = T008811_A413AptFecNac[0] ;
+            Z414AptLugNac = T008811_A414AptLugNac[0] ;
+            Z415AptCodAlu = T008811_A415AptCodAlu[0] ;
+            Z417AptSexo = T008811_A417AptSexo[0] ;
+            Z418AptGruSan = T008811_A418AptGruSan[0] ;
+            Z419AptFacRh = T008811_A419AptFacRh[0] ;
+            Z420AptMaiAsp = T008811_A420AptMaiAsp[0] ;
+            Z421AptEstCiv = T008811_A421AptEstCiv[0] ;
+            Z422AptEpsPer = T008811_A422AptEpsPer[0] ;
+            Z424AptLibMil = T008811_A424AptLibMil[0] ;
+            Z425AptNumLib = T008811_A425AptNumLib[0] ;
+            Z426AptLugExp = T008811_A426AptLugExp[0] ;
+            Z427AptNumDis = T008811_A427AptNumDis[0] ;
+            Z428AptDirRes = T008811_A428AptDirRes[0] ;
+            Z429AptTelRes = T008811_A429AptTelRes[0] ;
+            Z430AptLimEnf = T008811_A430AptLimEnf[0] ;
+            Z431AptConApt = T008811_A431AptConApt[0] ;
+            Z432AptLocali = T008811_A432AptLocali[0] ;
+            Z438AptIdePad = T008811_A438AptIdePad[0] ;
+            Z439AptCatPad = T008811_A439AptCatPad[0] ;
+            Z440AptNomPad = T008811_A440AptNomPad[0] ;
+            Z441AptTipDop = T008811_A441AptTipDop[0] ;
+            Z443AptPadAp1 = T008811_A443AptPadAp1[0] ;
+            Z444AptPadAp2 = T008811_A444AptPadAp2[0] ;
+            Z445AptDirPad = T008811_A445AptDirPad[0] ;
+            Z446AptTelPad = T008811_A446AptTelPad[0] ;
+            Z447AptEmpPad = T008811_A447AptEmpPad[0] ;
+            Z448AptNiPadr = T008811_A448AptNiPadr[0] ;
+            Z452AptBarPad = T008811_A452AptBarPad[0] ;
+            Z453AptBarDpa = T008811_A453AptBarDpa[0] ;
+            Z455AptMaiPad = T008811_A455AptMaiPad[0] ;
+            Z456AptIdeMad = T008811_A456AptIdeMad[0] ;
+            Z457AptCatMad = T008811_A457AptCatMad[0] ;
+            Z458AptNomMad = T008811_A458AptNomMad[0] ;
+            Z459AptNadAp1 = T008811_A459AptNadAp1[0] ;
+            Z460AptNadAp2 = T008811_A460AptNadAp2[0] ;
+            Z461AptDirMad = T008811_A461AptDirMad[0] ;
+            Z462AprTelMad = T008811_A462AprTelMad[0] ;
+            Z464AptMaiMad = T008811_A464AptMaiMad[0] ;
+            Z465AptNitMad = T008811_A465AptNitMad[0] ;
+            Z468AptBarMad = T008811_A468AptBarMad[0] ;
+            Z469AptBarDma = T008811_A469AptBarDma[0] ;
+            Z471AptEmpMad = T008811_A471AptEmpMad[0] ;
+            Z472AptTipDom = T008811_A472AptTipDom[0] ;
+            Z473AptCatego = T008811_A473AptCatego[0] ;
+            Z475AptActDes = T008811_A475AptActDes[0] ;
+            Z476AptIdeCol = T008811_A476AptIdeCol[0] ;
+            Z477AptNomCol = T008811_A477AptNomCol[0] ;
+            Z478AptColTip = T008811_A478AptColTip[0] ;
+            Z479AptCalCol = T008811_A479AptCalCol[0] ;
+            Z480AptModCol = T008811_A480AptModCol[0] ;
+            Z481AptResNit = T008811_A481AptResNit[0] ;
+            Z484AptResNom = T008811_A484AptResNom[0] ;
+            Z485AptResAp1 = T008811_A485AptResAp1[0] ;
+            Z486AptResAp2 = T008811_A486AptResAp2[0] ;
+            Z487AptResNem = T008811_A487AptResNem[0] ;
+            Z488AptResNiE = T008811_A488AptResNiE[0] ;
+            Z489AptResAdm = T008811_A489AptResAdm[0] ;
+            Z490AptResDir = T008811_A490AptResDir[0] ;
+            Z491AptResTel = T008811_A491AptResTel[0] ;
+            Z492AptResEst = T008811_A492AptResEst[0] ;
+            Z493AprtResPar = T008811_A493AprtResPar[0] ;
+            Z494AptResFec = T008811_A494AptResFec[0] ;
+            Z496AptResApo = T008811_A496AptResApo[0] ;
+            Z497AptResGas = T008811_A497AptResGas[0] ;
+            Z498AptResTAp = T008811_A498AptResTAp[0] ;
+            Z499AptResOcu = T008811_A499AptResOcu[0] ;
+            Z500AptResSal = T008811_A500AptResSal[0] ;
+            Z501AptResCel = T008811_A501AptResCel[0] ;
+            Z502AptAutori = T008811_A502AptAutori[0] ;
+            Z503AptEstMad = T008811_A503AptEstMad[0] ;
+            Z504AptEstPad = T008811_A504AptEstPad[0] ;
+            Z505AprEstPrn = T008811_A505AprEstPrn[0] ;
+            Z506AptBarCod = T008811_A506AptBarCod[0] ;
+            Z507AptBarDes = T008811_A507AptBarDes[0] ;
+            Z509AptFecRec = T008811_A509AptFecRec[0] ;
+            Z510AptUsuRec = T008811_A510AptUsuRec[0] ;
+            Z511AptFecPad = T008811_A511AptFecPad[0] ;
+            Z512AptFecAlu = T008811_A512AptFecAlu[0] ;
+            Z513ApTHorPad = T008811_A513ApTHorPad[0] ;
+            Z514AptHorAlu = T008811_A514AptHorAlu[0] ;
+            Z515AptVinCul = T008811_A515AptVinCul[0] ;
+            Z516AptObsGen = T008811_A516AptObsGen[0] ;
+            Z517AptUsucre = T008811_A517AptUsucre[0] ;
+            Z518AptFecCre = T008811_A518AptFecCre[0] ;
+            Z519AptFecAdm = T008811_A519AptFecAdm[0] ;
+            Z520AptUsuAdm = T008811_A520AptUsuAdm[0] ;
+            Z521AptCelMad = T008811_A521AptCelMad[0] ;
+            Z522AptCelPad = T008811_A522AptCelPad[0] ;
+            Z523AptEmaPad = T008811_A523AptEmaPad[0] ;
+            Z524AptEmaMad = T008811_A524AptEmaMad[0] ;
+            Z525AptAcaPad = T008811_A525AptAcaPad[0] ;
+            Z526AptAcaMad = T008811_A526AptAcaMad[0] ;
+            Z527AptProPad = T008811_A527AptProPad[0] ;
+            Z528AptProMad = T008811_A528AptProMad[0] ;
+            Z529AptPadCon = T008811_A529AptPadCon[0] ;
+            Z530AptMadCon = T008811_A530AptMadCon[0] ;
+            Z531AptFeNaPa = T008811_A531AptFeNaPa[0] ;
+            Z533AptFeNaMa = T008811_A533AptFeNaMa[0] ;
+            Z535AptLuNaPa = T008811_A535AptLuNaPa[0] ;
+            Z536AptLuNaMa = T008811_A536AptLuNaMa[0] ;
+            Z537AptEstuPa = T008811_A537AptEstuPa[0] ;
+            Z538AptEstuMa = T008811_A538AptEstuMa[0] ;
+            Z539AptMadViv = T008811_A539AptMadViv[0] ;
+            Z540AptPadViv = T008811_A540AptPadViv[0] ;
+            Z541AptRe1TDo = T008811_A541AptRe1TDo[0] ;
+            Z542AptRe1Doc = T008811_A542AptRe1Doc[0] ;
+            Z543AptRe1Ap1 = T008811_A543AptRe1Ap1[0] ;
+            Z544AptRe1Ap2 = T008811_A544AptRe1Ap2[0] ;
+            Z545AptRe1Nom = T008811_A545AptRe1Nom[0] ;
+            Z546AptRe1Par = T008811_A546AptRe1Par[0] ;
+            Z547AptRe1Est = T008811_A547AptRe1Est[0] ;
+            Z548AptRe1Ocu = T008811_A548AptRe1Ocu[0] ;
+            Z549AptRe1Fec = T008811_A549AptRe1Fec[0] ;
+            Z551AptRe1Lug = T008811_A551AptRe1Lug[0] ;
+            Z552AptRe1Cel = T008811_A552AptRe1Cel[0] ;
+            Z553AptRe1Tic = T008811_A553AptRe1Tic[0] ;
+            Z554AptRe2TDo = T008811_A554AptRe2TDo[0] ;
+            Z555AptRe2Doc = T008811_A555AptRe2Doc[0] ;
+            Z556AptRe2Ap1 = T008811_A556AptRe2Ap1[0] ;
+            Z557AptRe2Ap2 = T008811_A557AptRe2Ap2[0] ;
+            Z558AptRe2Nom = T008811_A558AptRe2Nom[0] ;
+            Z559AptRe2Par = T008811_A559AptRe2Par[0] ;
+            Z560AptRe2Est = T008811_A560AptRe2Est[0] ;
+            Z561AptRe2Ocu = T008811_A561AptRe2Ocu[0] ;
+            Z562AptRe2Fec = T008811_A562AptRe2Fec[0] ;
+            Z564AptRe2Lug = T008811_A564AptRe2Lug[0] ;
+            Z565AptRe2Cel = T008811_A565AptRe2Cel[0] ;
+            Z566AptRe2Tic = T008811_A566AptRe2Tic[0] ;
+            Z567AptFamCol = T008811_A567AptFamCol[0] ;
+            Z568AptFa1Nom = T008811_A568AptFa1Nom[0] ;
+            Z569AptFa1Cur = T008811_A569AptFa1Cur[0] ;
+            Z570AptFa1Par = T008811_A570AptFa1Par[0] ;
+            Z571AptFa2Nom = T008811_A571AptFa2Nom[0] ;
+            Z572AptFa2Cur = T008811_A572AptFa2Cur[0] ;
+            Z573AptFa2Par = T008811_A573AptFa2Par[0] ;
+            Z574AptMadOcu = T008811_A574AptMadOcu[0] ;
+            Z575AptMadCar = T008811_A575AptMadCar[0] ;
+            Z576AptMadSal = T008811_A576AptMadSal[0] ;
+            Z577AptMadJef = T008811_A577AptMadJef[0] ;
+            Z578AptMadTVi = T008811_A578AptMadTVi[0] ;
+            Z579AptMadTCo = T008811_A579AptMadTCo[0] ;
+            Z580AptMadDEm = T008811_A580AptMadDEm[0] ;
+            Z581AptMadTEm = T008811_A581AptMadTEm[0] ;
+            Z582AptPadOcu = T008811_A582AptPadOcu[0] ;
+            Z583AptPadCar = T008811_A583AptPadCar[0] ;
+            Z584AptPadSal = T008811_A584AptPadSal[0] ;
+            Z585AptPadJef = T008811_A585AptPadJef[0] ;
+            Z586AptPadTVi = T008811_A586AptPadTVi[0] ;
+            Z587AptPadTCo = T008811_A587AptPadTCo[0] ;
+            Z588AptPadDEm = T008811_A588AptPadDEm[0] ;
+            Z589AptPadTEm = T008811_A589AptPadTEm[0] ;
+            Z590AptTopOpe = T008811_A590AptTopOpe[0] ;
+            Z591AptUCoMov = T008811_A591AptUCoMov[0] ;
+            Z5042AptVivPro = T008811_A5042AptVivPro[0] ;
+            Z5041AptValViv = T008811_A5041AptValViv[0] ;
+            Z5037AptDirViv = T008811_A5037AptDirViv[0] ;
+            Z5040AptValArr = T008811_A5040AptValArr[0] ;
+            Z5038AptNomArr = T008811_A5038AptNomArr[0] ;
+            Z5039AptTelArr = T008811_A5039AptTelArr[0] ;
+            // The foreign code fields from Z74DptoCod onward are snapshotted along with the plain
+            // columns, so a changed department, city or other reference code counts as a change in
+            // the same way as an edited text field.
+            Z74DptoCod = T008811_A74DptoCod[0] ;
+            Z76CiuCod = T008811_A76CiuCod[0] ;
+            Z434AptDepRes = T008811_A434AptDepRes[0] ;
+            Z436AptCiuRes = T008811_A436AptCiuRes[0] ;
+            Z449AptDptPad = T008811_A449AptDptPad[0] ;
+            Z451AptCiuPad = T008811_A451AptCiuPad[0] ;
+            Z463AptDptMad = T008811_A463AptDptMad[0] ;
+            Z467AptCiuMad = T008811_A467AptCiuMad[0] ;
+            // Only the code is stored here. The related description fields, such as Z64PaiNomPai,
+            // are refreshed only by the -20 branch.
+            Z63PaiConPai = T008811_A63PaiConPai[0] ;
+            Z129PeaCodPea = T008811_A129PeaCodPea[0] ;
+            Z474PacCodPac = T008811_A474PacCodPac[0] ;
+            Z133MogCodMog = T008811_A133MogCodMog[0] ;
+            Z482AptResDoc = T008811_A482AptResDoc[0] ;
+         }
+         else
+         {
+            // In insert mode there is no stored row yet, so the snapshot takes the current A
+            // values instead. Right after this the snapshot and the A fields are equal, and only
+            // edits made afterwards differ from it.
+            Z404AptNumDoc = A404AptNumDoc ;
+            Z405AptTipDoc = A405AptTipDoc ;
+            Z406AptDocExp = A406AptDocExp ;
+            Z407AptFecSol = A407AptFecSol ;
+            Z408AptEstado = A408AptEstado ;
+            Z409AptPriApe = A409AptPriApe ;
+            Z410AptSegApe = A410AptSegApe ;
+            Z411AptNombre = A411AptNombre ;
+            Z412AptNomCom = A412AptNomCom ;
+            Z413AptFecNac = A413AptFecNac ;
+            Z414AptLugNac = A414AptLugNac ;
+            Z415AptCodAlu = A415AptCodAlu ;
+            Z417AptSexo = A417AptSexo ;
+            Z418AptGruSan = A418AptGruSan ;
+            Z419AptFacRh = A419AptFacRh ;
+            Z420AptMaiAsp = A420AptMaiAsp ;
+            Z421AptEstCiv = A421AptEstCiv ;
+            Z422AptEpsPer = A422AptEpsPer ;
+            Z424AptLibMil = A424AptLibMil ;
+            Z425AptNumLib = A425AptNumLib ;
+            Z426AptLugExp = A426AptLugExp ;
+            Z427AptNumDis = A427AptNumDis ;
+            Z428AptDirRes = A428AptDirRes ;
+            Z429AptTelRes = A429AptTelRes ;
+            Z430AptLimEnf = A430AptLimEnf ;
+            Z431AptConApt = A431AptConApt ;
+            Z432AptLocali = A432AptLocali ;
+            Z438AptIdePad = A438AptIdePad ;
+            Z439AptCatPad = A439AptCatPad ;
+            Z440AptNomPad = A440AptNomPad ;
+            Z441AptTipDop = A441AptTipDop ;
+            Z443AptPadAp1 = A443AptPadAp1 ;
+            Z444AptPadAp2 = A444AptPadAp2 ;
+            Z445AptDirPad = A445AptDirPad ;
+            Z446AptTelPad = A446AptTelPad ;
+            Z447AptEmpPad = A447AptEmpPad ;
+            Z448AptNiPadr = A448AptNiPadr ;
+            Z452AptBarPad = A452AptBarPad ;
+            Z453AptBarDpa = A453AptBarDpa ;
+            Z455AptMaiPad = A455AptMaiPad ;
+            Z456AptIdeMad = A456AptIdeMad ;
+            Z457AptCatMad = A457AptCatMad ;
+            Z458AptNomMad = A458AptNomMad ;
+            Z459AptNadAp1 = A459AptNadAp1 ;
+            Z460AptNadAp2 = A460AptNadAp2 ;
+            Z461AptDirMad = A461AptDirMad ;
+            Z462AprTelMad = A462AprTelMad ;
+            Z464AptMaiMad = A464AptMaiMad ;
+            Z465AptNitMad = A465AptNitMad ;
+            Z468AptBarMad = A468AptBarMad ;
+            Z469AptBarDma = A469AptBarDma ;
+            Z471AptEmpMad = A471AptEmpMad ;
+            Z472AptTipDom = A472AptTipDom ;
+            Z473AptCatego = A473AptCatego ;
+            Z475AptActDes = A475AptActDes ;
+            Z476AptIdeCol = A476AptIdeCol ;
+            Z477AptNomCol = A477AptNomCol ;
+            Z478AptColTip = A478AptColTip ;
+            Z479AptCalCol = A479AptCalCol ;
+            Z480AptModCol = A480AptModCol ;
+            Z481AptResNit = A481AptResNit ;
+            Z484AptResNom = A484AptResNom ;
+            Z485AptResAp1 = A485AptResAp1 ;
+            Z486AptResAp2 = A486AptResAp2 ;
+            Z487AptResNem = A487AptResNem ;
+            Z488AptResNiE = A488AptResNiE ;
+            Z489AptResAdm = A489AptResAdm ;
+            Z490AptResDir = A490AptResDir ;
+            Z491AptResTel = A491AptResTel ;
+            Z492AptResEst = A492AptResEst ;
+            Z493AprtResPar = A493AprtResPar ;
+            Z494AptResFec = A494AptResFec ;
+            Z496AptResApo = A496AptResApo ;
+            Z497AptResGas = A497AptResGas ;
+            Z498AptResTAp = A498AptResTAp ;
+            Z499AptResOcu = A499AptResOcu ;
+            Z500AptResSal = A500AptResSal ;
+            Z501AptResCel = A501AptResCel ;
+            Z502AptAutori = A502AptAutori ;
+            Z503AptEstMad = A503AptEstMad ;
+            Z504AptEstPad = A504AptEstPad ;
+            Z505AprEstPrn = A505AprEstPrn ;
+            Z506AptBarCod = A506AptBarCod ;
+            Z507AptBarDes = A507AptBarDes ;
+            Z509AptFecRec = A509AptFecRec ;
+            Z510AptUsuRec = A510AptUsuRec ;
+            Z511AptFecPad = A511AptFecPad ;
+            Z512AptFecAlu = A512AptFecAlu ;
+            Z513ApTHorPad = A513ApTHorPad ;
+            Z514AptHorAlu = A514AptHorAlu ;
+            Z515AptVinCul = A515AptVinCul ;
+            Z516AptObsGen = A516AptObsGen ;
+            Z517AptUsucre = A517AptUsucre ;
+            Z518AptFecCre = A518AptFecCre ;
+            Z519AptFecAdm = A519AptFecAdm ;
+            Z520AptUsuAdm = A520AptUsuAdm ;
+            Z521AptCelMad = A521AptCelMad ;
+            Z522AptCelPad = A522AptCelPad ;
+            Z523AptEmaPad = A523AptEmaPad ;
+            Z524AptEmaMad = A524AptEmaMad ;
+            Z525AptAcaPad = A525AptAcaPad ;
+            Z526AptAcaMad = A526AptAcaMad ;
+            Z527AptProPad = A527AptProPad ;
+            Z528AptProMad = A528AptProMad ;
+            Z529AptPadCon = A529AptPadCon ;
+            Z530AptMadCon = A530AptMadCon ;
+            Z531AptFeNaPa = A531AptFeNaPa ;
+            Z533AptFeNaMa = A533AptFeNaMa ;
+            Z535AptLuNaPa = A535AptLuNaPa ;
+            Z536AptLuNaMa = A536AptLuNaMa ;
+            Z537AptEstuPa = A537AptEstuPa ;
+            Z538AptEstuMa = A538AptEstuMa ;
+            Z539AptMadViv = A539AptMadViv ;
+            Z540AptPadViv = A540AptPadViv ;
+            Z541AptRe1TDo = A541AptRe1TDo ;
+            Z542AptRe1Doc = A542AptRe1Doc ;
+            Z543AptRe1Ap1 = A543AptRe1Ap1 ;
+            Z544AptRe1Ap2 = A544AptRe1Ap2 ;
+            Z545AptRe1Nom = A545AptRe1Nom ;
+            Z546AptRe1Par = A546AptRe1Par ;
+            Z547AptRe1Est = A547AptRe1Est ;
+            Z548AptRe1Ocu = A548AptRe1Ocu ;
+            Z549AptRe1Fec = A549AptRe1Fec ;
+            Z551AptRe1Lug = A551AptRe1Lug ;
+            Z552AptRe1Cel = A552AptRe1Cel ;
+            Z553AptRe1Tic = A553AptRe1Tic ;
+            Z554AptRe2TDo = A554AptRe2TDo ;
+            Z555AptRe2Doc = A555AptRe2Doc ;
+            Z556AptRe2Ap1 = A556AptRe2Ap1 ;
+            Z557AptRe2Ap2 = A557AptRe2Ap2 ;
+            Z558AptRe2Nom = A558AptRe2Nom ;
+            Z559AptRe2Par = A559AptRe2Par ;
+            Z560AptRe2Est = A560AptRe2Est ;
+            Z561AptRe2Ocu = A561AptRe2Ocu ;
+            Z562AptRe2Fec = A562AptRe2Fec ;
+            Z564AptRe2Lug = A564AptRe2Lug ;
+            Z565AptRe2Cel = A565AptRe2Cel ;
+            Z566AptRe2Tic = A566AptRe2Tic ;
+            Z567AptFamCol = A567AptFamCol ;
+            Z568AptFa1Nom = A568AptFa1Nom ;
+            Z569AptFa1Cur = A569AptFa1Cur ;
+            Z570AptFa1Par = A570AptFa1Par ;
+            Z571AptFa2Nom = A571AptFa2Nom ;
+            Z572AptFa2Cur = A572AptFa2Cur ;
+            Z573AptFa2Par = A573AptFa2Par ;
+            Z574AptMadOcu = A574AptMadOcu ;
+            Z575AptMadCar = A575AptMadCar ;
+            Z576AptMadSal = A576AptMadSal ;
+            Z577AptMadJef = A577AptMadJef ;
+            Z578AptMadTVi = A578AptMadTVi ;
+            Z579AptMadTCo = A579AptMadTCo ;
+            Z580AptMadDEm = A580AptMadDEm ;
+            Z581AptMadTEm = A581AptMadTEm ;
+            Z582AptPadOcu = A582AptPadOcu ;
+            Z583AptPadCar = A583AptPadCar ;
+            Z584AptPadSal = A584AptPadSal ;
+            Z585AptPadJef = A585AptPadJef ;
+            Z586AptPadTVi = A586AptPadTVi ;
+            Z587AptPadTCo = A587AptPadTCo ;
+            Z588AptPadDEm = A588AptPadDEm ;
+            Z589AptPadTEm = A589AptPadTEm ;
+            Z590AptTopOpe = A590AptTopOpe ;
+            Z591AptUCoMov = A591AptUCoMov ;
+            Z5042AptVivPro = A5042AptVivPro ;
+            Z5041AptValViv = A5041AptValViv ;
+            Z5037AptDirViv = A5037AptDirViv ;
+            Z5040AptValArr = A5040AptValArr ;
+            Z5038AptNomArr = A5038AptNomArr ;
+            Z5039AptTelArr = A5039AptTelArr ;
+            Z74DptoCod = A74DptoCod ;
+            Z76CiuCod = A76CiuCod ;
+            Z434AptDepRes = A434AptDepRes ;
+            Z436AptCiuRes = A436AptCiuRes ;
+            Z449AptDptPad = A449AptDptPad ;
+            Z451AptCiuPad = A451AptCiuPad ;
+            Z463AptDptMad = A463AptDptMad ;
+            Z467AptCiuMad = A467AptCiuMad ;
+            Z63PaiConPai = A63PaiConPai ;
+            Z129PeaCodPea = A129PeaCodPea ;
+            Z474PacCodPac = A474PacCodPac ;
+            Z133MogCodMog = A133MogCodMog ;
+            Z482AptResDoc = A482AptResDoc ;
+         }
+      }
+      // This check is separate from the one above and not an else, so it is evaluated on every
+      // call. Because it tests a different value (-20), a single call can run at most one of the
+      // two blocks.
+      if ( GX_JID == -20 )
+      {
+         // Code -20 always copies from the A fields and never from the T008811 buffers, whatever
+         // the insert mode. The snapshot is then exactly what the A fields hold at call time, so
+         // the A fields must already contain the intended values before the call.
+         Z509AptFecRec = A509AptFecRec ;
+         Z510AptUsuRec = A510AptUsuRec ;
+         Z511AptFecPad = A511AptFecPad ;
+         Z512AptFecAlu = A512AptFecAlu ;
+         Z513ApTHorPad = A513ApTHorPad ;
+         Z514AptHorAlu = A514AptHorAlu ;
+         Z515AptVinCul = A515AptVinCul ;
+         Z516AptObsGen = A516AptObsGen ;
+         Z517AptUsucre = A517AptUsucre ;
+         Z518AptFecCre = A518AptFecCre ;
+         Z519AptFecAdm = A519AptFecAdm ;
+         Z520AptUsuAdm = A520AptUsuAdm ;
+         Z521AptCelMad = A521AptCelMad ;
+         Z522AptCelPad = A522AptCelPad ;
+         Z523AptEmaPad = A523AptEmaPad ;
+         Z524AptEmaMad = A524AptEmaMad ;
+         Z525AptAcaPad = A525AptAcaPad ;
+         Z526AptAcaMad = A526AptAcaMad ;
+         Z527AptProPad = A527AptProPad ;
+         Z528AptProMad = A528AptProMad ;
+         Z529AptPadCon = A529AptPadCon ;
+         Z530AptMadCon = A530AptMadCon ;
+         Z531AptFeNaPa = A531AptFeNaPa ;
+         Z533AptFeNaMa = A533AptFeNaMa ;
+         Z535AptLuNaPa = A535AptLuNaPa ;
+         Z536AptLuNaMa = A536AptLuNaMa ;
+         Z537AptEstuPa = A537AptEstuPa ;
+         Z538AptEstuMa = A538AptEstuMa ;
+         Z539AptMadViv = A539AptMadViv ;
+         Z540AptPadViv = A540AptPadViv ;
+         Z541AptRe1TDo = A541AptRe1TDo ;
+         Z542AptRe1Doc = A542AptRe1Doc ;
+         Z543AptRe1Ap1 = A543AptRe1Ap1 ;
+         Z544AptRe1Ap2 = A544AptRe1Ap2 ;
+         Z545AptRe1Nom = A545AptRe1Nom ;
+         Z546AptRe1Par = A546AptRe1Par ;
+         Z547AptRe1Est = A547AptRe1Est ;
+         Z548AptRe1Ocu = A548AptRe1Ocu ;
+         Z549AptRe1Fec = A549AptRe1Fec ;
+         Z551AptRe1Lug = A551AptRe1Lug ;
+         Z552AptRe1Cel = A552AptRe1Cel ;
+         Z553AptRe1Tic = A553AptRe1Tic ;
+         Z554AptRe2TDo = A554AptRe2TDo ;
+         Z555AptRe2Doc = A555AptRe2Doc ;
+         Z556AptRe2Ap1 = A556AptRe2Ap1 ;
+         Z557AptRe2Ap2 = A557AptRe2Ap2 ;
+         Z558AptRe2Nom = A558AptRe2Nom ;
+         Z559AptRe2Par = A559AptRe2Par ;
+         Z560AptRe2Est = A560AptRe2Est ;
+         Z561AptRe2Ocu = A561AptRe2Ocu ;
+         Z562AptRe2Fec = A562AptRe2Fec ;
+         Z564AptRe2Lug = A564AptRe2Lug ;
+         Z565AptRe2Cel = A565AptRe2Cel ;
+         Z566AptRe2Tic = A566AptRe2Tic ;
+         Z567AptFamCol = A567AptFamCol ;
+         Z568AptFa1Nom = A568AptFa1Nom ;
+         Z569AptFa1Cur = A569AptFa1Cur ;
+         Z570AptFa1Par = A570AptFa1Par ;
+         Z571AptFa2Nom = A571AptFa2Nom ;
+         Z572AptFa2Cur = A572AptFa2Cur ;
+         Z573AptFa2Par = A573AptFa2Par ;
+         Z574AptMadOcu = A574AptMadOcu ;
+         Z575AptMadCar = A575AptMadCar ;
+         Z576AptMadSal = A576AptMadSal ;
+         Z577AptMadJef = A577AptMadJef ;
+         Z578AptMadTVi = A578AptMadTVi ;
+         Z579AptMadTCo = A579AptMadTCo ;
+         Z580AptMadDEm = A580AptMadDEm ;
+         Z581AptMadTEm = A581AptMadTEm ;
+         Z582AptPadOcu = A582AptPadOcu ;
+         Z583AptPadCar = A583AptPadCar ;
+         Z584AptPadSal = A584AptPadSal ;
+         Z585AptPadJef = A585AptPadJef ;
+         Z586AptPadTVi = A586AptPadTVi ;
+         Z587AptPadTCo = A587AptPadTCo ;
+         Z588AptPadDEm = A588AptPadDEm ;
+         Z589AptPadTEm = A589AptPadTEm ;
+         Z590AptTopOpe = A590AptTopOpe ;
+         Z591AptUCoMov = A591AptUCoMov ;
+         Z5042AptVivPro = A5042AptVivPro ;
+         Z5041AptValViv = A5041AptValViv ;
+         Z5037AptDirViv = A5037AptDirViv ;
+         Z5040AptValArr = A5040AptValArr ;
+         Z5038AptNomArr = A5038AptNomArr ;
+         Z5039AptTelArr = A5039AptTelArr ;
+         Z74DptoCod = A74DptoCod ;
+         Z76CiuCod = A76CiuCod ;
+         Z434AptDepRes = A434AptDepRes ;
+         Z436AptCiuRes = A436AptCiuRes ;
+         Z449AptDptPad = A449AptDptPad ;
+         Z451AptCiuPad = A451AptCiuPad ;
+         Z463AptDptMad = A463AptDptMad ;
+         Z467AptCiuMad = A467AptCiuMad ;
+         Z63PaiConPai = A63PaiConPai ;
+         Z129PeaCodPea = A129PeaCodPea ;
+         Z474PacCodPac = A474PacCodPac ;
+         Z133MogCodMog = A133MogCodMog ;
+         Z482AptResDoc = A482AptResDoc ;
+         // Z403AptConAsp is set only in this block, so calls with 20 or 0 never refresh it.
+         Z403AptConAsp = A403AptConAsp ;
+         Z404AptNumDoc = A404AptNumDoc ;
+         Z405AptTipDoc = A405AptTipDoc ;
+         Z406AptDocExp = A406AptDocExp ;
+         Z407AptFecSol = A407AptFecSol ;
+         Z408AptEstado = A408AptEstado ;
+         Z409AptPriApe = A409AptPriApe ;
+         Z410AptSegApe = A410AptSegApe ;
+         Z411AptNombre = A411AptNombre ;
+         Z412AptNomCom = A412AptNomCom ;
+         Z413AptFecNac = A413AptFecNac ;
+         Z414AptLugNac = A414AptLugNac ;
+         Z415AptCodAlu = A415AptCodAlu ;
+         Z417AptSexo = A417AptSexo ;
+         Z418AptGruSan = A418AptGruSan ;
+         Z419AptFacRh = A419AptFacRh ;
+         Z420AptMaiAsp = A420AptMaiAsp ;
+         Z421AptEstCiv = A421AptEstCiv ;
+         Z422AptEpsPer = A422AptEpsPer ;
+         Z424AptLibMil = A424AptLibMil ;
+         Z425AptNumLib = A425AptNumLib ;
+         Z426AptLugExp = A426AptLugExp ;
+         Z427AptNumDis = A427AptNumDis ;
+         Z428AptDirRes = A428AptDirRes ;
+         Z429AptTelRes = A429AptTelRes ;
+         Z430AptLimEnf = A430AptLimEnf ;
+         Z431AptConApt = A431AptConApt ;
+         Z432AptLocali = A432AptLocali ;
+         Z438AptIdePad = A438AptIdePad ;
+         Z439AptCatPad = A439AptCatPad ;
+         Z440AptNomPad = A440AptNomPad ;
+         Z441AptTipDop = A441AptTipDop ;
+         Z443AptPadAp1 = A443AptPadAp1 ;
+         Z444AptPadAp2 = A444AptPadAp2 ;
+         Z445AptDirPad = A445AptDirPad ;
+         Z446AptTelPad = A446AptTelPad ;
+         Z447AptEmpPad = A447AptEmpPad ;
+         Z448AptNiPadr = A448AptNiPadr ;
+         Z452AptBarPad = A452AptBarPad ;
+         Z453AptBarDpa = A453AptBarDpa ;
+         Z455AptMaiPad = A455AptMaiPad ;
+         Z456AptIdeMad = A456AptIdeMad ;
+         Z457AptCatMad = A457AptCatMad ;
+         Z458AptNomMad = A458AptNomMad ;
+         Z459AptNadAp1 = A459AptNadAp1 ;
+         Z460AptNadAp2 = A460AptNadAp2 ;
+         Z461AptDirMad = A461AptDirMad ;
+         Z462AprTelMad = A462AprTelMad ;
+         Z464AptMaiMad = A464AptMaiMad ;
+         Z465AptNitMad = A465AptNitMad ;
+         Z468AptBarMad = A468AptBarMad ;
+         Z469AptBarDma = A469AptBarDma ;
+         Z471AptEmpMad = A471AptEmpMad ;
+         Z472AptTipDom = A472AptTipDom ;
+         Z473AptCatego = A473AptCatego ;
+         Z475AptActDes = A475AptActDes ;
+         Z476AptIdeCol = A476AptIdeCol ;
+         Z477AptNomCol = A477AptNomCol ;
+         Z478AptColTip = A478AptColTip ;
+         Z479AptCalCol = A479AptCalCol ;
+         Z480AptModCol = A480AptModCol ;
+         Z481AptResNit = A481AptResNit ;
+         Z484AptResNom = A484AptResNom ;
+         Z485AptResAp1 = A485AptResAp1 ;
+         Z486AptResAp2 = A486AptResAp2 ;
+         Z487AptResNem = A487AptResNem ;
+         Z488AptResNiE = A488AptResNiE ;
+         Z489AptResAdm = A489AptResAdm ;
+         Z490AptResDir = A490AptResDir ;
+         Z491AptResTel = A491AptResTel ;
+         Z492AptResEst = A492AptResEst ;
+         Z493AprtResPar = A493AprtResPar ;
+         Z494AptResFec = A494AptResFec ;
+         Z496AptResApo = A496AptResApo ;
+         Z497AptResGas = A497AptResGas ;
+         Z498AptResTAp = A498AptResTAp ;
+         Z499AptResOcu = A499AptResOcu ;
+         Z500AptResSal = A500AptResSal ;
+         Z501AptResCel = A501AptResCel ;
+         Z502AptAutori = A502AptAutori ;
+         Z503AptEstMad = A503AptEstMad ;
+         Z504AptEstPad = A504AptEstPad ;
+         Z505AprEstPrn = A505AprEstPrn ;
+         Z506AptBarCod = A506AptBarCod ;
+         Z507AptBarDes = A507AptBarDes ;
+         // Z508AptObsApt also appears only in this block; the 20 and 0 paths leave it unchanged.
+         Z508AptObsApt = A508AptObsApt ;
+         // From here the block also captures name and description fields, such as Z75DptoNom and
+         // Z77CiuNom, that sit alongside the code fields copied above. The 20 and 0 paths do not
+         // capture them, so only a -20 call keeps them in step with their codes.
+         Z75DptoNom = A75DptoNom ;
+         Z77CiuNom = A77CiuNom ;
+         Z73PaiCodPai = A73PaiCodPai ;
+         Z64PaiNomPai = A64PaiNomPai ;
+         Z435AptDepRde = A435AptDepRde ;
+         Z437AptCiuRde = A437AptCiuRde ;
+         Z450AptDptDad = A450AptDptDad ;
+         Z454AptCiuDpa = A454AptCiuDpa ;
+         Z466AptDptDma = A466AptDptDma ;
+         Z470AptCiuDma = A470AptCiuDma ;
+         // Z3498PacConRec and Z1802EstCodEst are written only here. Neither has a counterpart in
+         // the 20 and 0 paths.
+         Z3498PacConRec = A3498PacConRec ;
+         Z614PacNomPac = A614PacNomPac ;
+         Z1802EstCodEst = A1802EstCodEst ;
+         Z134MogNomMog = A134MogNomMog ;
+         // Z483AptResDdo is the last field of the -20 set and, like the others in this tail, is
+         // written by no other path. A field added to the record must be added to each block where
+         // it belongs; otherwise its Z value goes stale and edits to it will not be detected as
+         // changes.
+         Z483AptResDdo = A483AptResDdo ;
+      }
+   }
+   #endregion
+}
+}

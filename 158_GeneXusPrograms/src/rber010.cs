@@ -1,0 +1,126 @@
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Metadata;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using System;
+using System.Threading;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Runs the arber010 report for a date range. The class is loaded by name at runtime.
+   /// </summary>
+   public class rber010 : GXProcedure
+   {
+      public rber010( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+      }
+
+      public rber010( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( ref DateTime aP0_fchini ,
+                           ref DateTime aP1_fchfin )
+      {
+         this.AV2fchini = aP0_fchini;
+         this.AV3fchfin = aP1_fchfin;
+         initialize();
+         executePrivate();
+         aP0_fchini=this.AV2fchini;
+         aP1_fchfin=this.AV3fchfin;
+      }
+
+      /// <summary>
+      /// Returns the end date as the function result.
+      /// </summary>
+      public DateTime executeUdp( ref DateTime aP0_fchini )
+      {
+         execute(ref aP0_fchini, ref aP1_fchfin);
+         return AV3fchfin ;
+      }
+
+      /// <summary>
+      /// Queues a new instance on the thread pool without waiting. The copy-back reads this
+      /// instance's fields.
+      /// </summary>
+      public void executeSubmit( ref DateTime aP0_fchini ,
+                                 ref DateTime aP1_fchfin )
+      {
+         rber010 objrber010;
+         objrber010 = new rber010();
+         objrber010.AV2fchini = aP0_fchini;
+         objrber010.AV3fchfin = aP1_fchfin;
+         objrber010.context.SetSubmitInitialConfig(context);
+         objrber010.initialize();
+         ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objrber010);
+         aP0_fchini=this.AV2fchini;
+         aP1_fchfin=this.AV3fchfin;
+      }
+
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((rber010)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Design", e);
+            throw;
+         }
+      }
+
+      void executePrivate( )
+      {
+         args= new Object[] {(DateTime)(AV2fchini),(DateTime)(AV3fchfin)} ;
+         // arber010 receives this context and the start and end dates, in that order.
+         ClassLoader.Execute("arber010","GeneXus.Programs","arber010", new Object[] {context }, "execute", args);
+         // Values are copied back only when the array still holds two entries.
+         if ( ( args != null ) && ( args.Length == 2 ) )
+         {
+            AV2fchini = (DateTime)(args[0]);
+            AV3fchfin = (DateTime)(args[1]);
+         }
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         context.Gx_err = 0;
+      }
+
+      private DateTime AV2fchini ;
+      private DateTime AV3fchfin ;
+      private IGxDataStore dsDefault ;
+      private DateTime aP0_fchini ;
+      private DateTime aP1_fchfin ;
+      private Object[] args ;
+   }
+
+}

@@ -1,0 +1,114 @@
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Application;
+using GeneXus.Metadata;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.ADO;
+using GeneXus.Procedure;
+using System;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Passes a warehouse integer to the routine loaded by name as arrfr013 and returns the value
+   /// that routine leaves in the argument array.
+   /// </summary>
+   public class WarehouseCodeProcedure : GXProcedure
+   {
+      public WarehouseCodeProcedure( )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+      }
+
+      /// <summary>
+      /// Shares the caller's context, so cleanup leaves its connections open.
+      /// </summary>
+      public WarehouseCodeProcedure( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( ref int aP0_AiaAlmCon )
+      {
+         this.AV2AiaAlmCon = aP0_AiaAlmCon;
+         initialize();
+         executePrivate();
+         aP0_AiaAlmCon=this.AV2AiaAlmCon;
+      }
+
+      public int executeUdp( )
+      {
+         // Sends the field aP0_AiaAlmCon: 0 on the first call, then the previous result.
+         execute(ref aP0_AiaAlmCon);
+         return AV2AiaAlmCon ;
+      }
+
+      public void executeSubmit( ref int aP0_AiaAlmCon )
+      {
+         WarehouseCodeProcedure executePrivateObject = new WarehouseCodeProcedure();
+         executePrivateObject.AV2AiaAlmCon = aP0_AiaAlmCon;
+         executePrivateObject.context.SetSubmitInitialConfig(context);
+         executePrivateObject.initialize();
+         System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), executePrivateObject);
+         // The queued run uses a separate instance, so the caller's value comes back unchanged.
+         aP0_AiaAlmCon=this.AV2AiaAlmCon;
+      }
+
+      private void executePrivateCatch( object stateInfo )
+      {
+         try
+         {
+            ((WarehouseCodeProcedure)stateInfo).executePrivate();
+         }
+         catch ( Exception e )
+         {
+            GXUtil.SaveToEventLog("Design", e);
+            throw e;
+         }
+      }
+
+      void executePrivate( )
+      {
+         args = new Object[] {(int)AV2AiaAlmCon } ;
+         ClassLoader.Execute("arrfr013","GeneXus.Programs","arrfr013", new Object[] {context}, "execute", args);
+         // Only copied back when the array still has one element.
+         if ( args != null && args.Length == 1 )
+         {
+            this.AV2AiaAlmCon = (int)args[0];
+         }
+         cleanup();
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+      }
+
+      protected void CloseOpenCursors()
+      {
+      }
+
+      public override void initialize( )
+      {
+         context.Gx_err = 0;
+      }
+
+      private int AV2AiaAlmCon ;
+      private IGxDataStore dsDefault ;
+      private int aP0_AiaAlmCon ;
+      private Object[] args ;
+   }
+
+}
