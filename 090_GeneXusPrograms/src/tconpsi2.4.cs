@@ -559,7 +559,7 @@ namespace GeneXus.Programs {
             GXt_char2 = "ConPsi";
             // A consultation number is taken from the shared document counter only on insert; in
             // other modes the number that came in is echoed back unchanged.
-            new pautonumdoc(context ).execute(  GXt_char2, out  A1178PsiConCon) ;
+            new pautonumdoc(context ).execute( ref  GXt_char2, ref  A1178PsiConCon) ;
             AssignAttri("", false, "A1178PsiConCon", StringUtil.LTrimStr( (decimal)(A1178PsiConCon), 6, 0));
          }
          GxWebStd.set_html_headers( context, 0, "", "");
@@ -581,7 +581,7 @@ namespace GeneXus.Programs {
          GXt_char1 = "";
          // The log procedure is given the program name, mode and user by reference; the updated
          // values are what gets sent back to the client.
-         new pcarlog(context ).execute( ref  AV11Pgmname, ref  Gx_mode, ref  AV7Usucod, out  GXt_char2, out  GXt_char1) ;
+         new pcarlog(context ).execute( ref  AV11Pgmname, ref  Gx_mode, ref  AV7Usucod, ref  GXt_char2, ref  GXt_char1) ;
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( AV11Pgmname))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( Gx_mode))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( AV7Usucod))+"\"") ;
