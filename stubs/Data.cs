@@ -1,0 +1,397 @@
+// Runtime replacement (stand-in for the generator's runtime library, which is not to be had):
+// the data layer. The program's cursors hold SQL Server statements; this layer runs them on the
+// SQL Server stand-in (SQLite through Mono.Data.Sqlite, see SqlServerStandIn.cs), one connection
+// and one open transaction a data store, committed or rolled back by the context.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using Mono.Data.Sqlite;
+
+namespace GeneXus.Data
+{
+	public interface IGxDataStore
+	{
+		string Id { get; }
+		GxSmartCacheProvider SmartCacheProvider { get; }
+		void Commit();
+		void Rollback();
+		void CloseConnection();
+	}
+
+	/// <summary>Keeps the tables changed in this run; cached reads are not kept here, so marking a
+	/// table changed only records it.</summary>
+	public class GxSmartCacheProvider
+	{
+		readonly HashSet<string> updated = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+		public void SetUpdated(string table) { lock (updated) updated.Add(table); }
+		public bool IsUpdated(string table) { lock (updated) return updated.Contains(table); }
+	}
+
+	public class GxDataStore : IGxDataStore
+	{
+		SqliteConnection connection;
+		SqliteTransaction transaction;
+		readonly GxSmartCacheProvider cache = new GxSmartCacheProvider();
+
+		public GxDataStore(string id) { Id = id; }
+		public string Id { get; private set; }
+		public GxSmartCacheProvider SmartCacheProvider { get { return cache; } }
+
+		/// <summary>The open connection, with a transaction begun on first use.</summary>
+		internal SqliteCommand CreateCommand(string sql)
+		{
+			if (connection == null)
+				connection = SqlServerStandIn.Open();
+			if (transaction == null)
+				transaction = connection.BeginTransaction();
+			var cmd = connection.CreateCommand();
+			cmd.Transaction = transaction;
+			cmd.CommandText = sql;
+			return cmd;
+		}
+
+		public void Commit()
+		{
+			if (transaction != null)
+			{
+				transaction.Commit();
+				transaction.Dispose();
+				transaction = null;
+			}
+		}
+
+		public void Rollback()
+		{
+			if (transaction != null)
+			{
+				transaction.Rollback();
+				transaction.Dispose();
+				transaction = null;
+			}
+		}
+
+		public void CloseConnection()
+		{
+			Rollback();
+			if (connection != null)
+			{
+				connection.Close();
+				connection.Dispose();
+				connection = null;
+			}
+		}
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	[Flags]
+	public enum GxErrorMask
+	{
+		GX_NOMASK = 0,
+		GX_MASKNOTFOUND = 1,
+		GX_MASKDUPKEY = 2,
+		GX_MASKLOCKERR = 4,
+		GX_MASKFOREIGNKEY = 8,
+		GX_MASKOBJEXIST = 16,
+		GX_MASKLOOPLOCK = 32,
+		GX_ROLLBACKSAVEPOINT = 64
+	}
+
+	public class GxCacheFrequency
+	{
+		public const int OFF = 0;
+		public const int TIME_TO_TIME = 1;
+		public const int HARDLY = 2;
+		public const int ALMOST_NEVER = 3;
+	}
+
+	public class DataStoreUtil
+	{
+		/// <summary>Registers the program's data store ("Default") in the context.</summary>
+		public static void LoadDataStores(IGxContext context)
+		{
+			context.GetDataStore("Default");
+		}
+	}
+
+	public interface IFieldGetter
+	{
+		bool wasNull(int id);
+		string getString(int id, int size);
+		string getVarchar(int id);
+		string getLongVarchar(int id);
+		short getShort(int id);
+		int getInt(int id);
+		long getLong(int id);
+		decimal getDecimal(int id);
+		double getDouble(int id);
+		bool getBool(int id);
+		DateTime getGXDate(int id);
+		DateTime getGXDateTime(int id);
+	}
+
+	public interface IFieldSetter
+	{
+		void setNull(int id, SqlDbType type);
+		void SetParameter(int id, string value);
+		void SetParameter(int id, short value);
+		void SetParameter(int id, int value);
+		void SetParameter(int id, long value);
+		void SetParameter(int id, decimal value);
+		void SetParameter(int id, double value);
+		void SetParameter(int id, bool value);
+		void SetParameter(int id, DateTime value);
+		void SetParameterDatetime(int id, DateTime value);
+	}
+
+	public interface IDataStoreHelper
+	{
+		ICursor[] getCursors();
+		void getResults(int cursor, IFieldGetter rslt, Object[] buf);
+		void setParameters(int cursor, IFieldSetter stmt, Object[] parms);
+	}
+
+	public abstract class DataStoreHelperBase
+	{
+	}
+
+	public class CursorDef
+	{
+		public CursorDef(string name, string stmt, GxErrorMask errMask, Object[] parmDefs)
+		{
+			Name = name; Statement = stmt; ErrMask = errMask; ParmDefs = parmDefs; IsQuery = false;
+		}
+
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+		{
+			Name = name; Statement = stmt; ErrMask = errMask; ParmDefs = parmDefs; IsQuery = true; Parent = parent;
+			BlockSize = blockSize;
+		}
+
+		public string Name { get; private set; }
+		public string Statement { get; private set; }
+		public GxErrorMask ErrMask { get; private set; }
+		public Object[] ParmDefs { get; private set; }
+		public bool IsQuery { get; private set; }
+		public IDataStoreHelper Parent { get; private set; }
+		public int BlockSize { get; private set; }
+
+		/// <summary>The parameter's name in the statement, for a 1-based position.</summary>
+		internal string ParmName(int id)
+		{
+			if (ParmDefs == null || id < 1 || id > ParmDefs.Length)
+				throw new ArgumentOutOfRangeException("id", Name + ": no parameter " + id);
+			return (string)((Object[])ParmDefs[id - 1])[0];
+		}
+
+		internal SqlDbType ParmType(int id)
+		{
+			return (SqlDbType)((Object[])ParmDefs[id - 1])[1];
+		}
+	}
+
+	public interface ICursor
+	{
+		int Status { get; }
+	}
+
+	/// <summary>A cursor: its definition, its parameters and, for a query, the rows read.</summary>
+	public abstract class Cursor : ICursor, IFieldSetter, IFieldGetter
+	{
+		protected readonly CursorDef def;
+		readonly Dictionary<string, object> parms = new Dictionary<string, object>();
+		protected List<object[]> rows;
+		protected int pos;
+		object[] current;
+
+		protected Cursor(CursorDef def) { this.def = def; }
+
+		public int Status { get; protected set; }
+		public CursorDef Definition { get { return def; } }
+
+		internal abstract void Execute(GxDataStore ds, string sql);
+
+		internal void ClearParameters() { parms.Clear(); }
+
+		internal SqliteCommand Command(GxDataStore ds, string sql)
+		{
+			var cmd = ds.CreateCommand(SqlServerStandIn.Translate(sql));
+			foreach (var p in parms)
+				cmd.Parameters.Add(new SqliteParameter(p.Key, p.Value));
+			return cmd;
+		}
+
+		internal bool Fetch()
+		{
+			if (rows != null && pos < rows.Count)
+			{
+				current = rows[pos++];
+				Status = 0;
+				return true;
+			}
+			current = null;
+			Status = 101;
+			return false;
+		}
+
+		internal void Close() { rows = null; current = null; }
+
+		void Set(int id, object value) { parms[def.ParmName(id)] = value ?? DBNull.Value; }
+
+		public void setNull(int id, SqlDbType type) { Set(id, DBNull.Value); }
+		public void SetParameter(int id, string value)
+		{
+			SqlDbType t = def.ParmType(id);
+			Set(id, (t == SqlDbType.Char || t == SqlDbType.NChar) && value != null ? value.TrimEnd(' ') : value);
+		}
+		public void SetParameter(int id, short value) { Set(id, (long)value); }
+		public void SetParameter(int id, int value) { Set(id, (long)value); }
+		public void SetParameter(int id, long value) { Set(id, value); }
+		public void SetParameter(int id, decimal value) { Set(id, (double)value); }
+		public void SetParameter(int id, double value) { Set(id, value); }
+		public void SetParameter(int id, bool value) { Set(id, value ? 1L : 0L); }
+		public void SetParameter(int id, DateTime value) { Set(id, SqlServerStandIn.DateText(value)); }
+		public void SetParameterDatetime(int id, DateTime value) { Set(id, SqlServerStandIn.DateText(value)); }
+
+		object Value(int id)
+		{
+			if (current == null || id < 1 || id > current.Length)
+				throw new InvalidOperationException(def.Name + ": no column " + id + " in the current row");
+			return current[id - 1];
+		}
+
+		public bool wasNull(int id) { return Value(id) is DBNull || Value(id) == null; }
+		public string getString(int id, int size)
+		{
+			object v = Value(id);
+			if (v is DBNull || v == null)
+				return "";
+			string s = Convert.ToString(v, CultureInfo.InvariantCulture);
+			return s.Length < size ? s.PadRight(size) : s;
+		}
+		public string getVarchar(int id) { object v = Value(id); return v is DBNull || v == null ? "" : Convert.ToString(v, CultureInfo.InvariantCulture); }
+		public string getLongVarchar(int id) { return getVarchar(id); }
+		public short getShort(int id) { return (short)getLong(id); }
+		public int getInt(int id) { return (int)getLong(id); }
+		public long getLong(int id)
+		{
+			object v = Value(id);
+			return v is DBNull || v == null ? 0 : Convert.ToInt64(Convert.ToDecimal(v, CultureInfo.InvariantCulture));
+		}
+		public decimal getDecimal(int id)
+		{
+			object v = Value(id);
+			return v is DBNull || v == null ? 0 : Convert.ToDecimal(v, CultureInfo.InvariantCulture);
+		}
+		public double getDouble(int id) { return (double)getDecimal(id); }
+		public bool getBool(int id) { return getLong(id) != 0; }
+		public DateTime getGXDate(int id) { return getGXDateTime(id).Date; }
+		public DateTime getGXDateTime(int id) { return SqlServerStandIn.ReadDate(Value(id)); }
+	}
+
+	public class ForEachCursor : Cursor
+	{
+		public ForEachCursor(CursorDef def) : base(def) { }
+
+		internal override void Execute(GxDataStore ds, string sql)
+		{
+			rows = new List<object[]>();
+			pos = 0;
+			using (var cmd = Command(ds, sql))
+			using (var reader = cmd.ExecuteReader())
+			{
+				while (reader.Read())
+				{
+					var row = new object[reader.FieldCount];
+					reader.GetValues(row);
+					rows.Add(row);
+				}
+			}
+			Fetch();
+		}
+	}
+
+	public class UpdateCursor : Cursor
+	{
+		public UpdateCursor(CursorDef def) : base(def) { }
+
+		/// <summary>Status 0 when done; 1 when a key or unique value is already there (the
+		/// caller reports it); 101 when an update or delete found no row.</summary>
+		internal override void Execute(GxDataStore ds, string sql)
+		{
+			try
+			{
+				using (var cmd = Command(ds, sql))
+				{
+					int n = cmd.ExecuteNonQuery();
+					string verb = sql.TrimStart().Split(' ')[0].ToUpperInvariant();
+					Status = (n == 0 && (verb == "UPDATE" || verb == "DELETE")) ? 101 : 0;
+				}
+			}
+			catch (SqliteException e) when (e.ErrorCode == SQLiteErrorCode.Constraint &&
+				(e.Message.IndexOf("UNIQUE", StringComparison.OrdinalIgnoreCase) >= 0 || e.Message.IndexOf("PRIMARY KEY", StringComparison.OrdinalIgnoreCase) >= 0))
+			{
+				Status = 1;
+			}
+		}
+	}
+
+	public interface IDataStoreProvider
+	{
+		void execute(int cursor);
+		void execute(int cursor, Object[] parms);
+		void readNext(int cursor);
+		int getStatus(int cursor);
+		void close(int cursor);
+	}
+
+	/// <summary>Runs the cursors of one helper on the context's data store and fills the
+	/// caller's buffers with each row read.</summary>
+	public class DataStoreProvider : IDataStoreProvider
+	{
+		readonly IGxContext context;
+		readonly IDataStoreHelper helper;
+		readonly Object[][] buffers;
+		readonly ICursor[] cursors;
+
+		public DataStoreProvider(IGxContext context, IDataStoreHelper helper, Object[][] buffers)
+		{
+			this.context = context;
+			this.helper = helper;
+			this.buffers = buffers;
+			cursors = helper.getCursors();
+		}
+
+		Cursor At(int cursor) { return (Cursor)cursors[cursor]; }
+
+		public void execute(int cursor) { execute(cursor, new Object[0]); }
+
+		public void execute(int cursor, Object[] parms)
+		{
+			Cursor c = At(cursor);
+			c.ClearParameters();
+			helper.setParameters(cursor, c, parms);
+			var ds = (GxDataStore)context.GetDataStore("Default");
+			c.Execute(ds, c.Definition.Statement);
+			if (c.Status == 0 && c is ForEachCursor)
+				helper.getResults(cursor, c, buffers[cursor]);
+		}
+
+		public void readNext(int cursor)
+		{
+			Cursor c = At(cursor);
+			if (c.Fetch())
+				helper.getResults(cursor, c, buffers[cursor]);
+		}
+
+		public int getStatus(int cursor) { return At(cursor).Status; }
+
+		public void close(int cursor) { At(cursor).Close(); }
+	}
+}

@@ -1,0 +1,240 @@
+// Runtime replacement (stand-in for the generator's runtime library, which is not to be had):
+// the context a program runs in: its data stores and their commit and rollback, the error code,
+// messages, local formats, and for web programs the request, the response, cookies and session.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Web;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Http;
+using GeneXus.Http.Server;
+using GeneXus.Utils;
+
+namespace GeneXus.Application
+{
+	public interface IGxContext
+	{
+		int handle { get; }
+		int Gx_err { get; set; }
+		LocalUtil localUtil { get; }
+		ArrayList DataStores { get; }
+		HttpContext HttpContext { get; set; }
+		msglist GX_msglist { get; set; }
+		GxHttpResponse GX_webresponse { get; }
+		string wjLoc { get; set; }
+		short nUserReturn { get; set; }
+		short wbHandled { get; set; }
+		bool wbGlbDoneStart { get; set; }
+		IGxDataStore GetDataStore(string id);
+		void CommitDataStores(string callerName, IDataStoreProvider dataStoreProvider);
+		void RollbackDataStores(string callerName, IDataStoreProvider dataStoreProvider);
+		void CloseConnections();
+		void SetDefaultTheme(string theme);
+		string GetTheme();
+		void SetSubmitInitialConfig(IGxContext context);
+		string GetMessage(string id, string language);
+		string GetMessage(string id, object[] args);
+		string GetRemoteAddress();
+		IGxSession GetSession();
+		string GetPhysicalPath();
+		string GetRequestMethod();
+		string GetRequestQueryString();
+		bool isAjaxRequest();
+		bool isSpaRequest();
+		bool WillRedirect();
+		void Redirect(string url);
+		void WriteHtmlText(string text);
+		void WriteHtmlTextNl(string text);
+	}
+
+	public class GxContext : IGxContext
+	{
+		static int lastHandle;
+		readonly ArrayList dataStores;
+		readonly LocalUtil local = new LocalUtil();
+		string theme = "";
+		IGxSession session;
+		GxHttpResponse webResponse;
+		bool redirecting;
+		TextWriter output;
+
+		public GxContext()
+		{
+			handle = System.Threading.Interlocked.Increment(ref lastHandle);
+			dataStores = new ArrayList();
+			GX_msglist = new msglist();
+			HttpContext = System.Web.HttpContext.Current;
+		}
+
+		/// <summary>A context that shares another's data stores (and so its connections and
+		/// open transactions) and its request.</summary>
+		public GxContext(int handle, ArrayList dataStores, HttpContext httpContext)
+		{
+			this.handle = handle;
+			this.dataStores = dataStores;
+			GX_msglist = new msglist();
+			HttpContext = httpContext;
+		}
+
+		public int handle { get; private set; }
+		public int Gx_err { get; set; }
+		public LocalUtil localUtil { get { return local; } }
+		public ArrayList DataStores { get { return dataStores; } }
+		public HttpContext HttpContext { get; set; }
+		public msglist GX_msglist { get; set; }
+		public string wjLoc { get; set; }
+		public short nUserReturn { get; set; }
+		public short wbHandled { get; set; }
+		public bool wbGlbDoneStart { get; set; }
+
+		public IGxDataStore GetDataStore(string id)
+		{
+			lock (dataStores)
+			{
+				foreach (IGxDataStore ds in dataStores)
+					if (string.Equals(ds.Id, id, StringComparison.OrdinalIgnoreCase))
+						return ds;
+				var created = new GxDataStore(id);
+				dataStores.Add(created);
+				return created;
+			}
+		}
+
+		public void CommitDataStores(string callerName, IDataStoreProvider dataStoreProvider)
+		{
+			foreach (IGxDataStore ds in dataStores)
+				ds.Commit();
+		}
+
+		public void RollbackDataStores(string callerName, IDataStoreProvider dataStoreProvider)
+		{
+			foreach (IGxDataStore ds in dataStores)
+				ds.Rollback();
+		}
+
+		public void CloseConnections()
+		{
+			foreach (IGxDataStore ds in dataStores)
+				ds.CloseConnection();
+		}
+
+		public void SetDefaultTheme(string theme) { this.theme = theme; }
+		public string GetTheme() { return theme; }
+
+		/// <summary>A context for a submitted run takes over the caller's request settings.</summary>
+		public void SetSubmitInitialConfig(IGxContext context)
+		{
+			theme = context.GetTheme();
+		}
+
+		public string GetMessage(string id, string language) { return Messages.Get(id, null); }
+		public string GetMessage(string id, object[] args) { return Messages.Get(id, args); }
+
+		public string GetRemoteAddress()
+		{
+			return HttpContext == null ? "" : HttpContext.Request.UserHostAddress ?? "";
+		}
+
+		public IGxSession GetSession()
+		{
+			if (session == null)
+				session = new GxWebSession(HttpContext);
+			return session;
+		}
+
+		public string GetPhysicalPath()
+		{
+			return HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory;
+		}
+
+		public string GetRequestMethod() { return HttpContext == null ? "" : HttpContext.Request.HttpMethod; }
+
+		/// <summary>The query string as it came, without its leading "?".</summary>
+		public string GetRequestQueryString()
+		{
+			if (HttpContext == null)
+				return "";
+			string url = HttpContext.Request.RawUrl ?? "";
+			int q = url.IndexOf('?');
+			return q < 0 ? "" : url.Substring(q + 1);
+		}
+
+		public GxHttpResponse GX_webresponse
+		{
+			get
+			{
+				if (webResponse == null)
+					webResponse = new GxHttpResponse(this);
+				return webResponse;
+			}
+		}
+
+		public bool isAjaxRequest()
+		{
+			return HttpContext != null && HttpContext.Request.Headers["GxAjaxRequest"] == "1";
+		}
+
+		public bool isSpaRequest() { return false; }
+
+		public bool WillRedirect() { return !string.IsNullOrEmpty(wjLoc); }
+
+		public void Redirect(string url)
+		{
+			if (string.IsNullOrEmpty(url) || HttpContext == null || redirecting)
+				return;
+			redirecting = true;
+			HttpContext.Response.Redirect(url, false);
+		}
+
+		internal TextWriter Output
+		{
+			get
+			{
+				if (output == null)
+					output = HttpContext != null ? HttpContext.Response.Output : new StringWriter();
+				return output;
+			}
+			set { output = value; }
+		}
+
+		public void WriteHtmlText(string text) { Output.Write(text); }
+		public void WriteHtmlTextNl(string text) { Output.WriteLine(text); }
+	}
+
+	/// <summary>The runtime's message texts, in the program's language (Spanish). %1, %2 ... stand
+	/// for the arguments.</summary>
+	static class Messages
+	{
+		static readonly Dictionary<string, string> texts = new Dictionary<string, string>
+		{
+			{"GXM_noupdate", "El registro no se pudo grabar"},
+			{"GXM_noinsert", "El registro no se pudo agregar"},
+			{"GXM_badnum", "El número no es válido"},
+			{"GXM_faildate", "%1: la fecha no es válida"},
+			{"GXM_confdelete", "Confirme que desea eliminar los datos"},
+			{"GXM_del", "Se eliminó %1"},
+			{"GXM_getbeforedlt", "Primero consulte el registro que desea eliminar"},
+			{"GXM_getbeforeupd", "Primero consulte el registro que desea modificar"},
+			{"GXM_lock", "%1 está en uso por otro usuario"},
+			{"GXM_mustconfirm", "Confirme los datos"},
+			{"GXM_recdeleted", "Otro usuario eliminó el registro"},
+			{"GXM_sucadded", "Los datos se agregaron"},
+			{"GXM_unexp", "Ocurrió un error inesperado"},
+			{"GXM_waschg", "Otro usuario modificó %1"},
+		};
+
+		public static string Get(string id, object[] args)
+		{
+			string text;
+			if (!texts.TryGetValue(id, out text))
+				text = id;
+			if (args != null)
+				for (int i = args.Length; i >= 1; i--)
+					text = text.Replace("%" + i, Convert.ToString(args[i - 1]));
+			return text;
+		}
+	}
+}

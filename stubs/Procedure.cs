@@ -1,0 +1,42 @@
+// Runtime replacement (stand-in for the generator's runtime library, which is not to be had):
+// the base of the generated procedures.
+using System;
+using System.Globalization;
+using System.Threading;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Procedure
+{
+	public abstract class GXProcedure
+	{
+		protected IGxContext context;
+		protected bool IsMain;
+		/// <summary>Messages of the run go to the context's list, where its caller reads them.</summary>
+		protected msglist GX_msglist { get { return context.GX_msglist; } }
+
+		public IGxContext Context { get { return context; } }
+
+		public virtual void initialize() { }
+		public virtual void cleanup() { }
+
+		/// <summary>The end of a run. Connections and commits are the generated cleanup's work;
+		/// a command-line program's exit code stays as the run set it.</summary>
+		protected void exitApplication()
+		{
+		}
+
+		/// <summary>A callback that runs with the culture of the thread that made it.</summary>
+		public static WaitCallback PropagateCulture(WaitCallback callback)
+		{
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
+			return state =>
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+				Thread.CurrentThread.CurrentUICulture = uiCulture;
+				callback(state);
+			};
+		}
+	}
+}

@@ -1,0 +1,373 @@
+// Runtime replacement (stand-in for the generator's runtime library, which is not to be had):
+// strings, numbers, dates, local formats, the message list, files and logging, with the rules
+// of the generator's language (blank-padded character values, 1-based positions, the empty date).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+
+namespace GeneXus.Utils
+{
+	public class StringUtil
+	{
+		/// <summary>Compares as character values do: trailing blanks do not count.</summary>
+		public static int StrCmp(string a, string b)
+		{
+			int c = string.CompareOrdinal((a ?? "").TrimEnd(' '), (b ?? "").TrimEnd(' '));
+			return c < 0 ? -1 : (c > 0 ? 1 : 0);
+		}
+
+		public static string Trim(string s) { return (s ?? "").Trim(' '); }
+		public static string LTrim(string s) { return (s ?? "").TrimStart(' '); }
+		public static string RTrim(string s) { return (s ?? "").TrimEnd(' '); }
+		public static int Len(string s) { return (s ?? "").Length; }
+		public static string Upper(string s) { return (s ?? "").ToUpperInvariant(); }
+		public static string Space(int n) { return n > 0 ? new string(' ', n) : ""; }
+
+		/// <summary>From the 1-based position start, length characters; what lies outside the
+		/// text is left out.</summary>
+		public static string Substring(string s, int start, int length)
+		{
+			s = s ?? "";
+			if (start < 1)
+			{
+				length += start - 1;
+				start = 1;
+			}
+			if (length <= 0 || start > s.Length)
+				return "";
+			return s.Substring(start - 1, Math.Min(length, s.Length - start + 1));
+		}
+
+		public static string Left(string s, int n) { return Substring(s, 1, n); }
+
+		public static string Right(string s, int n)
+		{
+			s = s ?? "";
+			if (n <= 0)
+				return "";
+			return n >= s.Length ? s : s.Substring(s.Length - n);
+		}
+
+		/// <summary>The first text without its trailing blanks, the separator, the second text.</summary>
+		public static string Concat(string a, string b, string separator)
+		{
+			return RTrim(a) + (separator ?? "") + (b ?? "");
+		}
+
+		public static string PadL(string s, int length, string fill)
+		{
+			s = s ?? "";
+			return s.Length >= length ? s : new string(string.IsNullOrEmpty(fill) ? ' ' : fill[0], length - s.Length) + s;
+		}
+
+		/// <summary>The 1-based position of what at or after start, 0 when it is not there.</summary>
+		public static int StringSearch(string s, string what, int start)
+		{
+			s = s ?? "";
+			if (start < 1)
+				start = 1;
+			if (start > s.Length || string.IsNullOrEmpty(what))
+				return 0;
+			return s.IndexOf(what, start - 1, StringComparison.Ordinal) + 1;
+		}
+
+		/// <summary>A number in a field of length characters with decimals places, right-aligned;
+		/// asterisks when it does not fit.</summary>
+		public static string Str(decimal value, int length, int decimals)
+		{
+			return NToC(value, length, decimals, ".", "");
+		}
+
+		public static string LTrimStr(decimal value, int length, int decimals)
+		{
+			return LTrim(Str(value, length, decimals));
+		}
+
+		public static string NToC(decimal value, int length, int decimals, string decimalPoint, string thousands)
+		{
+			var f = new NumberFormatInfo { NumberDecimalSeparator = string.IsNullOrEmpty(decimalPoint) ? "." : decimalPoint, NumberGroupSeparator = thousands ?? "", NumberGroupSizes = new[] { 3 } };
+			string s = Math.Round(value, decimals, MidpointRounding.AwayFromZero).ToString((string.IsNullOrEmpty(thousands) ? "F" : "N") + decimals, f);
+			if (s.Length > length)
+				return new string('*', length);
+			return s.PadLeft(length);
+		}
+	}
+
+	public class NumberUtil
+	{
+		/// <summary>The number at the start of a text (blanks skipped); 0 when there is none.</summary>
+		public static decimal Val(string s, string decimalPoint)
+		{
+			s = (s ?? "").Trim();
+			string point = string.IsNullOrEmpty(decimalPoint) ? "." : decimalPoint;
+			int i = 0;
+			var b = new StringBuilder();
+			if (i < s.Length && (s[i] == '-' || s[i] == '+'))
+				b.Append(s[i++]);
+			bool seenPoint = false;
+			for (; i < s.Length; i++)
+			{
+				if (char.IsDigit(s[i]))
+					b.Append(s[i]);
+				else if (!seenPoint && string.CompareOrdinal(s, i, point, 0, point.Length) == 0)
+				{
+					seenPoint = true;
+					b.Append('.');
+					i += point.Length - 1;
+				}
+				else
+					break;
+			}
+			decimal d;
+			return decimal.TryParse(b.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out d) ? d : 0;
+		}
+	}
+
+	public class DateTimeUtil
+	{
+		static DateTime Now()
+		{
+			DateTime n = DateTime.Now;
+			return new DateTime(n.Year, n.Month, n.Day, n.Hour, n.Minute, n.Second);
+		}
+
+		/// <summary>The database server's date and time: the stand-in runs on this machine.</summary>
+		public static DateTime ServerNow(IGxContext context, IDataStoreProvider dataStore) { return Now(); }
+		public static DateTime ServerDate(IGxContext context, IDataStoreProvider dataStore) { return Now().Date; }
+		public static string ServerTime(IGxContext context, IDataStoreProvider dataStore) { return Now().ToString("HH:mm:ss", CultureInfo.InvariantCulture); }
+		public static DateTime Today(IGxContext context) { return Now().Date; }
+
+		/// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
+		public static int Dow(DateTime d) { return d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1; }
+
+		/// <summary>Only the time of day, on the empty date.</summary>
+		public static DateTime ResetDate(DateTime d) { return DateTime.MinValue + d.TimeOfDay; }
+
+		public static DateTime TAdd(DateTime d, int seconds) { return d.AddSeconds(seconds); }
+	}
+
+	/// <summary>Dates and numbers as the program's users write them. Date format 2 is day, month,
+	/// year (the program's own); format 0 is month, day, year. In TToC the date format 3 is day,
+	/// month, year and 0 month, day, year.</summary>
+	public class LocalUtil
+	{
+		static string Order(int format) { return format == 2 || format == 3 ? "DMY" : "MDY"; }
+
+		static string DatePart(DateTime d, string order, string sep, int yearDigits)
+		{
+			string dd = d.Day.ToString("00"), mm = d.Month.ToString("00");
+			string yy = yearDigits == 2 ? (d.Year % 100).ToString("00") : d.Year.ToString("0000");
+			return order == "DMY" ? dd + sep + mm + sep + yy : mm + sep + dd + sep + yy;
+		}
+
+		static string EmptyDate(string sep, int yearDigits) { return "  " + sep + "  " + sep + new string(' ', yearDigits); }
+
+		public string DToC(DateTime d, int format, string sep)
+		{
+			return d.Date == DateTime.MinValue ? EmptyDate(sep, 4) : DatePart(d, Order(format), sep, 4);
+		}
+
+		/// <summary>A date and time: dateLength 10 (4-digit year), 8 (2-digit year) or 0 (no date);
+		/// timeLength 8 (seconds), 5 (minutes), 2 (hours) or 0 (no time).</summary>
+		public string TToC(DateTime d, int dateLength, int timeLength, int ampm, int dateFormat, string dateSep, string timeSep, string sep)
+		{
+			string date = "", time = "";
+			if (dateLength > 0)
+				date = d.Date == DateTime.MinValue ? EmptyDate(dateSep, dateLength == 8 ? 2 : 4) : DatePart(d, Order(dateFormat), dateSep, dateLength == 8 ? 2 : 4);
+			if (timeLength > 0)
+			{
+				time = d.Hour.ToString("00");
+				if (timeLength >= 5)
+					time += timeSep + d.Minute.ToString("00");
+				if (timeLength >= 8)
+					time += timeSep + d.Second.ToString("00");
+			}
+			return date.Length > 0 && time.Length > 0 ? date + sep + time : date + time;
+		}
+
+		/// <summary>Reads a date and an optional time; false when the text is no date. A blank
+		/// text is the empty date.</summary>
+		static bool TryRead(string s, int format, out DateTime value)
+		{
+			value = DateTime.MinValue;
+			s = (s ?? "").Trim();
+			if (s.Replace("/", "").Replace("-", "").Replace(":", "").Trim().Length == 0)
+				return true;
+			string[] halves = s.Split(new[] { ' ' }, 2, StringSplitOptions.RemoveEmptyEntries);
+			string[] p = halves[0].Split('/', '-', '.');
+			int a, b, y;
+			if (p.Length != 3 || !int.TryParse(p[0], out a) || !int.TryParse(p[1], out b) || !int.TryParse(p[2], out y))
+				return false;
+			if (p[2].Length <= 2)
+				y += y < 50 ? 2000 : 1900;
+			int day = Order(format) == "DMY" ? a : b, month = Order(format) == "DMY" ? b : a;
+			if (y < 1 || y > 9999 || month < 1 || month > 12 || day < 1 || day > DateTime.DaysInMonth(y, month))
+				return false;
+			value = new DateTime(y, month, day);
+			if (halves.Length > 1)
+			{
+				string[] t = halves[1].Trim().Split(':');
+				int h = 0, m = 0, sec = 0;
+				if (t.Length > 3 || !int.TryParse(t[0], out h) || (t.Length > 1 && !int.TryParse(t[1], out m)) || (t.Length > 2 && !int.TryParse(t[2], out sec))
+					|| h > 23 || m > 59 || sec > 59 || h < 0 || m < 0 || sec < 0)
+					return false;
+				value = value.Add(new TimeSpan(h, m, sec));
+			}
+			return true;
+		}
+
+		public DateTime CToD(string s, int format)
+		{
+			DateTime d;
+			return TryRead(s, format, out d) ? d.Date : DateTime.MinValue;
+		}
+
+		public DateTime CToT(string s, int format)
+		{
+			DateTime d;
+			return TryRead(s, format, out d) ? d : DateTime.MinValue;
+		}
+
+		/// <summary>1 when the text is a date (or blank), 0 when it is not.</summary>
+		public int VCDate(string s, int format)
+		{
+			DateTime d;
+			return TryRead(s, format, out d) ? 1 : 0;
+		}
+
+		public DateTime YMDToD(int year, int month, int day)
+		{
+			if (year < 1 || month < 1 || month > 12 || day < 1 || year > 9999 || day > DateTime.DaysInMonth(year, month))
+				return DateTime.MinValue;
+			return new DateTime(year, month, day);
+		}
+
+		/// <summary>A number written with the given decimal point and thousands separator; 0 when
+		/// it is no number.</summary>
+		public decimal CToN(string s, string decimalPoint, string thousands)
+		{
+			s = (s ?? "").Trim();
+			if (!string.IsNullOrEmpty(thousands))
+				s = s.Replace(thousands, "");
+			return NumberUtil.Val(s, decimalPoint);
+		}
+
+		/// <summary>A date in a picture such as "99/99/99" or "99/99/9999", in the program's order.</summary>
+		public string Format(DateTime d, string picture)
+		{
+			int yearDigits = picture.Length >= 10 ? 4 : 2;
+			return d.Date == DateTime.MinValue ? EmptyDate("/", yearDigits) : DatePart(d, "DMY", "/", yearDigits);
+		}
+
+		/// <summary>A text in a picture: "@!" is upper case.</summary>
+		public string Format(string s, string picture)
+		{
+			return picture != null && picture.Contains("!") ? StringUtil.Upper(s) : s ?? "";
+		}
+
+		/// <summary>A number in a picture of 9 (a digit), Z (a digit, blank when a leading zero),
+		/// "." and ",".</summary>
+		public string Format(decimal value, string picture)
+		{
+			int point = picture.IndexOf('.');
+			int decimals = point < 0 ? 0 : picture.Length - point - 1;
+			int digits = 0;
+			foreach (char c in point < 0 ? picture : picture.Substring(0, point))
+				if (c == '9' || c == 'Z')
+					digits++;
+			bool thousands = picture.Contains(",");
+			string s = StringUtil.NToC(Math.Abs(value), digits + (decimals > 0 ? decimals + 1 : 0) + (thousands ? (digits - 1) / 3 : 0), decimals, ".", thousands ? "," : "");
+			int nines = 0;
+			foreach (char c in point < 0 ? picture : picture.Substring(0, point))
+				if (c == '9')
+					nines++;
+			string intPart = point < 0 ? s.Trim() : s.Trim().Split('.')[0];
+			string dec = point < 0 ? "" : "." + s.Trim().Split('.')[1];
+			string digitsOnly = intPart.Replace(",", "");
+			if (digitsOnly.Length < nines)
+				intPart = new string('0', nines - digitsOnly.Length) + intPart;
+			string r = (value < 0 ? "-" : "") + intPart + dec;
+			return r.PadLeft(picture.Length);
+		}
+	}
+
+	/// <summary>The messages a program gives its user.</summary>
+	public class msglist
+	{
+		readonly List<string> items = new List<string>();
+		public short DisplayMode { get; set; }
+		public IList<string> Items { get { return items; } }
+		public int ItemCount { get { return items.Count; } }
+		public string getItemText(int i) { return items[i - 1]; }
+		public void addItem(string text) { items.Add(text); }
+		public void addItem(string text, int type, string control) { items.Add(text); }
+		public void addItem(string text, string id, int type, string control) { items.Add(text); }
+		public void addItem(string text, int type, string control, bool hidden) { items.Add(text); }
+		public void addItem(string text, string id, int type, string control, bool hidden) { items.Add(text); }
+		public void removeAllItems() { items.Clear(); }
+	}
+
+	public class GXUtil
+	{
+		static readonly object logLock = new object();
+
+		static void Log(string text)
+		{
+			lock (logLock)
+				Console.Error.WriteLine(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss ", CultureInfo.InvariantCulture) + text);
+		}
+
+		public static void SaveToEventLog(string source, Exception e) { Log(source + ": " + e); }
+		public static void WriteLog(string text) { Log(text); }
+		public static void WriteLogError(string text) { Log("error: " + text); }
+		public static void WriteLogRaw(string text, object value) { Log(text + Convert.ToString(value, CultureInfo.InvariantCulture)); }
+
+		/// <summary>A text as the body of a JavaScript string constant.</summary>
+		public static string EncodeJSConstant(string s)
+		{
+			var b = new StringBuilder();
+			foreach (char c in s ?? "")
+			{
+				switch (c)
+				{
+					case '\\': b.Append("\\\\"); break;
+					case '"': b.Append("\\\""); break;
+					case '\'': b.Append("\\'"); break;
+					case '\n': b.Append("\\n"); break;
+					case '\r': b.Append("\\r"); break;
+					case '<': b.Append("\\x3C"); break;
+					case '>': b.Append("\\x3E"); break;
+					default: b.Append(c); break;
+				}
+			}
+			return b.ToString();
+		}
+	}
+
+	/// <summary>A file named by Source, relative to the base folder it is made with.</summary>
+	public class GxFile
+	{
+		readonly string baseDirectory;
+		string source = "";
+
+		public GxFile(string baseDirectory) { this.baseDirectory = baseDirectory ?? ""; }
+
+		public string Source
+		{
+			get { return source; }
+			set { source = value ?? ""; }
+		}
+
+		public string GetAbsoluteName()
+		{
+			return Path.IsPathRooted(source) ? source : Path.Combine(baseDirectory, source);
+		}
+
+		public string GetName() { return Path.GetFileName(source.Replace('\\', '/')); }
+		public bool Exists() { return source.Length > 0 && File.Exists(GetAbsoluteName()); }
+	}
+}

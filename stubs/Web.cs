@@ -1,0 +1,260 @@
+// Runtime replacement (stand-in for the generator's runtime library, which is not to be had):
+// web programs. The handler factory maps <name>.aspx to the class GeneXus.Programs.<name>; the
+// handler base reads the URL parameters (comma separated, as formatLink writes them), encrypts and
+// decrypts parameters with the site key, and gives the session and the response to the program.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Configuration;
+using GeneXus.Encryption;
+using GeneXus.Utils;
+
+namespace GeneXus.Http
+{
+	public interface IGxSession
+	{
+		string Get(string key);
+		void Set(string key, string value);
+		void Remove(string key);
+	}
+
+	/// <summary>The user's session: ASP.NET's session state when the request has one, else the
+	/// context's own values (a command-line run).</summary>
+	public class GxWebSession : IGxSession
+	{
+		readonly HttpContext http;
+		readonly Dictionary<string, string> local = new Dictionary<string, string>();
+
+		public GxWebSession(HttpContext http) { this.http = http; }
+
+		System.Web.SessionState.HttpSessionState State { get { return http == null ? null : http.Session; } }
+
+		public string Get(string key)
+		{
+			if (State != null)
+				return State[key] as string ?? "";
+			string v;
+			return local.TryGetValue(key, out v) ? v : "";
+		}
+
+		public void Set(string key, string value)
+		{
+			if (State != null)
+				State[key] = value;
+			else
+				local[key] = value;
+		}
+
+		public void Remove(string key)
+		{
+			if (State != null)
+				State.Remove(key);
+			else
+				local.Remove(key);
+		}
+	}
+
+	/// <summary>The base of the generated web programs: an ASP.NET handler.</summary>
+	public abstract class GXHttpHandler : IHttpHandler
+	{
+		protected IGxContext context;
+		protected bool IsMain;
+		string[] parms;
+		int nextPar;
+
+		public bool IsReusable { get { return false; } }
+
+		public void ProcessRequest(HttpContext httpContext)
+		{
+			context.HttpContext = httpContext;
+			webExecute();
+		}
+
+		public abstract void webExecute();
+		public virtual void initialize() { }
+		public virtual void cleanup() { }
+
+		protected void exitApplication()
+		{
+		}
+
+		public static WaitCallback PropagateCulture(WaitCallback callback)
+		{
+			return GeneXus.Procedure.GXProcedure.PropagateCulture(callback);
+		}
+
+		/// <summary>The URL's parameters replaced by these (the decrypted ones).</summary>
+		protected void SetQueryString(string query)
+		{
+			parms = Split(query);
+			nextPar = 0;
+		}
+
+		static string[] Split(string query)
+		{
+			if (string.IsNullOrEmpty(query))
+				return new string[0];
+			string[] p = query.Split(',');
+			for (int i = 0; i < p.Length; i++)
+				p[i] = HttpUtility.UrlDecode(p[i]);
+			return p;
+		}
+
+		/// <summary>The next URL parameter, "" when there are no more.</summary>
+		protected string GetNextPar()
+		{
+			if (parms == null)
+				parms = Split(context.GetRequestQueryString());
+			return nextPar < parms.Length ? parms[nextPar++] : "";
+		}
+
+		public static string UrlEncode(string s) { return HttpUtility.UrlEncode(s ?? ""); }
+
+		public string formatLink(string link) { return link; }
+
+		public static string Encrypt64(string value, string key) { return Crypto.Encrypt64(value, key); }
+		public static string Decrypt64(string value, string key) { return Crypto.Decrypt64(value, key); }
+	}
+
+	/// <summary>Maps a request for &lt;name&gt;.aspx to a new object of GeneXus.Programs.&lt;name&gt;.</summary>
+	public class HandlerFactory : IHttpHandlerFactory
+	{
+		public IHttpHandler GetHandler(HttpContext context, string requestType, string url, string pathTranslated)
+		{
+			string name = Path.GetFileNameWithoutExtension(context.Request.FilePath);
+			Type type = ProgramType(name);
+			if (type == null || !typeof(IHttpHandler).IsAssignableFrom(type))
+				throw new HttpException(404, "Not found: " + name);
+			return (IHttpHandler)Activator.CreateInstance(type);
+		}
+
+		public void ReleaseHandler(IHttpHandler handler) { }
+
+		static Type ProgramType(string name)
+		{
+			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				Type t = a.GetType("GeneXus.Programs." + name, false, true);
+				if (t != null)
+					return t;
+			}
+			return null;
+		}
+	}
+}
+
+namespace GeneXus.Procedure
+{
+	/// <summary>A web procedure: a handler without a page.</summary>
+	public abstract class GXWebProcedure : GeneXus.Http.GXHttpHandler
+	{
+		public override void cleanup()
+		{
+			if (context.HttpContext != null)
+				context.HttpContext.Response.Flush();
+		}
+	}
+}
+
+namespace GeneXus.Http.Server
+{
+	/// <summary>The response of a web program.</summary>
+	public class GxHttpResponse
+	{
+		readonly IGxContext context;
+
+		public GxHttpResponse(IGxContext context) { this.context = context; }
+
+		HttpResponse Response { get { return context.HttpContext.Response; } }
+
+		public void AppendHeader(string name, string value)
+		{
+			if (string.Equals(name, "Content-Type", StringComparison.OrdinalIgnoreCase))
+				Response.ContentType = value;
+			else
+				Response.AppendHeader(name, value);
+		}
+
+		/// <summary>Sends a file; a relative name is taken from the application's folder.</summary>
+		public void AddFile(string fileName)
+		{
+			string path = (fileName ?? "").Trim();
+			if (!Path.IsPathRooted(path))
+				path = Path.Combine(context.GetPhysicalPath(), path);
+			Response.WriteFile(path);
+		}
+
+		public void AddString(string s) { Response.Write(s); }
+	}
+}
+
+namespace GeneXus.Encryption
+{
+	/// <summary>Encryption of URL parameters with the site key (setting "SiteKey", 32 hex
+	/// digits), and their checksum.</summary>
+	public class Crypto
+	{
+		public static string GetSiteKey()
+		{
+			return Config.GetValue("SiteKey") ?? "";
+		}
+
+		static byte[] KeyBytes(string key)
+		{
+			var k = new byte[16];
+			for (int i = 0; i < 16 && 2 * i + 1 < key.Length; i++)
+				k[i] = byte.Parse(key.Substring(2 * i, 2), NumberStyles.HexNumber);
+			return k;
+		}
+
+		public static string Encrypt64(string value, string key)
+		{
+			using (var aes = Aes.Create())
+			{
+				aes.Key = KeyBytes(key);
+				aes.IV = new byte[16];
+				byte[] plain = Encoding.UTF8.GetBytes(value ?? "");
+				byte[] cipher = aes.CreateEncryptor().TransformFinalBlock(plain, 0, plain.Length);
+				return Convert.ToBase64String(cipher).Replace('+', '-').Replace('/', '_').TrimEnd('=');
+			}
+		}
+
+		/// <summary>The decrypted text; "" when the text was not encrypted with this key.</summary>
+		public static string Decrypt64(string value, string key)
+		{
+			try
+			{
+				string b = (value ?? "").Replace('-', '+').Replace('_', '/');
+				b = b.PadRight(b.Length + (4 - b.Length % 4) % 4, '=');
+				byte[] cipher = Convert.FromBase64String(b);
+				using (var aes = Aes.Create())
+				{
+					aes.Key = KeyBytes(key);
+					aes.IV = new byte[16];
+					return Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(cipher, 0, cipher.Length));
+				}
+			}
+			catch (Exception e) when (e is FormatException || e is CryptographicException)
+			{
+				return "";
+			}
+		}
+
+		/// <summary>A checksum of the text, length hex digits.</summary>
+		public static string CheckSum(string value, int length)
+		{
+			using (var sha = SHA256.Create())
+			{
+				byte[] h = sha.ComputeHash(Encoding.UTF8.GetBytes(value ?? ""));
+				return BitConverter.ToString(h).Replace("-", "").Substring(0, length);
+			}
+		}
+	}
+}
