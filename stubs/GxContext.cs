@@ -27,7 +27,7 @@ namespace GeneXus.Application
 		string wjLoc { get; set; }
 		short nUserReturn { get; set; }
 		short wbHandled { get; set; }
-		bool wbGlbDoneStart { get; set; }
+		short wbGlbDoneStart { get; set; }
 		IGxDataStore GetDataStore(string id);
 		void CommitDataStores(string callerName, IDataStoreProvider dataStoreProvider);
 		void RollbackDataStores(string callerName, IDataStoreProvider dataStoreProvider);
@@ -48,6 +48,22 @@ namespace GeneXus.Application
 		void Redirect(string url);
 		void WriteHtmlText(string text);
 		void WriteHtmlTextNl(string text);
+		void AddJavascriptSource(string file, string query, bool userDefined, bool isInlined);
+		GxAjaxContext httpAjaxContext { get; }
+		string getJSONResponse();
+		void DispatchAjaxCommands();
+		void PushCurrentUrl();
+		void PopUp(string url, object[] returnParms);
+		bool IsLocalStorageSupported();
+		bool ExposeMetadata();
+	}
+
+	/// <summary>The answer to an Ajax request: the values the server assigned, as JSON.</summary>
+	public class GxAjaxContext
+	{
+		readonly GeneXus.Utils.GXProperties values = new GeneXus.Utils.GXProperties();
+		public GeneXus.Utils.GXProperties Values { get { return values; } }
+		public string getJSONContainerResponse(object container) { return container == null ? "{}" : container.ToString(); }
 	}
 
 	public class GxContext : IGxContext
@@ -88,7 +104,7 @@ namespace GeneXus.Application
 		public string wjLoc { get; set; }
 		public short nUserReturn { get; set; }
 		public short wbHandled { get; set; }
-		public bool wbGlbDoneStart { get; set; }
+		public short wbGlbDoneStart { get; set; }
 
 		public IGxDataStore GetDataStore(string id)
 		{
@@ -198,6 +214,41 @@ namespace GeneXus.Application
 				return output;
 			}
 			set { output = value; }
+		}
+
+		readonly GxAjaxContext ajax = new GxAjaxContext();
+		public GxAjaxContext httpAjaxContext { get { return ajax; } }
+		public string getJSONResponse() { return ajax.Values.ToJSonString(); }
+
+		/// <summary>A pending redirect of an Ajax request goes to the client as a command.</summary>
+		public void DispatchAjaxCommands()
+		{
+			if (!string.IsNullOrEmpty(wjLoc))
+				WriteHtmlText("{\"gxCommands\":[{\"redirect\":\"" + GXUtil.EncodeJSConstant(wjLoc) + "\"}]}");
+		}
+
+		/// <summary>The URL the user can come back to ("GX_LAST_URL" in the session).</summary>
+		public void PushCurrentUrl()
+		{
+			if (HttpContext != null)
+				GetSession().Set("GX_LAST_URL", HttpContext.Request.RawUrl);
+		}
+
+		/// <summary>Another program opened for the user: shown as a link on the page.</summary>
+		public void PopUp(string url, object[] returnParms)
+		{
+			WriteHtmlTextNl("<a class=\"gx-popup\" target=\"_blank\" href=\"" + HttpUtility.HtmlAttributeEncode(url) + "\">" + HttpUtility.HtmlEncode(url) + "</a>");
+		}
+
+		/// <summary>Plain forms keep no state in the browser's storage.</summary>
+		public bool IsLocalStorageSupported() { return false; }
+		public bool ExposeMetadata() { return false; }
+
+		/// <summary>A script of the site, when the web folder holds it.</summary>
+		public void AddJavascriptSource(string file, string query, bool userDefined, bool isInlined)
+		{
+			if (File.Exists(Path.Combine(GetPhysicalPath(), file)))
+				WriteHtmlTextNl("<script type=\"text/javascript\" src=\"" + HttpUtility.HtmlAttributeEncode(file + query) + "\"></script>");
 		}
 
 		public void WriteHtmlText(string text) { Output.Write(text); }

@@ -326,6 +326,19 @@ namespace GeneXus.Utils
 		public static void WriteLogError(string text) { Log("error: " + text); }
 		public static void WriteLogRaw(string text, object value) { Log(text + Convert.ToString(value, CultureInfo.InvariantCulture)); }
 
+		/// <summary>A keyed hash of a text (HMAC-SHA256 with the site key), for values the
+		/// browser must give back unchanged.</summary>
+		public static string GetEncryptedHash(string value, string key)
+		{
+			using (var h = new System.Security.Cryptography.HMACSHA256(Encoding.UTF8.GetBytes(key ?? "")))
+				return BitConverter.ToString(h.ComputeHash(Encoding.UTF8.GetBytes(value ?? ""))).Replace("-", "");
+		}
+
+		public static bool CheckEncryptedHash(string value, string hash, string key)
+		{
+			return string.Equals(GetEncryptedHash(value, key), (hash ?? "").Trim(), StringComparison.OrdinalIgnoreCase);
+		}
+
 		/// <summary>A text as the body of a JavaScript string constant.</summary>
 		public static string EncodeJSConstant(string s)
 		{

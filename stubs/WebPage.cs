@@ -1,0 +1,372 @@
+// Runtime replacement (stand-in for the generator's runtime library, which is not to be had):
+// screens. A screen is a plain HTML form: its values are read from the post (cgiGet), a button
+// posts "_EventName" with the event string the code gives it, hidden fields round-trip, and the
+// master page draws the frame (head, form, messages) around the screen's own content.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+
+namespace GeneXus.Http
+{
+	public abstract class GXDataArea : GXHttpHandler
+	{
+		protected bool isStatic;
+		protected GXMasterPage MasterPageObj;
+		readonly Dictionary<string, string> postOverrides = new Dictionary<string, string>();
+		readonly Dictionary<string, string> assigned = new Dictionary<string, string>();
+		readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
+		bool ajaxCallMode, ajaxEventMode, outputEnabled = true;
+
+		internal IGxContext PageContext { get { return context; } }
+
+		/// <summary>Messages of the screen go to the context's list; the master page shows them.</summary>
+		protected msglist GX_msglist { get { return context.GX_msglist; } }
+
+		protected virtual void createObjects() { }
+		public virtual void initialize_properties() { }
+		protected virtual void UserMain() { }
+		protected virtual void UserMainFullajax() { }
+		public virtual void RenderHtmlContent() { }
+		public virtual void RenderHtmlCloseForm() { }
+		protected virtual bool IsSpaSupported() { return true; }
+		public virtual void InitializeDynEvents() { }
+		public virtual bool HasEnterEvent() { return false; }
+		public virtual string GetSelfLink() { return ""; }
+		public virtual string GetPgmname() { return ""; }
+		public virtual string GetPgmdesc() { return ""; }
+		public virtual GXWebForm GetForm() { return null; }
+		public virtual GxContentInfo GetContentInfo() { return null; }
+		public virtual short ExecuteStartEvent() { return 0; }
+		public virtual void DispatchEvents() { }
+		public virtual string AjaxOnSessionTimeout() { return ""; }
+
+		/// <summary>A posted value ("" when it was not posted); a value changed with
+		/// ChangePostValue is read as changed.</summary>
+		protected string cgiGet(string name)
+		{
+			string v;
+			if (postOverrides.TryGetValue(name, out v))
+				return v;
+			if (context.HttpContext == null)
+				return "";
+			return context.HttpContext.Request.Form[name] ?? "";
+		}
+
+		protected void ChangePostValue(string name, string value) { postOverrides[name] = value ?? ""; }
+
+		/// <summary>Records an attribute's new value for the answer to an Ajax request.</summary>
+		protected void AssignAttri(string prefix, bool ajax, string name, string value) { assigned[prefix + name] = value ?? ""; }
+
+		protected void AssignProp(string prefix, bool ajax, string control, string property, string value, bool sendAjax)
+		{
+			assigned[prefix + control + "." + property] = value ?? "";
+		}
+
+		protected void setEventMetadata(string eventName, string metadata)
+		{
+			string old;
+			eventMetadata[eventName] = (eventMetadata.TryGetValue(eventName, out old) ? old : "") + metadata;
+		}
+
+		protected void setAjaxCallMode() { ajaxCallMode = true; }
+		protected void setAjaxEventMode() { ajaxEventMode = true; }
+		protected bool isAjaxCallMode() { return ajaxCallMode; }
+		protected bool isFullAjaxMode() { return ajaxEventMode; }
+
+		/// <summary>An Ajax call must carry the security token the page was sent with; a page
+		/// request needs none.</summary>
+		protected bool IsValidAjaxCall(bool insideAjaxCall)
+		{
+			if (!insideAjaxCall)
+				return true;
+			string token = context.GetSession().Get("GX_AJAX_SECURITY_TOKEN");
+			return token.Length > 0 && cgiGet("AJAX_SECURITY_TOKEN") == token;
+		}
+
+		/// <summary>The first URL parameter of an Ajax call comes encrypted with the session's
+		/// Ajax key; any other parameter is returned as it is.</summary>
+		protected string DecryptAjaxCall(string parm)
+		{
+			string key = context.GetSession().Get("GX_AJAX_KEY");
+			if (key.Length == 0 || parm.Length == 0)
+				return parm;
+			string plain = GeneXus.Encryption.Crypto.Decrypt64(parm, key);
+			return plain.Length > 0 ? plain : parm;
+		}
+
+		protected void disableOutput() { outputEnabled = false; ((GxContext)context).Output = TextWriter.Null; }
+		protected void enableOutput()
+		{
+			outputEnabled = true;
+			((GxContext)context).Output = null;
+		}
+		protected bool isOutputEnabled() { return outputEnabled; }
+		protected bool isJsOutputEnabled() { return outputEnabled; }
+		protected void AddString(string s) { context.WriteHtmlText(s); }
+		protected void flushBuffer() { ((GxContext)context).Output.Flush(); }
+		protected void ValidateSpaRequest() { }
+		protected string GetCacheInvalidationToken() { return "1"; }
+
+		protected void AddThemeStyleSheetFile(string prefix, string file, string query) { AddStyleSheetFile(file, query, false); }
+
+		/// <summary>A style sheet of the site, when the web folder holds it.</summary>
+		protected void AddStyleSheetFile(string file, string query, bool isGxThemeHidden)
+		{
+			if (File.Exists(Path.Combine(context.GetPhysicalPath(), file)))
+				context.WriteHtmlText("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + HttpUtility.HtmlAttributeEncode(file + query) + "\"/>");
+		}
+
+		protected void SendAjaxEncryptionKey()
+		{
+			IGxSession s = context.GetSession();
+			if (s.Get("GX_AJAX_KEY").Length == 0)
+				s.Set("GX_AJAX_KEY", NewKey());
+		}
+
+		protected void SendSecurityToken(string prefix)
+		{
+			IGxSession s = context.GetSession();
+			if (s.Get("GX_AJAX_SECURITY_TOKEN").Length == 0)
+				s.Set("GX_AJAX_SECURITY_TOKEN", NewKey());
+			GxWebStd.gx_hidden_field(context, prefix + "AJAX_SECURITY_TOKEN", s.Get("GX_AJAX_SECURITY_TOKEN"));
+		}
+
+		static string NewKey()
+		{
+			var b = new byte[16];
+			using (var rng = RandomNumberGenerator.Create())
+				rng.GetBytes(b);
+			return BitConverter.ToString(b).Replace("-", "");
+		}
+
+		protected void SendComponentObjects() { }
+		protected void SendServerCommands() { }
+
+		/// <summary>The page's state: the values assigned on the server, for the client.</summary>
+		protected void SendState()
+		{
+			var state = new GXProperties();
+			foreach (var kv in assigned)
+				state.Add(kv.Key, kv.Value);
+			GxWebStd.gx_hidden_field(context, "GXState", state.ToJSonString());
+		}
+
+		/// <summary>The document's head and the opening of the body.</summary>
+		public void RenderHtmlHeaders()
+		{
+			GXWebForm form = GetForm();
+			context.WriteHtmlTextNl("<!DOCTYPE html>");
+			context.WriteHtmlTextNl("<html><head><meta charset=\"utf-8\"/>");
+			context.WriteHtmlTextNl("<title>" + HttpUtility.HtmlEncode(form != null && form.Caption.Length > 0 ? form.Caption : GetPgmdesc()) + "</title>");
+			if (form != null)
+			{
+				foreach (var meta in form.Meta.Items)
+					context.WriteHtmlTextNl("<meta name=\"" + HttpUtility.HtmlAttributeEncode(meta.Key) + "\" content=\"" + HttpUtility.HtmlAttributeEncode(meta.Value) + "\"/>");
+				context.WriteHtmlTextNl(form.Headerrawhtml);
+			}
+			context.WriteHtmlTextNl("</head><body>");
+		}
+
+		/// <summary>The form that posts back to the screen's own link.</summary>
+		public void RenderHtmlOpenForm()
+		{
+			context.WriteHtmlTextNl("<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\"" + HttpUtility.HtmlAttributeEncode(GetSelfLink()) + "\">");
+		}
+	}
+
+	/// <summary>The frame of the screens: it runs the screen's start (which reads the post and
+	/// handles its event), then draws the document around the screen's content.</summary>
+	public abstract class GXMasterPage : GXDataArea
+	{
+		protected GXDataArea dataArea;
+
+		public void setDataArea(GXDataArea dataArea, bool isSpa) { this.dataArea = dataArea; }
+
+		public override void webExecute()
+		{
+			dataArea.ExecuteStartEvent();
+			IGxContext page = dataArea.PageContext;
+			if (page.WillRedirect())
+			{
+				page.Redirect(page.wjLoc);
+				return;
+			}
+			dataArea.RenderHtmlHeaders();
+			dataArea.RenderHtmlOpenForm();
+			if (page.GX_msglist.ItemCount > 0)
+			{
+				page.WriteHtmlTextNl("<div class=\"ErrorViewer\">");
+				foreach (string m in page.GX_msglist.Items)
+					page.WriteHtmlTextNl("<div class=\"gx-message\">" + HttpUtility.HtmlEncode(m) + "</div>");
+				page.WriteHtmlTextNl("</div>");
+			}
+			dataArea.RenderHtmlContent();
+			dataArea.RenderHtmlCloseForm();
+			page.WriteHtmlTextNl("</body></html>");
+		}
+	}
+
+	/// <summary>HTML output of the screens' controls.</summary>
+	public class GxWebStd
+	{
+		public static void gx_hidden_field(IGxContext context, string name, string value)
+		{
+			context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value ?? "") + "\"/>");
+		}
+
+		public static void ClassAttribute(IGxContext context, string cssClass)
+		{
+			if (!string.IsNullOrEmpty(cssClass))
+				context.WriteHtmlText(" class=\"" + HttpUtility.HtmlAttributeEncode(cssClass) + "\"");
+		}
+
+		/// <summary>True when a redirect is pending, which ends the drawing of the page.</summary>
+		public static bool gx_redirect(IGxContext context) { return context.WillRedirect(); }
+
+		/// <summary>Response headers of a page: no caching.</summary>
+		public static void set_html_headers(IGxContext context, int nocache, string contentType, string charset)
+		{
+			if (context.HttpContext == null)
+				return;
+			context.HttpContext.Response.Cache.SetCacheability(HttpCacheability.NoCache);
+		}
+	}
+}
+
+namespace GeneXus.WebControls
+{
+	public class GXWebForm
+	{
+		public GXWebForm()
+		{
+			Meta = new GXMeta();
+			Jscriptsrc = new GxStringCollection();
+			Caption = Class = Headerrawhtml = Internalname = Background = "";
+		}
+
+		public GXMeta Meta { get; private set; }
+		public GxStringCollection Jscriptsrc { get; private set; }
+		public string Caption { get; set; }
+		public string Class { get; set; }
+		public string Headerrawhtml { get; set; }
+		public string Internalname { get; set; }
+		public string Background { get; set; }
+		public int Backcolor { get; set; }
+		public int Textcolor { get; set; }
+	}
+
+	public class GXMeta
+	{
+		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
+		public IList<KeyValuePair<string, string>> Items { get { return items; } }
+		public void addItem(string name, string content, int type) { items.Add(new KeyValuePair<string, string>(name, content)); }
+	}
+
+	/// <summary>A list control: values with their descriptions, and the value chosen.</summary>
+	public class GXWebListControl
+	{
+		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
+
+		public GXWebListControl() { Name = CurrentValue = WebTags = ""; Enabled = 1; }
+
+		public string Name { get; set; }
+		public string CurrentValue { get; set; }
+		public string WebTags { get; set; }
+		public int Enabled { get; set; }
+		public int ItemCount { get { return items.Count; } }
+		public IList<KeyValuePair<string, string>> Items { get { return items; } }
+
+		public void addItem(string value, string description, int index) { items.Add(new KeyValuePair<string, string>(value, description)); }
+		public void removeAllItems() { items.Clear(); }
+
+		/// <summary>The value when it is one of the items, else the first item's.</summary>
+		public string getValidValue(string value)
+		{
+			foreach (var i in items)
+				if (StringUtil.StrCmp(i.Key, value) == 0)
+					return value;
+			return items.Count > 0 ? items[0].Key : value;
+		}
+	}
+
+	public class GXCombobox : GXWebListControl { }
+
+	public class GXCheckbox
+	{
+		public GXCheckbox() { Name = Caption = WebTags = CheckedValue = ""; Enabled = 1; }
+		public string Name { get; set; }
+		public string Caption { get; set; }
+		public string WebTags { get; set; }
+		public string CheckedValue { get; set; }
+		public int Enabled { get; set; }
+	}
+
+	public class GXWebGrid { public GXWebGrid(IGxContext context) { } }
+	public class GXWebRow { }
+	public class GXWebColumn { }
+}
+
+namespace GeneXus.Utils
+{
+	/// <summary>Texts numbered from 1.</summary>
+	public class GxStringCollection
+	{
+		readonly List<string> items = new List<string>();
+		public int Count { get { return items.Count; } }
+		public void Add(string s) { items.Add(s); }
+		public void Clear() { items.Clear(); }
+		public string Item(int i) { return items[i - 1]; }
+	}
+
+	/// <summary>Named values, in the order added.</summary>
+	public class GXProperties
+	{
+		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
+
+		public void Add(string name, string value)
+		{
+			int i = items.FindIndex(kv => kv.Key == name);
+			if (i >= 0)
+				items[i] = new KeyValuePair<string, string>(name, value ?? "");
+			else
+				items.Add(new KeyValuePair<string, string>(name, value ?? ""));
+		}
+
+		public string ToJSonString()
+		{
+			var b = new StringBuilder("{");
+			foreach (var kv in items)
+				b.Append(b.Length > 1 ? "," : "").Append('"').Append(GXUtil.EncodeJSConstant(kv.Key)).Append("\":\"").Append(GXUtil.EncodeJSConstant(kv.Value)).Append('"');
+			return b.Append('}').ToString();
+		}
+
+		public override string ToString() { return ToJSonString(); }
+	}
+
+	public class GxContentInfo { }
+}
+
+namespace GeneXus.Metadata
+{
+	public class ClassLoader
+	{
+		/// <summary>A new object of the named class, made with these constructor arguments.</summary>
+		public static object GetInstance(string assemblyName, string className, object[] args)
+		{
+			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				Type t = a.GetType(className, false, true);
+				if (t != null)
+					return Activator.CreateInstance(t, args);
+			}
+			throw new TypeLoadException("No class " + className);
+		}
+	}
+}
