@@ -2,6 +2,9 @@
 -- and write (types from the cursors' parameter lists and getResults). The SQL Server stand-in in
 -- stubs/ applies this file to a new database file. One section a part.
 
+-- part 107
+CREATE TABLE [Serial] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL, [SerUltNum] INT NULL, [SerDesExt] CHAR(200) NULL, PRIMARY KEY ([SerCodCon]));
+
 -- part 090
 CREATE TABLE [ConPsi] ([PsiConCon] INT NOT NULL, [PerConPer] INT NOT NULL, [PsiFchUac] DATETIME NULL, [PsiConEst] CHAR(10) NULL, [PsiFchCon] DATETIME NULL, [PsiFchRem] DATETIME NULL, [PsiNomPsi] CHAR(50) NULL, [PsiRemPor] CHAR(25) NULL, [PsiRemExt] SMALLINT NULL, [PsiProPsi] VARCHAR(MAX) NULL, [PsiDiaPro] VARCHAR(MAX) NULL, [PsiTipCon] CHAR(4) NULL, PRIMARY KEY ([PsiConCon], [PerConPer]));
 CREATE TABLE [ConPsi1] ([PsiConCon] INT NOT NULL, [PerConPer] INT NOT NULL, [PsiCodPru] CHAR(10) NOT NULL, [PsiResUlt] VARCHAR(MAX) NULL, PRIMARY KEY ([PsiConCon], [PerConPer], [PsiCodPru]));
