@@ -199,8 +199,8 @@ namespace GeneXus.Programs {
             AV10C[(int)(AV20X)-1] = StringUtil.Substring( AV8Tira, (int)(AV20X), 1);
             AV20X = (long)(AV20X+1);
          }
-         // The function code is compared exactly, so only an uppercase "E" encodes. Every other
-         // value, empty included, decodes.
+         // The function code is compared case-sensitively (trailing blanks ignored), so only an
+         // uppercase "E" encodes. Every other value, empty included, decodes.
          if ( StringUtil.StrCmp(AV16Func, "E") == 0 )
          {
             AV9TiraEnc = "";
@@ -239,7 +239,7 @@ namespace GeneXus.Programs {
             }
          }
          // Pads with AV20X spaces and then cuts to AV20X characters. The result is therefore
-         // always the input length plus one. Example: "AB" gives "BD" followed by one trailing
+         // always the input length plus one. Example: "AB" gives "(B" followed by one trailing
          // space.
          AV9TiraEnc = StringUtil.Concat( AV9TiraEnc, StringUtil.Space( (int)((short)(AV20X))), "");
          AV9TiraEnc = StringUtil.Substring( AV9TiraEnc, 1, (int)(AV20X));
@@ -281,8 +281,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Mirror of EncodeLetter that searches the encoded table. The initial result is a space
-      /// rather than "", but the pass-through check still compares against "". An unmatched
-      /// character therefore decodes to a space instead of itself.
+      /// rather than "", but StrCmp ignores trailing blanks, so the pass-through check still
+      /// sees it as "" and an unmatched character decodes to itself.
       /// </summary>
       protected void DecodeLetter( )
       {
