@@ -6,6 +6,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Configuration;
 using System.IO;
+using System.Xml.Linq;
 
 namespace GeneXus.Configuration
 {
@@ -34,7 +35,29 @@ namespace GeneXus.Configuration
 			string v;
 			if (overrides.TryGetValue(key, out v))
 				return v;
-			return ConfigurationManager.AppSettings[key];
+			if (System.Web.HttpRuntime.AppDomainAppId != null)
+				return ConfigurationManager.AppSettings[key];
+			return FileSettings.TryGetValue(key, out v) ? v : null;
+		}
+
+		static System.Collections.Generic.Dictionary<string, string> fileSettings;
+
+		/// <summary>The appSettings of the program's config file, outside a web server.</summary>
+		static System.Collections.Generic.Dictionary<string, string> FileSettings
+		{
+			get
+			{
+				if (fileSettings == null)
+				{
+					var d = new System.Collections.Generic.Dictionary<string, string>();
+					string file = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+					if (file != null && File.Exists(file))
+						foreach (XElement add in XDocument.Load(file).Descendants("appSettings").Elements("add"))
+							d[(string)add.Attribute("key")] = (string)add.Attribute("value");
+					fileSettings = d;
+				}
+				return fileSettings;
+			}
 		}
 
 		public static void SetValue(string key, string value)

@@ -137,15 +137,10 @@ namespace GeneXus.Http
 
 		public void ReleaseHandler(IHttpHandler handler) { }
 
+		/// <summary>The program's class, in the program's assembly (GeneXus.Programs).</summary>
 		static Type ProgramType(string name)
 		{
-			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
-			{
-				Type t = a.GetType("GeneXus.Programs." + name, false, true);
-				if (t != null)
-					return t;
-			}
-			return null;
+			return Assembly.Load("GeneXus.Programs").GetType("GeneXus.Programs." + name, false, true);
 		}
 	}
 }
