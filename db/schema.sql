@@ -1,3 +1,17 @@
 -- The program's tables, in SQL Server DDL, with the columns and types that its statements read
 -- and write (types from the cursors' parameter lists and getResults). The SQL Server stand-in in
 -- stubs/ applies this file to a new database file. One section a part.
+
+-- part 022
+CREATE TABLE [Usuari] ([UsuCod] CHAR(20) NOT NULL, [UsuNombre] CHAR(30) NULL, [UsuPass] CHAR(20) NULL, [UsuFchCam] DATETIME NULL, [UsuNewFch] DATETIME NULL, [GruCodGru] CHAR(10) NOT NULL, [UsuEst] SMALLINT NULL, [UsuCrf] DECIMAL(12,0) NULL, [UsuTip] SMALLINT NULL, [UsuPerCod] INT NULL, PRIMARY KEY ([UsuCod]));
+CREATE TABLE [PerPss] ([PPsPerCod] INT NOT NULL, [PPsNumDia] SMALLINT NULL, [PPsDsc] CHAR(30) NULL, [PPsFecEst] DATETIME NULL, [PPsHraEst] CHAR(8) NULL, [PPsUsuCod] CHAR(20) NULL, PRIMARY KEY ([PPsPerCod]));
+CREATE TABLE [Modulo] ([ModCodMod] CHAR(10) NOT NULL, [ModDesMod] CHAR(25) NULL, PRIMARY KEY ([ModCodMod]));
+CREATE TABLE [Grupo] ([GruCodGru] CHAR(10) NOT NULL, [GruDesGru] CHAR(30) NULL, PRIMARY KEY ([GruCodGru]));
+CREATE TABLE [Objeto] ([ObjCod] CHAR(10) NOT NULL, [ObjDsc] CHAR(45) NULL, [ModCodMod] CHAR(10) NULL, PRIMARY KEY ([ObjCod]));
+CREATE TABLE [Deposito] ([DepCodDep] CHAR(20) NOT NULL, [DepModDep] CHAR(20) NOT NULL, [DepNomDep] CHAR(50) NOT NULL, PRIMARY KEY ([DepCodDep]));
+CREATE TABLE [RepSubMe] ([RepCodMod] CHAR(10) NOT NULL, [RepCodSub] SMALLINT NOT NULL, [RepNomSub] CHAR(50) NULL, PRIMARY KEY ([RepCodSub]));
+CREATE TABLE [RepSubM1] ([RepCodSub] SMALLINT NOT NULL, [RepCodRep] CHAR(10) NOT NULL, [RepNomRec] CHAR(50) NULL, PRIMARY KEY ([RepCodSub], [RepCodRep]));
+CREATE TABLE [EstCar] ([EstCarCod] SMALLINT NOT NULL, [EstCarDes] CHAR(50) NULL, PRIMARY KEY ([EstCarCod]));
+CREATE TABLE [FacEle] ([FacEleCod] INT NOT NULL, PRIMARY KEY ([FacEleCod]));
+CREATE TABLE [IdeTri] ([IdeTriCod] CHAR(10) NOT NULL, [IdeTriNom] CHAR(50) NULL, [IdeTriDes] CHAR(100) NULL, PRIMARY KEY ([IdeTriCod]));
+CREATE TABLE [ResFis] ([ResFisCod] CHAR(7) NOT NULL, [ResFisNom] CHAR(50) NULL, PRIMARY KEY ([ResFisCod]));
