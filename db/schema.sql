@@ -2,12 +2,19 @@
 -- and write (types from the cursors' parameter lists and getResults). The SQL Server stand-in in
 -- stubs/ applies this file to a new database file. One section a part.
 
+-- part 107
+CREATE TABLE [Serial] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL, [SerUltNum] INT NULL, [SerDesExt] CHAR(200) NULL, PRIMARY KEY ([SerCodCon]));
+
+-- part 214
+CREATE TABLE [LogTrn] ([LogConLog] INT NOT NULL, [LogObjLog] CHAR(10) NULL, [LogOpeLog] CHAR(3) NULL, [LogUsuCod] CHAR(20) NULL, [LogFchLog] DATETIME NULL, [LogHorLog] CHAR(8) NULL, [LogRegAfe] VARCHAR(100) NULL, [LogEstTra] CHAR(20) NULL, [LogError] VARCHAR(3000) NULL, PRIMARY KEY ([LogConLog]));
+CREATE TABLE [Usuari] ([UsuCod] CHAR(20) NOT NULL, [UsuNombre] CHAR(30) NULL, [UsuPass] CHAR(20) NULL, [UsuFchCam] DATETIME NULL, [UsuNewFch] DATETIME NULL, [GruCodGru] CHAR(10) NULL, [UsuEst] SMALLINT NULL, [UsuCrf] DECIMAL(12,0) NULL, [UsuTip] SMALLINT NULL, [UsuPerCod] INT NULL, PRIMARY KEY ([UsuCod]));
+CREATE TABLE [ObjUsu] ([UsuCod] CHAR(20) NOT NULL, [ObjCodAut] CHAR(10) NOT NULL, PRIMARY KEY ([UsuCod], [ObjCodAut]));
+CREATE TABLE [Objeto] ([ObjCod] CHAR(10) NOT NULL, [ObjDsc] CHAR(45) NULL, [ModCodMod] CHAR(10) NULL, PRIMARY KEY ([ObjCod]));
+
 -- part 022
-CREATE TABLE [Usuari] ([UsuCod] CHAR(20) NOT NULL, [UsuNombre] CHAR(30) NULL, [UsuPass] CHAR(20) NULL, [UsuFchCam] DATETIME NULL, [UsuNewFch] DATETIME NULL, [GruCodGru] CHAR(10) NOT NULL, [UsuEst] SMALLINT NULL, [UsuCrf] DECIMAL(12,0) NULL, [UsuTip] SMALLINT NULL, [UsuPerCod] INT NULL, PRIMARY KEY ([UsuCod]));
 CREATE TABLE [PerPss] ([PPsPerCod] INT NOT NULL, [PPsNumDia] SMALLINT NULL, [PPsDsc] CHAR(30) NULL, [PPsFecEst] DATETIME NULL, [PPsHraEst] CHAR(8) NULL, [PPsUsuCod] CHAR(20) NULL, PRIMARY KEY ([PPsPerCod]));
 CREATE TABLE [Modulo] ([ModCodMod] CHAR(10) NOT NULL, [ModDesMod] CHAR(25) NULL, PRIMARY KEY ([ModCodMod]));
 CREATE TABLE [Grupo] ([GruCodGru] CHAR(10) NOT NULL, [GruDesGru] CHAR(30) NULL, PRIMARY KEY ([GruCodGru]));
-CREATE TABLE [Objeto] ([ObjCod] CHAR(10) NOT NULL, [ObjDsc] CHAR(45) NULL, [ModCodMod] CHAR(10) NULL, PRIMARY KEY ([ObjCod]));
 CREATE TABLE [Deposito] ([DepCodDep] CHAR(20) NOT NULL, [DepModDep] CHAR(20) NOT NULL, [DepNomDep] CHAR(50) NOT NULL, PRIMARY KEY ([DepCodDep]));
 CREATE TABLE [RepSubMe] ([RepCodMod] CHAR(10) NOT NULL, [RepCodSub] SMALLINT NOT NULL, [RepNomSub] CHAR(50) NULL, PRIMARY KEY ([RepCodSub]));
 CREATE TABLE [RepSubM1] ([RepCodSub] SMALLINT NOT NULL, [RepCodRep] CHAR(10) NOT NULL, [RepNomRec] CHAR(50) NULL, PRIMARY KEY ([RepCodSub], [RepCodRep]));
