@@ -56,10 +56,12 @@ namespace GeneXus.Application
 		void PopUp(string url, object[] returnParms);
 		bool IsLocalStorageSupported();
 		bool ExposeMetadata();
+		int GetButtonType();
+		string GetImageSrcSet(string url);
 	}
 
 	/// <summary>The answer to an Ajax request: the values the server assigned, as JSON.</summary>
-	public class GxAjaxContext
+	public partial class GxAjaxContext
 	{
 		readonly GeneXus.Utils.GXProperties values = new GeneXus.Utils.GXProperties();
 		public GeneXus.Utils.GXProperties Values { get { return values; } }
@@ -243,6 +245,12 @@ namespace GeneXus.Application
 		/// <summary>Plain forms keep no state in the browser's storage.</summary>
 		public bool IsLocalStorageSupported() { return false; }
 		public bool ExposeMetadata() { return false; }
+
+		/// <summary>Buttons of a plain form submit it.</summary>
+		public int GetButtonType() { return 1; }
+
+		/// <summary>The images have one size only, so there is no set of alternatives.</summary>
+		public string GetImageSrcSet(string url) { return ""; }
 
 		/// <summary>A script of the site, when the web folder holds it.</summary>
 		public void AddJavascriptSource(string file, string query, bool userDefined, bool isInlined)

@@ -324,6 +324,7 @@ namespace GeneXus.Utils
 		public static void SaveToEventLog(string source, Exception e) { Log(source + ": " + e); }
 		public static void WriteLog(string text) { Log(text); }
 		public static void WriteLogError(string text) { Log("error: " + text); }
+		public static void WriteLogInfo(string text) { Log(text); }
 		public static void WriteLogRaw(string text, object value) { Log(text + Convert.ToString(value, CultureInfo.InvariantCulture)); }
 
 		/// <summary>A keyed hash of a text (HMAC-SHA256 with the site key), for values the

@@ -15,7 +15,7 @@ using GeneXus.WebControls;
 
 namespace GeneXus.Http
 {
-	public abstract class GXDataArea : GXHttpHandler
+	public abstract partial class GXDataArea : GXHttpHandler
 	{
 		protected bool isStatic;
 		protected GXMasterPage MasterPageObj;
@@ -214,10 +214,16 @@ namespace GeneXus.Http
 	}
 
 	/// <summary>HTML output of the screens' controls.</summary>
-	public class GxWebStd
+	public partial class GxWebStd
 	{
 		public static void gx_hidden_field(IGxContext context, string name, string value)
 		{
+			// A hidden field sent while a grid line is being sent belongs to that line.
+			if (context.httpAjaxContext.SendingRow != null)
+			{
+				context.httpAjaxContext.SendingRow.AddHidden(name, value);
+				return;
+			}
 			context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value ?? "") + "\"/>");
 		}
 
@@ -286,6 +292,15 @@ namespace GeneXus.WebControls
 		public void addItem(string value, string description, int index) { items.Add(new KeyValuePair<string, string>(value, description)); }
 		public void removeAllItems() { items.Clear(); }
 
+		/// <summary>The items and the chosen value, as JSON for the client.</summary>
+		public string ToJavascriptSource()
+		{
+			var b = new StringBuilder("{\"s\":\"" + GXUtil.EncodeJSConstant(CurrentValue) + "\",\"v\":[");
+			for (int i = 0; i < items.Count; i++)
+				b.Append(i > 0 ? "," : "").Append("[\"" + GXUtil.EncodeJSConstant(items[i].Key) + "\",\"" + GXUtil.EncodeJSConstant(items[i].Value) + "\"]");
+			return b.Append("]}").ToString();
+		}
+
 		/// <summary>The value when it is one of the items, else the first item's.</summary>
 		public string getValidValue(string value)
 		{
@@ -307,10 +322,6 @@ namespace GeneXus.WebControls
 		public string CheckedValue { get; set; }
 		public int Enabled { get; set; }
 	}
-
-	public class GXWebGrid { public GXWebGrid(IGxContext context) { } }
-	public class GXWebRow { }
-	public class GXWebColumn { }
 }
 
 namespace GeneXus.Utils
@@ -337,6 +348,13 @@ namespace GeneXus.Utils
 				items[i] = new KeyValuePair<string, string>(name, value ?? "");
 			else
 				items.Add(new KeyValuePair<string, string>(name, value ?? ""));
+		}
+
+		/// <summary>The value of the name, "" when there is none.</summary>
+		public string Get(string name)
+		{
+			int i = items.FindIndex(kv => kv.Key == name);
+			return i >= 0 ? items[i].Value : "";
 		}
 
 		public string ToJSonString()

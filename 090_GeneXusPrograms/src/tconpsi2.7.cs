@@ -24,14 +24,6 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         /* User Defined Control */
-         ClassString = "ErrorViewer";
-         StyleString = "";
-         GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, StyleString, ClassString, "", "false");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
          sStyleString = "";
          GxWebStd.gx_table_start( context, tblTable2_Internalname, tblTable2_Internalname, "", "Table", 0, "", "", 1, 2, sStyleString, "", "", 0);
          context.WriteHtmlText( "<tbody>") ;
@@ -570,51 +562,6 @@ namespace GeneXus.Programs {
             ChangePostValue( "Z1189PsiCodPru_"+sGXsfl_84_idx, cgiGet( "ZT_"+"Z1189PsiCodPru_"+sGXsfl_84_idx)) ;
             DeletePostValue( "ZT_"+"Z1189PsiCodPru_"+sGXsfl_84_idx) ;
          }
-      }
-
-      public override void RenderHtmlHeaders( )
-      {
-         GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, false);
-      }
-
-      public override void RenderHtmlOpenForm( )
-      {
-         context.WriteHtmlText( "<title>") ;
-         context.SendWebValue( Form.Caption) ;
-         context.WriteHtmlTextNl( "</title>") ;
-         if ( StringUtil.Len( sDynURL) > 0 )
-         {
-            context.WriteHtmlText( "<BASE href=\""+sDynURL+"\" />") ;
-         }
-         define_styles( ) ;
-         MasterPageObj.master_styles();
-         context.AddJavascriptSource("jquery.js", "?"+context.GetBuildNumber( 142546), false, true);
-         context.AddJavascriptSource("gxgral.js", "?"+context.GetBuildNumber( 142546), false, true);
-         context.AddJavascriptSource("gxcfg.js", "?202312181891067", false, true);
-         context.WriteHtmlText( Form.Headerrawhtml) ;
-         context.CloseHtmlHeader();
-         FormProcess = " data-HasEnter=\"true\" data-Skiponenter=\"false\"";
-         context.WriteHtmlText( "<body ") ;
-         bodyStyle = "background-color:"+context.BuildHTMLColor( Form.Backcolor)+";color:"+context.BuildHTMLColor( Form.Textcolor)+";";
-         bodyStyle = bodyStyle + "-moz-opacity:0;opacity:0;";
-         if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( Form.Background)) ) )
-         {
-            bodyStyle = bodyStyle + " background-image:url(" + context.convertURL( Form.Background) + ")";
-         }
-         context.WriteHtmlText( " "+"class=\"Form\""+" "+ "style='"+bodyStyle+"'") ;
-         context.WriteHtmlText( FormProcess+">") ;
-         context.skipLines(1);
-         GXKey = Crypto.GetSiteKey( );
-         // The form posts back to its own link: the same four parameters, checksum and encryption
-         // that INITTRN takes apart.
-         GXEncryptionTmp = "tconpsi2.aspx"+UrlEncode(""+AV8PsiConCon)+","+UrlEncode(""+A122PerConPer)+","+UrlEncode(StringUtil.RTrim(Gx_mode))+","+UrlEncode(StringUtil.RTrim(AV7Usucod));
-         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" tabindex=-1  class=\"Form\" data-gx-class=\"Form\" novalidate action=\""+formatLink("tconpsi2.aspx")+"?"+Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey)+"\">") ;
-         GxWebStd.gx_hidden_field( context, "_EventName", "");
-         GxWebStd.gx_hidden_field( context, "_EventGridId", "");
-         GxWebStd.gx_hidden_field( context, "_EventRowId", "");
-         context.WriteHtmlText( "<input type=\"submit\" title=\"submit\" style=\"display:none\" disabled>") ;
-         AssignProp("", false, "FORM", "Class", "Form", true);
-         toggleJsOutput = isJsOutputEnabled( );
       }
 
       /// <summary>

@@ -1,0 +1,303 @@
+// Runtime replacement (stand-in for the generator's runtime library, which is not to be had):
+// the controls of the screens as plain HTML form fields (labels, edits, combos, check boxes, text
+// areas, images and buttons that post "_EventName"), the grids, which the server draws as a table
+// of form fields because no client script builds them, and the page's dynamic calls.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
+using System.Text;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+
+namespace GeneXus.Http
+{
+	public partial class GxWebStd
+	{
+		static string Attr(string s) { return HttpUtility.HtmlAttributeEncode(s ?? ""); }
+
+		/// <summary>The event a control posts, from its client arguments ("'',false,'EENTER.'"
+		/// gives "EENTER."; "E\'NAME\'." gives "E'NAME'.").</summary>
+		internal static string EventOf(string jsArgs)
+		{
+			string s = (jsArgs ?? "").TrimEnd();
+			if (!s.EndsWith("'"))
+				return "";
+			var b = new StringBuilder();
+			for (int i = s.Length - 2; i >= 0; i--)
+			{
+				if (s[i] == '\'' && (i == 0 || s[i - 1] != '\\'))
+					break;
+				if (s[i] == '\'' && s[i - 1] == '\\')
+				{
+					b.Insert(0, '\'');
+					i--;
+					continue;
+				}
+				b.Insert(0, s[i]);
+			}
+			return b.ToString();
+		}
+
+		public static void gx_table_start(IGxContext context, string ctrlId, string ctrlName, string caption, string cssClass, int border, string align, string tooltip, int cellPadding, int cellSpacing, string style, string rules, string tableBackground, int visible)
+		{
+			context.WriteHtmlText("<table id=\"" + Attr(ctrlId) + "\" class=\"" + Attr(cssClass) + "\"" + (string.IsNullOrEmpty(style) ? "" : " style=\"" + Attr(style) + "\"") + ">");
+		}
+
+		public static void gx_label_ctrl(IGxContext context, string ctrlName, string caption, string link, string target, string jsonclick, string evt, string style, string cssClass, int format, string tooltip, int visible, int enabled, int wrap, string helpPage)
+		{
+			if (visible == 0)
+				return;
+			context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + (format == 1 ? caption : HttpUtility.HtmlEncode(caption ?? "")) + "</span>");
+		}
+
+		/// <summary>An edit field. Read-only and invisible fields are still posted, so the screen
+		/// reads back what it sent.</summary>
+		public static void gx_single_line_edit(IGxContext context, string ctrlName, string value, string formattedValue, string tags, string evt, string link, string linkTarget, string tooltip, string placeholder, string jsonclick, int format, string cssClass, string style, string roClass, string columnClass, string columnHeaderClass, int visible, int enabled, int isPassword, string inputType, string step, int width, string widthUnit, int height, string heightUnit, int maxLength, int autoComplete, int isHtml, int gridId, int onGrid, int isRTL, int autoFill, bool validate, string domain, string align, bool autoTrim, string ajaxEvent, string helpPage)
+		{
+			string type = visible == 0 ? "hidden" : "text";
+			context.WriteHtmlText("<input type=\"" + type + "\" id=\"" + Attr(ctrlName) + "\" name=\"" + Attr(ctrlName) + "\" value=\"" + Attr(value) + "\""
+				+ (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "") + " class=\"" + Attr(cssClass) + "\"" + (enabled == 0 ? " readonly" : "") + "/>");
+		}
+
+		/// <summary>A list of values; a disabled list still posts its value.</summary>
+		public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string ctrlName, string value, int format, string jsonclick, int cssIndex, string evt, string dataType, string tooltip, int visible, int enabled, int fontColor, int autoPostback, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string roClass, string columnClass, string tags, string ajaxEvent, bool autoSubmit, string helpPage)
+		{
+			if (visible == 0)
+			{
+				GxWebStd.gx_hidden_field(context, ctrlName, value);
+				return;
+			}
+			var b = new StringBuilder("<select id=\"" + Attr(ctrlName) + "\" name=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\"" + (enabled == 0 ? " disabled" : "") + ">");
+			foreach (var item in combo.Items)
+				b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
+			context.WriteHtmlText(b.Append("</select>").ToString());
+			if (enabled == 0)
+				GxWebStd.gx_hidden_field(context, ctrlName, value);
+		}
+
+		/// <summary>A check box posting the checked value when checked.</summary>
+		public static void gx_checkbox_ctrl(IGxContext context, string ctrlName, string value, string tooltip, string jsonclick, int visible, int enabled, string checkedValue, string caption, string style, string cssClass, string roClass, string columnClass, string tags)
+		{
+			string on = (checkedValue ?? "").Trim();
+			context.WriteHtmlText("<input type=\"checkbox\" id=\"" + Attr(ctrlName) + "\" name=\"" + Attr(ctrlName) + "\" value=\"" + Attr(on) + "\""
+				+ ((value ?? "").Trim() == on ? " checked" : "") + (enabled == 0 ? " disabled" : "") + (visible == 0 ? " style=\"display:none\"" : "") + " class=\"" + Attr(cssClass) + "\"/>"
+				+ (string.IsNullOrEmpty(caption) ? "" : "<label for=\"" + Attr(ctrlName) + "\">" + HttpUtility.HtmlEncode(caption) + "</label>"));
+		}
+
+		public static void gx_html_textarea(IGxContext context, string ctrlName, string value, string link, string tags, int format, int visible, int enabled, int isRTL, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string roClass, string columnClass, string maxLength, int autoComplete, int isHtml, string placeholder, string tooltip, int gridId, bool validate, string domain, string evt, int onGrid, string helpPage)
+		{
+			int maxLen;
+			context.WriteHtmlText("<textarea id=\"" + Attr(ctrlName) + "\" name=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\""
+				+ (widthUnit == "chr" && width > 0 ? " cols=\"" + width + "\"" : "") + (heightUnit == "row" && height > 0 ? " rows=\"" + height + "\"" : "")
+				+ (int.TryParse(maxLength, out maxLen) && maxLen > 0 && maxLen < 2097152 ? " maxlength=\"" + maxLen + "\"" : "")
+				+ (enabled == 0 ? " readonly" : "") + (visible == 0 ? " style=\"display:none\"" : "") + ">" + HttpUtility.HtmlEncode(value ?? "") + "</textarea>");
+		}
+
+		/// <summary>An image; an image with an event is a button that posts the event.</summary>
+		public static void gx_bitmap(IGxContext context, string ctrlName, string url, string link, string linkTarget, string alt, string theme, int visible, int enabled, string title, string tooltip, int borderWidth, int autoResize, int width, string widthUnit, int height, string heightUnit, int verticalSpace, int horizontalSpace, int eventType, string jsonclick, string evt, string style, string cssClass, string roClass, string columnClass, string columnHeaderClass, string jsEvent, string tags, string ajaxEvent, string dataAttributes, int visibleOnGrid, bool isBackground, bool isSvg, string srcSet, string helpPage)
+		{
+			if (visible == 0)
+				return;
+			string img = string.IsNullOrEmpty(url) ? HttpUtility.HtmlEncode(tooltip ?? "") : "<img src=\"" + Attr(url) + "\" alt=\"" + Attr(tooltip) + "\"/>";
+			string evtName = EventOf(evt);
+			if (evtName.Length > 0)
+				context.WriteHtmlText("<button type=\"submit\" id=\"" + Attr(ctrlName) + "\" name=\"_EventName\" value=\"" + Attr(evtName) + "\" class=\"" + Attr(cssClass) + "\" title=\"" + Attr(tooltip) + "\">" + img + "</button>");
+			else
+				context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + img + "</span>");
+		}
+
+		/// <summary>A button that posts the form with "_EventName" set to its event.</summary>
+		public static void gx_button_ctrl(IGxContext context, string ctrlName, string link, string caption, string jsonclick, int eventType, string tooltip, string imageUrl, string style, string cssClass, int visible, int enabled, string size, string evt, string tags, string onClick, int buttonType, string helpPage)
+		{
+			if (visible == 0)
+				return;
+			string evtName = EventOf(evt);
+			context.WriteHtmlText("<button type=\"" + (evtName.Length > 0 ? "submit" : "button") + "\" id=\"" + Attr(ctrlName) + "\" name=\"_EventName\" value=\"" + Attr(evtName) + "\" class=\"" + Attr(cssClass) + "\""
+				+ (string.IsNullOrEmpty(tooltip) ? "" : " title=\"" + Attr(tooltip) + "\"") + (enabled == 0 ? " disabled" : "") + ">" + HttpUtility.HtmlEncode(caption ?? "") + "</button>");
+		}
+	}
+
+	public abstract partial class GXDataArea
+	{
+		protected string GetEncryptedHash(string value, string key) { return GXUtil.GetEncryptedHash(value, key); }
+
+		/// <summary>The value is no longer in the post.</summary>
+		protected void DeletePostValue(string name) { postOverrides[name] = ""; }
+
+		/// <summary>A dynamic call from the client: the page's public method of that name runs
+		/// with the next URL parameters, and the answer is the JSON array of its parameters'
+		/// values after the call.</summary>
+		protected void dyncall(string methodName)
+		{
+			MethodInfo m = GetType().GetMethod(methodName ?? "", BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+			if (m == null)
+				throw new HttpException(404, "Not found: " + methodName);
+			ParameterInfo[] ps = m.GetParameters();
+			var args = new object[ps.Length];
+			for (int i = 0; i < ps.Length; i++)
+			{
+				Type t = ps[i].ParameterType.IsByRef ? ps[i].ParameterType.GetElementType() : ps[i].ParameterType;
+				args[i] = Parm(GetNextPar(), t);
+			}
+			m.Invoke(this, args);
+			var b = new StringBuilder("[");
+			for (int i = 0; i < args.Length; i++)
+				b.Append(i > 0 ? "," : "").Append('"').Append(GXUtil.EncodeJSConstant(Convert.ToString(args[i], CultureInfo.InvariantCulture))).Append('"');
+			AddString(b.Append(']').ToString());
+		}
+
+		static object Parm(string text, Type t)
+		{
+			if (t == typeof(string))
+				return text;
+			if (t == typeof(bool))
+				return text == "1" || string.Equals(text, "true", StringComparison.OrdinalIgnoreCase);
+			if (t == typeof(DateTime))
+			{
+				DateTime d;
+				return DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+			}
+			decimal n;
+			if (!decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out n))
+				n = 0;
+			return Convert.ChangeType(n, t, CultureInfo.InvariantCulture);
+		}
+	}
+}
+
+namespace GeneXus.Application
+{
+	public partial class GxAjaxContext
+	{
+		/// <summary>The grid line being sent: its hidden fields go with it.</summary>
+		public GXWebRow SendingRow { get; private set; }
+
+		public void ajax_sending_grid_row(GXWebRow row) { SendingRow = row; }
+
+		/// <summary>The grid goes to the answer: as JSON to an Ajax request, else drawn in the page
+		/// as a table of form fields.</summary>
+		public void ajax_rsp_assign_grid(string name, GXWebGrid grid)
+		{
+			if (grid.Context.isAjaxRequest())
+				values.Add(name, grid.ToJavascriptSource());
+			else
+				grid.Render();
+		}
+	}
+}
+
+namespace GeneXus.WebControls
+{
+	/// <summary>A grid: its properties, columns and lines.</summary>
+	public class GXWebGrid
+	{
+		readonly GXProperties props = new GXProperties();
+		readonly List<GXWebColumn> columns = new List<GXWebColumn>();
+		readonly List<GXWebRow> rows = new List<GXWebRow>();
+
+		public GXWebGrid(IGxContext context) { Context = context; }
+
+		internal IGxContext Context { get; private set; }
+
+		public void AddObjectProperty(string name, string value) { props.Add(name, value); }
+		public void AddColumnProperties(GXWebColumn column) { columns.Add(column); }
+		public void AddRow(GXWebRow row) { rows.Add(row); }
+
+		/// <summary>The grid as JSON: its properties, column properties and lines.</summary>
+		public string ToJavascriptSource()
+		{
+			var b = new StringBuilder("{\"Props\":" + props.ToJSonString() + ",\"Columns\":[");
+			for (int i = 0; i < columns.Count; i++)
+				b.Append(i > 0 ? "," : "").Append(columns[i].Props.ToJSonString());
+			return b.Append("],\"Rows\":").Append(GridValuesHidden()).Append('}').ToString();
+		}
+
+		/// <summary>The values of the lines, as a JSON array of arrays.</summary>
+		public string GridValuesHidden()
+		{
+			var b = new StringBuilder("[");
+			for (int i = 0; i < rows.Count; i++)
+				b.Append(i > 0 ? "," : "").Append(rows[i].ValuesJson());
+			return b.Append(']').ToString();
+		}
+
+		public override string ToString() { return ToJavascriptSource(); }
+
+		/// <summary>Draws the grid as a table: a header of the column titles, then one row of form
+		/// fields a line with the line's hidden fields. An invisible grid is drawn hidden, so its
+		/// fields are still posted.</summary>
+		internal void Render()
+		{
+			string name = props.Get("GridName");
+			var b = new StringBuilder("<table id=\"" + HttpUtility.HtmlAttributeEncode(name) + "ContainerTbl\" class=\"Grid\"" + (props.Get("Visible") == "0" ? " style=\"display:none\"" : "") + "><thead><tr>");
+			foreach (GXWebColumn c in columns)
+				b.Append("<th>" + HttpUtility.HtmlEncode(c.Props.Get("Title")) + "</th>");
+			b.Append("</tr></thead><tbody>");
+			foreach (GXWebRow r in rows)
+				b.Append(r.Html());
+			Context.WriteHtmlText(b.Append("</tbody></table>").ToString());
+		}
+	}
+
+	public class GXWebColumn
+	{
+		internal readonly GXProperties Props = new GXProperties();
+		public static GXWebColumn GetNew(bool isAjax) { return new GXWebColumn(); }
+		public void AddObjectProperty(string name, string value) { Props.Add(name, value); }
+	}
+
+	/// <summary>A grid line: its cells (the generator's control properties) and hidden fields.</summary>
+	public class GXWebRow
+	{
+		readonly List<KeyValuePair<string, object[]>> cells = new List<KeyValuePair<string, object[]>>();
+		readonly List<KeyValuePair<string, string>> hiddens = new List<KeyValuePair<string, string>>();
+
+		public static GXWebRow GetNew(IGxContext context) { return new GXWebRow(); }
+
+		/// <summary>A cell: "edit" properties start with name, value, formatted value, and hold the
+		/// visible and enabled flags at 17 and 18; "bitmap" properties with name, url, link, and
+		/// the visible flag at 6.</summary>
+		public void AddColumnProperties(string controlType, int visible, bool isAjax, object[] props)
+		{
+			cells.Add(new KeyValuePair<string, object[]>(controlType, props));
+		}
+
+		internal void AddHidden(string name, string value) { hiddens.Add(new KeyValuePair<string, string>(name, value ?? "")); }
+
+		internal string ValuesJson()
+		{
+			var b = new StringBuilder("[");
+			for (int i = 0; i < cells.Count; i++)
+				b.Append(i > 0 ? "," : "").Append('"').Append(GXUtil.EncodeJSConstant(Convert.ToString(cells[i].Value.Length > 1 ? cells[i].Value[1] : "", CultureInfo.InvariantCulture))).Append('"');
+			return b.Append(']').ToString();
+		}
+
+		static string Attr(object s) { return HttpUtility.HtmlAttributeEncode(Convert.ToString(s, CultureInfo.InvariantCulture) ?? ""); }
+
+		internal string Html()
+		{
+			var b = new StringBuilder("<tr>");
+			foreach (var cell in cells)
+			{
+				object[] p = cell.Value;
+				b.Append("<td>");
+				if (cell.Key == "edit")
+				{
+					bool visible = p.Length <= 17 || Convert.ToInt32(p[17], CultureInfo.InvariantCulture) != 0;
+					bool enabled = p.Length <= 18 || Convert.ToInt32(p[18], CultureInfo.InvariantCulture) != 0;
+					b.Append("<input type=\"" + (visible ? "text" : "hidden") + "\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"" + (enabled ? "" : " readonly") + "/>");
+				}
+				else if (cell.Key == "bitmap" && p.Length > 1 && Convert.ToString(p[1]) != "")
+					b.Append("<img id=\"" + Attr(p[0]) + "\" src=\"" + Attr(p[1]) + "\"/>");
+				b.Append("</td>");
+			}
+			b.Append("<td style=\"display:none\">");
+			foreach (var h in hiddens)
+				b.Append("<input type=\"hidden\" name=\"" + Attr(h.Key) + "\" id=\"" + Attr(h.Key) + "\" value=\"" + Attr(h.Value) + "\"/>");
+			return b.Append("</td></tr>").ToString();
+		}
+	}
+}
