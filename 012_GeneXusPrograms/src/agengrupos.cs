@@ -233,7 +233,7 @@ namespace GeneXus.Programs {
 
       protected void S135( )
       {
-         new cor008b(context ).execute(  AV8fecha,  AV12RegConReg,  AV16HorSedCla) ;
+         new acor008b(context ).execute(  AV8fecha,  AV12RegConReg,  AV16HorSedCla) ;
          new pro6210e(context ).execute(  AV12RegConReg,  AV16HorSedCla,  AV8fecha, out  AV20x1) ;
          // Nothing is created for a slot unless pro6210e reports a positive count. A class code or
          // branch of zero is also skipped.
@@ -273,7 +273,7 @@ namespace GeneXus.Programs {
                         {
                            AV36AscCodMod = StringUtil.Trim( AV30Texto);
                            new pro620cv3(context ).execute(  AV12RegConReg,  AV8fecha,  AV16HorSedCla,  AV36AscCodMod,  AV17HorSedHIn,  AV18HorSedHFi,  AV19HorSedIdi,  3) ;
-                           new cor005(context ).execute(  AV12RegConReg,  AV8fecha,  AV16HorSedCla,  AV36AscCodMod,  AV19HorSedIdi,  AV17HorSedHIn,  AV18HorSedHFi) ;
+                           new ClassAssignmentChecker(context ).execute(  AV12RegConReg,  AV8fecha,  AV16HorSedCla,  AV36AscCodMod,  AV19HorSedIdi,  AV17HorSedHIn,  AV18HorSedHFi) ;
                         }
                      }
                      AV23PosI = (short)(AV23PosI+1);

@@ -603,9 +603,9 @@ namespace GeneXus.Programs {
 	/// <summary>
 	/// Records a batch job's result link, finish time and completed status.
 	/// </summary>
-	public class BatchUrlUpdateProcedure : GXProcedure
+	public class pro339 : GXProcedure
 	{
-		public BatchUrlUpdateProcedure( )
+		public pro339( )
 		{
 			context = new GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
@@ -614,7 +614,7 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public BatchUrlUpdateProcedure( IGxContext context )
+		public pro339( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -640,8 +640,8 @@ namespace GeneXus.Programs {
 								   int aP1_ProBatCon ,
 								   string aP2_ProBatUrl )
 		{
-			BatchUrlUpdateProcedure objBatchUrlUpdateProcedure;
-			objBatchUrlUpdateProcedure = new BatchUrlUpdateProcedure();
+			pro339 objBatchUrlUpdateProcedure;
+			objBatchUrlUpdateProcedure = new pro339();
 			objBatchUrlUpdateProcedure.AV8usucod = aP0_usucod;
 			objBatchUrlUpdateProcedure.AV9ProBatCon = aP1_ProBatCon;
 			objBatchUrlUpdateProcedure.AV11ProBatUrl = aP2_ProBatUrl;
@@ -654,7 +654,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((BatchUrlUpdateProcedure)stateInfo).executePrivate();
+				((pro339)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

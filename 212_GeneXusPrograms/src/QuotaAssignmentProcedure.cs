@@ -19,13 +19,13 @@ namespace GeneXus.Programs
 	/// request gets occupancy and usage rows, a scheduled course and group, and seats for eligible
 	/// students.
 	/// </summary>
-	public class QuotaAssignmentProcedure : GXProcedure
+	public class pro620cv3 : GXProcedure
 	{
 		/// <summary>
 		/// Owns its own context and loads the data stores itself; IsMain makes cleanup close these
 		/// connections.
 		/// </summary>
-		public QuotaAssignmentProcedure( )
+		public pro620cv3( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -38,7 +38,7 @@ namespace GeneXus.Programs
 		/// Runs inside the caller's context; IsMain is false, so cleanup commits but leaves the
 		/// caller's connections open.
 		/// </summary>
-		public QuotaAssignmentProcedure( IGxContext context )
+		public pro620cv3( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -88,8 +88,8 @@ namespace GeneXus.Programs
 								   short aP6_HorSedIdi ,
 								   short aP7_tipo )
 		{
-			QuotaAssignmentProcedure objQuotaAssignmentProcedure;
-			objQuotaAssignmentProcedure = new QuotaAssignmentProcedure();
+			pro620cv3 objQuotaAssignmentProcedure;
+			objQuotaAssignmentProcedure = new pro620cv3();
 			objQuotaAssignmentProcedure.AV18RegConReg = aP0_RegConReg;
 			objQuotaAssignmentProcedure.AV17AscFecCla = aP1_AscFecCla;
 			objQuotaAssignmentProcedure.AV19AscConNro = aP2_AscConNro;
@@ -107,7 +107,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((QuotaAssignmentProcedure)stateInfo).executePrivate();
+				((pro620cv3)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

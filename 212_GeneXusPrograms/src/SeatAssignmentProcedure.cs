@@ -22,9 +22,9 @@ namespace GeneXus.Programs {
    /// occupancy, school and teacher usage, creates a programmed product if needed and a new group,
    /// then seats students up to the demand's used-quota count.
    /// </summary>
-   public class SeatAssignmentProcedure : GXProcedure
+   public class pro620dv2 : GXProcedure
    {
-      public SeatAssignmentProcedure( )
+      public pro620dv2( )
       {
          // Running on its own, the procedure builds a fresh context and loads the data stores
          // before fetching the default one.
@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public SeatAssignmentProcedure( IGxContext context )
+      public pro620dv2( IGxContext context )
       {
          this.context = context;
          // This shares the caller's context and data store, so IsMain is false and cleanup leaves
@@ -81,8 +81,8 @@ namespace GeneXus.Programs {
       {
          // A separate instance with its own context runs the work. The parameters are copied into
          // it before queuing, because the worker reads only that instance's fields.
-         SeatAssignmentProcedure objSeatAssignmentProcedure;
-         objSeatAssignmentProcedure = new SeatAssignmentProcedure();
+         pro620dv2 objSeatAssignmentProcedure;
+         objSeatAssignmentProcedure = new pro620dv2();
          objSeatAssignmentProcedure.AV18RegConReg = aP0_RegConReg;
          objSeatAssignmentProcedure.AV17AscFecCla = aP1_AscFecCla;
          objSeatAssignmentProcedure.AV19AscConNro = aP2_AscConNro;
@@ -101,7 +101,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((SeatAssignmentProcedure)stateInfo).executePrivate();
+            ((pro620dv2)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

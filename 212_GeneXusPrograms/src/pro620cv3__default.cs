@@ -1,0 +1,884 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Cursor helper of pro620cv3: the statements fit the buffers its initialize lays out and the
+   /// values it passes to each execute, in cursor order.
+   /// </summary>
+   public class pro620cv3__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+           new ForEachCursor(def[0])
+          ,new ForEachCursor(def[1])
+          ,new UpdateCursor(def[2])
+          ,new UpdateCursor(def[3])
+          ,new UpdateCursor(def[4])
+          ,new UpdateCursor(def[5])
+          ,new UpdateCursor(def[6])
+          ,new UpdateCursor(def[7])
+          ,new UpdateCursor(def[8])
+          ,new ForEachCursor(def[9])
+          ,new ForEachCursor(def[10])
+          ,new UpdateCursor(def[11])
+          ,new UpdateCursor(def[12])
+          ,new UpdateCursor(def[13])
+          ,new UpdateCursor(def[14])
+          ,new ForEachCursor(def[15])
+          ,new ForEachCursor(def[16])
+          ,new UpdateCursor(def[17])
+          ,new UpdateCursor(def[18])
+          ,new ForEachCursor(def[19])
+          ,new UpdateCursor(def[20])
+          ,new UpdateCursor(def[21])
+          ,new ForEachCursor(def[22])
+          ,new ForEachCursor(def[23])
+          ,new UpdateCursor(def[24])
+          ,new UpdateCursor(def[25])
+          ,new UpdateCursor(def[26])
+          ,new UpdateCursor(def[27])
+        };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmP00T62;
+            prmP00T62 = new Object[] {
+            new Object[] {"@AV18RegConReg",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T63;
+            prmP00T63 = new Object[] {
+            new Object[] {"@AV18RegConReg",SqlDbType.Int,6,0} ,
+            new Object[] {"@AV19AscConNro",SqlDbType.Int,6,0} ,
+            new Object[] {"@AV17AscFecCla",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV50AscCodMod",SqlDbType.Char,12,0}
+            };
+            Object[] prmP00T64;
+            prmP00T64 = new Object[] {
+            new Object[] {"@DesCupEst",SqlDbType.SmallInt,1,0} ,
+            new Object[] {"@DemCupSed",SqlDbType.Int,6,0} ,
+            new Object[] {"@DemCupFra",SqlDbType.Int,6,0} ,
+            new Object[] {"@DemCupFec",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@DemCupMod",SqlDbType.Char,12,0} ,
+            new Object[] {"@DemCupEsc",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T65;
+            prmP00T65 = new Object[] {
+            new Object[] {"@OcuGenSed",SqlDbType.Int,6,0} ,
+            new Object[] {"@OcuGenFec",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@OcuGenBlo",SqlDbType.SmallInt,4,0}
+            };
+            Object[] prmP00T66;
+            prmP00T66 = new Object[] {
+            new Object[] {"@OcuGenSed",SqlDbType.Int,6,0} ,
+            new Object[] {"@OcuGenFec",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@OcuGenBlo",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@OcuGenHor",SqlDbType.Char,20,0} ,
+            new Object[] {"@OcuGenTes",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@OcuGenTeo",SqlDbType.SmallInt,4,0}
+            };
+            Object[] prmP00T67;
+            prmP00T67 = new Object[] {
+            new Object[] {"@UsoEscFec",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@UsoEscSed",SqlDbType.Int,6,0} ,
+            new Object[] {"@UsoEscEsc",SqlDbType.Int,6,0} ,
+            new Object[] {"@UsoEscTot",SqlDbType.Int,6,0} ,
+            new Object[] {"@UsuEscCap",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T68;
+            prmP00T68 = new Object[] {
+            new Object[] {"@UsoEscFec",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@UsoEscSed",SqlDbType.Int,6,0} ,
+            new Object[] {"@UsoEscEsc",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T69;
+            prmP00T69 = new Object[] {
+            new Object[] {"@UsoDocFec",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@UsoDocSed",SqlDbType.Int,6,0} ,
+            new Object[] {"@UsoDocCon",SqlDbType.Int,6,0} ,
+            new Object[] {"@UsoDocTot",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T610;
+            prmP00T610 = new Object[] {
+            new Object[] {"@UsoDocFec",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@UsoDocSed",SqlDbType.Int,6,0} ,
+            new Object[] {"@UsoDocCon",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T611;
+            prmP00T611 = new Object[] {
+            };
+            Object[] prmP00T612;
+            prmP00T612 = new Object[] {
+            new Object[] {"@AV26PeaCodPea",SqlDbType.Int,6,0} ,
+            new Object[] {"@AV50AscCodMod",SqlDbType.Char,12,0}
+            };
+            Object[] prmP00T613;
+            prmP00T613 = new Object[] {
+            new Object[] {"@PrPCodPrP",SqlDbType.Int,8,0} ,
+            new Object[] {"@PrpCodPro",SqlDbType.Char,12,0} ,
+            new Object[] {"@PrpNomPrp",SqlDbType.Char,60,0} ,
+            new Object[] {"@PrpTipPro",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@PacCodPac",SqlDbType.Char,8,0} ,
+            new Object[] {"@MogCodMog",SqlDbType.Char,12,0} ,
+            new Object[] {"@PrpTipEdu",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@ProConPro",SqlDbType.Int,6,0} ,
+            new Object[] {"@PrpSerPrp",SqlDbType.Int,6,0} ,
+            new Object[] {"@PrpCupTot",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@PrpCupDis",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@PeaCodPea",SqlDbType.Int,6,0} ,
+            new Object[] {"@PrpMatPer",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@PrpCupTot1",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@PrpTotGru1",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T614;
+            prmP00T614 = new Object[] {
+            new Object[] {"@PrPCodPrP",SqlDbType.Int,8,0} ,
+            new Object[] {"@MaGCodGru",SqlDbType.Char,10,0} ,
+            new Object[] {"@MaGFchIni",SqlDbType.DateTime,8,5} ,
+            new Object[] {"@MaGFchFin",SqlDbType.DateTime,8,5} ,
+            new Object[] {"@MaGCupTot",SqlDbType.Int,5,0} ,
+            new Object[] {"@MaGCupDis",SqlDbType.Int,5,0} ,
+            new Object[] {"@MaGEstGru",SqlDbType.Char,1,0} ,
+            new Object[] {"@MagNitEmp",SqlDbType.Char,20,0} ,
+            new Object[] {"@EscConEsc",SqlDbType.Int,6,0} ,
+            new Object[] {"@RegConReg",SqlDbType.Int,6,0} ,
+            new Object[] {"@MagDocCon",SqlDbType.Int,6,0} ,
+            new Object[] {"@MagNroPar",SqlDbType.Int,6,0} ,
+            new Object[] {"@MagNroCla",SqlDbType.SmallInt,4,0}
+            };
+            Object[] prmP00T615;
+            prmP00T615 = new Object[] {
+            new Object[] {"@AV17AscFecCla",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV18RegConReg",SqlDbType.Int,6,0} ,
+            new Object[] {"@AV75DemCupDoc",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T616;
+            prmP00T616 = new Object[] {
+            new Object[] {"@AV17AscFecCla",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV18RegConReg",SqlDbType.Int,6,0} ,
+            new Object[] {"@AV74DemCupEsc",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T617;
+            prmP00T617 = new Object[] {
+            new Object[] {"@AV17AscFecCla",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV18RegConReg",SqlDbType.Int,6,0} ,
+            new Object[] {"@AV19AscConNro",SqlDbType.Int,6,0} ,
+            new Object[] {"@AV50AscCodMod",SqlDbType.Char,12,0}
+            };
+            Object[] prmP00T618;
+            prmP00T618 = new Object[] {
+            new Object[] {"@AV52AscConPro",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T619;
+            prmP00T619 = new Object[] {
+            new Object[] {"@AsiCupNro",SqlDbType.Int,8,0} ,
+            new Object[] {"@PrPCodPrP",SqlDbType.Int,8,0} ,
+            new Object[] {"@MaGCodGru",SqlDbType.Char,10,0} ,
+            new Object[] {"@PrpPerCon",SqlDbType.Int,6,0} ,
+            new Object[] {"@AsiEstCup",SqlDbType.Char,1,0} ,
+            new Object[] {"@AsiFcHoCu",SqlDbType.DateTime,8,5} ,
+            new Object[] {"@AsiPeACod",SqlDbType.Int,6,0} ,
+            new Object[] {"@AsiNroFol",SqlDbType.Char,10,0}
+            };
+            Object[] prmP00T620;
+            prmP00T620 = new Object[] {
+            new Object[] {"@AV27PrpCodPrp",SqlDbType.Int,8,0} ,
+            new Object[] {"@AV87MaGCodGruF",SqlDbType.Char,10,0}
+            };
+            Object[] prmP00T621;
+            prmP00T621 = new Object[] {
+            new Object[] {"@AV52AscConPro",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T622;
+            prmP00T622 = new Object[] {
+            new Object[] {"@EsGCodGru",SqlDbType.Char,10,0} ,
+            new Object[] {"@EsGCodMod",SqlDbType.Char,12,0} ,
+            new Object[] {"@EsGConPro",SqlDbType.Int,6,0} ,
+            new Object[] {"@EsGPerAca",SqlDbType.Int,6,0} ,
+            new Object[] {"@EsGNroAlu",SqlDbType.Int,6,0} ,
+            new Object[] {"@EsGPerCon",SqlDbType.Int,6,0} ,
+            new Object[] {"@EsGChkObs",SqlDbType.Char,10,0} ,
+            new Object[] {"@EsgRegCon",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T623;
+            prmP00T623 = new Object[] {
+            new Object[] {"@EsGCodGru",SqlDbType.Char,10,0} ,
+            new Object[] {"@EsGCodMod",SqlDbType.Char,12,0} ,
+            new Object[] {"@EsGConPro",SqlDbType.Int,6,0} ,
+            new Object[] {"@EsGPerAca",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T624;
+            prmP00T624 = new Object[] {
+            new Object[] {"@AV36PerConPer",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T625;
+            prmP00T625 = new Object[] {
+            new Object[] {"@AV36PerConPer",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T626;
+            prmP00T626 = new Object[] {
+            new Object[] {"@AluCodAlu",SqlDbType.Char,15,0} ,
+            new Object[] {"@PerConPer",SqlDbType.Int,6,0} ,
+            new Object[] {"@EdACodMod",SqlDbType.Char,12,0} ,
+            new Object[] {"@EdAConPro",SqlDbType.Int,6,0} ,
+            new Object[] {"@EdaCodGru",SqlDbType.Char,10,0} ,
+            new Object[] {"@EdAPeriod",SqlDbType.Int,6,0} ,
+            new Object[] {"@PerNomCom",SqlDbType.Char,40,0}
+            };
+            Object[] prmP00T627;
+            prmP00T627 = new Object[] {
+            new Object[] {"@AluCodAlu",SqlDbType.Char,15,0} ,
+            new Object[] {"@PerConPer",SqlDbType.Int,6,0} ,
+            new Object[] {"@EdACodMod",SqlDbType.Char,12,0} ,
+            new Object[] {"@EdAConPro",SqlDbType.Int,6,0} ,
+            new Object[] {"@EdaCodGru",SqlDbType.Char,10,0} ,
+            new Object[] {"@EdAPerEva",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@EdAPerAca",SqlDbType.Int,6,0}
+            };
+            Object[] prmP00T628;
+            prmP00T628 = new Object[] {
+            new Object[] {"@TmpNroPc",SqlDbType.Char,10,0} ,
+            new Object[] {"@TmpWrkSta",SqlDbType.Char,20,0} ,
+            new Object[] {"@TmpNumDoc",SqlDbType.Char,20,0} ,
+            new Object[] {"@TmpNomCom",SqlDbType.Char,60,0} ,
+            new Object[] {"@TmpEstEmp",SqlDbType.Char,20,0} ,
+            new Object[] {"@TmpNomEmp",SqlDbType.Char,60,0} ,
+            new Object[] {"@TmpUbiEmp",SqlDbType.Char,50,0} ,
+            new Object[] {"@TmpFchRet",SqlDbType.DateTime,8,0}
+            };
+            Object[] prmP00T629;
+            prmP00T629 = new Object[] {
+            new Object[] {"@AV36PerConPer",SqlDbType.Int,6,0} ,
+            new Object[] {"@AV91AscCodPro",SqlDbType.Char,10,0}
+            };
+            def= new CursorDef[] {
+                 new CursorDef("P00T62", "SELECT [EscDisPon], [EscSedUbi], [EscCapGrl], [EscConEsc] FROM [Escenario] WITH (NOLOCK) WHERE ([EscSedUbi] = @AV18RegConReg) AND ([EscDisPon] = 1) ORDER BY [EscConEsc] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T62,100, GxCacheFrequency.OFF ,true,false )
+                ,new CursorDef("P00T63", "SELECT [DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc], [DemCupDoc], [DemCupUsa], [DemCupTot], [DesCupEst] FROM [DemandaCupo] WITH (UPDLOCK) WHERE [DemCupSed] = @AV18RegConReg and [DemCupFra] = @AV19AscConNro and [DemCupFec] = @AV17AscFecCla and [DemCupMod] = @AV50AscCodMod ORDER BY [DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T63,100, GxCacheFrequency.OFF ,true,false )
+                ,new CursorDef("P00T64", "UPDATE [DemandaCupo] SET [DesCupEst]=@DesCupEst  WHERE [DemCupSed] = @DemCupSed AND [DemCupFra] = @DemCupFra AND [DemCupFec] = @DemCupFec AND [DemCupMod] = @DemCupMod AND [DemCupEsc] = @DemCupEsc", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T64)
+                ,new CursorDef("P00T65", "DELETE FROM [OcuGen]  WHERE [OcuGenSed] = @OcuGenSed AND [OcuGenFec] = @OcuGenFec AND [OcuGenBlo] = @OcuGenBlo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T65)
+                ,new CursorDef("P00T66", "INSERT INTO [OcuGen]([OcuGenSed], [OcuGenFec], [OcuGenBlo], [OcuGenHor], [OcuGenTes], [OcuGenTeo]) VALUES(@OcuGenSed, @OcuGenFec, @OcuGenBlo, @OcuGenHor, @OcuGenTes, @OcuGenTeo)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T66)
+                ,new CursorDef("P00T67", "INSERT INTO [UsoEscen]([UsoEscFec], [UsoEscSed], [UsoEscEsc], [UsoEscTot], [UsuEscCap]) VALUES(@UsoEscFec, @UsoEscSed, @UsoEscEsc, @UsoEscTot, @UsuEscCap)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T67)
+                ,new CursorDef("P00T68", "UPDATE [UsoEscen] SET [UsoEscTot]=[UsoEscTot]  WHERE [UsoEscFec] = @UsoEscFec AND [UsoEscSed] = @UsoEscSed AND [UsoEscEsc] = @UsoEscEsc", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T68)
+                ,new CursorDef("P00T69", "INSERT INTO [UsoDocen]([UsoDocFec], [UsoDocSed], [UsoDocCon], [UsoDocTot]) VALUES(@UsoDocFec, @UsoDocSed, @UsoDocCon, @UsoDocTot)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T69)
+                ,new CursorDef("P00T610", "UPDATE [UsoDocen] SET [UsoDocTot]=[UsoDocTot]  WHERE [UsoDocFec] = @UsoDocFec AND [UsoDocSed] = @UsoDocSed AND [UsoDocCon] = @UsoDocCon", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T610)
+                ,new CursorDef("P00T611", "SELECT [PeAFcFiPe], [PeAFcInPe], [PeaCodPea] FROM [Periodo] WITH (NOLOCK) ORDER BY [PeaCodPea] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T611,100, GxCacheFrequency.OFF ,true,false )
+                ,new CursorDef("P00T612", "SELECT [PeaCodPea], [PrpCodPro], [PrPCodPrP] FROM [ProPro] WITH (NOLOCK) WHERE ([PeaCodPea] = @AV26PeaCodPea) AND ([PrpCodPro] = @AV50AscCodMod) ORDER BY [PrPCodPrP] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T612,100, GxCacheFrequency.OFF ,true,false )
+                ,new CursorDef("P00T613", "INSERT INTO [ProPro]([PrPCodPrP], [PrpCodPro], [PrpNomPrp], [PrpTipPro], [PacCodPac], [MogCodMog], [PrpTipEdu], [ProConPro], [PrpSerPrp], [PrpCupTot], [PrpCupDis], [PeaCodPea], [PrpMatPer], [PrpCupTot1], [PrpTotGru1]) VALUES(@PrPCodPrP, @PrpCodPro, @PrpNomPrp, @PrpTipPro, @PacCodPac, @MogCodMog, @PrpTipEdu, @ProConPro, @PrpSerPrp, @PrpCupTot, @PrpCupDis, @PeaCodPea, @PrpMatPer, @PrpCupTot1, @PrpTotGru1)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T613)
+                ,new CursorDef("P00T614", "INSERT INTO [MatGru]([PrPCodPrP], [MaGCodGru], [MaGFchIni], [MaGFchFin], [MaGCupTot], [MaGCupDis], [MaGEstGru], [MagNitEmp], [EscConEsc], [RegConReg], [MagDocCon], [MagNroPar], [MagNroCla]) VALUES(@PrPCodPrP, @MaGCodGru, @MaGFchIni, @MaGFchFin, @MaGCupTot, @MaGCupDis, @MaGEstGru, @MagNitEmp, @EscConEsc, @RegConReg, @MagDocCon, @MagNroPar, @MagNroCla)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T614)
+                ,new CursorDef("P00T615", "UPDATE [UsoDocen] SET [UsoDocTot]=[UsoDocTot] + 1  WHERE [UsoDocFec] = @AV17AscFecCla and [UsoDocSed] = @AV18RegConReg and [UsoDocCon] = @AV75DemCupDoc", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T615)
+                ,new CursorDef("P00T616", "UPDATE [UsoEscen] SET [UsoEscTot]=[UsoEscTot] + 1  WHERE [UsoEscFec] = @AV17AscFecCla and [UsoEscSed] = @AV18RegConReg and [UsoEscEsc] = @AV74DemCupEsc", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T616)
+                ,new CursorDef("P00T617", "SELECT [AscFecCla], [AscCodSed], [AscConNro], [AscCodMod], [AscTipCla], [AscGruAsi], [AscConPro], [AscFecHor], [AscCodPro], [AscConPer], [AscOrdAsi] FROM [AsigCla] WITH (NOLOCK) WHERE ([AscFecCla] = @AV17AscFecCla and [AscCodSed] = @AV18RegConReg and [AscConNro] = @AV19AscConNro and [AscCodMod] = @AV50AscCodMod) AND ([AscTipCla] = 2) ORDER BY [AscFecCla], [AscCodSed], [AscConNro], [AscCodMod], [AscOrdAsi], [AscConPer] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T617,100, GxCacheFrequency.OFF ,true,false )
+                ,new CursorDef("P00T618", "SELECT [ProConPro], [ProUsoExc] FROM [ProAsi] WITH (NOLOCK) WHERE [ProConPro] = @AV52AscConPro ORDER BY [ProConPro] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T618,1, GxCacheFrequency.OFF ,true,false )
+                ,new CursorDef("P00T619", "INSERT INTO [AsiCup]([AsiCupNro], [PrPCodPrP], [MaGCodGru], [PrpPerCon], [AsiEstCup], [AsiFcHoCu], [AsiPeACod], [AsiNroFol]) VALUES(@AsiCupNro, @PrPCodPrP, @MaGCodGru, @PrpPerCon, @AsiEstCup, @AsiFcHoCu, @AsiPeACod, @AsiNroFol)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T619)
+                ,new CursorDef("P00T620", "UPDATE [MatGru] SET [MaGCupDis]=[MaGCupDis] - 1  WHERE [PrPCodPrP] = @AV27PrpCodPrp and [MaGCodGru] = @AV87MaGCodGruF", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T620)
+                ,new CursorDef("P00T621", "SELECT [ProConPro], [ProTipPro] FROM [ProAsi] WITH (NOLOCK) WHERE [ProConPro] = @AV52AscConPro ORDER BY [ProConPro] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T621,1, GxCacheFrequency.OFF ,true,false )
+                ,new CursorDef("P00T622", "INSERT INTO [EstGru]([EsGCodGru], [EsGCodMod], [EsGConPro], [EsGPerAca], [EsGNroAlu], [EsGPerCon], [EsGChkObs], [EsgRegCon]) VALUES(@EsGCodGru, @EsGCodMod, @EsGConPro, @EsGPerAca, @EsGNroAlu, @EsGPerCon, @EsGChkObs, @EsgRegCon)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T622)
+                ,new CursorDef("P00T623", "UPDATE [EstGru] SET [EsGNroAlu]=[EsGNroAlu] + 1  WHERE [EsGCodGru] = @EsGCodGru AND [EsGCodMod] = @EsGCodMod AND [EsGConPro] = @EsGConPro AND [EsGPerAca] = @EsGPerAca", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T623)
+                ,new CursorDef("P00T624", "SELECT [PerConPer], [AluSedAlu], [AluCodAlu] FROM [Alumno] WITH (NOLOCK) WHERE [PerConPer] = @AV36PerConPer ORDER BY [AluCodAlu] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T624,100, GxCacheFrequency.OFF ,true,false )
+                ,new CursorDef("P00T625", "SELECT [PerConPer], [PerNomCom], [PerPagWeb] FROM [Person] WITH (NOLOCK) WHERE [PerConPer] = @AV36PerConPer ORDER BY [PerConPer] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T625,1, GxCacheFrequency.OFF ,true,false )
+                ,new CursorDef("P00T626", "INSERT INTO [AluPro]([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod], [PerNomCom]) VALUES(@AluCodAlu, @PerConPer, @EdACodMod, @EdAConPro, @EdaCodGru, @EdAPeriod, @PerNomCom)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T626)
+                ,new CursorDef("P00T627", "INSERT INTO [AlVaNu]([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]) VALUES(@AluCodAlu, @PerConPer, @EdACodMod, @EdAConPro, @EdaCodGru, @EdAPerEva, @EdAPerAca)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T627)
+                ,new CursorDef("P00T628", "INSERT INTO [TMPPOBLA]([TmpNroPc], [TmpWrkSta], [TmpNumDoc], [TmpNomCom], [TmpEstEmp], [TmpNomEmp], [TmpUbiEmp], [TmpFchRet]) VALUES(@TmpNroPc, @TmpWrkSta, @TmpNumDoc, @TmpNomCom, @TmpEstEmp, @TmpNomEmp, @TmpUbiEmp, @TmpFchRet)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T628)
+                ,new CursorDef("P00T629", "UPDATE [PerAPr] SET [PerAprUlF]=CONVERT(DATE, GETDATE())  WHERE [PerAprCon] = @AV36PerConPer and [PerAprAca] = @AV91AscCodPro", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T629)
+            };
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((int[]) buf[2])[0] = rslt.getInt(2);
+                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
+                  ((short[]) buf[4])[0] = rslt.getShort(3);
+                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
+                  ((int[]) buf[6])[0] = rslt.getInt(4);
+                  return;
+               case 1 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+                  ((string[]) buf[3])[0] = rslt.getString(4, 12);
+                  ((int[]) buf[4])[0] = rslt.getInt(5);
+                  ((int[]) buf[5])[0] = rslt.getInt(6);
+                  ((bool[]) buf[6])[0] = rslt.wasNull(6);
+                  ((short[]) buf[7])[0] = rslt.getShort(7);
+                  ((bool[]) buf[8])[0] = rslt.wasNull(7);
+                  ((short[]) buf[9])[0] = rslt.getShort(8);
+                  ((bool[]) buf[10])[0] = rslt.wasNull(8);
+                  ((short[]) buf[11])[0] = rslt.getShort(9);
+                  ((bool[]) buf[12])[0] = rslt.wasNull(9);
+                  return;
+               case 9 :
+                  ((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(2);
+                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
+                  ((int[]) buf[4])[0] = rslt.getInt(3);
+                  return;
+               case 10 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((string[]) buf[2])[0] = rslt.getString(2, 12);
+                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
+                  ((int[]) buf[4])[0] = rslt.getInt(3);
+                  return;
+               case 15 :
+                  ((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                  ((int[]) buf[3])[0] = rslt.getInt(3);
+                  ((bool[]) buf[4])[0] = rslt.wasNull(3);
+                  ((string[]) buf[5])[0] = rslt.getString(4, 12);
+                  ((bool[]) buf[6])[0] = rslt.wasNull(4);
+                  ((short[]) buf[7])[0] = rslt.getShort(5);
+                  ((bool[]) buf[8])[0] = rslt.wasNull(5);
+                  ((string[]) buf[9])[0] = rslt.getString(6, 10);
+                  ((bool[]) buf[10])[0] = rslt.wasNull(6);
+                  ((int[]) buf[11])[0] = rslt.getInt(7);
+                  ((DateTime[]) buf[12])[0] = rslt.getGXDateTime(8);
+                  ((bool[]) buf[13])[0] = rslt.wasNull(8);
+                  ((string[]) buf[14])[0] = rslt.getString(9, 10);
+                  ((bool[]) buf[15])[0] = rslt.wasNull(9);
+                  ((int[]) buf[16])[0] = rslt.getInt(10);
+                  ((decimal[]) buf[17])[0] = rslt.getDecimal(11);
+                  ((bool[]) buf[18])[0] = rslt.wasNull(11);
+                  return;
+               case 16 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 80);
+                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                  return;
+               case 19 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                  return;
+               case 22 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                  ((string[]) buf[3])[0] = rslt.getString(3, 15);
+                  return;
+               case 23 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 40);
+                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                  ((string[]) buf[3])[0] = rslt.getString(3, 50);
+                  ((bool[]) buf[4])[0] = rslt.wasNull(3);
+                  return;
+         }
+      }
+
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  return;
+               case 1 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (DateTime)parms[2]);
+                  stmt.SetParameter(4, (string)parms[3]);
+                  return;
+               case 2 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (short)parms[1]);
+                  }
+                  stmt.SetParameter(2, (int)parms[2]);
+                  stmt.SetParameter(3, (int)parms[3]);
+                  stmt.SetParameter(4, (DateTime)parms[4]);
+                  stmt.SetParameter(5, (string)parms[5]);
+                  stmt.SetParameter(6, (int)parms[6]);
+                  return;
+               case 3 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameter(2, (DateTime)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  return;
+               case 4 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameter(2, (DateTime)parms[1]);
+                  stmt.SetParameter(3, (short)parms[2]);
+                  if ( (bool)parms[3] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (string)parms[4]);
+                  }
+                  if ( (bool)parms[5] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (short)parms[6]);
+                  }
+                  if ( (bool)parms[7] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (short)parms[8]);
+                  }
+                  return;
+               case 5 :
+                  stmt.SetParameter(1, (DateTime)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  if ( (bool)parms[3] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (int)parms[4]);
+                  }
+                  if ( (bool)parms[5] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (int)parms[6]);
+                  }
+                  return;
+               case 6 :
+                  stmt.SetParameter(1, (DateTime)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 7 :
+                  stmt.SetParameter(1, (DateTime)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  if ( (bool)parms[3] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (int)parms[4]);
+                  }
+                  return;
+               case 8 :
+                  stmt.SetParameter(1, (DateTime)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 10 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+               case 11 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  if ( (bool)parms[1] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (string)parms[2]);
+                  }
+                  stmt.SetParameter(3, (string)parms[3]);
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (short)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (string)parms[7]);
+                  }
+                  if ( (bool)parms[8] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (string)parms[9]);
+                  }
+                  if ( (bool)parms[10] )
+                  {
+                     stmt.setNull( 7 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(7, (short)parms[11]);
+                  }
+                  if ( (bool)parms[12] )
+                  {
+                     stmt.setNull( 8 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(8, (int)parms[13]);
+                  }
+                  if ( (bool)parms[14] )
+                  {
+                     stmt.setNull( 9 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(9, (int)parms[15]);
+                  }
+                  stmt.SetParameter(10, (short)parms[16]);
+                  stmt.SetParameter(11, (short)parms[17]);
+                  if ( (bool)parms[18] )
+                  {
+                     stmt.setNull( 12 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(12, (int)parms[19]);
+                  }
+                  if ( (bool)parms[20] )
+                  {
+                     stmt.setNull( 13 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(13, (short)parms[21]);
+                  }
+                  if ( (bool)parms[22] )
+                  {
+                     stmt.setNull( 14 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(14, (short)parms[23]);
+                  }
+                  if ( (bool)parms[24] )
+                  {
+                     stmt.setNull( 15 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(15, (int)parms[25]);
+                  }
+                  return;
+               case 12 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameterDatetime(3, (DateTime)parms[3]);
+                  }
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameterDatetime(4, (DateTime)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (int)parms[7]);
+                  }
+                  if ( (bool)parms[8] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (int)parms[9]);
+                  }
+                  if ( (bool)parms[10] )
+                  {
+                     stmt.setNull( 7 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(7, (string)parms[11]);
+                  }
+                  if ( (bool)parms[12] )
+                  {
+                     stmt.setNull( 8 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(8, (string)parms[13]);
+                  }
+                  if ( (bool)parms[14] )
+                  {
+                     stmt.setNull( 9 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(9, (int)parms[15]);
+                  }
+                  if ( (bool)parms[16] )
+                  {
+                     stmt.setNull( 10 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(10, (int)parms[17]);
+                  }
+                  if ( (bool)parms[18] )
+                  {
+                     stmt.setNull( 11 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(11, (int)parms[19]);
+                  }
+                  if ( (bool)parms[20] )
+                  {
+                     stmt.setNull( 12 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(12, (int)parms[21]);
+                  }
+                  if ( (bool)parms[22] )
+                  {
+                     stmt.setNull( 13 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(13, (short)parms[23]);
+                  }
+                  return;
+               case 13 :
+                  stmt.SetParameter(1, (DateTime)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 14 :
+                  stmt.SetParameter(1, (DateTime)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  return;
+               case 15 :
+                  stmt.SetParameter(1, (DateTime)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  stmt.SetParameter(4, (string)parms[3]);
+                  return;
+               case 16 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  return;
+               case 17 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (string)parms[2]);
+                  if ( (bool)parms[3] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (int)parms[4]);
+                  }
+                  if ( (bool)parms[5] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (string)parms[6]);
+                  }
+                  if ( (bool)parms[7] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameterDatetime(6, (DateTime)parms[8]);
+                  }
+                  if ( (bool)parms[9] )
+                  {
+                     stmt.setNull( 7 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(7, (int)parms[10]);
+                  }
+                  if ( (bool)parms[11] )
+                  {
+                     stmt.setNull( 8 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(8, (string)parms[12]);
+                  }
+                  return;
+               case 18 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+               case 19 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  return;
+               case 20 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  stmt.SetParameter(4, (int)parms[3]);
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (int)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (int)parms[7]);
+                  }
+                  if ( (bool)parms[8] )
+                  {
+                     stmt.setNull( 7 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(7, (string)parms[9]);
+                  }
+                  if ( (bool)parms[10] )
+                  {
+                     stmt.setNull( 8 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(8, (int)parms[11]);
+                  }
+                  return;
+               case 21 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  stmt.SetParameter(3, (int)parms[2]);
+                  stmt.SetParameter(4, (int)parms[3]);
+                  return;
+               case 22 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  return;
+               case 23 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  return;
+               case 24 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (string)parms[2]);
+                  stmt.SetParameter(4, (int)parms[3]);
+                  stmt.SetParameter(5, (string)parms[4]);
+                  stmt.SetParameter(6, (int)parms[5]);
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 7 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(7, (string)parms[7]);
+                  }
+                  return;
+               case 25 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (int)parms[1]);
+                  stmt.SetParameter(3, (string)parms[2]);
+                  stmt.SetParameter(4, (int)parms[3]);
+                  stmt.SetParameter(5, (string)parms[4]);
+                  stmt.SetParameter(6, (short)parms[5]);
+                  stmt.SetParameter(7, (int)parms[6]);
+                  return;
+               case 26 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  stmt.SetParameter(3, (string)parms[2]);
+                  if ( (bool)parms[3] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (string)parms[4]);
+                  }
+                  if ( (bool)parms[5] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (string)parms[6]);
+                  }
+                  if ( (bool)parms[7] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (string)parms[8]);
+                  }
+                  if ( (bool)parms[9] )
+                  {
+                     stmt.setNull( 7 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(7, (string)parms[10]);
+                  }
+                  if ( (bool)parms[11] )
+                  {
+                     stmt.setNull( 8 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(8, (DateTime)parms[12]);
+                  }
+                  return;
+               case 27 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+         }
+      }
+
+   }
+
+}
