@@ -259,7 +259,14 @@ namespace GeneXus.Programs {
             new Object[] {"@AV36PerConPer",SqlDbType.Int,6,0} ,
             new Object[] {"@AV91AscCodPro",SqlDbType.Char,10,0}
             };
-            def= new CursorDef[] {
+               // Written from what the procedure reads and passes: each insert's values come keys
+            // first, each update's new values before its key. An insert that meets an existing key
+            // gives status 1, and the key-only update after it then runs: a usage row keeps its
+            // total there, and a group member row counts one more student. After the group insert
+            // the usage rows of its teacher and room count one more group, and each seat taken
+            // lowers the group's free seats by one. Assignments of class type 2 (normal, set by
+            // cor008b) feed the module groups and those of type 1 (exclusive use) the special ones.
+         def= new CursorDef[] {
                  new CursorDef("P00T62", "SELECT [EscDisPon], [EscSedUbi], [EscCapGrl], [EscConEsc] FROM [Escenario] WITH (NOLOCK) WHERE ([EscSedUbi] = @AV18RegConReg) AND ([EscDisPon] = 1) ORDER BY [EscConEsc] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T62,100, GxCacheFrequency.OFF ,true,false )
                 ,new CursorDef("P00T63", "SELECT [DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc], [DemCupDoc], [DemCupUsa], [DemCupTot], [DesCupEst] FROM [DemandaCupo] WITH (UPDLOCK) WHERE [DemCupSed] = @AV18RegConReg and [DemCupFra] = @AV19AscConNro and [DemCupFec] = @AV17AscFecCla and [DemCupMod] = @AV50AscCodMod ORDER BY [DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T63,100, GxCacheFrequency.OFF ,true,false )
                 ,new CursorDef("P00T64", "UPDATE [DemandaCupo] SET [DesCupEst]=@DesCupEst  WHERE [DemCupSed] = @DemCupSed AND [DemCupFra] = @DemCupFra AND [DemCupFec] = @DemCupFec AND [DemCupMod] = @DemCupMod AND [DemCupEsc] = @DemCupEsc", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T64)

@@ -269,7 +269,14 @@ namespace GeneXus.Programs {
             new Object[] {"@AV35PerConPer",SqlDbType.Int,6,0} ,
             new Object[] {"@AV90AscCodPro",SqlDbType.Char,10,0}
             };
-            def= new CursorDef[] {
+               // Written from what the procedure reads and passes: each insert's values come keys
+            // first, each update's new values before its key. An insert that meets an existing key
+            // gives status 1, and the key-only update after it then runs: a usage row keeps its
+            // total there, and a group member row counts one more student. After the group insert
+            // the usage rows of its teacher and room count one more group, and each seat taken
+            // lowers the group's free seats by one. Assignments of class type 2 (normal, set by
+            // cor008b) feed the module groups and those of type 1 (exclusive use) the special ones.
+         def= new CursorDef[] {
                  new CursorDef("P00T72", "SELECT [AscFecCla], [AscCodSed], [AscConNro], [AscTipCla], [AscConPer], [AscOrdAsi], [AscCodMod], [AscConPro] FROM [AsigCla] WITH (NOLOCK) WHERE ([AscFecCla] = @AV17AscFecCla and [AscCodSed] = @AV18RegConReg and [AscConNro] = @AV19AscConNro) AND ([AscTipCla] = 1) ORDER BY [AscFecCla], [AscCodSed], [AscConNro], [AscCodMod], [AscOrdAsi], [AscConPer] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T72,1, GxCacheFrequency.OFF ,true,false )
                 ,new CursorDef("P00T73", "SELECT [EscDisPon], [EscSedUbi], [EscCapGrl], [EscConEsc] FROM [Escenario] WITH (NOLOCK) WHERE ([EscSedUbi] = @AV18RegConReg) AND ([EscDisPon] = 1) ORDER BY [EscConEsc] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T73,100, GxCacheFrequency.OFF ,true,false )
                 ,new CursorDef("P00T74", "SELECT [DemEspFec], [DemEspFra], [DemEspSed], [DemEspEst], [DemEspDoc], [DemEspTot], [DemEspUsa], [DemEspEsc], [DemEspTip] FROM [DemandaEspecial] WITH (UPDLOCK) WHERE [DemEspSed] = @AV18RegConReg and [DemEspFra] = @AV19AscConNro and [DemEspFec] = @AV17AscFecCla ORDER BY [DemEspSed], [DemEspFra], [DemEspFec], [DemEspTip], [DemEspEsc] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00T74,100, GxCacheFrequency.OFF ,true,false )

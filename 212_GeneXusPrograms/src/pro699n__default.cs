@@ -93,7 +93,9 @@ namespace GeneXus.Programs {
             new Object[] {"@DemCupUsa",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@DemCupDoc",SqlDbType.Int,6,0}
             };
-            def= new CursorDef[] {
+               // Written from what the procedure reads and passes. An insert of a demand that meets an
+            // existing key gives status 1, and the key-only update after it adds one use instead.
+         def= new CursorDef[] {
                  new CursorDef("P00Z32", "SELECT [RegConReg], [RegEstAul] FROM [RegInst] WITH (NOLOCK) WHERE [RegConReg] = @AV10DemCupSed ORDER BY [RegConReg] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z32,1, GxCacheFrequency.OFF ,true,false )
                 ,new CursorDef("P00Z33", "SELECT [DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DesCupEst], [DemCupUsa], [DemCupTot], [DemCupEsc] FROM [DemandaCupo] WITH (NOLOCK) WHERE [DemCupSed] = @AV10DemCupSed and [DemCupFra] = @AV11DemCupFra and [DemCupFec] = @AV13DemCupFec and [DemCupMod] = @AV12DemCupMod ORDER BY [DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z33,1, GxCacheFrequency.OFF ,true,false )
                 ,new CursorDef("P00Z34", "SELECT [EscDisPon], [EscSedUbi], [EscCodIdi], [EscCapGrl], [EscTipEsc], [EscConEsc] FROM [Escenario] WITH (NOLOCK) WHERE ([EscSedUbi] = @AV10DemCupSed) AND ([EscCodIdi] = @AV16HorSedIdi) AND ([EscDisPon] = 1) ORDER BY [EscConEsc] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z34,100, GxCacheFrequency.OFF ,true,false )
