@@ -2,6 +2,9 @@
 -- and write (types from the cursors' parameter lists and getResults). The SQL Server stand-in in
 -- stubs/ applies this file to a new database file. One section a part.
 
+-- part 107
+CREATE TABLE [Serial] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL, [SerUltNum] INT NULL, [SerDesExt] CHAR(200) NULL, PRIMARY KEY ([SerCodCon]));
+
 -- part 012
 -- agengrupos (closes automatic groups) and the procedures it calls: pro338a and pro339 (PROBATCH),
 -- acor008b, pro6210e, cor004, pro620dv2, pro620dv2c, pro620cv3, SchoolCapacityUpdate,
