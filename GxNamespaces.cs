@@ -31,3 +31,4 @@ namespace GeneXus.Messaging.Common { }
 namespace GeneXus.Mail.Attachments { }
 namespace GeneXus.Linq { }
 namespace GeneXus.WebControls { }
+namespace GeneXus.Options { }

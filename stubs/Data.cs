@@ -99,7 +99,48 @@ namespace GeneXus.Data.NTier
 		GX_MASKFOREIGNKEY = 8,
 		GX_MASKOBJEXIST = 16,
 		GX_MASKLOOPLOCK = 32,
-		GX_ROLLBACKSAVEPOINT = 64
+		GX_ROLLBACKSAVEPOINT = 64,
+		GX_MASKLOOPLOCKQUERY = 128
+	}
+
+	/// <summary>The kinds of value a ParDef parameter takes.</summary>
+	public enum GXType
+	{
+		Int16, Int32, Int64, Number, Char, VarChar, Date, DateTime, Boolean
+	}
+
+	/// <summary>A parameter of a statement that names it without its prefix (":name" in the
+	/// statement); the older CursorDef parameter lists give it as { "@name", SqlDbType, length,
+	/// decimals }.</summary>
+	public class ParDef
+	{
+		public ParDef(string name, GXType type, int length, int decimals)
+		{
+			Name = name; Type = type; Length = length; Decimals = decimals;
+		}
+
+		public string Name { get; private set; }
+		public GXType Type { get; private set; }
+		public int Length { get; private set; }
+		public int Decimals { get; private set; }
+
+		public SqlDbType DbType
+		{
+			get
+			{
+				switch (Type)
+				{
+					case GXType.Int16: return SqlDbType.SmallInt;
+					case GXType.Int32: return SqlDbType.Int;
+					case GXType.Int64: return SqlDbType.BigInt;
+					case GXType.Number: return SqlDbType.Decimal;
+					case GXType.Char: return SqlDbType.Char;
+					case GXType.VarChar: return SqlDbType.VarChar;
+					case GXType.Boolean: return SqlDbType.Bit;
+					default: return SqlDbType.DateTime;
+				}
+			}
+		}
 	}
 
 	public class GxCacheFrequency
@@ -187,12 +228,14 @@ namespace GeneXus.Data.NTier
 		{
 			if (ParmDefs == null || id < 1 || id > ParmDefs.Length)
 				throw new ArgumentOutOfRangeException("id", Name + ": no parameter " + id);
-			return (string)((Object[])ParmDefs[id - 1])[0];
+			ParDef p = ParmDefs[id - 1] as ParDef;
+			return p != null ? ":" + p.Name : (string)((Object[])ParmDefs[id - 1])[0];
 		}
 
 		internal SqlDbType ParmType(int id)
 		{
-			return (SqlDbType)((Object[])ParmDefs[id - 1])[1];
+			ParDef p = ParmDefs[id - 1] as ParDef;
+			return p != null ? p.DbType : (SqlDbType)((Object[])ParmDefs[id - 1])[1];
 		}
 	}
 

@@ -23,7 +23,8 @@ namespace GeneXus.Utils
 		public static string Trim(string s) { return (s ?? "").Trim(' '); }
 		public static string LTrim(string s) { return (s ?? "").TrimStart(' '); }
 		public static string RTrim(string s) { return (s ?? "").TrimEnd(' '); }
-		public static int Len(string s) { return (s ?? "").Length; }
+		/// <summary>The length without trailing blanks, which character values carry as padding.</summary>
+		public static int Len(string s) { return (s ?? "").TrimEnd(' ').Length; }
 		public static string Upper(string s) { return (s ?? "").ToUpperInvariant(); }
 		public static string Space(int n) { return n > 0 ? new string(' ', n) : ""; }
 
@@ -148,6 +149,14 @@ namespace GeneXus.Utils
 		public static DateTime ResetDate(DateTime d) { return DateTime.MinValue + d.TimeOfDay; }
 
 		public static DateTime TAdd(DateTime d, int seconds) { return d.AddSeconds(seconds); }
+
+		/// <summary>Parts of a date; 0 for the empty date.</summary>
+		public static int Year(DateTime d) { return d == DateTime.MinValue ? 0 : d.Year; }
+		public static int Month(DateTime d) { return d == DateTime.MinValue ? 0 : d.Month; }
+		public static int Day(DateTime d) { return d == DateTime.MinValue ? 0 : d.Day; }
+
+		/// <summary>Only the date, at midnight.</summary>
+		public static DateTime ResetTime(DateTime d) { return d.Date; }
 	}
 
 	/// <summary>Dates and numbers as the program's users write them. Date format 2 is day, month,

@@ -360,4 +360,34 @@ public class FractionTeacherCheckDataHelper : DataStoreHelperBase, IDataStoreHel
     }
  }
 
+ /// <summary>
+ /// Binds the values in the order of each statement's parameters, as its ParDef list gives them.
+ /// </summary>
+ public void setParameters( int cursor ,
+                            IFieldSetter stmt ,
+                            Object[] parms )
+ {
+    switch ( cursor )
+    {
+          case 0 :
+             stmt.SetParameter(1, (DateTime)parms[0]);
+             stmt.SetParameter(2, (int)parms[1]);
+             stmt.SetParameter(3, (short)parms[2]);
+             stmt.SetParameter(4, (short)parms[3]);
+             stmt.SetParameter(5, (short)parms[4]);
+             return;
+          case 1 :
+             stmt.SetParameter(1, (DateTime)parms[0]);
+             stmt.SetParameter(2, (int)parms[1]);
+             stmt.SetParameter(3, (short)parms[2]);
+             stmt.SetParameter(4, (short)parms[3]);
+             stmt.SetParameter(5, (int)parms[4]);
+             return;
+          case 2 :
+             stmt.SetParameter(1, (int)parms[0]);
+             stmt.SetParameter(2, (string)parms[1]);
+             return;
+    }
+ }
+
 }

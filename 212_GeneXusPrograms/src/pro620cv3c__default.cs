@@ -293,7 +293,7 @@ namespace GeneXus.Programs {
                 ,new CursorDef("P010M26", "INSERT INTO [AluPro]([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod], [PerNomCom]) VALUES(@AluCodAlu, @PerConPer, @EdACodMod, @EdAConPro, @EdaCodGru, @EdAPeriod, @PerNomCom)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP010M26)
                 ,new CursorDef("P010M27", "INSERT INTO [AlVaNu]([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]) VALUES(@AluCodAlu, @PerConPer, @EdACodMod, @EdAConPro, @EdaCodGru, @EdAPerEva, @EdAPerAca)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP010M27)
                 ,new CursorDef("P010M28", "INSERT INTO [TMPPOBLA]([TmpNroPc], [TmpWrkSta], [TmpNumDoc], [TmpNomCom], [TmpEstEmp], [TmpNomEmp], [TmpUbiEmp], [TmpFchRet]) VALUES(@TmpNroPc, @TmpWrkSta, @TmpNumDoc, @TmpNomCom, @TmpEstEmp, @TmpNomEmp, @TmpUbiEmp, @TmpFchRet)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP010M28)
-                ,new CursorDef("P010M29", "UPDATE [PerAPr] SET [PerAprUlF]=CONVERT(DATE, GETDATE())  WHERE [PerAprCon] = @AV35PerConPer and [PerAprAca] = @AV86AscCodPro", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP010M29)
+                ,new CursorDef("P010M29", "UPDATE [PerAPr] SET [PerAprUlF]=GETDATE()  WHERE [PerAprCon] = @AV35PerConPer and [PerAprAca] = @AV86AscCodPro", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP010M29)
             };
          }
       }

@@ -306,7 +306,7 @@ namespace GeneXus.Programs {
                 ,new CursorDef("P00T728", "INSERT INTO [AluPro]([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod], [PerNomCom]) VALUES(@AluCodAlu, @PerConPer, @EdACodMod, @EdAConPro, @EdaCodGru, @EdAPeriod, @PerNomCom)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T728)
                 ,new CursorDef("P00T729", "INSERT INTO [AlVaNu]([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]) VALUES(@AluCodAlu, @PerConPer, @EdACodMod, @EdAConPro, @EdaCodGru, @EdAPerEva, @EdAPerAca)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T729)
                 ,new CursorDef("P00T730", "INSERT INTO [TMPPOBLA]([TmpNroPc], [TmpWrkSta], [TmpNumDoc], [TmpNomCom], [TmpEstEmp], [TmpNomEmp], [TmpUbiEmp], [TmpFchRet]) VALUES(@TmpNroPc, @TmpWrkSta, @TmpNumDoc, @TmpNomCom, @TmpEstEmp, @TmpNomEmp, @TmpUbiEmp, @TmpFchRet)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T730)
-                ,new CursorDef("P00T731", "UPDATE [PerAPr] SET [PerAprUlF]=CONVERT(DATE, GETDATE())  WHERE [PerAprCon] = @AV35PerConPer and [PerAprAca] = @AV90AscCodPro", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T731)
+                ,new CursorDef("P00T731", "UPDATE [PerAPr] SET [PerAprUlF]=GETDATE()  WHERE [PerAprCon] = @AV35PerConPer and [PerAprAca] = @AV90AscCodPro", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00T731)
             };
          }
       }

@@ -306,7 +306,7 @@ namespace GeneXus.Programs {
                 ,new CursorDef("P010L28", "INSERT INTO [AluPro]([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod], [PerNomCom]) VALUES(@AluCodAlu, @PerConPer, @EdACodMod, @EdAConPro, @EdaCodGru, @EdAPeriod, @PerNomCom)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP010L28)
                 ,new CursorDef("P010L29", "INSERT INTO [AlVaNu]([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]) VALUES(@AluCodAlu, @PerConPer, @EdACodMod, @EdAConPro, @EdaCodGru, @EdAPerEva, @EdAPerAca)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP010L29)
                 ,new CursorDef("P010L30", "INSERT INTO [TMPPOBLA]([TmpNroPc], [TmpWrkSta], [TmpNumDoc], [TmpNomCom], [TmpEstEmp], [TmpNomEmp], [TmpUbiEmp], [TmpFchRet]) VALUES(@TmpNroPc, @TmpWrkSta, @TmpNumDoc, @TmpNomCom, @TmpEstEmp, @TmpNomEmp, @TmpUbiEmp, @TmpFchRet)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP010L30)
-                ,new CursorDef("P010L31", "UPDATE [PerAPr] SET [PerAprUlF]=CONVERT(DATE, GETDATE())  WHERE [PerAprCon] = @AV35PerConPer and [PerAprAca] = @AV89AscCodPro", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP010L31)
+                ,new CursorDef("P010L31", "UPDATE [PerAPr] SET [PerAprUlF]=GETDATE()  WHERE [PerAprCon] = @AV35PerConPer and [PerAprAca] = @AV89AscCodPro", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP010L31)
             };
          }
       }
