@@ -70,7 +70,7 @@ public class Part012Tests
 		string today = D(Now.Date);
 		TestDb.Exec("INSERT INTO [ProAsi] VALUES (10, '', 3)");
 		TestDb.Exec("INSERT INTO [ProAsi] VALUES (20, '5', 4)");
-		int[][] students = { new[] { 1001, 10, 'B' }, new[] { 1002, 10, 'B' }, new[] { 1003, 10, 'B' }, new[] { 1004, 10, 'C' }, new[] { 2001, 20, 'X' } };
+		int[][] students = { new[] { 1001, 10, 'B' }, new[] { 1002, 10, 'B' }, new[] { 1003, 10, 'B' }, new[] { 1004, 10, 'C' }, new[] { 2001, 20, 'X' }, new[] { 2002, 20, 'X' } };
 		foreach (int[] s in students)
 		{
 			TestDb.Exec("INSERT INTO [AsigCla] ([AscConPer], [AscFecCla], [AscConPro], [AscCodSed], [AscConNro], [AscCodMod], [AscTipCla], [AscGruAsi], [AscCodPro], [AscOrdAsi]) VALUES (" + s[0] + ", " + today + ", " + s[1] + ", 1, 7, '" + (char)s[2] + "', 0, '', 'P" + s[0] + "', " + (s[0] % 10) + ")");
@@ -104,6 +104,9 @@ public class Part012Tests
 		// The special demand (type 5) seats the student whose program is of exclusive use 5.
 		Assert.Equal(Text("SELECT [MaGCodGru] FROM [MatGru] WHERE [EscConEsc] = 51"), Text("SELECT [AscGruAsi] FROM [AsigCla] WHERE [AscConPer] = 2001"));
 		Assert.Equal(1, Num("SELECT [DemEspEst] FROM [DemandaEspecial]"));
+		// Its used count (1) leaves the second one out; the check after it (cor004) finds no
+		// pending special demand to seat it in.
+		Assert.Equal("", Text("SELECT [AscGruAsi] FROM [AsigCla] WHERE [AscConPer] = 2002"));
 		Assert.Equal(1, Num("SELECT [UsoEscTot] FROM [UsoEscen] WHERE [UsoEscEsc] = 51"));
 	}
 }
