@@ -4,7 +4,7 @@
 set -euo pipefail
 web="$(cd "$(dirname "$0")" && pwd)"
 port="${1:-8080}"
-run="${TMPDIR:-/tmp}/school-web"
+run="${TMPDIR:-/tmp}/school-web-$(echo "$web" | md5sum | cut -c1-8)"
 if [ "$port" = stop ]; then
   for f in "$run"/*.pid; do [ -f "$f" ] && kill "$(cat "$f")" 2>/dev/null || true; done
   exit 0
