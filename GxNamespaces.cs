@@ -32,3 +32,14 @@ namespace GeneXus.Mail.Attachments { }
 namespace GeneXus.Linq { }
 namespace GeneXus.WebControls { }
 namespace GeneXus.Options { }
+namespace GeneXus.Base { }
+namespace com.genexus.reports { }
+namespace GeneXus.Web.UI { }
+namespace GeneXus.Web.SessionState { }
+namespace GeneXus.SD.DataHandler { }
+namespace GeneXus.Mime.Util { }
+namespace GeneXus.Json { }
+namespace GeneXus.Grids { }
+namespace GeneXus.Data.PSQL { }
+namespace GeneXus.Data.PSQL.Types { }
+namespace GeneXus.Data.NTier.ADO.MSSQLServer { }
