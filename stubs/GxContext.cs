@@ -40,6 +40,8 @@ namespace GeneXus.Application
 		string GetRemoteAddress();
 		IGxSession GetSession();
 		string GetPhysicalPath();
+		int FileExists(string fileName);
+		int DeleteFile(string fileName);
 		string GetRequestMethod();
 		string GetRequestQueryString();
 		bool isAjaxRequest();
@@ -167,6 +169,25 @@ namespace GeneXus.Application
 		{
 			return HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory;
 		}
+
+		/// <summary>1 when the file is there, else 0. The path's '\' separators are this machine's.</summary>
+		public int FileExists(string fileName) { return File.Exists(LocalPath(fileName)) ? 1 : 0; }
+
+		/// <summary>0 when the file was deleted, 1 when it could not be.</summary>
+		public int DeleteFile(string fileName)
+		{
+			try
+			{
+				File.Delete(LocalPath(fileName));
+				return 0;
+			}
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+			{
+				return 1;
+			}
+		}
+
+		static string LocalPath(string fileName) { return (fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar); }
 
 		public string GetRequestMethod() { return HttpContext == null ? "" : HttpContext.Request.HttpMethod; }
 

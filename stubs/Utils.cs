@@ -76,6 +76,27 @@ namespace GeneXus.Utils
 			return s.IndexOf(what, start - 1, StringComparison.Ordinal) + 1;
 		}
 
+		/// <summary>The 1-based position of the last what within the first start characters (-1:
+		/// the whole text), 0 when it is not there.</summary>
+		public static int StringSearchRev(string s, string what, int start)
+		{
+			s = s ?? "";
+			if (string.IsNullOrEmpty(what) || s.Length == 0)
+				return 0;
+			if (start < 0 || start > s.Length)
+				start = s.Length;
+			if (start < 1)
+				return 0;
+			return s.LastIndexOf(what, start - 1, StringComparison.Ordinal) + 1;
+		}
+
+		/// <summary>Every what in s replaced by with.</summary>
+		public static string StringReplace(string s, string what, string with)
+		{
+			s = s ?? "";
+			return string.IsNullOrEmpty(what) ? s : s.Replace(what, with ?? "");
+		}
+
 		/// <summary>A number in a field of length characters with decimals places, right-aligned;
 		/// asterisks when it does not fit.</summary>
 		public static string Str(decimal value, int length, int decimals)

@@ -14,12 +14,12 @@ namespace GeneXus.Programs {
 	/// records its download address against a batch entry. One instance serves one run, because the
 	/// fields carry state between steps and across rows.
 	/// </summary>
-	public class ReceivedPaymentsReport : GXProcedure {
+	public class aalp031 : GXProcedure {
 		/// <summary>
 		/// Standalone entry point: builds and owns its own context, so cleanup closes its
 		/// connections.
 		/// </summary>
-		public ReceivedPaymentsReport( )
+		public aalp031( )
 		{
 			context = new GeneXus.Application.GxContext();
 			DataStoreUtil.LoadDataStores( context);
@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
 		/// Used when called from another program. It shares the caller's context, and IsMain =
 		/// false keeps cleanup from closing the caller's connections.
 		/// </summary>
-		public ReceivedPaymentsReport( IGxContext context )
+		public aalp031( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -65,8 +65,8 @@ namespace GeneXus.Programs {
 								   DateTime aP2_fchIni ,
 								   DateTime aP3_fchfin )
 		{
-			ReceivedPaymentsReport objReceivedPaymentsReport;
-			objReceivedPaymentsReport = new ReceivedPaymentsReport();
+			aalp031 objReceivedPaymentsReport;
+			objReceivedPaymentsReport = new aalp031();
 			objReceivedPaymentsReport.AV64usucod = aP0_usucod;
 			objReceivedPaymentsReport.AV104RegConReg = aP1_RegConReg;
 			objReceivedPaymentsReport.AV105fchIni = aP2_fchIni;
@@ -89,7 +89,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((ReceivedPaymentsReport)stateInfo).executePrivate();
+				((aalp031)stateInfo).executePrivate();
 			}
 			catch (Exception e)
 			{
@@ -132,7 +132,7 @@ namespace GeneXus.Programs {
 			AV114Texto1 = "Informe Pagos Recibidos";
 			// Registers the batch job before the file is built. AV107ProBatCon identifies that job
 			// and is needed at the end to attach the download address.
-			new GeneXus.Programs.BatchInserter(context ).execute(  AV64usucod,  AV114Texto1, out  AV107ProBatCon,  1) ;
+			new GeneXus.Programs.pro338a(context ).execute(  AV64usucod,  AV114Texto1, out  AV107ProBatCon,  1) ;
 			// An existing file with the same name is deleted first, so the workbook opened next
 			// starts empty instead of keeping rows from an earlier run.
 			AV11res = (short)(context.FileExists(AV100file));
@@ -351,7 +351,7 @@ namespace GeneXus.Programs {
 			AV103ProBatUrl = StringUtil.StringReplace( AV103ProBatUrl, "\\", "");
 			// Attaches the download address to the batch entry created at the start, and only
 			// after the workbook is saved and closed.
-			new GeneXus.Programs.BatchUrlUpdater(context ).execute(  AV64usucod,  AV107ProBatCon,  AV103ProBatUrl) ;
+			new GeneXus.Programs.pro339(context ).execute(  AV64usucod,  AV107ProBatCon,  AV103ProBatUrl) ;
 			cleanup();
 		}
 
