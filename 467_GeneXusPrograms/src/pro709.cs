@@ -11,12 +11,12 @@ using System.Threading;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-	public class PendingBalanceReport : GXProcedure
+	public class pro709 : GXProcedure
 	{
 		/// <summary>
 		/// Standalone entry point with its own context; IsMain makes cleanup close the connections.
 		/// </summary>
-		public PendingBalanceReport( )
+		public pro709( )
 		{
 			context = new GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
@@ -29,7 +29,7 @@ namespace GeneXus.Programs
 		/// Used when called from another procedure: shares the caller's context, and cleanup does
 		/// not close its connections.
 		/// </summary>
-		public PendingBalanceReport( IGxContext context )
+		public pro709( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -76,8 +76,8 @@ namespace GeneXus.Programs
 								   out decimal aP3_Total ,
 								   out decimal aP4_saldo )
 		{
-			PendingBalanceReport objPendingBalanceReport;
-			objPendingBalanceReport = new PendingBalanceReport();
+			pro709 objPendingBalanceReport;
+			objPendingBalanceReport = new pro709();
 			objPendingBalanceReport.AV16PerConPer = aP0_PerConPer;
 			objPendingBalanceReport.AV8PacCodPac = aP1_PacCodPac;
 			objPendingBalanceReport.AV9PacNroHor = 0 ;
@@ -97,7 +97,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((PendingBalanceReport)stateInfo).executePrivate();
+				((pro709)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
