@@ -65,3 +65,6 @@ CREATE TABLE [TP_PersonaSic] ([TipPsiCod] CHAR(4) NOT NULL, [TipPsiDes] CHAR(40)
 -- pro709 (467): hours of a program package, taken and left
 CREATE TABLE [ProAca] ([PacCodPac] CHAR(8) NOT NULL, [PacNroHor] SMALLINT NULL, PRIMARY KEY ([PacCodPac]));
 CREATE TABLE [Pensum] ([PenConPer] INT NOT NULL, [PenCodPro] CHAR(8) NOT NULL, [PenCodMod] CHAR(12) NOT NULL, [PenCodAsi] INT NOT NULL, [PenTomFec] DATETIME NULL, PRIMARY KEY ([PenConPer], [PenCodPro], [PenCodMod], [PenCodAsi]));
+
+-- part 005
+CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpCodAlu] CHAR(15) NOT NULL, [TmpValor2] DECIMAL(10,0) NULL, [TmpConsec] INT NULL, [TmpCadMes] CHAR(200) NULL, [Tmpcampo1] CHAR(30) NULL, [TmpNomAlu] CHAR(40) NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpCodAlu]));
