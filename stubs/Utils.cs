@@ -126,6 +126,9 @@ namespace GeneXus.Utils
 			decimal d;
 			return decimal.TryParse(b.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out d) ? d : 0;
 		}
+
+		/// <summary>The integer part; the callers pass it already cut to a whole number.</summary>
+		public static long Int(long value) { return value; }
 	}
 
 	public class DateTimeUtil
