@@ -129,6 +129,9 @@ namespace GeneXus.Utils
 
 		/// <summary>The integer part; the callers pass it already cut to a whole number.</summary>
 		public static long Int(long value) { return value; }
+
+		/// <summary>Rounded to the given decimals, halves away from zero.</summary>
+		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
 	}
 
 	public class DateTimeUtil
