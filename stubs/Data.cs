@@ -180,6 +180,8 @@ namespace GeneXus.Data.NTier
 	{
 		void setNull(int id, SqlDbType type);
 		void SetParameter(int id, string value);
+		void setVarchar(int id, string value, int size, bool trim);
+		void setNumeric(int id, long value, int length, int decimals);
 		void SetParameter(int id, short value);
 		void SetParameter(int id, int value);
 		void SetParameter(int id, long value);
@@ -197,8 +199,11 @@ namespace GeneXus.Data.NTier
 		void setParameters(int cursor, IFieldSetter stmt, Object[] parms);
 	}
 
+	/// <summary>A helper of the older form overrides only the members its cursors need.</summary>
 	public abstract class DataStoreHelperBase
 	{
+		public virtual void getResults(int cursor, IFieldGetter rslt, Object[] buf) { }
+		public virtual void setParameters(int cursor, IFieldSetter stmt, Object[] parms) { }
 	}
 
 	public class CursorDef
@@ -215,6 +220,25 @@ namespace GeneXus.Data.NTier
 			BlockSize = blockSize;
 		}
 
+		/// <summary>A statement of the older form, with positional '?' parameters: they become
+		/// @p1, @p2, ... in their order (text between quotes left alone).</summary>
+		internal CursorDef(string name, string stmt, GxErrorMask errMask, bool isQuery)
+		{
+			var b = new System.Text.StringBuilder();
+			bool quoted = false;
+			int n = 0;
+			foreach (char c in stmt)
+			{
+				if (c == '\'')
+					quoted = !quoted;
+				if (c == '?' && !quoted)
+					b.Append("@p").Append(++n);
+				else
+					b.Append(c);
+			}
+			Name = name; Statement = b.ToString(); ErrMask = errMask; IsQuery = isQuery;
+		}
+
 		public string Name { get; private set; }
 		public string Statement { get; private set; }
 		public GxErrorMask ErrMask { get; private set; }
@@ -226,6 +250,8 @@ namespace GeneXus.Data.NTier
 		/// <summary>The parameter's name in the statement, for a 1-based position.</summary>
 		internal string ParmName(int id)
 		{
+			if (ParmDefs == null && Statement.Contains("@p" + id))
+				return "@p" + id;
 			if (ParmDefs == null || id < 1 || id > ParmDefs.Length)
 				throw new ArgumentOutOfRangeException("id", Name + ": no parameter " + id);
 			ParDef p = ParmDefs[id - 1] as ParDef;
@@ -234,6 +260,8 @@ namespace GeneXus.Data.NTier
 
 		internal SqlDbType ParmType(int id)
 		{
+			if (ParmDefs == null)
+				return SqlDbType.VarChar;
 			ParDef p = ParmDefs[id - 1] as ParDef;
 			return p != null ? p.DbType : (SqlDbType)((Object[])ParmDefs[id - 1])[1];
 		}
@@ -293,6 +321,13 @@ namespace GeneXus.Data.NTier
 			SqlDbType t = def.ParmType(id);
 			Set(id, (t == SqlDbType.Char || t == SqlDbType.NChar) && value != null ? value.TrimEnd(' ') : value);
 		}
+		/// <summary>A text parameter cut to its size.</summary>
+		public void setVarchar(int id, string value, int size, bool trim)
+		{
+			value = value ?? "";
+			Set(id, value.Length > size ? value.Substring(0, size) : value);
+		}
+		public void setNumeric(int id, long value, int length, int decimals) { Set(id, value); }
 		public void SetParameter(int id, short value) { Set(id, (long)value); }
 		public void SetParameter(int id, int value) { Set(id, (long)value); }
 		public void SetParameter(int id, long value) { Set(id, value); }
@@ -341,6 +376,8 @@ namespace GeneXus.Data.NTier
 	public class ForEachCursor : Cursor
 	{
 		public ForEachCursor(CursorDef def) : base(def) { }
+		public ForEachCursor(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent, int blockSize, bool hasNestedCursor)
+			: base(new CursorDef(name, stmt, errMask, true)) { }
 
 		internal override void Execute(GxDataStore ds, string sql)
 		{
@@ -363,6 +400,7 @@ namespace GeneXus.Data.NTier
 	public class UpdateCursor : Cursor
 	{
 		public UpdateCursor(CursorDef def) : base(def) { }
+		public UpdateCursor(string name, string stmt, GxErrorMask errMask) : base(new CursorDef(name, stmt, errMask, false)) { }
 
 		/// <summary>Status 0 when done; 1 when a key or unique value is already there (the
 		/// caller reports it); 101 when an update or delete found no row.</summary>

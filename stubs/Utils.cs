@@ -337,6 +337,13 @@ namespace GeneXus.Utils
 		}
 
 		public static void SaveToEventLog(string source, Exception e) { Log(source + ": " + e); }
+
+		/// <summary>The workstation: the client's address in a web request, else this machine's name.</summary>
+		public static string WrkSt(IGxContext context)
+		{
+			string address = context.GetRemoteAddress();
+			return address != "" ? address : Environment.MachineName;
+		}
 		public static void WriteLog(string text) { Log(text); }
 		public static void WriteLogError(string text) { Log("error: " + text); }
 		public static void WriteLogInfo(string text) { Log(text); }

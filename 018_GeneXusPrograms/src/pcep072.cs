@@ -9,7 +9,7 @@ using System.Threading;
 namespace GeneXus.Programs {
    /// <summary>
    /// Rebuilds the user's rows in TmpConEc from the MAESCLI entries of MPGENE. The user code goes
-   /// into both key columns, ResNroPc and ResWrkSta.
+   /// into both key columns, TmpNroPc and TmpWrkSta.
    /// </summary>
    public class pcep072 : GXProcedure {
       public pcep072( )
@@ -194,9 +194,9 @@ namespace GeneXus.Programs {
       public ICursor[] getCursors( )
       {
          return new Cursor[] {
-          new UpdateCursor("P00GN2", "DELETE FROM TmpConEc  WHERE ResNroPc = ( ?)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND)
+          new UpdateCursor("P00GN2", "DELETE FROM TmpConEc  WHERE TmpNroPc = ( ?)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND)
          ,new ForEachCursor("P00GN3", "SELECT MPgConMPg, MPgDesMPg FROM MPGENE WHERE MPgCodMPg = 'MAESCLI' ORDER BY MPgConMPg ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,100,false )
-         ,new UpdateCursor("P00GN4", "INSERT INTO TmpConEc(ResNroPc, ResWrkSta, ResCodPro, ResNomPro, TmpConsec) VALUES(?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKDUPKEY)
+         ,new UpdateCursor("P00GN4", "INSERT INTO TmpConEc(TmpNroPc, TmpWrkSta, TmpCodAlu, TmpNomAlu, TmpConsec) VALUES(?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKDUPKEY)
          };
       }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -180,7 +180,7 @@ namespace GeneXus.Programs {
       public ICursor[] getCursors( )
       {
          return new Cursor[] {
-          new UpdateCursor("P00GN5", "INSERT INTO TmpConEc(ResNroPc, ResWrkSta, ResCodPro, TmpValor1, TmpValor2) VALUES(?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKDUPKEY) ,new UpdateCursor("P00GN6", "UPDATE TmpConEc SET TmpValor1=?  WHERE ResNroPc = ( ?) AND ResWrkSta = ( ?) AND ResCodPro = ( ?)", GxErrorMask.GX_NOMASK)
+          new UpdateCursor("P00GN5", "INSERT INTO TmpConEc(TmpNroPc, TmpWrkSta, TmpCodAlu, TmpValor1, TmpValor2) VALUES(?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKDUPKEY) ,new UpdateCursor("P00GN6", "UPDATE TmpConEc SET TmpValor1=?  WHERE TmpNroPc = ( ?) AND TmpWrkSta = ( ?) AND TmpCodAlu = ( ?)", GxErrorMask.GX_NOMASK)
          };
       }
 
