@@ -41,21 +41,21 @@ public class Part003Tests
 	static void FullReceipt()
 	{
 		Receipt(101, "RC", new DateTime(2024, 3, 5, 10, 30, 0), 7, "CAJA1", 2, 3, "Pension marzo");
-		TestDb.Exec("INSERT INTO [Pagos] VALUES (7, 3, 2024, 20, 101, 'RC', 1, 150000)");
-		TestDb.Exec("INSERT INTO [SerEco] VALUES (20, 'Pension')");
-		TestDb.Exec("INSERT INTO [TCobros] VALUES (7, 1, 3, 2024, 20, 'BACH', 5001, 150000.75)");
+		TestDb.Exec("INSERT INTO [Pagos] ([PerConPer], [PagMesPag], [PagAnoPag], [SerEcoCon], [PagNrDoCr], [PagTiDoCr], [PagCuoNro], [PagVlrAbo]) VALUES (7, 3, 2024, 20, 101, 'RC', 1, 150000)");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoNom]) VALUES (20, 'Pension')");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobNivCob], [CobFacNro], [CobValAbo]) VALUES (7, 1, 3, 2024, 20, 'BACH', 5001, 150000.75)");
 		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (7, 'ANA PEREZ', '1020')");
-		TestDb.Exec("INSERT INTO [Alumno] VALUES ('A7', 7, 4)");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluSedAlu]) VALUES ('A7', 7, 4)");
 		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (3, 'Sede Norte')");
 		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (4, 'Sede Sur')");
 		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod]) VALUES (7, 'BACH', 'CT-77')");
-		TestDb.Exec("INSERT INTO [Admisio] VALUES (55, '1020')");
-		TestDb.Exec("INSERT INTO [AdmCot] VALUES (55, 1, 'BACH', 'VEND1')");
+		TestDb.Exec("INSERT INTO [Admisio] ([AdmConse], [AdmNroDoc]) VALUES (55, '1020')");
+		TestDb.Exec("INSERT INTO [AdmCot] ([AdmConse], [AdmConCot], [AdmProgra], [AdmUsuCot]) VALUES (55, 1, 'BACH', 'VEND1')");
 		TestDb.Exec("INSERT INTO [Usuari] ([UsuCod], [UsuNombre]) VALUES ('VEND1', 'Vendedor Uno')");
 		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (9, 'CAJERA', 'CAJA1')");
-		TestDb.Exec("INSERT INTO [Emplea] VALUES ('E9', 9, 'CAJ')");
-		TestDb.Exec("INSERT INTO [Oficio] VALUES ('CAJ', 'Cajera principal')");
-		TestDb.Exec("INSERT INTO [MediosPago] VALUES (2, 'Bancolombia')");
+		TestDb.Exec("INSERT INTO [Emplea] ([EmpConEmp], [PerConPer], [OfiCodCom]) VALUES ('E9', 9, 'CAJ')");
+		TestDb.Exec("INSERT INTO [Oficio] ([OfiCodCom], [OfiNomOfi]) VALUES ('CAJ', 'Cajera principal')");
+		TestDb.Exec("INSERT INTO [MPGENE] ([MPgCodMPg], [MPgConMPg], [MPgDesMPg]) VALUES ('MEDPAG', 2, 'Bancolombia')");
 	}
 
 	/// <summary>The cells of a row of the file's first sheet, as the sheet shows them.</summary>
@@ -105,9 +105,9 @@ public class Part003Tests
 		// program of the person's last charge of that concept finds the contract.
 		Receipt(104, "RC", new DateTime(2024, 3, 9, 8, 0, 0), 8, "CAJA2", 5, 6, "Anticipo");
 		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (8, 'LUIS GOMEZ', '2030')");
-		TestDb.Exec("INSERT INTO [SerEco] VALUES (30, 'Anticipo')");
-		TestDb.Exec("INSERT INTO [Pagossaf] VALUES ('RC', 104, 30, 8)");
-		TestDb.Exec("INSERT INTO [TCobros] VALUES (8, 1, 2, 2024, 30, 'TEC', 6001, 0)");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoNom]) VALUES (30, 'Anticipo')");
+		TestDb.Exec("INSERT INTO [Pagossaf] ([SafTiDoCr], [SafNrDoCr], [SerEcoCon], [PerConPer]) VALUES ('RC', 104, 30, 8)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobNivCob], [CobFacNro], [CobValAbo]) VALUES (8, 1, 2, 2024, 30, 'TEC', 6001, 0)");
 		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod]) VALUES (8, 'TEC', 'CT-88')");
 
 		new aalp031().execute("ADMON", 3, From, To);

@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
 	/// buffer array built in aalp031.initialize, in the order of its columns: the site settings
 	/// (CONSIS), the cash receipts (DcoCru, type RC) whose movement date falls in the range, and
 	/// for each receipt the lookups of its person, student campus, contract, admission quote,
-	/// users, office, means of payment, payment lines (Pagos), concept (SerEco), charge
+	/// users, office, means of payment (MPGENE), payment lines (Pagos), concept (SerEco), charge
 	/// (TCobros), credit balance (Pagossaf) and receiving campus.
 	/// </summary>
 	public class aalp031__default : DataStoreHelperBase, IDataStoreHelper
@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P00Z112", "SELECT [PerNumDoc], [PerConPer] FROM [Person] WITH (NOLOCK) WHERE [PerNumDoc] = @AV77DCrUsuCod ORDER BY [PerConPer] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z112,100, GxCacheFrequency.OFF ,false,false )
 					,new CursorDef("P00Z113", "SELECT [PerConPer], [OfiCodCom], [EmpConEmp] FROM [Emplea] WITH (NOLOCK) WHERE [PerConPer] = @AV82PerConPerE ORDER BY [EmpConEmp] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z113,100, GxCacheFrequency.OFF ,false,false )
 					,new CursorDef("P00Z114", "SELECT [OfiCodCom], [OfiNomOfi] FROM [Oficio] WITH (NOLOCK) WHERE [OfiCodCom] = @AV81OfiCodCom ORDER BY [OfiCodCom] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z114,1, GxCacheFrequency.OFF ,false,true )
-					,new CursorDef("P00Z115", "SELECT [MPgConMPg], [MPgDesMPg] FROM [MediosPago] WITH (NOLOCK) WHERE [MPgConMPg] = @AV79DcrSitPag ORDER BY [MPgConMPg] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z115,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P00Z115", "SELECT [MPgConMPg], [MPgDesMPg] FROM [MPGENE] WITH (NOLOCK) WHERE [MPgConMPg] = @AV79DcrSitPag ORDER BY [MPgConMPg] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z115,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P00Z116", "SELECT [PagTiDoCr], [PagNrDoCr], [PerConPer], [PagVlrAbo], [PagCuoNro], [SerEcoCon], [PagAnoPag], [PagMesPag] FROM [Pagos] WITH (NOLOCK) WHERE ([PerConPer] = @AV16perconper and [PagNrDoCr] = @AV71DCrNroDCr) AND ([PagTiDoCr] = 'RC') ORDER BY [PerConPer], [PagAnoPag], [PagMesPag], [SerEcoCon], [PagCuoNro] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z116,100, GxCacheFrequency.OFF ,false,false )
 					,new CursorDef("P00Z117", "SELECT [SerEcoCon], [SerEcoNom] FROM [SerEco] WITH (NOLOCK) WHERE [SerEcoCon] = @AV85SerEcoCon ORDER BY [SerEcoCon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z117,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P00Z118", "SELECT [CobAnoCob], [CobMesCob], [SerEcoCon], [PerConPer], [CobNivCob], [CobFacNro], [CobValAbo], [CobNroCuo] FROM [TCobros] WITH (NOLOCK) WHERE [PerConPer] = @AV16perconper and [SerEcoCon] = @AV85SerEcoCon and [CobMesCob] = @AV95PagMesPag and [CobAnoCob] = @AV96PagAnoPag ORDER BY [PerConPer], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z118,100, GxCacheFrequency.OFF ,false,false )
@@ -265,7 +265,7 @@ namespace GeneXus.Programs {
 					return;
 				case 13 :
 					((int[]) buf[0])[0] = rslt.getInt(1);
-					((String[]) buf[1])[0] = rslt.getVarchar(2);
+					((String[]) buf[1])[0] = rslt.getString(2, 50);
 					((bool[]) buf[2])[0] = rslt.wasNull(2);
 					return;
 				case 14 :
