@@ -68,8 +68,8 @@ public class Part012Tests
 		// The levels after the first that end in '/' are the slot's modules: B, not C.
 		Slot("A/B/C");
 		string today = D(Now.Date);
-		TestDb.Exec("INSERT INTO [ProAsi] VALUES (10, '', 3)");
-		TestDb.Exec("INSERT INTO [ProAsi] VALUES (20, '5', 4)");
+		TestDb.Exec("INSERT INTO [ProAsi] ([ProConPro], [ProUsoExc], [ProTipPro]) VALUES (10, '', 3)");
+		TestDb.Exec("INSERT INTO [ProAsi] ([ProConPro], [ProUsoExc], [ProTipPro]) VALUES (20, '5', 4)");
 		int[][] students = { new[] { 1001, 10, 'B' }, new[] { 1002, 10, 'B' }, new[] { 1003, 10, 'B' }, new[] { 1004, 10, 'C' }, new[] { 2001, 20, 'X' }, new[] { 2002, 20, 'X' } };
 		foreach (int[] s in students)
 		{
