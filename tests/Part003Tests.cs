@@ -43,7 +43,7 @@ public class Part003Tests
 		Receipt(101, "RC", new DateTime(2024, 3, 5, 10, 30, 0), 7, "CAJA1", 2, 3, "Pension marzo");
 		TestDb.Exec("INSERT INTO [Pagos] ([PerConPer], [PagMesPag], [PagAnoPag], [SerEcoCon], [PagNrDoCr], [PagTiDoCr], [PagCuoNro], [PagVlrAbo]) VALUES (7, 3, 2024, 20, 101, 'RC', 1, 150000)");
 		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoNom]) VALUES (20, 'Pension')");
-		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobNivCob], [CobFacNro], [CobValAbo]) VALUES (7, 1, 3, 2024, 20, 'BACH', 5001, 150000.75)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobNivCob], [CobFacNro], [CobValAbo]) VALUES (7, 1, 3, 2024, 20, 1, 'BACH', 5001, 150000.75)");
 		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (7, 'ANA PEREZ', '1020')");
 		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluSedAlu]) VALUES ('A7', 7, 4)");
 		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (3, 'Sede Norte')");
@@ -107,7 +107,7 @@ public class Part003Tests
 		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (8, 'LUIS GOMEZ', '2030')");
 		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoNom]) VALUES (30, 'Anticipo')");
 		TestDb.Exec("INSERT INTO [Pagossaf] ([SafTiDoCr], [SafNrDoCr], [SerEcoCon], [PerConPer]) VALUES ('RC', 104, 30, 8)");
-		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobNivCob], [CobFacNro], [CobValAbo]) VALUES (8, 1, 2, 2024, 30, 'TEC', 6001, 0)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobNivCob], [CobFacNro], [CobValAbo]) VALUES (8, 1, 2, 2024, 30, 1, 'TEC', 6001, 0)");
 		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod]) VALUES (8, 'TEC', 'CT-88')");
 
 		new aalp031().execute("ADMON", 3, From, To);

@@ -221,7 +221,7 @@ namespace GeneXus.Programs {
 				case 5 :
 					((String[]) buf[0])[0] = rslt.getString(1, 10);
 					((int[]) buf[1])[0] = rslt.getInt(2);
-					((String[]) buf[2])[0] = rslt.getString(3, 10);
+					((String[]) buf[2])[0] = rslt.getString(3, 20);
 					((bool[]) buf[3])[0] = rslt.wasNull(3);
 					return;
 				case 6 :
