@@ -61,3 +61,21 @@ CREATE TABLE [TraPsi] ([PsiConTra] INT NOT NULL, [PsiConCon] INT NULL, [PerConPe
 CREATE TABLE [EstPsi] ([EstPsiCod] CHAR(10) NOT NULL, [EstPsiDes] CHAR(40) NULL, [EstPsiEst] SMALLINT NULL, PRIMARY KEY ([EstPsiCod]));
 CREATE TABLE [RemPsi] ([RemPsiCod] CHAR(25) NOT NULL, [RemPsiDes] CHAR(40) NULL, PRIMARY KEY ([RemPsiCod]));
 CREATE TABLE [TP_PersonaSic] ([TipPsiCod] CHAR(4) NOT NULL, [TipPsiDes] CHAR(40) NULL, [TipPsiEst] SMALLINT NULL, PRIMARY KEY ([TipPsiCod]));
+
+-- part 014
+-- apro402 (exports the pre-enrolments quoted between two dates to an .xlsx file).
+CREATE TABLE [Sistema_Smart] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(250) NULL, [SisPagCab] VARCHAR(250) NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [Admision] ([AdmConse] INT NOT NULL, [AdmConCot] INT NOT NULL, [AdmTipCon] SMALLINT NULL, [AdmFecCot] DATETIME NULL, [AdmVlrSem] INT NULL, [AdmValDes] INT NULL, [AdmProgra] CHAR(10) NULL, [AdmTipDes] INT NULL, [AdmEstCup] SMALLINT NULL, [AdmUsuari] VARCHAR(20) NULL, [AdmNroCuo] SMALLINT NULL, [AdmObs1] VARCHAR(MAX) NULL, [AdmVlrMat] INT NULL, [AdmConGra] INT NULL, [AdmHobAdm] VARCHAR(MAX) NULL, PRIMARY KEY ([AdmConse]));
+CREATE TABLE [Admisionesp] ([AdmConse] INT NOT NULL, [AdmTelAdm] BIGINT NULL, [AdmTelAd1] BIGINT NULL, [AdmPais] INT NULL, [AdmDepar] CHAR(2) NULL, [AdmCiuCod] CHAR(3) NULL, [AdmBarrio] CHAR(3) NULL, [AdmSede] INT NULL, [AdmSupNos] SMALLINT NULL, [AdmFecMat] DATETIME NULL, [AdmEmpAdm] INT NULL, [AdmNroDoc] CHAR(15) NULL, [AdmPriApe] VARCHAR(40) NULL, [AdmSegApe] VARCHAR(40) NULL, [AdmPriNom] VARCHAR(40) NULL, [AdmSegNom] VARCHAR(40) NULL, [AdmCorEle] VARCHAR(100) NULL, [AdmDirAdm] VARCHAR(100) NULL, [AdmResDoc] CHAR(15) NULL, [AdmResPAp] CHAR(20) NULL, [AdmResSAp] CHAR(20) NULL, [AdmResPNo] CHAR(20) NULL, [AdmResSNo] CHAR(20) NULL, [AdmResFNa] DATETIME NULL, [AdmResDir] VARCHAR(100) NULL, [AdmResCel] BIGINT NULL, [AdmResTel] BIGINT NULL, [AdmResCor] CHAR(15) NULL, PRIMARY KEY ([AdmConse]));
+CREATE TABLE [Programa] ([PacCodPac] CHAR(20) NOT NULL, [PacNomPac] VARCHAR(100) NOT NULL, [PacLanIdi] INT NULL, PRIMARY KEY ([PacCodPac]));
+CREATE TABLE [TipoDescuento] ([TipDecCon] INT NOT NULL, [TipDecDes] VARCHAR(100) NULL, PRIMARY KEY ([TipDecCon]));
+CREATE TABLE [PWUsuario] ([UsuCod] VARCHAR(20) NOT NULL, [UsuNombre] VARCHAR(100) NULL, PRIMARY KEY ([UsuCod]));
+CREATE TABLE [Paises] ([PaiConPai] INT NOT NULL, [PaiNomPai] VARCHAR(60) NULL, PRIMARY KEY ([PaiConPai]));
+CREATE TABLE [Departamento] ([DptoCod] CHAR(2) NOT NULL, [DptoNom] VARCHAR(60) NULL, PRIMARY KEY ([DptoCod]));
+CREATE TABLE [Ciudades] ([CiuCod] CHAR(3) NOT NULL, [DptoCod] CHAR(2) NOT NULL, [CiuNom] VARCHAR(60) NULL, PRIMARY KEY ([CiuCod], [DptoCod]));
+CREATE TABLE [Barrios1] ([BarCod] CHAR(3) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [DptoCod] CHAR(2) NOT NULL, [BarDes] VARCHAR(60) NULL, PRIMARY KEY ([BarCod], [CiuCod], [DptoCod]));
+CREATE TABLE [Regional] ([RegConReg] INT NOT NULL, [RegNomReg] VARCHAR(60) NULL, PRIMARY KEY ([RegConReg]));
+CREATE TABLE [smtmp_recibo_cupos] ([TmpNroPc] VARCHAR(40) NOT NULL, [TmpWrkSta] CHAR(8) NOT NULL, [TmpCarCod] CHAR(4) NOT NULL, [TmpDesCar] VARCHAR(100) NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpCarCod]));
+CREATE TABLE [USUPERFIL] ([USUCORUSU] CHAR(20) NOT NULL, [PerConPer] INT NOT NULL, [PerNumDoc] VARCHAR(20) NULL, PRIMARY KEY ([USUCORUSU], [PerConPer]));
+CREATE TABLE [SMPerfilComercial] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(10) NOT NULL, [OfiCodCom] CHAR(4) NULL, [PerNomCom] CHAR(20) NULL, PRIMARY KEY ([PerConPer], [EmpConEmp]));
+CREATE TABLE [SMOficios] ([OfiCodCom] CHAR(4) NOT NULL, [OfiNomOfi] CHAR(20) NULL, PRIMARY KEY ([OfiCodCom]));

@@ -106,7 +106,7 @@ namespace GeneXus.Data.NTier
 	/// <summary>The kinds of value a ParDef parameter takes.</summary>
 	public enum GXType
 	{
-		Int16, Int32, Int64, Number, Char, VarChar, Date, DateTime, Boolean
+		Int16, Int32, UInt32, Int64, Number, Char, NChar, VarChar, Date, DateTime, Boolean
 	}
 
 	/// <summary>A parameter of a statement that names it without its prefix (":name" in the
@@ -132,9 +132,11 @@ namespace GeneXus.Data.NTier
 				{
 					case GXType.Int16: return SqlDbType.SmallInt;
 					case GXType.Int32: return SqlDbType.Int;
+					case GXType.UInt32: return SqlDbType.Int;
 					case GXType.Int64: return SqlDbType.BigInt;
 					case GXType.Number: return SqlDbType.Decimal;
 					case GXType.Char: return SqlDbType.Char;
+					case GXType.NChar: return SqlDbType.NChar;
 					case GXType.VarChar: return SqlDbType.VarChar;
 					case GXType.Boolean: return SqlDbType.Bit;
 					default: return SqlDbType.DateTime;

@@ -137,7 +137,7 @@ namespace GeneXus.Programs {
          AV74Texto1 = "Exportador de Prematricula";
          // The job record is opened before the workbook is written. AV75ProBatCon, returned here,
          // is the key pro339 uses at the end to attach the download link to this same job.
-         new pro338(context ).execute(  AV76usucod,  AV74Texto1, out  AV75ProBatCon,  2) ;
+         new pro338a(context ).execute(  AV76usucod,  AV74Texto1, out  AV75ProBatCon,  2) ;
          // A file left under the same name is deleted first, so Open starts an empty workbook and
          // no rows from an earlier export with the same number stay behind.
          AV27res = context.FileExists( AV21file) ;
@@ -304,9 +304,9 @@ namespace GeneXus.Programs {
             // row. Example: AdmVlrSem 1200000 and AdmValDes 200000 give a Saldo of 1000000, which
             // goes to column 30 next to the total in column 29.
             AV80Saldo = (int)(A5315AdmVlrSem-A5300AdmValDes);
-            // S111 runs before S161 for each admission. S111 writes all the cells of the row from
-            // values already held, including AV71Oficio, and S161 sets AV71Oficio afterwards.
-            S111( ) ;
+            // S161 runs before S111 for each admission: it sets AV71Oficio, the job title of this
+            // admission's sales user, which S111 writes in column 41 with the rest of the row.
+            S161( ) ;
             // If a subroutine sets returnInSub, the admission cursor is closed and the procedure
             // ends through cleanup. Save and Close are skipped on that path, so no workbook is
             // written.
@@ -316,7 +316,7 @@ namespace GeneXus.Programs {
                cleanup();
                return;
             }
-            S161( ) ;
+            S111( ) ;
             if ( returnInSub )
             {
                pr_default.close(1);
@@ -1809,6 +1809,65 @@ namespace GeneXus.Programs {
                 ((int[]) buf[0])[0] = rslt.getInt(1);
                 ((string[]) buf[1])[0] = rslt.getString(2, 20);
                 ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                return;
+       }
+    }
+
+    /// <summary>
+    /// Binds the values in the order of each statement's parameters, as its ParDef list gives
+    /// them. Cursors 0 and 11 take none.
+    /// </summary>
+    public void setParameters( int cursor ,
+                               IFieldSetter stmt ,
+                               Object[] parms )
+    {
+       switch ( cursor )
+       {
+             case 1 :
+                stmt.SetParameter(1, (DateTime)parms[0]);
+                stmt.SetParameter(2, (DateTime)parms[1]);
+                return;
+             case 2 :
+                stmt.SetParameter(1, (string)parms[0]);
+                return;
+             case 3 :
+                stmt.SetParameter(1, (int)parms[0]);
+                return;
+             case 4 :
+                stmt.SetParameter(1, (string)parms[0]);
+                return;
+             case 5 :
+                stmt.SetParameter(1, (int)parms[0]);
+                return;
+             case 6 :
+                stmt.SetParameter(1, (int)parms[0]);
+                return;
+             case 7 :
+                stmt.SetParameter(1, (string)parms[0]);
+                return;
+             case 8 :
+                stmt.SetParameter(1, (string)parms[0]);
+                stmt.SetParameter(2, (string)parms[1]);
+                return;
+             case 9 :
+                stmt.SetParameter(1, (string)parms[0]);
+                stmt.SetParameter(2, (string)parms[1]);
+                stmt.SetParameter(3, (string)parms[2]);
+                return;
+             case 10 :
+                stmt.SetParameter(1, (int)parms[0]);
+                return;
+             case 12 :
+                stmt.SetParameter(1, (string)parms[0]);
+                return;
+             case 13 :
+                stmt.SetParameter(1, (int)parms[0]);
+                return;
+             case 14 :
+                stmt.SetParameter(1, (string)parms[0]);
+                return;
+             case 15 :
+                stmt.SetParameter(1, (int)parms[0]);
                 return;
        }
     }
