@@ -145,6 +145,12 @@ namespace GeneXus.Utils
 			decimal d;
 			return decimal.TryParse(b.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out d) ? d : 0;
 		}
+
+		/// <summary>The integer part; the callers pass it already cut to a whole number.</summary>
+		public static long Int(long value) { return value; }
+
+		/// <summary>Rounded to the given decimals, halves away from zero.</summary>
+		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
 	}
 
 	public class DateTimeUtil
@@ -350,6 +356,13 @@ namespace GeneXus.Utils
 		}
 
 		public static void SaveToEventLog(string source, Exception e) { Log(source + ": " + e); }
+
+		/// <summary>The workstation: the client's address in a web request, else this machine's name.</summary>
+		public static string WrkSt(IGxContext context)
+		{
+			string address = context.GetRemoteAddress();
+			return address != "" ? address : Environment.MachineName;
+		}
 		public static void WriteLog(string text) { Log(text); }
 		public static void WriteLogError(string text) { Log("error: " + text); }
 		public static void WriteLogInfo(string text) { Log(text); }
