@@ -40,8 +40,8 @@ namespace GeneXus.Application
 		string GetRemoteAddress();
 		IGxSession GetSession();
 		string GetPhysicalPath();
-		int FileExists(string fileName);
-		int DeleteFile(string fileName);
+		short FileExists(string fileName);
+		short DeleteFile(string fileName);
 		string GetRequestMethod();
 		string GetRequestQueryString();
 		bool isAjaxRequest();
@@ -171,23 +171,29 @@ namespace GeneXus.Application
 		}
 
 		/// <summary>1 when the file is there, else 0. The path's '\' separators are this machine's.</summary>
-		public int FileExists(string fileName) { return File.Exists(LocalPath(fileName)) ? 1 : 0; }
+		public short FileExists(string fileName)
+		{
+			return (short)(File.Exists(LocalPath(fileName)) ? 1 : 0);
+		}
 
-		/// <summary>0 when the file was deleted, 1 when it could not be.</summary>
-		public int DeleteFile(string fileName)
+		/// <summary>Deletes the file: 0 when done, 1 when it could not be deleted.</summary>
+		public short DeleteFile(string fileName)
 		{
 			try
 			{
 				File.Delete(LocalPath(fileName));
 				return 0;
 			}
-			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
 			{
 				return 1;
 			}
 		}
 
-		static string LocalPath(string fileName) { return (fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar); }
+		static string LocalPath(string fileName)
+		{
+			return (fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar);
+		}
 
 		public string GetRequestMethod() { return HttpContext == null ? "" : HttpContext.Request.HttpMethod; }
 

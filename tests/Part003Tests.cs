@@ -49,12 +49,12 @@ public class Part003Tests
 		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (3, 'Sede Norte')");
 		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (4, 'Sede Sur')");
 		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod]) VALUES (7, 'BACH', 'CT-77')");
-		TestDb.Exec("INSERT INTO [Admisio] ([AdmConse], [AdmNroDoc]) VALUES (55, '1020')");
-		TestDb.Exec("INSERT INTO [AdmCot] ([AdmConse], [AdmConCot], [AdmProgra], [AdmUsuCot]) VALUES (55, 1, 'BACH', 'VEND1')");
+		TestDb.Exec("INSERT INTO [Admisionesp] ([AdmConse], [AdmNroDoc]) VALUES (55, '1020')");
+		TestDb.Exec("INSERT INTO [Admision] ([AdmConse], [AdmConCot], [AdmProgra], [AdmUsuCot]) VALUES (55, 1, 'BACH', 'VEND1')");
 		TestDb.Exec("INSERT INTO [Usuari] ([UsuCod], [UsuNombre]) VALUES ('VEND1', 'Vendedor Uno')");
-		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (9, 'CAJERA', 'CAJA1')");
-		TestDb.Exec("INSERT INTO [Emplea] ([EmpConEmp], [PerConPer], [OfiCodCom]) VALUES ('E9', 9, 'CAJ')");
-		TestDb.Exec("INSERT INTO [Oficio] ([OfiCodCom], [OfiNomOfi]) VALUES ('CAJ', 'Cajera principal')");
+		TestDb.Exec("INSERT INTO [USUPERFIL] ([USUCORUSU], [PerConPer], [PerNumDoc]) VALUES ('CAJA1', 9, '9090')");
+		TestDb.Exec("INSERT INTO [SMPerfilComercial] ([PerConPer], [EmpConEmp], [OfiCodCom]) VALUES (9, 'E9', 'CAJ')");
+		TestDb.Exec("INSERT INTO [SMOficios] ([OfiCodCom], [OfiNomOfi]) VALUES ('CAJ', 'Cajera principal')");
 		TestDb.Exec("INSERT INTO [MPGENE] ([MPgCodMPg], [MPgConMPg], [MPgDesMPg]) VALUES ('MEDPAG', 2, 'Bancolombia')");
 	}
 

@@ -10,9 +10,10 @@ namespace GeneXus.Programs {
 	/// Cursor definitions for aalp031 (the received payments report). Cursor n fills the n-th
 	/// buffer array built in aalp031.initialize, in the order of its columns: the site settings
 	/// (CONSIS), the cash receipts (DcoCru, type RC) whose movement date falls in the range, and
-	/// for each receipt the lookups of its person, student campus, contract, admission quote,
-	/// users, office, means of payment (MPGENE), payment lines (Pagos), concept (SerEco), charge
-	/// (TCobros), credit balance (Pagossaf) and receiving campus.
+	/// for each receipt the lookups of its person, student campus, contract, admission and its
+	/// seller, users, the receiving user's sales profile and office (as apro402 reads them),
+	/// means of payment (MPGENE), payment lines (Pagos), concept (SerEco), charge (TCobros),
+	/// credit balance (Pagossaf) and receiving campus.
 	/// </summary>
 	public class aalp031__default : DataStoreHelperBase, IDataStoreHelper
 	{
@@ -143,13 +144,13 @@ namespace GeneXus.Programs {
 					,new CursorDef("P00Z15", "SELECT [PerConPer], [AluSedAlu], [AluCodAlu] FROM [Alumno] WITH (NOLOCK) WHERE [PerConPer] = @AV16perconper ORDER BY [AluCodAlu] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z15,100, GxCacheFrequency.OFF ,false,false )
 					,new CursorDef("P00Z16", "SELECT [RegConReg], [RegNomReg] FROM [RegInst] WITH (NOLOCK) WHERE [RegConReg] = @AV88AluSedAlu ORDER BY [RegConReg] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z16,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P00Z17", "SELECT [PerAprAca], [PerAprCon], [PerAprCod] FROM [PerAPr] WITH (NOLOCK) WHERE [PerAprCon] = @AV16perconper and [PerAprAca] = @AV90CobNivCob ORDER BY [PerAprCon], [PerAprAca] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z17,1, GxCacheFrequency.OFF ,false,true )
-					,new CursorDef("P00Z18", "SELECT [AdmNroDoc], [AdmConse] FROM [Admisio] WITH (NOLOCK) WHERE [AdmNroDoc] = @AV68PerNumDoc ORDER BY [AdmConse] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z18,100, GxCacheFrequency.OFF ,false,false )
-					,new CursorDef("P00Z19", "SELECT [AdmProgra], [AdmConse], [AdmUsuCot], [AdmConCot] FROM [AdmCot] WITH (NOLOCK) WHERE ([AdmConse] = @AV92AdmConse) AND ([AdmProgra] = @AV90CobNivCob) ORDER BY [AdmConse], [AdmConCot] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z19,100, GxCacheFrequency.OFF ,false,false )
+					,new CursorDef("P00Z18", "SELECT [AdmNroDoc], [AdmConse] FROM [Admisionesp] WITH (NOLOCK) WHERE [AdmNroDoc] = @AV68PerNumDoc ORDER BY [AdmConse] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z18,100, GxCacheFrequency.OFF ,false,false )
+					,new CursorDef("P00Z19", "SELECT [AdmProgra], [AdmConse], [AdmUsuCot], [AdmConCot] FROM [Admision] WITH (NOLOCK) WHERE ([AdmConse] = @AV92AdmConse) AND ([AdmProgra] = @AV90CobNivCob) ORDER BY [AdmConse], [AdmConCot] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z19,100, GxCacheFrequency.OFF ,false,false )
 					,new CursorDef("P00Z110", "SELECT [UsuCod], [UsuNombre] FROM [Usuari] WITH (NOLOCK) WHERE [UsuCod] = @AV77DCrUsuCod ORDER BY [UsuCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z110,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P00Z111", "SELECT [UsuCod], [UsuNombre] FROM [Usuari] WITH (NOLOCK) WHERE [UsuCod] = @AV93UsuarioC ORDER BY [UsuCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z111,1, GxCacheFrequency.OFF ,false,true )
-					,new CursorDef("P00Z112", "SELECT [PerNumDoc], [PerConPer] FROM [Person] WITH (NOLOCK) WHERE [PerNumDoc] = @AV77DCrUsuCod ORDER BY [PerConPer] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z112,100, GxCacheFrequency.OFF ,false,false )
-					,new CursorDef("P00Z113", "SELECT [PerConPer], [OfiCodCom], [EmpConEmp] FROM [Emplea] WITH (NOLOCK) WHERE [PerConPer] = @AV82PerConPerE ORDER BY [EmpConEmp] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z113,100, GxCacheFrequency.OFF ,false,false )
-					,new CursorDef("P00Z114", "SELECT [OfiCodCom], [OfiNomOfi] FROM [Oficio] WITH (NOLOCK) WHERE [OfiCodCom] = @AV81OfiCodCom ORDER BY [OfiCodCom] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z114,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P00Z112", "SELECT [PerNumDoc], [PerConPer] FROM [USUPERFIL] WITH (NOLOCK) WHERE [USUCORUSU] = @AV77DCrUsuCod ORDER BY [USUCORUSU] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z112,100, GxCacheFrequency.OFF ,false,false )
+					,new CursorDef("P00Z113", "SELECT [PerConPer], [OfiCodCom], [EmpConEmp] FROM [SMPerfilComercial] WITH (NOLOCK) WHERE [PerConPer] = @AV82PerConPerE ORDER BY [PerConPer] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z113,100, GxCacheFrequency.OFF ,false,false )
+					,new CursorDef("P00Z114", "SELECT [OfiCodCom], [OfiNomOfi] FROM [SMOficios] WITH (NOLOCK) WHERE [OfiCodCom] = @AV81OfiCodCom ORDER BY [OfiCodCom] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z114,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P00Z115", "SELECT [MPgConMPg], [MPgDesMPg] FROM [MPGENE] WITH (NOLOCK) WHERE [MPgConMPg] = @AV79DcrSitPag ORDER BY [MPgConMPg] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z115,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P00Z116", "SELECT [PagTiDoCr], [PagNrDoCr], [PerConPer], [PagVlrAbo], [PagCuoNro], [SerEcoCon], [PagAnoPag], [PagMesPag] FROM [Pagos] WITH (NOLOCK) WHERE ([PerConPer] = @AV16perconper and [PagNrDoCr] = @AV71DCrNroDCr) AND ([PagTiDoCr] = 'RC') ORDER BY [PerConPer], [PagAnoPag], [PagMesPag], [SerEcoCon], [PagCuoNro] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z116,100, GxCacheFrequency.OFF ,false,false )
 					,new CursorDef("P00Z117", "SELECT [SerEcoCon], [SerEcoNom] FROM [SerEco] WITH (NOLOCK) WHERE [SerEcoCon] = @AV85SerEcoCon ORDER BY [SerEcoCon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00Z117,1, GxCacheFrequency.OFF ,false,true )
@@ -248,7 +249,7 @@ namespace GeneXus.Programs {
 					((bool[]) buf[2])[0] = rslt.wasNull(2);
 					return;
 				case 10 :
-					((String[]) buf[0])[0] = rslt.getString(1, 15);
+					((String[]) buf[0])[0] = rslt.getVarchar(1);
 					((bool[]) buf[1])[0] = rslt.wasNull(1);
 					((int[]) buf[2])[0] = rslt.getInt(2);
 					return;
@@ -256,11 +257,11 @@ namespace GeneXus.Programs {
 					((int[]) buf[0])[0] = rslt.getInt(1);
 					((String[]) buf[1])[0] = rslt.getString(2, 4);
 					((bool[]) buf[2])[0] = rslt.wasNull(2);
-					((String[]) buf[3])[0] = rslt.getString(3, 20);
+					((String[]) buf[3])[0] = rslt.getString(3, 10);
 					return;
 				case 12 :
 					((String[]) buf[0])[0] = rslt.getString(1, 4);
-					((String[]) buf[1])[0] = rslt.getVarchar(2);
+					((String[]) buf[1])[0] = rslt.getString(2, 20);
 					((bool[]) buf[2])[0] = rslt.wasNull(2);
 					return;
 				case 13 :
