@@ -136,7 +136,7 @@ namespace GeneXus.Programs {
          AV13Texto1 = "Exportador Facturación Única";
          // The job number comes back in AV14ProBatCon and is needed later by pro339 to attach the
          // link. Registration therefore has to happen before the workbook is written.
-         new pro338(context ).execute(  AV12usucod,  AV13Texto1, out  AV14ProBatCon,  1) ;
+         new pro338a(context ).execute(  AV12usucod,  AV13Texto1, out  AV14ProBatCon,  1) ;
          AV15excel.Open(AV11file);
          AV15excel.AutoFit = 1;
          // Row 1 holds the nine bold headers and data starts on row 2. AV16x is the sheet row and
