@@ -287,7 +287,7 @@ namespace GeneXus.Programs {
 			AV63Texto1 = "Exportador de Registro de Asistencias";
 			// This returns AV64ProBatCon, which pro339 needs at the end to attach the download
 			// URL. It must therefore run before the workbook is built.
-			new pro338(context ).execute(  AV65usucod,  AV63Texto1,  out AV64ProBatCon,  2) ;
+			new pro338a(context ).execute(  AV65usucod,  AV63Texto1,  out AV64ProBatCon,  2) ;
 			// An existing file with the same name is deleted first, so Open starts an empty
 			// workbook instead of reusing cells left by an earlier run.
 			AV26res = (short)(context.FileExists(AV20file));
