@@ -61,3 +61,9 @@ CREATE TABLE [TraPsi] ([PsiConTra] INT NOT NULL, [PsiConCon] INT NULL, [PerConPe
 CREATE TABLE [EstPsi] ([EstPsiCod] CHAR(10) NOT NULL, [EstPsiDes] CHAR(40) NULL, [EstPsiEst] SMALLINT NULL, PRIMARY KEY ([EstPsiCod]));
 CREATE TABLE [RemPsi] ([RemPsiCod] CHAR(25) NOT NULL, [RemPsiDes] CHAR(40) NULL, PRIMARY KEY ([RemPsiCod]));
 CREATE TABLE [TP_PersonaSic] ([TipPsiCod] CHAR(4) NOT NULL, [TipPsiDes] CHAR(40) NULL, [TipPsiEst] SMALLINT NULL, PRIMARY KEY ([TipPsiCod]));
+
+-- part 023
+-- comisiones (commissions screen): the commission of an economic service and charge level, with
+-- five charges (number, type, value); the service's name comes from SerEco.
+CREATE TABLE [Comision] ([ComSerEco] INT NOT NULL, [ComCargoV] SMALLINT NOT NULL, [ComCa1Tip] SMALLINT NOT NULL, [ComCa1Val] DECIMAL(10,2) NOT NULL, [ComCargo2] SMALLINT NOT NULL, [ComCa2Tip] SMALLINT NOT NULL, [ComCa2Val] DECIMAL(10,2) NOT NULL, [ComCargo3] SMALLINT NOT NULL, [ComCa3Tip] SMALLINT NOT NULL, [ComCa3Val] DECIMAL(10,2) NOT NULL, [ComCargo4] SMALLINT NOT NULL, [ComCa4Tip] SMALLINT NOT NULL, [ComCa4Val] DECIMAL(10,2) NOT NULL, [ComCargo5] SMALLINT NOT NULL, [ComCa5Tip] SMALLINT NOT NULL, [ComCa5Val] DECIMAL(10,2) NOT NULL, PRIMARY KEY ([ComSerEco], [ComCargoV]));
+CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerEcoNom] CHAR(35) NULL, PRIMARY KEY ([SerEcoCon]));

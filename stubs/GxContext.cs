@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Web;
@@ -58,6 +59,12 @@ namespace GeneXus.Application
 		bool ExposeMetadata();
 		int GetButtonType();
 		string GetImageSrcSet(string url);
+		void SendWebValue(string value);
+		void skipLines(int lines);
+		void CloseHtmlHeader();
+		string GetBuildNumber(int buildNumber);
+		string BuildHTMLColor(int color);
+		string convertURL(string url);
 	}
 
 	/// <summary>The answer to an Ajax request: the values the server assigned, as JSON.</summary>
@@ -261,6 +268,33 @@ namespace GeneXus.Application
 
 		public void WriteHtmlText(string text) { Output.Write(text); }
 		public void WriteHtmlTextNl(string text) { Output.WriteLine(text); }
+
+		/// <summary>A value shown in the page, HTML-encoded.</summary>
+		public void SendWebValue(string value) { Output.Write(HttpUtility.HtmlEncode(value ?? "")); }
+
+		public void skipLines(int lines)
+		{
+			for (int i = 0; i < lines; i++)
+				Output.WriteLine();
+		}
+
+		/// <summary>Ends the document's head. The screens start their body transparent for the
+		/// runtime's page scripts to reveal; a plain form has no such scripts, so the head shows
+		/// the body from the start.</summary>
+		public void CloseHtmlHeader()
+		{
+			WriteHtmlTextNl("<style>body{-moz-opacity:1 !important;opacity:1 !important}</style>");
+			WriteHtmlTextNl("</head>");
+		}
+
+		/// <summary>The build number that the scripts' links carry, so a new build is loaded anew.</summary>
+		public string GetBuildNumber(int buildNumber) { return buildNumber.ToString(CultureInfo.InvariantCulture); }
+
+		/// <summary>A color (0xRRGGBB) as HTML writes it: "#RRGGBB".</summary>
+		public string BuildHTMLColor(int color) { return "#" + (color & 0xFFFFFF).ToString("X6", CultureInfo.InvariantCulture); }
+
+		/// <summary>A link of the site as the page gives it: relative to the page's folder.</summary>
+		public string convertURL(string url) { return url ?? ""; }
 	}
 
 	/// <summary>The runtime's message texts, in the program's language (Spanish). %1, %2 ... stand
@@ -277,10 +311,14 @@ namespace GeneXus.Application
 			{"GXM_del", "Se eliminó %1"},
 			{"GXM_getbeforedlt", "Primero consulte el registro que desea eliminar"},
 			{"GXM_getbeforeupd", "Primero consulte el registro que desea modificar"},
+			{"GXM_keynfound", "No existe el registro"},
 			{"GXM_lock", "%1 está en uso por otro usuario"},
 			{"GXM_mustconfirm", "Confirme los datos"},
+			{"GXM_norectobrow", "No hay registros para recorrer"},
 			{"GXM_recdeleted", "Otro usuario eliminó el registro"},
 			{"GXM_sucadded", "Los datos se agregaron"},
+			{"GXM_sucdeleted", "Los datos se eliminaron"},
+			{"GXM_sucupdated", "Los datos se modificaron"},
 			{"GXM_unexp", "Ocurrió un error inesperado"},
 			{"GXM_waschg", "Otro usuario modificó %1"},
 		};

@@ -236,7 +236,8 @@ namespace GeneXus.Encryption
 					return Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(cipher, 0, cipher.Length));
 				}
 			}
-			catch (Exception e) when (e is FormatException || e is CryptographicException)
+			// A text that is not whole blocks of cipher fails with ArgumentException under Mono.
+			catch (Exception e) when (e is FormatException || e is CryptographicException || e is ArgumentException)
 			{
 				return "";
 			}

@@ -48,7 +48,8 @@ namespace GeneXus.Http
 		public virtual string AjaxOnSessionTimeout() { return ""; }
 
 		/// <summary>A posted value ("" when it was not posted); a value changed with
-		/// ChangePostValue is read as changed.</summary>
+		/// ChangePostValue is read as changed. A name posted more than once (a page's empty
+		/// "_EventName" field and the button pressed) reads as its last value that is not empty.</summary>
 		protected string cgiGet(string name)
 		{
 			string v;
@@ -56,7 +57,13 @@ namespace GeneXus.Http
 				return v;
 			if (context.HttpContext == null)
 				return "";
-			return context.HttpContext.Request.Form[name] ?? "";
+			string[] values = context.HttpContext.Request.Form.GetValues(name);
+			if (values == null)
+				return "";
+			for (int i = values.Length - 1; i > 0; i--)
+				if (values[i].Length > 0)
+					return values[i];
+			return values[0];
 		}
 
 		protected void ChangePostValue(string name, string value) { postOverrides[name] = value ?? ""; }
@@ -159,7 +166,7 @@ namespace GeneXus.Http
 		}
 
 		/// <summary>The document's head and the opening of the body.</summary>
-		public void RenderHtmlHeaders()
+		public virtual void RenderHtmlHeaders()
 		{
 			GXWebForm form = GetForm();
 			context.WriteHtmlTextNl("<!DOCTYPE html>");
@@ -175,7 +182,7 @@ namespace GeneXus.Http
 		}
 
 		/// <summary>The form that posts back to the screen's own link.</summary>
-		public void RenderHtmlOpenForm()
+		public virtual void RenderHtmlOpenForm()
 		{
 			context.WriteHtmlTextNl("<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\"" + HttpUtility.HtmlAttributeEncode(GetSelfLink()) + "\">");
 		}
@@ -188,6 +195,9 @@ namespace GeneXus.Http
 		protected GXDataArea dataArea;
 
 		public void setDataArea(GXDataArea dataArea, bool isSpa) { this.dataArea = dataArea; }
+
+		/// <summary>The master page's own style sheets, written into the screen's head.</summary>
+		public virtual void master_styles() { }
 
 		public override void webExecute()
 		{
@@ -227,6 +237,19 @@ namespace GeneXus.Http
 			context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value ?? "") + "\"/>");
 		}
 
+		/// <summary>The start of a document and of its head, with the page's meta tags; the screen
+		/// writes the rest of the head and closes it.</summary>
+		public static void gx_html_headers(IGxContext context, int nocache, string contentType, string charset, GXMeta meta, GXMeta metaequiv, bool isSpa)
+		{
+			set_html_headers(context, nocache, contentType, charset);
+			context.WriteHtmlTextNl("<!DOCTYPE html>");
+			context.WriteHtmlTextNl("<html><head><meta charset=\"utf-8\"/>");
+			foreach (var m in meta.Items)
+				context.WriteHtmlTextNl("<meta name=\"" + HttpUtility.HtmlAttributeEncode(m.Key) + "\" content=\"" + HttpUtility.HtmlAttributeEncode(m.Value) + "\"/>");
+			foreach (var m in metaequiv.Items)
+				context.WriteHtmlTextNl("<meta http-equiv=\"" + HttpUtility.HtmlAttributeEncode(m.Key) + "\" content=\"" + HttpUtility.HtmlAttributeEncode(m.Value) + "\"/>");
+		}
+
 		public static void ClassAttribute(IGxContext context, string cssClass)
 		{
 			if (!string.IsNullOrEmpty(cssClass))
@@ -253,11 +276,14 @@ namespace GeneXus.WebControls
 		public GXWebForm()
 		{
 			Meta = new GXMeta();
+			Metaequiv = new GXMeta();
 			Jscriptsrc = new GxStringCollection();
 			Caption = Class = Headerrawhtml = Internalname = Background = "";
 		}
 
 		public GXMeta Meta { get; private set; }
+		/// <summary>The page's http-equiv meta tags.</summary>
+		public GXMeta Metaequiv { get; private set; }
 		public GxStringCollection Jscriptsrc { get; private set; }
 		public string Caption { get; set; }
 		public string Class { get; set; }

@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using System.Web.SessionState;
 using System.Web;
 using System.Data.Common;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class comisiones : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -1,5 +1,6 @@
 using Microsoft.VisualBasic;
 using System;
+using GeneXus.WebControls;
 using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class comisiones : GXDataArea, System.Web.SessionState.IRequiresSessionState
