@@ -72,7 +72,7 @@ CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT 
 -- part 011
 CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
 CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
-CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, PRIMARY KEY ([SerEcoCon]));
+CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(35) NULL, PRIMARY KEY ([SerEcoCon]));
 
 -- part 018
 CREATE TABLE [MPGENE] ([MPgCodMPg] CHAR(10) NOT NULL, [MPgConMPg] INT NOT NULL, [MPgDesMPg] CHAR(50) NULL, PRIMARY KEY ([MPgCodMPg], [MPgConMPg]));
@@ -105,3 +105,9 @@ CREATE TABLE [SMOficios] ([OfiCodCom] CHAR(4) NOT NULL, [OfiNomOfi] CHAR(20) NUL
 -- part 010
 CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, PRIMARY KEY ([SisCodSis]));
 CREATE TABLE [SAFPER] ([SafConPer] INT NOT NULL, [SafSerEco] INT NOT NULL, [SafValCon] DECIMAL(15,2) NULL, PRIMARY KEY ([SafConPer], [SafSerEco]));
+
+-- part 023
+-- comisiones (commissions screen): the commission of an economic service and charge level, with
+-- five charges (number, type, value); the service's name comes from SerEco
+-- (part 011's table, with the name column SerEcoNom added).
+CREATE TABLE [Comision] ([ComSerEco] INT NOT NULL, [ComCargoV] SMALLINT NOT NULL, [ComCa1Tip] SMALLINT NOT NULL, [ComCa1Val] DECIMAL(10,2) NOT NULL, [ComCargo2] SMALLINT NOT NULL, [ComCa2Tip] SMALLINT NOT NULL, [ComCa2Val] DECIMAL(10,2) NOT NULL, [ComCargo3] SMALLINT NOT NULL, [ComCa3Tip] SMALLINT NOT NULL, [ComCa3Val] DECIMAL(10,2) NOT NULL, [ComCargo4] SMALLINT NOT NULL, [ComCa4Tip] SMALLINT NOT NULL, [ComCa4Val] DECIMAL(10,2) NOT NULL, [ComCargo5] SMALLINT NOT NULL, [ComCa5Tip] SMALLINT NOT NULL, [ComCa5Val] DECIMAL(10,2) NOT NULL, PRIMARY KEY ([ComSerEco], [ComCargoV]));

@@ -17,8 +17,8 @@ public class Part011Tests
 	{
 		TestDb.Fresh();
 		TestDb.Exec("INSERT INTO [Ciudad] VALUES ('11', '001', 0.97)");
-		TestDb.Exec("INSERT INTO [SerEco] VALUES (5, 4)");
-		TestDb.Exec("INSERT INTO [SerEco] VALUES (6, 10)");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerImpRet]) VALUES (5, 4)");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerImpRet]) VALUES (6, 10)");
 		TestDb.Exec("INSERT INTO [TFacGen] VALUES (900, 1, 5, 1000000)");
 		TestDb.Exec("INSERT INTO [TFacGen] VALUES (900, 1, 6, 1250000)");
 		TestDb.Exec("INSERT INTO [TFacGen] VALUES (900, 2, 5, 7)");
