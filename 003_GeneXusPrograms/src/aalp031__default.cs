@@ -282,7 +282,7 @@ namespace GeneXus.Programs {
 					return;
 				case 15 :
 					((int[]) buf[0])[0] = rslt.getInt(1);
-					((String[]) buf[1])[0] = rslt.getString(2, 100);
+					((String[]) buf[1])[0] = rslt.getString(2, 35);
 					((bool[]) buf[2])[0] = rslt.wasNull(2);
 					return;
 				case 16 :
@@ -303,7 +303,7 @@ namespace GeneXus.Programs {
 					((String[]) buf[1])[0] = rslt.getString(2, 2);
 					((int[]) buf[2])[0] = rslt.getInt(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
-					((String[]) buf[4])[0] = rslt.getString(5, 100);
+					((String[]) buf[4])[0] = rslt.getString(5, 35);
 					((bool[]) buf[5])[0] = rslt.wasNull(5);
 					return;
 				case 18 :
