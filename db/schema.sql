@@ -28,7 +28,7 @@ CREATE TABLE [ResFis] ([ResFisCod] CHAR(7) NOT NULL, [ResFisNom] CHAR(50) NULL, 
 -- acor008b, pro6210e, cor004, pro620dv2, pro620dv2c, pro620cv3, SchoolCapacityUpdate,
 -- ClassAssignmentChecker, DemandCupExistence, FractionTeacherCheck and ClassGroupUpdater.
 CREATE TABLE [PROBATCH] ([ProBatUsu] CHAR(20) NOT NULL, [ProBatCon] INT NOT NULL, [ProBatNom] CHAR(50) NULL, [ProBatHo1] DATETIME NULL, [ProBatHo2] DATETIME NULL, [ProBatEst] SMALLINT NULL, [ProBatPro] SMALLINT NULL, [ProBatUrl] CHAR(250) NULL, PRIMARY KEY ([ProBatUsu], [ProBatCon]));
-CREATE TABLE [RegInst] ([RegConReg] INT NOT NULL, [RegEstAul] SMALLINT NULL, [RegNomReg] VARCHAR(60) NULL, PRIMARY KEY ([RegConReg]));
+CREATE TABLE [RegInst] ([RegConReg] INT NOT NULL, [RegEstAul] SMALLINT NULL, PRIMARY KEY ([RegConReg]));
 CREATE TABLE [HorSed] ([HorSedCon] INT NOT NULL, [HorSedDia] SMALLINT NOT NULL, [HorSedCla] SMALLINT NOT NULL, [HorSedHIn] DATETIME NULL, [HorSedHFi] DATETIME NULL, [HorSedIdi] SMALLINT NULL, [HorSedNiv] CHAR(240) NULL, PRIMARY KEY ([HorSedCon], [HorSedDia], [HorSedCla]));
 CREATE TABLE [MatGru] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [MaGFchIni] DATETIME NULL, [MaGFchFin] DATETIME NULL, [MaGCupTot] INT NULL, [MaGCupDis] INT NULL, [MaGEstGru] CHAR(1) NULL, [MagNitEmp] CHAR(20) NULL, [EscConEsc] INT NULL, [RegConReg] INT NULL, [MagDocCon] INT NULL, [MagNroPar] INT NULL, [MagNroCla] SMALLINT NULL, PRIMARY KEY ([PrPCodPrP], [MaGCodGru]));
 CREATE TABLE [AsiCup] ([AsiCupNro] INT NOT NULL, [PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [PrpPerCon] INT NULL, [AsiEstCup] CHAR(1) NULL, [AsiFcHoCu] DATETIME NULL, [AsiPeACod] INT NULL, [AsiNroFol] CHAR(10) NULL, PRIMARY KEY ([AsiCupNro], [PrPCodPrP], [MaGCodGru]));
@@ -113,7 +113,7 @@ CREATE TABLE [SAFPER] ([SafConPer] INT NOT NULL, [SafSerEco] INT NOT NULL, [SafV
 CREATE TABLE [Comision] ([ComSerEco] INT NOT NULL, [ComCargoV] SMALLINT NOT NULL, [ComCa1Tip] SMALLINT NOT NULL, [ComCa1Val] DECIMAL(10,2) NOT NULL, [ComCargo2] SMALLINT NOT NULL, [ComCa2Tip] SMALLINT NOT NULL, [ComCa2Val] DECIMAL(10,2) NOT NULL, [ComCargo3] SMALLINT NOT NULL, [ComCa3Tip] SMALLINT NOT NULL, [ComCa3Val] DECIMAL(10,2) NOT NULL, [ComCargo4] SMALLINT NOT NULL, [ComCa4Tip] SMALLINT NOT NULL, [ComCa4Val] DECIMAL(10,2) NOT NULL, [ComCargo5] SMALLINT NOT NULL, [ComCa5Tip] SMALLINT NOT NULL, [ComCa5Val] DECIMAL(10,2) NOT NULL, PRIMARY KEY ([ComSerEco], [ComCargoV]));
 
 -- part 003
--- aalp031 (received payments report); it also reads CONSIS (part 010), Person, Alumno, RegInst,
--- PerAPr, Usuari, SerEco, MPGENE, DcoCru, Pagos and TCobros (part 004), Admision, Admisionesp,
+-- aalp031 (received payments report); it also reads CONSIS (part 010), Person, Alumno, PerAPr,
+-- Usuari, SerEco, MPGENE, DcoCru, Pagos and TCobros (part 004), Regional, Admision, Admisionesp,
 -- USUPERFIL, SMPerfilComercial and SMOficios (part 014).
 CREATE TABLE [Pagossaf] ([SafTiDoCr] CHAR(2) NOT NULL, [SafNrDoCr] INT NOT NULL, [SerEcoCon] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([SafTiDoCr], [SafNrDoCr], [SerEcoCon]));

@@ -46,8 +46,8 @@ public class Part003Tests
 		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobNivCob], [CobFacNro], [CobValAbo]) VALUES (7, 1, 3, 2024, 20, 1, 'BACH', 5001, 150000.75)");
 		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (7, 'ANA PEREZ', '1020')");
 		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluSedAlu]) VALUES ('A7', 7, 4)");
-		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (3, 'Sede Norte')");
-		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (4, 'Sede Sur')");
+		TestDb.Exec("INSERT INTO [Regional] ([RegConReg], [RegNomReg]) VALUES (3, 'Sede Norte')");
+		TestDb.Exec("INSERT INTO [Regional] ([RegConReg], [RegNomReg]) VALUES (4, 'Sede Sur')");
 		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod]) VALUES (7, 'BACH', 'CT-77')");
 		TestDb.Exec("INSERT INTO [Admisionesp] ([AdmConse], [AdmNroDoc]) VALUES (55, '1020')");
 		TestDb.Exec("INSERT INTO [Admision] ([AdmConse], [AdmConCot], [AdmProgra], [AdmUsuCot]) VALUES (55, 1, 'BACH', 'VEND1')");
