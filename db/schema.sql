@@ -28,7 +28,7 @@ CREATE TABLE [ResFis] ([ResFisCod] CHAR(7) NOT NULL, [ResFisNom] CHAR(50) NULL, 
 -- acor008b, pro6210e, cor004, pro620dv2, pro620dv2c, pro620cv3, SchoolCapacityUpdate,
 -- ClassAssignmentChecker, DemandCupExistence, FractionTeacherCheck and ClassGroupUpdater.
 CREATE TABLE [PROBATCH] ([ProBatUsu] CHAR(20) NOT NULL, [ProBatCon] INT NOT NULL, [ProBatNom] CHAR(50) NULL, [ProBatHo1] DATETIME NULL, [ProBatHo2] DATETIME NULL, [ProBatEst] SMALLINT NULL, [ProBatPro] SMALLINT NULL, [ProBatUrl] CHAR(250) NULL, PRIMARY KEY ([ProBatUsu], [ProBatCon]));
-CREATE TABLE [RegInst] ([RegConReg] INT NOT NULL, [RegEstAul] SMALLINT NULL, PRIMARY KEY ([RegConReg]));
+CREATE TABLE [RegInst] ([RegConReg] INT NOT NULL, [RegEstAul] SMALLINT NULL, [RegNomReg] VARCHAR(40) NULL, [RegCodInt] CHAR(20) NULL, PRIMARY KEY ([RegConReg]));
 CREATE TABLE [HorSed] ([HorSedCon] INT NOT NULL, [HorSedDia] SMALLINT NOT NULL, [HorSedCla] SMALLINT NOT NULL, [HorSedHIn] DATETIME NULL, [HorSedHFi] DATETIME NULL, [HorSedIdi] SMALLINT NULL, [HorSedNiv] CHAR(240) NULL, PRIMARY KEY ([HorSedCon], [HorSedDia], [HorSedCla]));
 CREATE TABLE [MatGru] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [MaGFchIni] DATETIME NULL, [MaGFchFin] DATETIME NULL, [MaGCupTot] INT NULL, [MaGCupDis] INT NULL, [MaGEstGru] CHAR(1) NULL, [MagNitEmp] CHAR(20) NULL, [EscConEsc] INT NULL, [RegConReg] INT NULL, [MagDocCon] INT NULL, [MagNroPar] INT NULL, [MagNroCla] SMALLINT NULL, PRIMARY KEY ([PrPCodPrP], [MaGCodGru]));
 CREATE TABLE [AsiCup] ([AsiCupNro] INT NOT NULL, [PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [PrpPerCon] INT NULL, [AsiEstCup] CHAR(1) NULL, [AsiFcHoCu] DATETIME NULL, [AsiPeACod] INT NULL, [AsiNroFol] CHAR(10) NULL, PRIMARY KEY ([AsiCupNro], [PrPCodPrP], [MaGCodGru]));
@@ -44,12 +44,12 @@ CREATE TABLE [UsoDocen] ([UsoDocFec] DATETIME NOT NULL, [UsoDocSed] INT NOT NULL
 CREATE TABLE [Periodo] ([PeaCodPea] INT NOT NULL, [PeAFcInPe] DATETIME NULL, [PeAFcFiPe] DATETIME NULL, PRIMARY KEY ([PeaCodPea]));
 CREATE TABLE [ProPro] ([PrPCodPrP] INT NOT NULL, [PrpCodPro] CHAR(12) NULL, [PrpNomPrp] CHAR(60) NULL, [PrpTipPro] SMALLINT NULL, [PacCodPac] CHAR(8) NULL, [MogCodMog] CHAR(12) NULL, [PrpTipEdu] SMALLINT NULL, [ProConPro] INT NULL, [PrpSerPrp] INT NULL, [PrpCupTot] SMALLINT NULL, [PrpCupDis] SMALLINT NULL, [PeaCodPea] INT NULL, [PrpMatPer] SMALLINT NULL, [PrpCupTot1] SMALLINT NULL, [PrpTotGru1] INT NULL, PRIMARY KEY ([PrPCodPrP]));
 CREATE TABLE [EstGru] ([EsGCodGru] CHAR(10) NOT NULL, [EsGCodMod] CHAR(12) NOT NULL, [EsGConPro] INT NOT NULL, [EsGPerAca] INT NOT NULL, [EsGNroAlu] INT NULL, [EsGPerCon] INT NULL, [EsGChkObs] CHAR(10) NULL, [EsgRegCon] INT NULL, PRIMARY KEY ([EsGCodGru], [EsGCodMod], [EsGConPro], [EsGPerAca]));
-CREATE TABLE [Alumno] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NULL, [AluSedAlu] INT NULL, PRIMARY KEY ([AluCodAlu]));
-CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [PerPagWeb] CHAR(50) NULL, [PerNumDoc] CHAR(15) NULL, PRIMARY KEY ([PerConPer]));
+CREATE TABLE [Alumno] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NULL, [AluSedAlu] INT NULL, [AluConRes] INT NULL, PRIMARY KEY ([AluCodAlu]));
+CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [PerPagWeb] CHAR(50) NULL, [PerNumDoc] CHAR(15) NULL, [PerDirecc] CHAR(50) NULL, [PerTelefo] DECIMAL(12,0) NULL, [PerTelCel] CHAR(15) NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [AluPro] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPeriod] INT NOT NULL, [PerNomCom] CHAR(40) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod]));
 CREATE TABLE [AlVaNu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPerEva] SMALLINT NOT NULL, [EdAPerAca] INT NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]));
 CREATE TABLE [TMPPOBLA] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpNumDoc] CHAR(20) NOT NULL, [TmpNomCom] CHAR(60) NULL, [TmpEstEmp] CHAR(20) NULL, [TmpNomEmp] CHAR(60) NULL, [TmpUbiEmp] CHAR(50) NULL, [TmpFchRet] DATETIME NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpNumDoc]));
-CREATE TABLE [PerAPr] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAprUlF] DATETIME NULL, PRIMARY KEY ([PerAprCon], [PerAprAca]));
+CREATE TABLE [PerAPr] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAprUlF] DATETIME NULL, [PerAprCod] CHAR(10) NULL, [PerAprFac] DECIMAL(10,0) NULL, [PerAprAdm] INT NULL, [PerAprFli] DATETIME NULL, [PerAprCuo] SMALLINT NULL, PRIMARY KEY ([PerAprCon], [PerAprAca]));
 CREATE TABLE [SemFra] ([SemFchDia] DATETIME NOT NULL, [SemCodSed] INT NOT NULL, [SemCodDia] SMALLINT NOT NULL, [SemCodFra] SMALLINT NOT NULL, [SemCodDoc] INT NOT NULL, [SemCodEst] SMALLINT NULL, [SemCodIdi] SMALLINT NULL, [SemFraBonEst] CHAR(1) NULL, PRIMARY KEY ([SemFchDia], [SemCodSed], [SemCodDia], [SemCodFra], [SemCodDoc]));
 CREATE TABLE [Convenio] ([PerConPer] INT NOT NULL, [MadModAdm] VARCHAR(20) NOT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([PerConPer], [MadModAdm]));
 
@@ -61,3 +61,12 @@ CREATE TABLE [TraPsi] ([PsiConTra] INT NOT NULL, [PsiConCon] INT NULL, [PerConPe
 CREATE TABLE [EstPsi] ([EstPsiCod] CHAR(10) NOT NULL, [EstPsiDes] CHAR(40) NULL, [EstPsiEst] SMALLINT NULL, PRIMARY KEY ([EstPsiCod]));
 CREATE TABLE [RemPsi] ([RemPsiCod] CHAR(25) NOT NULL, [RemPsiDes] CHAR(40) NULL, PRIMARY KEY ([RemPsiCod]));
 CREATE TABLE [TP_PersonaSic] ([TipPsiCod] CHAR(4) NOT NULL, [TipPsiDes] CHAR(40) NULL, [TipPsiEst] SMALLINT NULL, PRIMARY KEY ([TipPsiCod]));
+
+-- part 002
+-- aalp009 (invoices of a date range to Excel); it also reads Alumno, Person, RegInst and PerAPr.
+CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] CHAR(100) NULL, [SisPagCab] CHAR(100) NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [FacRem] ([FacRemBro] INT NOT NULL, [FacRemSed] INT NOT NULL, [FacRemPer] INT NULL, [FacRemEst] SMALLINT NULL, [FacRemFec] DATETIME NOT NULL, PRIMARY KEY ([FacRemBro], [FacRemSed]));
+CREATE TABLE [TCobros] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobNroCuo] INT NOT NULL, [CobConCor] INT NOT NULL, [CobFacNro] DECIMAL(10,0) NULL, [CobNivCob] CHAR(10) NULL, [CobValCob] DECIMAL(11,2) NULL, [CobValDes] DECIMAL(18,0) NULL, [CobFchVen] DATETIME NULL, PRIMARY KEY ([PerConPer], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor]));
+CREATE TABLE [RefCob] ([RefConCob] INT NOT NULL, [RefCobFch] DATETIME NOT NULL, [RefConPer] INT NOT NULL, [RefNroCuo] INT NOT NULL, [RefMesCob] SMALLINT NOT NULL, [RefAnoCob] SMALLINT NOT NULL, [RefEcoCon] INT NOT NULL, [RefConCor] INT NOT NULL, [RefValCob] DECIMAL(15,2) NULL, [RefFacNro] DECIMAL(10,0) NULL, [RefNivCob] CHAR(10) NULL, [RefValDes] DECIMAL(15,2) NULL, PRIMARY KEY ([RefConCob], [RefCobFch], [RefConPer], [RefNroCuo], [RefMesCob], [RefAnoCob], [RefEcoCon], [RefConCor]));
+CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerEcoNom] CHAR(100) NULL, PRIMARY KEY ([SerEcoCon]));
+CREATE TABLE [ProAca] ([PacCodPac] CHAR(8) NOT NULL, [PacLanIdi] INT NULL, [PacTipUni] SMALLINT NULL, [PacNumMod] SMALLINT NULL, PRIMARY KEY ([PacCodPac]));

@@ -40,6 +40,8 @@ namespace GeneXus.Application
 		string GetRemoteAddress();
 		IGxSession GetSession();
 		string GetPhysicalPath();
+		short FileExists(string fileName);
+		short DeleteFile(string fileName);
 		string GetRequestMethod();
 		string GetRequestQueryString();
 		bool isAjaxRequest();
@@ -166,6 +168,29 @@ namespace GeneXus.Application
 		public string GetPhysicalPath()
 		{
 			return HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory;
+		}
+
+		/// <summary>A file path as the code writes it ('\' separators) on this machine.</summary>
+		static string LocalPath(string fileName)
+		{
+			return (fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar);
+		}
+
+		/// <summary>1 when the file is there, else 0.</summary>
+		public short FileExists(string fileName) { return (short)(File.Exists(LocalPath(fileName)) ? 1 : 0); }
+
+		/// <summary>Deletes the file: 0 when done, 1 when it cannot be deleted.</summary>
+		public short DeleteFile(string fileName)
+		{
+			try
+			{
+				File.Delete(LocalPath(fileName));
+				return 0;
+			}
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
+			{
+				return 1;
+			}
 		}
 
 		public string GetRequestMethod() { return HttpContext == null ? "" : HttpContext.Request.HttpMethod; }

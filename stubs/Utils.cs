@@ -76,6 +76,25 @@ namespace GeneXus.Utils
 			return s.IndexOf(what, start - 1, StringComparison.Ordinal) + 1;
 		}
 
+		/// <summary>The 1-based position of the last what that lies within the first start
+		/// characters (-1: the whole string), 0 when it is not there.</summary>
+		public static int StringSearchRev(string s, string what, int start)
+		{
+			s = s ?? "";
+			if (start < 0 || start > s.Length)
+				start = s.Length;
+			if (start < 1 || string.IsNullOrEmpty(what))
+				return 0;
+			return s.LastIndexOf(what, start - 1, StringComparison.Ordinal) + 1;
+		}
+
+		/// <summary>Every from in s replaced by to.</summary>
+		public static string StringReplace(string s, string from, string to)
+		{
+			s = s ?? "";
+			return string.IsNullOrEmpty(from) ? s : s.Replace(from, to ?? "");
+		}
+
 		/// <summary>A number in a field of length characters with decimals places, right-aligned;
 		/// asterisks when it does not fit.</summary>
 		public static string Str(decimal value, int length, int decimals)

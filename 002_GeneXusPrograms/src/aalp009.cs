@@ -131,7 +131,7 @@ AV99file = StringUtil.Trim( AV13SisUrlDoc) + "\\RelaciondeFacturas" + StringUtil
 AV137Texto1 = "Relación de Facturas";
 // AV138ProBatCon from this call must be kept for the pro339 call at the end, which receives it
 // along with the download URL.
-new pro338(context ).execute( AV64usucod, AV137Texto1, out  AV138ProBatCon, 1) ;
+new pro338a(context ).execute( AV64usucod, AV137Texto1, out  AV138ProBatCon, 1) ;
 // Any file already at this path is removed before the workbook is opened on it, so the sheet is
 // written to a new file.
 AV11res = context.FileExists( AV99file) ;
@@ -207,7 +207,7 @@ AV101x = (int)(AV101x+1);
 // Column 1 joins the branch code with the invoice number. For example, code "AB" and number 1234
 // give "AB1234". An empty code gives just "1234". AV140RegCodInt is set in S111, so S111 must run
 // before this line.
-AV100excel.get_Cells(AV101x, 1, 1, 1).Text = AV140RegCodInt + StringUtil.Trim( StringUtil.Str( (decimal)(AV161FacRemBro), 10, 0));
+AV100excel.get_Cells(AV101x, 1, 1, 1).Text = StringUtil.Trim( AV140RegCodInt) + StringUtil.Trim( StringUtil.Str( (decimal)(AV161FacRemBro), 10, 0));
 AV100excel.get_Cells(AV101x, 2, 1, 1).Text = AV140RegCodInt;
 AV100excel.get_Cells(AV101x, 3, 1, 1).Number = AV161FacRemBro;
 GXt_dtime4 = DateTimeUtil.ResetTime( A5941FacRemFec ) ;
@@ -297,7 +297,7 @@ cleanup();
 if (true) return;
 }
 AV101x = (int)(AV101x+1);
-AV100excel.get_Cells(AV101x, 1, 1, 1).Text = AV140RegCodInt + StringUtil.Trim( StringUtil.Str( (decimal)(AV161FacRemBro), 10, 0));
+AV100excel.get_Cells(AV101x, 1, 1, 1).Text = StringUtil.Trim( AV140RegCodInt) + StringUtil.Trim( StringUtil.Str( (decimal)(AV161FacRemBro), 10, 0));
 AV100excel.get_Cells(AV101x, 2, 1, 1).Text = AV140RegCodInt;
 AV100excel.get_Cells(AV101x, 3, 1, 1).Number = AV161FacRemBro;
 GXt_dtime4 = DateTimeUtil.ResetTime( A5941FacRemFec ) ;
