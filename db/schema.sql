@@ -33,7 +33,7 @@ CREATE TABLE [HorSed] ([HorSedCon] INT NOT NULL, [HorSedDia] SMALLINT NOT NULL, 
 CREATE TABLE [MatGru] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [MaGFchIni] DATETIME NULL, [MaGFchFin] DATETIME NULL, [MaGCupTot] INT NULL, [MaGCupDis] INT NULL, [MaGEstGru] CHAR(1) NULL, [MagNitEmp] CHAR(20) NULL, [EscConEsc] INT NULL, [RegConReg] INT NULL, [MagDocCon] INT NULL, [MagNroPar] INT NULL, [MagNroCla] SMALLINT NULL, PRIMARY KEY ([PrPCodPrP], [MaGCodGru]));
 CREATE TABLE [AsiCup] ([AsiCupNro] INT NOT NULL, [PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [PrpPerCon] INT NULL, [AsiEstCup] CHAR(1) NULL, [AsiFcHoCu] DATETIME NULL, [AsiPeACod] INT NULL, [AsiNroFol] CHAR(10) NULL, PRIMARY KEY ([AsiCupNro], [PrPCodPrP], [MaGCodGru]));
 CREATE TABLE [AsigCla] ([AscConPer] INT NOT NULL, [AscFecCla] DATETIME NOT NULL, [AscConPro] INT NOT NULL, [AscCodSed] INT NULL, [AscConNro] INT NULL, [AscCodMod] CHAR(12) NULL, [AscTipCla] SMALLINT NULL, [AscGruAsi] CHAR(10) NULL, [AscFecHor] DATETIME NULL, [AscCodPro] CHAR(10) NULL, [AscOrdAsi] DECIMAL(10,2) NULL, PRIMARY KEY ([AscConPer], [AscFecCla], [AscConPro]));
-CREATE TABLE [ProAsi] ([ProConPro] INT NOT NULL, [ProUsoExc] CHAR(80) NULL, [ProTipPro] SMALLINT NULL, PRIMARY KEY ([ProConPro]));
+CREATE TABLE [ProAsi] ([ProConPro] INT NOT NULL, [ProUsoExc] CHAR(80) NULL, [ProTipPro] SMALLINT NULL, [ProIntTot] DECIMAL(8,2) NULL, [ProTipFor] SMALLINT NULL, [ProExcHor] SMALLINT NULL, PRIMARY KEY ([ProConPro]));
 CREATE TABLE [Escenario] ([EscConEsc] INT NOT NULL, [EscDisPon] SMALLINT NULL, [EscSedUbi] INT NULL, [EscCodIdi] INT NULL, [EscCapGrl] SMALLINT NULL, [EscTipEsc] CHAR(10) NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [TDisEsFi] ([EscConEsc] INT NOT NULL, [DFiDiaSem] SMALLINT NOT NULL, [DFiFhoIni] DATETIME NOT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([EscConEsc], [DFiDiaSem], [DFiFhoIni]));
 CREATE TABLE [DemandaCupo] ([DemCupSed] INT NOT NULL, [DemCupFra] INT NOT NULL, [DemCupFec] DATETIME NOT NULL, [DemCupMod] CHAR(12) NOT NULL, [DemCupEsc] INT NOT NULL, [DemCupDoc] INT NULL, [DemCupUsa] SMALLINT NULL, [DemCupTot] SMALLINT NULL, [DesCupEst] SMALLINT NULL, PRIMARY KEY ([DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc]));
@@ -62,11 +62,25 @@ CREATE TABLE [EstPsi] ([EstPsiCod] CHAR(10) NOT NULL, [EstPsiDes] CHAR(40) NULL,
 CREATE TABLE [RemPsi] ([RemPsiCod] CHAR(25) NOT NULL, [RemPsiDes] CHAR(40) NULL, PRIMARY KEY ([RemPsiCod]));
 CREATE TABLE [TP_PersonaSic] ([TipPsiCod] CHAR(4) NOT NULL, [TipPsiDes] CHAR(40) NULL, [TipPsiEst] SMALLINT NULL, PRIMARY KEY ([TipPsiCod]));
 
+-- pro709 (467): hours of a program package, taken and left
+CREATE TABLE [ProAca] ([PacCodPac] CHAR(8) NOT NULL, [PacNroHor] SMALLINT NULL, [PacLanIdi] INT NULL, [PacTipUni] SMALLINT NULL, [PacNumMod] SMALLINT NULL, PRIMARY KEY ([PacCodPac]));
+CREATE TABLE [Pensum] ([PenConPer] INT NOT NULL, [PenCodPro] CHAR(8) NOT NULL, [PenCodMod] CHAR(12) NOT NULL, [PenCodAsi] INT NOT NULL, [PenTomFec] DATETIME NULL, PRIMARY KEY ([PenConPer], [PenCodPro], [PenCodMod], [PenCodAsi]));
+
+-- parts 005, 018
+CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpCodAlu] CHAR(15) NOT NULL, [TmpValor1] DECIMAL(18,0) NULL, [TmpValor2] DECIMAL(10,0) NULL, [TmpValorT] DECIMAL(14,2) NULL, [TmpConsec] INT NULL, [TmpCadMes] CHAR(200) NULL, [Tmpcampo1] CHAR(30) NULL, [TmpNomAlu] CHAR(40) NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpCodAlu]));
+
+-- part 011
+CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
+CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
+CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, PRIMARY KEY ([SerEcoCon]));
+
+-- part 018
+CREATE TABLE [MPGENE] ([MPgCodMPg] CHAR(10) NOT NULL, [MPgConMPg] INT NOT NULL, [MPgDesMPg] CHAR(50) NULL, PRIMARY KEY ([MPgCodMPg], [MPgConMPg]));
+
 -- part 002
--- aalp009 (invoices of a date range to Excel); it also reads Alumno, Person, RegInst and PerAPr.
+-- aalp009 (invoices of a date range to Excel); it also reads Alumno, Person, RegInst,
+-- PerAPr, ProAca and SerEco.
 CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] CHAR(100) NULL, [SisPagCab] CHAR(100) NULL, PRIMARY KEY ([SisCodSis]));
 CREATE TABLE [FacRem] ([FacRemBro] INT NOT NULL, [FacRemSed] INT NOT NULL, [FacRemPer] INT NULL, [FacRemEst] SMALLINT NULL, [FacRemFec] DATETIME NOT NULL, PRIMARY KEY ([FacRemBro], [FacRemSed]));
 CREATE TABLE [TCobros] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobNroCuo] INT NOT NULL, [CobConCor] INT NOT NULL, [CobFacNro] DECIMAL(10,0) NULL, [CobNivCob] CHAR(10) NULL, [CobValCob] DECIMAL(11,2) NULL, [CobValDes] DECIMAL(18,0) NULL, [CobFchVen] DATETIME NULL, PRIMARY KEY ([PerConPer], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor]));
 CREATE TABLE [RefCob] ([RefConCob] INT NOT NULL, [RefCobFch] DATETIME NOT NULL, [RefConPer] INT NOT NULL, [RefNroCuo] INT NOT NULL, [RefMesCob] SMALLINT NOT NULL, [RefAnoCob] SMALLINT NOT NULL, [RefEcoCon] INT NOT NULL, [RefConCor] INT NOT NULL, [RefValCob] DECIMAL(15,2) NULL, [RefFacNro] DECIMAL(10,0) NULL, [RefNivCob] CHAR(10) NULL, [RefValDes] DECIMAL(15,2) NULL, PRIMARY KEY ([RefConCob], [RefCobFch], [RefConPer], [RefNroCuo], [RefMesCob], [RefAnoCob], [RefEcoCon], [RefConCor]));
-CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerEcoNom] CHAR(100) NULL, PRIMARY KEY ([SerEcoCon]));
-CREATE TABLE [ProAca] ([PacCodPac] CHAR(8) NOT NULL, [PacLanIdi] INT NULL, [PacTipUni] SMALLINT NULL, [PacNumMod] SMALLINT NULL, PRIMARY KEY ([PacCodPac]));
