@@ -244,7 +244,7 @@ namespace GeneXus.Programs {
                   ((string[]) buf[1])[0] = rslt.getString(2, 10);
                   ((long[]) buf[2])[0] = rslt.getLong(3);
                   ((bool[]) buf[3])[0] = rslt.wasNull(3);
-                  ((string[]) buf[4])[0] = rslt.getString(4, 10);
+                  ((string[]) buf[4])[0] = rslt.getString(4, 20);
                   ((DateTime[]) buf[5])[0] = rslt.getGXDate(5);
                   ((bool[]) buf[6])[0] = rslt.wasNull(5);
                   ((short[]) buf[7])[0] = rslt.getShort(6);
@@ -253,7 +253,7 @@ namespace GeneXus.Programs {
                case 11 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 10);
                   ((int[]) buf[1])[0] = rslt.getInt(2);
-                  ((string[]) buf[2])[0] = rslt.getString(3, 10);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 20);
                   ((long[]) buf[3])[0] = rslt.getLong(4);
                   ((bool[]) buf[4])[0] = rslt.wasNull(4);
                   ((int[]) buf[5])[0] = rslt.getInt(5);
