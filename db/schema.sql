@@ -83,6 +83,24 @@ CREATE TABLE [TCobros] ([PerConPer] INT NOT NULL, [CobNroCuo] INT NOT NULL, [Cob
 CREATE TABLE [Pagos] ([PerConPer] INT NOT NULL, [PagMesPag] SMALLINT NOT NULL, [PagAnoPag] SMALLINT NOT NULL, [SerEcoCon] INT NOT NULL, [PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(10) NOT NULL, [PagCuoNro] INT NOT NULL, [PagVlrAbo] DECIMAL(14,2) NULL, [PagConDes] INT NULL, PRIMARY KEY ([PerConPer], [PagMesPag], [PagAnoPag], [SerEcoCon], [PagNrDoCr], [PagTiDoCr], [PagCuoNro]));
 CREATE TABLE [DcoCru] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(10) NOT NULL, [DCrFchRec] DATETIME NULL, [DCrVlrEfe] DECIMAL(14,2) NULL, [DCrVlrChe] DECIMAL(14,2) NULL, [DCrVlrTCr] DECIMAL(14,2) NULL, [DCrVlrOtr] DECIMAL(14,2) NULL, [DCrCheNro] BIGINT NULL, [DcrSitPag] INT NULL, [DCrBanCod] CHAR(10) NULL, [DCrIdeGir] CHAR(30) NULL, [DCrObsDCr] VARCHAR(255) NULL, [DCrFchMov] DATETIME NULL, [DCrUsuCod] CHAR(10) NULL, [PerConPer] INT NULL, [DcrCodFam] CHAR(8) NULL, [DcrNomFam] VARCHAR(30) NULL, [DCrMtvCan] SMALLINT NULL, [DCrNomGir] VARCHAR(50) NULL, [DCrConCep] VARCHAR(60) NULL, [DCrCtaCon] BIGINT NULL, [DCrTelPag] BIGINT NULL, [DcrAnuDcr] SMALLINT NULL, [DcrTarNro] CHAR(19) NULL, [DcrAdjDoc] VARCHAR(256) NULL, [DcrCodSed] INT NULL, [DcrEnvSev] SMALLINT NULL, [DcrFchSev] DATETIME NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
 
+-- part 014
+-- apro402 (exports the pre-enrolments quoted between two dates to an .xlsx file).
+CREATE TABLE [Sistema_Smart] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(250) NULL, [SisPagCab] VARCHAR(250) NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [Admision] ([AdmConse] INT NOT NULL, [AdmConCot] INT NOT NULL, [AdmTipCon] SMALLINT NULL, [AdmFecCot] DATETIME NULL, [AdmVlrSem] INT NULL, [AdmValDes] INT NULL, [AdmProgra] CHAR(10) NULL, [AdmTipDes] INT NULL, [AdmEstCup] SMALLINT NULL, [AdmUsuari] VARCHAR(20) NULL, [AdmNroCuo] SMALLINT NULL, [AdmObs1] VARCHAR(MAX) NULL, [AdmVlrMat] INT NULL, [AdmConGra] INT NULL, [AdmHobAdm] VARCHAR(MAX) NULL, PRIMARY KEY ([AdmConse]));
+CREATE TABLE [Admisionesp] ([AdmConse] INT NOT NULL, [AdmTelAdm] BIGINT NULL, [AdmTelAd1] BIGINT NULL, [AdmPais] INT NULL, [AdmDepar] CHAR(2) NULL, [AdmCiuCod] CHAR(3) NULL, [AdmBarrio] CHAR(3) NULL, [AdmSede] INT NULL, [AdmSupNos] SMALLINT NULL, [AdmFecMat] DATETIME NULL, [AdmEmpAdm] INT NULL, [AdmNroDoc] CHAR(15) NULL, [AdmPriApe] VARCHAR(40) NULL, [AdmSegApe] VARCHAR(40) NULL, [AdmPriNom] VARCHAR(40) NULL, [AdmSegNom] VARCHAR(40) NULL, [AdmCorEle] VARCHAR(100) NULL, [AdmDirAdm] VARCHAR(100) NULL, [AdmResDoc] CHAR(15) NULL, [AdmResPAp] CHAR(20) NULL, [AdmResSAp] CHAR(20) NULL, [AdmResPNo] CHAR(20) NULL, [AdmResSNo] CHAR(20) NULL, [AdmResFNa] DATETIME NULL, [AdmResDir] VARCHAR(100) NULL, [AdmResCel] BIGINT NULL, [AdmResTel] BIGINT NULL, [AdmResCor] CHAR(15) NULL, PRIMARY KEY ([AdmConse]));
+CREATE TABLE [Programa] ([PacCodPac] CHAR(20) NOT NULL, [PacNomPac] VARCHAR(100) NOT NULL, [PacLanIdi] INT NULL, PRIMARY KEY ([PacCodPac]));
+CREATE TABLE [TipoDescuento] ([TipDecCon] INT NOT NULL, [TipDecDes] VARCHAR(100) NULL, PRIMARY KEY ([TipDecCon]));
+CREATE TABLE [PWUsuario] ([UsuCod] VARCHAR(20) NOT NULL, [UsuNombre] VARCHAR(100) NULL, PRIMARY KEY ([UsuCod]));
+CREATE TABLE [Paises] ([PaiConPai] INT NOT NULL, [PaiNomPai] VARCHAR(60) NULL, PRIMARY KEY ([PaiConPai]));
+CREATE TABLE [Departamento] ([DptoCod] CHAR(2) NOT NULL, [DptoNom] VARCHAR(60) NULL, PRIMARY KEY ([DptoCod]));
+CREATE TABLE [Ciudades] ([CiuCod] CHAR(3) NOT NULL, [DptoCod] CHAR(2) NOT NULL, [CiuNom] VARCHAR(60) NULL, PRIMARY KEY ([CiuCod], [DptoCod]));
+CREATE TABLE [Barrios1] ([BarCod] CHAR(3) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [DptoCod] CHAR(2) NOT NULL, [BarDes] VARCHAR(60) NULL, PRIMARY KEY ([BarCod], [CiuCod], [DptoCod]));
+CREATE TABLE [Regional] ([RegConReg] INT NOT NULL, [RegNomReg] VARCHAR(60) NULL, PRIMARY KEY ([RegConReg]));
+CREATE TABLE [smtmp_recibo_cupos] ([TmpNroPc] VARCHAR(40) NOT NULL, [TmpWrkSta] CHAR(8) NOT NULL, [TmpCarCod] CHAR(4) NOT NULL, [TmpDesCar] VARCHAR(100) NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpCarCod]));
+CREATE TABLE [USUPERFIL] ([USUCORUSU] CHAR(20) NOT NULL, [PerConPer] INT NOT NULL, [PerNumDoc] VARCHAR(20) NULL, PRIMARY KEY ([USUCORUSU], [PerConPer]));
+CREATE TABLE [SMPerfilComercial] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(10) NOT NULL, [OfiCodCom] CHAR(4) NULL, [PerNomCom] CHAR(20) NULL, PRIMARY KEY ([PerConPer], [EmpConEmp]));
+CREATE TABLE [SMOficios] ([OfiCodCom] CHAR(4) NOT NULL, [OfiNomOfi] CHAR(20) NULL, PRIMARY KEY ([OfiCodCom]));
+
 -- part 002
 -- aalp009 (invoices of a date range to Excel); it also reads Alumno, Person, RegInst,
 -- PerAPr, ProAca, SerEco and TCobros.

@@ -170,16 +170,13 @@ namespace GeneXus.Application
 			return HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory;
 		}
 
-		/// <summary>A file path as the code writes it ('\' separators) on this machine.</summary>
-		static string LocalPath(string fileName)
+		/// <summary>1 when the file is there, else 0. The path's '\' separators are this machine's.</summary>
+		public short FileExists(string fileName)
 		{
-			return (fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar);
+			return (short)(File.Exists(LocalPath(fileName)) ? 1 : 0);
 		}
 
-		/// <summary>1 when the file is there, else 0.</summary>
-		public short FileExists(string fileName) { return (short)(File.Exists(LocalPath(fileName)) ? 1 : 0); }
-
-		/// <summary>Deletes the file: 0 when done, 1 when it cannot be deleted.</summary>
+		/// <summary>Deletes the file: 0 when done, 1 when it could not be deleted.</summary>
 		public short DeleteFile(string fileName)
 		{
 			try
@@ -191,6 +188,11 @@ namespace GeneXus.Application
 			{
 				return 1;
 			}
+		}
+
+		static string LocalPath(string fileName)
+		{
+			return (fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar);
 		}
 
 		public string GetRequestMethod() { return HttpContext == null ? "" : HttpContext.Request.HttpMethod; }

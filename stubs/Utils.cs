@@ -76,8 +76,8 @@ namespace GeneXus.Utils
 			return s.IndexOf(what, start - 1, StringComparison.Ordinal) + 1;
 		}
 
-		/// <summary>The 1-based position of the last what that lies within the first start
-		/// characters (-1: the whole string), 0 when it is not there.</summary>
+		/// <summary>The 1-based position of the last what that starts at or before start (-1: from
+		/// the end), 0 when it is not there.</summary>
 		public static int StringSearchRev(string s, string what, int start)
 		{
 			s = s ?? "";
