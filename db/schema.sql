@@ -34,9 +34,9 @@ CREATE TABLE [MatGru] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, 
 CREATE TABLE [AsiCup] ([AsiCupNro] INT NOT NULL, [PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [PrpPerCon] INT NULL, [AsiEstCup] CHAR(1) NULL, [AsiFcHoCu] DATETIME NULL, [AsiPeACod] INT NULL, [AsiNroFol] CHAR(10) NULL, PRIMARY KEY ([AsiCupNro], [PrPCodPrP], [MaGCodGru]));
 CREATE TABLE [AsigCla] ([AscConPer] INT NOT NULL, [AscFecCla] DATETIME NOT NULL, [AscConPro] INT NOT NULL, [AscCodSed] INT NULL, [AscConNro] INT NULL, [AscCodMod] CHAR(12) NULL, [AscTipCla] SMALLINT NULL, [AscGruAsi] CHAR(10) NULL, [AscFecHor] DATETIME NULL, [AscCodPro] CHAR(10) NULL, [AscOrdAsi] DECIMAL(10,2) NULL, PRIMARY KEY ([AscConPer], [AscFecCla], [AscConPro]));
 CREATE TABLE [ProAsi] ([ProConPro] INT NOT NULL, [ProUsoExc] CHAR(80) NULL, [ProTipPro] SMALLINT NULL, PRIMARY KEY ([ProConPro]));
-CREATE TABLE [Escenario] ([EscConEsc] INT NOT NULL, [EscDisPon] SMALLINT NULL, [EscSedUbi] INT NULL, [EscCodIdi] INT NULL, [EscCapGrl] SMALLINT NULL, [EscTipEsc] CHAR(10) NULL, PRIMARY KEY ([EscConEsc]));
+CREATE TABLE [Escenario] ([EscConEsc] INT NOT NULL, [EscDisPon] SMALLINT NULL, [EscSedUbi] INT NULL, [EscCodIdi] INT NULL, [EscCapGrl] SMALLINT NULL, [EscTipEsc] CHAR(10) NULL, [EscCodigo] CHAR(19) NULL, [EscNomEsc] VARCHAR(100) NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [TDisEsFi] ([EscConEsc] INT NOT NULL, [DFiDiaSem] SMALLINT NOT NULL, [DFiFhoIni] DATETIME NOT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([EscConEsc], [DFiDiaSem], [DFiFhoIni]));
-CREATE TABLE [DemandaCupo] ([DemCupSed] INT NOT NULL, [DemCupFra] INT NOT NULL, [DemCupFec] DATETIME NOT NULL, [DemCupMod] CHAR(12) NOT NULL, [DemCupEsc] INT NOT NULL, [DemCupDoc] INT NULL, [DemCupUsa] SMALLINT NULL, [DemCupTot] SMALLINT NULL, [DesCupEst] SMALLINT NULL, PRIMARY KEY ([DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc]));
+CREATE TABLE [DemandaCupo] ([DemCupSed] INT NOT NULL, [DemCupFra] INT NOT NULL, [DemCupFec] DATETIME NOT NULL, [DemCupMod] CHAR(12) NOT NULL, [DemCupEsc] INT NOT NULL, [DemCupDoc] INT NULL, [DemCupUsa] SMALLINT NULL, [DemCupTot] SMALLINT NULL, [DesCupEst] SMALLINT NULL, [RegConReg] INT NULL, [DFiHorCla] SMALLINT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc]));
 CREATE TABLE [DemandaEspecial] ([DemEspSed] INT NOT NULL, [DemEspFra] INT NOT NULL, [DemEspFec] DATETIME NOT NULL, [DemEspTip] INT NOT NULL, [DemEspEsc] INT NOT NULL, [DemEspDoc] INT NULL, [DemEspUsa] SMALLINT NULL, [DemEspTot] SMALLINT NULL, [DemEspEst] SMALLINT NULL, PRIMARY KEY ([DemEspSed], [DemEspFra], [DemEspFec], [DemEspTip], [DemEspEsc]));
 CREATE TABLE [OcuGen] ([OcuGenSed] INT NOT NULL, [OcuGenFec] DATETIME NOT NULL, [OcuGenBlo] SMALLINT NOT NULL, [OcuGenHor] CHAR(20) NULL, [OcuGenTes] SMALLINT NULL, [OcuGenTeo] SMALLINT NULL, PRIMARY KEY ([OcuGenSed], [OcuGenFec], [OcuGenBlo]));
 CREATE TABLE [UsoEscen] ([UsoEscFec] DATETIME NOT NULL, [UsoEscSed] INT NOT NULL, [UsoEscEsc] INT NOT NULL, [UsoEscTot] INT NULL, [UsuEscCap] INT NULL, PRIMARY KEY ([UsoEscFec], [UsoEscSed], [UsoEscEsc]));
@@ -61,3 +61,13 @@ CREATE TABLE [TraPsi] ([PsiConTra] INT NOT NULL, [PsiConCon] INT NULL, [PerConPe
 CREATE TABLE [EstPsi] ([EstPsiCod] CHAR(10) NOT NULL, [EstPsiDes] CHAR(40) NULL, [EstPsiEst] SMALLINT NULL, PRIMARY KEY ([EstPsiCod]));
 CREATE TABLE [RemPsi] ([RemPsiCod] CHAR(25) NOT NULL, [RemPsiDes] CHAR(40) NULL, PRIMARY KEY ([RemPsiCod]));
 CREATE TABLE [TP_PersonaSic] ([TipPsiCod] CHAR(4) NOT NULL, [TipPsiDes] CHAR(40) NULL, [TipPsiEst] SMALLINT NULL, PRIMARY KEY ([TipPsiCod]));
+
+-- part 009
+-- aexpesc (the campus's room slots of a weekday to an .xlsx file). It also reads Escenario (EscCodigo,
+-- EscNomEsc added there), DemandaCupo (RegConReg, DFiHorCla, DFiFhoFin added there) and
+-- DemandaEspecial of part 012, and Serial of part 107.
+CREATE TABLE [Sistema] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(200) NULL, [SisPagCab] VARCHAR(200) NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [HorariosSede] ([HorSedCon] INT NOT NULL, [HorSedDia] SMALLINT NOT NULL, [HorSedCla] SMALLINT NOT NULL, [RegConReg] INT NULL, [HorSedHIn] DATETIME NULL, [HorSedHFi] DATETIME NULL, [HorSedIdi] SMALLINT NULL, PRIMARY KEY ([HorSedCon], [HorSedDia], [HorSedCla]));
+CREATE TABLE [EscenarioConfig] ([EscConEsc] INT NOT NULL, PRIMARY KEY ([EscConEsc]));
+CREATE TABLE [DemandaFranja] ([EscConEsc] INT NOT NULL, [DFiDiaSem] SMALLINT NOT NULL, [DFiFhoIni] DATETIME NOT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([EscConEsc], [DFiDiaSem], [DFiFhoIni]));
+CREATE TABLE [TipoEscenario] ([TipEscCod] CHAR(20) NOT NULL, [TipEscNom] VARCHAR(60) NULL, PRIMARY KEY ([TipEscCod]));

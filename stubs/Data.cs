@@ -109,8 +109,8 @@ namespace GeneXus.Data.NTier
 		Int16, Int32, Int64, Number, Char, VarChar, Date, DateTime, Boolean
 	}
 
-	/// <summary>A parameter of a statement that names it without its prefix (":name" in the
-	/// statement); the older CursorDef parameter lists give it as { "@name", SqlDbType, length,
+	/// <summary>A parameter of a statement that names it with its prefix ("@name") or without
+	/// (":name" in the statement); the older CursorDef parameter lists give it as { "@name", SqlDbType, length,
 	/// decimals }.</summary>
 	public class ParDef
 	{
@@ -197,8 +197,40 @@ namespace GeneXus.Data.NTier
 		void setParameters(int cursor, IFieldSetter stmt, Object[] parms);
 	}
 
+	/// <summary>The base of the cursor helpers. A helper whose statements name their parameters
+	/// with ParDef may leave setParameters to this base: each value is bound by its ParDef's type,
+	/// in the order of the statement's parameter list.</summary>
 	public abstract class DataStoreHelperBase
 	{
+		public virtual void getResults(int cursor, IFieldGetter rslt, Object[] buf)
+		{
+		}
+
+		public virtual void setParameters(int cursor, IFieldSetter stmt, Object[] parms)
+		{
+			Object[] defs = ((Cursor)stmt).Definition.ParmDefs;
+			for (int i = 0; defs != null && i < defs.Length && i < parms.Length; i++)
+			{
+				ParDef p = (ParDef)defs[i];
+				object v = parms[i];
+				if (v == null || v is DBNull)
+				{
+					stmt.setNull(i + 1, p.DbType);
+					continue;
+				}
+				switch (p.Type)
+				{
+					case GXType.Int16: stmt.SetParameter(i + 1, Convert.ToInt16(v)); break;
+					case GXType.Int32: stmt.SetParameter(i + 1, Convert.ToInt32(v)); break;
+					case GXType.Int64: stmt.SetParameter(i + 1, Convert.ToInt64(v)); break;
+					case GXType.Number: stmt.SetParameter(i + 1, Convert.ToDecimal(v)); break;
+					case GXType.Boolean: stmt.SetParameter(i + 1, Convert.ToBoolean(v)); break;
+					case GXType.Date: stmt.SetParameter(i + 1, ((DateTime)v).Date); break;
+					case GXType.DateTime: stmt.SetParameterDatetime(i + 1, (DateTime)v); break;
+					default: stmt.SetParameter(i + 1, Convert.ToString(v, CultureInfo.InvariantCulture)); break;
+				}
+			}
+		}
 	}
 
 	public class CursorDef
@@ -229,7 +261,9 @@ namespace GeneXus.Data.NTier
 			if (ParmDefs == null || id < 1 || id > ParmDefs.Length)
 				throw new ArgumentOutOfRangeException("id", Name + ": no parameter " + id);
 			ParDef p = ParmDefs[id - 1] as ParDef;
-			return p != null ? ":" + p.Name : (string)((Object[])ParmDefs[id - 1])[0];
+			if (p != null)
+				return p.Name.StartsWith("@") || p.Name.StartsWith(":") ? p.Name : ":" + p.Name;
+			return (string)((Object[])ParmDefs[id - 1])[0];
 		}
 
 		internal SqlDbType ParmType(int id)

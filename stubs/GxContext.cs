@@ -25,6 +25,7 @@ namespace GeneXus.Application
 		msglist GX_msglist { get; set; }
 		GxHttpResponse GX_webresponse { get; }
 		string wjLoc { get; set; }
+		short wjLocDisableFrm { get; set; }
 		short nUserReturn { get; set; }
 		short wbHandled { get; set; }
 		short wbGlbDoneStart { get; set; }
@@ -104,6 +105,9 @@ namespace GeneXus.Application
 		public HttpContext HttpContext { get; set; }
 		public msglist GX_msglist { get; set; }
 		public string wjLoc { get; set; }
+		/// <summary>Set with wjLoc by a procedure that sends the user on; plain forms need no
+		/// client-side change for it.</summary>
+		public short wjLocDisableFrm { get; set; }
 		public short nUserReturn { get; set; }
 		public short wbHandled { get; set; }
 		public short wbGlbDoneStart { get; set; }

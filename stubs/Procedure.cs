@@ -26,6 +26,13 @@ namespace GeneXus.Procedure
 		{
 		}
 
+		/// <summary>Sends the user on to another program when the run ends: the web program that
+		/// called this one redirects to it.</summary>
+		protected void CallWebObject(string url)
+		{
+			context.wjLoc = url;
+		}
+
 		/// <summary>A callback that runs with the culture of the thread that made it.</summary>
 		public static WaitCallback PropagateCulture(WaitCallback callback)
 		{

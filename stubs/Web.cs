@@ -177,10 +177,11 @@ namespace GeneXus.Http.Server
 				Response.AppendHeader(name, value);
 		}
 
-		/// <summary>Sends a file; a relative name is taken from the application's folder.</summary>
+		/// <summary>Sends a file; a relative name is taken from the application's folder, and the
+		/// name's '\' separators are this machine's.</summary>
 		public void AddFile(string fileName)
 		{
-			string path = (fileName ?? "").Trim();
+			string path = (fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar);
 			if (!Path.IsPathRooted(path))
 				path = Path.Combine(context.GetPhysicalPath(), path);
 			Response.WriteFile(path);
