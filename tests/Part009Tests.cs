@@ -73,15 +73,26 @@ public class Part009Tests
 		}
 	}
 
+	/// <summary>One run only: each run of aexpesc pauses 13 seconds for its progress dialog.</summary>
 	[Fact]
-	public void WritesTheCampusSlotsOfTheWeekdayAndHandsTheFileToTheDownload()
+	public void WritesTheCampusSlotsOfTheWeekdayWithTheRoomsItSelectsAndHandsTheFileToTheDownload()
 	{
 		string dir = Setup();
 		Slot(5, 2, 3, 8, 10, 1);
 		Slot(5, 2, 4, 10, 12, 2);
 		Slot(5, 2, 5, 14, 16, 1);
+		Slot(6, 2, 6, 8, 10, 1);
+		Slot(5, 3, 7, 8, 10, 1);
 		Room(100, 2, false, 1, 5, 1, "AUL-100", "Aula 100", 30, "AULA");
 		Room(101, 2, false, 1, 5, 2, "LAB-101", "Laboratorio inglés", 20, "LAB");
+		// Left out: a band that ended, a band of another weekday, a room not available, a room of
+		// another campus.
+		Room(102, 2, true, 1, 5, 1, "AUL-102", "Aula cerrada", 25, "AULA");
+		Room(103, 3, false, 1, 5, 1, "AUL-103", "Aula martes", 25, "AULA");
+		Room(104, 2, false, 0, 5, 1, "AUL-104", "Aula en obra", 25, "AULA");
+		Room(105, 2, false, 1, 6, 1, "AUL-105", "Aula sur", 25, "AULA");
+		// A room type with no TipoEscenario row leaves the type's name empty.
+		Room(106, 2, false, 1, 5, 1, "PAT-106", "Patio", 80, "PATIO");
 		// Room 100 is taken in slot 3 that Monday (and in slot 5 another day); room 101 by a special demand.
 		TestDb.Exec("INSERT INTO [DemandaCupo] ([DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc]) VALUES (5, 3, " + D(Monday) + ", 'ING1', 100)");
 		TestDb.Exec("INSERT INTO [DemandaCupo] ([DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc]) VALUES (5, 5, " + D(Monday.AddDays(7)) + ", 'ING1', 100)");
@@ -93,8 +104,10 @@ public class Part009Tests
 		Assert.Equal(new[] {
 			"Código|Nombre|Día|Franja|Sede|Hora Inicio|Hora Fin|Idioma|Capacidad|Tipo|Ocupado SI/NO",
 			"AUL-100|Aula 100|Lunes|3|Sede Norte|08:00|10:00|Español|30|Aula de clase|SI",
+			"PAT-106|Patio|Lunes|3|Sede Norte|08:00|10:00|Español|80||NO",
 			"LAB-101|Laboratorio inglés|Lunes|4|Sede Norte|10:00|12:00|Inglés|20|Laboratorio|SI",
-			"AUL-100|Aula 100|Lunes|5|Sede Norte|14:00|16:00|Español|30|Aula de clase|NO" }, Rows(file));
+			"AUL-100|Aula 100|Lunes|5|Sede Norte|14:00|16:00|Español|30|Aula de clase|NO",
+			"PAT-106|Patio|Lunes|5|Sede Norte|14:00|16:00|Español|80||NO" }, Rows(file));
 		Assert.Equal(42L, Convert.ToInt64(TestDb.Scalar("SELECT [SerUltNum] FROM [Serial] WHERE [SerCodCon] = 'DescRep'")));
 		// The file's path goes to the download page in the session.
 		string download = proc.Context.GetSession().Get("DOWNLOAD");
@@ -105,29 +118,5 @@ public class Part009Tests
 		WebRequest r = WebRequest.Run("/adownload.aspx", session);
 		Assert.Equal("attachment;filename=Exportador Escenarios42.xlsx", r.Headers["Content-Disposition"]);
 		Assert.StartsWith("PK", r.Body);
-	}
-
-	[Fact]
-	public void LeavesOutRoomsOfOtherCampusesLanguagesDaysAndEndedOrUnavailableOnes()
-	{
-		string dir = Setup();
-		Slot(5, 2, 3, 8, 10, 1);
-		Slot(6, 2, 3, 8, 10, 1);
-		Slot(5, 3, 3, 8, 10, 1);
-		Room(100, 2, false, 1, 5, 1, "AUL-100", "Aula 100", 30, "AULA");
-		Room(101, 2, false, 1, 5, 2, "LAB-101", "Laboratorio inglés", 20, "LAB");
-		Room(102, 2, true, 1, 5, 1, "AUL-102", "Aula cerrada", 25, "AULA");
-		Room(103, 3, false, 1, 5, 1, "AUL-103", "Aula martes", 25, "AULA");
-		Room(104, 2, false, 0, 5, 1, "AUL-104", "Aula en obra", 25, "AULA");
-		Room(105, 2, false, 1, 6, 1, "AUL-105", "Aula sur", 25, "AULA");
-		// A room type with no TipoEscenario row leaves the type's name empty.
-		Room(106, 2, false, 1, 5, 1, "PAT-106", "Patio", 80, "PATIO");
-
-		Run(Monday);
-
-		Assert.Equal(new[] {
-			"Código|Nombre|Día|Franja|Sede|Hora Inicio|Hora Fin|Idioma|Capacidad|Tipo|Ocupado SI/NO",
-			"AUL-100|Aula 100|Lunes|3|Sede Norte|08:00|10:00|Español|30|Aula de clase|NO",
-			"PAT-106|Patio|Lunes|3|Sede Norte|08:00|10:00|Español|80||NO" }, Rows(Path.Combine(dir, "Exportador Escenarios42.xlsx")));
 	}
 }
