@@ -68,19 +68,19 @@ public class Part012Tests
 		// The levels after the first that end in '/' are the slot's modules: B, not C.
 		Slot("A/B/C");
 		string today = D(Now.Date);
-		TestDb.Exec("INSERT INTO [ProAsi] VALUES (10, '', 3)");
-		TestDb.Exec("INSERT INTO [ProAsi] VALUES (20, '5', 4)");
+		TestDb.Exec("INSERT INTO [ProAsi] ([ProConPro], [ProUsoExc], [ProTipPro]) VALUES (10, '', 3)");
+		TestDb.Exec("INSERT INTO [ProAsi] ([ProConPro], [ProUsoExc], [ProTipPro]) VALUES (20, '5', 4)");
 		int[][] students = { new[] { 1001, 10, 'B' }, new[] { 1002, 10, 'B' }, new[] { 1003, 10, 'B' }, new[] { 1004, 10, 'C' }, new[] { 2001, 20, 'X' }, new[] { 2002, 20, 'X' } };
 		foreach (int[] s in students)
 		{
 			TestDb.Exec("INSERT INTO [AsigCla] ([AscConPer], [AscFecCla], [AscConPro], [AscCodSed], [AscConNro], [AscCodMod], [AscTipCla], [AscGruAsi], [AscCodPro], [AscOrdAsi]) VALUES (" + s[0] + ", " + today + ", " + s[1] + ", 1, 7, '" + (char)s[2] + "', 0, '', 'P" + s[0] + "', " + (s[0] % 10) + ")");
 			TestDb.Exec("INSERT INTO [Alumno] VALUES ('A" + s[0] + "', " + s[0] + ", 1)");
 		}
-		TestDb.Exec("INSERT INTO [DemandaCupo] VALUES (1, 7, " + today + ", 'B', 50, 900, 2, 20, NULL)");
-		TestDb.Exec("INSERT INTO [DemandaCupo] VALUES (1, 7, " + today + ", 'C', 52, 902, 5, 20, NULL)");
+		TestDb.Exec("INSERT INTO [DemandaCupo] ([DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc], [DemCupDoc], [DemCupUsa], [DemCupTot], [DesCupEst]) VALUES (1, 7, " + today + ", 'B', 50, 900, 2, 20, NULL)");
+		TestDb.Exec("INSERT INTO [DemandaCupo] ([DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc], [DemCupDoc], [DemCupUsa], [DemCupTot], [DesCupEst]) VALUES (1, 7, " + today + ", 'C', 52, 902, 5, 20, NULL)");
 		TestDb.Exec("INSERT INTO [DemandaEspecial] VALUES (1, 7, " + today + ", 5, 51, 901, 1, 10, 0)");
-		TestDb.Exec("INSERT INTO [Escenario] VALUES (50, 1, 1, 1, 20, '')");
-		TestDb.Exec("INSERT INTO [Escenario] VALUES (51, 1, 1, 1, 10, 'LAB')");
+		TestDb.Exec("INSERT INTO [Escenario] ([EscConEsc], [EscDisPon], [EscSedUbi], [EscCodIdi], [EscCapGrl], [EscTipEsc]) VALUES (50, 1, 1, 1, 20, '')");
+		TestDb.Exec("INSERT INTO [Escenario] ([EscConEsc], [EscDisPon], [EscSedUbi], [EscCodIdi], [EscCapGrl], [EscTipEsc]) VALUES (51, 1, 1, 1, 10, 'LAB')");
 		TestDb.Exec("INSERT INTO [Periodo] VALUES (3, " + D(Now.Date.AddDays(-30)) + ", " + D(Now.Date.AddDays(30)) + ")");
 
 		Assert.Equal(0, agengrupos.Main(new string[0]));
