@@ -106,7 +106,7 @@ namespace GeneXus.Data.NTier
 	/// <summary>The kinds of value a ParDef parameter takes.</summary>
 	public enum GXType
 	{
-		Int16, Int32, Int64, Number, Char, VarChar, Date, DateTime, Boolean
+		Int16, Int32, UInt32, Int64, Number, Char, NChar, VarChar, Date, DateTime, Boolean
 	}
 
 	/// <summary>A parameter of a statement that names it with its prefix ("@name") or without
@@ -132,9 +132,11 @@ namespace GeneXus.Data.NTier
 				{
 					case GXType.Int16: return SqlDbType.SmallInt;
 					case GXType.Int32: return SqlDbType.Int;
+					case GXType.UInt32: return SqlDbType.Int;
 					case GXType.Int64: return SqlDbType.BigInt;
 					case GXType.Number: return SqlDbType.Decimal;
 					case GXType.Char: return SqlDbType.Char;
+					case GXType.NChar: return SqlDbType.NChar;
 					case GXType.VarChar: return SqlDbType.VarChar;
 					case GXType.Boolean: return SqlDbType.Bit;
 					default: return SqlDbType.DateTime;
@@ -226,7 +228,8 @@ namespace GeneXus.Data.NTier
 				switch (p.Type)
 				{
 					case GXType.Int16: stmt.SetParameter(i + 1, Convert.ToInt16(v)); break;
-					case GXType.Int32: stmt.SetParameter(i + 1, Convert.ToInt32(v)); break;
+					case GXType.Int32:
+					case GXType.UInt32: stmt.SetParameter(i + 1, Convert.ToInt64(v)); break;
 					case GXType.Int64: stmt.SetParameter(i + 1, Convert.ToInt64(v)); break;
 					case GXType.Number: stmt.SetParameter(i + 1, Convert.ToDecimal(v)); break;
 					case GXType.Boolean: stmt.SetParameter(i + 1, Convert.ToBoolean(v)); break;
