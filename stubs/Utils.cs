@@ -357,6 +357,14 @@ namespace GeneXus.Utils
 
 		public static void SaveToEventLog(string source, Exception e) { Log(source + ": " + e); }
 
+		/// <summary>Waits the given seconds; 0 when done.</summary>
+		public static int Sleep(int seconds)
+		{
+			if (seconds > 0)
+				System.Threading.Thread.Sleep(seconds * 1000);
+			return 0;
+		}
+
 		/// <summary>The workstation: the client's address in a web request, else this machine's name.</summary>
 		public static string WrkSt(IGxContext context)
 		{
@@ -417,9 +425,11 @@ namespace GeneXus.Utils
 			set { source = value ?? ""; }
 		}
 
+		/// <summary>The path, its '\' separators this machine's.</summary>
 		public string GetAbsoluteName()
 		{
-			return Path.IsPathRooted(source) ? source : Path.Combine(baseDirectory, source);
+			string path = source.Replace('\\', Path.DirectorySeparatorChar);
+			return Path.IsPathRooted(path) ? path : Path.Combine(baseDirectory, path);
 		}
 
 		public string GetName() { return Path.GetFileName(source.Replace('\\', '/')); }
