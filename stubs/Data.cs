@@ -438,3 +438,12 @@ namespace GeneXus.Data.NTier
 		public void close(int cursor) { At(cursor).Close(); }
 	}
 }
+
+namespace GeneXus.Data.ADO
+{
+	/// <summary>Helpers of the database drivers; the program imports their static members (using
+	/// static) and calls none of them.</summary>
+	public static class DbmsUtils
+	{
+	}
+}

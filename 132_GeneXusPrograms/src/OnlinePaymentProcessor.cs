@@ -7,13 +7,13 @@ using GeneXus.Procedure;
 using System.Threading;
 namespace GeneXus.Programs
 {
-	public class OnlinePaymentProcessor : GXProcedure
+	public class pro550 : GXProcedure
 	{
 		/// <summary>
 		/// Standalone entry that creates and owns its context and data stores; IsMain makes cleanup
 		/// close the connections.
 		/// </summary>
-		public OnlinePaymentProcessor( )
+		public pro550( )
 		{
 			context = new GxContext();
 			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
@@ -26,7 +26,7 @@ namespace GeneXus.Programs
 		/// Runs inside the caller's context and data stores. Cleanup still commits but leaves the
 		/// connections open.
 		/// </summary>
-		public OnlinePaymentProcessor( IGxContext context )
+		public pro550( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -91,8 +91,8 @@ namespace GeneXus.Programs
                                  ref string aP6_sitio ,
                                  ref string aP7_payment )
 		{
-			OnlinePaymentProcessor objOnlinePaymentProcessor;
-			objOnlinePaymentProcessor = new OnlinePaymentProcessor();
+			pro550 objOnlinePaymentProcessor;
+			objOnlinePaymentProcessor = new pro550();
 			objOnlinePaymentProcessor.AV8estado = aP0_estado;
 			objOnlinePaymentProcessor.AV23id_pago = aP1_id_pago;
 			objOnlinePaymentProcessor.AV31SisConFam = aP2_SisConFam;
@@ -121,7 +121,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((OnlinePaymentProcessor)stateInfo).executePrivate();
+				((pro550)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

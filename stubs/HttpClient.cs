@@ -1,0 +1,114 @@
+// Runtime replacement (stand-in for the generator's runtime library, which is not to be had):
+// the HTTP client of the programs, on System.Net. Outside servers are never called at the
+// address the code names (Host, Port, Secure): the request goes to the local stand-in named by
+// the setting "HttpServiceStandIn" (a base URL such as http://127.0.0.1:8181/), with the code's
+// path kept. With no such setting nothing is sent and the call ends as one with no network: no
+// answer, and an error code.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Text;
+using GeneXus.Application;
+using GeneXus.Configuration;
+using GeneXus.Utils;
+
+namespace GeneXus.Http.Client
+{
+	public class GxHttpClient
+	{
+		readonly List<KeyValuePair<string, string>> headers = new List<KeyValuePair<string, string>>();
+		string body = "";
+		string response = "";
+
+		public GxHttpClient(IGxContext context)
+		{
+			Host = "";
+		}
+
+		public string Host { get; set; }
+		public int Port { get; set; }
+		/// <summary>1 for HTTPS.</summary>
+		public int Secure { get; set; }
+
+		public void AddHeader(string name, string value)
+		{
+			headers.Add(new KeyValuePair<string, string>(name, value ?? ""));
+		}
+
+		/// <summary>The body of the next request (an XML writer opened on this client writes it).</summary>
+		internal void SetRequestBody(string text)
+		{
+			body = text ?? "";
+		}
+
+		/// <summary>The address the code names, for the log: scheme, host, port and path.</summary>
+		string NamedUrl(string path)
+		{
+			return (Secure == 1 ? "https" : "http") + "://" + StringUtil.Trim(Host) + (Port > 0 ? ":" + Port : "") + "/" + path;
+		}
+
+		/// <summary>Sends the request with the headers and body given since the last one; the
+		/// answer's text is then this client's ToString().</summary>
+		public void Execute(string method, string url)
+		{
+			string path = (url ?? "").Trim().TrimStart('/');
+			string standIn = Config.GetValue("HttpServiceStandIn");
+			response = "";
+			try
+			{
+				if (string.IsNullOrEmpty(standIn))
+				{
+					GXUtil.WriteLogError("HTTP request to " + NamedUrl(path) + " not sent: no stand-in is named by the setting HttpServiceStandIn");
+					return;
+				}
+				var request = (HttpWebRequest)WebRequest.Create(standIn.TrimEnd('/') + "/" + path);
+				request.Method = string.IsNullOrEmpty(method) ? "GET" : method.ToUpperInvariant();
+				request.Proxy = null;
+				foreach (var h in headers)
+				{
+					if (string.Equals(h.Key, "Content-Type", StringComparison.OrdinalIgnoreCase))
+						request.ContentType = h.Value;
+					else
+						request.Headers.Set(h.Key, h.Value);
+				}
+				if (request.Method != "GET")
+				{
+					byte[] bytes = new UTF8Encoding(false).GetBytes(body);
+					request.ContentLength = bytes.Length;
+					using (Stream s = request.GetRequestStream())
+						s.Write(bytes, 0, bytes.Length);
+				}
+				HttpWebResponse answer;
+				try
+				{
+					answer = (HttpWebResponse)request.GetResponse();
+				}
+				catch (WebException e) when (e.Response is HttpWebResponse)
+				{
+					// An error status still has a body (a SOAP fault, an error page).
+					answer = (HttpWebResponse)e.Response;
+				}
+				using (answer)
+				using (var reader = new StreamReader(answer.GetResponseStream(), Encoding.UTF8, true))
+					response = reader.ReadToEnd();
+			}
+			catch (WebException e)
+			{
+				GXUtil.WriteLogError("HTTP request for " + NamedUrl(path) + " to the stand-in at " + standIn + " failed: " + e.Message);
+			}
+			finally
+			{
+				// A request is sent once: the next one starts with no headers and no body.
+				headers.Clear();
+				body = "";
+			}
+		}
+
+		/// <summary>The text of the last answer; empty when none came.</summary>
+		public override string ToString()
+		{
+			return response;
+		}
+	}
+}

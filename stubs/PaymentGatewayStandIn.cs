@@ -1,0 +1,188 @@
+// Stand-in for the online payment gateway's SOAP service (MPPServicesv3.asmx, action
+// getTransactionInformation), which the program must not call at its outside address: a small
+// HTTP server on 127.0.0.1 that answers as the service does. It knows the transactions it is
+// given (entity code, ticket, state, amount, bank, payment system) and answers a request for an
+// entity and ticket with the transaction's fields, in the order the program reads them; a
+// ticket it does not know under that entity gets the return code FAIL_TICKETIDNOTFOUND.
+// The program reaches it through the setting HttpServiceStandIn (see HttpClient.cs); tests start
+// it in their own process, and web/bin/gatewaystandin.exe starts it from the command line.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Xml.Linq;
+
+namespace StandIns
+{
+	public class PaymentGatewayStandIn : IDisposable
+	{
+		public class Transaction
+		{
+			public string Entity;
+			public long Ticket;
+			/// <summary>OK, PENDING, FAILED, NOT_AUTHORIZED or EXPIRED.</summary>
+			public string State;
+			public decimal Amount;
+			public string Bank;
+			/// <summary>0 for a bank transfer, 1 for a card.</summary>
+			public string PaymentSystem;
+		}
+
+		const string Service = "http://www.avisortech.com/MPPWebServices";
+		const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+
+		readonly List<Transaction> transactions = new List<Transaction>();
+		readonly List<string> received = new List<string>();
+		HttpListener listener;
+		Thread loop;
+
+		/// <summary>The requests answered, as "entity/ticket".</summary>
+		public IList<string> Received { get { lock (received) return received.ToList(); } }
+
+		public string Url { get; private set; }
+
+		public void Add(string entity, long ticket, string state, decimal amount, string bank, string paymentSystem)
+		{
+			lock (transactions)
+				transactions.Add(new Transaction { Entity = entity, Ticket = ticket, State = state, Amount = amount, Bank = bank, PaymentSystem = paymentSystem });
+		}
+
+		/// <summary>Reads transactions from a file: one a line, "entity;ticket;state;amount;bank;
+		/// payment system" (amount with "." for decimals); blank lines and lines starting with #
+		/// are skipped.</summary>
+		public void Load(string file)
+		{
+			foreach (string line in File.ReadAllLines(file))
+			{
+				if (line.Trim().Length == 0 || line.TrimStart().StartsWith("#"))
+					continue;
+				string[] f = line.Split(';');
+				if (f.Length < 6)
+					throw new FormatException(file + ": " + line + ": six fields separated by ';' expected");
+				Add(f[0].Trim(), long.Parse(f[1].Trim(), CultureInfo.InvariantCulture), f[2].Trim(),
+					decimal.Parse(f[3].Trim(), CultureInfo.InvariantCulture), f[4].Trim(), f[5].Trim());
+			}
+		}
+
+		/// <summary>Starts answering on 127.0.0.1 at the port (0: a free one); returns the base URL.</summary>
+		public string Start(int port)
+		{
+			if (port == 0)
+			{
+				var probe = new TcpListener(IPAddress.Loopback, 0);
+				probe.Start();
+				port = ((IPEndPoint)probe.LocalEndpoint).Port;
+				probe.Stop();
+			}
+			Url = "http://127.0.0.1:" + port + "/";
+			listener = new HttpListener();
+			listener.Prefixes.Add(Url);
+			listener.Start();
+			loop = new Thread(Serve) { IsBackground = true };
+			loop.Start();
+			return Url;
+		}
+
+		void Serve()
+		{
+			while (listener != null && listener.IsListening)
+			{
+				HttpListenerContext c;
+				try
+				{
+					c = listener.GetContext();
+				}
+				catch (Exception)
+				{
+					return;
+				}
+				try
+				{
+					Answer(c);
+				}
+				catch (Exception e)
+				{
+					Console.Error.WriteLine("payment gateway stand-in: " + e.Message);
+					try { c.Response.StatusCode = 500; c.Response.Close(); } catch (Exception) { }
+				}
+			}
+		}
+
+		void Answer(HttpListenerContext c)
+		{
+			if (!c.Request.Url.AbsolutePath.EndsWith("/MPPServicesv3.asmx", StringComparison.OrdinalIgnoreCase) || c.Request.HttpMethod != "POST")
+			{
+				Send(c, 404, "text/plain", "Not found");
+				return;
+			}
+			string action = (c.Request.Headers["SOAPAction"] ?? "").Trim('"');
+			XDocument request;
+			using (var reader = new StreamReader(c.Request.InputStream, Encoding.UTF8))
+				request = XDocument.Parse(reader.ReadToEnd());
+			XElement call = request.Descendants(XName.Get("getTransactionInformation", Service)).FirstOrDefault();
+			if (action != Service + "/getTransactionInformation" || call == null)
+			{
+				Send(c, 500, "text/xml; charset=utf-8", Envelope(new XElement(XName.Get("Fault", Soap),
+					new XElement("faultcode", "soap:Client"),
+					new XElement("faultstring", "Server did not recognize the value of HTTP Header SOAPAction: " + action + "."))));
+				return;
+			}
+			string entity = (string)call.Descendants(XName.Get("EntityCode", Service)).FirstOrDefault() ?? "";
+			long ticket;
+			long.TryParse((string)call.Descendants(XName.Get("TicketId", Service)).FirstOrDefault() ?? "", NumberStyles.Integer, CultureInfo.InvariantCulture, out ticket);
+			lock (received)
+				received.Add(entity + "/" + ticket);
+			Transaction t;
+			lock (transactions)
+				t = transactions.LastOrDefault(x => x.Entity == entity && x.Ticket == ticket);
+			XNamespace ns = Service;
+			var result = new XElement(ns + "getTransactionInformationResult",
+				new XElement(ns + "TicketId", ticket),
+				new XElement(ns + "TranState", t == null ? "" : t.State),
+				new XElement(ns + "TrazabilityCode", t == null ? "" : (1000000 + ticket).ToString(CultureInfo.InvariantCulture)),
+				new XElement(ns + "PayCurrency", t == null ? "" : "COP"),
+				new XElement(ns + "TransValue", t == null ? "" : t.Amount.ToString("0.00", CultureInfo.InvariantCulture)),
+				new XElement(ns + "TransVatValue", t == null ? "" : "0.00"),
+				new XElement(ns + "CurrencyRate", t == null ? "" : "1"),
+				new XElement(ns + "SrvCode", t == null ? "" : "1001"),
+				new XElement(ns + "FiCode", t == null ? "" : "1007"),
+				new XElement(ns + "BankProcessDate", t == null ? "" : DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)),
+				new XElement(ns + "FiName", t == null ? "" : t.Bank),
+				new XElement(ns + "ReturnCode", t == null ? "FAIL_TICKETIDNOTFOUND" : "SUCCESS"),
+				new XElement(ns + "TransCycle", t == null ? "" : "1"),
+				new XElement(ns + "PaymentSystem", t == null ? "" : t.PaymentSystem));
+			Send(c, 200, "text/xml; charset=utf-8", Envelope(new XElement(ns + "getTransactionInformationResponse", result)));
+		}
+
+		static string Envelope(XElement content)
+		{
+			var doc = new XDocument(new XDeclaration("1.0", "utf-8", null),
+				new XElement(XName.Get("Envelope", Soap), new XAttribute(XNamespace.Xmlns + "soap", Soap),
+					new XElement(XName.Get("Body", Soap), content)));
+			return doc.Declaration + doc.ToString(SaveOptions.DisableFormatting);
+		}
+
+		static void Send(HttpListenerContext c, int status, string type, string text)
+		{
+			byte[] bytes = new UTF8Encoding(false).GetBytes(text);
+			c.Response.StatusCode = status;
+			c.Response.ContentType = type;
+			c.Response.ContentLength64 = bytes.Length;
+			c.Response.OutputStream.Write(bytes, 0, bytes.Length);
+			c.Response.Close();
+		}
+
+		public void Dispose()
+		{
+			HttpListener l = listener;
+			listener = null;
+			if (l != null)
+				l.Close();
+		}
+	}
+}
