@@ -1,9 +1,9 @@
 // Runtime replacement (stand-in for the generator's runtime library, which is not to be had):
 // the HTTP client of the programs, on System.Net. Outside servers are never called at the
 // address the code names (Host, Port, Secure): the request goes to the local stand-in named by
-// the setting "HttpServiceStandIn" (a base URL such as http://127.0.0.1:8181/), with the code's
+// the setting "HttpServiceStandIn" (a base URL such as http://127.0.0.1:8282/), with the code's
 // path kept. With no such setting nothing is sent and the call ends as one with no network: no
-// answer, and an error code.
+// answer (an empty text), and the failure written to the log.
 using System;
 using System.Collections.Generic;
 using System.IO;
