@@ -33,7 +33,7 @@ CREATE TABLE [HorSed] ([HorSedCon] INT NOT NULL, [HorSedDia] SMALLINT NOT NULL, 
 CREATE TABLE [MatGru] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [MaGFchIni] DATETIME NULL, [MaGFchFin] DATETIME NULL, [MaGCupTot] INT NULL, [MaGCupDis] INT NULL, [MaGEstGru] CHAR(1) NULL, [MagNitEmp] CHAR(20) NULL, [EscConEsc] INT NULL, [RegConReg] INT NULL, [MagDocCon] INT NULL, [MagNroPar] INT NULL, [MagNroCla] SMALLINT NULL, PRIMARY KEY ([PrPCodPrP], [MaGCodGru]));
 CREATE TABLE [AsiCup] ([AsiCupNro] INT NOT NULL, [PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [PrpPerCon] INT NULL, [AsiEstCup] CHAR(1) NULL, [AsiFcHoCu] DATETIME NULL, [AsiPeACod] INT NULL, [AsiNroFol] CHAR(10) NULL, PRIMARY KEY ([AsiCupNro], [PrPCodPrP], [MaGCodGru]));
 CREATE TABLE [AsigCla] ([AscConPer] INT NOT NULL, [AscFecCla] DATETIME NOT NULL, [AscConPro] INT NOT NULL, [AscCodSed] INT NULL, [AscConNro] INT NULL, [AscCodMod] CHAR(12) NULL, [AscTipCla] SMALLINT NULL, [AscGruAsi] CHAR(10) NULL, [AscFecHor] DATETIME NULL, [AscCodPro] CHAR(10) NULL, [AscOrdAsi] DECIMAL(10,2) NULL, PRIMARY KEY ([AscConPer], [AscFecCla], [AscConPro]));
-CREATE TABLE [ProAsi] ([ProConPro] INT NOT NULL, [ProUsoExc] CHAR(80) NULL, [ProTipPro] SMALLINT NULL, [ProIntTot] DECIMAL(8,2) NULL, [ProTipFor] SMALLINT NULL, [ProExcHor] SMALLINT NULL, PRIMARY KEY ([ProConPro]));
+CREATE TABLE [ProAsi] ([ProConPro] INT NOT NULL, [ProUsoExc] CHAR(80) NULL, [ProTipPro] SMALLINT NULL, [ProIntTot] DECIMAL(8,2) NULL, [ProTipFor] SMALLINT NULL, [ProExcHor] SMALLINT NULL, [ProNomPro] CHAR(60) NULL, PRIMARY KEY ([ProConPro]));
 CREATE TABLE [Escenario] ([EscConEsc] INT NOT NULL, [EscDisPon] SMALLINT NULL, [EscSedUbi] INT NULL, [EscCodIdi] INT NULL, [EscCapGrl] SMALLINT NULL, [EscTipEsc] CHAR(10) NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [TDisEsFi] ([EscConEsc] INT NOT NULL, [DFiDiaSem] SMALLINT NOT NULL, [DFiFhoIni] DATETIME NOT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([EscConEsc], [DFiDiaSem], [DFiFhoIni]));
 CREATE TABLE [DemandaCupo] ([DemCupSed] INT NOT NULL, [DemCupFra] INT NOT NULL, [DemCupFec] DATETIME NOT NULL, [DemCupMod] CHAR(12) NOT NULL, [DemCupEsc] INT NOT NULL, [DemCupDoc] INT NULL, [DemCupUsa] SMALLINT NULL, [DemCupTot] SMALLINT NULL, [DesCupEst] SMALLINT NULL, PRIMARY KEY ([DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc]));
@@ -49,7 +49,7 @@ CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [Per
 CREATE TABLE [AluPro] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPeriod] INT NOT NULL, [PerNomCom] CHAR(40) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod]));
 CREATE TABLE [AlVaNu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPerEva] SMALLINT NOT NULL, [EdAPerAca] INT NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]));
 CREATE TABLE [TMPPOBLA] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpNumDoc] CHAR(20) NOT NULL, [TmpNomCom] CHAR(60) NULL, [TmpEstEmp] CHAR(20) NULL, [TmpNomEmp] CHAR(60) NULL, [TmpUbiEmp] CHAR(50) NULL, [TmpFchRet] DATETIME NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpNumDoc]));
-CREATE TABLE [PerAPr] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAprUlF] DATETIME NULL, PRIMARY KEY ([PerAprCon], [PerAprAca]));
+CREATE TABLE [PerAPr] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAprUlF] DATETIME NULL, [PerAprCod] CHAR(20) NULL, [PerAdmCon] INT NULL, PRIMARY KEY ([PerAprCon], [PerAprAca]));
 CREATE TABLE [SemFra] ([SemFchDia] DATETIME NOT NULL, [SemCodSed] INT NOT NULL, [SemCodDia] SMALLINT NOT NULL, [SemCodFra] SMALLINT NOT NULL, [SemCodDoc] INT NOT NULL, [SemCodEst] SMALLINT NULL, [SemCodIdi] SMALLINT NULL, [SemFraBonEst] CHAR(1) NULL, PRIMARY KEY ([SemFchDia], [SemCodSed], [SemCodDia], [SemCodFra], [SemCodDoc]));
 CREATE TABLE [Convenio] ([PerConPer] INT NOT NULL, [MadModAdm] VARCHAR(20) NOT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([PerConPer], [MadModAdm]));
 
@@ -63,17 +63,60 @@ CREATE TABLE [RemPsi] ([RemPsiCod] CHAR(25) NOT NULL, [RemPsiDes] CHAR(40) NULL,
 CREATE TABLE [TP_PersonaSic] ([TipPsiCod] CHAR(4) NOT NULL, [TipPsiDes] CHAR(40) NULL, [TipPsiEst] SMALLINT NULL, PRIMARY KEY ([TipPsiCod]));
 
 -- pro709 (467): hours of a program package, taken and left
-CREATE TABLE [ProAca] ([PacCodPac] CHAR(8) NOT NULL, [PacNroHor] SMALLINT NULL, PRIMARY KEY ([PacCodPac]));
-CREATE TABLE [Pensum] ([PenConPer] INT NOT NULL, [PenCodPro] CHAR(8) NOT NULL, [PenCodMod] CHAR(12) NOT NULL, [PenCodAsi] INT NOT NULL, [PenTomFec] DATETIME NULL, PRIMARY KEY ([PenConPer], [PenCodPro], [PenCodMod], [PenCodAsi]));
+CREATE TABLE [ProAca] ([PacCodPac] CHAR(8) NOT NULL, [PacNroHor] SMALLINT NULL, [PacNomPac] CHAR(50) NULL, PRIMARY KEY ([PacCodPac]));
+CREATE TABLE [Pensum] ([PenConPer] INT NOT NULL, [PenCodPro] CHAR(8) NOT NULL, [PenCodMod] CHAR(12) NOT NULL, [PenCodAsi] INT NOT NULL, [PenTomFec] DATETIME NULL, [PenFecAsi] DATETIME NULL, [PenNotNum] DECIMAL(5,2) NULL, [PenAsiUsu] CHAR(20) NULL, [PenAsiCla] SMALLINT NULL, PRIMARY KEY ([PenConPer], [PenCodPro], [PenCodMod], [PenCodAsi]));
+
+-- parts 005, 018, 010
+CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpCodAlu] CHAR(15) NOT NULL, [TmpValor1] DECIMAL(18,0) NULL, [TmpValor2] DECIMAL(10,0) NULL, [TmpValorT] DECIMAL(14,2) NULL, [TmpConsec] INT NULL, [TmpCadMes] CHAR(200) NULL, [TmpCadMes2] CHAR(200) NULL, [TmpValor10] DECIMAL(10,2) NULL, [TmpValor11] DECIMAL(10,2) NULL, [Tmpcampo1] CHAR(30) NULL, [TmpNomAlu] CHAR(40) NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpCodAlu]));
+
+-- part 011
+CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
+CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, [FacPerCon] INT NULL, [FacNroCuo] SMALLINT NULL, [FacMesCob] SMALLINT NULL, [FacAnoCob] SMALLINT NULL, [FacFecImp] DATETIME NULL, [FacEstFac] SMALLINT NULL, [FecCodAlu] CHAR(15) NULL, [FacValCo2] DECIMAL(11,2) NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
+CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(35) NULL, PRIMARY KEY ([SerEcoCon]));
+
+-- part 018
+CREATE TABLE [MPGENE] ([MPgCodMPg] CHAR(10) NOT NULL, [MPgConMPg] INT NOT NULL, [MPgDesMPg] CHAR(50) NULL, PRIMARY KEY ([MPgCodMPg], [MPgConMPg]));
+
+-- parts 004, 015
+CREATE TABLE [AdmPer] ([AdmPerCon] INT NOT NULL, [AdmPerCor] SMALLINT NULL, [AdmPerPrg] SMALLINT NULL, [AdmPerPer] INT NULL, [AdmPerVlr] DECIMAL(18,0) NULL, [AdmPerSed] INT NULL, [AdmPerSer] INT NULL, [AdmPerPac] CHAR(8) NULL, [AdmFecCre] DATETIME NULL, [AdmPerTip] SMALLINT NULL, [AdmHorDoc] VARCHAR(40) NULL, [AdmDocPer] INT NULL, [AdmFecFin] DATETIME NULL, PRIMARY KEY ([AdmPerCon]));
+CREATE TABLE [AdmPerCon] ([AdmNroCor] INT NOT NULL, [AdmConse] INT NOT NULL, [AdmNroDoc] CHAR(15) NULL, PRIMARY KEY ([AdmNroCor], [AdmConse]));
+CREATE TABLE [TCobros] ([PerConPer] INT NOT NULL, [CobNroCuo] INT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [SerEcoCon] INT NOT NULL, [CobConCor] INT NOT NULL, [CobValCob] DECIMAL(15,2) NULL, [CobValAbo] DECIMAL(15,2) NULL, [CobFcUlPa] DATETIME NULL, [CobFacNro] BIGINT NULL, [CobFchVen] DATETIME NULL, [CobFchGen] DATETIME NULL, [CobUsuCod] CHAR(10) NULL, [CobFecExp] DATETIME NULL, [CobNivCob] CHAR(10) NULL, [CobEstado] CHAR(1) NULL, PRIMARY KEY ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor]));
+CREATE TABLE [Pagos] ([PerConPer] INT NOT NULL, [PagMesPag] SMALLINT NOT NULL, [PagAnoPag] SMALLINT NOT NULL, [SerEcoCon] INT NOT NULL, [PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(10) NOT NULL, [PagCuoNro] INT NOT NULL, [PagVlrAbo] DECIMAL(14,2) NULL, [PagConDes] INT NULL, PRIMARY KEY ([PerConPer], [PagMesPag], [PagAnoPag], [SerEcoCon], [PagNrDoCr], [PagTiDoCr], [PagCuoNro]));
+CREATE TABLE [DcoCru] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(10) NOT NULL, [DCrFchRec] DATETIME NULL, [DCrVlrEfe] DECIMAL(14,2) NULL, [DCrVlrChe] DECIMAL(14,2) NULL, [DCrVlrTCr] DECIMAL(14,2) NULL, [DCrVlrOtr] DECIMAL(14,2) NULL, [DCrCheNro] BIGINT NULL, [DcrSitPag] INT NULL, [DCrBanCod] CHAR(10) NULL, [DCrIdeGir] CHAR(30) NULL, [DCrObsDCr] VARCHAR(255) NULL, [DCrFchMov] DATETIME NULL, [DCrUsuCod] CHAR(10) NULL, [PerConPer] INT NULL, [DcrCodFam] CHAR(8) NULL, [DcrNomFam] VARCHAR(30) NULL, [DCrMtvCan] SMALLINT NULL, [DCrNomGir] VARCHAR(50) NULL, [DCrConCep] VARCHAR(60) NULL, [DCrCtaCon] BIGINT NULL, [DCrTelPag] BIGINT NULL, [DcrAnuDcr] SMALLINT NULL, [DcrTarNro] CHAR(19) NULL, [DcrAdjDoc] VARCHAR(256) NULL, [DcrCodSed] INT NULL, [DcrEnvSev] SMALLINT NULL, [DcrFchSev] DATETIME NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
+
+-- part 014
+-- apro402 (exports the pre-enrolments quoted between two dates to an .xlsx file).
+CREATE TABLE [Sistema_Smart] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(250) NULL, [SisPagCab] VARCHAR(250) NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [Admision] ([AdmConse] INT NOT NULL, [AdmConCot] INT NOT NULL, [AdmTipCon] SMALLINT NULL, [AdmFecCot] DATETIME NULL, [AdmVlrSem] INT NULL, [AdmValDes] INT NULL, [AdmProgra] CHAR(10) NULL, [AdmTipDes] INT NULL, [AdmEstCup] SMALLINT NULL, [AdmUsuari] VARCHAR(20) NULL, [AdmNroCuo] SMALLINT NULL, [AdmObs1] VARCHAR(MAX) NULL, [AdmVlrMat] INT NULL, [AdmConGra] INT NULL, [AdmHobAdm] VARCHAR(MAX) NULL, PRIMARY KEY ([AdmConse]));
+CREATE TABLE [Admisionesp] ([AdmConse] INT NOT NULL, [AdmTelAdm] BIGINT NULL, [AdmTelAd1] BIGINT NULL, [AdmPais] INT NULL, [AdmDepar] CHAR(2) NULL, [AdmCiuCod] CHAR(3) NULL, [AdmBarrio] CHAR(3) NULL, [AdmSede] INT NULL, [AdmSupNos] SMALLINT NULL, [AdmFecMat] DATETIME NULL, [AdmEmpAdm] INT NULL, [AdmNroDoc] CHAR(15) NULL, [AdmPriApe] VARCHAR(40) NULL, [AdmSegApe] VARCHAR(40) NULL, [AdmPriNom] VARCHAR(40) NULL, [AdmSegNom] VARCHAR(40) NULL, [AdmCorEle] VARCHAR(100) NULL, [AdmDirAdm] VARCHAR(100) NULL, [AdmResDoc] CHAR(15) NULL, [AdmResPAp] CHAR(20) NULL, [AdmResSAp] CHAR(20) NULL, [AdmResPNo] CHAR(20) NULL, [AdmResSNo] CHAR(20) NULL, [AdmResFNa] DATETIME NULL, [AdmResDir] VARCHAR(100) NULL, [AdmResCel] BIGINT NULL, [AdmResTel] BIGINT NULL, [AdmResCor] CHAR(15) NULL, PRIMARY KEY ([AdmConse]));
+CREATE TABLE [Programa] ([PacCodPac] CHAR(20) NOT NULL, [PacNomPac] VARCHAR(100) NOT NULL, [PacLanIdi] INT NULL, PRIMARY KEY ([PacCodPac]));
+CREATE TABLE [TipoDescuento] ([TipDecCon] INT NOT NULL, [TipDecDes] VARCHAR(100) NULL, PRIMARY KEY ([TipDecCon]));
+CREATE TABLE [PWUsuario] ([UsuCod] VARCHAR(20) NOT NULL, [UsuNombre] VARCHAR(100) NULL, PRIMARY KEY ([UsuCod]));
+CREATE TABLE [Paises] ([PaiConPai] INT NOT NULL, [PaiNomPai] VARCHAR(60) NULL, PRIMARY KEY ([PaiConPai]));
+CREATE TABLE [Departamento] ([DptoCod] CHAR(2) NOT NULL, [DptoNom] VARCHAR(60) NULL, PRIMARY KEY ([DptoCod]));
+CREATE TABLE [Ciudades] ([CiuCod] CHAR(3) NOT NULL, [DptoCod] CHAR(2) NOT NULL, [CiuNom] VARCHAR(60) NULL, PRIMARY KEY ([CiuCod], [DptoCod]));
+CREATE TABLE [Barrios1] ([BarCod] CHAR(3) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [DptoCod] CHAR(2) NOT NULL, [BarDes] VARCHAR(60) NULL, PRIMARY KEY ([BarCod], [CiuCod], [DptoCod]));
+CREATE TABLE [Regional] ([RegConReg] INT NOT NULL, [RegNomReg] VARCHAR(60) NULL, PRIMARY KEY ([RegConReg]));
+CREATE TABLE [smtmp_recibo_cupos] ([TmpNroPc] VARCHAR(40) NOT NULL, [TmpWrkSta] CHAR(8) NOT NULL, [TmpCarCod] CHAR(4) NOT NULL, [TmpDesCar] VARCHAR(100) NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpCarCod]));
+CREATE TABLE [USUPERFIL] ([USUCORUSU] CHAR(20) NOT NULL, [PerConPer] INT NOT NULL, [PerNumDoc] VARCHAR(20) NULL, PRIMARY KEY ([USUCORUSU], [PerConPer]));
+CREATE TABLE [SMPerfilComercial] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(10) NOT NULL, [OfiCodCom] CHAR(4) NULL, [PerNomCom] CHAR(20) NULL, PRIMARY KEY ([PerConPer], [EmpConEmp]));
+CREATE TABLE [SMOficios] ([OfiCodCom] CHAR(4) NOT NULL, [OfiNomOfi] CHAR(20) NULL, PRIMARY KEY ([OfiCodCom]));
+
+-- part 010
+CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, [SisConFam] SMALLINT NULL, [SisEntity] CHAR(20) NULL, [SisTem010] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [SAFPER] ([SafConPer] INT NOT NULL, [SafSerEco] INT NOT NULL, [SafValCon] DECIMAL(15,2) NULL, PRIMARY KEY ([SafConPer], [SafSerEco]));
+
+-- part 023
+-- comisiones (commissions screen): the commission of an economic service and charge level, with
+-- five charges (number, type, value); the service's name comes from SerEco
+-- (part 011's table, with the name column SerEcoNom added).
+CREATE TABLE [Comision] ([ComSerEco] INT NOT NULL, [ComCargoV] SMALLINT NOT NULL, [ComCa1Tip] SMALLINT NOT NULL, [ComCa1Val] DECIMAL(10,2) NOT NULL, [ComCargo2] SMALLINT NOT NULL, [ComCa2Tip] SMALLINT NOT NULL, [ComCa2Val] DECIMAL(10,2) NOT NULL, [ComCargo3] SMALLINT NOT NULL, [ComCa3Tip] SMALLINT NOT NULL, [ComCa3Val] DECIMAL(10,2) NOT NULL, [ComCargo4] SMALLINT NOT NULL, [ComCa4Tip] SMALLINT NOT NULL, [ComCa4Val] DECIMAL(10,2) NOT NULL, [ComCargo5] SMALLINT NOT NULL, [ComCa5Tip] SMALLINT NOT NULL, [ComCa5Val] DECIMAL(10,2) NOT NULL, PRIMARY KEY ([ComSerEco], [ComCargoV]));
 
 -- Part 020
 -- asondaavisor (asks the payment gateway about pending online payments) and pro550 (132, records
--- the outcome), with pcep201 (132) and pcep203 (021); Serial (107), Person and Alumno (012).
-CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisConFam] SMALLINT NULL, [SisEntity] CHAR(20) NULL, [SisTem010] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
+-- the outcome), with pcep201 (132) and pcep203 (021); Serial (107), Person and Alumno (012),
+-- TCobros, Pagos and DcoCru (004, 015) as they are; CONSIS (010) and TFacGen (011) with the
+-- columns these read and write added in place.
 CREATE TABLE [WePaRe] ([WebNroRes] INT NOT NULL, [WebEstPag] SMALLINT NULL, [WebForPag] SMALLINT NULL, [WebValTot] DECIMAL(12,2) NULL, [WebValPag] DECIMAL(12,0) NULL, [WebTIcket] DECIMAL(15,0) NULL, [WebClave] VARCHAR(MAX) NULL, [WebFecAct] DATETIME NULL, [WebBank] CHAR(40) NULL, [WebFecRes] DATETIME NULL, [WebHorDet] DATETIME NULL, [WebPagCod] CHAR(20) NULL, [WebDesNom] CHAR(60) NULL, [WebMedPag] INT NULL, PRIMARY KEY ([WebNroRes]));
 CREATE TABLE [WePaDe] ([WebNroCon] INT NOT NULL, [WebPerCon] INT NOT NULL, [WebNroCuo] INT NOT NULL, [WebMesCob] SMALLINT NOT NULL, [WebAnoCob] SMALLINT NOT NULL, [WebSerCon] INT NOT NULL, [WebValCob] DECIMAL(11,2) NULL, PRIMARY KEY ([WebNroCon], [WebPerCon], [WebNroCuo], [WebMesCob], [WebAnoCob], [WebSerCon]));
-CREATE TABLE [DcoCru] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [DCrFchRec] DATETIME NULL, [DCrVlrEfe] DECIMAL(14,2) NULL, [DCrVlrTCr] DECIMAL(14,2) NULL, [DCrVlrOtr] DECIMAL(14,2) NULL, [DCrCheNro] DECIMAL(15,0) NULL, [DcrSitPag] INT NULL, [DCrBanCod] CHAR(10) NULL, [DCrIdeGir] CHAR(20) NULL, [DCrObsDCr] VARCHAR(500) NULL, [DCrFchMov] DATETIME NULL, [DCrUsuCod] CHAR(20) NULL, [PerConPer] INT NULL, [DcrCodFam] CHAR(12) NULL, [DcrNomFam] CHAR(30) NULL, [DCrMtvCan] SMALLINT NULL, [DCrNomGir] CHAR(60) NULL, [DCrConCep] VARCHAR(500) NULL, [DCrCtaCon] DECIMAL(15,0) NULL, [DCrTelPag] DECIMAL(15,0) NULL, [DcrAnuDcr] SMALLINT NULL, [DcrCodSed] INT NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
-CREATE TABLE [TCobros] ([PerConPer] INT NOT NULL, [CobNroCuo] INT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [SerEcoCon] INT NOT NULL, [CobConCor] INT NOT NULL, [CobValCob] DECIMAL(11,2) NULL, [CobValAbo] DECIMAL(11,2) NULL, [CobFcUlPa] DATETIME NULL, [CobFacNro] DECIMAL(10,0) NULL, [CobFchGen] DATETIME NULL, PRIMARY KEY ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor]));
-CREATE TABLE [Pagos] ([PerConPer] INT NOT NULL, [PagMesPag] SMALLINT NOT NULL, [PagAnoPag] SMALLINT NOT NULL, [SerEcoCon] INT NOT NULL, [PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(2) NOT NULL, [PagCuoNro] INT NOT NULL, [PagVlrAbo] DECIMAL(11,2) NULL, PRIMARY KEY ([PerConPer], [PagMesPag], [PagAnoPag], [SerEcoCon], [PagNrDoCr], [PagTiDoCr], [PagCuoNro]));
-CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacPerCon] INT NULL, [FacNroCuo] SMALLINT NULL, [FacMesCob] SMALLINT NULL, [FacAnoCob] SMALLINT NULL, [FacValCob] DECIMAL(11,2) NULL, [FacFecImp] DATETIME NULL, [FacEstFac] SMALLINT NULL, [FecCodAlu] CHAR(15) NULL, [FacValCo2] DECIMAL(11,2) NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
 CREATE TABLE [FacRem] ([FacRemBro] INT NOT NULL, [FacRemSed] INT NOT NULL, [FacRemHor] DATETIME NULL, [FacRemPer] INT NULL, [FacRemUsu] CHAR(20) NULL, [FacRemEst] SMALLINT NULL, [FacRemFec] DATETIME NOT NULL, PRIMARY KEY ([FacRemBro], [FacRemSed]));

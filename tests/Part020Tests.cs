@@ -44,7 +44,7 @@ public class Part020Tests
 
 	static void Installment(int nro, int person, int cuota, int service, decimal value)
 	{
-		TestDb.Exec("INSERT INTO [WePaDe] VALUES (" + nro + ", " + person + ", " + cuota + ", 3, 2026, " + service + ", " + value + ")");
+		TestDb.Exec("INSERT INTO [WePaDe] ([WebNroCon], [WebPerCon], [WebNroCuo], [WebMesCob], [WebAnoCob], [WebSerCon], [WebValCob]) VALUES (" + nro + ", " + person + ", " + cuota + ", 3, 2026, " + service + ", " + value + ")");
 	}
 
 	static void Charge(int person, int cuota, int service, decimal charged, decimal paid)

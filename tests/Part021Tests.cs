@@ -37,7 +37,7 @@ public class Part021Tests
 		TestDb.Exec("INSERT INTO [WePaRe] ([WebNroRes], [WebEstPag], [WebForPag], [WebValTot], [WebValPag], [WebTIcket], [WebClave], [WebFecRes], [WebPagCod], [WebDesNom]) VALUES ("
 			+ nro + ", 2, 0, " + total + ", 0, 0, '', '" + SqlServerStandIn.DateText(DateTime.Today) + "', '" + payer + "', 'ANA PEREZ')");
 		for (int i = 0; i < installments.Length; i += 3)
-			TestDb.Exec("INSERT INTO [WePaDe] VALUES (" + nro + ", 5001, " + installments[i] + ", 3, 2026, " + installments[i + 1] + ", " + installments[i + 2] + ")");
+			TestDb.Exec("INSERT INTO [WePaDe] ([WebNroCon], [WebPerCon], [WebNroCuo], [WebMesCob], [WebAnoCob], [WebSerCon], [WebValCob]) VALUES (" + nro + ", 5001, " + installments[i] + ", 3, 2026, " + installments[i + 1] + ", " + installments[i + 2] + ")");
 	}
 
 	static void Pro550a(short estado, int nro, decimal valor, long ticket, string bank, string payment)

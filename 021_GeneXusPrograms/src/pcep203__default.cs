@@ -58,9 +58,9 @@ namespace GeneXus.Programs {
           new Object[] {"@PagAnoPag",SqlDbType.SmallInt,4,0} ,
           new Object[] {"@SerEcoCon",SqlDbType.Int,6,0} ,
           new Object[] {"@PagNrDoCr",SqlDbType.Int,8,0} ,
-          new Object[] {"@PagTiDoCr",SqlDbType.Char,2,0} ,
+          new Object[] {"@PagTiDoCr",SqlDbType.Char,10,0} ,
           new Object[] {"@PagCuoNro",SqlDbType.Int,6,0} ,
-          new Object[] {"@PagVlrAbo",SqlDbType.Decimal,11,2}
+          new Object[] {"@PagVlrAbo",SqlDbType.Decimal,14,2}
           } ;
           Object[] prmP00XT6 ;
           prmP00XT6 = new Object[] {
@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
           new Object[] {"@FacNroCuo",SqlDbType.SmallInt,4,0} ,
           new Object[] {"@FacMesCob",SqlDbType.SmallInt,2,0} ,
           new Object[] {"@FacAnoCob",SqlDbType.SmallInt,4,0} ,
-          new Object[] {"@FacValCob",SqlDbType.Decimal,11,2} ,
+          new Object[] {"@FacValCob",SqlDbType.Decimal,19,2} ,
           new Object[] {"@FacFecImp",SqlDbType.DateTime,8,0} ,
           new Object[] {"@FacEstFac",SqlDbType.SmallInt,1,0} ,
           new Object[] {"@FecCodAlu",SqlDbType.Char,15,0} ,
@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
           } ;
           Object[] prmP00XT8 ;
           prmP00XT8 = new Object[] {
-          new Object[] {"@AV20PagVlrAbo",SqlDbType.Decimal,11,2} ,
+          new Object[] {"@AV20PagVlrAbo",SqlDbType.Decimal,14,2} ,
           new Object[] {"@FacNroFac",SqlDbType.Int,8,0} ,
           new Object[] {"@FacCodSed",SqlDbType.Int,6,0} ,
           new Object[] {"@FacSerCon",SqlDbType.Int,6,0}
@@ -106,10 +106,10 @@ namespace GeneXus.Programs {
           new Object[] {"@CobAnoCob",SqlDbType.SmallInt,4,0} ,
           new Object[] {"@SerEcoCon",SqlDbType.Int,6,0} ,
           new Object[] {"@CobConCor",SqlDbType.Int,6,0} ,
-          new Object[] {"@CobValCob",SqlDbType.Decimal,11,2} ,
-          new Object[] {"@CobValAbo",SqlDbType.Decimal,11,2} ,
+          new Object[] {"@CobValCob",SqlDbType.Decimal,15,2} ,
+          new Object[] {"@CobValAbo",SqlDbType.Decimal,15,2} ,
           new Object[] {"@CobFcUlPa",SqlDbType.DateTime,8,0} ,
-          new Object[] {"@CobFacNro",SqlDbType.Decimal,10,0} ,
+          new Object[] {"@CobFacNro",SqlDbType.BigInt,10,0} ,
           new Object[] {"@CobFchGen",SqlDbType.DateTime,8,0}
           } ;
           Object[] prmP00XT11 ;
@@ -123,8 +123,8 @@ namespace GeneXus.Programs {
           } ;
           Object[] prmP00XT12 ;
           prmP00XT12 = new Object[] {
-          new Object[] {"@CobValAbo",SqlDbType.Decimal,11,2} ,
-          new Object[] {"@CobValCob",SqlDbType.Decimal,11,2} ,
+          new Object[] {"@CobValAbo",SqlDbType.Decimal,15,2} ,
+          new Object[] {"@CobValCob",SqlDbType.Decimal,15,2} ,
           new Object[] {"@CobFcUlPa",SqlDbType.DateTime,8,0} ,
           new Object[] {"@PerConPer",SqlDbType.Int,6,0} ,
           new Object[] {"@CobNroCuo",SqlDbType.Int,6,0} ,
@@ -376,7 +376,7 @@ namespace GeneXus.Programs {
                 }
                 if ( (bool)parms[12] )
                 {
-                   stmt.setNull( 10 , SqlDbType.Decimal );
+                   stmt.setNull( 10 , SqlDbType.BigInt );
                 }
                 else
                 {

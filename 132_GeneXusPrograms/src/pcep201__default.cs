@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
             } ;
             Object[] prmP00XS3 ;
             prmP00XS3 = new Object[] {
-            new Object[] {"@CobValAbo",SqlDbType.Decimal,11,2} ,
+            new Object[] {"@CobValAbo",SqlDbType.Decimal,15,2} ,
             new Object[] {"@CobFcUlPa",SqlDbType.DateTime,8,0} ,
             new Object[] {"@PerConPer",SqlDbType.Int,6,0} ,
             new Object[] {"@CobNroCuo",SqlDbType.Int,6,0} ,
@@ -42,9 +42,9 @@ namespace GeneXus.Programs {
             new Object[] {"@PagAnoPag",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@SerEcoCon",SqlDbType.Int,6,0} ,
             new Object[] {"@PagNrDoCr",SqlDbType.Int,8,0} ,
-            new Object[] {"@PagTiDoCr",SqlDbType.Char,2,0} ,
+            new Object[] {"@PagTiDoCr",SqlDbType.Char,10,0} ,
             new Object[] {"@PagCuoNro",SqlDbType.Int,6,0} ,
-            new Object[] {"@PagVlrAbo",SqlDbType.Decimal,11,2}
+            new Object[] {"@PagVlrAbo",SqlDbType.Decimal,14,2}
             } ;
             def = new CursorDef[] {
                 new CursorDef("P00XS2", "SELECT [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [PerConPer], [CobValAbo], [CobValCob], [CobFcUlPa], [CobConCor] FROM [TCobros] WITH (UPDLOCK) WHERE [PerConPer] = @AV8PerConPer and [CobNroCuo] = @AV9PagCuoNro and [CobMesCob] = @AV10PagMesPag and [CobAnoCob] = @AV11PagAnoPag and [SerEcoCon] = @AV12SerEcoCon ORDER BY [PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00XS2,1, GxCacheFrequency.OFF ,true,false )

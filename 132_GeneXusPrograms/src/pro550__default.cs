@@ -107,26 +107,26 @@ namespace GeneXus.Programs {
           Object[] prmP00XR15 ;
           prmP00XR15 = new Object[] {
           new Object[] {"@DCrNroDCr",SqlDbType.Int,8,0} ,
-          new Object[] {"@DCrTipDCr",SqlDbType.Char,2,0} ,
+          new Object[] {"@DCrTipDCr",SqlDbType.Char,10,0} ,
           new Object[] {"@DCrFchRec",SqlDbType.DateTime,8,5} ,
           new Object[] {"@DCrVlrEfe",SqlDbType.Decimal,14,2} ,
           new Object[] {"@DCrVlrTCr",SqlDbType.Decimal,14,2} ,
           new Object[] {"@DCrVlrOtr",SqlDbType.Decimal,14,2} ,
-          new Object[] {"@DCrCheNro",SqlDbType.Decimal,15,0} ,
+          new Object[] {"@DCrCheNro",SqlDbType.BigInt,15,0} ,
           new Object[] {"@DcrSitPag",SqlDbType.Int,3,0} ,
           new Object[] {"@DCrBanCod",SqlDbType.Char,10,0} ,
-          new Object[] {"@DCrIdeGir",SqlDbType.Char,20,0} ,
-          new Object[] {"@DCrObsDCr",SqlDbType.VarChar,500,0} ,
+          new Object[] {"@DCrIdeGir",SqlDbType.Char,30,0} ,
+          new Object[] {"@DCrObsDCr",SqlDbType.VarChar,255,0} ,
           new Object[] {"@DCrFchMov",SqlDbType.DateTime,8,5} ,
-          new Object[] {"@DCrUsuCod",SqlDbType.Char,20,0} ,
+          new Object[] {"@DCrUsuCod",SqlDbType.Char,10,0} ,
           new Object[] {"@PerConPer",SqlDbType.Int,6,0} ,
-          new Object[] {"@DcrCodFam",SqlDbType.Char,12,0} ,
-          new Object[] {"@DcrNomFam",SqlDbType.Char,30,0} ,
+          new Object[] {"@DcrCodFam",SqlDbType.Char,8,0} ,
+          new Object[] {"@DcrNomFam",SqlDbType.VarChar,30,0} ,
           new Object[] {"@DCrMtvCan",SqlDbType.SmallInt,3,0} ,
-          new Object[] {"@DCrNomGir",SqlDbType.Char,60,0} ,
-          new Object[] {"@DCrConCep",SqlDbType.VarChar,500,0} ,
-          new Object[] {"@DCrCtaCon",SqlDbType.Decimal,15,0} ,
-          new Object[] {"@DCrTelPag",SqlDbType.Decimal,15,0} ,
+          new Object[] {"@DCrNomGir",SqlDbType.VarChar,50,0} ,
+          new Object[] {"@DCrConCep",SqlDbType.VarChar,60,0} ,
+          new Object[] {"@DCrCtaCon",SqlDbType.BigInt,15,0} ,
+          new Object[] {"@DCrTelPag",SqlDbType.BigInt,15,0} ,
           new Object[] {"@DcrAnuDcr",SqlDbType.SmallInt,3,0} ,
           new Object[] {"@DcrCodSed",SqlDbType.Int,6,0}
           } ;
@@ -358,7 +358,7 @@ namespace GeneXus.Programs {
                 }
                 if ( (bool)parms[10] )
                 {
-                   stmt.setNull( 7 , SqlDbType.Decimal );
+                   stmt.setNull( 7 , SqlDbType.BigInt );
                 }
                 else
                 {
@@ -462,7 +462,7 @@ namespace GeneXus.Programs {
                 }
                 if ( (bool)parms[36] )
                 {
-                   stmt.setNull( 20 , SqlDbType.Decimal );
+                   stmt.setNull( 20 , SqlDbType.BigInt );
                 }
                 else
                 {
@@ -470,7 +470,7 @@ namespace GeneXus.Programs {
                 }
                 if ( (bool)parms[38] )
                 {
-                   stmt.setNull( 21 , SqlDbType.Decimal );
+                   stmt.setNull( 21 , SqlDbType.BigInt );
                 }
                 else
                 {
