@@ -88,7 +88,7 @@ CREATE TABLE [DcoCru] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(10) NOT NULL, 
 -- part 014
 -- apro402 (exports the pre-enrolments quoted between two dates to an .xlsx file).
 CREATE TABLE [Sistema_Smart] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(250) NULL, [SisPagCab] VARCHAR(250) NULL, PRIMARY KEY ([SisCodSis]));
-CREATE TABLE [Admision] ([AdmConse] INT NOT NULL, [AdmConCot] INT NOT NULL, [AdmTipCon] SMALLINT NULL, [AdmFecCot] DATETIME NULL, [AdmVlrSem] INT NULL, [AdmValDes] INT NULL, [AdmProgra] CHAR(10) NULL, [AdmTipDes] INT NULL, [AdmEstCup] SMALLINT NULL, [AdmUsuari] VARCHAR(20) NULL, [AdmNroCuo] SMALLINT NULL, [AdmObs1] VARCHAR(MAX) NULL, [AdmVlrMat] INT NULL, [AdmConGra] INT NULL, [AdmHobAdm] VARCHAR(MAX) NULL, PRIMARY KEY ([AdmConse]));
+CREATE TABLE [Admision] ([AdmConse] INT NOT NULL, [AdmConCot] INT NOT NULL, [AdmTipCon] SMALLINT NULL, [AdmFecCot] DATETIME NULL, [AdmVlrSem] INT NULL, [AdmValDes] INT NULL, [AdmProgra] CHAR(10) NULL, [AdmTipDes] INT NULL, [AdmEstCup] SMALLINT NULL, [AdmUsuari] VARCHAR(20) NULL, [AdmNroCuo] SMALLINT NULL, [AdmObs1] VARCHAR(MAX) NULL, [AdmVlrMat] INT NULL, [AdmConGra] INT NULL, [AdmHobAdm] VARCHAR(MAX) NULL, [AdmUsuCot] CHAR(20) NULL, PRIMARY KEY ([AdmConse]));
 CREATE TABLE [Admisionesp] ([AdmConse] INT NOT NULL, [AdmTelAdm] BIGINT NULL, [AdmTelAd1] BIGINT NULL, [AdmPais] INT NULL, [AdmDepar] CHAR(2) NULL, [AdmCiuCod] CHAR(3) NULL, [AdmBarrio] CHAR(3) NULL, [AdmSede] INT NULL, [AdmSupNos] SMALLINT NULL, [AdmFecMat] DATETIME NULL, [AdmEmpAdm] INT NULL, [AdmNroDoc] CHAR(15) NULL, [AdmPriApe] VARCHAR(40) NULL, [AdmSegApe] VARCHAR(40) NULL, [AdmPriNom] VARCHAR(40) NULL, [AdmSegNom] VARCHAR(40) NULL, [AdmCorEle] VARCHAR(100) NULL, [AdmDirAdm] VARCHAR(100) NULL, [AdmResDoc] CHAR(15) NULL, [AdmResPAp] CHAR(20) NULL, [AdmResSAp] CHAR(20) NULL, [AdmResPNo] CHAR(20) NULL, [AdmResSNo] CHAR(20) NULL, [AdmResFNa] DATETIME NULL, [AdmResDir] VARCHAR(100) NULL, [AdmResCel] BIGINT NULL, [AdmResTel] BIGINT NULL, [AdmResCor] CHAR(15) NULL, PRIMARY KEY ([AdmConse]));
 CREATE TABLE [Programa] ([PacCodPac] CHAR(20) NOT NULL, [PacNomPac] VARCHAR(100) NOT NULL, [PacLanIdi] INT NULL, PRIMARY KEY ([PacCodPac]));
 CREATE TABLE [TipoDescuento] ([TipDecCon] INT NOT NULL, [TipDecDes] VARCHAR(100) NULL, PRIMARY KEY ([TipDecCon]));
@@ -112,11 +112,18 @@ CREATE TABLE [SAFPER] ([SafConPer] INT NOT NULL, [SafSerEco] INT NOT NULL, [SafV
 -- five charges (number, type, value); the service's name comes from SerEco
 -- (part 011's table, with the name column SerEcoNom added).
 CREATE TABLE [Comision] ([ComSerEco] INT NOT NULL, [ComCargoV] SMALLINT NOT NULL, [ComCa1Tip] SMALLINT NOT NULL, [ComCa1Val] DECIMAL(10,2) NOT NULL, [ComCargo2] SMALLINT NOT NULL, [ComCa2Tip] SMALLINT NOT NULL, [ComCa2Val] DECIMAL(10,2) NOT NULL, [ComCargo3] SMALLINT NOT NULL, [ComCa3Tip] SMALLINT NOT NULL, [ComCa3Val] DECIMAL(10,2) NOT NULL, [ComCargo4] SMALLINT NOT NULL, [ComCa4Tip] SMALLINT NOT NULL, [ComCa4Val] DECIMAL(10,2) NOT NULL, [ComCargo5] SMALLINT NOT NULL, [ComCa5Tip] SMALLINT NOT NULL, [ComCa5Val] DECIMAL(10,2) NOT NULL, PRIMARY KEY ([ComSerEco], [ComCargoV]));
+
 -- part 002
 -- aalp009 (invoices of a date range to Excel); it also reads CONSIS, Alumno, Person,
 -- RegInst, PerAPr, ProAca, SerEco and TCobros.
 CREATE TABLE [FacRem] ([FacRemBro] INT NOT NULL, [FacRemSed] INT NOT NULL, [FacRemPer] INT NULL, [FacRemEst] SMALLINT NULL, [FacRemFec] DATETIME NOT NULL, [FacRemHor] DATETIME NULL, [FacRemUsu] CHAR(20) NULL, PRIMARY KEY ([FacRemBro], [FacRemSed]));
 CREATE TABLE [RefCob] ([RefConCob] INT NOT NULL, [RefCobFch] DATETIME NOT NULL, [RefConPer] INT NOT NULL, [RefNroCuo] INT NOT NULL, [RefMesCob] SMALLINT NOT NULL, [RefAnoCob] SMALLINT NOT NULL, [RefEcoCon] INT NOT NULL, [RefConCor] INT NOT NULL, [RefValCob] DECIMAL(15,2) NULL, [RefFacNro] DECIMAL(10,0) NULL, [RefNivCob] CHAR(10) NULL, [RefValDes] DECIMAL(15,2) NULL, PRIMARY KEY ([RefConCob], [RefCobFch], [RefConPer], [RefNroCuo], [RefMesCob], [RefAnoCob], [RefEcoCon], [RefConCor]));
+
+-- part 003
+-- aalp031 (received payments report); it also reads CONSIS (part 010), Person, Alumno, RegInst,
+-- PerAPr, Usuari, SerEco, MPGENE, DcoCru, Pagos and TCobros (part 004), Admision, Admisionesp,
+-- USUPERFIL, SMPerfilComercial and SMOficios (part 014).
+CREATE TABLE [Pagossaf] ([SafTiDoCr] CHAR(2) NOT NULL, [SafNrDoCr] INT NOT NULL, [SerEcoCon] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([SafTiDoCr], [SafNrDoCr], [SerEcoCon]));
 
 -- Part 020
 -- asondaavisor (asks the payment gateway about pending online payments) and pro550 (132, records
