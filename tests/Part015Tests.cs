@@ -15,7 +15,7 @@ public class Part015Tests
 		TestDb.Fresh();
 		string dir = Path.Combine(Path.GetTempPath(), "asist-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(dir);
-		TestDb.Exec("INSERT INTO [CONSIS] VALUES (1, '" + dir + "', 'http://127.0.0.1/docs')");
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisUrlDoc], [SisPagCab]) VALUES (1, '" + dir + "', 'http://127.0.0.1/docs')");
 		TestDb.Exec("INSERT INTO [AdmPer] ([AdmPerCon], [AdmPerPac], [AdmPerPer], [AdmDocPer]) VALUES (10, 'ING01', 7, 20)");
 		TestDb.Exec("INSERT INTO [ProAca] ([PacCodPac], [PacNomPac]) VALUES ('ING01', 'Inglés')");
 		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (7, 'Acme', '900')");
