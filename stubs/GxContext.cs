@@ -48,6 +48,12 @@ namespace GeneXus.Application
 		void Redirect(string url);
 		void WriteHtmlText(string text);
 		void WriteHtmlTextNl(string text);
+		void SendWebValue(string text);
+		void CloseHtmlHeader();
+		void skipLines(int lines);
+		string GetBuildNumber(int buildNumber);
+		string BuildHTMLColor(int color);
+		string convertURL(string url);
 		void AddJavascriptSource(string file, string query, bool userDefined, bool isInlined);
 		GxAjaxContext httpAjaxContext { get; }
 		string getJSONResponse();
@@ -261,6 +267,33 @@ namespace GeneXus.Application
 
 		public void WriteHtmlText(string text) { Output.Write(text); }
 		public void WriteHtmlTextNl(string text) { Output.WriteLine(text); }
+
+		/// <summary>A value written as text of the page (HTML-encoded).</summary>
+		public void SendWebValue(string text) { Output.Write(HttpUtility.HtmlEncode(text ?? "")); }
+
+		/// <summary>Closes the head of a screen that draws it itself. Such a screen starts its body
+		/// transparent for the generator's client script to show; plain forms have no such script,
+		/// so the head ends with a style that shows the body.</summary>
+		public void CloseHtmlHeader()
+		{
+			WriteHtmlTextNl("<style>body{opacity:1 !important;-moz-opacity:1 !important}</style>");
+			WriteHtmlTextNl("</head>");
+		}
+
+		public void skipLines(int lines)
+		{
+			for (int i = 0; i < lines; i++)
+				Output.WriteLine();
+		}
+
+		/// <summary>The build number the scripts' links carry, so a new build is loaded afresh.</summary>
+		public string GetBuildNumber(int buildNumber) { return buildNumber.ToString(System.Globalization.CultureInfo.InvariantCulture); }
+
+		/// <summary>A color given as 0xRRGGBB, as CSS writes it.</summary>
+		public string BuildHTMLColor(int color) { return "#" + (color & 0xFFFFFF).ToString("X6"); }
+
+		/// <summary>A URL of the site: relative ones stay relative to the screen's folder.</summary>
+		public string convertURL(string url) { return url ?? ""; }
 	}
 
 	/// <summary>The runtime's message texts, in the program's language (Spanish). %1, %2 ... stand
@@ -273,14 +306,19 @@ namespace GeneXus.Application
 			{"GXM_noinsert", "El registro no se pudo agregar"},
 			{"GXM_badnum", "El número no es válido"},
 			{"GXM_faildate", "%1: la fecha no es válida"},
+			{"GXM_baddatetime", "%1: la fecha y hora no es válida"},
 			{"GXM_confdelete", "Confirme que desea eliminar los datos"},
-			{"GXM_del", "Se eliminó %1"},
+			{"GXM_del", "Eliminación no válida, existe información relacionada en %1"},
 			{"GXM_getbeforedlt", "Primero consulte el registro que desea eliminar"},
 			{"GXM_getbeforeupd", "Primero consulte el registro que desea modificar"},
+			{"GXM_keynfound", "No existe un registro con esa clave"},
 			{"GXM_lock", "%1 está en uso por otro usuario"},
 			{"GXM_mustconfirm", "Confirme los datos"},
+			{"GXM_norectobrow", "No hay más registros"},
 			{"GXM_recdeleted", "Otro usuario eliminó el registro"},
 			{"GXM_sucadded", "Los datos se agregaron"},
+			{"GXM_sucdeleted", "Los datos se eliminaron"},
+			{"GXM_sucupdated", "Los datos se actualizaron"},
 			{"GXM_unexp", "Ocurrió un error inesperado"},
 			{"GXM_waschg", "Otro usuario modificó %1"},
 		};

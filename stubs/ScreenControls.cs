@@ -96,7 +96,8 @@ namespace GeneXus.Http
 				+ (enabled == 0 ? " readonly" : "") + (visible == 0 ? " style=\"display:none\"" : "") + ">" + HttpUtility.HtmlEncode(value ?? "") + "</textarea>");
 		}
 
-		/// <summary>An image; an image with an event is a button that posts the event.</summary>
+		/// <summary>An image; an image with an event is a button that posts the event (a disabled
+		/// one posts nothing).</summary>
 		public static void gx_bitmap(IGxContext context, string ctrlName, string url, string link, string linkTarget, string alt, string theme, int visible, int enabled, string title, string tooltip, int borderWidth, int autoResize, int width, string widthUnit, int height, string heightUnit, int verticalSpace, int horizontalSpace, int eventType, string jsonclick, string evt, string style, string cssClass, string roClass, string columnClass, string columnHeaderClass, string jsEvent, string tags, string ajaxEvent, string dataAttributes, int visibleOnGrid, bool isBackground, bool isSvg, string srcSet, string helpPage)
 		{
 			if (visible == 0)
@@ -104,7 +105,7 @@ namespace GeneXus.Http
 			string img = string.IsNullOrEmpty(url) ? HttpUtility.HtmlEncode(tooltip ?? "") : "<img src=\"" + Attr(url) + "\" alt=\"" + Attr(tooltip) + "\"/>";
 			string evtName = EventOf(evt);
 			if (evtName.Length > 0)
-				context.WriteHtmlText("<button type=\"submit\" id=\"" + Attr(ctrlName) + "\" name=\"_EventName\" value=\"" + Attr(evtName) + "\" class=\"" + Attr(cssClass) + "\" title=\"" + Attr(tooltip) + "\">" + img + "</button>");
+				context.WriteHtmlText("<button type=\"submit\" id=\"" + Attr(ctrlName) + "\" name=\"_EventName\" value=\"" + Attr(evtName) + "\" class=\"" + Attr(cssClass) + "\" title=\"" + Attr(tooltip) + "\"" + (enabled == 0 ? " disabled" : "") + ">" + img + "</button>");
 			else
 				context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + img + "</span>");
 		}

@@ -187,7 +187,9 @@ namespace GeneXus.Utils
 			string date = "", time = "";
 			if (dateLength > 0)
 				date = d.Date == DateTime.MinValue ? EmptyDate(dateSep, dateLength == 8 ? 2 : 4) : DatePart(d, Order(dateFormat), dateSep, dateLength == 8 ? 2 : 4);
-			if (timeLength > 0)
+			if (timeLength > 0 && dateLength > 0 && d == DateTime.MinValue)
+				time = timeLength >= 8 ? "  " + timeSep + "  " + timeSep + "  " : timeLength >= 5 ? "  " + timeSep + "  " : "  ";
+			else if (timeLength > 0)
 			{
 				time = d.Hour.ToString("00");
 				if (timeLength >= 5)
@@ -199,7 +201,7 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>Reads a date and an optional time; false when the text is no date. A blank
-		/// text is the empty date.</summary>
+		/// text is the empty date (the empty date and time is written with a blank time).</summary>
 		static bool TryRead(string s, int format, out DateTime value)
 		{
 			value = DateTime.MinValue;
@@ -239,6 +241,24 @@ namespace GeneXus.Utils
 		{
 			DateTime d;
 			return TryRead(s, format, out d) ? d : DateTime.MinValue;
+		}
+
+		/// <summary>A date and time in the program's own order (day, month, year).</summary>
+		public DateTime CToT(string s) { return CToT(s, 2); }
+
+		/// <summary>1 when the text is a date and time (or blank), 0 when it is not.</summary>
+		public int VCDateTime(string s, int format, int timeFormat)
+		{
+			DateTime d;
+			return TryRead(s, format, out d) ? 1 : 0;
+		}
+
+		public DateTime YMDHMSToT(int year, int month, int day, int hour, int minute, int second)
+		{
+			DateTime d = YMDToD(year, month, day);
+			if (d == DateTime.MinValue || hour < 0 || hour > 23 || minute < 0 || minute > 59 || second < 0 || second > 59)
+				return DateTime.MinValue;
+			return d.Add(new TimeSpan(hour, minute, second));
 		}
 
 		/// <summary>1 when the text is a date (or blank), 0 when it is not.</summary>

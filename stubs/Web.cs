@@ -236,7 +236,7 @@ namespace GeneXus.Encryption
 					return Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(cipher, 0, cipher.Length));
 				}
 			}
-			catch (Exception e) when (e is FormatException || e is CryptographicException)
+			catch (Exception e) when (e is FormatException || e is CryptographicException || e is ArgumentException)
 			{
 				return "";
 			}

@@ -48,7 +48,8 @@ namespace GeneXus.Http
 		public virtual string AjaxOnSessionTimeout() { return ""; }
 
 		/// <summary>A posted value ("" when it was not posted); a value changed with
-		/// ChangePostValue is read as changed.</summary>
+		/// ChangePostValue is read as changed. A field posted more than once (a screen's empty
+		/// hidden "_EventName" and the button pressed) reads as the last value given.</summary>
 		protected string cgiGet(string name)
 		{
 			string v;
@@ -56,7 +57,13 @@ namespace GeneXus.Http
 				return v;
 			if (context.HttpContext == null)
 				return "";
-			return context.HttpContext.Request.Form[name] ?? "";
+			string[] values = context.HttpContext.Request.Form.GetValues(name);
+			if (values == null)
+				return "";
+			for (int i = values.Length - 1; i > 0; i--)
+				if (values[i].Length > 0)
+					return values[i];
+			return values[0] ?? "";
 		}
 
 		protected void ChangePostValue(string name, string value) { postOverrides[name] = value ?? ""; }
@@ -116,6 +123,8 @@ namespace GeneXus.Http
 
 		protected void AddThemeStyleSheetFile(string prefix, string file, string query) { AddStyleSheetFile(file, query, false); }
 
+		protected void AddStyleSheetFile(string file, string query) { AddStyleSheetFile(file, query, false); }
+
 		/// <summary>A style sheet of the site, when the web folder holds it.</summary>
 		protected void AddStyleSheetFile(string file, string query, bool isGxThemeHidden)
 		{
@@ -158,8 +167,9 @@ namespace GeneXus.Http
 			GxWebStd.gx_hidden_field(context, "GXState", state.ToJSonString());
 		}
 
-		/// <summary>The document's head and the opening of the body.</summary>
-		public void RenderHtmlHeaders()
+		/// <summary>The document's head and the opening of the body; a screen that draws its own head
+		/// (title, styles, body tag) writes only the head's opening here.</summary>
+		public virtual void RenderHtmlHeaders()
 		{
 			GXWebForm form = GetForm();
 			context.WriteHtmlTextNl("<!DOCTYPE html>");
@@ -175,7 +185,7 @@ namespace GeneXus.Http
 		}
 
 		/// <summary>The form that posts back to the screen's own link.</summary>
-		public void RenderHtmlOpenForm()
+		public virtual void RenderHtmlOpenForm()
 		{
 			context.WriteHtmlTextNl("<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\"" + HttpUtility.HtmlAttributeEncode(GetSelfLink()) + "\">");
 		}
@@ -188,6 +198,10 @@ namespace GeneXus.Http
 		protected GXDataArea dataArea;
 
 		public void setDataArea(GXDataArea dataArea, bool isSpa) { this.dataArea = dataArea; }
+
+		/// <summary>The master page's own style sheets, written in the head of a screen that draws
+		/// its head itself; this frame has none of its own.</summary>
+		public virtual void master_styles() { }
 
 		public override void webExecute()
 		{
@@ -227,6 +241,20 @@ namespace GeneXus.Http
 			context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value ?? "") + "\"/>");
 		}
 
+		/// <summary>The opening of the document and its head, with the page's meta items (and
+		/// http-equiv items); the screen writes the rest of the head and closes it.</summary>
+		public static void gx_html_headers(IGxContext context, int noCache, string contentType, string charset, GXMeta meta, GXMeta metaEquiv, bool isRtl)
+		{
+			context.WriteHtmlTextNl("<!DOCTYPE html>");
+			context.WriteHtmlTextNl("<html" + (isRtl ? " dir=\"rtl\"" : "") + "><head><meta charset=\"utf-8\"/>");
+			if (meta != null)
+				foreach (var m in meta.Items)
+					context.WriteHtmlTextNl("<meta name=\"" + HttpUtility.HtmlAttributeEncode(m.Key) + "\" content=\"" + HttpUtility.HtmlAttributeEncode(m.Value) + "\"/>");
+			if (metaEquiv != null)
+				foreach (var m in metaEquiv.Items)
+					context.WriteHtmlTextNl("<meta http-equiv=\"" + HttpUtility.HtmlAttributeEncode(m.Key) + "\" content=\"" + HttpUtility.HtmlAttributeEncode(m.Value) + "\"/>");
+		}
+
 		public static void ClassAttribute(IGxContext context, string cssClass)
 		{
 			if (!string.IsNullOrEmpty(cssClass))
@@ -253,11 +281,13 @@ namespace GeneXus.WebControls
 		public GXWebForm()
 		{
 			Meta = new GXMeta();
+			Metaequiv = new GXMeta();
 			Jscriptsrc = new GxStringCollection();
 			Caption = Class = Headerrawhtml = Internalname = Background = "";
 		}
 
 		public GXMeta Meta { get; private set; }
+		public GXMeta Metaequiv { get; private set; }
 		public GxStringCollection Jscriptsrc { get; private set; }
 		public string Caption { get; set; }
 		public string Class { get; set; }

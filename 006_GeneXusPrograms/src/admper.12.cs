@@ -24,6 +24,7 @@ using GeneXus.Resources;
 using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
    public partial class admper : GXDataArea , System.Web.SessionState.IRequiresSessionState

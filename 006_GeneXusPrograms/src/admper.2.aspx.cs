@@ -8,6 +8,7 @@ using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Web.Security;
 using System.Diagnostics;
 using System.Web;

@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.DataAccess;
 using GeneXus.Encryption;
+using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Resources;
 namespace GeneXus.Programs

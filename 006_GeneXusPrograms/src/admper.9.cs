@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
 		{
 		}
 
-		protected override void define_styles( )
+		protected void define_styles( )
 		{
          AddStyleSheetFile("calendar-system.css", "");
          // The theme sheet is named after the current theme, e.g. theme "GeneXusX" loads
@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		protected override void include_jscripts( )
+		protected void include_jscripts( )
 		{
 			// The message file uses the shared cache token while the screen's own script uses a
 			// fixed token, so the two are refreshed independently.
@@ -63,7 +63,7 @@ namespace GeneXus.Programs {
 		/// Maps each control to the element id used in the page and by the client script; renaming
 		/// one here without changing the client side breaks lookups for that control.
 		/// </summary>
-		protected override void init_default_properties( )
+		protected void init_default_properties( )
 		{
 			imgBtn_first_Internalname = "BTN_FIRST";
 			imgBtn_first_separator_Internalname = "BTN_FIRST_SEPARATOR";
