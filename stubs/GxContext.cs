@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Web;
@@ -40,6 +41,8 @@ namespace GeneXus.Application
 		string GetRemoteAddress();
 		IGxSession GetSession();
 		string GetPhysicalPath();
+		short FileExists(string fileName);
+		short DeleteFile(string fileName);
 		string GetRequestMethod();
 		string GetRequestQueryString();
 		bool isAjaxRequest();
@@ -48,12 +51,6 @@ namespace GeneXus.Application
 		void Redirect(string url);
 		void WriteHtmlText(string text);
 		void WriteHtmlTextNl(string text);
-		void SendWebValue(string text);
-		void CloseHtmlHeader();
-		void skipLines(int lines);
-		string GetBuildNumber(int buildNumber);
-		string BuildHTMLColor(int color);
-		string convertURL(string url);
 		void AddJavascriptSource(string file, string query, bool userDefined, bool isInlined);
 		GxAjaxContext httpAjaxContext { get; }
 		string getJSONResponse();
@@ -64,6 +61,12 @@ namespace GeneXus.Application
 		bool ExposeMetadata();
 		int GetButtonType();
 		string GetImageSrcSet(string url);
+		void SendWebValue(string value);
+		void skipLines(int lines);
+		void CloseHtmlHeader();
+		string GetBuildNumber(int buildNumber);
+		string BuildHTMLColor(int color);
+		string convertURL(string url);
 	}
 
 	/// <summary>The answer to an Ajax request: the values the server assigned, as JSON.</summary>
@@ -174,6 +177,31 @@ namespace GeneXus.Application
 			return HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory;
 		}
 
+		/// <summary>1 when the file is there, else 0. The path's '\' separators are this machine's.</summary>
+		public short FileExists(string fileName)
+		{
+			return (short)(File.Exists(LocalPath(fileName)) ? 1 : 0);
+		}
+
+		/// <summary>Deletes the file: 0 when done, 1 when it could not be deleted.</summary>
+		public short DeleteFile(string fileName)
+		{
+			try
+			{
+				File.Delete(LocalPath(fileName));
+				return 0;
+			}
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
+			{
+				return 1;
+			}
+		}
+
+		static string LocalPath(string fileName)
+		{
+			return (fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar);
+		}
+
 		public string GetRequestMethod() { return HttpContext == null ? "" : HttpContext.Request.HttpMethod; }
 
 		/// <summary>The query string as it came, without its leading "?".</summary>
@@ -268,17 +296,8 @@ namespace GeneXus.Application
 		public void WriteHtmlText(string text) { Output.Write(text); }
 		public void WriteHtmlTextNl(string text) { Output.WriteLine(text); }
 
-		/// <summary>A value written as text of the page (HTML-encoded).</summary>
-		public void SendWebValue(string text) { Output.Write(HttpUtility.HtmlEncode(text ?? "")); }
-
-		/// <summary>Closes the head of a screen that draws it itself. Such a screen starts its body
-		/// transparent for the generator's client script to show; plain forms have no such script,
-		/// so the head ends with a style that shows the body.</summary>
-		public void CloseHtmlHeader()
-		{
-			WriteHtmlTextNl("<style>body{opacity:1 !important;-moz-opacity:1 !important}</style>");
-			WriteHtmlTextNl("</head>");
-		}
+		/// <summary>A value shown in the page, HTML-encoded.</summary>
+		public void SendWebValue(string value) { Output.Write(HttpUtility.HtmlEncode(value ?? "")); }
 
 		public void skipLines(int lines)
 		{
@@ -286,13 +305,22 @@ namespace GeneXus.Application
 				Output.WriteLine();
 		}
 
-		/// <summary>The build number the scripts' links carry, so a new build is loaded afresh.</summary>
-		public string GetBuildNumber(int buildNumber) { return buildNumber.ToString(System.Globalization.CultureInfo.InvariantCulture); }
+		/// <summary>Ends the document's head. The screens start their body transparent for the
+		/// runtime's page scripts to reveal; a plain form has no such scripts, so the head shows
+		/// the body from the start.</summary>
+		public void CloseHtmlHeader()
+		{
+			WriteHtmlTextNl("<style>body{-moz-opacity:1 !important;opacity:1 !important}</style>");
+			WriteHtmlTextNl("</head>");
+		}
 
-		/// <summary>A color given as 0xRRGGBB, as CSS writes it.</summary>
-		public string BuildHTMLColor(int color) { return "#" + (color & 0xFFFFFF).ToString("X6"); }
+		/// <summary>The build number that the scripts' links carry, so a new build is loaded anew.</summary>
+		public string GetBuildNumber(int buildNumber) { return buildNumber.ToString(CultureInfo.InvariantCulture); }
 
-		/// <summary>A URL of the site: relative ones stay relative to the screen's folder.</summary>
+		/// <summary>A color (0xRRGGBB) as HTML writes it: "#RRGGBB".</summary>
+		public string BuildHTMLColor(int color) { return "#" + (color & 0xFFFFFF).ToString("X6", CultureInfo.InvariantCulture); }
+
+		/// <summary>A link of the site as the page gives it: relative to the page's folder.</summary>
 		public string convertURL(string url) { return url ?? ""; }
 	}
 
@@ -311,14 +339,14 @@ namespace GeneXus.Application
 			{"GXM_del", "Eliminación no válida, existe información relacionada en %1"},
 			{"GXM_getbeforedlt", "Primero consulte el registro que desea eliminar"},
 			{"GXM_getbeforeupd", "Primero consulte el registro que desea modificar"},
-			{"GXM_keynfound", "No existe un registro con esa clave"},
+			{"GXM_keynfound", "No existe el registro"},
 			{"GXM_lock", "%1 está en uso por otro usuario"},
 			{"GXM_mustconfirm", "Confirme los datos"},
-			{"GXM_norectobrow", "No hay más registros"},
+			{"GXM_norectobrow", "No hay registros para recorrer"},
 			{"GXM_recdeleted", "Otro usuario eliminó el registro"},
 			{"GXM_sucadded", "Los datos se agregaron"},
 			{"GXM_sucdeleted", "Los datos se eliminaron"},
-			{"GXM_sucupdated", "Los datos se actualizaron"},
+			{"GXM_sucupdated", "Los datos se modificaron"},
 			{"GXM_unexp", "Ocurrió un error inesperado"},
 			{"GXM_waschg", "Otro usuario modificó %1"},
 		};

@@ -97,7 +97,7 @@ namespace GeneXus.Http
 		}
 
 		/// <summary>An image; an image with an event is a button that posts the event (a disabled
-		/// one posts nothing).</summary>
+		/// one does not).</summary>
 		public static void gx_bitmap(IGxContext context, string ctrlName, string url, string link, string linkTarget, string alt, string theme, int visible, int enabled, string title, string tooltip, int borderWidth, int autoResize, int width, string widthUnit, int height, string heightUnit, int verticalSpace, int horizontalSpace, int eventType, string jsonclick, string evt, string style, string cssClass, string roClass, string columnClass, string columnHeaderClass, string jsEvent, string tags, string ajaxEvent, string dataAttributes, int visibleOnGrid, bool isBackground, bool isSvg, string srcSet, string helpPage)
 		{
 			if (visible == 0)

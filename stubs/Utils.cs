@@ -76,6 +76,25 @@ namespace GeneXus.Utils
 			return s.IndexOf(what, start - 1, StringComparison.Ordinal) + 1;
 		}
 
+		/// <summary>The 1-based position of the last what that starts at or before start (-1: from
+		/// the end), 0 when it is not there.</summary>
+		public static int StringSearchRev(string s, string what, int start)
+		{
+			s = s ?? "";
+			if (start < 0 || start > s.Length)
+				start = s.Length;
+			if (start < 1 || string.IsNullOrEmpty(what))
+				return 0;
+			return s.LastIndexOf(what, start - 1, StringComparison.Ordinal) + 1;
+		}
+
+		/// <summary>Every from in s replaced by to.</summary>
+		public static string StringReplace(string s, string from, string to)
+		{
+			s = s ?? "";
+			return string.IsNullOrEmpty(from) ? s : s.Replace(from, to ?? "");
+		}
+
 		/// <summary>A number in a field of length characters with decimals places, right-aligned;
 		/// asterisks when it does not fit.</summary>
 		public static string Str(decimal value, int length, int decimals)
@@ -126,6 +145,12 @@ namespace GeneXus.Utils
 			decimal d;
 			return decimal.TryParse(b.ToString(), NumberStyles.Number, CultureInfo.InvariantCulture, out d) ? d : 0;
 		}
+
+		/// <summary>The integer part; the callers pass it already cut to a whole number.</summary>
+		public static long Int(long value) { return value; }
+
+		/// <summary>Rounded to the given decimals, halves away from zero.</summary>
+		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
 	}
 
 	public class DateTimeUtil
@@ -351,6 +376,13 @@ namespace GeneXus.Utils
 		}
 
 		public static void SaveToEventLog(string source, Exception e) { Log(source + ": " + e); }
+
+		/// <summary>The workstation: the client's address in a web request, else this machine's name.</summary>
+		public static string WrkSt(IGxContext context)
+		{
+			string address = context.GetRemoteAddress();
+			return address != "" ? address : Environment.MachineName;
+		}
 		public static void WriteLog(string text) { Log(text); }
 		public static void WriteLogError(string text) { Log("error: " + text); }
 		public static void WriteLogInfo(string text) { Log(text); }

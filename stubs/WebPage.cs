@@ -48,8 +48,8 @@ namespace GeneXus.Http
 		public virtual string AjaxOnSessionTimeout() { return ""; }
 
 		/// <summary>A posted value ("" when it was not posted); a value changed with
-		/// ChangePostValue is read as changed. A field posted more than once (a screen's empty
-		/// hidden "_EventName" and the button pressed) reads as the last value given.</summary>
+		/// ChangePostValue is read as changed. A name posted more than once (a page's empty
+		/// "_EventName" field and the button pressed) reads as its last value that is not empty.</summary>
 		protected string cgiGet(string name)
 		{
 			string v;
@@ -63,7 +63,7 @@ namespace GeneXus.Http
 			for (int i = values.Length - 1; i > 0; i--)
 				if (values[i].Length > 0)
 					return values[i];
-			return values[0] ?? "";
+			return values[0];
 		}
 
 		protected void ChangePostValue(string name, string value) { postOverrides[name] = value ?? ""; }
@@ -167,8 +167,7 @@ namespace GeneXus.Http
 			GxWebStd.gx_hidden_field(context, "GXState", state.ToJSonString());
 		}
 
-		/// <summary>The document's head and the opening of the body; a screen that draws its own head
-		/// (title, styles, body tag) writes only the head's opening here.</summary>
+		/// <summary>The document's head and the opening of the body.</summary>
 		public virtual void RenderHtmlHeaders()
 		{
 			GXWebForm form = GetForm();
@@ -199,8 +198,7 @@ namespace GeneXus.Http
 
 		public void setDataArea(GXDataArea dataArea, bool isSpa) { this.dataArea = dataArea; }
 
-		/// <summary>The master page's own style sheets, written in the head of a screen that draws
-		/// its head itself; this frame has none of its own.</summary>
+		/// <summary>The master page's own style sheets, written into the screen's head.</summary>
 		public virtual void master_styles() { }
 
 		public override void webExecute()
@@ -241,18 +239,17 @@ namespace GeneXus.Http
 			context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value ?? "") + "\"/>");
 		}
 
-		/// <summary>The opening of the document and its head, with the page's meta items (and
-		/// http-equiv items); the screen writes the rest of the head and closes it.</summary>
-		public static void gx_html_headers(IGxContext context, int noCache, string contentType, string charset, GXMeta meta, GXMeta metaEquiv, bool isRtl)
+		/// <summary>The start of a document and of its head, with the page's meta tags; the screen
+		/// writes the rest of the head and closes it.</summary>
+		public static void gx_html_headers(IGxContext context, int nocache, string contentType, string charset, GXMeta meta, GXMeta metaequiv, bool isSpa)
 		{
+			set_html_headers(context, nocache, contentType, charset);
 			context.WriteHtmlTextNl("<!DOCTYPE html>");
-			context.WriteHtmlTextNl("<html" + (isRtl ? " dir=\"rtl\"" : "") + "><head><meta charset=\"utf-8\"/>");
-			if (meta != null)
-				foreach (var m in meta.Items)
-					context.WriteHtmlTextNl("<meta name=\"" + HttpUtility.HtmlAttributeEncode(m.Key) + "\" content=\"" + HttpUtility.HtmlAttributeEncode(m.Value) + "\"/>");
-			if (metaEquiv != null)
-				foreach (var m in metaEquiv.Items)
-					context.WriteHtmlTextNl("<meta http-equiv=\"" + HttpUtility.HtmlAttributeEncode(m.Key) + "\" content=\"" + HttpUtility.HtmlAttributeEncode(m.Value) + "\"/>");
+			context.WriteHtmlTextNl("<html><head><meta charset=\"utf-8\"/>");
+			foreach (var m in meta.Items)
+				context.WriteHtmlTextNl("<meta name=\"" + HttpUtility.HtmlAttributeEncode(m.Key) + "\" content=\"" + HttpUtility.HtmlAttributeEncode(m.Value) + "\"/>");
+			foreach (var m in metaequiv.Items)
+				context.WriteHtmlTextNl("<meta http-equiv=\"" + HttpUtility.HtmlAttributeEncode(m.Key) + "\" content=\"" + HttpUtility.HtmlAttributeEncode(m.Value) + "\"/>");
 		}
 
 		public static void ClassAttribute(IGxContext context, string cssClass)
@@ -287,6 +284,7 @@ namespace GeneXus.WebControls
 		}
 
 		public GXMeta Meta { get; private set; }
+		/// <summary>The page's http-equiv meta tags.</summary>
 		public GXMeta Metaequiv { get; private set; }
 		public GxStringCollection Jscriptsrc { get; private set; }
 		public string Caption { get; set; }

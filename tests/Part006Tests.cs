@@ -131,7 +131,7 @@ public class Part006Tests
 		Assert.Equal("1500000,50", f["ADMPERVLR"]);
 		Assert.Equal("ANA PEREZ", f["ADMPERNOM"]);
 		WebRequest r = Post(page, session, "EENTER.", new Dictionary<string, string> { { "ADMPERVLR", "1750000" }, { "ADMPERPER", "9" }, { "ADMFECFIN", "30/11/2024" } });
-		Assert.Contains("Los datos se actualizaron", Text(r));
+		Assert.Contains("Los datos se modificaron", Text(r));
 		Assert.Equal("LUIS GOMEZ", Form(r.Body)["ADMPERNOM"]);
 		Assert.Equal(1750000m, Convert.ToDecimal(TestDb.Scalar("SELECT [AdmPerVlr] FROM [AdmPer] WHERE [AdmPerCon] = 5")));
 		Assert.Equal(9L, Convert.ToInt64(TestDb.Scalar("SELECT [AdmPerPer] FROM [AdmPer] WHERE [AdmPerCon] = 5")));

@@ -68,13 +68,13 @@ public class Part012Tests
 		// The levels after the first that end in '/' are the slot's modules: B, not C.
 		Slot("A/B/C");
 		string today = D(Now.Date);
-		TestDb.Exec("INSERT INTO [ProAsi] VALUES (10, '', 3)");
-		TestDb.Exec("INSERT INTO [ProAsi] VALUES (20, '5', 4)");
+		TestDb.Exec("INSERT INTO [ProAsi] ([ProConPro], [ProUsoExc], [ProTipPro]) VALUES (10, '', 3)");
+		TestDb.Exec("INSERT INTO [ProAsi] ([ProConPro], [ProUsoExc], [ProTipPro]) VALUES (20, '5', 4)");
 		int[][] students = { new[] { 1001, 10, 'B' }, new[] { 1002, 10, 'B' }, new[] { 1003, 10, 'B' }, new[] { 1004, 10, 'C' }, new[] { 2001, 20, 'X' }, new[] { 2002, 20, 'X' } };
 		foreach (int[] s in students)
 		{
 			TestDb.Exec("INSERT INTO [AsigCla] ([AscConPer], [AscFecCla], [AscConPro], [AscCodSed], [AscConNro], [AscCodMod], [AscTipCla], [AscGruAsi], [AscCodPro], [AscOrdAsi]) VALUES (" + s[0] + ", " + today + ", " + s[1] + ", 1, 7, '" + (char)s[2] + "', 0, '', 'P" + s[0] + "', " + (s[0] % 10) + ")");
-			TestDb.Exec("INSERT INTO [Alumno] VALUES ('A" + s[0] + "', " + s[0] + ", 1)");
+			TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluSedAlu]) VALUES ('A" + s[0] + "', " + s[0] + ", 1)");
 		}
 		TestDb.Exec("INSERT INTO [DemandaCupo] VALUES (1, 7, " + today + ", 'B', 50, 900, 2, 20, NULL)");
 		TestDb.Exec("INSERT INTO [DemandaCupo] VALUES (1, 7, " + today + ", 'C', 52, 902, 5, 20, NULL)");
