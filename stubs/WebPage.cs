@@ -123,6 +123,8 @@ namespace GeneXus.Http
 
 		protected void AddThemeStyleSheetFile(string prefix, string file, string query) { AddStyleSheetFile(file, query, false); }
 
+		protected void AddStyleSheetFile(string file, string query) { AddStyleSheetFile(file, query, false); }
+
 		/// <summary>A style sheet of the site, when the web folder holds it.</summary>
 		protected void AddStyleSheetFile(string file, string query, bool isGxThemeHidden)
 		{
