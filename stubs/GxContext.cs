@@ -40,6 +40,8 @@ namespace GeneXus.Application
 		string GetRemoteAddress();
 		IGxSession GetSession();
 		string GetPhysicalPath();
+		short FileExists(string fileName);
+		short DeleteFile(string fileName);
 		string GetRequestMethod();
 		string GetRequestQueryString();
 		bool isAjaxRequest();
@@ -166,6 +168,40 @@ namespace GeneXus.Application
 		public string GetPhysicalPath()
 		{
 			return HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory;
+		}
+
+		/// <summary>A file's path with this machine's separators for the '\\' ones, as the Excel
+		/// documents take it.</summary>
+		static string LocalPath(string fileName)
+		{
+			return (fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar);
+		}
+
+		/// <summary>1 when the file is there, 0 when not.</summary>
+		public short FileExists(string fileName)
+		{
+			return (short)(fileName != null && fileName.Trim().Length > 0 && File.Exists(LocalPath(fileName)) ? 1 : 0);
+		}
+
+		/// <summary>0 when the file was deleted, 1 when it could not be (or was not there).</summary>
+		public short DeleteFile(string fileName)
+		{
+			string f = LocalPath(fileName);
+			if (!File.Exists(f))
+				return 1;
+			try
+			{
+				File.Delete(f);
+				return 0;
+			}
+			catch (IOException)
+			{
+				return 1;
+			}
+			catch (UnauthorizedAccessException)
+			{
+				return 1;
+			}
 		}
 
 		public string GetRequestMethod() { return HttpContext == null ? "" : HttpContext.Request.HttpMethod; }

@@ -76,6 +76,27 @@ namespace GeneXus.Utils
 			return s.IndexOf(what, start - 1, StringComparison.Ordinal) + 1;
 		}
 
+		/// <summary>The 1-based position of the last what that starts at or before start (-1: from
+		/// the end), 0 when it is not there.</summary>
+		public static int StringSearchRev(string s, string what, int start)
+		{
+			s = s ?? "";
+			if (string.IsNullOrEmpty(what) || s.Length == 0)
+				return 0;
+			if (start < 0 || start > s.Length)
+				start = s.Length;
+			if (start < 1)
+				return 0;
+			return s.LastIndexOf(what, start - 1, StringComparison.Ordinal) + 1;
+		}
+
+		/// <summary>Every what in s replaced by with.</summary>
+		public static string StringReplace(string s, string what, string with)
+		{
+			s = s ?? "";
+			return string.IsNullOrEmpty(what) ? s : s.Replace(what, with ?? "");
+		}
+
 		/// <summary>A number in a field of length characters with decimals places, right-aligned;
 		/// asterisks when it does not fit.</summary>
 		public static string Str(decimal value, int length, int decimals)
@@ -334,6 +355,14 @@ namespace GeneXus.Utils
 		}
 
 		public static void SaveToEventLog(string source, Exception e) { Log(source + ": " + e); }
+
+		/// <summary>Pauses the running program for the given seconds; 0 when done.</summary>
+		public static int Sleep(int seconds)
+		{
+			if (seconds > 0)
+				System.Threading.Thread.Sleep(seconds * 1000);
+			return 0;
+		}
 		public static void WriteLog(string text) { Log(text); }
 		public static void WriteLogError(string text) { Log("error: " + text); }
 		public static void WriteLogInfo(string text) { Log(text); }

@@ -153,7 +153,7 @@ namespace GeneXus.Programs {
 			// Opens a batch entry for the requesting user before any sheet work starts, and gets
 			// its id back in AV64ProBatCon. The same id is passed back with the download link at
 			// the end, so the two calls must receive the same user code.
-			new pro338(context ).execute( AV65usucod,  AV63Texto1, out  AV64ProBatCon,  2) ;
+			new pro338a(context ).execute( AV65usucod,  AV63Texto1, out  AV64ProBatCon,  2) ;
 			// FileExists returns 1 when the file is already there. It is deleted first so Open
 			// starts a new workbook under the reused name.
 			AV26res = context.FileExists( AV20file);
@@ -740,7 +740,7 @@ namespace GeneXus.Programs {
 			// backslash inside the base read from SisPagCab goes too. In the example above the
 			// result is the base, then "/ExportadorContratosCP42.xlsx".
 			AV66ProBatUrl = StringUtil.StringReplace( AV66ProBatUrl, "\\", "");
-			// Attaches the finished link to the batch entry whose id pro338 returned before the
+			// Attaches the finished link to the batch entry whose id pro338a returned before the
 			// sheet was written. This call must stay after Save and Close so the entry only points
 			// at a file that has been written out.
 			new pro339(context ).execute(  AV65usucod,  AV64ProBatCon,  AV66ProBatUrl) ;
