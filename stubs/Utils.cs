@@ -363,6 +363,7 @@ namespace GeneXus.Utils
 				System.Threading.Thread.Sleep(seconds * 1000);
 			return 0;
 		}
+
 		public static void WriteLog(string text) { Log(text); }
 		public static void WriteLogError(string text) { Log("error: " + text); }
 		public static void WriteLogInfo(string text) { Log(text); }
