@@ -150,6 +150,9 @@ namespace GeneXus.Utils
 
 		/// <summary>The integer part; the callers pass it already cut to a whole number.</summary>
 		public static long Int(long value) { return value; }
+
+		/// <summary>Rounded to the given decimals, halves away from zero.</summary>
+		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
 	}
 
 	public class DateTimeUtil
@@ -362,6 +365,13 @@ namespace GeneXus.Utils
 			if (seconds > 0)
 				System.Threading.Thread.Sleep(seconds * 1000);
 			return 0;
+		}
+
+		/// <summary>The workstation: the client's address in a web request, else this machine's name.</summary>
+		public static string WrkSt(IGxContext context)
+		{
+			string address = context.GetRemoteAddress();
+			return address != "" ? address : Environment.MachineName;
 		}
 
 		public static void WriteLog(string text) { Log(text); }
