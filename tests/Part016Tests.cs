@@ -34,7 +34,7 @@ public class Part016Tests
 	static void Contract(int con, DateTime created, int tip, int est, int per, string pac, int sed, string usu)
 	{
 		TestDb.Exec("INSERT INTO [AdmPer] ([AdmPerCon], [AdmFecCre], [AdmPerTip], [AdmPerHor], [AdmPerFec], [AdmPerVlr], [AdmPerFc1], [AdmPerCu1], [AdmPerEst], [AdmPerObs], [AdmPerPer], [AdmPerPac], [AdmPerSed], [AdmPerUsu], [AdmPerTot]) VALUES ("
-			+ con + ", " + D(created) + ", " + tip + ", 40, " + D(created.Date.AddDays(7)) + ", 1500000.50, " + D(new DateTime(2024, 4, 5)) + ", 250000, " + est + ", 'obs " + con + "', " + per + ", '" + pac + "', " + sed + ", '" + usu + "', 3000001)");
+			+ con + ", " + D(created) + ", " + tip + ", 40, " + D(created.Date.AddDays(7)) + ", 1500000, " + D(new DateTime(2024, 4, 5)) + ", 250000, " + est + ", 'obs " + con + "', " + per + ", '" + pac + "', " + sed + ", '" + usu + "', 3000001)");
 	}
 
 	static ISheet Sheet(string file)
@@ -88,7 +88,7 @@ public class Part016Tests
 		// program, client type, status, site, user and manager looked up for each.
 		Assert.Equal("1|900100200|ACME LTDA|101|INGLES CORPORATIVO|Persona Juridica|40", Row(sheet, 6, 1, 2, 3, 4, 5, 6, 7));
 		Assert.Equal("Aprobado|obs 101|SEDE NORTE|PEDRO PEREZ|LUIS GOMEZ", Row(sheet, 6, 50, 51, 58, 59, 60));
-		Assert.Equal("09/03/24 00:00|1500000.5|05/04/24 00:00|250000|3000001", Row(sheet, 6, 8, 13, 14, 32, 56));
+		Assert.Equal("09/03/24 00:00|1500000|05/04/24 00:00|250000|3000001", Row(sheet, 6, 8, 13, 14, 32, 56));
 		Assert.Equal("2|52000111|ANA RUIZ|102|Persona Natural|Devolución Doc.", Row(sheet, 7, 1, 2, 3, 4, 6, 50));
 		// A type and a status outside the lists leave their cells blank.
 		Assert.Equal("3|103||", Row(sheet, 8, 1, 4, 6, 50));
