@@ -170,38 +170,29 @@ namespace GeneXus.Application
 			return HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory;
 		}
 
-		/// <summary>A file's path with this machine's separators for the '\\' ones, as the Excel
-		/// documents take it.</summary>
+		/// <summary>1 when the file is there, else 0. The path's '\' separators are this machine's.</summary>
+		public short FileExists(string fileName)
+		{
+			return (short)(File.Exists(LocalPath(fileName)) ? 1 : 0);
+		}
+
+		/// <summary>Deletes the file: 0 when done, 1 when it could not be deleted.</summary>
+		public short DeleteFile(string fileName)
+		{
+			try
+			{
+				File.Delete(LocalPath(fileName));
+				return 0;
+			}
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
+			{
+				return 1;
+			}
+		}
+
 		static string LocalPath(string fileName)
 		{
 			return (fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar);
-		}
-
-		/// <summary>1 when the file is there, 0 when not.</summary>
-		public short FileExists(string fileName)
-		{
-			return (short)(fileName != null && fileName.Trim().Length > 0 && File.Exists(LocalPath(fileName)) ? 1 : 0);
-		}
-
-		/// <summary>0 when the file was deleted, 1 when it could not be (or was not there).</summary>
-		public short DeleteFile(string fileName)
-		{
-			string f = LocalPath(fileName);
-			if (!File.Exists(f))
-				return 1;
-			try
-			{
-				File.Delete(f);
-				return 0;
-			}
-			catch (IOException)
-			{
-				return 1;
-			}
-			catch (UnauthorizedAccessException)
-			{
-				return 1;
-			}
 		}
 
 		public string GetRequestMethod() { return HttpContext == null ? "" : HttpContext.Request.HttpMethod; }

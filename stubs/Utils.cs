@@ -81,20 +81,18 @@ namespace GeneXus.Utils
 		public static int StringSearchRev(string s, string what, int start)
 		{
 			s = s ?? "";
-			if (string.IsNullOrEmpty(what) || s.Length == 0)
-				return 0;
 			if (start < 0 || start > s.Length)
 				start = s.Length;
-			if (start < 1)
+			if (start < 1 || string.IsNullOrEmpty(what))
 				return 0;
 			return s.LastIndexOf(what, start - 1, StringComparison.Ordinal) + 1;
 		}
 
-		/// <summary>Every what in s replaced by with.</summary>
-		public static string StringReplace(string s, string what, string with)
+		/// <summary>Every from in s replaced by to.</summary>
+		public static string StringReplace(string s, string from, string to)
 		{
 			s = s ?? "";
-			return string.IsNullOrEmpty(what) ? s : s.Replace(what, with ?? "");
+			return string.IsNullOrEmpty(from) ? s : s.Replace(from, to ?? "");
 		}
 
 		/// <summary>A number in a field of length characters with decimals places, right-aligned;
@@ -373,7 +371,6 @@ namespace GeneXus.Utils
 			string address = context.GetRemoteAddress();
 			return address != "" ? address : Environment.MachineName;
 		}
-
 		public static void WriteLog(string text) { Log(text); }
 		public static void WriteLogError(string text) { Log("error: " + text); }
 		public static void WriteLogInfo(string text) { Log(text); }
