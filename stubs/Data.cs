@@ -430,6 +430,7 @@ namespace GeneXus.Data.NTier
 		void execute(int cursor);
 		void execute(int cursor, Object[] parms);
 		void readNext(int cursor);
+		void next(int cursor);
 		int getStatus(int cursor);
 		void close(int cursor);
 	}
@@ -472,6 +473,9 @@ namespace GeneXus.Data.NTier
 			if (c.Fetch())
 				helper.getResults(cursor, c, buffers[cursor]);
 		}
+
+		/// <summary>Moves to the next row, as readNext.</summary>
+		public void next(int cursor) { readNext(cursor); }
 
 		public int getStatus(int cursor) { return At(cursor).Status; }
 

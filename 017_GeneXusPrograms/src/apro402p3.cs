@@ -337,7 +337,7 @@ namespace GeneXus.Programs {
 			AV63Texto1 = "Exportador de Contratos Corportativos";
 			// Registers the job for the user. AV64ProBatCon is passed to pro339 at the end,
 			// together with the download link.
-			new pro338(context ).execute(  AV65usucod,  AV63Texto1, out  AV64ProBatCon,  2) ;
+			new pro338a(context ).execute(  AV65usucod,  AV63Texto1, out  AV64ProBatCon,  2) ;
 			// Any earlier file at this path is removed, so the workbook starts empty rather than
 			// from a previous export with the same name.
 			AV26res = context.FileExists( AV20file);
