@@ -74,7 +74,7 @@ public class Part012Tests
 		foreach (int[] s in students)
 		{
 			TestDb.Exec("INSERT INTO [AsigCla] ([AscConPer], [AscFecCla], [AscConPro], [AscCodSed], [AscConNro], [AscCodMod], [AscTipCla], [AscGruAsi], [AscCodPro], [AscOrdAsi]) VALUES (" + s[0] + ", " + today + ", " + s[1] + ", 1, 7, '" + (char)s[2] + "', 0, '', 'P" + s[0] + "', " + (s[0] % 10) + ")");
-			TestDb.Exec("INSERT INTO [Alumno] VALUES ('A" + s[0] + "', " + s[0] + ", 1)");
+			TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluSedAlu]) VALUES ('A" + s[0] + "', " + s[0] + ", 1)");
 		}
 		TestDb.Exec("INSERT INTO [DemandaCupo] VALUES (1, 7, " + today + ", 'B', 50, 900, 2, 20, NULL)");
 		TestDb.Exec("INSERT INTO [DemandaCupo] VALUES (1, 7, " + today + ", 'C', 52, 902, 5, 20, NULL)");

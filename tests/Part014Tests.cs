@@ -31,7 +31,7 @@ public class Part014Tests
 
 	static void Admission(int conse, int conCot, int month, int day, short estCup, string usuari, int conGra, bool detail)
 	{
-		TestDb.Exec("INSERT INTO [Admision] VALUES (" + conse + ", " + conCot + ", 1, " + D(2024, month, day) + ", 1200000, 200000, 'ING-A1', 3, " + estCup + ", '" + usuari + "', 6, 'Feria', 300000, " + conGra + ", 'Marta Diaz')");
+		TestDb.Exec("INSERT INTO [Admision] ([AdmConse], [AdmConCot], [AdmTipCon], [AdmFecCot], [AdmVlrSem], [AdmValDes], [AdmProgra], [AdmTipDes], [AdmEstCup], [AdmUsuari], [AdmNroCuo], [AdmObs1], [AdmVlrMat], [AdmConGra], [AdmHobAdm]) VALUES (" + conse + ", " + conCot + ", 1, " + D(2024, month, day) + ", 1200000, 200000, 'ING-A1', 3, " + estCup + ", '" + usuari + "', 6, 'Feria', 300000, " + conGra + ", 'Marta Diaz')");
 		if (detail)
 			TestDb.Exec("INSERT INTO [Admisionesp] VALUES (" + conse + ", 3001234567, 6017654321, 57, '11', '001', '010', 4, 4, " + D(2024, 4, 1) + ", 900, 'CC" + conse + "', 'Lopez', 'Mora', 'Ana', 'Maria', 'ana@correo.co', 'Calle 1', '52" + conse + "', 'Lopez', 'Paz', 'Jorge', '', " + D(1970, 5, 20) + ", 'Calle 1', 3109998877, 6011112233, 'jl@correo.co')");
 	}

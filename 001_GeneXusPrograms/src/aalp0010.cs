@@ -129,7 +129,7 @@ namespace GeneXus.Programs
 			AV137Texto1 = "Relacion Estudiantes";
 			// The AV138ProBatCon returned here is passed to pro339 together with the finished
 			// file's URL. Both calls use the same user code.
-			new pro338(context ).execute(  AV64usucod,  AV137Texto1, out  AV138ProBatCon,  1) ;
+			new pro338a(context ).execute(  AV64usucod,  AV137Texto1, out  AV138ProBatCon,  1) ;
 			// Any earlier file at this path is deleted before Open, so its rows cannot remain
 			// under the new header.
 			AV11res = context.FileExists( AV99file);
