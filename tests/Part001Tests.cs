@@ -10,7 +10,7 @@ using Xunit;
 /// <summary>Part 001: aalp0010, the procedure that lists the programs approved (PerAPr) between two
 /// dates, of one branch or of all, with their student, account holder, hours (pro709), account
 /// executive and seller, to RelacionEstudiantes&lt;n&gt;.xlsx in the documents folder of
-/// Sistema_Smart; its run registered in PROBATCH (pro338a) and closed with the file's link (pro339).
+/// CONSIS; its run registered in PROBATCH (pro338a) and closed with the file's link (pro339).
 /// Nothing in the build calls it: it runs through execute.</summary>
 public class Part001Tests
 {
@@ -20,15 +20,15 @@ public class Part001Tests
 
 	static string D(int year, int month, int day) { return "'" + SqlServerStandIn.DateText(new DateTime(year, month, day)) + "'"; }
 
-	/// <summary>A fresh database whose Sistema_Smart row names a new folder for the documents.</summary>
+	/// <summary>A fresh database whose CONSIS row names a new folder for the documents.</summary>
 	static string Fresh()
 	{
 		TestDb.Fresh();
 		string dir = Path.Combine(Path.GetTempPath(), "docs-001-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(dir);
-		TestDb.Exec("INSERT INTO [Sistema_Smart] VALUES (1, '" + dir + "', 'http://127.0.0.1:9001/docs')");
-		TestDb.Exec("INSERT INTO [Regional] VALUES (4, 'Sede Norte')");
-		TestDb.Exec("INSERT INTO [Regional] VALUES (5, 'Sede Sur')");
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisUrlDoc], [SisPagCab]) VALUES (1, '" + dir + "', 'http://127.0.0.1:9001/docs')");
+		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (4, 'Sede Norte')");
+		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (5, 'Sede Sur')");
 		TestDb.Exec("INSERT INTO [DocIdentidad] VALUES (1, 'Cedula')");
 		TestDb.Exec("INSERT INTO [Usuari] ([UsuCod], [UsuNombre]) VALUES ('EJEC1', 'Laura Gomez')");
 		TestDb.Exec("INSERT INTO [Usuari] ([UsuCod], [UsuNombre]) VALUES ('VENDE1', 'Pedro Ruiz')");
@@ -57,9 +57,9 @@ public class Part001Tests
 		Approved(100, "ING-A1", "CT-001", 4, month, day, 10);
 		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobUsuCod], [CobNivCob]) VALUES (100, 1, 3, 2024, 7, 1, 'EJEC1', 'ING-A1')");
 		TestDb.Exec("INSERT INTO [ProAca] ([PacCodPac], [PacNroHor], [PacNomPac], [PacTipUni]) VALUES ('ING-A1', 96, 'Ingles A1', 1)");
-		TestDb.Exec("INSERT INTO [Pensum] VALUES (100, 'ING-A1', 'MOD1', 501, " + D(2024, 3, 10) + ")");
-		TestDb.Exec("INSERT INTO [Pensum] VALUES (100, 'ING-A1', 'MOD1', 502, " + D(2024, 3, 11) + ")");
-		TestDb.Exec("INSERT INTO [Pensum] VALUES (100, 'ING-A1', 'MOD1', 503, " + D(2999, 1, 1) + ")");
+		TestDb.Exec("INSERT INTO [Pensum] ([PenConPer], [PenCodPro], [PenCodMod], [PenCodAsi], [PenTomFec]) VALUES (100, 'ING-A1', 'MOD1', 501, " + D(2024, 3, 10) + ")");
+		TestDb.Exec("INSERT INTO [Pensum] ([PenConPer], [PenCodPro], [PenCodMod], [PenCodAsi], [PenTomFec]) VALUES (100, 'ING-A1', 'MOD1', 502, " + D(2024, 3, 11) + ")");
+		TestDb.Exec("INSERT INTO [Pensum] ([PenConPer], [PenCodPro], [PenCodMod], [PenCodAsi], [PenTomFec]) VALUES (100, 'ING-A1', 'MOD1', 503, " + D(2999, 1, 1) + ")");
 		TestDb.Exec("INSERT INTO [ProAsi] ([ProConPro], [ProIntTot], [ProTipFor], [ProExcHor]) VALUES (501, 6.25, 1, 0)");
 		TestDb.Exec("INSERT INTO [ProAsi] ([ProConPro], [ProIntTot], [ProTipFor], [ProExcHor]) VALUES (502, 4.25, 1, 0)");
 		TestDb.Exec("INSERT INTO [ProAsi] ([ProConPro], [ProIntTot], [ProTipFor], [ProExcHor]) VALUES (503, 8, 1, 0)");
