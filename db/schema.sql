@@ -71,7 +71,7 @@ CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT 
 
 -- part 011
 CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
-CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
+CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, [FacPerCon] INT NULL, [FacNroCuo] SMALLINT NULL, [FacMesCob] SMALLINT NULL, [FacAnoCob] SMALLINT NULL, [FacFecImp] DATETIME NULL, [FacEstFac] SMALLINT NULL, [FecCodAlu] CHAR(15) NULL, [FacValCo2] DECIMAL(11,2) NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
 CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, PRIMARY KEY ([SerEcoCon]));
 
 -- part 018
@@ -104,7 +104,7 @@ CREATE TABLE [SMPerfilComercial] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(10)
 CREATE TABLE [SMOficios] ([OfiCodCom] CHAR(4) NOT NULL, [OfiNomOfi] CHAR(20) NULL, PRIMARY KEY ([OfiCodCom]));
 
 -- part 010
-CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, [SisConFam] SMALLINT NULL, [SisEntity] CHAR(20) NULL, [SisTem010] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
 CREATE TABLE [SAFPER] ([SafConPer] INT NOT NULL, [SafSerEco] INT NOT NULL, [SafValCon] DECIMAL(15,2) NULL, PRIMARY KEY ([SafConPer], [SafSerEco]));
 
 -- part 023
@@ -116,7 +116,7 @@ CREATE TABLE [Comision] ([ComSerEco] INT NOT NULL, [ComCargoV] SMALLINT NOT NULL
 -- part 002
 -- aalp009 (invoices of a date range to Excel); it also reads CONSIS, Alumno, Person,
 -- RegInst, PerAPr, ProAca, SerEco and TCobros.
-CREATE TABLE [FacRem] ([FacRemBro] INT NOT NULL, [FacRemSed] INT NOT NULL, [FacRemPer] INT NULL, [FacRemEst] SMALLINT NULL, [FacRemFec] DATETIME NOT NULL, PRIMARY KEY ([FacRemBro], [FacRemSed]));
+CREATE TABLE [FacRem] ([FacRemBro] INT NOT NULL, [FacRemSed] INT NOT NULL, [FacRemPer] INT NULL, [FacRemEst] SMALLINT NULL, [FacRemFec] DATETIME NOT NULL, [FacRemHor] DATETIME NULL, [FacRemUsu] CHAR(20) NULL, PRIMARY KEY ([FacRemBro], [FacRemSed]));
 CREATE TABLE [RefCob] ([RefConCob] INT NOT NULL, [RefCobFch] DATETIME NOT NULL, [RefConPer] INT NOT NULL, [RefNroCuo] INT NOT NULL, [RefMesCob] SMALLINT NOT NULL, [RefAnoCob] SMALLINT NOT NULL, [RefEcoCon] INT NOT NULL, [RefConCor] INT NOT NULL, [RefValCob] DECIMAL(15,2) NULL, [RefFacNro] DECIMAL(10,0) NULL, [RefNivCob] CHAR(10) NULL, [RefValDes] DECIMAL(15,2) NULL, PRIMARY KEY ([RefConCob], [RefCobFch], [RefConPer], [RefNroCuo], [RefMesCob], [RefAnoCob], [RefEcoCon], [RefConCor]));
 
 -- part 003
@@ -124,7 +124,6 @@ CREATE TABLE [RefCob] ([RefConCob] INT NOT NULL, [RefCobFch] DATETIME NOT NULL, 
 -- PerAPr, Usuari, SerEco, MPGENE, DcoCru, Pagos and TCobros (part 004), Admision, Admisionesp,
 -- USUPERFIL, SMPerfilComercial and SMOficios (part 014).
 CREATE TABLE [Pagossaf] ([SafTiDoCr] CHAR(2) NOT NULL, [SafNrDoCr] INT NOT NULL, [SerEcoCon] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([SafTiDoCr], [SafNrDoCr], [SerEcoCon]));
-
 -- part 009
 -- aexpesc (the campus's room slots of a weekday to an .xlsx file). It also reads Escenario (EscCodigo,
 -- EscNomEsc added there), DemandaCupo (RegConReg, DFiHorCla, DFiFhoFin added there) and
@@ -134,6 +133,14 @@ CREATE TABLE [HorariosSede] ([HorSedCon] INT NOT NULL, [HorSedDia] SMALLINT NOT 
 CREATE TABLE [EscenarioConfig] ([EscConEsc] INT NOT NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [DemandaFranja] ([EscConEsc] INT NOT NULL, [DFiDiaSem] SMALLINT NOT NULL, [DFiFhoIni] DATETIME NOT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([EscConEsc], [DFiDiaSem], [DFiFhoIni]));
 CREATE TABLE [TipoEscenario] ([TipEscCod] CHAR(20) NOT NULL, [TipEscNom] VARCHAR(60) NULL, PRIMARY KEY ([TipEscCod]));
+
+-- Part 020
+-- asondaavisor (asks the payment gateway about pending online payments) and pro550 (132, records
+-- the outcome), with pcep201 (132) and pcep203 (021); Serial (107), Person and Alumno (012),
+-- TCobros, Pagos and DcoCru (004, 015) as they are; CONSIS (010), TFacGen (011) and FacRem (002)
+-- with the columns these read and write added in place.
+CREATE TABLE [WePaRe] ([WebNroRes] INT NOT NULL, [WebEstPag] SMALLINT NULL, [WebForPag] SMALLINT NULL, [WebValTot] DECIMAL(12,2) NULL, [WebValPag] DECIMAL(12,0) NULL, [WebTIcket] DECIMAL(15,0) NULL, [WebClave] VARCHAR(MAX) NULL, [WebFecAct] DATETIME NULL, [WebBank] CHAR(40) NULL, [WebFecRes] DATETIME NULL, [WebHorDet] DATETIME NULL, [WebPagCod] CHAR(20) NULL, [WebDesNom] CHAR(60) NULL, [WebMedPag] INT NULL, PRIMARY KEY ([WebNroRes]));
+CREATE TABLE [WePaDe] ([WebNroCon] INT NOT NULL, [WebPerCon] INT NOT NULL, [WebNroCuo] INT NOT NULL, [WebMesCob] SMALLINT NOT NULL, [WebAnoCob] SMALLINT NOT NULL, [WebSerCon] INT NOT NULL, [WebValCob] DECIMAL(11,2) NULL, PRIMARY KEY ([WebNroCon], [WebPerCon], [WebNroCuo], [WebMesCob], [WebAnoCob], [WebSerCon]));
 
 -- part 001
 -- aalp0010 (students of the programs approved between two dates, to an .xlsx file); the other

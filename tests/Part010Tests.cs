@@ -15,7 +15,7 @@ public class Part010Tests
 		TestDb.Fresh();
 		string dir = Path.Combine(Path.GetTempPath(), "facuni-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(dir);
-		TestDb.Exec("INSERT INTO [CONSIS] VALUES (1, '" + dir + "', 'http://127.0.0.1/docs')");
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisUrlDoc], [SisPagCab]) VALUES (1, '" + dir + "', 'http://127.0.0.1/docs')");
 		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (7, 'Ana Ruiz', '1020')");
 		TestDb.Exec("INSERT INTO [ProAca] ([PacCodPac], [PacNomPac]) VALUES ('ING01', 'Inglés')");
 		TestDb.Exec("INSERT INTO [SAFPER] VALUES (7, 1, 50)");

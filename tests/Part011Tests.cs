@@ -19,9 +19,9 @@ public class Part011Tests
 		TestDb.Exec("INSERT INTO [Ciudad] VALUES ('11', '001', 0.97)");
 		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerImpRet]) VALUES (5, 4)");
 		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerImpRet]) VALUES (6, 10)");
-		TestDb.Exec("INSERT INTO [TFacGen] VALUES (900, 1, 5, 1000000)");
-		TestDb.Exec("INSERT INTO [TFacGen] VALUES (900, 1, 6, 1250000)");
-		TestDb.Exec("INSERT INTO [TFacGen] VALUES (900, 2, 5, 7)");
+		TestDb.Exec("INSERT INTO [TFacGen] ([FacNroFac], [FacCodSed], [FacSerCon], [FacValCob]) VALUES (900, 1, 5, 1000000)");
+		TestDb.Exec("INSERT INTO [TFacGen] ([FacNroFac], [FacCodSed], [FacSerCon], [FacValCob]) VALUES (900, 1, 6, 1250000)");
+		TestDb.Exec("INSERT INTO [TFacGen] ([FacNroFac], [FacCodSed], [FacSerCon], [FacValCob]) VALUES (900, 2, 5, 7)");
 		// The service and the value come from the last row of the invoice at the branch (service 6).
 		Assert.Equal(new[] { 0.97m, 10m, 12125m, 125000m, 137125m }, Taxes(900, 1, "11", "001"));
 		// Another city: no ICA; the withholding stays.
