@@ -25,7 +25,7 @@ public class Part017Tests
 		TestDb.Fresh();
 		string dir = Path.Combine(Path.GetTempPath(), "docs-017-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(dir);
-		TestDb.Exec("INSERT INTO [CONSIS] VALUES (1, '" + dir + "', 'http://127.0.0.1:9017/docs')");
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisUrlDoc], [SisPagCab]) VALUES (1, '" + dir + "', 'http://127.0.0.1:9017/docs')");
 		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (7, 'Acme', '900')");
 		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (20, 'Marta Gil', '77')");
 		TestDb.Exec("INSERT INTO [ProAca] ([PacCodPac], [PacNomPac], [PacNroHor]) VALUES ('ING01', 'Inglés', 100)");
