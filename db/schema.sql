@@ -71,7 +71,7 @@ CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT 
 
 -- part 011
 CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
-CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, [FacPerCon] INT NULL, [FacNroCuo] SMALLINT NULL, [FacMesCob] SMALLINT NULL, [FacAnoCob] SMALLINT NULL, [FacFecImp] DATETIME NULL, [FacEstFac] SMALLINT NULL, [FecCodAlu] CHAR(15) NULL, [FacValCo2] DECIMAL(11,2) NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
+CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, [FacPerCon] INT NULL, [FacNroCuo] SMALLINT NULL, [FacMesCob] SMALLINT NULL, [FacAnoCob] SMALLINT NULL, [FacFecImp] DATETIME NULL, [FacEstFac] SMALLINT NULL, [FecCodAlu] CHAR(15) NULL, [FacValCo2] DECIMAL(11,2) NULL, [FacValFav] DECIMAL(11,2) NULL, [FacValDes] DECIMAL(11,2) NULL, [FacDesTip] INT NULL, [FacFecVen] DATETIME NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
 CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, PRIMARY KEY ([SerEcoCon]));
 
 -- part 018

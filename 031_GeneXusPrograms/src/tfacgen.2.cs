@@ -334,15 +334,13 @@ namespace GeneXus.Programs {
 				forbiddenHiddens.Add("FacDesTip", context.localUtil.Format( (decimal)(A6213FacDesTip), "ZZZZZ9"));
 				forbiddenHiddens.Add("FacFecVen", context.localUtil.Format(A6214FacFecVen, "99/99/9999"));
 				hsh = cgiGet( "hsh");
-				// The hidden-value hash is checked only when the posted key (number, site, service
-				// concept) differs from the key stored in the Z fields; an unchanged key skips the
-				// check.
-				if ( (A2149FacNroFac != Z2149FacNroFac) || (A5921FacCodSed != Z5921FacCodSed) || (A2153FacSerCon != Z2153FacSerCon) )
+				// The hidden-value hash is checked when the posted key (number, site, service
+				// concept) is the key stored in the Z fields, or in insert mode; a changed key
+				// loads another record, which the hash does not cover.
+				if ( ( (A2149FacNroFac == Z2149FacNroFac) && (A5921FacCodSed == Z5921FacCodSed) && (A2153FacSerCon == Z2153FacSerCon) ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
 				{
-					// Insert mode is exempt because a new record has no earlier hash to compare
-					// against; any other mode with a mismatched hash ends the request with 403 and
-					// no further processing.
-					if ( ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) ) && ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey)) )
+					// A mismatched hash ends the request with 403 and no further processing.
+					if ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
 					{
 						GXUtil.WriteLogError("tfacgen:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
 						GxWebError = 1;
