@@ -11,6 +11,7 @@ using GxClasses.Web;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    public partial class emifac : GXDataArea, System.Web.SessionState.IRequiresSessionState

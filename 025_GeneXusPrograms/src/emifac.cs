@@ -10,6 +10,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
    public partial class emifac : GXDataArea, System.Web.SessionState.IRequiresSessionState
