@@ -106,7 +106,13 @@ namespace GeneXus.Data.NTier
 	/// <summary>The kinds of value a ParDef parameter takes.</summary>
 	public enum GXType
 	{
-		Int16, Int32, UInt32, Int64, Number, Char, NChar, VarChar, Date, DateTime, Boolean
+		Int16, Int32, UInt32, Int64, Number, Char, NChar, VarChar, Date, DateTime, Boolean, NVarChar
+	}
+
+	/// <summary>The default of a nullable parameter in the older parameter lists.</summary>
+	public enum GxSpecificDefaultValue
+	{
+		Val
 	}
 
 	/// <summary>A parameter of a statement that names it with its prefix ("@name") or without
@@ -137,7 +143,8 @@ namespace GeneXus.Data.NTier
 					case GXType.Number: return SqlDbType.Decimal;
 					case GXType.Char: return SqlDbType.Char;
 					case GXType.NChar: return SqlDbType.NChar;
-					case GXType.VarChar: return SqlDbType.VarChar;
+					case GXType.VarChar:
+					case GXType.NVarChar: return SqlDbType.VarChar;
 					case GXType.Boolean: return SqlDbType.Bit;
 					default: return SqlDbType.DateTime;
 				}
@@ -300,7 +307,10 @@ namespace GeneXus.Data.NTier
 			if (ParmDefs == null)
 				return SqlDbType.VarChar;
 			ParDef p = ParmDefs[id - 1] as ParDef;
-			return p != null ? p.DbType : (SqlDbType)((Object[])ParmDefs[id - 1])[1];
+			if (p != null)
+				return p.DbType;
+			object type = ((Object[])ParmDefs[id - 1])[1];
+			return type is GXType ? new ParDef("", (GXType)type, 0, 0).DbType : (SqlDbType)type;
 		}
 	}
 

@@ -175,8 +175,8 @@ namespace GeneXus.Programs {
       {
          cursorDefinitions();
          return new Cursor[] {
-          new ForEachCursor(def[0])
-         ,new ForEachCursor(def[1])
+          new UpdateCursor(def[0])
+         ,new UpdateCursor(def[1])
        };
    }
 
@@ -213,6 +213,31 @@ namespace GeneXus.Programs {
                            IFieldGetter rslt ,
                            Object[] buf )
    {
+   }
+
+   public void setParameters( int cursor ,
+                              IFieldSetter stmt ,
+                              Object[] parms )
+   {
+      switch ( cursor )
+      {
+            case 0 :
+               stmt.SetParameter(1, (string)parms[0]);
+               if ( (bool)parms[1] )
+               {
+                  stmt.setNull( 2 , System.Data.SqlDbType.VarChar );
+               }
+               else
+               {
+                  stmt.SetParameter(2, (string)parms[2]);
+               }
+               return;
+            case 1 :
+               stmt.SetParameter(1, (bool)parms[0]);
+               stmt.SetParameter(2, (string)parms[1]);
+               stmt.SetParameter(3, (string)parms[2]);
+               return;
+      }
    }
 
 }
