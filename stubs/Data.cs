@@ -218,6 +218,13 @@ namespace GeneXus.Data.NTier
 		{
 		}
 
+		/// <summary>The statement of a cursor built at run time, with the flags of the parameters
+		/// it leaves out; none for a cursor whose statement is fixed.</summary>
+		public virtual object[] getDynamicStatement(int cursor, IGxContext context, object[] dynConstraints)
+		{
+			return null;
+		}
+
 		public virtual void setParameters(int cursor, IFieldSetter stmt, Object[] parms)
 		{
 			Object[] defs = ((Cursor)stmt).Definition.ParmDefs;

@@ -1,12 +1,13 @@
 using System ;
 using System.Data;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
    public class gx03t0__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static GeneXus.Data.NTier.CursorDef[] def;
       protected  object[] conditional_H004Z2( GeneXus.Application.IGxContext context ,
                                               string AV7cCnpTraCod ,
                                               string AV8cCnpTraDes ,
@@ -116,7 +117,7 @@ namespace GeneXus.Programs {
       {
          cursorDefinitions();
          return new GeneXus.Data.NTier.ICursor[] {
-          new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]) ,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
+          new GeneXus.Data.NTier.ForEachCursor(def[0]) ,new GeneXus.Data.NTier.ForEachCursor(def[1])
          };
       }
 
@@ -141,9 +142,9 @@ namespace GeneXus.Programs {
             new Object[] {"@lV7cCnpTraCod",SqlDbType.Char,3,0} ,
             new Object[] {"@lV8cCnpTraDes",SqlDbType.Char,40,0}
             } ;
-            def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("H004Z2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH004Z2, 11,GxCacheFrequency.OFF ,false,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("H004Z3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH004Z3, 1,GxCacheFrequency.OFF ,false,false )
+            def = new GeneXus.Data.NTier.CursorDef[] {
+                new GeneXus.Data.NTier.CursorDef("H004Z2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH004Z2, 11,GxCacheFrequency.OFF ,false,false )
+               ,new GeneXus.Data.NTier.CursorDef("H004Z3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH004Z3, 1,GxCacheFrequency.OFF ,false,false )
             };
          }
       }
