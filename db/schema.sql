@@ -159,3 +159,10 @@ CREATE TABLE [AdmCuo] ([AdmPerCon] INT NOT NULL, [AdmPerPgrN] CHAR(20) NOT NULL,
 -- tables it reads are above (CONSIS, PerAPr, RegInst, Person, Alumno, TCobros, Usuari, ProAca,
 -- Admision, Admisionesp).
 CREATE TABLE [DocIdentidad] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL, PRIMARY KEY ([DocCodDoc]));
+-- Part 028
+-- grp005 (the figures of the requests' charts into the user's GRP001 rows of TmpConEc): the
+-- requests SAC by status (SacEstSac), classification (SacClasi) and scope (SactipTar), and the
+-- classifications Clasific; it also reads Periodo (part 012) and writes TmpConEc (parts 005,
+-- 018, 010).
+CREATE TABLE [SAC] ([SacNroSac] INT NOT NULL, [SacEstSac] CHAR(1) NULL, [SacClasi] CHAR(10) NULL, [SactipTar] CHAR(1) NULL, PRIMARY KEY ([SacNroSac]));
+CREATE TABLE [Clasific] ([ClaCodClas] CHAR(10) NOT NULL, [ClaDesCla] CHAR(40) NULL, PRIMARY KEY ([ClaCodClas]));

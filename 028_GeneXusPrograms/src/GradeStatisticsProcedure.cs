@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
 	/// chosen by the consulta value decides which figures are written. All rows share the group
 	/// code GRP001 and the user code as workstation.
 	/// </summary>
-	public class GradeStatisticsProcedure : GXProcedure {
+	public class grp005 : GXProcedure {
 		private short AV9consulta;
 		private short AV10anulado;
 		private short cV10anulado;
@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
 		/// Standalone entry point: loads its own data stores and sets IsMain, so cleanup also
 		/// closes the connections.
 		/// </summary>
-		public GradeStatisticsProcedure( )
+		public grp005( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -107,7 +107,7 @@ namespace GeneXus.Programs {
 		/// Runs inside a caller's context and shares its data store. IsMain is false, so cleanup
 		/// leaves the connections open.
 		/// </summary>
-		public GradeStatisticsProcedure( IGxContext context )
+		public grp005( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false ;
@@ -148,8 +148,8 @@ namespace GeneXus.Programs {
 								   string aP3_Clasificacion ,
 								   int aP4_Periodo )
 		{
-			GradeStatisticsProcedure objGradeStatisticsProcedure;
-			objGradeStatisticsProcedure = new GradeStatisticsProcedure();
+			grp005 objGradeStatisticsProcedure;
+			objGradeStatisticsProcedure = new grp005();
 			objGradeStatisticsProcedure.AV8usucod = aP0_usucod;
 			objGradeStatisticsProcedure.AV9consulta = aP1_consulta;
 			objGradeStatisticsProcedure.AV18Estado = aP2_Estado;
@@ -170,7 +170,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((GradeStatisticsProcedure)stateInfo).executePrivate();
+				((grp005)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
