@@ -83,7 +83,7 @@ CREATE TABLE [AdmPerCon] ([AdmNroCor] INT NOT NULL, [AdmConse] INT NOT NULL, [Ad
 CREATE TABLE [TCobros] ([PerConPer] INT NOT NULL, [CobNroCuo] INT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [SerEcoCon] INT NOT NULL, [CobConCor] INT NOT NULL, [CobValCob] DECIMAL(15,2) NULL, [CobValAbo] DECIMAL(15,2) NULL, [CobFcUlPa] DATETIME NULL, [CobFacNro] BIGINT NULL, [CobFchVen] DATETIME NULL, [CobFchGen] DATETIME NULL, [CobUsuCod] CHAR(10) NULL, [CobFecExp] DATETIME NULL, [CobNivCob] CHAR(10) NULL, [CobEstado] CHAR(1) NULL, [CobValDes] DECIMAL(18,0) NULL, PRIMARY KEY ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor]));
 -- part 004
 CREATE TABLE [Pagos] ([PerConPer] INT NOT NULL, [PagMesPag] SMALLINT NOT NULL, [PagAnoPag] SMALLINT NOT NULL, [SerEcoCon] INT NOT NULL, [PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(10) NOT NULL, [PagCuoNro] INT NOT NULL, [PagVlrAbo] DECIMAL(14,2) NULL, [PagConDes] INT NULL, PRIMARY KEY ([PerConPer], [PagMesPag], [PagAnoPag], [SerEcoCon], [PagNrDoCr], [PagTiDoCr], [PagCuoNro]));
-CREATE TABLE [DcoCru] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(10) NOT NULL, [DCrFchRec] DATETIME NULL, [DCrVlrEfe] DECIMAL(14,2) NULL, [DCrVlrChe] DECIMAL(14,2) NULL, [DCrVlrTCr] DECIMAL(14,2) NULL, [DCrVlrOtr] DECIMAL(14,2) NULL, [DCrCheNro] BIGINT NULL, [DcrSitPag] INT NULL, [DCrBanCod] CHAR(10) NULL, [DCrIdeGir] CHAR(30) NULL, [DCrObsDCr] VARCHAR(255) NULL, [DCrFchMov] DATETIME NULL, [DCrUsuCod] CHAR(10) NULL, [PerConPer] INT NULL, [DcrCodFam] CHAR(8) NULL, [DcrNomFam] VARCHAR(30) NULL, [DCrMtvCan] SMALLINT NULL, [DCrNomGir] VARCHAR(50) NULL, [DCrConCep] VARCHAR(60) NULL, [DCrCtaCon] BIGINT NULL, [DCrTelPag] BIGINT NULL, [DcrAnuDcr] SMALLINT NULL, [DcrTarNro] CHAR(19) NULL, [DcrAdjDoc] VARCHAR(256) NULL, [DcrCodSed] INT NULL, [DcrEnvSev] SMALLINT NULL, [DcrFchSev] DATETIME NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
+CREATE TABLE [DcoCru] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(10) NOT NULL, [DCrFchRec] DATETIME NULL, [DCrVlrEfe] DECIMAL(14,2) NULL, [DCrVlrChe] DECIMAL(14,2) NULL, [DCrVlrTCr] DECIMAL(14,2) NULL, [DCrVlrOtr] DECIMAL(14,2) NULL, [DCrCheNro] BIGINT NULL, [DcrSitPag] INT NULL, [DCrBanCod] CHAR(10) NULL, [DCrIdeGir] CHAR(30) NULL, [DCrObsDCr] VARCHAR(255) NULL, [DCrFchMov] DATETIME NULL, [DCrUsuCod] CHAR(10) NULL, [PerConPer] INT NULL, [DcrCodFam] CHAR(8) NULL, [DcrNomFam] VARCHAR(30) NULL, [DCrMtvCan] SMALLINT NULL, [DCrNomGir] VARCHAR(50) NULL, [DCrConCep] VARCHAR(60) NULL, [DCrCtaCon] BIGINT NULL, [DCrTelPag] BIGINT NULL, [DcrAnuDcr] SMALLINT NULL, [DcrTarNro] CHAR(19) NULL, [DcrAdjDoc] VARCHAR(256) NULL, [DcrCodSed] INT NULL, [DcrEnvSev] SMALLINT NULL, [DcrFchSev] DATETIME NULL, [DcrCenIng] BIGINT NULL, [DcrSerCon] INT NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
 
 -- part 014
 -- apro402 (exports the pre-enrolments quoted between two dates to an .xlsx file).
@@ -104,7 +104,7 @@ CREATE TABLE [SMPerfilComercial] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(10)
 CREATE TABLE [SMOficios] ([OfiCodCom] CHAR(4) NOT NULL, [OfiNomOfi] CHAR(20) NULL, PRIMARY KEY ([OfiCodCom]));
 
 -- part 010
-CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, [SisConFam] SMALLINT NULL, [SisEntity] CHAR(20) NULL, [SisTem010] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, [SisConFam] SMALLINT NULL, [SisEntity] CHAR(20) NULL, [SisTem010] SMALLINT NULL, [SisFchCie] DATETIME NULL, PRIMARY KEY ([SisCodSis]));
 CREATE TABLE [SAFPER] ([SafConPer] INT NOT NULL, [SafSerEco] INT NOT NULL, [SafValCon] DECIMAL(15,2) NULL, PRIMARY KEY ([SafConPer], [SafSerEco]));
 
 -- part 023
@@ -162,3 +162,9 @@ CREATE TABLE [DocIdentidad] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL
 
 -- part 030
 CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, PRIMARY KEY ([CexIdeCex]));
+
+-- Part 034
+-- totring (other-income receipts): DcoCru (parts 004, 015) with DcrCenIng and DcrSerCon added in
+-- place, the person of PerConPer in Person, the means of payment in MPGENE (part 018); pcep001
+-- reads the payments' closing date SisFchCie, added in place to CONSIS (part 010); the receipts
+-- are numbered in Serial (part 107).

@@ -89,6 +89,17 @@ namespace GeneXus.Application
 		bool redirecting;
 		TextWriter output;
 
+		/// <summary>True once the page's document has begun (its head is written).</summary>
+		internal bool DocumentStarted { get; set; }
+
+		/// <summary>Hidden fields a page sends before its document has begun (while it reads its
+		/// parameters and runs its events); they are written inside the form when it closes.</summary>
+		internal readonly List<KeyValuePair<string, string>> EarlyHiddens = new List<KeyValuePair<string, string>>();
+
+		/// <summary>What a page's events show before its document has begun (the programs they
+		/// open), written in the page after its messages.</summary>
+		internal readonly List<string> EarlyHtml = new List<string>();
+
 		public GxContext()
 		{
 			handle = System.Threading.Interlocked.Increment(ref lastHandle);
@@ -237,12 +248,15 @@ namespace GeneXus.Application
 
 		public bool WillRedirect() { return !string.IsNullOrEmpty(wjLoc); }
 
+		/// <summary>Sends the browser on to the link (302 with its Location as the program gives
+		/// it, relative to the page's folder).</summary>
 		public void Redirect(string url)
 		{
 			if (string.IsNullOrEmpty(url) || HttpContext == null || redirecting)
 				return;
 			redirecting = true;
-			HttpContext.Response.Redirect(url, false);
+			HttpContext.Response.StatusCode = 302;
+			HttpContext.Response.RedirectLocation = url;
 		}
 
 		internal TextWriter Output
@@ -277,6 +291,12 @@ namespace GeneXus.Application
 		/// <summary>Another program opened for the user: shown as a link on the page.</summary>
 		public void PopUp(string url, object[] returnParms)
 		{
+			// One opened by an event, before the page's document has begun, is shown in the page.
+			if (!DocumentStarted && HttpContext != null)
+			{
+				EarlyHtml.Add("<a class=\"gx-popup\" target=\"_blank\" href=\"" + HttpUtility.HtmlAttributeEncode(url) + "\">" + HttpUtility.HtmlEncode(url) + "</a>");
+				return;
+			}
 			WriteHtmlTextNl("<a class=\"gx-popup\" target=\"_blank\" href=\"" + HttpUtility.HtmlAttributeEncode(url) + "\">" + HttpUtility.HtmlEncode(url) + "</a>");
 		}
 

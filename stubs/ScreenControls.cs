@@ -125,6 +125,17 @@ namespace GeneXus.Http
 	{
 		protected string GetEncryptedHash(string value, string key) { return GXUtil.GetEncryptedHash(value, key); }
 
+		/// <summary>A value the page sends for the browser to give back unchanged (a read-only
+		/// key, a parameter), signed with the site key.</summary>
+		protected string GetSecureSignedToken(string cmpCtx, string value, IGxContext context)
+		{
+			return GXUtil.GetEncryptedHash((cmpCtx ?? "") + (value ?? ""), GeneXus.Encryption.Crypto.GetSiteKey());
+		}
+
+		/// <summary>Sends the user on to another program when the request ends: the page
+		/// redirects to it.</summary>
+		protected void CallWebObject(string url) { context.wjLoc = url; }
+
 		/// <summary>The value is no longer in the post.</summary>
 		protected void DeletePostValue(string name) { postOverrides[name] = ""; }
 

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using System.IO;
 using System.Text;
 using GeneXus.Application;
@@ -270,6 +271,21 @@ namespace GeneXus.Utils
 
 		/// <summary>A date and time in the program's own order (day, month, year).</summary>
 		public DateTime CToT(string s) { return CToT(s, 2); }
+
+		/// <summary>A date and time as a URL parameter carries it: year, month, day, then the
+		/// time ("2024-05-31T10:30:00", "2024/05/31 10:30"); the empty date when it is blank or
+		/// no date.</summary>
+		public DateTime ParseDTimeParm(string s)
+		{
+			string[] p = Regex.Split((s ?? "").Trim(), "[-/T: ]+");
+			int[] n = new int[6];
+			if (p.Length < 3)
+				return DateTime.MinValue;
+			for (int i = 0; i < p.Length && i < 6; i++)
+				if (!int.TryParse(p[i], NumberStyles.None, CultureInfo.InvariantCulture, out n[i]))
+					return DateTime.MinValue;
+			return YMDHMSToT(n[0], n[1], n[2], n[3], n[4], n[5]);
+		}
 
 		/// <summary>1 when the text is a date and time (or blank), 0 when it is not.</summary>
 		public int VCDateTime(string s, int format, int timeFormat)

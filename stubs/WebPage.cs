@@ -155,12 +155,27 @@ namespace GeneXus.Http
 			return BitConverter.ToString(b).Replace("-", "");
 		}
 
+		/// <summary>The page's document begins: hidden fields are written where they are sent.</summary>
+		internal static void DocumentStart(IGxContext context)
+		{
+			var gx = context as GxContext;
+			if (gx != null)
+				gx.DocumentStarted = true;
+		}
+
 		protected void SendComponentObjects() { }
 		protected void SendServerCommands() { }
 
 		/// <summary>The page's state: the values assigned on the server, for the client.</summary>
 		protected void SendState()
 		{
+			var gx = context as GxContext;
+			if (gx != null)
+			{
+				foreach (var h in gx.EarlyHiddens)
+					GxWebStd.gx_hidden_field(context, h.Key, h.Value);
+				gx.EarlyHiddens.Clear();
+			}
 			var state = new GXProperties();
 			foreach (var kv in assigned)
 				state.Add(kv.Key, kv.Value);
@@ -170,6 +185,7 @@ namespace GeneXus.Http
 		/// <summary>The document's head and the opening of the body.</summary>
 		public virtual void RenderHtmlHeaders()
 		{
+			DocumentStart(context);
 			GXWebForm form = GetForm();
 			context.WriteHtmlTextNl("<!DOCTYPE html>");
 			context.WriteHtmlTextNl("<html><head><meta charset=\"utf-8\"/>");
@@ -210,6 +226,7 @@ namespace GeneXus.Http
 				page.Redirect(page.wjLoc);
 				return;
 			}
+			DocumentStart(page);
 			dataArea.RenderHtmlHeaders();
 			dataArea.RenderHtmlOpenForm();
 			if (page.GX_msglist.ItemCount > 0)
@@ -219,8 +236,22 @@ namespace GeneXus.Http
 					page.WriteHtmlTextNl("<div class=\"gx-message\">" + HttpUtility.HtmlEncode(m) + "</div>");
 				page.WriteHtmlTextNl("</div>");
 			}
+			var early = page as GxContext;
+			if (early != null)
+			{
+				foreach (string h in early.EarlyHtml)
+					page.WriteHtmlTextNl(h);
+				early.EarlyHtml.Clear();
+			}
 			dataArea.RenderHtmlContent();
 			dataArea.RenderHtmlCloseForm();
+			var gx = page as GxContext;
+			if (gx != null)
+			{
+				foreach (var h in gx.EarlyHiddens)
+					GxWebStd.gx_hidden_field(page, h.Key, h.Value);
+				gx.EarlyHiddens.Clear();
+			}
 			page.WriteHtmlTextNl("</body></html>");
 		}
 	}
@@ -236,6 +267,15 @@ namespace GeneXus.Http
 				context.httpAjaxContext.SendingRow.AddHidden(name, value);
 				return;
 			}
+			// One sent before the document has begun waits for the form (the last value of a
+			// name counts).
+			var gx = context as GxContext;
+			if (gx != null && !gx.DocumentStarted)
+			{
+				gx.EarlyHiddens.RemoveAll(h => h.Key == name);
+				gx.EarlyHiddens.Add(new KeyValuePair<string, string>(name, value ?? ""));
+				return;
+			}
 			context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value ?? "") + "\"/>");
 		}
 
@@ -243,6 +283,7 @@ namespace GeneXus.Http
 		/// writes the rest of the head and closes it.</summary>
 		public static void gx_html_headers(IGxContext context, int nocache, string contentType, string charset, GXMeta meta, GXMeta metaequiv, bool isSpa)
 		{
+			GXDataArea.DocumentStart(context);
 			set_html_headers(context, nocache, contentType, charset);
 			context.WriteHtmlTextNl("<!DOCTYPE html>");
 			context.WriteHtmlTextNl("<html><head><meta charset=\"utf-8\"/>");

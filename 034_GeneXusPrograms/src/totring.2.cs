@@ -418,6 +418,18 @@ namespace GeneXus.Programs
 					else
 					{
 						standaloneModal( ) ;
+						// Outside insert mode the form shows the receipt the link names (its
+						// number, of the type set above).
+						if ( ! IsIns( ) )
+						{
+							A855DCrNroDCr = AV8DCrNroDCr;
+							getByPrimaryKey( ) ;
+							if ( RcdFound78 == 0 )
+							{
+								GX_msglist.addItem(context.GetMessage( "GXM_keynfound", ""), "PrimaryKeyNotFound", 1, "DCRNRODCR");
+								AnyError = 1;
+							}
+						}
 					}
 				}
 			}

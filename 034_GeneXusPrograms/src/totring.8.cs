@@ -20,6 +20,7 @@ using GeneXus.Printer;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System;
 namespace GeneXus.Programs {
    public partial class totring : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -745,7 +745,7 @@ namespace GeneXus.Programs {
       private int[] T00AQ15_A368MPgConMPg ;
       private string[] T00AQ15_A3026MPgDesMPg ;
       private bool[] T00AQ15_n3026MPgDesMPg ;
-      private GeneXus.Http.GXWebForm Form ;
+      private GeneXus.WebControls.GXWebForm Form ;
    }
 
 }
