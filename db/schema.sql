@@ -159,6 +159,19 @@ CREATE TABLE [AdmCuo] ([AdmPerCon] INT NOT NULL, [AdmPerPgrN] CHAR(20) NOT NULL,
 -- tables it reads are above (CONSIS, PerAPr, RegInst, Person, Alumno, TCobros, Usuari, ProAca,
 -- Admision, Admisionesp).
 CREATE TABLE [DocIdentidad] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL, PRIMARY KEY ([DocCodDoc]));
+-- Part 028
+-- grp005 (the figures of the requests' charts into the user's GRP001 rows of TmpConEc): the
+-- requests SAC by status (SacEstSac), classification (SacClasi) and scope (SactipTar), and the
+-- classifications Clasific; it also reads Periodo (part 012) and writes TmpConEc (parts 005,
+-- 018, 010).
+CREATE TABLE [SAC] ([SacNroSac] INT NOT NULL, [SacEstSac] CHAR(1) NULL, [SacClasi] CHAR(10) NULL, [SactipTar] CHAR(1) NULL, PRIMARY KEY ([SacNroSac]));
+CREATE TABLE [Clasific] ([ClaCodClas] CHAR(10) NOT NULL, [ClaDesCla] CHAR(40) NULL, PRIMARY KEY ([ClaCodClas]));
+
+-- part 025
+-- emifac (electronic invoice emissions screen): one row a document (type, number, branch) with its
+-- issue date and time, filing number, error text, state, UBL file, authorization code (CUFE), QR
+-- text, status, last update and day.
+CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NULL, [EmiFacSed] INT NOT NULL, [EmiFacFec] DATETIME NULL, [EmiFacHor] DATETIME NULL, [EmaFacRad] BIGINT NULL, [EmiFacErr] NVARCHAR(300) NULL, [EmiFacEst] SMALLINT NULL, [EmiFacUbl] NVARCHAR(15) NULL, [EmiFacCuf] NVARCHAR(60) NULL, [EmiFacQR] NVARCHAR(300) NULL, [EmiFacSta] NCHAR(20) NULL, [EmiFacAct] DATETIME NULL, [EmiFacDia] INT NULL, PRIMARY KEY ([EmiFacTip], [EmiFacNro], [EmiFacSed]));
 
 -- part 030
 CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, PRIMARY KEY ([CexIdeCex]));
