@@ -19,7 +19,7 @@ CREATE TABLE [Deposito] ([DepCodDep] CHAR(20) NOT NULL, [DepModDep] CHAR(20) NOT
 CREATE TABLE [RepSubMe] ([RepCodMod] CHAR(10) NOT NULL, [RepCodSub] SMALLINT NOT NULL, [RepNomSub] CHAR(50) NULL, PRIMARY KEY ([RepCodSub]));
 CREATE TABLE [RepSubM1] ([RepCodSub] SMALLINT NOT NULL, [RepCodRep] CHAR(10) NOT NULL, [RepNomRec] CHAR(50) NULL, PRIMARY KEY ([RepCodSub], [RepCodRep]));
 CREATE TABLE [EstCar] ([EstCarCod] SMALLINT NOT NULL, [EstCarDes] CHAR(50) NULL, PRIMARY KEY ([EstCarCod]));
-CREATE TABLE [FacEle] ([FacEleCod] INT NOT NULL, PRIMARY KEY ([FacEleCod]));
+CREATE TABLE [FacEle] ([FacEleCod] INT NOT NULL, [FacEleDep] CHAR(2) NULL, [FacEleCiu] CHAR(3) NULL, PRIMARY KEY ([FacEleCod]));
 CREATE TABLE [IdeTri] ([IdeTriCod] CHAR(10) NOT NULL, [IdeTriNom] CHAR(50) NULL, [IdeTriDes] CHAR(100) NULL, PRIMARY KEY ([IdeTriCod]));
 CREATE TABLE [ResFis] ([ResFisCod] CHAR(7) NOT NULL, [ResFisNom] CHAR(50) NULL, PRIMARY KEY ([ResFisCod]));
 
@@ -45,7 +45,7 @@ CREATE TABLE [Periodo] ([PeaCodPea] INT NOT NULL, [PeAFcInPe] DATETIME NULL, [Pe
 CREATE TABLE [ProPro] ([PrPCodPrP] INT NOT NULL, [PrpCodPro] CHAR(12) NULL, [PrpNomPrp] CHAR(60) NULL, [PrpTipPro] SMALLINT NULL, [PacCodPac] CHAR(8) NULL, [MogCodMog] CHAR(12) NULL, [PrpTipEdu] SMALLINT NULL, [ProConPro] INT NULL, [PrpSerPrp] INT NULL, [PrpCupTot] SMALLINT NULL, [PrpCupDis] SMALLINT NULL, [PeaCodPea] INT NULL, [PrpMatPer] SMALLINT NULL, [PrpCupTot1] SMALLINT NULL, [PrpTotGru1] INT NULL, PRIMARY KEY ([PrPCodPrP]));
 CREATE TABLE [EstGru] ([EsGCodGru] CHAR(10) NOT NULL, [EsGCodMod] CHAR(12) NOT NULL, [EsGConPro] INT NOT NULL, [EsGPerAca] INT NOT NULL, [EsGNroAlu] INT NULL, [EsGPerCon] INT NULL, [EsGChkObs] CHAR(10) NULL, [EsgRegCon] INT NULL, PRIMARY KEY ([EsGCodGru], [EsGCodMod], [EsGConPro], [EsGPerAca]));
 CREATE TABLE [Alumno] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NULL, [AluSedAlu] INT NULL, [AluConRes] INT NULL, PRIMARY KEY ([AluCodAlu]));
-CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [PerPagWeb] CHAR(50) NULL, [PerNumDoc] CHAR(15) NULL, [PerDirecc] CHAR(50) NULL, [PerTelefo] DECIMAL(12,0) NULL, [PerTelCel] CHAR(15) NULL, [PerJefInm] CHAR(30) NULL, [PerTipDoc] INT NULL, [PerPriApe] CHAR(15) NULL, [PerSegApe] CHAR(15) NULL, [PerNombre] CHAR(30) NULL, [PerSegNom] CHAR(15) NULL, PRIMARY KEY ([PerConPer]));
+CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [PerPagWeb] CHAR(50) NULL, [PerNumDoc] CHAR(15) NULL, [PerDirecc] CHAR(50) NULL, [PerTelefo] DECIMAL(12,0) NULL, [PerTelCel] CHAR(15) NULL, [PerJefInm] CHAR(30) NULL, [PerTipDoc] INT NULL, [PerPriApe] CHAR(15) NULL, [PerSegApe] CHAR(15) NULL, [PerNombre] CHAR(30) NULL, [PerSegNom] CHAR(15) NULL, [PerCodPos] VARCHAR(20) NULL, [PerDigVer] SMALLINT NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [AluPro] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPeriod] INT NOT NULL, [PerNomCom] CHAR(40) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod]));
 CREATE TABLE [AlVaNu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPerEva] SMALLINT NOT NULL, [EdAPerAca] INT NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]));
 CREATE TABLE [TMPPOBLA] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpNumDoc] CHAR(20) NOT NULL, [TmpNomCom] CHAR(60) NULL, [TmpEstEmp] CHAR(20) NULL, [TmpNomEmp] CHAR(60) NULL, [TmpUbiEmp] CHAR(50) NULL, [TmpFchRet] DATETIME NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpNumDoc]));
@@ -72,7 +72,7 @@ CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT 
 -- part 011
 CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
 CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, [FacPerCon] INT NULL, [FacNroCuo] SMALLINT NULL, [FacMesCob] SMALLINT NULL, [FacAnoCob] SMALLINT NULL, [FacFecImp] DATETIME NULL, [FacEstFac] SMALLINT NULL, [FecCodAlu] CHAR(15) NULL, [FacValCo2] DECIMAL(11,2) NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
-CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, PRIMARY KEY ([SerEcoCon]));
+CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, [SerEcoCod] CHAR(20) NULL, PRIMARY KEY ([SerEcoCon]));
 
 -- part 018
 CREATE TABLE [MPGENE] ([MPgCodMPg] CHAR(10) NOT NULL, [MPgConMPg] INT NOT NULL, [MPgDesMPg] CHAR(50) NULL, PRIMARY KEY ([MPgCodMPg], [MPgConMPg]));
@@ -82,8 +82,8 @@ CREATE TABLE [AdmPer] ([AdmPerCon] INT NOT NULL, [AdmPerCor] SMALLINT NULL, [Adm
 CREATE TABLE [AdmPerCon] ([AdmNroCor] INT NOT NULL, [AdmConse] INT NOT NULL, [AdmNroDoc] CHAR(15) NULL, PRIMARY KEY ([AdmNroCor], [AdmConse]));
 CREATE TABLE [TCobros] ([PerConPer] INT NOT NULL, [CobNroCuo] INT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [SerEcoCon] INT NOT NULL, [CobConCor] INT NOT NULL, [CobValCob] DECIMAL(15,2) NULL, [CobValAbo] DECIMAL(15,2) NULL, [CobFcUlPa] DATETIME NULL, [CobFacNro] BIGINT NULL, [CobFchVen] DATETIME NULL, [CobFchGen] DATETIME NULL, [CobUsuCod] CHAR(10) NULL, [CobFecExp] DATETIME NULL, [CobNivCob] CHAR(10) NULL, [CobEstado] CHAR(1) NULL, [CobValDes] DECIMAL(18,0) NULL, PRIMARY KEY ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor]));
 -- part 004
-CREATE TABLE [Pagos] ([PerConPer] INT NOT NULL, [PagMesPag] SMALLINT NOT NULL, [PagAnoPag] SMALLINT NOT NULL, [SerEcoCon] INT NOT NULL, [PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(10) NOT NULL, [PagCuoNro] INT NOT NULL, [PagVlrAbo] DECIMAL(14,2) NULL, [PagConDes] INT NULL, PRIMARY KEY ([PerConPer], [PagMesPag], [PagAnoPag], [SerEcoCon], [PagNrDoCr], [PagTiDoCr], [PagCuoNro]));
-CREATE TABLE [DcoCru] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(10) NOT NULL, [DCrFchRec] DATETIME NULL, [DCrVlrEfe] DECIMAL(14,2) NULL, [DCrVlrChe] DECIMAL(14,2) NULL, [DCrVlrTCr] DECIMAL(14,2) NULL, [DCrVlrOtr] DECIMAL(14,2) NULL, [DCrCheNro] BIGINT NULL, [DcrSitPag] INT NULL, [DCrBanCod] CHAR(10) NULL, [DCrIdeGir] CHAR(30) NULL, [DCrObsDCr] VARCHAR(255) NULL, [DCrFchMov] DATETIME NULL, [DCrUsuCod] CHAR(10) NULL, [PerConPer] INT NULL, [DcrCodFam] CHAR(8) NULL, [DcrNomFam] VARCHAR(30) NULL, [DCrMtvCan] SMALLINT NULL, [DCrNomGir] VARCHAR(50) NULL, [DCrConCep] VARCHAR(60) NULL, [DCrCtaCon] BIGINT NULL, [DCrTelPag] BIGINT NULL, [DcrAnuDcr] SMALLINT NULL, [DcrTarNro] CHAR(19) NULL, [DcrAdjDoc] VARCHAR(256) NULL, [DcrCodSed] INT NULL, [DcrEnvSev] SMALLINT NULL, [DcrFchSev] DATETIME NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
+CREATE TABLE [Pagos] ([PerConPer] INT NOT NULL, [PagMesPag] SMALLINT NOT NULL, [PagAnoPag] SMALLINT NOT NULL, [SerEcoCon] INT NOT NULL, [PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(10) NOT NULL, [PagCuoNro] INT NOT NULL, [PagVlrAbo] DECIMAL(14,2) NULL, [PagConDes] INT NULL, [PagNroFac] BIGINT NULL, [PagConSed] INT NULL, PRIMARY KEY ([PerConPer], [PagMesPag], [PagAnoPag], [SerEcoCon], [PagNrDoCr], [PagTiDoCr], [PagCuoNro]));
+CREATE TABLE [DcoCru] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(10) NOT NULL, [DCrFchRec] DATETIME NULL, [DCrVlrEfe] DECIMAL(14,2) NULL, [DCrVlrChe] DECIMAL(14,2) NULL, [DCrVlrTCr] DECIMAL(14,2) NULL, [DCrVlrOtr] DECIMAL(14,2) NULL, [DCrCheNro] BIGINT NULL, [DcrSitPag] INT NULL, [DCrBanCod] CHAR(10) NULL, [DCrIdeGir] CHAR(30) NULL, [DCrObsDCr] VARCHAR(255) NULL, [DCrFchMov] DATETIME NULL, [DCrUsuCod] CHAR(10) NULL, [PerConPer] INT NULL, [DcrCodFam] CHAR(8) NULL, [DcrNomFam] VARCHAR(30) NULL, [DCrMtvCan] SMALLINT NULL, [DCrNomGir] VARCHAR(50) NULL, [DCrConCep] VARCHAR(60) NULL, [DCrCtaCon] BIGINT NULL, [DCrTelPag] BIGINT NULL, [DcrAnuDcr] SMALLINT NULL, [DcrTarNro] CHAR(19) NULL, [DcrAdjDoc] VARCHAR(256) NULL, [DcrCodSed] INT NULL, [DcrEnvSev] SMALLINT NULL, [DcrFchSev] DATETIME NULL, [DcrNroFac] BIGINT NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
 
 -- part 014
 -- apro402 (exports the pre-enrolments quoted between two dates to an .xlsx file).
@@ -91,7 +91,7 @@ CREATE TABLE [Sistema_Smart] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR
 CREATE TABLE [Admision] ([AdmConse] INT NOT NULL, [AdmConCot] INT NOT NULL, [AdmTipCon] SMALLINT NULL, [AdmFecCot] DATETIME NULL, [AdmVlrSem] INT NULL, [AdmValDes] INT NULL, [AdmProgra] CHAR(10) NULL, [AdmTipDes] INT NULL, [AdmEstCup] SMALLINT NULL, [AdmUsuari] VARCHAR(20) NULL, [AdmNroCuo] SMALLINT NULL, [AdmObs1] VARCHAR(MAX) NULL, [AdmVlrMat] INT NULL, [AdmConGra] INT NULL, [AdmHobAdm] VARCHAR(MAX) NULL, [AdmUsuCot] CHAR(20) NULL, [AdmCuo1] INT NULL, [AdmObs2] VARCHAR(MAX) NULL, [AdmObs3] VARCHAR(MAX) NULL, PRIMARY KEY ([AdmConse]));
 CREATE TABLE [Admisionesp] ([AdmConse] INT NOT NULL, [AdmTelAdm] BIGINT NULL, [AdmTelAd1] BIGINT NULL, [AdmPais] INT NULL, [AdmDepar] CHAR(2) NULL, [AdmCiuCod] CHAR(3) NULL, [AdmBarrio] CHAR(3) NULL, [AdmSede] INT NULL, [AdmSupNos] SMALLINT NULL, [AdmFecMat] DATETIME NULL, [AdmEmpAdm] INT NULL, [AdmNroDoc] CHAR(15) NULL, [AdmPriApe] VARCHAR(40) NULL, [AdmSegApe] VARCHAR(40) NULL, [AdmPriNom] VARCHAR(40) NULL, [AdmSegNom] VARCHAR(40) NULL, [AdmCorEle] VARCHAR(100) NULL, [AdmDirAdm] VARCHAR(100) NULL, [AdmResDoc] CHAR(15) NULL, [AdmResPAp] CHAR(20) NULL, [AdmResSAp] CHAR(20) NULL, [AdmResPNo] CHAR(20) NULL, [AdmResSNo] CHAR(20) NULL, [AdmResFNa] DATETIME NULL, [AdmResDir] VARCHAR(100) NULL, [AdmResCel] BIGINT NULL, [AdmResTel] BIGINT NULL, [AdmResCor] CHAR(15) NULL, PRIMARY KEY ([AdmConse]));
 CREATE TABLE [Programa] ([PacCodPac] CHAR(20) NOT NULL, [PacNomPac] VARCHAR(100) NOT NULL, [PacLanIdi] INT NULL, PRIMARY KEY ([PacCodPac]));
-CREATE TABLE [TipoDescuento] ([TipDecCon] INT NOT NULL, [TipDecDes] VARCHAR(100) NULL, PRIMARY KEY ([TipDecCon]));
+CREATE TABLE [TipoDescuento] ([TipDecCon] INT NOT NULL, [TipDecDes] VARCHAR(100) NULL, [TipPorDes] DECIMAL(6,2) NULL, PRIMARY KEY ([TipDecCon]));
 CREATE TABLE [PWUsuario] ([UsuCod] VARCHAR(20) NOT NULL, [UsuNombre] VARCHAR(100) NULL, PRIMARY KEY ([UsuCod]));
 CREATE TABLE [Paises] ([PaiConPai] INT NOT NULL, [PaiNomPai] VARCHAR(60) NULL, PRIMARY KEY ([PaiConPai]));
 CREATE TABLE [Departamento] ([DptoCod] CHAR(2) NOT NULL, [DptoNom] VARCHAR(60) NULL, PRIMARY KEY ([DptoCod]));
@@ -116,7 +116,7 @@ CREATE TABLE [Comision] ([ComSerEco] INT NOT NULL, [ComCargoV] SMALLINT NOT NULL
 -- part 002
 -- aalp009 (invoices of a date range to Excel); it also reads CONSIS, Alumno, Person,
 -- RegInst, PerAPr, ProAca, SerEco and TCobros.
-CREATE TABLE [FacRem] ([FacRemBro] INT NOT NULL, [FacRemSed] INT NOT NULL, [FacRemPer] INT NULL, [FacRemEst] SMALLINT NULL, [FacRemFec] DATETIME NOT NULL, [FacRemHor] DATETIME NULL, [FacRemUsu] CHAR(20) NULL, PRIMARY KEY ([FacRemBro], [FacRemSed]));
+CREATE TABLE [FacRem] ([FacRemBro] INT NOT NULL, [FacRemSed] INT NOT NULL, [FacRemPer] INT NULL, [FacRemEst] SMALLINT NULL, [FacRemFec] DATETIME NOT NULL, [FacRemHor] DATETIME NULL, [FacRemUsu] CHAR(20) NULL, [FacRemInd] VARCHAR(1) NULL, PRIMARY KEY ([FacRemBro], [FacRemSed]));
 CREATE TABLE [RefCob] ([RefConCob] INT NOT NULL, [RefCobFch] DATETIME NOT NULL, [RefConPer] INT NOT NULL, [RefNroCuo] INT NOT NULL, [RefMesCob] SMALLINT NOT NULL, [RefAnoCob] SMALLINT NOT NULL, [RefEcoCon] INT NOT NULL, [RefConCor] INT NOT NULL, [RefValCob] DECIMAL(15,2) NULL, [RefFacNro] DECIMAL(10,0) NULL, [RefNivCob] CHAR(10) NULL, [RefValDes] DECIMAL(15,2) NULL, PRIMARY KEY ([RefConCob], [RefCobFch], [RefConPer], [RefNroCuo], [RefMesCob], [RefAnoCob], [RefEcoCon], [RefConCor]));
 
 -- part 003
@@ -158,7 +158,14 @@ CREATE TABLE [AdmCuo] ([AdmPerCon] INT NOT NULL, [AdmPerPgrN] CHAR(20) NOT NULL,
 -- aalp0010 (students of the programs approved between two dates, to an .xlsx file); the other
 -- tables it reads are above (CONSIS, PerAPr, RegInst, Person, Alumno, TCobros, Usuari, ProAca,
 -- Admision, Admisionesp).
-CREATE TABLE [DocIdentidad] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL, PRIMARY KEY ([DocCodDoc]));
+CREATE TABLE [DocIdentidad] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL, [DocCodDia] CHAR(2) NULL, PRIMARY KEY ([DocCodDoc]));
 
 -- part 030
 CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, PRIMARY KEY ([CexIdeCex]));
+
+-- part 036
+-- ElectronicInvoiceProcedure (fac001: builds a bill's electronic invoice and sends it to the
+-- provider) records each invoice sent in EmiFac (type 'F'). It also reads Serial (its send mode,
+-- row 'FacEle'), FacEle, FacRem, TFacGen, SerEco, Alumno, Person, DocIdentidad, Departamento,
+-- Ciudades, TCobros, Pagos, DcoCru and TipoDescuento, with the columns these read added in place.
+CREATE TABLE [EmiFac] ([EmiFacTip] CHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NULL, [EmiFacSed] INT NOT NULL, [EmiFacFec] DATETIME NULL, [EmiFacHor] DATETIME NULL, [EmaFacRad] BIGINT NULL, [EmiFacEst] SMALLINT NULL, PRIMARY KEY ([EmiFacTip], [EmiFacNro], [EmiFacSed]));

@@ -24,12 +24,20 @@ namespace GeneXus.Http.Client
 		public GxHttpClient(IGxContext context)
 		{
 			Host = "";
+			BaseURL = "";
+			ErrDescription = "";
 		}
 
 		public string Host { get; set; }
 		public int Port { get; set; }
 		/// <summary>1 for HTTPS.</summary>
 		public int Secure { get; set; }
+		/// <summary>A path put before the one each request names.</summary>
+		public string BaseURL { get; set; }
+		/// <summary>0 when the last request got an answer (whatever its status); 1 when none came.</summary>
+		public short ErrCode { get; private set; }
+		/// <summary>Why no answer came to the last request; empty when one came.</summary>
+		public string ErrDescription { get; private set; }
 
 		public void AddHeader(string name, string value)
 		{
@@ -53,12 +61,19 @@ namespace GeneXus.Http.Client
 		public void Execute(string method, string url)
 		{
 			string path = (url ?? "").Trim().TrimStart('/');
+			string basePath = (BaseURL ?? "").Trim().Trim('/');
+			if (basePath.Length > 0)
+				path = basePath + "/" + path;
 			string standIn = Config.GetValue("HttpServiceStandIn");
 			response = "";
+			ErrCode = 0;
+			ErrDescription = "";
 			try
 			{
 				if (string.IsNullOrEmpty(standIn))
 				{
+					ErrCode = 1;
+					ErrDescription = "No stand-in is named by the setting HttpServiceStandIn";
 					GXUtil.WriteLogError("HTTP request to " + NamedUrl(path) + " not sent: no stand-in is named by the setting HttpServiceStandIn");
 					return;
 				}
@@ -95,6 +110,8 @@ namespace GeneXus.Http.Client
 			}
 			catch (WebException e)
 			{
+				ErrCode = 1;
+				ErrDescription = e.Message;
 				GXUtil.WriteLogError("HTTP request for " + NamedUrl(path) + " to the stand-in at " + standIn + " failed: " + e.Message);
 			}
 			finally

@@ -95,6 +95,12 @@ namespace GeneXus.Utils
 			return string.IsNullOrEmpty(from) ? s : s.Replace(from, to ?? "");
 		}
 
+		/// <summary>This machine's line break.</summary>
+		public static string NewLine() { return Environment.NewLine; }
+
+		/// <summary>The text's UTF-8 bytes in Base64.</summary>
+		public static string ToBase64(string s) { return Convert.ToBase64String(Encoding.UTF8.GetBytes(s ?? "")); }
+
 		/// <summary>A number in a field of length characters with decimals places, right-aligned;
 		/// asterisks when it does not fit.</summary>
 		public static string Str(decimal value, int length, int decimals)

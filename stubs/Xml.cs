@@ -1,10 +1,11 @@
 // Runtime replacement (stand-in for the generator's runtime library, which is not to be had):
 // reading and writing XML, on System.Xml. The writer writes the body of an HTTP client's
-// request; the reader walks a document node by node, where an element that holds only text is
-// one node whose Value is that text (its text and end tag are not nodes of their own).
+// request or a file; the reader walks a document node by node, where an element that holds only
+// text is one node whose Value is that text (its text and end tag are not nodes of their own).
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text;
 using System.Xml;
 using GeneXus.Http.Client;
 
@@ -15,9 +16,33 @@ namespace GeneXus.XML
 		StringWriter text;
 		XmlTextWriter writer;
 		GxHttpClient request;
+		readonly string baseDirectory;
 
 		public GXXMLWriter(string baseDirectory)
 		{
+			this.baseDirectory = baseDirectory;
+		}
+
+		/// <summary>What is written up to Close goes to the file, made anew (UTF-8). The name's '\'
+		/// separators are this machine's, and a relative name is taken from the application's folder.
+		/// 0 when opened; 1 when the file cannot be made (its folder missing, no right to write),
+		/// and what is written then goes nowhere.</summary>
+		public short Open(string fileName)
+		{
+			Close();
+			string path = (fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar);
+			if (!Path.IsPathRooted(path) && !string.IsNullOrEmpty(baseDirectory))
+				path = Path.Combine(baseDirectory, path);
+			try
+			{
+				writer = new XmlTextWriter(new StreamWriter(path, false, new UTF8Encoding(false))) { Namespaces = false };
+				return 0;
+			}
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
+			{
+				GeneXus.Utils.GXUtil.WriteLogError("XML writer: " + path + ": " + e.Message);
+				return 1;
+			}
 		}
 
 		/// <summary>What is written up to Close becomes the body of the client's next request.</summary>
@@ -33,12 +58,16 @@ namespace GeneXus.XML
 
 		public short WriteRawText(string value)
 		{
+			if (writer == null)
+				return 1;
 			writer.WriteRaw(value ?? "");
 			return 0;
 		}
 
 		public short WriteStartElement(string name)
 		{
+			if (writer == null)
+				return 1;
 			writer.WriteStartElement(name);
 			return 0;
 		}
@@ -46,12 +75,16 @@ namespace GeneXus.XML
 		/// <summary>An element holding the value as text.</summary>
 		public short WriteElement(string name, string value)
 		{
+			if (writer == null)
+				return 1;
 			writer.WriteElementString(name, value ?? "");
 			return 0;
 		}
 
 		public short WriteEndElement()
 		{
+			if (writer == null)
+				return 1;
 			writer.WriteEndElement();
 			return 0;
 		}
@@ -65,6 +98,7 @@ namespace GeneXus.XML
 				request.SetRequestBody(text.ToString());
 			writer = null;
 			request = null;
+			text = null;
 			return 0;
 		}
 	}

@@ -29,7 +29,7 @@ public class Part001Tests
 		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisUrlDoc], [SisPagCab]) VALUES (1, '" + dir + "', 'http://127.0.0.1:9001/docs')");
 		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (4, 'Sede Norte')");
 		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (5, 'Sede Sur')");
-		TestDb.Exec("INSERT INTO [DocIdentidad] VALUES (1, 'Cedula')");
+		TestDb.Exec("INSERT INTO [DocIdentidad] ([DocCodDoc], [DocDesDoc]) VALUES (1, 'Cedula')");
 		TestDb.Exec("INSERT INTO [Usuari] ([UsuCod], [UsuNombre]) VALUES ('EJEC1', 'Laura Gomez')");
 		TestDb.Exec("INSERT INTO [Usuari] ([UsuCod], [UsuNombre]) VALUES ('VENDE1', 'Pedro Ruiz')");
 		return dir;

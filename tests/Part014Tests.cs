@@ -40,7 +40,7 @@ public class Part014Tests
 	static void Catalogues()
 	{
 		TestDb.Exec("INSERT INTO [Programa] VALUES ('ING-A1', 'Ingles A1', 2)");
-		TestDb.Exec("INSERT INTO [TipoDescuento] VALUES (3, 'Pronto pago')");
+		TestDb.Exec("INSERT INTO [TipoDescuento] ([TipDecCon], [TipDecDes]) VALUES (3, 'Pronto pago')");
 		TestDb.Exec("INSERT INTO [PWUsuario] VALUES ('VENDE1', 'Laura Gomez')");
 		TestDb.Exec("INSERT INTO [PWUsuario] VALUES ('VENDE2', 'Pedro Ruiz')");
 		TestDb.Exec("INSERT INTO [USUPERFIL] VALUES ('VENDE1', 501, '1010')");

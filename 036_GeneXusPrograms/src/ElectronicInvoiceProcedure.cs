@@ -488,7 +488,7 @@ namespace GeneXus.Programs {
             // Str with 10 digits and 0 decimals, then trimmed, turns the digit into plain text.
             // Example: 7 becomes "7".
             AV83DigitoV = StringUtil.Trim( StringUtil.Str( AV117PerDigVer, 10, 0));
-            new TaxAmountCalculator(context ).execute(  AV44FacNroFac,  AV52FacCodSed, out  AV125RegImpICA, out  AV126SerImpRet, out  AV127VtotIca, out  AV128VtotRet, out  AV129VtotImp,  AV75PerDptRes,  AV78PerCiuRes) ;
+            new InvoiceTaxCalculator(context ).execute(  AV44FacNroFac,  AV52FacCodSed, out  AV125RegImpICA, out  AV126SerImpRet, out  AV127VtotIca, out  AV128VtotRet, out  AV129VtotImp,  AV75PerDptRes,  AV78PerCiuRes) ;
          }
          else
          {
