@@ -100,7 +100,8 @@ namespace GeneXus.Data.NTier
 		GX_MASKOBJEXIST = 16,
 		GX_MASKLOOPLOCK = 32,
 		GX_ROLLBACKSAVEPOINT = 64,
-		GX_MASKLOOPLOCKQUERY = 128
+		GX_MASKLOOPLOCKQUERY = 128,
+		GX_MASKMAXSEVERITY = 256
 	}
 
 	/// <summary>The kinds of value a ParDef parameter takes.</summary>

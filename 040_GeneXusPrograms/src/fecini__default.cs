@@ -16,7 +16,7 @@ namespace GeneXus.Programs
         /// Static and built once, so every instance shares the same definitions; the array order is
         /// the cursor number used by getResults and setParameters.
         /// </summary>
-        private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+        private static GeneXus.Data.NTier.CursorDef[] def;
         /// <summary>
         /// Position in the returned array must match def: indexes 6 and 7 are the insert and
         /// delete, the rest are readers, so reordering either list breaks every caller's cursor
@@ -25,16 +25,16 @@ namespace GeneXus.Programs
         public GeneXus.Data.NTier.ICursor[] getCursors( )
         {
            cursorDefinitions();
-           return new GeneXus.Data.NTier.ADO.Cursor[] {
-           new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]) ,
-           new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]) ,
-           new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]) ,
-           new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]) ,
-           new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]) ,
-           new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]) ,
-           new GeneXus.Data.NTier.ADO.UpdateCursor(def[6]) ,
-           new GeneXus.Data.NTier.ADO.UpdateCursor(def[7]) ,
-           new GeneXus.Data.NTier.ADO.ForEachCursor(def[8])
+           return new GeneXus.Data.NTier.Cursor[] {
+           new GeneXus.Data.NTier.ForEachCursor(def[0]) ,
+           new GeneXus.Data.NTier.ForEachCursor(def[1]) ,
+           new GeneXus.Data.NTier.ForEachCursor(def[2]) ,
+           new GeneXus.Data.NTier.ForEachCursor(def[3]) ,
+           new GeneXus.Data.NTier.ForEachCursor(def[4]) ,
+           new GeneXus.Data.NTier.ForEachCursor(def[5]) ,
+           new GeneXus.Data.NTier.UpdateCursor(def[6]) ,
+           new GeneXus.Data.NTier.UpdateCursor(def[7]) ,
+           new GeneXus.Data.NTier.ForEachCursor(def[8])
            };
         }
 
@@ -90,16 +90,16 @@ namespace GeneXus.Programs
               };
               // Cursor 0 takes an update lock on the row so it stays held for a following change;
               // cursors 1 to 5 and 8 read with NOLOCK and may see uncommitted data.
-              def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-                  new GeneXus.Data.NTier.ADO.CursorDef("T00K72", "SELECT [PacCod], [FchIni] FROM [FecIni] WITH (UPDLOCK) WHERE [PacCod] = @PacCod AND [FchIni] = @FchIni ",true, GxErrorMask.GX_NOMASK, false, this,prmT00K72,1,GxCacheFrequency.OFF,true,false )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00K73", "SELECT [PacCod], [FchIni] FROM [FecIni] WITH (NOLOCK) WHERE [PacCod] = @PacCod AND [FchIni] = @FchIni ",true, GxErrorMask.GX_NOMASK, false, this,prmT00K73,1,GxCacheFrequency.OFF,true,false )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00K74", "SELECT TM1.[PacCod], TM1.[FchIni] FROM [FecIni] TM1 WITH (NOLOCK) WHERE TM1.[PacCod] = @PacCod and TM1.[FchIni] = @FchIni ORDER BY TM1.[PacCod], TM1.[FchIni]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00K74,100,GxCacheFrequency.OFF,true,false )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00K75", "SELECT [PacCod], [FchIni] FROM [FecIni] WITH (NOLOCK) WHERE [PacCod] = @PacCod AND [FchIni] = @FchIni  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00K75,1,GxCacheFrequency.OFF,true,false )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00K76", "SELECT TOP 1 [PacCod], [FchIni] FROM [FecIni] WITH (NOLOCK) WHERE ( [PacCod] > @PacCod or [PacCod] = @PacCod and [FchIni] > @FchIni) ORDER BY [PacCod], [FchIni]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00K76,1,GxCacheFrequency.OFF,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00K77", "SELECT TOP 1 [PacCod], [FchIni] FROM [FecIni] WITH (NOLOCK) WHERE ( [PacCod] < @PacCod or [PacCod] = @PacCod and [FchIni] < @FchIni) ORDER BY [PacCod] DESC, [FchIni] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00K77,1,GxCacheFrequency.OFF,true,true )
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00K78", "INSERT INTO [FecIni]([PacCod], [FchIni]) VALUES(@PacCod, @FchIni)", GxErrorMask.GX_NOMASK,prmT00K78)
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00K79", "DELETE FROM [FecIni]  WHERE [PacCod] = @PacCod AND [FchIni] = @FchIni", GxErrorMask.GX_NOMASK,prmT00K79)
-             ,new GeneXus.Data.NTier.ADO.CursorDef("T00K710", "SELECT [PacCod], [FchIni] FROM [FecIni] WITH (NOLOCK) ORDER BY [PacCod], [FchIni]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00K710,100,GxCacheFrequency.OFF,true,false )
+              def = new GeneXus.Data.NTier.CursorDef[] {
+                  new GeneXus.Data.NTier.CursorDef("T00K72", "SELECT [PacCod], [FchIni] FROM [FecIni] WITH (UPDLOCK) WHERE [PacCod] = @PacCod AND [FchIni] = @FchIni ",true, GxErrorMask.GX_NOMASK, false, this,prmT00K72,1,GxCacheFrequency.OFF,true,false )
+             ,new GeneXus.Data.NTier.CursorDef("T00K73", "SELECT [PacCod], [FchIni] FROM [FecIni] WITH (NOLOCK) WHERE [PacCod] = @PacCod AND [FchIni] = @FchIni ",true, GxErrorMask.GX_NOMASK, false, this,prmT00K73,1,GxCacheFrequency.OFF,true,false )
+             ,new GeneXus.Data.NTier.CursorDef("T00K74", "SELECT TM1.[PacCod], TM1.[FchIni] FROM [FecIni] TM1 WITH (NOLOCK) WHERE TM1.[PacCod] = @PacCod and TM1.[FchIni] = @FchIni ORDER BY TM1.[PacCod], TM1.[FchIni]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00K74,100,GxCacheFrequency.OFF,true,false )
+             ,new GeneXus.Data.NTier.CursorDef("T00K75", "SELECT [PacCod], [FchIni] FROM [FecIni] WITH (NOLOCK) WHERE [PacCod] = @PacCod AND [FchIni] = @FchIni  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00K75,1,GxCacheFrequency.OFF,true,false )
+             ,new GeneXus.Data.NTier.CursorDef("T00K76", "SELECT TOP 1 [PacCod], [FchIni] FROM [FecIni] WITH (NOLOCK) WHERE ( [PacCod] > @PacCod or [PacCod] = @PacCod and [FchIni] > @FchIni) ORDER BY [PacCod], [FchIni]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00K76,1,GxCacheFrequency.OFF,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T00K77", "SELECT TOP 1 [PacCod], [FchIni] FROM [FecIni] WITH (NOLOCK) WHERE ( [PacCod] < @PacCod or [PacCod] = @PacCod and [FchIni] < @FchIni) ORDER BY [PacCod] DESC, [FchIni] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00K77,1,GxCacheFrequency.OFF,true,true )
+             ,new GeneXus.Data.NTier.CursorDef("T00K78", "INSERT INTO [FecIni]([PacCod], [FchIni]) VALUES(@PacCod, @FchIni)", GxErrorMask.GX_NOMASK,prmT00K78)
+             ,new GeneXus.Data.NTier.CursorDef("T00K79", "DELETE FROM [FecIni]  WHERE [PacCod] = @PacCod AND [FchIni] = @FchIni", GxErrorMask.GX_NOMASK,prmT00K79)
+             ,new GeneXus.Data.NTier.CursorDef("T00K710", "SELECT [PacCod], [FchIni] FROM [FecIni] WITH (NOLOCK) ORDER BY [PacCod], [FchIni]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00K710,100,GxCacheFrequency.OFF,true,false )
              }
              ;
            }

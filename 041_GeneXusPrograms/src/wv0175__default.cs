@@ -10,7 +10,7 @@ namespace GeneXus.Programs
 {
 	public class wv0175__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		protected Object[] conditional_H00OS2( IGxContext context ,
 													int AV5PriCodPri ,
 													int A4365PriCodPri ,
@@ -95,9 +95,9 @@ namespace GeneXus.Programs
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[2] ;
-			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-			cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[2] ;
+			cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+			cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
 			return cursors ;
 		}
 
@@ -119,9 +119,9 @@ namespace GeneXus.Programs
 				new Object[] {"@lV6PriDesPri",SqlDbType.VarChar,40,0} ,
 				new Object[] {"@AV5PriCodPri",SqlDbType.Int,6,0}
 				} ;
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					 new GeneXus.Data.NTier.ADO.CursorDef("H00OS2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmH00OS2,20, GxCacheFrequency.OFF ,false,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("H00OS3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmH00OS3,1, GxCacheFrequency.OFF ,false,false )
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					 new GeneXus.Data.NTier.CursorDef("H00OS2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmH00OS2,20, GxCacheFrequency.OFF ,false,false )
+					,new GeneXus.Data.NTier.CursorDef("H00OS3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmH00OS3,1, GxCacheFrequency.OFF ,false,false )
 				 } ;
 			}
 		}
