@@ -187,3 +187,6 @@ CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(1
 -- send mode, row 'FacEle'), FacEle, FacRem, TFacGen, SerEco, Alumno, Person, DocIdentidad,
 -- Departamento, Ciudades, TCobros, Pagos, DcoCru and TipoDescuento, with the columns these read
 -- added in place.
+
+-- part 043
+CREATE TABLE [DiaFes] ([AnoCodAno] SMALLINT NOT NULL, [AnoDiaAno] DATETIME NOT NULL, PRIMARY KEY ([AnoCodAno], [AnoDiaAno]));

@@ -175,12 +175,14 @@ namespace GeneXus.Utils
 		public static DateTime Today(IGxContext context) { return Now().Date; }
 
 		/// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
-		public static int Dow(DateTime d) { return d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1; }
+		public static short Dow(DateTime d) { return (short)(d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1); }
 
 		/// <summary>Only the time of day, on the empty date.</summary>
 		public static DateTime ResetDate(DateTime d) { return DateTime.MinValue + d.TimeOfDay; }
 
 		public static DateTime TAdd(DateTime d, int seconds) { return d.AddSeconds(seconds); }
+		/// <summary>The date some days later (earlier when negative).</summary>
+		public static DateTime DAdd(DateTime d, int days) { return d.AddDays(days); }
 
 		/// <summary>Parts of a date; 0 for the empty date.</summary>
 		public static int Year(DateTime d) { return d == DateTime.MinValue ? 0 : d.Year; }
