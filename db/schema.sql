@@ -190,3 +190,6 @@ CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(1
 
 -- part 043
 CREATE TABLE [DiaFes] ([AnoCodAno] SMALLINT NOT NULL, [AnoDiaAno] DATETIME NOT NULL, PRIMARY KEY ([AnoCodAno], [AnoDiaAno]));
+
+-- part 047
+CREATE TABLE [Tramites] ([TraConTra] INT NOT NULL, [TraEstTra] SMALLINT NULL, PRIMARY KEY ([TraConTra]));

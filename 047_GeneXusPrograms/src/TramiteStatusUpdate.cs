@@ -8,9 +8,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
-   public class TramiteStatusUpdate : GXProcedure
+   public class fip014 : GXProcedure
    {
-      public TramiteStatusUpdate( )
+      public fip014( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -19,7 +19,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX") ;
       }
 
-      public TramiteStatusUpdate( IGxContext context )
+      public fip014( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -45,8 +45,8 @@ namespace GeneXus.Programs {
                                  int aP1_TraConTra ,
                                  short aP2_TraEstTra )
       {
-         TramiteStatusUpdate objTramiteStatusUpdate;
-         objTramiteStatusUpdate = new TramiteStatusUpdate();
+         fip014 objTramiteStatusUpdate;
+         objTramiteStatusUpdate = new fip014();
          objTramiteStatusUpdate.AV10usucod = aP0_usucod;
          objTramiteStatusUpdate.AV9TraConTra = aP1_TraConTra;
          objTramiteStatusUpdate.AV8TraEstTra = aP2_TraEstTra;
@@ -63,7 +63,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((TramiteStatusUpdate)stateInfo).executePrivate();
+            ((fip014)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
