@@ -189,6 +189,15 @@ namespace GeneXus.Application
 
 		public void ajax_sending_grid_row(GXWebRow row) { SendingRow = row; }
 
+		/// <summary>A grid whose lines were sent one by one goes to the answer as its JSON.</summary>
+		public void ajax_sending_grid_row(object container)
+		{
+			SendingRow = null;
+			var grid = container as GXWebGrid;
+			if (grid != null)
+				grid.Context.WriteHtmlText(grid.ToJavascriptSource());
+		}
+
 		/// <summary>The grid goes to the answer: as JSON to an Ajax request, else drawn in the page
 		/// as a table of form fields.</summary>
 		public void ajax_rsp_assign_grid(string name, GXWebGrid grid)
@@ -217,6 +226,14 @@ namespace GeneXus.WebControls
 		public void AddObjectProperty(string name, string value) { props.Add(name, value); }
 		public void AddColumnProperties(GXWebColumn column) { columns.Add(column); }
 		public void AddRow(GXWebRow row) { rows.Add(row); }
+		public void ClearRows() { rows.Clear(); }
+
+		/// <summary>Lines a page; -1 when the grid is not paged.</summary>
+		public int PageSize { get; set; }
+
+		/// <summary>0: the grid is not drawn inside a table of the page's own, so it is drawn
+		/// where the screen assigns it.</summary>
+		public int GetWrapped() { return 0; }
 
 		/// <summary>The grid as JSON: its properties, column properties and lines.</summary>
 		public string ToJavascriptSource()

@@ -173,6 +173,23 @@ namespace GeneXus.Utils
 		public static DateTime ServerDate(IGxContext context, IDataStoreProvider dataStore) { return Now().Date; }
 		public static string ServerTime(IGxContext context, IDataStoreProvider dataStore) { return Now().ToString("HH:mm:ss", CultureInfo.InvariantCulture); }
 		public static DateTime Today(IGxContext context) { return Now().Date; }
+		/// <summary>This machine's date and time (to the second).</summary>
+		public static DateTime Now(IGxContext context) { return Now(); }
+
+		/// <summary>Whole years from the first date to the second, as a birthday counts them; 0
+		/// when either is the empty date.</summary>
+		public static int Age(DateTime from, DateTime to)
+		{
+			if (from == DateTime.MinValue || to == DateTime.MinValue)
+				return 0;
+			int years = to.Year - from.Year;
+			if (to.Month < from.Month || (to.Month == from.Month && to.Day < from.Day))
+				years--;
+			return years;
+		}
+
+		/// <summary>Days from the second date to the first (negative when the first is earlier).</summary>
+		public static int DDiff(DateTime a, DateTime b) { return (int)(a.Date - b.Date).TotalDays; }
 
 		/// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
 		public static short Dow(DateTime d) { return (short)(d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1); }
@@ -295,6 +312,10 @@ namespace GeneXus.Utils
 			return YMDHMSToT(n[0], n[1], n[2], n[3], n[4], n[5]);
 		}
 
+		/// <summary>A date as a URL parameter carries it: year, month, day ("2024-05-31",
+		/// "2024/05/31"); the empty date when it is blank or no date.</summary>
+		public DateTime ParseDateParm(string s) { return ParseDTimeParm(s).Date; }
+
 		/// <summary>1 when the text is a date and time (or blank), 0 when it is not.</summary>
 		public int VCDateTime(string s, int format, int timeFormat)
 		{
@@ -371,22 +392,6 @@ namespace GeneXus.Utils
 			string r = (value < 0 ? "-" : "") + intPart + dec;
 			return r.PadLeft(picture.Length);
 		}
-	}
-
-	/// <summary>The messages a program gives its user.</summary>
-	public class msglist
-	{
-		readonly List<string> items = new List<string>();
-		public short DisplayMode { get; set; }
-		public IList<string> Items { get { return items; } }
-		public int ItemCount { get { return items.Count; } }
-		public string getItemText(int i) { return items[i - 1]; }
-		public void addItem(string text) { items.Add(text); }
-		public void addItem(string text, int type, string control) { items.Add(text); }
-		public void addItem(string text, string id, int type, string control) { items.Add(text); }
-		public void addItem(string text, int type, string control, bool hidden) { items.Add(text); }
-		public void addItem(string text, string id, int type, string control, bool hidden) { items.Add(text); }
-		public void removeAllItems() { items.Clear(); }
 	}
 
 	public class GXUtil
@@ -478,5 +483,24 @@ namespace GeneXus.Utils
 
 		public string GetName() { return Path.GetFileName(source.Replace('\\', '/')); }
 		public bool Exists() { return source.Length > 0 && File.Exists(GetAbsoluteName()); }
+	}
+}
+
+namespace GeneXus.Application
+{
+	/// <summary>The messages a program gives its user.</summary>
+	public class msglist
+	{
+		readonly List<string> items = new List<string>();
+		public short DisplayMode { get; set; }
+		public IList<string> Items { get { return items; } }
+		public int ItemCount { get { return items.Count; } }
+		public string getItemText(int i) { return items[i - 1]; }
+		public void addItem(string text) { items.Add(text); }
+		public void addItem(string text, int type, string control) { items.Add(text); }
+		public void addItem(string text, string id, int type, string control) { items.Add(text); }
+		public void addItem(string text, int type, string control, bool hidden) { items.Add(text); }
+		public void addItem(string text, string id, int type, string control, bool hidden) { items.Add(text); }
+		public void removeAllItems() { items.Clear(); }
 	}
 }

@@ -349,12 +349,13 @@ namespace GeneXus.WebControls
 	{
 		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 
-		public GXWebListControl() { Name = CurrentValue = WebTags = ""; Enabled = 1; }
+		public GXWebListControl() { Name = CurrentValue = WebTags = ""; Enabled = 1; Visible = 1; }
 
 		public string Name { get; set; }
 		public string CurrentValue { get; set; }
 		public string WebTags { get; set; }
 		public int Enabled { get; set; }
+		public int Visible { get; set; }
 		public int ItemCount { get { return items.Count; } }
 		public IList<KeyValuePair<string, string>> Items { get { return items; } }
 
@@ -384,12 +385,13 @@ namespace GeneXus.WebControls
 
 	public class GXCheckbox
 	{
-		public GXCheckbox() { Name = Caption = WebTags = CheckedValue = ""; Enabled = 1; }
+		public GXCheckbox() { Name = Caption = WebTags = CheckedValue = ""; Enabled = 1; Visible = 1; }
 		public string Name { get; set; }
 		public string Caption { get; set; }
 		public string WebTags { get; set; }
 		public string CheckedValue { get; set; }
 		public int Enabled { get; set; }
+		public int Visible { get; set; }
 	}
 }
 
@@ -438,6 +440,21 @@ namespace GeneXus.Utils
 	}
 
 	public class GxContentInfo { }
+
+	/// <summary>Inline styles of the drawn controls.</summary>
+	public class CSSHelper
+	{
+		/// <summary>The style as it goes into a style attribute: its declarations trimmed and
+		/// joined by ";".</summary>
+		public static string Prettify(string style)
+		{
+			var parts = new List<string>();
+			foreach (string d in (style ?? "").Split(';'))
+				if (d.Trim().Length > 0)
+					parts.Add(d.Trim());
+			return string.Join(";", parts);
+		}
+	}
 }
 
 namespace GeneXus.Metadata

@@ -8,7 +8,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
-   public partial class AdmissionTransactionPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class fin012 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Runs when the creator-user value changes. It rebuilds the level, withdrawal, repeat and

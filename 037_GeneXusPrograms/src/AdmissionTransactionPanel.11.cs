@@ -12,7 +12,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
-	public partial class AdmissionTransactionPanel : GXDataArea , System.Web.SessionState.IRequiresSessionState
+	public partial class fin012 : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Gives every field a non-null starting value before any event or query runs, so later

@@ -10,7 +10,7 @@ using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs {
-   public partial class AdmissionTransactionPanel : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class fin012 : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Each pair of short fields with the same numeric suffix goes together. Adding or removing

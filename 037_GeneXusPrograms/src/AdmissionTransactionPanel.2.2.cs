@@ -19,13 +19,13 @@ using System.Web.Security;
 using GeneXus.Http.Server;
 using Microsoft.CSharp;
 namespace GeneXus.Programs {
-	public partial class AdmissionTransactionPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class fin012 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Standalone entry: builds its own context and data stores and marks itself as the main
 		/// object.
 		/// </summary>
-		public AdmissionTransactionPanel( )
+		public fin012( )
 		{
 			context = new GxContext();
 			DataStoreUtil.LoadDataStores( context);
@@ -37,7 +37,7 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Embedded use: shares the caller's context and is not the main object.
 		/// </summary>
-		public AdmissionTransactionPanel( IGxContext context )
+		public fin012( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;

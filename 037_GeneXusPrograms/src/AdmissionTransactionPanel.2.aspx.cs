@@ -14,7 +14,7 @@ using GeneXus.Web.Security;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
-	public partial class AdmissionTransactionPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class fin012 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void GXStart( )
 		{
@@ -202,12 +202,12 @@ namespace GeneXus.Programs {
 									// AV16TraConTra comes back from the recorder as the
 									// consecutive number of the new request. It is needed by the
 									// pages opened below.
-									new ProcedureRecorder(context ).execute(  TransactionCreatorUser,  TransactionTypeCode,  TransactionDate,  transferStatus,  TransactionPeriod,  transferProgram,  observation,  AV15TraHorTra, out  AV16TraConTra,  0,  AV47Idioma,  AV48PacCodpac,  AV49CAdicionales,  AV53TraFecIni,  AV55TraNroCuo,  AV54TraCuoIni,  0,  0,  TransferDeadline,  "",  AV74PerNumDoc2,  AV75PerTipDoc2,  PersonFirstSurname,  AV66PerSegApe,  PersonFirstName,  AV68PerSegNom,  AV72PerTelefo,  PersonMobilePhone,  AV33PerPagWeb,  PersonGender,  PersonBirthDate,  PersonBirthDepartment,  PersonBirthMunicipality,  AV32PerDirecc,  AV131PerCodPos,  AV137Pregunta,  AV145HorasTomadas1,  AV138test2,  AV147VClases1,  AV148TraValMat1,  AV150TotalBen) ;
+									new fip008(context ).execute(  TransactionCreatorUser,  TransactionTypeCode,  TransactionDate,  transferStatus,  TransactionPeriod,  transferProgram,  observation,  AV15TraHorTra, out  AV16TraConTra,  0,  AV47Idioma,  AV48PacCodpac,  AV49CAdicionales,  AV53TraFecIni,  AV55TraNroCuo,  AV54TraCuoIni,  0,  0,  TransferDeadline,  "",  AV74PerNumDoc2,  AV75PerTipDoc2,  PersonFirstSurname,  AV66PerSegApe,  PersonFirstName,  AV68PerSegNom,  AV72PerTelefo,  PersonMobilePhone,  AV33PerPagWeb,  PersonGender,  PersonBirthDate,  PersonBirthDepartment,  PersonBirthMunicipality,  AV32PerDirecc,  AV131PerCodPos,  AV137Pregunta,  AV145HorasTomadas1,  AV138test2,  AV147VClases1,  AV148TraValMat1,  AV150TotalBen) ;
 									AssignAttri("", false, "AV16TraConTra", StringUtil.LTrimStr( (decimal)(AV16TraConTra), 6, 0));
 								}
 								else if ( TransactionTypeCode == 2 )
 								{
-									new ProcedureRecorder(context ).execute(  TransactionCreatorUser,  TransactionTypeCode,  TransactionDate,  transferStatus,  TransactionPeriod,  transferProgram,  observation,  AV15TraHorTra, out  AV16TraConTra,  0,  AV47Idioma,  AV48PacCodpac,  AV49CAdicionales,  AV53TraFecIni,  AV55TraNroCuo,  AV54TraCuoIni,  0,  0,  TransferDeadline,  "",  AV74PerNumDoc2,  AV75PerTipDoc2,  PersonFirstSurname,  AV66PerSegApe,  PersonFirstName,  AV68PerSegNom,  AV72PerTelefo,  PersonMobilePhone,  AV33PerPagWeb,  PersonGender,  PersonBirthDate,  PersonBirthDepartment,  PersonBirthMunicipality,  AV32PerDirecc,  AV131PerCodPos,  AV137Pregunta,  AV92HorasTomadas,  AV146test1,  AV136VClases,  AV156TraValMat2,  AV158TotalIdi) ;
+									new fip008(context ).execute(  TransactionCreatorUser,  TransactionTypeCode,  TransactionDate,  transferStatus,  TransactionPeriod,  transferProgram,  observation,  AV15TraHorTra, out  AV16TraConTra,  0,  AV47Idioma,  AV48PacCodpac,  AV49CAdicionales,  AV53TraFecIni,  AV55TraNroCuo,  AV54TraCuoIni,  0,  0,  TransferDeadline,  "",  AV74PerNumDoc2,  AV75PerTipDoc2,  PersonFirstSurname,  AV66PerSegApe,  PersonFirstName,  AV68PerSegNom,  AV72PerTelefo,  PersonMobilePhone,  AV33PerPagWeb,  PersonGender,  PersonBirthDate,  PersonBirthDepartment,  PersonBirthMunicipality,  AV32PerDirecc,  AV131PerCodPos,  AV137Pregunta,  AV92HorasTomadas,  AV146test1,  AV136VClases,  AV156TraValMat2,  AV158TotalIdi) ;
 									AssignAttri("", false, "AV16TraConTra", StringUtil.LTrimStr( (decimal)(AV16TraConTra), 6, 0));
 								}
 								else if ( TransactionTypeCode == 3 )
@@ -215,7 +215,7 @@ namespace GeneXus.Programs {
 									// The area change sends the second language and extra-charge
 									// values and an empty package code. It also passes service
 									// type and hours, which the other types send as zero.
-									new ProcedureRecorder(context ).execute(  TransactionCreatorUser,  TransactionTypeCode,  TransactionDate,  transferStatus,  TransactionPeriod,  transferProgram,  observation,  AV15TraHorTra, out  AV16TraConTra,  0,  AV62Idioma2,  "",  AV61CAdicionales2,  AV53TraFecIni,  0,  0L,  PersonalServiceType,  (short)(TransferHours),  TransferDeadline,  TransactionAssociatedProcess,  AV74PerNumDoc2,  AV75PerTipDoc2,  PersonFirstSurname,  AV66PerSegApe,  PersonFirstName,  AV68PerSegNom,  AV72PerTelefo,  PersonMobilePhone,  AV33PerPagWeb,  PersonGender,  PersonBirthDate,  PersonBirthDepartment,  PersonBirthMunicipality,  AV32PerDirecc,  AV131PerCodPos,  AV137Pregunta,  AV92HorasTomadas,  AV138test2,  AV136VClases,  0,  AV164TotalArea) ;
+									new fip008(context ).execute(  TransactionCreatorUser,  TransactionTypeCode,  TransactionDate,  transferStatus,  TransactionPeriod,  transferProgram,  observation,  AV15TraHorTra, out  AV16TraConTra,  0,  AV62Idioma2,  "",  AV61CAdicionales2,  AV53TraFecIni,  0,  0L,  PersonalServiceType,  (short)(TransferHours),  TransferDeadline,  TransactionAssociatedProcess,  AV74PerNumDoc2,  AV75PerTipDoc2,  PersonFirstSurname,  AV66PerSegApe,  PersonFirstName,  AV68PerSegNom,  AV72PerTelefo,  PersonMobilePhone,  AV33PerPagWeb,  PersonGender,  PersonBirthDate,  PersonBirthDepartment,  PersonBirthMunicipality,  AV32PerDirecc,  AV131PerCodPos,  AV137Pregunta,  AV92HorasTomadas,  AV138test2,  AV136VClases,  0,  AV164TotalArea) ;
 									AssignAttri("", false, "AV16TraConTra", StringUtil.LTrimStr( (decimal)(AV16TraConTra), 6, 0));
 								}
 								else if ( TransactionTypeCode == 4 )
@@ -224,7 +224,7 @@ namespace GeneXus.Programs {
 									// instead of the general recorder. It passes up to six
 									// installment amounts and dates. It then opens the fin019 page
 									// keyed by creator user and the new consecutive number.
-									new InstallmentPaymentProcessor(context ).execute(  TransactionCreatorUser,  TransactionTypeCode,  TransactionDate,  transferStatus,  TransactionPeriod,  transferProgram,  observation,  AV15TraHorTra, out  AV16TraConTra,  AV103test,  AV144HorasTomadasA,  AV93HorasFaltantes,  TransferDiscount,  AV98TraValMat,  AV99Total,  AV127DiaFact,  AV102cuotas,  AV105cuota1,  AV111cuota2,  AV112cuota3,  AV113cuota4,  AV114cuota5,  AV115cuota6,  AV104Fecha1,  AV106Fecha2,  AV107Fecha3,  AV108Fecha4,  AV109Fecha5,  AV110Fecha6,  DiscountPercent,  AV153TraTotal,  AV91PenCodMod) ;
+									new fip023(context ).execute(  TransactionCreatorUser,  TransactionTypeCode,  TransactionDate,  transferStatus,  TransactionPeriod,  transferProgram,  observation,  AV15TraHorTra, out  AV16TraConTra,  AV103test,  AV144HorasTomadasA,  AV93HorasFaltantes,  TransferDiscount,  AV98TraValMat,  AV99Total,  AV127DiaFact,  AV102cuotas,  AV105cuota1,  AV111cuota2,  AV112cuota3,  AV113cuota4,  AV114cuota5,  AV115cuota6,  AV104Fecha1,  AV106Fecha2,  AV107Fecha3,  AV108Fecha4,  AV109Fecha5,  AV110Fecha6,  DiscountPercent,  AV153TraTotal,  AV91PenCodMod) ;
 									AssignAttri("", false, "AV16TraConTra", StringUtil.LTrimStr( (decimal)(AV16TraConTra), 6, 0));
 									GXKey = Crypto.GetSiteKey( );
 									GXEncryptionTmp = "fin019.aspx"+UrlEncode(StringUtil.RTrim(TransactionCreatorUser))+","+UrlEncode(""+AV16TraConTra);
@@ -235,17 +235,17 @@ namespace GeneXus.Programs {
 									// Withdrawal or repeat goes through the campus recorder with
 									// the internal type, the hours to give up or repeat, and the
 									// exchange option.
-									new SedeProcedureRecorder(context ).execute(  TransactionCreatorUser,  TransactionTypeCode,  TransactionDate,  transferStatus,  TransactionPeriod,  transferProgram,  observation,  AV15TraHorTra, out  AV16TraConTra,  AV45Sede,  0,  "",  0L,  AV53TraFecIni,  0,  0L,  0,  0,  TransferDeadline,  "",  InternalTransactionType,  AV140RenunciaH,  AV143RepetirH,  AV142CanjearPor,  AV92HorasTomadas,  AV141Test3,  AV136VClases,  AV161TraValMat3,  AV162TotalRen,  AV170MogCodMog) ;
+									new fip008c(context ).execute(  TransactionCreatorUser,  TransactionTypeCode,  TransactionDate,  transferStatus,  TransactionPeriod,  transferProgram,  observation,  AV15TraHorTra, out  AV16TraConTra,  AV45Sede,  0,  "",  0L,  AV53TraFecIni,  0,  0L,  0,  0,  TransferDeadline,  "",  InternalTransactionType,  AV140RenunciaH,  AV143RepetirH,  AV142CanjearPor,  AV92HorasTomadas,  AV141Test3,  AV136VClases,  AV161TraValMat3,  AV162TotalRen,  AV170MogCodMog) ;
 									AssignAttri("", false, "AV16TraConTra", StringUtil.LTrimStr( (decimal)(AV16TraConTra), 6, 0));
 								}
 								else if ( TransactionTypeCode == 6 )
 								{
-									new ProcedureRecorder(context ).execute(  TransactionCreatorUser,  TransactionTypeCode,  TransactionDate,  transferStatus,  TransactionPeriod,  transferProgram,  observation,  AV15TraHorTra, out  AV16TraConTra,  AV45Sede,  0,  "",  0L,  AV53TraFecIni,  0,  0L,  0,  0,  TransferDeadline,  "",  AV74PerNumDoc2,  AV75PerTipDoc2,  PersonFirstSurname,  AV66PerSegApe,  PersonFirstName,  AV68PerSegNom,  AV72PerTelefo,  PersonMobilePhone,  AV33PerPagWeb,  PersonGender,  PersonBirthDate,  PersonBirthDepartment,  PersonBirthMunicipality,  AV32PerDirecc,  AV131PerCodPos,  AV137Pregunta,  AV92HorasTomadas,  AV138test2,  AV136VClases,  0,  0) ;
+									new fip008(context ).execute(  TransactionCreatorUser,  TransactionTypeCode,  TransactionDate,  transferStatus,  TransactionPeriod,  transferProgram,  observation,  AV15TraHorTra, out  AV16TraConTra,  AV45Sede,  0,  "",  0L,  AV53TraFecIni,  0,  0L,  0,  0,  TransferDeadline,  "",  AV74PerNumDoc2,  AV75PerTipDoc2,  PersonFirstSurname,  AV66PerSegApe,  PersonFirstName,  AV68PerSegNom,  AV72PerTelefo,  PersonMobilePhone,  AV33PerPagWeb,  PersonGender,  PersonBirthDate,  PersonBirthDepartment,  PersonBirthMunicipality,  AV32PerDirecc,  AV131PerCodPos,  AV137Pregunta,  AV92HorasTomadas,  AV138test2,  AV136VClases,  0,  0) ;
 									AssignAttri("", false, "AV16TraConTra", StringUtil.LTrimStr( (decimal)(AV16TraConTra), 6, 0));
 								}
 								// This update runs after every request type, once the request has
 								// been recorded.
-								new PersonProgramUpdater(context ).execute(  TransactionPeriod,  transferProgram) ;
+								new PensumSync(context ).execute(  TransactionPeriod,  transferProgram) ;
 								GXKey = Crypto.GetSiteKey( );
 								// Parameters are encrypted with the site key and a checksum is
 								// appended, so the receipt page can reject altered values.
@@ -416,7 +416,7 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "AV92HorasTomadas", StringUtil.LTrimStr( (decimal)(AV92HorasTomadas), 4, 0));
 				// A withdrawal or repeat updates the penalty module as soon as contract dates are
 				// validated, before the request itself is recorded.
-				new PenaltyModuleUpdater(context ).execute(  TransactionCreatorUser,  transferProgram,  AV91PenCodMod) ;
+				new pro807(context ).execute(  TransactionCreatorUser,  transferProgram,  AV91PenCodMod) ;
 			}
 			S112 ();
 			if (returnInSub) return;

@@ -32,7 +32,8 @@ using System.Web.UI.WebControls;
 using System.Web.SessionState;
 using System.Web;
 
-public partial class AdmissionTransactionPanel : GXDataArea,
+namespace GeneXus.Programs {
+public partial class fin012 : GXDataArea,
 						System.Web.SessionState.IRequiresSessionState
 {
 	/// <summary>
@@ -460,4 +461,5 @@ public partial class AdmissionTransactionPanel : GXDataArea,
 		return  ;
 	}
 
+}
 }

@@ -34,7 +34,7 @@ using GeneXus.SOAP.GXSoapUtils;
 using GeneXus.SOAP.GXSoapXML;
 using Artech.Security;
 namespace GeneXus.Programs {
-   public partial class AdmissionTransactionPanel : GXDataArea, IRequiresSessionState
+   public partial class fin012 : GXDataArea, IRequiresSessionState
    {
       /// <summary>
       /// Page teardown: output is flushed before anything is closed, so buffered content is written

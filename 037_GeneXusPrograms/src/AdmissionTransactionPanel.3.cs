@@ -14,6 +14,7 @@ using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
+using GeneXus.WebControls;
 using GeneXus.Builder;
 using System.Security;
 using System.Web;
@@ -21,7 +22,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 
 namespace GeneXus.Programs {
-	public partial class AdmissionTransactionPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class fin012 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Writes the values the client must post back unchanged. The gxhash_ fields are signed

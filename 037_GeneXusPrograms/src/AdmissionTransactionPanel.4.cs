@@ -15,7 +15,7 @@ using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {
-   public partial class AdmissionTransactionPanel : GXDataArea, IRequiresSessionState
+   public partial class fin012 : GXDataArea, IRequiresSessionState
    {
       /// <summary>
       /// Fills the shared code and description lists with the "(Ninguno)" entry followed by one row

@@ -7,7 +7,7 @@ using System;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {
-	public partial class AdmissionTransactionPanel : GXDataArea, IRequiresSessionState
+	public partial class fin012 : GXDataArea, IRequiresSessionState
 	{
 		/// <summary>
 		/// Writes the document-type list for the browser as [[{"c":code,"d":description},...]].

@@ -22,7 +22,7 @@ using System.Xml.Serialization;
 using System.Data.Common;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
-	public partial class AdmissionTransactionPanel : GXDataArea , System.Web.SessionState.IRequiresSessionState
+	public partial class fin012 : GXDataArea , System.Web.SessionState.IRequiresSessionState
  {
 	/// <summary>
 	/// This reads every posted field of the admission/transfer form into its screen variable. Each

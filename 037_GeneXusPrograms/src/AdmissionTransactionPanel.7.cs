@@ -3,7 +3,7 @@ namespace GeneXus.Programs {
    using GeneXus.Utils;
    using System;
 
-   public partial class AdmissionTransactionPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class fin012 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void CalculateTotalValue( )
       {
@@ -71,12 +71,12 @@ namespace GeneXus.Programs {
          // compared against "S" in ValidateLevelSelection.
          if ( ThirdCheckPassed == 1 )
          {
-            new EnrollmentCheckProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  1, out  AV176ExisteN) ;
+            new TramiteEnrollmentCheckProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  1, out  AV176ExisteN) ;
             AssignAttri("", false, "AV176ExisteN", AV176ExisteN);
          }
          else
          {
-            new EnrollmentCheckProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  2, out  AV176ExisteN) ;
+            new TramiteEnrollmentCheckProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  2, out  AV176ExisteN) ;
             AssignAttri("", false, "AV176ExisteN", AV176ExisteN);
          }
       }

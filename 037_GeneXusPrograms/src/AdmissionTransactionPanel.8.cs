@@ -7,7 +7,7 @@ using GeneXus.Http;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-   public partial class AdmissionTransactionPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class fin012 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void init_web_controls( )
       {

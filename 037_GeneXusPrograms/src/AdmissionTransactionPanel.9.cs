@@ -10,7 +10,7 @@ using GeneXus.Transactions;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 namespace GeneXus.Programs {
-   public partial class AdmissionTransactionPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class fin012 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Maps each control field to the internal name used for it in the page markup and client

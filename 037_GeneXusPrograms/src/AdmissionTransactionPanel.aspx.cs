@@ -13,7 +13,7 @@ using GeneXus.Data.ADO;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 namespace GeneXus.Programs {
-   public partial class AdmissionTransactionPanel : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class fin012 : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Disables every field whose value the page works out itself, so dates, fees, instalments

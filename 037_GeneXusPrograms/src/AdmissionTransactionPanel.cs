@@ -2,7 +2,8 @@ using System;
 using GeneXus.Http;
 using GeneXus.Utils;
 
-public partial class AdmissionTransactionPanel : GXDataArea , System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class fin012 : GXDataArea , System.Web.SessionState.IRequiresSessionState
 {
    /// <summary>
    /// Fills the summary for the chosen period and program. Each field is reset before its query, so
@@ -15,7 +16,7 @@ public partial class AdmissionTransactionPanel : GXDataArea , System.Web.Session
       GXt_decimal3 = (decimal)(AV94Deudat) ;
       // The charged amount read here is used later as the dividend for the value per hour, so this
       // call must run before that division.
-      new DebtCalculator(context ).execute( TransactionPeriod,  transferProgram, out  GXt_decimal2, out  AV80cobrado, out  GXt_decimal3) ;
+      new TramiteDebtCalculator(context ).execute( TransactionPeriod,  transferProgram, out  GXt_decimal2, out  AV80cobrado, out  GXt_decimal3) ;
       // The calculator returns decimals but the debt fields are long, so Convert.ToInt64 rounds
       // rather than truncates when the result has a fraction.
       AV39Deuda = Convert.ToInt64( GXt_decimal2) ;
@@ -141,7 +142,7 @@ public partial class AdmissionTransactionPanel : GXDataArea , System.Web.Session
       GXt_decimal2 = (decimal)(AV20HDisponibles) ;
       // Package hours, hours taken and hours left are all reset to zero first and then set by this
       // call, so the screen shows zero if it fails to set them.
-      new ScheduleHoursCalculator(context ).execute( TransactionPeriod,  transferProgram, out  PackageHourCount, out  GXt_decimal3, out  GXt_decimal2) ;
+      new pro709(context ).execute( TransactionPeriod,  transferProgram, out  PackageHourCount, out  GXt_decimal3, out  GXt_decimal2) ;
       // Hours are rounded to int by Convert.ToInt32, not truncated.
       AV19Htomadas = Convert.ToInt32( GXt_decimal3) ;
       AV20HDisponibles = Convert.ToInt32( GXt_decimal2) ;
@@ -288,4 +289,5 @@ public partial class AdmissionTransactionPanel : GXDataArea , System.Web.Session
       }
    }
 
+}
 }

@@ -3,7 +3,7 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
 namespace GeneXus.Programs{
-   public partial class AdmissionTransactionPanel : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class fin012 : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Event descriptors for this screen, one per validated field plus one under the key "NULL".

@@ -10,12 +10,12 @@ namespace GeneXus.Programs {
    /// Inserts one row per run, keyed by a number obtained from pobtser, then commits. It runs
    /// either directly through execute or queued through executeSubmit.
    /// </summary>
-   public class RegisterTransferProcedure : GXProcedure {
+   public class fip008 : GXProcedure {
       /// <summary>
       /// Standalone use builds its own context and data stores. IsMain then makes cleanup close the
       /// connections.
       /// </summary>
-      public RegisterTransferProcedure( ) {
+      public fip008( ) {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores(context);
          dsDefault = context.GetDataStore("Default");
@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
       /// Nested use shares the caller's context. IsMain stays false, so cleanup leaves the
       /// connections open for the caller.
       /// </summary>
-      public RegisterTransferProcedure( IGxContext context) {
+      public fip008( IGxContext context) {
          this.context = context;
          IsMain = false;
          dsDefault = context.GetDataStore("Default");
@@ -171,10 +171,10 @@ namespace GeneXus.Programs {
                                  int aP39_TraValMat ,
                                  decimal aP40_TraTotPag )
       {
-         RegisterTransferProcedure objRegisterTransferProcedure;
+         fip008 objRegisterTransferProcedure;
          // This is a separate instance built with the parameterless constructor. It gets its own
          // context, and because IsMain is true it closes its own connections in cleanup.
-         objRegisterTransferProcedure = new RegisterTransferProcedure();
+         objRegisterTransferProcedure = new fip008();
          objRegisterTransferProcedure.AV9TraUsuCre = aP0_TraUsuCre;
          objRegisterTransferProcedure.AV11TraTipTra = aP1_TraTipTra;
          objRegisterTransferProcedure.AV12TraFecTra = aP2_TraFecTra;
@@ -234,7 +234,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((RegisterTransferProcedure)stateInfo).executePrivate();
+            ((fip008)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

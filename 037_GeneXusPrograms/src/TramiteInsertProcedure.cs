@@ -11,13 +11,13 @@ namespace GeneXus.Programs {
    /// Inserts one Tramites row whose key comes from a shared counter and returns that key. Callers
    /// see failure through context.Gx_err and the GXM_noupdate message.
    /// </summary>
-   public class TramiteInsertProcedure : GXProcedure
+   public class fip008c : GXProcedure
    {
       /// <summary>
       /// Standalone use: builds its own context and data stores and is marked main, so cleanup also
       /// closes the connections.
       /// </summary>
-      public TramiteInsertProcedure( ) : base( )
+      public fip008c( ) : base( )
       {
          context = new GxContext();
          DataStoreUtil.LoadDataStores( context);
@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Nested use: works on the caller's context and its "Default" data store.
       /// </summary>
-      public TramiteInsertProcedure( IGxContext context ) : base( )
+      public fip008c( IGxContext context ) : base( )
       {
          this.context = context;
          IsMain = false;
@@ -146,8 +146,8 @@ namespace GeneXus.Programs {
                                  decimal aP28_TraTotPag ,
                                  string aP29_MogCodMog )
       {
-         TramiteInsertProcedure objTramiteInsertProcedure;
-         objTramiteInsertProcedure = new TramiteInsertProcedure();
+         fip008c objTramiteInsertProcedure;
+         objTramiteInsertProcedure = new fip008c();
          objTramiteInsertProcedure.AV9TraUsuCre = aP0_TraUsuCre;
          objTramiteInsertProcedure.AV11TraTipTra = aP1_TraTipTra;
          objTramiteInsertProcedure.AV12TraFecTra = aP2_TraFecTra;
@@ -191,7 +191,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((TramiteInsertProcedure)stateInfo).executePrivate();
+            ((fip008c)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

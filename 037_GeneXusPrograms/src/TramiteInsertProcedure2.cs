@@ -14,12 +14,12 @@ namespace GeneXus.Programs {
 	/// rows into level details, applies per-module hours and totals, then deletes the user's
 	/// temporary rows. Nothing is committed until cleanup runs.
 	/// </summary>
-	public class TramiteInsertProcedure2 : GXProcedure {
+	public class fip023 : GXProcedure {
 		/// <summary>
 		/// Creates and owns its own context, so IsMain is true and cleanup also closes the
 		/// connections.
 		/// </summary>
-		public TramiteInsertProcedure2()
+		public fip023()
 		{
 			context = new GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
 		/// Shares the caller's context and connections, so cleanup commits but leaves the
 		/// connections open.
 		/// </summary>
-		public TramiteInsertProcedure2( IGxContext context )
+		public fip023( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -155,8 +155,8 @@ namespace GeneXus.Programs {
 								   int aP30_TraTotal ,
 								   string aP31_PenCodMod )
 		{
-			TramiteInsertProcedure2 objTramiteInsertProcedure2;
-			objTramiteInsertProcedure2 = new TramiteInsertProcedure2();
+			fip023 objTramiteInsertProcedure2;
+			objTramiteInsertProcedure2 = new fip023();
 			objTramiteInsertProcedure2.AV9TraUsuCre = aP0_TraUsuCre;
 			objTramiteInsertProcedure2.AV11TraTipTra = aP1_TraTipTra;
 			objTramiteInsertProcedure2.AV12TraFecTra = aP2_TraFecTra;
@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
 			// "Design" before it is rethrown.
 			try
 			{
-				((TramiteInsertProcedure2)stateInfo).executePrivate();
+				((fip023)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

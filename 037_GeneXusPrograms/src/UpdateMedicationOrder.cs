@@ -16,9 +16,9 @@ namespace GeneXus.Programs {
 	/// Fills the user's temporary work rows in TmpConEc with the order and code of each of a
 	/// patient's medication groups, then adjusts those rows.
 	/// </summary>
-	public class UpdateMedicationOrder : GXProcedure
+	public class pro807 : GXProcedure
 	{
-		public UpdateMedicationOrder( )
+		public pro807( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public UpdateMedicationOrder( IGxContext context )
+		public pro807( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -57,8 +57,8 @@ namespace GeneXus.Programs {
 								   string aP1_PacCodPac ,
 								   string aP2_PenCodMod )
 		{
-			UpdateMedicationOrder objUpdateMedicationOrder;
-			objUpdateMedicationOrder = new UpdateMedicationOrder();
+			pro807 objUpdateMedicationOrder;
+			objUpdateMedicationOrder = new pro807();
 			objUpdateMedicationOrder.AV8TraUsuCre = aP0_TraUsuCre;
 			objUpdateMedicationOrder.AV9PacCodPac = aP1_PacCodPac;
 			objUpdateMedicationOrder.AV15PenCodMod = aP2_PenCodMod;
@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((UpdateMedicationOrder)stateInfo).executePrivate();
+				((pro807)stateInfo).executePrivate();
 			}
 			catch (Exception e)
 			{

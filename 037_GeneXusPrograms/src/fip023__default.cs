@@ -3,6 +3,7 @@ using System.Data;
 using System.Web.UI;
 using System.Xml.Serialization;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 
 
 namespace GeneXus.Programs {
@@ -17,7 +18,7 @@ namespace GeneXus.Programs {
 		/// Shared by every instance. It is built once on first use and never rebuilt, so changes to
 		/// SQL or parameter lists only take effect in a new process.
 		/// </summary>
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors()
 		{
 			// Must run before the array is read, because def stays null until the first call.
@@ -25,12 +26,12 @@ namespace GeneXus.Programs {
 			// Cursors 0, 3, 4 and 5 are non-query statements (update cursors). Cursors 1 and 2 are
 			// row readers (for-each cursors).
 			return new GeneXus.Data.NTier.ICursor[] {
-				new GeneXus.Data.NTier.ADO.UpdateCursor(def[0]),
-				new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]),
-				new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]),
-				new GeneXus.Data.NTier.ADO.UpdateCursor(def[3]),
-				new GeneXus.Data.NTier.ADO.UpdateCursor(def[4]),
-				new GeneXus.Data.NTier.ADO.UpdateCursor(def[5])
+				new GeneXus.Data.NTier.UpdateCursor(def[0]),
+				new GeneXus.Data.NTier.ForEachCursor(def[1]),
+				new GeneXus.Data.NTier.ForEachCursor(def[2]),
+				new GeneXus.Data.NTier.UpdateCursor(def[3]),
+				new GeneXus.Data.NTier.UpdateCursor(def[4]),
+				new GeneXus.Data.NTier.UpdateCursor(def[5])
 			};
 		}
 
@@ -119,13 +120,13 @@ namespace GeneXus.Programs {
 				// Statement text is fixed, and only the @ placeholders vary. The INSERT into
 				// Tramites fills every column after TraTotal with a zero, an empty string or
 				// 1753-01-01. That date is the lowest value SQL Server DATETIME accepts.
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P00W32", " INSERT INTO [Tramites]([TraConTra], [TraTipTra], [TraEstTra], [TraPerTra], [TraProTra], [TraObsTra], [TraUsuCre], [TraFecTra], [TraHorTra], [TraNroCuo], [TraDesTra], [TraValMat], [TraReaTes], [TraHorTom], [TraHorFal], [TraTotPag], [TraFecFac], [TraCuota1], [TraCuota2], [TraCuota3], [TraCuota4], [TraCuota5], [TraCuota6], [TraFecCu1], [TraFecCu2], [TraFecCu3], [TraFecCu4], [TraFecCu5], [TraFecCu6], [TraPorDes], [TraTotal], [TraAprJur], [TraObsJur], [TraFecJur], [TraAprFin], [TraOnsFin], [TraFecFin], [TraNueSed], [TraVlrCos], [TraNueIdi], [TraNuePro], [TraUsuJur], [TraUsuFin], [TraFecIni], [TraCuoIni], [TraSerPer], [TraNroHor], [TraFecLim], [TraProAso], [TraNumDoc], [TraTipDoc], [TraPriApe], [TraSegApe], [TraPriNom], [TraSeNom], [TraFecNac], [TraGenSex], [TraTelefo], [TraCelula], [TraCorEle], [TraPreGun], [TraCodPos], [TraDepRes], [TraMunRes], [TraDirecc], [TraTipInt], [TraRenunc], [TraCanjea], [TraRepite], [TraValCla], [TraValAnt], [TraFecAnt], [TraRecAnt], [TraNivPag]) VALUES(@TraConTra, @TraTipTra, @TraEstTra, @TraPerTra, @TraProTra, @TraObsTra, @TraUsuCre, @TraFecTra, @TraHorTra, @TraNroCuo, @TraDesTra, @TraValMat, @TraReaTes, @TraHorTom, @TraHorFal, @TraTotPag, @TraFecFac, @TraCuota1, @TraCuota2, @TraCuota3, @TraCuota4, @TraCuota5, @TraCuota6, @TraFecCu1, @TraFecCu2, @TraFecCu3, @TraFecCu4, @TraFecCu5, @TraFecCu6, @TraPorDes, @TraTotal, convert(int, 0), '', convert( DATETIME, '17530101', 112 ), convert(int, 0), '', convert( DATETIME, '17530101', 112 ), convert(int, 0), convert(int, 0), convert(int, 0), '', '', '', convert( DATETIME, '17530101', 112 ), convert(int, 0), convert(int, 0), convert(int, 0), convert( DATETIME, '17530101', 112 ), '', '', convert(int, 0), '', '', '', '', convert( DATETIME, '17530101', 112 ), convert(int, 0), convert(int, 0), '', '', convert(int,  0), '', '', '', '', convert(int, 0), '', '', '', convert(int, 0), convert(int, 0), convert( DATETIME, '17530101', 112 ), convert(int, 0), '')", GxErrorMask.GX_NOMASK,prmP00W32)
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00W33", "SELECT [TmpWrkSta], [TmpNroPc], [TmpValor1], [TmpValor2], [TmpValorT], [TmpValor4], [TmpValor11], [TmpCodAlu] FROM [TmpConEc] WITH (NOLOCK) WHERE [TmpNroPc] = @AV15TraProTra and [TmpWrkSta] = @AV9TraUsuCre ORDER BY [TmpNroPc], [TmpWrkSta], [TmpCodAlu] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00W33,100,GxCacheFrequency.OFF,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00W34", "SELECT [TmpConsec], [TmpWrkSta], [TmpNroPc], [TmpValor3], [TmpValor10], [TmpCodAlu] FROM [TmpConEc] WITH (NOLOCK) WHERE ([TmpNroPc] = @AV15TraProTra and [TmpWrkSta] = @AV9TraUsuCre) AND ([TmpConsec] = 1) ORDER BY [TmpNroPc], [TmpWrkSta], [TmpCodAlu] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00W34,100,GxCacheFrequency.OFF,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00W35", "DELETE FROM [TmpConEc]  WHERE [TmpWrkSta] = @AV9TraUsuCre", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00W35)
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00W36", "INSERT INTO [TramNiv]([TraConTra], [TraCodNiv], [TraValHor], [TraHorNiv], [TraValTot], [TraNivSel], [TraNivAca]) VALUES(@TraConTra, @TraCodNiv, @TraValHor, @TraHorNiv, @TraValTot, @TraNivSel, @TraNivAca)", GxErrorMask.GX_NOMASK,prmP00W36)
-					,new GeneXus.Data.NTier.ADO.CursorDef("P00W37", "UPDATE [TramNiv] SET [TraNivSel]=1, [TraValTot]=@TraValTot, [TraHorNiv]=@TraHorNiv  WHERE [TraConTra] = @AV8TraConTra and [TraCodNiv] = @AV62PenCodMod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00W37)
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("P00W32", " INSERT INTO [Tramites]([TraConTra], [TraTipTra], [TraEstTra], [TraPerTra], [TraProTra], [TraObsTra], [TraUsuCre], [TraFecTra], [TraHorTra], [TraNroCuo], [TraDesTra], [TraValMat], [TraReaTes], [TraHorTom], [TraHorFal], [TraTotPag], [TraFecFac], [TraCuota1], [TraCuota2], [TraCuota3], [TraCuota4], [TraCuota5], [TraCuota6], [TraFecCu1], [TraFecCu2], [TraFecCu3], [TraFecCu4], [TraFecCu5], [TraFecCu6], [TraPorDes], [TraTotal], [TraAprJur], [TraObsJur], [TraFecJur], [TraAprFin], [TraOnsFin], [TraFecFin], [TraNueSed], [TraVlrCos], [TraNueIdi], [TraNuePro], [TraUsuJur], [TraUsuFin], [TraFecIni], [TraCuoIni], [TraSerPer], [TraNroHor], [TraFecLim], [TraProAso], [TraNumDoc], [TraTipDoc], [TraPriApe], [TraSegApe], [TraPriNom], [TraSeNom], [TraFecNac], [TraGenSex], [TraTelefo], [TraCelula], [TraCorEle], [TraPreGun], [TraCodPos], [TraDepRes], [TraMunRes], [TraDirecc], [TraTipInt], [TraRenunc], [TraCanjea], [TraRepite], [TraValCla], [TraValAnt], [TraFecAnt], [TraRecAnt], [TraNivPag]) VALUES(@TraConTra, @TraTipTra, @TraEstTra, @TraPerTra, @TraProTra, @TraObsTra, @TraUsuCre, @TraFecTra, @TraHorTra, @TraNroCuo, @TraDesTra, @TraValMat, @TraReaTes, @TraHorTom, @TraHorFal, @TraTotPag, @TraFecFac, @TraCuota1, @TraCuota2, @TraCuota3, @TraCuota4, @TraCuota5, @TraCuota6, @TraFecCu1, @TraFecCu2, @TraFecCu3, @TraFecCu4, @TraFecCu5, @TraFecCu6, @TraPorDes, @TraTotal, convert(int, 0), '', convert( DATETIME, '17530101', 112 ), convert(int, 0), '', convert( DATETIME, '17530101', 112 ), convert(int, 0), convert(int, 0), convert(int, 0), '', '', '', convert( DATETIME, '17530101', 112 ), convert(int, 0), convert(int, 0), convert(int, 0), convert( DATETIME, '17530101', 112 ), '', '', convert(int, 0), '', '', '', '', convert( DATETIME, '17530101', 112 ), convert(int, 0), convert(int, 0), '', '', convert(int,  0), '', '', '', '', convert(int, 0), '', '', '', convert(int, 0), convert(int, 0), convert( DATETIME, '17530101', 112 ), convert(int, 0), '')", GxErrorMask.GX_NOMASK,prmP00W32)
+					,new GeneXus.Data.NTier.CursorDef("P00W33", "SELECT [TmpWrkSta], [TmpNroPc], [TmpValor1], [TmpValor2], [TmpValorT], [TmpValor4], [TmpValor11], [TmpCodAlu] FROM [TmpConEc] WITH (NOLOCK) WHERE [TmpNroPc] = @AV15TraProTra and [TmpWrkSta] = @AV9TraUsuCre ORDER BY [TmpNroPc], [TmpWrkSta], [TmpCodAlu] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00W33,100,GxCacheFrequency.OFF,true,false )
+					,new GeneXus.Data.NTier.CursorDef("P00W34", "SELECT [TmpConsec], [TmpWrkSta], [TmpNroPc], [TmpValor3], [TmpValor10], [TmpCodAlu] FROM [TmpConEc] WITH (NOLOCK) WHERE ([TmpNroPc] = @AV15TraProTra and [TmpWrkSta] = @AV9TraUsuCre) AND ([TmpConsec] = 1) ORDER BY [TmpNroPc], [TmpWrkSta], [TmpCodAlu] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00W34,100,GxCacheFrequency.OFF,true,false )
+					,new GeneXus.Data.NTier.CursorDef("P00W35", "DELETE FROM [TmpConEc]  WHERE [TmpWrkSta] = @AV9TraUsuCre", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00W35)
+					,new GeneXus.Data.NTier.CursorDef("P00W36", "INSERT INTO [TramNiv]([TraConTra], [TraCodNiv], [TraValHor], [TraHorNiv], [TraValTot], [TraNivSel], [TraNivAca]) VALUES(@TraConTra, @TraCodNiv, @TraValHor, @TraHorNiv, @TraValTot, @TraNivSel, @TraNivAca)", GxErrorMask.GX_NOMASK,prmP00W36)
+					,new GeneXus.Data.NTier.CursorDef("P00W37", "UPDATE [TramNiv] SET [TraNivSel]=1, [TraValTot]=@TraValTot, [TraHorNiv]=@TraHorNiv  WHERE [TraConTra] = @AV8TraConTra and [TraCodNiv] = @AV62PenCodMod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00W37)
 				};
 			}
 		}
