@@ -18,6 +18,13 @@ namespace GeneXus.Http
 	{
 		static string Attr(string s) { return HttpUtility.HtmlAttributeEncode(s ?? ""); }
 
+		/// <summary>A control whose change or click raises an event (the client script's job in
+		/// the generator's pages) gets a small button beside it that posts the event.</summary>
+		internal static string EventButton(string evtName)
+		{
+			return evtName.Length == 0 ? "" : "<button type=\"submit\" name=\"_EventName\" value=\"" + Attr(evtName) + "\" class=\"gx-event\" title=\"" + Attr(evtName) + "\">&#8250;</button>";
+		}
+
 		/// <summary>The event a control posts, from its client arguments ("'',false,'EENTER.'"
 		/// gives "EENTER."; "E\'NAME\'." gives "E'NAME'.").</summary>
 		internal static string EventOf(string jsArgs)
@@ -59,7 +66,8 @@ namespace GeneXus.Http
 		{
 			string type = visible == 0 ? "hidden" : "text";
 			context.WriteHtmlText("<input type=\"" + type + "\" id=\"" + Attr(ctrlName) + "\" name=\"" + Attr(ctrlName) + "\" value=\"" + Attr(value) + "\""
-				+ (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "") + " class=\"" + Attr(cssClass) + "\"" + (enabled == 0 ? " readonly" : "") + "/>");
+				+ (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "") + " class=\"" + Attr(cssClass) + "\"" + (enabled == 0 ? " readonly" : "") + "/>"
+				+ (visible == 0 ? "" : EventButton(EventOf(evt))));
 		}
 
 		/// <summary>A list of values; a disabled list still posts its value.</summary>
@@ -73,7 +81,7 @@ namespace GeneXus.Http
 			var b = new StringBuilder("<select id=\"" + Attr(ctrlName) + "\" name=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\"" + (enabled == 0 ? " disabled" : "") + ">");
 			foreach (var item in combo.Items)
 				b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
-			context.WriteHtmlText(b.Append("</select>").ToString());
+			context.WriteHtmlText(b.Append("</select>").Append(EventButton(EventOf(evt))).ToString());
 			if (enabled == 0)
 				GxWebStd.gx_hidden_field(context, ctrlName, value);
 		}
@@ -84,7 +92,8 @@ namespace GeneXus.Http
 			string on = (checkedValue ?? "").Trim();
 			context.WriteHtmlText("<input type=\"checkbox\" id=\"" + Attr(ctrlName) + "\" name=\"" + Attr(ctrlName) + "\" value=\"" + Attr(on) + "\""
 				+ ((value ?? "").Trim() == on ? " checked" : "") + (enabled == 0 ? " disabled" : "") + (visible == 0 ? " style=\"display:none\"" : "") + " class=\"" + Attr(cssClass) + "\"/>"
-				+ (string.IsNullOrEmpty(caption) ? "" : "<label for=\"" + Attr(ctrlName) + "\">" + HttpUtility.HtmlEncode(caption) + "</label>"));
+				+ (string.IsNullOrEmpty(caption) ? "" : "<label for=\"" + Attr(ctrlName) + "\">" + HttpUtility.HtmlEncode(caption) + "</label>")
+				+ (visible == 0 ? "" : EventButton(EventOf(jsonclick))));
 		}
 
 		public static void gx_html_textarea(IGxContext context, string ctrlName, string value, string link, string tags, int format, int visible, int enabled, int isRTL, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string roClass, string columnClass, string maxLength, int autoComplete, int isHtml, string placeholder, string tooltip, int gridId, bool validate, string domain, string evt, int onGrid, string helpPage)
@@ -286,9 +295,10 @@ namespace GeneXus.WebControls
 
 		public static GXWebRow GetNew(IGxContext context) { return new GXWebRow(); }
 
-		/// <summary>A cell: "edit" properties start with name, value, formatted value, and hold the
-		/// visible and enabled flags at 17 and 18; "bitmap" properties with name, url, link, and
-		/// the visible flag at 6.</summary>
+		/// <summary>A cell: "edit" properties start with name, value, formatted value, hold the
+		/// click's event at 4 and the visible and enabled flags at 17 and 18; "checkbox" properties
+		/// are gx_checkbox_ctrl's (name, value, tooltip, event, visible, enabled, checked value, ...);
+		/// "bitmap" properties start with name, url, link, and hold the visible flag at 6.</summary>
 		public void AddColumnProperties(string controlType, int visible, bool isAjax, object[] props)
 		{
 			cells.Add(new KeyValuePair<string, object[]>(controlType, props));
@@ -317,7 +327,25 @@ namespace GeneXus.WebControls
 				{
 					bool visible = p.Length <= 17 || Convert.ToInt32(p[17], CultureInfo.InvariantCulture) != 0;
 					bool enabled = p.Length <= 18 || Convert.ToInt32(p[18], CultureInfo.InvariantCulture) != 0;
-					b.Append("<input type=\"" + (visible ? "text" : "hidden") + "\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"" + (enabled ? "" : " readonly") + "/>");
+					string evt = p.Length > 4 ? GeneXus.Http.GxWebStd.EventOf(Convert.ToString(p[4])) : "";
+					// An edit whose click raises the line's event is a button showing its value.
+					if (visible && evt.Length > 0)
+						b.Append("<input type=\"hidden\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"/>"
+							+ "<button type=\"submit\" name=\"_EventName\" value=\"" + Attr(evt) + "\">" + HttpUtility.HtmlEncode(Convert.ToString(p[1], CultureInfo.InvariantCulture)) + "</button>");
+					else
+						b.Append("<input type=\"" + (visible ? "text" : "hidden") + "\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"" + (enabled ? "" : " readonly") + "/>");
+				}
+				else if (cell.Key == "checkbox")
+				{
+					// Name, value, tooltip, the click's event, visible, enabled and the checked value,
+					// as gx_checkbox_ctrl takes them.
+					bool visible = p.Length <= 4 || Convert.ToInt32(p[4], CultureInfo.InvariantCulture) != 0;
+					bool enabled = p.Length <= 5 || Convert.ToInt32(p[5], CultureInfo.InvariantCulture) != 0;
+					string on = p.Length > 6 ? Convert.ToString(p[6], CultureInfo.InvariantCulture).Trim() : "1";
+					b.Append("<input type=\"checkbox\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(on) + "\""
+						+ (Convert.ToString(p[1], CultureInfo.InvariantCulture).Trim() == on ? " checked" : "") + (enabled ? "" : " disabled") + (visible ? "" : " style=\"display:none\"") + "/>");
+					if (visible && enabled && p.Length > 3)
+						b.Append(GeneXus.Http.GxWebStd.EventButton(GeneXus.Http.GxWebStd.EventOf(Convert.ToString(p[3], CultureInfo.InvariantCulture))));
 				}
 				else if (cell.Key == "bitmap" && p.Length > 1 && Convert.ToString(p[1]) != "")
 					b.Append("<img id=\"" + Attr(p[0]) + "\" src=\"" + Attr(p[1]) + "\"/>");

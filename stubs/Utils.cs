@@ -198,6 +198,9 @@ namespace GeneXus.Utils
 		public static DateTime ResetDate(DateTime d) { return DateTime.MinValue + d.TimeOfDay; }
 
 		public static DateTime TAdd(DateTime d, int seconds) { return d.AddSeconds(seconds); }
+		/// <summary>The date some months later (earlier when negative), on the same day or the last
+		/// day of a shorter month; the empty date stays empty.</summary>
+		public static DateTime AddMth(DateTime d, int months) { return d == DateTime.MinValue ? d : d.AddMonths(months); }
 		/// <summary>The date some days later (earlier when negative).</summary>
 		public static DateTime DAdd(DateTime d, int days) { return d.AddDays(days); }
 

@@ -298,13 +298,13 @@ namespace GeneXus.Programs
 			GxWebStd.set_html_headers( context, 0, "", "");
 			fix_multi_value_controls( ) ;
 			// Messages raised while the grid is loaded go to a local list, and the caller's list
-			// is put back afterwards. This restore must stay after RF1282 so the caller's messages
+			// is put back afterwards. This restore must stay after LoadGridRecords so the caller's messages
 			// are not lost.
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
 			// The record counter is reset so that loading always starts from the first record.
 			GRID1_nCurrentRecord = 0;
-			RF1282( ) ;
+			LoadGridRecords( ) ;
 			context.GX_msglist = BackMsgLst;
 		}
 
@@ -458,7 +458,7 @@ namespace GeneXus.Programs
 		public void Refresh( )
 		{
 			send_integrity_hashes( ) ;
-			RF1282( ) ;
+			LoadGridRecords( ) ;
 			if ( isFullAjaxMode( ) )
 			{
 				send_integrity_footer_hashes( ) ;
