@@ -359,6 +359,7 @@ namespace GeneXus.Application
 			{"GXM_badnum", "El número no es válido"},
 			{"GXM_faildate", "%1: la fecha no es válida"},
 			{"GXM_baddatetime", "%1: la fecha y hora no es válida"},
+			{"GXM_badtime", "%1: la hora no es válida"},
 			{"GXM_confdelete", "Confirme que desea eliminar los datos"},
 			{"GXM_del", "Eliminación no válida, existe información relacionada en %1"},
 			{"GXM_getbeforedlt", "Primero consulte el registro que desea eliminar"},

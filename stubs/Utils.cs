@@ -233,13 +233,18 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>Reads a date and an optional time; false when the text is no date. A blank
-		/// text is the empty date (the empty date and time is written with a blank time).</summary>
+		/// text is the empty date (the empty date and time is written with a blank time). A time
+		/// alone, or after a blank date ("  /  /     10:30:00", as TToC writes the empty date with
+		/// a time), is that time on the empty date.</summary>
 		static bool TryRead(string s, int format, out DateTime value)
 		{
 			value = DateTime.MinValue;
 			s = (s ?? "").Trim();
 			if (s.Replace("/", "").Replace("-", "").Replace(":", "").Trim().Length == 0)
 				return true;
+			int colon = s.IndexOf(':');
+			if (colon >= 0 && s.Substring(0, s.LastIndexOf(' ', colon) + 1).Replace("/", "").Replace("-", "").Trim().Length == 0)
+				s = "01/01/0001 " + s.Substring(s.LastIndexOf(' ', colon) + 1);
 			string[] halves = s.Split(new[] { ' ' }, 2, StringSplitOptions.RemoveEmptyEntries);
 			string[] p = halves[0].Split('/', '-', '.');
 			int a, b, y;

@@ -7,6 +7,7 @@ namespace GeneXus.Programs {
    using GeneXus.Http;
    using GeneXus.Mail;
    using GeneXus.Utils;
+   using GeneXus.WebControls;
    public partial class tsalcon : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
