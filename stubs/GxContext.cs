@@ -43,6 +43,7 @@ namespace GeneXus.Application
 		IGxSession GetSession();
 		string GetPhysicalPath();
 		short FileExists(string fileName);
+		GxFileIO FileIOInstance { get; }
 		short DeleteFile(string fileName);
 		string GetRequestMethod();
 		string GetRequestQueryString();
@@ -80,6 +81,10 @@ namespace GeneXus.Application
 
 	public class GxContext : IGxContext
 	{
+		GxFileIO fileIO;
+		/// <summary>The delimited files the run writes and reads.</summary>
+		public GxFileIO FileIOInstance { get { return fileIO ?? (fileIO = new GxFileIO()); } }
+
 		static int lastHandle;
 		readonly ArrayList dataStores;
 		readonly LocalUtil local = new LocalUtil();

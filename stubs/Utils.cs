@@ -456,6 +456,13 @@ namespace GeneXus.Utils
 	}
 
 	/// <summary>A file named by Source, relative to the base folder it is made with.</summary>
+	/// <summary>The delimited files of a run. The programs in the build open none and only close:
+	/// with nothing open, closing is done at once.</summary>
+	public class GxFileIO
+	{
+		public short dfwclose() { return 0; }
+	}
+
 	public class GxFile
 	{
 		readonly string baseDirectory;

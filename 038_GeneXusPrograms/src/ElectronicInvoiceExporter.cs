@@ -15,12 +15,12 @@ namespace GeneXus.Programs {
    /// rows in that order. It then stores the file location in the session and opens the download
    /// page.
    /// </summary>
-   public class ElectronicInvoiceExporter : GXProcedure {
+   public class fac006 : GXProcedure {
       /// <summary>
       /// This constructor creates its own context and marks the instance as main, so cleanup closes
       /// its connections.
       /// </summary>
-      public ElectronicInvoiceExporter( )
+      public fac006( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -33,7 +33,7 @@ namespace GeneXus.Programs {
       /// This constructor reuses the caller's context. IsMain is false, so cleanup leaves the
       /// caller's connections open.
       /// </summary>
-      public ElectronicInvoiceExporter( IGxContext context )
+      public fac006( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -65,8 +65,8 @@ namespace GeneXus.Programs {
                                  DateTime aP1_Fechai ,
                                  DateTime aP2_Fechaf )
       {
-         ElectronicInvoiceExporter objElectronicInvoiceExporter;
-         objElectronicInvoiceExporter = new ElectronicInvoiceExporter();
+         fac006 objElectronicInvoiceExporter;
+         objElectronicInvoiceExporter = new fac006();
          objElectronicInvoiceExporter.AV33Usucod = aP0_Usucod;
          objElectronicInvoiceExporter.AV34Fechai = aP1_Fechai;
          objElectronicInvoiceExporter.AV35Fechaf = aP2_Fechaf;
@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((ElectronicInvoiceExporter)stateInfo).executePrivate();
+            ((fac006)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
