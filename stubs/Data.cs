@@ -107,7 +107,7 @@ namespace GeneXus.Data.NTier
 	/// <summary>The kinds of value a ParDef parameter takes.</summary>
 	public enum GXType
 	{
-		Int16, Int32, UInt32, Int64, Number, Char, NChar, VarChar, Date, DateTime, Boolean, NVarChar
+		Int16, Int32, UInt32, Int64, Number, Char, NChar, VarChar, Date, DateTime, Boolean, NVarChar, Decimal
 	}
 
 	/// <summary>The default of a nullable parameter in the older parameter lists.</summary>
@@ -130,6 +130,8 @@ namespace GeneXus.Data.NTier
 		public GXType Type { get; private set; }
 		public int Length { get; private set; }
 		public int Decimals { get; private set; }
+		/// <summary>Its value may be null: the caller passes a null flag before it.</summary>
+		public bool Nullable { get; set; }
 
 		public SqlDbType DbType
 		{
@@ -141,7 +143,8 @@ namespace GeneXus.Data.NTier
 					case GXType.Int32: return SqlDbType.Int;
 					case GXType.UInt32: return SqlDbType.Int;
 					case GXType.Int64: return SqlDbType.BigInt;
-					case GXType.Number: return SqlDbType.Decimal;
+					case GXType.Number:
+					case GXType.Decimal: return SqlDbType.Decimal;
 					case GXType.Char: return SqlDbType.Char;
 					case GXType.NChar: return SqlDbType.NChar;
 					case GXType.VarChar:
@@ -173,6 +176,7 @@ namespace GeneXus.Data.NTier
 	public interface IFieldGetter
 	{
 		bool wasNull(int id);
+		bool wasNull();
 		string getString(int id, int size);
 		string getVarchar(int id);
 		string getLongVarchar(int id);
@@ -229,13 +233,18 @@ namespace GeneXus.Data.NTier
 		public virtual void setParameters(int cursor, IFieldSetter stmt, Object[] parms)
 		{
 			Object[] defs = ((Cursor)stmt).Definition.ParmDefs;
-			for (int i = 0; defs != null && i < defs.Length && i < parms.Length; i++)
+			// A nullable parameter takes two values: its null flag, then the value.
+			for (int i = 0, k = 0; defs != null && i < defs.Length && k < parms.Length; i++)
 			{
 				ParDef p = defs[i] as ParDef;
-				object v = parms[i];
 				if (p == null)
+				{
+					k++;
 					continue;
-				if (v == null || v is DBNull)
+				}
+				bool isNull = p.Nullable && (bool)parms[k++];
+				object v = k < parms.Length ? parms[k++] : null;
+				if (isNull || v == null || v is DBNull)
 				{
 					stmt.setNull(i + 1, p.DbType);
 					continue;
@@ -246,7 +255,8 @@ namespace GeneXus.Data.NTier
 					case GXType.Int32:
 					case GXType.UInt32: stmt.SetParameter(i + 1, Convert.ToInt64(v)); break;
 					case GXType.Int64: stmt.SetParameter(i + 1, Convert.ToInt64(v)); break;
-					case GXType.Number: stmt.SetParameter(i + 1, Convert.ToDecimal(v)); break;
+					case GXType.Number:
+					case GXType.Decimal: stmt.SetParameter(i + 1, Convert.ToDecimal(v)); break;
 					case GXType.Boolean: stmt.SetParameter(i + 1, Convert.ToBoolean(v)); break;
 					case GXType.Date: stmt.SetParameter(i + 1, ((DateTime)v).Date); break;
 					case GXType.DateTime: stmt.SetParameterDatetime(i + 1, (DateTime)v); break;
@@ -254,6 +264,7 @@ namespace GeneXus.Data.NTier
 				}
 			}
 		}
+
 	}
 
 	public class CursorDef
@@ -392,14 +403,19 @@ namespace GeneXus.Data.NTier
 		public void SetParameter(int id, DateTime value) { Set(id, SqlServerStandIn.DateText(value)); }
 		public void SetParameterDatetime(int id, DateTime value) { Set(id, SqlServerStandIn.DateText(value)); }
 
+		int lastRead;
+
 		object Value(int id)
 		{
 			if (current == null || id < 1 || id > current.Length)
 				throw new InvalidOperationException(def.Name + ": no column " + id + " in the current row");
+			lastRead = id;
 			return current[id - 1];
 		}
 
 		public bool wasNull(int id) { return Value(id) is DBNull || Value(id) == null; }
+		/// <summary>Whether the column read last was null.</summary>
+		public bool wasNull() { return wasNull(lastRead); }
 		public string getString(int id, int size)
 		{
 			object v = Value(id);

@@ -156,6 +156,13 @@ namespace GeneXus.Utils
 		/// <summary>The integer part; the callers pass it already cut to a whole number.</summary>
 		public static long Int(long value) { return value; }
 
+		/// <summary>Cut to the given decimals, toward zero.</summary>
+		public static decimal Trunc(decimal value, int decimals)
+		{
+			decimal factor = (decimal)Math.Pow(10, decimals);
+			return Math.Truncate(value * factor) / factor;
+		}
+
 		/// <summary>Rounded to the given decimals, halves away from zero.</summary>
 		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
 	}

@@ -11,13 +11,13 @@ namespace GeneXus.Programs {
    /// AdmPer row. The only input is the period key; everything else is read from the database
    /// inside executePrivate.
    /// </summary>
-   public class PeriodBillingProcedure : GXProcedure
+   public class pro805 : GXProcedure
    {
       /// <summary>
       /// Stand-alone entry point. It owns its own context and data store, so IsMain is true and
       /// cleanup closes the connections when the run ends.
       /// </summary>
-      public PeriodBillingProcedure( )
+      public pro805( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
       /// Used when called from another program. It shares the caller's context, and IsMain is
       /// false, so cleanup commits but leaves the connections open for the caller.
       /// </summary>
-      public PeriodBillingProcedure( IGxContext context )
+      public pro805( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -59,8 +59,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public void executeSubmit( int aP0_AdmPerCon )
       {
-         PeriodBillingProcedure objPeriodBillingProcedure;
-         objPeriodBillingProcedure = new PeriodBillingProcedure();
+         pro805 objPeriodBillingProcedure;
+         objPeriodBillingProcedure = new pro805();
          objPeriodBillingProcedure.AV8AdmPerCon = aP0_AdmPerCon;
          objPeriodBillingProcedure.context.SetSubmitInitialConfig(context);
          objPeriodBillingProcedure.initialize();
@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((PeriodBillingProcedure)stateInfo).executePrivate();
+            ((pro805)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
@@ -517,7 +517,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public override void cleanup( )
       {
-         context.CommitDataStores( "PeriodBillingProcedure", pr_default);
+         context.CommitDataStores( "pro805", pr_default);
          CloseOpenCursors();
          if ( IsMain )
          {
