@@ -70,7 +70,7 @@ CREATE TABLE [Pensum] ([PenConPer] INT NOT NULL, [PenCodPro] CHAR(8) NOT NULL, [
 CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpCodAlu] CHAR(15) NOT NULL, [TmpValor1] DECIMAL(18,0) NULL, [TmpValor2] DECIMAL(10,0) NULL, [TmpValorT] DECIMAL(14,2) NULL, [TmpConsec] INT NULL, [TmpCadMes] CHAR(200) NULL, [TmpCadMes2] CHAR(200) NULL, [TmpValor10] DECIMAL(10,2) NULL, [TmpValor11] DECIMAL(10,2) NULL, [Tmpcampo1] CHAR(30) NULL, [TmpNomAlu] CHAR(40) NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpCodAlu]));
 
 -- part 011
-CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
+CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, [CiuNom] CHAR(40) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
 CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, [FacPerCon] INT NULL, [FacNroCuo] SMALLINT NULL, [FacMesCob] SMALLINT NULL, [FacAnoCob] SMALLINT NULL, [FacFecImp] DATETIME NULL, [FacEstFac] SMALLINT NULL, [FecCodAlu] CHAR(15) NULL, [FacValCo2] DECIMAL(11,2) NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
 CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, PRIMARY KEY ([SerEcoCon]));
 
@@ -175,3 +175,80 @@ CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NUL
 
 -- part 030
 CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, PRIMARY KEY ([CexIdeCex]));
+
+-- part 024
+-- zenlalio (loads the 78 starting catalogues) and the putp procedures that insert their rows.
+CREATE TABLE [TipPer] ([TipPerCod] INT NOT NULL, [TipPerDes] CHAR(30) NULL, [TipPerDia] SMALLINT NULL, PRIMARY KEY ([TipPerCod]));
+CREATE TABLE [TipMod] ([TMoCodTMo] CHAR(3) NOT NULL, [TMoDesTMo] VARCHAR(40) NULL, PRIMARY KEY ([TMoCodTMo]));
+CREATE TABLE [Ensena] ([EnsCodEns] INT NOT NULL, [EnsDesEns] CHAR(30) NULL, PRIMARY KEY ([EnsCodEns]));
+CREATE TABLE [TipDoc] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL, PRIMARY KEY ([DocCodDoc]));
+CREATE TABLE [TipCos] ([TipCosCod] INT NOT NULL, [TipCosDes] CHAR(30) NULL, PRIMARY KEY ([TipCosCod]));
+CREATE TABLE [TipCor] ([TipCorCon] INT NOT NULL, [TipCorDes] CHAR(30) NULL, PRIMARY KEY ([TipCorCon]));
+CREATE TABLE [TipCom] ([AccCodAcc] INT NOT NULL, [AccDesAcc] VARCHAR(40) NULL, PRIMARY KEY ([AccCodAcc]));
+CREATE TABLE [POfiIns] ([PofCodPof] INT NOT NULL, [PofDesPof] VARCHAR(40) NULL, PRIMARY KEY ([PofCodPof]));
+CREATE TABLE [PNofIns] ([NofCodNof] INT NOT NULL, [NofDesNof] VARCHAR(40) NULL, PRIMARY KEY ([NofCodNof]));
+CREATE TABLE [FonPen] ([PenCodFon] SMALLINT NOT NULL, [PenNomPen] CHAR(30) NULL, PRIMARY KEY ([PenCodFon]));
+CREATE TABLE [Parent] ([ParCodPar] SMALLINT NOT NULL, [ParDesPar] CHAR(20) NULL, PRIMARY KEY ([ParCodPar]));
+CREATE TABLE [Metodo] ([MetCodMet] INT NOT NULL, [MetNomMet] CHAR(30) NULL, PRIMARY KEY ([MetCodMet]));
+CREATE TABLE [MetEns] ([MetEnsCod] INT NOT NULL, [MetEnsDes] CHAR(30) NULL, PRIMARY KEY ([MetEnsCod]));
+CREATE TABLE [Jornad] ([JorConJor] INT NOT NULL, [JorDesJor] CHAR(30) NULL, PRIMARY KEY ([JorConJor]));
+CREATE TABLE [Idioma] ([IdiConIdi] CHAR(15) NOT NULL, [IdiNomIdi] CHAR(30) NULL, PRIMARY KEY ([IdiConIdi]));
+CREATE TABLE [GruEda] ([GruEdaCod] INT NOT NULL, [GruEdaDes] CHAR(30) NULL, PRIMARY KEY ([GruEdaCod]));
+CREATE TABLE [EstSoc] ([EstCodEst] CHAR(2) NOT NULL, [EstDesEst] CHAR(30) NULL, PRIMARY KEY ([EstCodEst]));
+CREATE TABLE [Eps] ([EpsCodEps] SMALLINT NOT NULL, [EpsNomEps] CHAR(40) NULL, PRIMARY KEY ([EpsCodEps]));
+CREATE TABLE [DiaSem] ([DiaCodDia] INT NOT NULL, [DiaAbvDia] CHAR(2) NULL, [DiaDesDia] CHAR(10) NULL, PRIMARY KEY ([DiaCodDia]));
+CREATE TABLE [CurApl] ([AplCodApl] INT NOT NULL, [AplDesApl] CHAR(40) NULL, PRIMARY KEY ([AplCodApl]));
+CREATE TABLE [ClaSoc] ([ClaSocCon] INT NOT NULL, [ClaSocNom] VARCHAR(40) NULL, PRIMARY KEY ([ClaSocCon]));
+CREATE TABLE [FonCes] ([CesCodCes] SMALLINT NOT NULL, [CesDesCes] CHAR(30) NULL, [CesIdrEce] SMALLINT NULL, PRIMARY KEY ([CesCodCes]));
+CREATE TABLE [CenCos] ([CenCosCod] DECIMAL(10,0) NOT NULL, [CeCoCodSer] INT NULL, [CeCoConSed] INT NULL, [CenCosNom] CHAR(40) NULL, PRIMARY KEY ([CenCosCod]));
+CREATE TABLE [Calend] ([CalConCal] INT NOT NULL, [CalDesCal] CHAR(30) NULL, PRIMARY KEY ([CalConCal]));
+CREATE TABLE [Pais] ([PaiConPai] INT NOT NULL, [PaiCodPai] CHAR(3) NULL, [PaiIdiPai] CHAR(20) NULL, [PaiMonLoc] CHAR(20) NULL, [PaiMonPai] CHAR(20) NULL, [PaiNacPai] CHAR(30) NULL, [PaiNomPai] CHAR(40) NULL, [PaiSigMon] CHAR(10) NULL, PRIMARY KEY ([PaiConPai]));
+CREATE TABLE [Dptos] ([DptoCod] CHAR(2) NOT NULL, [DptoNom] CHAR(40) NULL, PRIMARY KEY ([DptoCod]));
+CREATE TABLE [TipPre] ([TipPreCod] SMALLINT NOT NULL, [TipPreDes] CHAR(30) NULL, PRIMARY KEY ([TipPreCod]));
+CREATE TABLE [ParmValo] ([ParValCod] CHAR(6) NOT NULL, [ParValDes] CHAR(40) NULL, [ParValMax] DECIMAL(5,2) NULL, [ParValMin] DECIMAL(5,2) NULL, PRIMARY KEY ([ParValCod]));
+CREATE TABLE [EnfOdo] ([EnfOdoCod] CHAR(4) NOT NULL, [EnfOdoDes] CHAR(40) NULL, PRIMARY KEY ([EnfOdoCod]));
+CREATE TABLE [Dental] ([DenCodDen] SMALLINT NOT NULL, [DenDesDen] CHAR(40) NULL, PRIMARY KEY ([DenCodDen]));
+CREATE TABLE [Vacuna] ([VacCodVac] CHAR(3) NOT NULL, [VacDesVac] CHAR(30) NULL, PRIMARY KEY ([VacCodVac]));
+CREATE TABLE [AntTip] ([AntTipCod] CHAR(6) NOT NULL, [AntTipDes] CHAR(30) NULL, PRIMARY KEY ([AntTipCod]));
+CREATE TABLE [Antece] ([AntTipCod] CHAR(6) NOT NULL, [AntCodAnt] CHAR(6) NOT NULL, [AntDesAnt] CHAR(30) NULL, PRIMARY KEY ([AntTipCod], [AntCodAnt]));
+CREATE TABLE [AspEfs] ([AspCodEfs] CHAR(2) NOT NULL, [AspDesEfs] CHAR(30) NULL, PRIMARY KEY ([AspCodEfs]));
+CREATE TABLE [Recorrid] ([TraCodRec] CHAR(5) NOT NULL, [TraNomRec] CHAR(20) NULL, [TraDesRec] CHAR(100) NULL, [TraFreRec] SMALLINT NULL, PRIMARY KEY ([TraCodRec]));
+CREATE TABLE [ManGru] ([ManConGru] SMALLINT NOT NULL, [ManAbrGru] CHAR(20) NULL, [ManDesGru] CHAR(30) NULL, PRIMARY KEY ([ManConGru]));
+CREATE TABLE [ManIte] ([ManConGru] SMALLINT NOT NULL, [ManCodIte] CHAR(2) NOT NULL, [ManCodDes] CHAR(30) NULL, PRIMARY KEY ([ManConGru], [ManCodIte]));
+CREATE TABLE [TipPol] ([PoVTipPol] SMALLINT NOT NULL, [PoVTipDes] CHAR(30) NULL, PRIMARY KEY ([PoVTipPol]));
+CREATE TABLE [CobPol] ([PovCobPol] CHAR(2) NOT NULL, [PovDesCpo] CHAR(30) NULL, [PovTipCob] CHAR(1) NULL, PRIMARY KEY ([PovCobPol]));
+CREATE TABLE [DocSol] ([DocSolCod] CHAR(3) NOT NULL, [DocSolNom] CHAR(50) NULL, PRIMARY KEY ([DocSolCod]));
+CREATE TABLE [EspTec] ([EspTecCon] INT NOT NULL, [EspTecNom] CHAR(30) NULL, [EspTecUni] CHAR(1) NULL, PRIMARY KEY ([EspTecCon]));
+CREATE TABLE [UniMed] ([UmeCodUme] CHAR(3) NOT NULL, [UmeAbrUme] CHAR(5) NULL, [UmeDesUme] CHAR(30) NULL, [UmeNomUme] CHAR(30) NULL, PRIMARY KEY ([UmeCodUme]));
+CREATE TABLE [TipCon] ([TipConCon] INT NOT NULL, [TipConDes] CHAR(30) NULL, PRIMARY KEY ([TipConCon]));
+CREATE TABLE [TipAct] ([TipActCon] INT NOT NULL, [TipActDes] CHAR(30) NULL, PRIMARY KEY ([TipActCon]));
+CREATE TABLE [TipAlm] ([TipAlmCod] INT NOT NULL, [TipAlmAbr] CHAR(10) NULL, [TipAlmDes] VARCHAR(50) NULL, [TipAlmNom] VARCHAR(50) NULL, PRIMARY KEY ([TipAlmCod]));
+CREATE TABLE [CicCon] ([CicConCon] INT NOT NULL, [CicConFre] CHAR(20) NULL, [CicConDia] SMALLINT NULL, PRIMARY KEY ([CicConCon]));
+CREATE TABLE [IluCod] ([IluCodCon] INT NOT NULL, [IluCodCod] CHAR(1) NULL, [IluCodDes] CHAR(30) NULL, PRIMARY KEY ([IluCodCon]));
+CREATE TABLE [TrgAud] ([TrgAudCon] INT NOT NULL, [TrgAudCod] CHAR(1) NULL, [TrgAudDes] CHAR(50) NULL, PRIMARY KEY ([TrgAudCon]));
+CREATE TABLE [FrnIte] ([FrnIteCon] INT NOT NULL, [FrnIteCod] CHAR(1) NULL, [FrnIteDes] CHAR(30) NULL, PRIMARY KEY ([FrnIteCon]));
+CREATE TABLE [GovPub] ([GovPubCon] INT NOT NULL, [GovPubCod] CHAR(1) NULL, [GovPubDes] CHAR(60) NULL, PRIMARY KEY ([GovPubCon]));
+CREATE TABLE [BioInd] ([BioIndCon] INT NOT NULL, [BioIndCod] CHAR(1) NULL, [BioIndDes] CHAR(40) NULL, PRIMARY KEY ([BioIndCon]));
+CREATE TABLE [ModRec] ([ModRecCon] INT NOT NULL, [ModRecCod] CHAR(1) NULL, [ModRecDes] CHAR(30) NULL, PRIMARY KEY ([ModRecCon]));
+CREATE TABLE [CatSou] ([CatSouCon] INT NOT NULL, [CatSouCod] CHAR(1) NULL, [CatSouDes] CHAR(40) NULL, PRIMARY KEY ([CatSouCon]));
+CREATE TABLE [DesCat] ([DesCatCon] INT NOT NULL, [DesCatCod] CHAR(1) NULL, [DesCatDes] CHAR(25) NULL, PRIMARY KEY ([DesCatCon]));
+CREATE TABLE [RecSta] ([RcdStaCon] INT NOT NULL, [RcdStaCod] CHAR(1) NULL, [RcdStaDes] CHAR(30) NULL, PRIMARY KEY ([RcdStaCon]));
+CREATE TABLE [BlbLev] ([BblLevCon] INT NOT NULL, [BblLevCod] CHAR(1) NULL, [BblLevDes] CHAR(40) NULL, PRIMARY KEY ([BblLevCon]));
+CREATE TABLE [EncLev] ([EncLevCon] INT NOT NULL, [EncLevCod] CHAR(1) NULL, [EncLevDes] CHAR(40) NULL, PRIMARY KEY ([EncLevCon]));
+CREATE TABLE [TypPub] ([TypPubCon] INT NOT NULL, [TypPubCod] CHAR(1) NULL, [TypPubDes] CHAR(60) NULL, PRIMARY KEY ([TypPubCon]));
+CREATE TABLE [NatCts] ([NatCtsCon] INT NOT NULL, [NatCtsCod] CHAR(1) NULL, [NatCtsDes] CHAR(50) NULL, PRIMARY KEY ([NatCtsCon]));
+CREATE TABLE [CntPub] ([CntPubCon] INT NOT NULL, [CntPubCod] CHAR(4) NULL, [CntPubDes] CHAR(40) NULL, PRIMARY KEY ([CntPubCon]));
+CREATE TABLE [LngCod] ([LngCodCon] INT NOT NULL, [LngCodCod] CHAR(3) NULL, [LngCodDes] CHAR(30) NULL, PRIMARY KEY ([LngCodCon]));
+CREATE TABLE [CodTag] ([CTgConCTg] INT NOT NULL, [CtgIndCTg] CHAR(2) NULL, [CTgNomCtg] CHAR(60) NULL, [CtgSInCTg] CHAR(2) NULL, [CtgSubFil] CHAR(2) NULL, [CTgTagCTg] CHAR(3) NULL, PRIMARY KEY ([CTgConCTg]));
+CREATE TABLE [CodTag1] ([CTgConCTg] INT NOT NULL, [CtgRecCon] INT NOT NULL, PRIMARY KEY ([CTgConCTg], [CtgRecCon]));
+CREATE TABLE [LnkRec] ([LnkRecCon] INT NOT NULL, [LnkRecCod] CHAR(1) NULL, [LnkRecDes] CHAR(40) NULL, PRIMARY KEY ([LnkRecCon]));
+CREATE TABLE [TipCob] ([PovTipCob] CHAR(1) NOT NULL, [PovNomCob] CHAR(30) NULL, PRIMARY KEY ([PovTipCob]));
+CREATE TABLE [TipCri] ([TipCriCon] INT NOT NULL, [TipCriNom] CHAR(20) NULL, [TipCriDes] CHAR(30) NULL, PRIMARY KEY ([TipCriCon]));
+CREATE TABLE [EstDoc] ([EsdCodEsd] CHAR(1) NOT NULL, [EsdDesEsd] CHAR(20) NULL, PRIMARY KEY ([EsdCodEsd]));
+CREATE TABLE [TipHra] ([TipHraNum] SMALLINT NOT NULL, [TipHraDes] CHAR(20) NULL, PRIMARY KEY ([TipHraNum]));
+CREATE TABLE [Contra] ([ConCodCon] CHAR(2) NOT NULL, [ConDesCon] CHAR(30) NULL, PRIMARY KEY ([ConCodCon]));
+CREATE TABLE [EstPro] ([EstProCod] INT NOT NULL, [EstProDes] CHAR(20) NULL, PRIMARY KEY ([EstProCod]));
+CREATE TABLE [ResInd] ([ResConInd] SMALLINT NOT NULL, [ResDesInd] CHAR(30) NULL, PRIMARY KEY ([ResConInd]));
+CREATE TABLE [ANEXOTIPO] ([AneTipCod] CHAR(2) NOT NULL, [AneTipDes] CHAR(30) NULL, PRIMARY KEY ([AneTipCod]));
+CREATE TABLE [Barrio] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [BarCod] CHAR(3) NOT NULL, [BarDes] CHAR(60) NULL, PRIMARY KEY ([DptoCod], [CiuCod], [BarCod]));
+CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypRecDes] CHAR(50) NULL, [TypRecLea] CHAR(24) NULL, [TypRecFix] CHAR(40) NULL, [TypRecSts] CHAR(1) NULL, [TypBibLev] CHAR(1) NULL, [TypEncLev] CHAR(1) NULL, [TypDscCat] CHAR(1) NULL, [TypLnkRec] CHAR(1) NULL, [TypTypDte] CHAR(1) NULL, [TypFchUno] CHAR(6) NULL, [TypCiuDad] CHAR(3) NULL, [TypIluCod] CHAR(4) NULL, [TypTrgAud] CHAR(1) NULL, [TypFrmItm] CHAR(1) NULL, [TypNatCon] CHAR(4) NULL, [TypGvmPub] CHAR(1) NULL, [TypCfrPub] CHAR(1) NULL, [TypFicInd] CHAR(1) NULL, [TypIndInd] CHAR(1) NULL, [TypFrsInd] CHAR(1) NULL, [TypBibInd] CHAR(1) NULL, [TypLngCod] CHAR(3) NULL, [TypModRec] CHAR(1) NULL, [TypCatSor] CHAR(1) NULL, [TypBseAdd] CHAR(5) NULL, PRIMARY KEY ([TypRecCon]));

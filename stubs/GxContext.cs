@@ -57,6 +57,11 @@ namespace GeneXus.Application
 		string getJSONResponse();
 		void DispatchAjaxCommands();
 		void PushCurrentUrl();
+		string GetCallerUrl();
+		object[] WebReturnParms { get; }
+		void setWebReturnParms(object[] parms);
+		void setWebReturnParmsMetadata(object[] names);
+		void SetWrapped(bool wrapped);
 		void PopUp(string url, object[] returnParms);
 		bool IsLocalStorageSupported();
 		bool ExposeMetadata();
@@ -267,12 +272,39 @@ namespace GeneXus.Application
 				WriteHtmlText("{\"gxCommands\":[{\"redirect\":\"" + GXUtil.EncodeJSConstant(wjLoc) + "\"}]}");
 		}
 
-		/// <summary>The URL the user can come back to ("GX_LAST_URL" in the session).</summary>
+		/// <summary>The URL the user can come back to ("GX_LAST_URL" in the session). When the
+		/// last one was another page's, that page is kept as this page's caller.</summary>
 		public void PushCurrentUrl()
 		{
-			if (HttpContext != null)
-				GetSession().Set("GX_LAST_URL", HttpContext.Request.RawUrl);
+			if (HttpContext == null)
+				return;
+			string url = HttpContext.Request.RawUrl, last = GetSession().Get("GX_LAST_URL");
+			if (last.Length > 0 && !string.Equals(PagePath(last), PagePath(url), StringComparison.OrdinalIgnoreCase))
+				GetSession().Set("GX_CALLER " + PagePath(url).ToLowerInvariant(), last);
+			GetSession().Set("GX_LAST_URL", url);
 		}
+
+		/// <summary>The URL of the page that opened this one, "" when none did.</summary>
+		public string GetCallerUrl()
+		{
+			return HttpContext == null ? "" : GetSession().Get("GX_CALLER " + PagePath(HttpContext.Request.RawUrl).ToLowerInvariant());
+		}
+
+		static string PagePath(string url)
+		{
+			int q = (url ?? "").IndexOf('?');
+			return q < 0 ? url ?? "" : url.Substring(0, q);
+		}
+
+		/// <summary>The values a program returns to its caller, with their names.</summary>
+		public object[] WebReturnParms { get; private set; }
+		public object[] WebReturnParmsMetadata { get; private set; }
+		public void setWebReturnParms(object[] parms) { WebReturnParms = parms; }
+		public void setWebReturnParmsMetadata(object[] names) { WebReturnParmsMetadata = names; }
+
+		/// <summary>Set while a program draws inside another's page.</summary>
+		public bool Wrapped { get; private set; }
+		public void SetWrapped(bool wrapped) { Wrapped = wrapped; }
 
 		/// <summary>Another program opened for the user: shown as a link on the page.</summary>
 		public void PopUp(string url, object[] returnParms)

@@ -121,7 +121,7 @@ namespace GeneXus.Http
 		}
 	}
 
-	public abstract partial class GXDataArea
+	public abstract partial class GXHttpHandler
 	{
 		protected string GetEncryptedHash(string value, string key) { return GXUtil.GetEncryptedHash(value, key); }
 

@@ -349,22 +349,6 @@ namespace GeneXus.Utils
 		}
 	}
 
-	/// <summary>The messages a program gives its user.</summary>
-	public class msglist
-	{
-		readonly List<string> items = new List<string>();
-		public short DisplayMode { get; set; }
-		public IList<string> Items { get { return items; } }
-		public int ItemCount { get { return items.Count; } }
-		public string getItemText(int i) { return items[i - 1]; }
-		public void addItem(string text) { items.Add(text); }
-		public void addItem(string text, int type, string control) { items.Add(text); }
-		public void addItem(string text, string id, int type, string control) { items.Add(text); }
-		public void addItem(string text, int type, string control, bool hidden) { items.Add(text); }
-		public void addItem(string text, string id, int type, string control, bool hidden) { items.Add(text); }
-		public void removeAllItems() { items.Clear(); }
-	}
-
 	public class GXUtil
 	{
 		static readonly object logLock = new object();
@@ -454,5 +438,24 @@ namespace GeneXus.Utils
 
 		public string GetName() { return Path.GetFileName(source.Replace('\\', '/')); }
 		public bool Exists() { return source.Length > 0 && File.Exists(GetAbsoluteName()); }
+	}
+}
+
+namespace GeneXus.Application
+{
+	/// <summary>The messages a program gives its user.</summary>
+	public class msglist
+	{
+		readonly List<string> items = new List<string>();
+		public short DisplayMode { get; set; }
+		public IList<string> Items { get { return items; } }
+		public int ItemCount { get { return items.Count; } }
+		public string getItemText(int i) { return items[i - 1]; }
+		public void addItem(string text) { items.Add(text); }
+		public void addItem(string text, int type, string control) { items.Add(text); }
+		public void addItem(string text, string id, int type, string control) { items.Add(text); }
+		public void addItem(string text, int type, string control, bool hidden) { items.Add(text); }
+		public void addItem(string text, string id, int type, string control, bool hidden) { items.Add(text); }
+		public void removeAllItems() { items.Clear(); }
 	}
 }

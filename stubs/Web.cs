@@ -62,7 +62,7 @@ namespace GeneXus.Http
 	}
 
 	/// <summary>The base of the generated web programs: an ASP.NET handler.</summary>
-	public abstract class GXHttpHandler : IHttpHandler
+	public abstract partial class GXHttpHandler : IHttpHandler
 	{
 		protected IGxContext context;
 		protected bool IsMain;
@@ -75,6 +75,23 @@ namespace GeneXus.Http
 		{
 			context.HttpContext = httpContext;
 			webExecute();
+			if (context.nUserReturn == 1 && context.WebReturnParms != null && !context.WillRedirect())
+				ReturnToCaller(httpContext);
+		}
+
+		/// <summary>A program that returns values to its caller (setWebReturnParms, then
+		/// nUserReturn) goes back to the page that opened it, as PushCurrentUrl recorded it. One
+		/// that no page opened closes: its answer is an empty page.</summary>
+		void ReturnToCaller(HttpContext http)
+		{
+			string caller = context.GetCallerUrl();
+			if (caller.Length > 0)
+			{
+				context.Redirect(caller);
+				return;
+			}
+			http.Response.ClearContent();
+			http.Response.Write("<!DOCTYPE html><html><head><title></title></head><body></body></html>");
 		}
 
 		public abstract void webExecute();

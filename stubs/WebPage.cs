@@ -15,16 +15,23 @@ using GeneXus.WebControls;
 
 namespace GeneXus.Http
 {
+	/// <summary>A screen drawn inside the master page's frame.</summary>
 	public abstract partial class GXDataArea : GXHttpHandler
 	{
 		protected bool isStatic;
 		protected GXMasterPage MasterPageObj;
+
+		internal IGxContext PageContext { get { return context; } }
+	}
+
+	/// <summary>What the web programs share, screens and web panels alike: the post, the values
+	/// assigned for the client, the page's head and form, and the Ajax modes.</summary>
+	public abstract partial class GXHttpHandler
+	{
 		readonly Dictionary<string, string> postOverrides = new Dictionary<string, string>();
 		readonly Dictionary<string, string> assigned = new Dictionary<string, string>();
 		readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
-		bool ajaxCallMode, ajaxEventMode, outputEnabled = true;
-
-		internal IGxContext PageContext { get { return context; } }
+		bool ajaxCallMode, ajaxEventMode, outputEnabled = true, jsOutputDisabled;
 
 		/// <summary>Messages of the screen go to the context's list; the master page shows them.</summary>
 		protected msglist GX_msglist { get { return context.GX_msglist; } }
@@ -115,8 +122,27 @@ namespace GeneXus.Http
 			((GxContext)context).Output = null;
 		}
 		protected bool isOutputEnabled() { return outputEnabled; }
-		protected bool isJsOutputEnabled() { return outputEnabled; }
+		protected bool isJsOutputEnabled() { return outputEnabled && !jsOutputDisabled; }
+		/// <summary>Scripts are left out of the page while this is off (a page drawn for a
+		/// single-page request).</summary>
+		protected void disableJsOutput() { jsOutputDisabled = true; }
+		protected void enableJsOutput() { jsOutputDisabled = false; }
 		protected void AddString(string s) { context.WriteHtmlText(s); }
+
+		/// <summary>A panel that another program draws inside its own page gets its parameters
+		/// here; getresponse then draws it into the caller's output.</summary>
+		public virtual void setparameters(Object[] obj) { }
+		public virtual string getresponse(string sGXDynURL) { return ""; }
+
+		/// <summary>The parameter at that position, null when fewer were passed.</summary>
+		protected object getParm(Object[] obj, int index) { return obj != null && index >= 0 && index < obj.Length ? obj[index] : null; }
+
+		/// <summary>A value's signature with the site key. The page sends it beside a hidden
+		/// value, so a value changed in the browser no longer matches its signature.</summary>
+		protected string GetSecureSignedToken(string cmpCtx, string value, IGxContext context)
+		{
+			return GXUtil.GetEncryptedHash((cmpCtx ?? "") + (value ?? ""), GeneXus.Encryption.Crypto.GetSiteKey());
+		}
 		protected void flushBuffer() { ((GxContext)context).Output.Flush(); }
 		protected void ValidateSpaRequest() { }
 		protected string GetCacheInvalidationToken() { return "1"; }

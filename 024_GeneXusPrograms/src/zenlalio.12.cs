@@ -3,6 +3,7 @@ using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System.Web;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {

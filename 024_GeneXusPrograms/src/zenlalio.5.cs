@@ -10,6 +10,7 @@ using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Reorg;
 using GeneXus.Utils;
+using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class zenlalio : GXHttpHandler, IRequiresSessionState
    {
