@@ -290,10 +290,12 @@ namespace GeneXus.Application
 			return HttpContext == null ? "" : GetSession().Get("GX_CALLER " + PagePath(HttpContext.Request.RawUrl).ToLowerInvariant());
 		}
 
+		/// <summary>The page a URL names: its file name, without folder or query.</summary>
 		static string PagePath(string url)
 		{
 			int q = (url ?? "").IndexOf('?');
-			return q < 0 ? url ?? "" : url.Substring(0, q);
+			string path = q < 0 ? url ?? "" : url.Substring(0, q);
+			return path.Substring(path.LastIndexOf('/') + 1);
 		}
 
 		/// <summary>The values a program returns to its caller, with their names.</summary>

@@ -85,12 +85,13 @@ namespace GeneXus.Http
 		void ReturnToCaller(HttpContext http)
 		{
 			string caller = context.GetCallerUrl();
+			http.Response.ClearContent();
 			if (caller.Length > 0)
 			{
-				context.Redirect(caller);
+				http.Response.StatusCode = 302;
+				http.Response.RedirectLocation = caller;
 				return;
 			}
-			http.Response.ClearContent();
 			http.Response.Write("<!DOCTYPE html><html><head><title></title></head><body></body></html>");
 		}
 
