@@ -16,7 +16,7 @@ public class Part011Tests
 	public void AppliesCityAndServiceRatesToTheLastInvoiceRow()
 	{
 		TestDb.Fresh();
-		TestDb.Exec("INSERT INTO [Ciudad] VALUES ('11', '001', 0.97)");
+		TestDb.Exec("INSERT INTO [Ciudad] ([DptoCod], [CiuCod], [CiuImpIca]) VALUES ('11', '001', 0.97)");
 		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerImpRet]) VALUES (5, 4)");
 		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerImpRet]) VALUES (6, 10)");
 		TestDb.Exec("INSERT INTO [TFacGen] ([FacNroFac], [FacCodSed], [FacSerCon], [FacValCob]) VALUES (900, 1, 5, 1000000)");
