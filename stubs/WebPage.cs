@@ -136,13 +136,6 @@ namespace GeneXus.Http
 
 		/// <summary>The parameter at that position, null when fewer were passed.</summary>
 		protected object getParm(Object[] obj, int index) { return obj != null && index >= 0 && index < obj.Length ? obj[index] : null; }
-
-		/// <summary>A value's signature with the site key. The page sends it beside a hidden
-		/// value, so a value changed in the browser no longer matches its signature.</summary>
-		protected string GetSecureSignedToken(string cmpCtx, string value, IGxContext context)
-		{
-			return GXUtil.GetEncryptedHash((cmpCtx ?? "") + (value ?? ""), GeneXus.Encryption.Crypto.GetSiteKey());
-		}
 		protected void flushBuffer() { ((GxContext)context).Output.Flush(); }
 		protected void ValidateSpaRequest() { }
 		protected string GetCacheInvalidationToken() { return "1"; }
@@ -198,9 +191,12 @@ namespace GeneXus.Http
 			var gx = context as GxContext;
 			if (gx != null)
 			{
-				foreach (var h in gx.EarlyHiddens)
-					GxWebStd.gx_hidden_field(context, h.Key, h.Value);
+				// The form is closing, so the document has begun.
+				DocumentStart(context);
+				var early = gx.EarlyHiddens.ToArray();
 				gx.EarlyHiddens.Clear();
+				foreach (var h in early)
+					GxWebStd.gx_hidden_field(context, h.Key, h.Value);
 			}
 			var state = new GXProperties();
 			foreach (var kv in assigned)
@@ -309,6 +305,7 @@ namespace GeneXus.Http
 		/// writes the rest of the head and closes it.</summary>
 		public static void gx_html_headers(IGxContext context, int nocache, string contentType, string charset, GXMeta meta, GXMeta metaequiv, bool isSpa)
 		{
+			GXHttpHandler.DocumentStart(context);
 			GXDataArea.DocumentStart(context);
 			set_html_headers(context, nocache, contentType, charset);
 			context.WriteHtmlTextNl("<!DOCTYPE html>");
