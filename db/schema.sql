@@ -263,3 +263,9 @@ CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypR
 -- send mode, row 'FacEle'), FacEle, FacRem, TFacGen, SerEco, Alumno, Person, DocIdentidad,
 -- Departamento, Ciudades, TCobros, Pagos, DcoCru and TipoDescuento, with the columns these read
 -- added in place.
+
+-- part 043
+CREATE TABLE [DiaFes] ([AnoCodAno] SMALLINT NOT NULL, [AnoDiaAno] DATETIME NOT NULL, PRIMARY KEY ([AnoCodAno], [AnoDiaAno]));
+
+-- part 047
+CREATE TABLE [Tramites] ([TraConTra] INT NOT NULL, [TraEstTra] SMALLINT NULL, PRIMARY KEY ([TraConTra]));
