@@ -11,7 +11,9 @@ namespace GeneXus.Procedure
 	public abstract class GXProcedure
 	{
 		protected IGxContext context;
-		protected bool IsMain;
+		/// <summary>Whether the procedure runs as main (its cleanup closes the connections); a REST
+		/// service sets it on the procedure it calls.</summary>
+		public bool IsMain;
 		/// <summary>Messages of the run go to the context's list, where its caller reads them.</summary>
 		protected msglist GX_msglist { get { return context.GX_msglist; } }
 

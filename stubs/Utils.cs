@@ -182,6 +182,17 @@ namespace GeneXus.Utils
 
 		/// <summary>Only the date, at midnight.</summary>
 		public static DateTime ResetTime(DateTime d) { return d.Date; }
+
+		public static DateTime Now(IGxContext context) { return Now(); }
+
+		/// <summary>Whole years from the first date to the second (an age).</summary>
+		public static int Age(DateTime from, DateTime to)
+		{
+			int years = to.Year - from.Year;
+			if (to.Month < from.Month || (to.Month == from.Month && to.Day < from.Day))
+				years--;
+			return years;
+		}
 	}
 
 	/// <summary>Dates and numbers as the program's users write them. Date format 2 is day, month,

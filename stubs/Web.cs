@@ -123,11 +123,21 @@ namespace GeneXus.Http
 		public static string Decrypt64(string value, string key) { return Crypto.Decrypt64(value, key); }
 	}
 
-	/// <summary>Maps a request for &lt;name&gt;.aspx to a new object of GeneXus.Programs.&lt;name&gt;.</summary>
+	/// <summary>Maps a request for &lt;name&gt;.aspx to a new object of GeneXus.Programs.&lt;name&gt;,
+	/// and one for rest/&lt;name&gt; to the REST service &lt;name&gt;_services.</summary>
 	public class HandlerFactory : IHttpHandlerFactory
 	{
 		public IHttpHandler GetHandler(HttpContext context, string requestType, string url, string pathTranslated)
 		{
+			// rest/<name>: the REST service GeneXus.Programs.<name>_services.
+			string[] rest = GxRestHandler.Split(context.Request.FilePath);
+			if (rest != null)
+			{
+				Type service = ProgramType(rest[0] + "_services");
+				if (service == null || !typeof(GxRestService).IsAssignableFrom(service))
+					throw new HttpException(404, "Not found: " + rest[0]);
+				return new GxRestHandler(service, rest[1]);
+			}
 			string name = Path.GetFileNameWithoutExtension(context.Request.FilePath);
 			Type type = ProgramType(name);
 			if (type == null || !typeof(IHttpHandler).IsAssignableFrom(type))
