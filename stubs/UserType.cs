@@ -1,6 +1,7 @@
 // Runtime replacement (stand-in for the generator's runtime library, which is not to be had):
 // the base of the structured data types (SDTs) that the program declares, and of their REST
 // forms (<SDT>_RESTInterface, the data contracts a REST service reads and answers as JSON).
+using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using GeneXus.Application;
@@ -10,8 +11,15 @@ namespace GeneXus.Utils
 	public abstract class GxUserType
 	{
 		protected IGxContext context;
+
+		readonly HashSet<string> dirty = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 		readonly List<KeyValuePair<string, object>> jsonProperties = new List<KeyValuePair<string, object>>();
-		readonly HashSet<string> dirty = new HashSet<string>();
+
+		/// <summary>Records that the member was set (its setter calls this).</summary>
+		public void SetDirty(string fieldName)
+		{
+			dirty.Add(fieldName);
+		}
 
 		/// <summary>The SDT's JSON name of a member; null where the name is the member's own.</summary>
 		public virtual string JsonMap(string value) { return null; }
@@ -29,9 +37,6 @@ namespace GeneXus.Utils
 			jsonProperties.RemoveAll(p => p.Key == name);
 			jsonProperties.Add(new KeyValuePair<string, object>(name, value));
 		}
-
-		/// <summary>Marks a member as assigned.</summary>
-		public void SetDirty(string name) { dirty.Add(name.ToLowerInvariant()); }
 	}
 
 	/// <summary>The base of an SDT's REST form: it wraps the SDT, whose members it exposes as data

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using System.IO;
 using System.Text;
 using GeneXus.Application;
@@ -95,6 +96,12 @@ namespace GeneXus.Utils
 			return string.IsNullOrEmpty(from) ? s : s.Replace(from, to ?? "");
 		}
 
+		/// <summary>This machine's line break.</summary>
+		public static string NewLine() { return Environment.NewLine; }
+
+		/// <summary>The text's UTF-8 bytes in Base64.</summary>
+		public static string ToBase64(string s) { return Convert.ToBase64String(Encoding.UTF8.GetBytes(s ?? "")); }
+
 		/// <summary>A number in a field of length characters with decimals places, right-aligned;
 		/// asterisks when it does not fit.</summary>
 		public static string Str(decimal value, int length, int decimals)
@@ -168,12 +175,14 @@ namespace GeneXus.Utils
 		public static DateTime Today(IGxContext context) { return Now().Date; }
 
 		/// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
-		public static int Dow(DateTime d) { return d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1; }
+		public static short Dow(DateTime d) { return (short)(d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1); }
 
 		/// <summary>Only the time of day, on the empty date.</summary>
 		public static DateTime ResetDate(DateTime d) { return DateTime.MinValue + d.TimeOfDay; }
 
 		public static DateTime TAdd(DateTime d, int seconds) { return d.AddSeconds(seconds); }
+		/// <summary>The date some days later (earlier when negative).</summary>
+		public static DateTime DAdd(DateTime d, int days) { return d.AddDays(days); }
 
 		/// <summary>Parts of a date; 0 for the empty date.</summary>
 		public static int Year(DateTime d) { return d == DateTime.MinValue ? 0 : d.Year; }
@@ -281,6 +290,21 @@ namespace GeneXus.Utils
 
 		/// <summary>A date and time in the program's own order (day, month, year).</summary>
 		public DateTime CToT(string s) { return CToT(s, 2); }
+
+		/// <summary>A date and time as a URL parameter carries it: year, month, day, then the
+		/// time ("2024-05-31T10:30:00", "2024/05/31 10:30"); the empty date when it is blank or
+		/// no date.</summary>
+		public DateTime ParseDTimeParm(string s)
+		{
+			string[] p = Regex.Split((s ?? "").Trim(), "[-/T: ]+");
+			int[] n = new int[6];
+			if (p.Length < 3)
+				return DateTime.MinValue;
+			for (int i = 0; i < p.Length && i < 6; i++)
+				if (!int.TryParse(p[i], NumberStyles.None, CultureInfo.InvariantCulture, out n[i]))
+					return DateTime.MinValue;
+			return YMDHMSToT(n[0], n[1], n[2], n[3], n[4], n[5]);
+		}
 
 		/// <summary>1 when the text is a date and time (or blank), 0 when it is not.</summary>
 		public int VCDateTime(string s, int format, int timeFormat)
