@@ -156,6 +156,13 @@ namespace GeneXus.Utils
 		/// <summary>The integer part; the callers pass it already cut to a whole number.</summary>
 		public static long Int(long value) { return value; }
 
+		/// <summary>Cut to the given decimals, toward zero.</summary>
+		public static decimal Trunc(decimal value, int decimals)
+		{
+			decimal factor = (decimal)Math.Pow(10, decimals);
+			return Math.Truncate(value * factor) / factor;
+		}
+
 		/// <summary>Rounded to the given decimals, halves away from zero.</summary>
 		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
 	}
@@ -175,12 +182,14 @@ namespace GeneXus.Utils
 		public static DateTime Today(IGxContext context) { return Now().Date; }
 
 		/// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
-		public static int Dow(DateTime d) { return d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1; }
+		public static short Dow(DateTime d) { return (short)(d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1); }
 
 		/// <summary>Only the time of day, on the empty date.</summary>
 		public static DateTime ResetDate(DateTime d) { return DateTime.MinValue + d.TimeOfDay; }
 
 		public static DateTime TAdd(DateTime d, int seconds) { return d.AddSeconds(seconds); }
+		/// <summary>The date some days later (earlier when negative).</summary>
+		public static DateTime DAdd(DateTime d, int days) { return d.AddDays(days); }
 
 		/// <summary>Parts of a date; 0 for the empty date.</summary>
 		public static int Year(DateTime d) { return d == DateTime.MinValue ? 0 : d.Year; }
@@ -189,6 +198,17 @@ namespace GeneXus.Utils
 
 		/// <summary>Only the date, at midnight.</summary>
 		public static DateTime ResetTime(DateTime d) { return d.Date; }
+
+		public static DateTime Now(IGxContext context) { return Now(); }
+
+		/// <summary>Whole years from the first date to the second (an age).</summary>
+		public static int Age(DateTime from, DateTime to)
+		{
+			int years = to.Year - from.Year;
+			if (to.Month < from.Month || (to.Month == from.Month && to.Day < from.Day))
+				years--;
+			return years;
+		}
 	}
 
 	/// <summary>Dates and numbers as the program's users write them. Date format 2 is day, month,
@@ -376,22 +396,6 @@ namespace GeneXus.Utils
 		}
 	}
 
-	/// <summary>The messages a program gives its user.</summary>
-	public class msglist
-	{
-		readonly List<string> items = new List<string>();
-		public short DisplayMode { get; set; }
-		public IList<string> Items { get { return items; } }
-		public int ItemCount { get { return items.Count; } }
-		public string getItemText(int i) { return items[i - 1]; }
-		public void addItem(string text) { items.Add(text); }
-		public void addItem(string text, int type, string control) { items.Add(text); }
-		public void addItem(string text, string id, int type, string control) { items.Add(text); }
-		public void addItem(string text, int type, string control, bool hidden) { items.Add(text); }
-		public void addItem(string text, string id, int type, string control, bool hidden) { items.Add(text); }
-		public void removeAllItems() { items.Clear(); }
-	}
-
 	public class GXUtil
 	{
 		static readonly object logLock = new object();
@@ -459,6 +463,13 @@ namespace GeneXus.Utils
 	}
 
 	/// <summary>A file named by Source, relative to the base folder it is made with.</summary>
+	/// <summary>The delimited files of a run. The programs in the build open none and only close:
+	/// with nothing open, closing is done at once.</summary>
+	public class GxFileIO
+	{
+		public short dfwclose() { return 0; }
+	}
+
 	public class GxFile
 	{
 		readonly string baseDirectory;
@@ -481,5 +492,24 @@ namespace GeneXus.Utils
 
 		public string GetName() { return Path.GetFileName(source.Replace('\\', '/')); }
 		public bool Exists() { return source.Length > 0 && File.Exists(GetAbsoluteName()); }
+	}
+}
+
+namespace GeneXus.Application
+{
+	/// <summary>The messages a program gives its user.</summary>
+	public class msglist
+	{
+		readonly List<string> items = new List<string>();
+		public short DisplayMode { get; set; }
+		public IList<string> Items { get { return items; } }
+		public int ItemCount { get { return items.Count; } }
+		public string getItemText(int i) { return items[i - 1]; }
+		public void addItem(string text) { items.Add(text); }
+		public void addItem(string text, int type, string control) { items.Add(text); }
+		public void addItem(string text, string id, int type, string control) { items.Add(text); }
+		public void addItem(string text, int type, string control, bool hidden) { items.Add(text); }
+		public void addItem(string text, string id, int type, string control, bool hidden) { items.Add(text); }
+		public void removeAllItems() { items.Clear(); }
 	}
 }
