@@ -28,7 +28,7 @@ CREATE TABLE [ResFis] ([ResFisCod] CHAR(7) NOT NULL, [ResFisNom] CHAR(50) NULL, 
 -- acor008b, pro6210e, cor004, pro620dv2, pro620dv2c, pro620cv3, SchoolCapacityUpdate,
 -- ClassAssignmentChecker, DemandCupExistence, FractionTeacherCheck and ClassGroupUpdater.
 CREATE TABLE [PROBATCH] ([ProBatUsu] CHAR(20) NOT NULL, [ProBatCon] INT NOT NULL, [ProBatNom] CHAR(50) NULL, [ProBatHo1] DATETIME NULL, [ProBatHo2] DATETIME NULL, [ProBatEst] SMALLINT NULL, [ProBatPro] SMALLINT NULL, [ProBatUrl] CHAR(250) NULL, PRIMARY KEY ([ProBatUsu], [ProBatCon]));
-CREATE TABLE [RegInst] ([RegConReg] INT NOT NULL, [RegEstAul] SMALLINT NULL, [RegNomReg] VARCHAR(40) NULL, [RegCodInt] CHAR(20) NULL, PRIMARY KEY ([RegConReg]));
+CREATE TABLE [RegInst] ([RegConReg] INT NOT NULL, [RegEstAul] SMALLINT NULL, [RegNomReg] VARCHAR(40) NULL, [RegCodInt] CHAR(20) NULL, [RegCodReg] CHAR(10) NULL, PRIMARY KEY ([RegConReg]));
 CREATE TABLE [HorSed] ([HorSedCon] INT NOT NULL, [HorSedDia] SMALLINT NOT NULL, [HorSedCla] SMALLINT NOT NULL, [HorSedHIn] DATETIME NULL, [HorSedHFi] DATETIME NULL, [HorSedIdi] SMALLINT NULL, [HorSedNiv] CHAR(240) NULL, PRIMARY KEY ([HorSedCon], [HorSedDia], [HorSedCla]));
 CREATE TABLE [MatGru] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [MaGFchIni] DATETIME NULL, [MaGFchFin] DATETIME NULL, [MaGCupTot] INT NULL, [MaGCupDis] INT NULL, [MaGEstGru] CHAR(1) NULL, [MagNitEmp] CHAR(20) NULL, [EscConEsc] INT NULL, [RegConReg] INT NULL, [MagDocCon] INT NULL, [MagNroPar] INT NULL, [MagNroCla] SMALLINT NULL, PRIMARY KEY ([PrPCodPrP], [MaGCodGru]));
 CREATE TABLE [AsiCup] ([AsiCupNro] INT NOT NULL, [PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [PrpPerCon] INT NULL, [AsiEstCup] CHAR(1) NULL, [AsiFcHoCu] DATETIME NULL, [AsiPeACod] INT NULL, [AsiNroFol] CHAR(10) NULL, PRIMARY KEY ([AsiCupNro], [PrPCodPrP], [MaGCodGru]));
@@ -44,8 +44,8 @@ CREATE TABLE [UsoDocen] ([UsoDocFec] DATETIME NOT NULL, [UsoDocSed] INT NOT NULL
 CREATE TABLE [Periodo] ([PeaCodPea] INT NOT NULL, [PeAFcInPe] DATETIME NULL, [PeAFcFiPe] DATETIME NULL, PRIMARY KEY ([PeaCodPea]));
 CREATE TABLE [ProPro] ([PrPCodPrP] INT NOT NULL, [PrpCodPro] CHAR(12) NULL, [PrpNomPrp] CHAR(60) NULL, [PrpTipPro] SMALLINT NULL, [PacCodPac] CHAR(8) NULL, [MogCodMog] CHAR(12) NULL, [PrpTipEdu] SMALLINT NULL, [ProConPro] INT NULL, [PrpSerPrp] INT NULL, [PrpCupTot] SMALLINT NULL, [PrpCupDis] SMALLINT NULL, [PeaCodPea] INT NULL, [PrpMatPer] SMALLINT NULL, [PrpCupTot1] SMALLINT NULL, [PrpTotGru1] INT NULL, PRIMARY KEY ([PrPCodPrP]));
 CREATE TABLE [EstGru] ([EsGCodGru] CHAR(10) NOT NULL, [EsGCodMod] CHAR(12) NOT NULL, [EsGConPro] INT NOT NULL, [EsGPerAca] INT NOT NULL, [EsGNroAlu] INT NULL, [EsGPerCon] INT NULL, [EsGChkObs] CHAR(10) NULL, [EsgRegCon] INT NULL, PRIMARY KEY ([EsGCodGru], [EsGCodMod], [EsGConPro], [EsGPerAca]));
-CREATE TABLE [Alumno] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NULL, [AluSedAlu] INT NULL, [AluConRes] INT NULL, PRIMARY KEY ([AluCodAlu]));
-CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [PerPagWeb] CHAR(50) NULL, [PerNumDoc] CHAR(15) NULL, [PerDirecc] CHAR(50) NULL, [PerTelefo] DECIMAL(12,0) NULL, [PerTelCel] CHAR(15) NULL, [PerJefInm] CHAR(30) NULL, [PerTipDoc] INT NULL, [PerPriApe] CHAR(15) NULL, [PerSegApe] CHAR(15) NULL, [PerNombre] CHAR(30) NULL, [PerSegNom] CHAR(15) NULL, [PerCodPos] VARCHAR(20) NULL, [PerDigVer] SMALLINT NULL, PRIMARY KEY ([PerConPer]));
+CREATE TABLE [Alumno] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NULL, [AluSedAlu] INT NULL, [AluConRes] INT NULL, [AluTipAlu] SMALLINT NULL, [AluEstIni] SMALLINT NULL, [AluFecIng] DATETIME NULL, [AluNroMat] CHAR(10) NULL, PRIMARY KEY ([AluCodAlu]));
+CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [PerPagWeb] CHAR(50) NULL, [PerNumDoc] CHAR(15) NULL, [PerDirecc] CHAR(50) NULL, [PerTelefo] DECIMAL(12,0) NULL, [PerTelCel] CHAR(15) NULL, [PerJefInm] CHAR(30) NULL, [PerTipDoc] INT NULL, [PerPriApe] CHAR(15) NULL, [PerSegApe] CHAR(15) NULL, [PerNombre] CHAR(30) NULL, [PerSegNom] CHAR(15) NULL, [PerCodPer] CHAR(20) NULL, [PerFchNac] DATETIME NULL, [PerTipSex] SMALLINT NULL, [PerTipAlu] SMALLINT NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(2) NULL, [PerMunNac] CHAR(3) NULL, [PerCodPos] VARCHAR(20) NULL, [PerDigVer] SMALLINT NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [AluPro] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPeriod] INT NOT NULL, [PerNomCom] CHAR(40) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod]));
 CREATE TABLE [AlVaNu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPerEva] SMALLINT NOT NULL, [EdAPerAca] INT NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]));
 CREATE TABLE [TMPPOBLA] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpNumDoc] CHAR(20) NOT NULL, [TmpNomCom] CHAR(60) NULL, [TmpEstEmp] CHAR(20) NULL, [TmpNomEmp] CHAR(60) NULL, [TmpUbiEmp] CHAR(50) NULL, [TmpFchRet] DATETIME NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpNumDoc]));
@@ -70,7 +70,7 @@ CREATE TABLE [Pensum] ([PenConPer] INT NOT NULL, [PenCodPro] CHAR(8) NOT NULL, [
 CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpCodAlu] CHAR(15) NOT NULL, [TmpValor1] DECIMAL(18,0) NULL, [TmpValor2] DECIMAL(10,0) NULL, [TmpValorT] DECIMAL(14,2) NULL, [TmpConsec] INT NULL, [TmpCadMes] CHAR(200) NULL, [TmpCadMes2] CHAR(200) NULL, [TmpValor10] DECIMAL(10,2) NULL, [TmpValor11] DECIMAL(10,2) NULL, [Tmpcampo1] CHAR(30) NULL, [TmpNomAlu] CHAR(40) NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpCodAlu]));
 
 -- part 011
-CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
+CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, [CiuNom] CHAR(40) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
 CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, [FacPerCon] INT NULL, [FacNroCuo] SMALLINT NULL, [FacMesCob] SMALLINT NULL, [FacAnoCob] SMALLINT NULL, [FacFecImp] DATETIME NULL, [FacEstFac] SMALLINT NULL, [FecCodAlu] CHAR(15) NULL, [FacValCo2] DECIMAL(11,2) NULL, [FacValFav] DECIMAL(11,2) NULL, [FacValDes] DECIMAL(11,2) NULL, [FacDesTip] INT NULL, [FacFecVen] DATETIME NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
 CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, [SerEcoCod] CHAR(20) NULL, PRIMARY KEY ([SerEcoCon]));
 
@@ -83,7 +83,7 @@ CREATE TABLE [AdmPerCon] ([AdmNroCor] INT NOT NULL, [AdmConse] INT NOT NULL, [Ad
 CREATE TABLE [TCobros] ([PerConPer] INT NOT NULL, [CobNroCuo] INT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [SerEcoCon] INT NOT NULL, [CobConCor] INT NOT NULL, [CobValCob] DECIMAL(15,2) NULL, [CobValAbo] DECIMAL(15,2) NULL, [CobFcUlPa] DATETIME NULL, [CobFacNro] BIGINT NULL, [CobFchVen] DATETIME NULL, [CobFchGen] DATETIME NULL, [CobUsuCod] CHAR(10) NULL, [CobFecExp] DATETIME NULL, [CobNivCob] CHAR(10) NULL, [CobEstado] CHAR(1) NULL, [CobValDes] DECIMAL(18,0) NULL, PRIMARY KEY ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor]));
 -- part 004
 CREATE TABLE [Pagos] ([PerConPer] INT NOT NULL, [PagMesPag] SMALLINT NOT NULL, [PagAnoPag] SMALLINT NOT NULL, [SerEcoCon] INT NOT NULL, [PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(10) NOT NULL, [PagCuoNro] INT NOT NULL, [PagVlrAbo] DECIMAL(14,2) NULL, [PagConDes] INT NULL, [PagNroFac] BIGINT NULL, [PagConSed] INT NULL, PRIMARY KEY ([PerConPer], [PagMesPag], [PagAnoPag], [SerEcoCon], [PagNrDoCr], [PagTiDoCr], [PagCuoNro]));
-CREATE TABLE [DcoCru] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(10) NOT NULL, [DCrFchRec] DATETIME NULL, [DCrVlrEfe] DECIMAL(14,2) NULL, [DCrVlrChe] DECIMAL(14,2) NULL, [DCrVlrTCr] DECIMAL(14,2) NULL, [DCrVlrOtr] DECIMAL(14,2) NULL, [DCrCheNro] BIGINT NULL, [DcrSitPag] INT NULL, [DCrBanCod] CHAR(10) NULL, [DCrIdeGir] CHAR(30) NULL, [DCrObsDCr] VARCHAR(255) NULL, [DCrFchMov] DATETIME NULL, [DCrUsuCod] CHAR(10) NULL, [PerConPer] INT NULL, [DcrCodFam] CHAR(8) NULL, [DcrNomFam] VARCHAR(30) NULL, [DCrMtvCan] SMALLINT NULL, [DCrNomGir] VARCHAR(50) NULL, [DCrConCep] VARCHAR(60) NULL, [DCrCtaCon] BIGINT NULL, [DCrTelPag] BIGINT NULL, [DcrAnuDcr] SMALLINT NULL, [DcrTarNro] CHAR(19) NULL, [DcrAdjDoc] VARCHAR(256) NULL, [DcrCodSed] INT NULL, [DcrEnvSev] SMALLINT NULL, [DcrFchSev] DATETIME NULL, [DcrCenIng] BIGINT NULL, [DcrSerCon] INT NULL, [DcrNroFac] BIGINT NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
+CREATE TABLE [DcoCru] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(10) NOT NULL, [DCrFchRec] DATETIME NULL, [DCrVlrEfe] DECIMAL(14,2) NULL, [DCrVlrChe] DECIMAL(14,2) NULL, [DCrVlrTCr] DECIMAL(14,2) NULL, [DCrVlrOtr] DECIMAL(14,2) NULL, [DCrCheNro] BIGINT NULL, [DcrSitPag] INT NULL, [DCrBanCod] CHAR(10) NULL, [DCrIdeGir] CHAR(30) NULL, [DCrObsDCr] VARCHAR(255) NULL, [DCrFchMov] DATETIME NULL, [DCrUsuCod] CHAR(10) NULL, [PerConPer] INT NULL, [DcrCodFam] CHAR(8) NULL, [DcrNomFam] VARCHAR(30) NULL, [DCrMtvCan] SMALLINT NULL, [DCrNomGir] VARCHAR(50) NULL, [DCrConCep] VARCHAR(60) NULL, [DCrCtaCon] BIGINT NULL, [DCrTelPag] BIGINT NULL, [DcrAnuDcr] SMALLINT NULL, [DcrTarNro] CHAR(19) NULL, [DcrAdjDoc] VARCHAR(256) NULL, [DcrCodSed] INT NULL, [DcrEnvSev] SMALLINT NULL, [DcrFchSev] DATETIME NULL, [DcrCenIng] BIGINT NULL, [DcrSerCon] INT NULL, [DcrNroFac] BIGINT NULL, [DcrMotDia] SMALLINT NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
 
 -- part 014
 -- apro402 (exports the pre-enrolments quoted between two dates to an .xlsx file).
@@ -159,6 +159,14 @@ CREATE TABLE [AdmCuo] ([AdmPerCon] INT NOT NULL, [AdmPerPgrN] CHAR(20) NOT NULL,
 -- tables it reads are above (CONSIS, PerAPr, RegInst, Person, Alumno, TCobros, Usuari, ProAca,
 -- Admision, Admisionesp).
 CREATE TABLE [DocIdentidad] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL, [DocCodDia] CHAR(2) NULL, PRIMARY KEY ([DocCodDoc]));
+
+-- part 027
+-- enrollperson (REST service rest/enrollperson): enrols a person, checking the document type,
+-- country, department and city against these tables and the site against RegInst (RegCodReg added
+-- there); writes Person and Alumno (columns added there) and numbers persons through Serial.
+CREATE TABLE [TipDoc] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL, PRIMARY KEY ([DocCodDoc]));
+CREATE TABLE [Pais] ([PaiConPai] INT NOT NULL, [PaiCodPai] CHAR(3) NULL, [PaiIdiPai] CHAR(20) NULL, [PaiMonLoc] CHAR(20) NULL, [PaiMonPai] CHAR(20) NULL, [PaiNacPai] CHAR(30) NULL, [PaiNomPai] CHAR(40) NULL, [PaiSigMon] CHAR(10) NULL, PRIMARY KEY ([PaiConPai]));
+CREATE TABLE [Dptos] ([DptoCod] CHAR(2) NOT NULL, [DptoPai] INT NULL, [DptoNom] CHAR(40) NULL, PRIMARY KEY ([DptoCod]));
 -- Part 028
 -- grp005 (the figures of the requests' charts into the user's GRP001 rows of TmpConEc): the
 -- requests SAC by status (SacEstSac), classification (SacClasi) and scope (SactipTar), and the
@@ -176,6 +184,79 @@ CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NUL
 -- part 030
 CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, PRIMARY KEY ([CexIdeCex]));
 
+-- part 024
+-- zenlalio (loads the 78 starting catalogues) and the putp procedures that insert their rows.
+CREATE TABLE [TipPer] ([TipPerCod] INT NOT NULL, [TipPerDes] CHAR(30) NULL, [TipPerDia] SMALLINT NULL, PRIMARY KEY ([TipPerCod]));
+CREATE TABLE [TipMod] ([TMoCodTMo] CHAR(3) NOT NULL, [TMoDesTMo] VARCHAR(40) NULL, PRIMARY KEY ([TMoCodTMo]));
+CREATE TABLE [Ensena] ([EnsCodEns] INT NOT NULL, [EnsDesEns] CHAR(30) NULL, PRIMARY KEY ([EnsCodEns]));
+CREATE TABLE [TipCos] ([TipCosCod] INT NOT NULL, [TipCosDes] CHAR(30) NULL, PRIMARY KEY ([TipCosCod]));
+CREATE TABLE [TipCor] ([TipCorCon] INT NOT NULL, [TipCorDes] CHAR(30) NULL, PRIMARY KEY ([TipCorCon]));
+CREATE TABLE [TipCom] ([AccCodAcc] INT NOT NULL, [AccDesAcc] VARCHAR(40) NULL, PRIMARY KEY ([AccCodAcc]));
+CREATE TABLE [POfiIns] ([PofCodPof] INT NOT NULL, [PofDesPof] VARCHAR(40) NULL, PRIMARY KEY ([PofCodPof]));
+CREATE TABLE [PNofIns] ([NofCodNof] INT NOT NULL, [NofDesNof] VARCHAR(40) NULL, PRIMARY KEY ([NofCodNof]));
+CREATE TABLE [FonPen] ([PenCodFon] SMALLINT NOT NULL, [PenNomPen] CHAR(30) NULL, PRIMARY KEY ([PenCodFon]));
+CREATE TABLE [Parent] ([ParCodPar] SMALLINT NOT NULL, [ParDesPar] CHAR(20) NULL, PRIMARY KEY ([ParCodPar]));
+CREATE TABLE [Metodo] ([MetCodMet] INT NOT NULL, [MetNomMet] CHAR(30) NULL, PRIMARY KEY ([MetCodMet]));
+CREATE TABLE [MetEns] ([MetEnsCod] INT NOT NULL, [MetEnsDes] CHAR(30) NULL, PRIMARY KEY ([MetEnsCod]));
+CREATE TABLE [Jornad] ([JorConJor] INT NOT NULL, [JorDesJor] CHAR(30) NULL, PRIMARY KEY ([JorConJor]));
+CREATE TABLE [Idioma] ([IdiConIdi] CHAR(15) NOT NULL, [IdiNomIdi] CHAR(30) NULL, PRIMARY KEY ([IdiConIdi]));
+CREATE TABLE [GruEda] ([GruEdaCod] INT NOT NULL, [GruEdaDes] CHAR(30) NULL, PRIMARY KEY ([GruEdaCod]));
+CREATE TABLE [EstSoc] ([EstCodEst] CHAR(2) NOT NULL, [EstDesEst] CHAR(30) NULL, PRIMARY KEY ([EstCodEst]));
+CREATE TABLE [Eps] ([EpsCodEps] SMALLINT NOT NULL, [EpsNomEps] CHAR(40) NULL, PRIMARY KEY ([EpsCodEps]));
+CREATE TABLE [DiaSem] ([DiaCodDia] INT NOT NULL, [DiaAbvDia] CHAR(2) NULL, [DiaDesDia] CHAR(10) NULL, PRIMARY KEY ([DiaCodDia]));
+CREATE TABLE [CurApl] ([AplCodApl] INT NOT NULL, [AplDesApl] CHAR(40) NULL, PRIMARY KEY ([AplCodApl]));
+CREATE TABLE [ClaSoc] ([ClaSocCon] INT NOT NULL, [ClaSocNom] VARCHAR(40) NULL, PRIMARY KEY ([ClaSocCon]));
+CREATE TABLE [FonCes] ([CesCodCes] SMALLINT NOT NULL, [CesDesCes] CHAR(30) NULL, [CesIdrEce] SMALLINT NULL, PRIMARY KEY ([CesCodCes]));
+CREATE TABLE [CenCos] ([CenCosCod] DECIMAL(10,0) NOT NULL, [CeCoCodSer] INT NULL, [CeCoConSed] INT NULL, [CenCosNom] CHAR(40) NULL, PRIMARY KEY ([CenCosCod]));
+CREATE TABLE [Calend] ([CalConCal] INT NOT NULL, [CalDesCal] CHAR(30) NULL, PRIMARY KEY ([CalConCal]));
+CREATE TABLE [TipPre] ([TipPreCod] SMALLINT NOT NULL, [TipPreDes] CHAR(30) NULL, PRIMARY KEY ([TipPreCod]));
+CREATE TABLE [ParmValo] ([ParValCod] CHAR(6) NOT NULL, [ParValDes] CHAR(40) NULL, [ParValMax] DECIMAL(5,2) NULL, [ParValMin] DECIMAL(5,2) NULL, PRIMARY KEY ([ParValCod]));
+CREATE TABLE [EnfOdo] ([EnfOdoCod] CHAR(4) NOT NULL, [EnfOdoDes] CHAR(40) NULL, PRIMARY KEY ([EnfOdoCod]));
+CREATE TABLE [Dental] ([DenCodDen] SMALLINT NOT NULL, [DenDesDen] CHAR(40) NULL, PRIMARY KEY ([DenCodDen]));
+CREATE TABLE [Vacuna] ([VacCodVac] CHAR(3) NOT NULL, [VacDesVac] CHAR(30) NULL, PRIMARY KEY ([VacCodVac]));
+CREATE TABLE [AntTip] ([AntTipCod] CHAR(6) NOT NULL, [AntTipDes] CHAR(30) NULL, PRIMARY KEY ([AntTipCod]));
+CREATE TABLE [Antece] ([AntTipCod] CHAR(6) NOT NULL, [AntCodAnt] CHAR(6) NOT NULL, [AntDesAnt] CHAR(30) NULL, PRIMARY KEY ([AntTipCod], [AntCodAnt]));
+CREATE TABLE [AspEfs] ([AspCodEfs] CHAR(2) NOT NULL, [AspDesEfs] CHAR(30) NULL, PRIMARY KEY ([AspCodEfs]));
+CREATE TABLE [Recorrid] ([TraCodRec] CHAR(5) NOT NULL, [TraNomRec] CHAR(20) NULL, [TraDesRec] CHAR(100) NULL, [TraFreRec] SMALLINT NULL, PRIMARY KEY ([TraCodRec]));
+CREATE TABLE [ManGru] ([ManConGru] SMALLINT NOT NULL, [ManAbrGru] CHAR(20) NULL, [ManDesGru] CHAR(30) NULL, PRIMARY KEY ([ManConGru]));
+CREATE TABLE [ManIte] ([ManConGru] SMALLINT NOT NULL, [ManCodIte] CHAR(2) NOT NULL, [ManCodDes] CHAR(30) NULL, PRIMARY KEY ([ManConGru], [ManCodIte]));
+CREATE TABLE [TipPol] ([PoVTipPol] SMALLINT NOT NULL, [PoVTipDes] CHAR(30) NULL, PRIMARY KEY ([PoVTipPol]));
+CREATE TABLE [CobPol] ([PovCobPol] CHAR(2) NOT NULL, [PovDesCpo] CHAR(30) NULL, [PovTipCob] CHAR(1) NULL, PRIMARY KEY ([PovCobPol]));
+CREATE TABLE [DocSol] ([DocSolCod] CHAR(3) NOT NULL, [DocSolNom] CHAR(50) NULL, PRIMARY KEY ([DocSolCod]));
+CREATE TABLE [EspTec] ([EspTecCon] INT NOT NULL, [EspTecNom] CHAR(30) NULL, [EspTecUni] CHAR(1) NULL, PRIMARY KEY ([EspTecCon]));
+CREATE TABLE [UniMed] ([UmeCodUme] CHAR(3) NOT NULL, [UmeAbrUme] CHAR(5) NULL, [UmeDesUme] CHAR(30) NULL, [UmeNomUme] CHAR(30) NULL, PRIMARY KEY ([UmeCodUme]));
+CREATE TABLE [TipCon] ([TipConCon] INT NOT NULL, [TipConDes] CHAR(30) NULL, PRIMARY KEY ([TipConCon]));
+CREATE TABLE [TipAct] ([TipActCon] INT NOT NULL, [TipActDes] CHAR(30) NULL, PRIMARY KEY ([TipActCon]));
+CREATE TABLE [TipAlm] ([TipAlmCod] INT NOT NULL, [TipAlmAbr] CHAR(10) NULL, [TipAlmDes] VARCHAR(50) NULL, [TipAlmNom] VARCHAR(50) NULL, PRIMARY KEY ([TipAlmCod]));
+CREATE TABLE [CicCon] ([CicConCon] INT NOT NULL, [CicConFre] CHAR(20) NULL, [CicConDia] SMALLINT NULL, PRIMARY KEY ([CicConCon]));
+CREATE TABLE [IluCod] ([IluCodCon] INT NOT NULL, [IluCodCod] CHAR(1) NULL, [IluCodDes] CHAR(30) NULL, PRIMARY KEY ([IluCodCon]));
+CREATE TABLE [TrgAud] ([TrgAudCon] INT NOT NULL, [TrgAudCod] CHAR(1) NULL, [TrgAudDes] CHAR(50) NULL, PRIMARY KEY ([TrgAudCon]));
+CREATE TABLE [FrnIte] ([FrnIteCon] INT NOT NULL, [FrnIteCod] CHAR(1) NULL, [FrnIteDes] CHAR(30) NULL, PRIMARY KEY ([FrnIteCon]));
+CREATE TABLE [GovPub] ([GovPubCon] INT NOT NULL, [GovPubCod] CHAR(1) NULL, [GovPubDes] CHAR(60) NULL, PRIMARY KEY ([GovPubCon]));
+CREATE TABLE [BioInd] ([BioIndCon] INT NOT NULL, [BioIndCod] CHAR(1) NULL, [BioIndDes] CHAR(40) NULL, PRIMARY KEY ([BioIndCon]));
+CREATE TABLE [ModRec] ([ModRecCon] INT NOT NULL, [ModRecCod] CHAR(1) NULL, [ModRecDes] CHAR(30) NULL, PRIMARY KEY ([ModRecCon]));
+CREATE TABLE [CatSou] ([CatSouCon] INT NOT NULL, [CatSouCod] CHAR(1) NULL, [CatSouDes] CHAR(40) NULL, PRIMARY KEY ([CatSouCon]));
+CREATE TABLE [DesCat] ([DesCatCon] INT NOT NULL, [DesCatCod] CHAR(1) NULL, [DesCatDes] CHAR(25) NULL, PRIMARY KEY ([DesCatCon]));
+CREATE TABLE [RecSta] ([RcdStaCon] INT NOT NULL, [RcdStaCod] CHAR(1) NULL, [RcdStaDes] CHAR(30) NULL, PRIMARY KEY ([RcdStaCon]));
+CREATE TABLE [BlbLev] ([BblLevCon] INT NOT NULL, [BblLevCod] CHAR(1) NULL, [BblLevDes] CHAR(40) NULL, PRIMARY KEY ([BblLevCon]));
+CREATE TABLE [EncLev] ([EncLevCon] INT NOT NULL, [EncLevCod] CHAR(1) NULL, [EncLevDes] CHAR(40) NULL, PRIMARY KEY ([EncLevCon]));
+CREATE TABLE [TypPub] ([TypPubCon] INT NOT NULL, [TypPubCod] CHAR(1) NULL, [TypPubDes] CHAR(60) NULL, PRIMARY KEY ([TypPubCon]));
+CREATE TABLE [NatCts] ([NatCtsCon] INT NOT NULL, [NatCtsCod] CHAR(1) NULL, [NatCtsDes] CHAR(50) NULL, PRIMARY KEY ([NatCtsCon]));
+CREATE TABLE [CntPub] ([CntPubCon] INT NOT NULL, [CntPubCod] CHAR(4) NULL, [CntPubDes] CHAR(40) NULL, PRIMARY KEY ([CntPubCon]));
+CREATE TABLE [LngCod] ([LngCodCon] INT NOT NULL, [LngCodCod] CHAR(3) NULL, [LngCodDes] CHAR(30) NULL, PRIMARY KEY ([LngCodCon]));
+CREATE TABLE [CodTag] ([CTgConCTg] INT NOT NULL, [CtgIndCTg] CHAR(2) NULL, [CTgNomCtg] CHAR(60) NULL, [CtgSInCTg] CHAR(2) NULL, [CtgSubFil] CHAR(2) NULL, [CTgTagCTg] CHAR(3) NULL, PRIMARY KEY ([CTgConCTg]));
+CREATE TABLE [CodTag1] ([CTgConCTg] INT NOT NULL, [CtgRecCon] INT NOT NULL, PRIMARY KEY ([CTgConCTg], [CtgRecCon]));
+CREATE TABLE [LnkRec] ([LnkRecCon] INT NOT NULL, [LnkRecCod] CHAR(1) NULL, [LnkRecDes] CHAR(40) NULL, PRIMARY KEY ([LnkRecCon]));
+CREATE TABLE [TipCob] ([PovTipCob] CHAR(1) NOT NULL, [PovNomCob] CHAR(30) NULL, PRIMARY KEY ([PovTipCob]));
+CREATE TABLE [TipCri] ([TipCriCon] INT NOT NULL, [TipCriNom] CHAR(20) NULL, [TipCriDes] CHAR(30) NULL, PRIMARY KEY ([TipCriCon]));
+CREATE TABLE [EstDoc] ([EsdCodEsd] CHAR(1) NOT NULL, [EsdDesEsd] CHAR(20) NULL, PRIMARY KEY ([EsdCodEsd]));
+CREATE TABLE [TipHra] ([TipHraNum] SMALLINT NOT NULL, [TipHraDes] CHAR(20) NULL, PRIMARY KEY ([TipHraNum]));
+CREATE TABLE [Contra] ([ConCodCon] CHAR(2) NOT NULL, [ConDesCon] CHAR(30) NULL, PRIMARY KEY ([ConCodCon]));
+CREATE TABLE [EstPro] ([EstProCod] INT NOT NULL, [EstProDes] CHAR(20) NULL, PRIMARY KEY ([EstProCod]));
+CREATE TABLE [ResInd] ([ResConInd] SMALLINT NOT NULL, [ResDesInd] CHAR(30) NULL, PRIMARY KEY ([ResConInd]));
+CREATE TABLE [ANEXOTIPO] ([AneTipCod] CHAR(2) NOT NULL, [AneTipDes] CHAR(30) NULL, PRIMARY KEY ([AneTipCod]));
+CREATE TABLE [Barrio] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [BarCod] CHAR(3) NOT NULL, [BarDes] CHAR(60) NULL, PRIMARY KEY ([DptoCod], [CiuCod], [BarCod]));
+CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypRecDes] CHAR(50) NULL, [TypRecLea] CHAR(24) NULL, [TypRecFix] CHAR(40) NULL, [TypRecSts] CHAR(1) NULL, [TypBibLev] CHAR(1) NULL, [TypEncLev] CHAR(1) NULL, [TypDscCat] CHAR(1) NULL, [TypLnkRec] CHAR(1) NULL, [TypTypDte] CHAR(1) NULL, [TypFchUno] CHAR(6) NULL, [TypCiuDad] CHAR(3) NULL, [TypIluCod] CHAR(4) NULL, [TypTrgAud] CHAR(1) NULL, [TypFrmItm] CHAR(1) NULL, [TypNatCon] CHAR(4) NULL, [TypGvmPub] CHAR(1) NULL, [TypCfrPub] CHAR(1) NULL, [TypFicInd] CHAR(1) NULL, [TypIndInd] CHAR(1) NULL, [TypFrsInd] CHAR(1) NULL, [TypBibInd] CHAR(1) NULL, [TypLngCod] CHAR(3) NULL, [TypModRec] CHAR(1) NULL, [TypCatSor] CHAR(1) NULL, [TypBseAdd] CHAR(5) NULL, PRIMARY KEY ([TypRecCon]));
 -- Part 034
 -- totring (other-income receipts): DcoCru (parts 004, 015) with DcrCenIng and DcrSerCon added in
 -- place, the person of PerConPer in Person, the means of payment in MPGENE (part 018); pcep001
@@ -187,6 +268,15 @@ CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(1
 -- send mode, row 'FacEle'), FacEle, FacRem, TFacGen, SerEco, Alumno, Person, DocIdentidad,
 -- Departamento, Ciudades, TCobros, Pagos, DcoCru and TipoDescuento, with the columns these read
 -- added in place.
+-- Part 048
+-- tsalcon (consumption issues screen): a stock movement in Movimi (key MovConMov) of a warehouse
+-- (Almace) and an item (IteMae), with the warehouse's stock of the item in IteAlm, the persons who
+-- withdraw it and to whom it is assigned in Person (code PerCodPer and name PerNomCom) and the
+-- cost centre it leaves from in CenCos (part 024).
+CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, PRIMARY KEY ([MovConMov]));
+CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [AlmNomAlm] CHAR(40) NULL, PRIMARY KEY ([AlmConAlm]));
+CREATE TABLE [IteMae] ([AimConAim] INT NOT NULL, [AimCodAim] CHAR(15) NULL, [AimDesAim] VARCHAR(100) NULL, [AimUniMed] CHAR(10) NULL, PRIMARY KEY ([AimConAim]));
+CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
 
 -- part 043
 CREATE TABLE [DiaFes] ([AnoCodAno] SMALLINT NOT NULL, [AnoDiaAno] DATETIME NOT NULL, PRIMARY KEY ([AnoCodAno], [AnoDiaAno]));

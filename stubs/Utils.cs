@@ -156,6 +156,13 @@ namespace GeneXus.Utils
 		/// <summary>The integer part; the callers pass it already cut to a whole number.</summary>
 		public static long Int(long value) { return value; }
 
+		/// <summary>Cut to the given decimals, toward zero.</summary>
+		public static decimal Trunc(decimal value, int decimals)
+		{
+			decimal factor = (decimal)Math.Pow(10, decimals);
+			return Math.Truncate(value * factor) / factor;
+		}
+
 		/// <summary>Rounded to the given decimals, halves away from zero.</summary>
 		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
 	}
@@ -211,6 +218,17 @@ namespace GeneXus.Utils
 
 		/// <summary>Only the date, at midnight.</summary>
 		public static DateTime ResetTime(DateTime d) { return d.Date; }
+
+		public static DateTime Now(IGxContext context) { return Now(); }
+
+		/// <summary>Whole years from the first date to the second (an age).</summary>
+		public static int Age(DateTime from, DateTime to)
+		{
+			int years = to.Year - from.Year;
+			if (to.Month < from.Month || (to.Month == from.Month && to.Day < from.Day))
+				years--;
+			return years;
+		}
 	}
 
 	/// <summary>Dates and numbers as the program's users write them. Date format 2 is day, month,
@@ -255,13 +273,18 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>Reads a date and an optional time; false when the text is no date. A blank
-		/// text is the empty date (the empty date and time is written with a blank time).</summary>
+		/// text is the empty date (the empty date and time is written with a blank time). A time
+		/// alone, or after a blank date ("  /  /     10:30:00", as TToC writes the empty date with
+		/// a time), is that time on the empty date.</summary>
 		static bool TryRead(string s, int format, out DateTime value)
 		{
 			value = DateTime.MinValue;
 			s = (s ?? "").Trim();
 			if (s.Replace("/", "").Replace("-", "").Replace(":", "").Trim().Length == 0)
 				return true;
+			int colon = s.IndexOf(':');
+			if (colon >= 0 && s.Substring(0, s.LastIndexOf(' ', colon) + 1).Replace("/", "").Replace("-", "").Trim().Length == 0)
+				s = "01/01/0001 " + s.Substring(s.LastIndexOf(' ', colon) + 1);
 			string[] halves = s.Split(new[] { ' ' }, 2, StringSplitOptions.RemoveEmptyEntries);
 			string[] p = halves[0].Split('/', '-', '.');
 			int a, b, y;
@@ -464,6 +487,13 @@ namespace GeneXus.Utils
 	}
 
 	/// <summary>A file named by Source, relative to the base folder it is made with.</summary>
+	/// <summary>The delimited files of a run. The programs in the build open none and only close:
+	/// with nothing open, closing is done at once.</summary>
+	public class GxFileIO
+	{
+		public short dfwclose() { return 0; }
+	}
+
 	public class GxFile
 	{
 		readonly string baseDirectory;

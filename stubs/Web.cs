@@ -62,7 +62,7 @@ namespace GeneXus.Http
 	}
 
 	/// <summary>The base of the generated web programs: an ASP.NET handler.</summary>
-	public abstract class GXHttpHandler : IHttpHandler
+	public abstract partial class GXHttpHandler : IHttpHandler
 	{
 		protected IGxContext context;
 		protected bool IsMain;
@@ -75,6 +75,24 @@ namespace GeneXus.Http
 		{
 			context.HttpContext = httpContext;
 			webExecute();
+			if (context.nUserReturn == 1 && context.WebReturnParms != null && !context.WillRedirect())
+				ReturnToCaller(httpContext);
+		}
+
+		/// <summary>A program that returns values to its caller (setWebReturnParms, then
+		/// nUserReturn) goes back to the page that opened it, as PushCurrentUrl recorded it. One
+		/// that no page opened closes: its answer is an empty page.</summary>
+		void ReturnToCaller(HttpContext http)
+		{
+			string caller = context.GetCallerUrl();
+			http.Response.ClearContent();
+			if (caller.Length > 0)
+			{
+				http.Response.StatusCode = 302;
+				http.Response.RedirectLocation = caller;
+				return;
+			}
+			http.Response.Write("<!DOCTYPE html><html><head><title></title></head><body></body></html>");
 		}
 
 		public abstract void webExecute();
@@ -123,11 +141,21 @@ namespace GeneXus.Http
 		public static string Decrypt64(string value, string key) { return Crypto.Decrypt64(value, key); }
 	}
 
-	/// <summary>Maps a request for &lt;name&gt;.aspx to a new object of GeneXus.Programs.&lt;name&gt;.</summary>
+	/// <summary>Maps a request for &lt;name&gt;.aspx to a new object of GeneXus.Programs.&lt;name&gt;,
+	/// and one for rest/&lt;name&gt; to the REST service &lt;name&gt;_services.</summary>
 	public class HandlerFactory : IHttpHandlerFactory
 	{
 		public IHttpHandler GetHandler(HttpContext context, string requestType, string url, string pathTranslated)
 		{
+			// rest/<name>: the REST service GeneXus.Programs.<name>_services.
+			string[] rest = GxRestHandler.Split(context.Request.FilePath);
+			if (rest != null)
+			{
+				Type service = ProgramType(rest[0] + "_services");
+				if (service == null || !typeof(GxRestService).IsAssignableFrom(service))
+					throw new HttpException(404, "Not found: " + rest[0]);
+				return new GxRestHandler(service, rest[1]);
+			}
 			string name = Path.GetFileNameWithoutExtension(context.Request.FilePath);
 			Type type = ProgramType(name);
 			if (type == null || !typeof(IHttpHandler).IsAssignableFrom(type))
