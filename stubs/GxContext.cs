@@ -64,8 +64,6 @@ namespace GeneXus.Application
 		void setWebReturnParmsMetadata(object[] names);
 		void SetWrapped(bool wrapped);
 		void PopUp(string url, object[] returnParms);
-		void setWebReturnParms(object[] parms);
-		void setWebReturnParmsMetadata(object[] names);
 		bool IsLocalStorageSupported();
 		bool ExposeMetadata();
 		int GetButtonType();
@@ -340,13 +338,6 @@ namespace GeneXus.Application
 			}
 			WriteHtmlTextNl("<a class=\"gx-popup\" target=\"_blank\" href=\"" + HttpUtility.HtmlAttributeEncode(url) + "\">" + HttpUtility.HtmlEncode(url) + "</a>");
 		}
-
-		/// <summary>The values a program called as a pop-up gives back to its caller when it
-		/// returns (nUserReturn), with their names.</summary>
-		public object[] WebReturnParms { get; private set; }
-		public object[] WebReturnParmsMetadata { get; private set; }
-		public void setWebReturnParms(object[] parms) { WebReturnParms = parms; }
-		public void setWebReturnParmsMetadata(object[] names) { WebReturnParmsMetadata = names; }
 
 		/// <summary>Plain forms keep no state in the browser's storage.</summary>
 		public bool IsLocalStorageSupported() { return false; }

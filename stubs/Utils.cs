@@ -180,21 +180,6 @@ namespace GeneXus.Utils
 		public static DateTime ServerDate(IGxContext context, IDataStoreProvider dataStore) { return Now().Date; }
 		public static string ServerTime(IGxContext context, IDataStoreProvider dataStore) { return Now().ToString("HH:mm:ss", CultureInfo.InvariantCulture); }
 		public static DateTime Today(IGxContext context) { return Now().Date; }
-		/// <summary>This machine's date and time (to the second).</summary>
-		public static DateTime Now(IGxContext context) { return Now(); }
-
-		/// <summary>Whole years from the first date to the second, as a birthday counts them; 0
-		/// when either is the empty date.</summary>
-		public static int Age(DateTime from, DateTime to)
-		{
-			if (from == DateTime.MinValue || to == DateTime.MinValue)
-				return 0;
-			int years = to.Year - from.Year;
-			if (to.Month < from.Month || (to.Month == from.Month && to.Day < from.Day))
-				years--;
-			return years;
-		}
-
 		/// <summary>Days from the second date to the first (negative when the first is earlier).</summary>
 		public static int DDiff(DateTime a, DateTime b) { return (int)(a.Date - b.Date).TotalDays; }
 

@@ -463,21 +463,6 @@ namespace GeneXus.Utils
 	}
 
 	public class GxContentInfo { }
-
-	/// <summary>Inline styles of the drawn controls.</summary>
-	public class CSSHelper
-	{
-		/// <summary>The style as it goes into a style attribute: its declarations trimmed and
-		/// joined by ";".</summary>
-		public static string Prettify(string style)
-		{
-			var parts = new List<string>();
-			foreach (string d in (style ?? "").Split(';'))
-				if (d.Trim().Length > 0)
-					parts.Add(d.Trim());
-			return string.Join(";", parts);
-		}
-	}
 }
 
 namespace GeneXus.Metadata
