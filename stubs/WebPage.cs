@@ -241,8 +241,12 @@ namespace GeneXus.Http
 
 		public override void webExecute()
 		{
-			dataArea.ExecuteStartEvent();
+			short ajaxCall = dataArea.ExecuteStartEvent();
 			IGxContext page = dataArea.PageContext;
+			// The posted event runs after the start, unless the start already handled it (the
+			// transactions dispatch theirs while they start).
+			if (ajaxCall == 0 && page.wbHandled == 0 && page.GetRequestMethod() == "POST" && !page.WillRedirect())
+				dataArea.DispatchEvents();
 			if (page.WillRedirect())
 			{
 				page.Redirect(page.wjLoc);

@@ -158,8 +158,8 @@ namespace GeneXus.Programs {
             GXt_dtime1 = DateTimeUtil.ResetTime( PersonBirthDate ) ;
             // Age is measured from the birth date, with its time cleared, up to the current date.
             AV129edad = (short)(DateTimeUtil.Age( GXt_dtime1, DateTimeUtil.Now( context)));
-            // This accepts ages 12 to 79. The message text says 100, but the comparison uses 80.
-            if ( AV129edad < 12 || AV129edad >= 80 )
+            // This accepts ages 12 to 100, as the message says.
+            if ( AV129edad < 12 || AV129edad > 100 )
             {
                GX_msglist.addItem("La edad del nuevo estudiante no debe ser inferior a 12 años ni superior a 100");
             }
