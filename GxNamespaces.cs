@@ -76,3 +76,10 @@ namespace GeneXus.WebView.Report { }
 namespace GeneXus.Areas.Controller { }
 namespace GeneXus.XMLSchema.Annotation { }
 namespace GxClasses.Web { }
+namespace GeneXus.Http.Server.WebSocket { }
+namespace GeneXus.Webinterface { }
+namespace GeneXus.Deploy.AzureFunctions.Handlers { }
+namespace GeneXus.Deploy.AzureFunctions.HttpModel { }
+namespace GeneXus.Graphics { }
+namespace GeneXus.WebServices { }
+namespace GeneXus.WWPforms { }

@@ -175,3 +175,7 @@ CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NUL
 
 -- part 030
 CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, PRIMARY KEY ([CexIdeCex]));
+
+-- Part 033 (through 302)
+-- tnotdeb2 (debit notes screen) reads and writes DcoCru (parts 004, 015: every column it uses is
+-- there) and checks the note's person in Person (part 012); it adds no table or column.

@@ -26,6 +26,11 @@ namespace GeneXus.Http
 
 		internal IGxContext PageContext { get { return context; } }
 
+		protected GXDataArea() { }
+
+		/// <summary>A screen called from another program, in that program's context.</summary>
+		protected GXDataArea(IGxContext context) { this.context = context; }
+
 		/// <summary>Messages of the screen go to the context's list; the master page shows them.</summary>
 		protected msglist GX_msglist { get { return context.GX_msglist; } }
 
