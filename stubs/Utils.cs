@@ -156,6 +156,13 @@ namespace GeneXus.Utils
 		/// <summary>The integer part; the callers pass it already cut to a whole number.</summary>
 		public static long Int(long value) { return value; }
 
+		/// <summary>Cut to the given decimals, toward zero.</summary>
+		public static decimal Trunc(decimal value, int decimals)
+		{
+			decimal factor = (decimal)Math.Pow(10, decimals);
+			return Math.Truncate(value * factor) / factor;
+		}
+
 		/// <summary>Rounded to the given decimals, halves away from zero.</summary>
 		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
 	}
@@ -373,22 +380,6 @@ namespace GeneXus.Utils
 		}
 	}
 
-	/// <summary>The messages a program gives its user.</summary>
-	public class msglist
-	{
-		readonly List<string> items = new List<string>();
-		public short DisplayMode { get; set; }
-		public IList<string> Items { get { return items; } }
-		public int ItemCount { get { return items.Count; } }
-		public string getItemText(int i) { return items[i - 1]; }
-		public void addItem(string text) { items.Add(text); }
-		public void addItem(string text, int type, string control) { items.Add(text); }
-		public void addItem(string text, string id, int type, string control) { items.Add(text); }
-		public void addItem(string text, int type, string control, bool hidden) { items.Add(text); }
-		public void addItem(string text, string id, int type, string control, bool hidden) { items.Add(text); }
-		public void removeAllItems() { items.Clear(); }
-	}
-
 	public class GXUtil
 	{
 		static readonly object logLock = new object();
@@ -485,5 +476,24 @@ namespace GeneXus.Utils
 
 		public string GetName() { return Path.GetFileName(source.Replace('\\', '/')); }
 		public bool Exists() { return source.Length > 0 && File.Exists(GetAbsoluteName()); }
+	}
+}
+
+namespace GeneXus.Application
+{
+	/// <summary>The messages a program gives its user.</summary>
+	public class msglist
+	{
+		readonly List<string> items = new List<string>();
+		public short DisplayMode { get; set; }
+		public IList<string> Items { get { return items; } }
+		public int ItemCount { get { return items.Count; } }
+		public string getItemText(int i) { return items[i - 1]; }
+		public void addItem(string text) { items.Add(text); }
+		public void addItem(string text, int type, string control) { items.Add(text); }
+		public void addItem(string text, string id, int type, string control) { items.Add(text); }
+		public void addItem(string text, int type, string control, bool hidden) { items.Add(text); }
+		public void addItem(string text, string id, int type, string control, bool hidden) { items.Add(text); }
+		public void removeAllItems() { items.Clear(); }
 	}
 }
