@@ -22,6 +22,11 @@ namespace GeneXus.Http
 		protected GXMasterPage MasterPageObj;
 
 		internal IGxContext PageContext { get { return context; } }
+
+		protected GXDataArea() { }
+
+		/// <summary>A screen called from another program, in that program's context.</summary>
+		protected GXDataArea(IGxContext context) { this.context = context; }
 	}
 
 	/// <summary>What the web programs share, screens and web panels alike: the post, the values
@@ -32,11 +37,6 @@ namespace GeneXus.Http
 		readonly Dictionary<string, string> assigned = new Dictionary<string, string>();
 		readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
 		bool ajaxCallMode, ajaxEventMode, outputEnabled = true, jsOutputDisabled;
-
-		protected GXDataArea() { }
-
-		/// <summary>A screen called from another program, in that program's context.</summary>
-		protected GXDataArea(IGxContext context) { this.context = context; }
 
 		/// <summary>Messages of the screen go to the context's list; the master page shows them.</summary>
 		protected msglist GX_msglist { get { return context.GX_msglist; } }
