@@ -164,9 +164,9 @@ CREATE TABLE [DocIdentidad] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL
 -- enrollperson (REST service rest/enrollperson): enrols a person, checking the document type,
 -- country, department and city against these tables and the site against RegInst (RegCodReg added
 -- there); writes Person and Alumno (columns added there) and numbers persons through Serial.
-CREATE TABLE [TipDoc] ([DocCodDoc] INT NOT NULL, PRIMARY KEY ([DocCodDoc]));
-CREATE TABLE [Pais] ([PaiConPai] INT NOT NULL, [PaiCodPai] CHAR(3) NULL, PRIMARY KEY ([PaiConPai]));
-CREATE TABLE [Dptos] ([DptoCod] CHAR(2) NOT NULL, [DptoPai] INT NULL, PRIMARY KEY ([DptoCod]));
+CREATE TABLE [TipDoc] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL, PRIMARY KEY ([DocCodDoc]));
+CREATE TABLE [Pais] ([PaiConPai] INT NOT NULL, [PaiCodPai] CHAR(3) NULL, [PaiIdiPai] CHAR(20) NULL, [PaiMonLoc] CHAR(20) NULL, [PaiMonPai] CHAR(20) NULL, [PaiNacPai] CHAR(30) NULL, [PaiNomPai] CHAR(40) NULL, [PaiSigMon] CHAR(10) NULL, PRIMARY KEY ([PaiConPai]));
+CREATE TABLE [Dptos] ([DptoCod] CHAR(2) NOT NULL, [DptoPai] INT NULL, [DptoNom] CHAR(40) NULL, PRIMARY KEY ([DptoCod]));
 -- Part 028
 -- grp005 (the figures of the requests' charts into the user's GRP001 rows of TmpConEc): the
 -- requests SAC by status (SacEstSac), classification (SacClasi) and scope (SactipTar), and the
@@ -188,13 +188,11 @@ CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(1
 -- tnotdeb2 (debit notes screen) reads and writes DcoCru (parts 004, 015: every column it uses is
 -- there) and checks the note's person in Person (part 012); it adds no table or column.
 
-
 -- part 024
 -- zenlalio (loads the 78 starting catalogues) and the putp procedures that insert their rows.
 CREATE TABLE [TipPer] ([TipPerCod] INT NOT NULL, [TipPerDes] CHAR(30) NULL, [TipPerDia] SMALLINT NULL, PRIMARY KEY ([TipPerCod]));
 CREATE TABLE [TipMod] ([TMoCodTMo] CHAR(3) NOT NULL, [TMoDesTMo] VARCHAR(40) NULL, PRIMARY KEY ([TMoCodTMo]));
 CREATE TABLE [Ensena] ([EnsCodEns] INT NOT NULL, [EnsDesEns] CHAR(30) NULL, PRIMARY KEY ([EnsCodEns]));
-CREATE TABLE [TipDoc] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL, PRIMARY KEY ([DocCodDoc]));
 CREATE TABLE [TipCos] ([TipCosCod] INT NOT NULL, [TipCosDes] CHAR(30) NULL, PRIMARY KEY ([TipCosCod]));
 CREATE TABLE [TipCor] ([TipCorCon] INT NOT NULL, [TipCorDes] CHAR(30) NULL, PRIMARY KEY ([TipCorCon]));
 CREATE TABLE [TipCom] ([AccCodAcc] INT NOT NULL, [AccDesAcc] VARCHAR(40) NULL, PRIMARY KEY ([AccCodAcc]));
@@ -215,8 +213,6 @@ CREATE TABLE [ClaSoc] ([ClaSocCon] INT NOT NULL, [ClaSocNom] VARCHAR(40) NULL, P
 CREATE TABLE [FonCes] ([CesCodCes] SMALLINT NOT NULL, [CesDesCes] CHAR(30) NULL, [CesIdrEce] SMALLINT NULL, PRIMARY KEY ([CesCodCes]));
 CREATE TABLE [CenCos] ([CenCosCod] DECIMAL(10,0) NOT NULL, [CeCoCodSer] INT NULL, [CeCoConSed] INT NULL, [CenCosNom] CHAR(40) NULL, PRIMARY KEY ([CenCosCod]));
 CREATE TABLE [Calend] ([CalConCal] INT NOT NULL, [CalDesCal] CHAR(30) NULL, PRIMARY KEY ([CalConCal]));
-CREATE TABLE [Pais] ([PaiConPai] INT NOT NULL, [PaiCodPai] CHAR(3) NULL, [PaiIdiPai] CHAR(20) NULL, [PaiMonLoc] CHAR(20) NULL, [PaiMonPai] CHAR(20) NULL, [PaiNacPai] CHAR(30) NULL, [PaiNomPai] CHAR(40) NULL, [PaiSigMon] CHAR(10) NULL, PRIMARY KEY ([PaiConPai]));
-CREATE TABLE [Dptos] ([DptoCod] CHAR(2) NOT NULL, [DptoNom] CHAR(40) NULL, PRIMARY KEY ([DptoCod]));
 CREATE TABLE [TipPre] ([TipPreCod] SMALLINT NOT NULL, [TipPreDes] CHAR(30) NULL, PRIMARY KEY ([TipPreCod]));
 CREATE TABLE [ParmValo] ([ParValCod] CHAR(6) NOT NULL, [ParValDes] CHAR(40) NULL, [ParValMax] DECIMAL(5,2) NULL, [ParValMin] DECIMAL(5,2) NULL, PRIMARY KEY ([ParValCod]));
 CREATE TABLE [EnfOdo] ([EnfOdoCod] CHAR(4) NOT NULL, [EnfOdoDes] CHAR(40) NULL, PRIMARY KEY ([EnfOdoCod]));
