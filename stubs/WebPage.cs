@@ -22,6 +22,11 @@ namespace GeneXus.Http
 		protected GXMasterPage MasterPageObj;
 
 		internal IGxContext PageContext { get { return context; } }
+
+		protected GXDataArea() { }
+
+		/// <summary>A screen called from another program, in that program's context.</summary>
+		protected GXDataArea(IGxContext context) { this.context = context; }
 	}
 
 	/// <summary>What the web programs share, screens and web panels alike: the post, the values
