@@ -316,8 +316,9 @@ namespace GeneXus.Data.NTier
 			if (ParmDefs == null || id < 1 || id > ParmDefs.Length)
 				throw new ArgumentOutOfRangeException("id", Name + ": no parameter " + id);
 			ParDef p = ParmDefs[id - 1] as ParDef;
+			// A name without its prefix takes the one its statement uses (@name or :name).
 			if (p != null)
-				return p.Name.StartsWith("@") || p.Name.StartsWith(":") ? p.Name : ":" + p.Name;
+				return p.Name.StartsWith("@") || p.Name.StartsWith(":") ? p.Name : (Statement.Contains("@" + p.Name) ? "@" : ":") + p.Name;
 			return (string)((Object[])ParmDefs[id - 1])[0];
 		}
 

@@ -978,56 +978,33 @@ namespace GeneXus.Programs {
           prmP00V59 = new Object[] {
           new ParDef("AV8AdmPerCon",GXType.Int32,8,0)
           };
-          // Every nullable column appears twice. The first entry carries the null flag and the
-          // second the value, matching the flag and value pairs passed in executePrivate. The key
-          // comes last because it feeds the WHERE clause.
+          // Each nullable column takes two values, its null flag and then its value, matching the
+          // flag and value pairs passed in executePrivate. The key comes last because it feeds the
+          // WHERE clause.
           Object[] prmP00V60;
           prmP00V60 = new Object[] {
           new ParDef("AdmPerIns",GXType.Int16,4,0){Nullable=true} ,
-          new ParDef("AdmPerIns",GXType.Int16,4,0){Nullable=true} ,
-          new ParDef("AdmPerVlr",GXType.Decimal,18,0){Nullable=true} ,
           new ParDef("AdmPerVlr",GXType.Decimal,18,0){Nullable=true} ,
           new ParDef("AdmPerCu1",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu1",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu2",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu2",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu3",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu3",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu4",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu4",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu5",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu5",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu6",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu6",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu7",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu7",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu8",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu8",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu9",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu9",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu10",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu10",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu11",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu11",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu12",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu12",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu13",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu13",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu14",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu14",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu15",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu15",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu16",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu16",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu17",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu17",GXType.Int32,8,0){Nullable=true} ,
           new ParDef("AdmPerCu18",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerCu18",GXType.Int32,8,0){Nullable=true} ,
-          new ParDef("AdmPerHor",GXType.Int16,4,0){Nullable=true} ,
-          new ParDef("AdmPerHor",GXType.Int16,4,0){Nullable=true} ,
+          new ParDef("AdmHorTot",GXType.Int16,4,0){Nullable=true} ,
           new ParDef("AdmPerTot",GXType.Decimal,11,2){Nullable=true} ,
-          new ParDef("AdmPerTot",GXType.Decimal,11,2){Nullable=true} ,
-          new ParDef("AdmVlrDes",GXType.Decimal,11,2){Nullable=true} ,
           new ParDef("AdmVlrDes",GXType.Decimal,11,2){Nullable=true} ,
           new ParDef("AdmPerCon",GXType.Int32,8,0)
           };
@@ -1036,13 +1013,13 @@ namespace GeneXus.Programs {
           def= new CursorDef[] {
               new CursorDef("P00V52", "SELECT T1.[AdmPerCon], T1.[AdmPerHor], T1.[AdmPerSer], T1.[AdmPerCuo], T1.[AdmFecFac], T1.[AdmPerDia], T1.[AdmDocNav], T1.[AdmDocTra], T1.[AdmPerPac], T1.[AdmPerPrg], T1.[AdmPerTip], T1.[AdmPerDes] FROM [AdmPer] T1 WITH (NOLOCK) WHERE T1.[AdmPerCon] = @AV8AdmPerCon ORDER BY T1.[AdmPerCon] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V52,100,0,true,true )
              ,new CursorDef("P00V53", "SELECT TOP 1 [PacCodPac], [PacSerDoc], [PacSerTra], [PacCobHor] FROM [Pac] WITH (NOLOCK) WHERE [PacCodPac] = @AV31AdmPerPac ORDER BY [PacCodPac] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V53,1,0,false,true )
-             ,new CursorDef("P00V54", "SELECT TOP 1 T1.[SerEcoCon] AS SerEcoCon, T2.[ConValSer], T2.[SerrecPer] FROM ([Ser] T1 WITH (NOLOCK) INNER JOIN [Conve] T2 WITH (NOLOCK) ON T2.[ConveCli] = T1.[SerEcoCon]) WHERE T1.[SerEcoCon] = @AV10AdmPerSer ORDER BY T1.[SerEcoCon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V54,1,0,false,true )
-             ,new CursorDef("P00V55", "SELECT TOP 1 T1.[SerEcoCon] AS SerEcoCon, T2.[ConValSer] FROM ([Ser] T1 WITH (NOLOCK) INNER JOIN [Conve] T2 WITH (NOLOCK) ON T2.[ConveCli] = T1.[SerEcoCon]) WHERE T1.[SerEcoCon] = @AV32PacSerDoc ORDER BY T1.[SerEcoCon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V55,1,0,false,true )
-             ,new CursorDef("P00V56", "SELECT TOP 1 T1.[SerEcoCon] AS SerEcoCon, T2.[ConValSer] FROM ([Ser] T1 WITH (NOLOCK) INNER JOIN [Conve] T2 WITH (NOLOCK) ON T2.[ConveCli] = T1.[SerEcoCon]) WHERE T1.[SerEcoCon] = @AV33PacSerTra ORDER BY T1.[SerEcoCon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V56,1,0,false,true )
-             ,new CursorDef("P00V57", "SELECT [AdmNroCo], [AdmConse] FROM [AdmPerNro] WITH (NOLOCK) WHERE [AdmPerCon] = @AV8AdmPerCon ORDER BY [AdmPerCon], [AdmNroCo] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V57,100,0,true,false )
-             ,new CursorDef("P00V58", "SELECT TOP 1 [TipDecCon], [TipDesCue], [TipValDes], [TipPorDes] FROM [TipDec] WITH (NOLOCK) WHERE [TipDecCon] = @AV39AdmPerDes ORDER BY [TipDecCon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V58,1,0,true,false )
-             ,new CursorDef("P00V59", "SELECT [AdmPerCon], [AdmPerIns], [AdmPerVlr], [AdmPerCu1], [AdmPerCu2], [AdmPerCu3], [AdmPerCu4], [AdmPerCu5], [AdmPerCu6], [AdmPerCu7], [AdmPerCu8], [AdmPerCu9], [AdmPerCu10], [AdmPerCu11], [AdmPerCu12], [AdmPerCu13], [AdmPerCu14], [AdmPerCu15], [AdmPerCu16], [AdmPerCu17], [AdmPerCu18], [AdmPerHor], [AdmPerTot], [AdmVlrDes] FROM [AdmPer] WITH (UPDLOCK) WHERE [AdmPerCon] = @AV8AdmPerCon ORDER BY [AdmPerCon] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V59,100,0,true,false )
-             ,new CursorDef("P00V60", "UPDATE [AdmPer] SET [AdmPerIns]=@AdmPerIns, [AdmPerVlr]=@AdmPerVlr, [AdmPerCu1]=@AdmPerCu1, [AdmPerCu2]=@AdmPerCu2, [AdmPerCu3]=@AdmPerCu3, [AdmPerCu4]=@AdmPerCu4, [AdmPerCu5]=@AdmPerCu5, [AdmPerCu6]=@AdmPerCu6, [AdmPerCu7]=@AdmPerCu7, [AdmPerCu8]=@AdmPerCu8, [AdmPerCu9]=@AdmPerCu9, [AdmPerCu10]=@AdmPerCu10, [AdmPerCu11]=@AdmPerCu11, [AdmPerCu12]=@AdmPerCu12, [AdmPerCu13]=@AdmPerCu13, [AdmPerCu14]=@AdmPerCu14, [AdmPerCu15]=@AdmPerCu15, [AdmPerCu16]=@AdmPerCu16, [AdmPerCu17]=@AdmPerCu17, [AdmPerCu18]=@AdmPerCu18, [AdmPerHor]=@AdmPerHor, [AdmPerTot]=@AdmPerTot, [AdmVlrDes]=@AdmVlrDes  WHERE [AdmPerCon] = @AdmPerCon", GxErrorMask.GX_NOMASK,prmP00V60)
+             ,new CursorDef("P00V54", "SELECT TOP 1 [SerEcoCon], [ConValSer], [SerrecPer] FROM [SerEco] WITH (NOLOCK) WHERE [SerEcoCon] = @AV10AdmPerSer ORDER BY [SerEcoCon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V54,1,0,false,true )
+             ,new CursorDef("P00V55", "SELECT TOP 1 [SerEcoCon], [ConValSer] FROM [SerEco] WITH (NOLOCK) WHERE [SerEcoCon] = @AV32PacSerDoc ORDER BY [SerEcoCon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V55,1,0,false,true )
+             ,new CursorDef("P00V56", "SELECT TOP 1 [SerEcoCon], [ConValSer] FROM [SerEco] WITH (NOLOCK) WHERE [SerEcoCon] = @AV33PacSerTra ORDER BY [SerEcoCon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V56,1,0,false,true )
+             ,new CursorDef("P00V57", "SELECT [AdmNroCor], [AdmConse] FROM [AdmPerCon] WITH (NOLOCK) WHERE [AdmNroCor] = @AV8AdmPerCon ORDER BY [AdmNroCor], [AdmConse] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V57,100,0,true,false )
+             ,new CursorDef("P00V58", "SELECT TOP 1 [TipDecCon], [TipDesCue], [TipValDes], [TipPorDes] FROM [TipoDescuento] WITH (NOLOCK) WHERE [TipDecCon] = @AV39AdmPerDes ORDER BY [TipDecCon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V58,1,0,true,false )
+             ,new CursorDef("P00V59", "SELECT [AdmPerCon], [AdmPerIns], [AdmPerVlr], [AdmPerCu1], [AdmPerCu2], [AdmPerCu3], [AdmPerCu4], [AdmPerCu5], [AdmPerCu6], [AdmPerCu7], [AdmPerCu8], [AdmPerCu9], [AdmPerCu10], [AdmPerCu11], [AdmPerCu12], [AdmPerCu13], [AdmPerCu14], [AdmPerCu15], [AdmPerCu16], [AdmPerCu17], [AdmPerCu18], [AdmHorTot], [AdmPerTot], [AdmVlrDes] FROM [AdmPer] WITH (UPDLOCK) WHERE [AdmPerCon] = @AV8AdmPerCon ORDER BY [AdmPerCon] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00V59,100,0,true,false )
+             ,new CursorDef("P00V60", "UPDATE [AdmPer] SET [AdmPerIns]=@AdmPerIns, [AdmPerVlr]=@AdmPerVlr, [AdmPerCu1]=@AdmPerCu1, [AdmPerCu2]=@AdmPerCu2, [AdmPerCu3]=@AdmPerCu3, [AdmPerCu4]=@AdmPerCu4, [AdmPerCu5]=@AdmPerCu5, [AdmPerCu6]=@AdmPerCu6, [AdmPerCu7]=@AdmPerCu7, [AdmPerCu8]=@AdmPerCu8, [AdmPerCu9]=@AdmPerCu9, [AdmPerCu10]=@AdmPerCu10, [AdmPerCu11]=@AdmPerCu11, [AdmPerCu12]=@AdmPerCu12, [AdmPerCu13]=@AdmPerCu13, [AdmPerCu14]=@AdmPerCu14, [AdmPerCu15]=@AdmPerCu15, [AdmPerCu16]=@AdmPerCu16, [AdmPerCu17]=@AdmPerCu17, [AdmPerCu18]=@AdmPerCu18, [AdmHorTot]=@AdmHorTot, [AdmPerTot]=@AdmPerTot, [AdmVlrDes]=@AdmVlrDes  WHERE [AdmPerCon] = @AdmPerCon", GxErrorMask.GX_NOMASK,prmP00V60)
           };
        }
      }
