@@ -242,25 +242,31 @@ namespace GeneXus.Data.NTier
 					k++;
 					continue;
 				}
+				// An older list names a nullable parameter twice in a row: the pair takes its null
+				// flag and its value.
+				bool pair = p.Nullable && i + 1 < defs.Length && defs[i + 1] is ParDef && ((ParDef)defs[i + 1]).Name == p.Name;
 				bool isNull = p.Nullable && (bool)parms[k++];
 				object v = k < parms.Length ? parms[k++] : null;
+				int id = i + 1;
+				if (pair)
+					i++;
 				if (isNull || v == null || v is DBNull)
 				{
-					stmt.setNull(i + 1, p.DbType);
+					stmt.setNull(id, p.DbType);
 					continue;
 				}
 				switch (p.Type)
 				{
-					case GXType.Int16: stmt.SetParameter(i + 1, Convert.ToInt16(v)); break;
+					case GXType.Int16: stmt.SetParameter(id, Convert.ToInt16(v)); break;
 					case GXType.Int32:
-					case GXType.UInt32: stmt.SetParameter(i + 1, Convert.ToInt64(v)); break;
-					case GXType.Int64: stmt.SetParameter(i + 1, Convert.ToInt64(v)); break;
+					case GXType.UInt32: stmt.SetParameter(id, Convert.ToInt64(v)); break;
+					case GXType.Int64: stmt.SetParameter(id, Convert.ToInt64(v)); break;
 					case GXType.Number:
-					case GXType.Decimal: stmt.SetParameter(i + 1, Convert.ToDecimal(v)); break;
-					case GXType.Boolean: stmt.SetParameter(i + 1, Convert.ToBoolean(v)); break;
-					case GXType.Date: stmt.SetParameter(i + 1, ((DateTime)v).Date); break;
-					case GXType.DateTime: stmt.SetParameterDatetime(i + 1, (DateTime)v); break;
-					default: stmt.SetParameter(i + 1, Convert.ToString(v, CultureInfo.InvariantCulture)); break;
+					case GXType.Decimal: stmt.SetParameter(id, Convert.ToDecimal(v)); break;
+					case GXType.Boolean: stmt.SetParameter(id, Convert.ToBoolean(v)); break;
+					case GXType.Date: stmt.SetParameter(id, ((DateTime)v).Date); break;
+					case GXType.DateTime: stmt.SetParameterDatetime(id, (DateTime)v); break;
+					default: stmt.SetParameter(id, Convert.ToString(v, CultureInfo.InvariantCulture)); break;
 				}
 			}
 		}
@@ -316,8 +322,9 @@ namespace GeneXus.Data.NTier
 			if (ParmDefs == null || id < 1 || id > ParmDefs.Length)
 				throw new ArgumentOutOfRangeException("id", Name + ": no parameter " + id);
 			ParDef p = ParmDefs[id - 1] as ParDef;
+			// A name without its prefix takes the one its statement uses (@name or :name).
 			if (p != null)
-				return p.Name.StartsWith("@") || p.Name.StartsWith(":") ? p.Name : ":" + p.Name;
+				return p.Name.StartsWith("@") || p.Name.StartsWith(":") ? p.Name : (Statement.Contains("@" + p.Name) ? "@" : ":") + p.Name;
 			return (string)((Object[])ParmDefs[id - 1])[0];
 		}
 
