@@ -19,7 +19,7 @@ CREATE TABLE [Deposito] ([DepCodDep] CHAR(20) NOT NULL, [DepModDep] CHAR(20) NOT
 CREATE TABLE [RepSubMe] ([RepCodMod] CHAR(10) NOT NULL, [RepCodSub] SMALLINT NOT NULL, [RepNomSub] CHAR(50) NULL, PRIMARY KEY ([RepCodSub]));
 CREATE TABLE [RepSubM1] ([RepCodSub] SMALLINT NOT NULL, [RepCodRep] CHAR(10) NOT NULL, [RepNomRec] CHAR(50) NULL, PRIMARY KEY ([RepCodSub], [RepCodRep]));
 CREATE TABLE [EstCar] ([EstCarCod] SMALLINT NOT NULL, [EstCarDes] CHAR(50) NULL, PRIMARY KEY ([EstCarCod]));
-CREATE TABLE [FacEle] ([FacEleCod] INT NOT NULL, [FacEleDep] CHAR(2) NULL, [FacEleCiu] CHAR(3) NULL, PRIMARY KEY ([FacEleCod]));
+CREATE TABLE [FacEle] ([FacEleCod] INT NOT NULL, [FacElePre] CHAR(10) NULL, [FacEleSuf] BIGINT NULL, [FacEleNit] BIGINT NULL, [FacEleDve] SMALLINT NULL, [FacElePai] INT NULL, [FacEleDep] CHAR(2) NULL, [FacEleCiu] CHAR(3) NULL, [FacEleNco] CHAR(100) NULL, [FacEleDir] CHAR(100) NULL, [FacEleEma] CHAR(100) NULL, [FacEleToj] SMALLINT NULL, [FacEleCit] CHAR(10) NULL, [FacEleRfi] CHAR(20) NULL, [FacEleRef] CHAR(20) NULL, [FacEleCop] CHAR(10) NULL, [FacEleEmp] CHAR(40) NULL, [FacEleCta] CHAR(40) NULL, [FacEleUsu] CHAR(40) NULL, [FacEleIp] CHAR(100) NULL, [FacElePue] INT NULL, [FacEleEp1] CHAR(200) NULL, [FacEleEp2] CHAR(200) NULL, [FacVerFac] SMALLINT NULL, [FacPruPro] SMALLINT NULL, [FacForPag] CHAR(10) NULL, [FacEleRaz] CHAR(100) NULL, [FacTelCon] BIGINT NULL, [FacEleNcc] CHAR(10) NULL, [FacEleNdd] CHAR(10) NULL, [FacEleHtp] SMALLINT NULL, [FacResEle] CHAR(20) NULL, [FacTexUno] VARCHAR(500) NULL, [FacResNcc] CHAR(20) NULL, [FacTexDos] VARCHAR(500) NULL, [FacResNdd] CHAR(20) NULL, [FacRegFi2] CHAR(40) NULL, PRIMARY KEY ([FacEleCod]));
 CREATE TABLE [IdeTri] ([IdeTriCod] CHAR(10) NOT NULL, [IdeTriNom] CHAR(50) NULL, [IdeTriDes] CHAR(100) NULL, PRIMARY KEY ([IdeTriCod]));
 CREATE TABLE [ResFis] ([ResFisCod] CHAR(7) NOT NULL, [ResFisNom] CHAR(50) NULL, PRIMARY KEY ([ResFisCod]));
 
@@ -187,3 +187,8 @@ CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(1
 -- send mode, row 'FacEle'), FacEle, FacRem, TFacGen, SerEco, Alumno, Person, DocIdentidad,
 -- Departamento, Ciudades, TCobros, Pagos, DcoCru and TipoDescuento, with the columns these read
 -- added in place.
+
+-- part 039
+-- facele (electronic invoicing settings screen): one FacEle row a branch (part 022's table, with the
+-- columns facele reads and writes added in place); its country, department and city lists read
+-- Paises, Departamento and Ciudades (part 014).

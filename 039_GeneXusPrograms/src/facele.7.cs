@@ -6,6 +6,7 @@ using GeneXus.Metadata ;
 using GeneXus.Data.NTier ;
 using GeneXus.Http ;
 using System.Web.SessionState ;
+using GeneXus.WebControls ;
 namespace GeneXus.Programs {
    public partial class facele : GXDataArea, IRequiresSessionState
    {
