@@ -275,7 +275,7 @@ CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypR
 -- part 039
 -- facele (electronic invoicing settings screen): one FacEle row a branch (part 022's table, with the
 -- columns facele reads and writes added in place); its country, department and city lists read
--- Paises, Departamento and Ciudades (part 014).
+-- Pais, Dptos (parts 024, 027) and Ciudad (part 011).
 
 -- part 043
 CREATE TABLE [DiaFes] ([AnoCodAno] SMALLINT NOT NULL, [AnoDiaAno] DATETIME NOT NULL, PRIMARY KEY ([AnoCodAno], [AnoDiaAno]));

@@ -58,13 +58,13 @@ public class Part039Tests
 	static SessionStateItemCollection Setup()
 	{
 		TestDb.Fresh();
-		TestDb.Exec("INSERT INTO [Paises] ([PaiConPai], [PaiNomPai]) VALUES (169, 'Colombia')");
-		TestDb.Exec("INSERT INTO [Paises] ([PaiConPai], [PaiNomPai]) VALUES (58, 'Venezuela')");
-		TestDb.Exec("INSERT INTO [Departamento] ([DptoCod], [DptoNom]) VALUES ('05', 'Antioquia')");
-		TestDb.Exec("INSERT INTO [Departamento] ([DptoCod], [DptoNom]) VALUES ('11', 'Bogota D.C.')");
-		TestDb.Exec("INSERT INTO [Ciudades] ([CiuCod], [DptoCod], [CiuNom]) VALUES ('001', '11', 'Bogota')");
-		TestDb.Exec("INSERT INTO [Ciudades] ([CiuCod], [DptoCod], [CiuNom]) VALUES ('002', '05', 'Medellin')");
-		TestDb.Exec("INSERT INTO [Ciudades] ([CiuCod], [DptoCod], [CiuNom]) VALUES ('088', '05', 'Bello')");
+		TestDb.Exec("INSERT INTO [Pais] ([PaiConPai], [PaiNomPai]) VALUES (169, 'Colombia')");
+		TestDb.Exec("INSERT INTO [Pais] ([PaiConPai], [PaiNomPai]) VALUES (58, 'Venezuela')");
+		TestDb.Exec("INSERT INTO [Dptos] ([DptoCod], [DptoNom]) VALUES ('05', 'Antioquia')");
+		TestDb.Exec("INSERT INTO [Dptos] ([DptoCod], [DptoNom]) VALUES ('11', 'Bogota D.C.')");
+		TestDb.Exec("INSERT INTO [Ciudad] ([CiuCod], [DptoCod], [CiuNom]) VALUES ('001', '11', 'Bogota')");
+		TestDb.Exec("INSERT INTO [Ciudad] ([CiuCod], [DptoCod], [CiuNom]) VALUES ('002', '05', 'Medellin')");
+		TestDb.Exec("INSERT INTO [Ciudad] ([CiuCod], [DptoCod], [CiuNom]) VALUES ('088', '05', 'Bello')");
 		return new SessionStateItemCollection();
 	}
 

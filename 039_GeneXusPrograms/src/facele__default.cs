@@ -8,10 +8,11 @@ namespace GeneXus.Programs {
    /// Statements of the electronic invoicing settings screen (facele), written here because no
    /// file of the project holds them: the row of FacEle a branch's code (FacEleCod) keys, with the
    /// issuer's data, the invoicing provider's account and address and the resolutions' numbering,
-   /// and the lists of its combos: the countries (Paises), the departments (Departamento) and the
-   /// cities (Ciudades). The cursor numbers are those that facele passes to pr_default: T00JZ2 is
-   /// cursor 0, T00JZ16 is cursor 14; cursors 6 to 8 are the insert, update and delete; each
-   /// cursor reads the columns of the buffers facele gives it, in that order.
+   /// and the lists of its combos: the countries (Pais), the departments (Dptos) and the cities
+   /// (Ciudad, keyed by department and city), the tables that hold these attributes in the
+   /// project's other statements. The cursor numbers are those that facele passes to pr_default:
+   /// T00JZ2 is cursor 0, T00JZ16 is cursor 14; cursors 6 to 8 are the insert, update and delete;
+   /// each cursor reads the columns of the buffers facele gives it, in that order.
    /// </summary>
    public class facele__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -179,11 +180,11 @@ namespace GeneXus.Programs {
                ,new CursorDef("T00JZ9", "UPDATE [FacEle] SET [FacElePre]=@FacElePre, [FacEleSuf]=@FacEleSuf, [FacEleNit]=@FacEleNit, [FacEleDve]=@FacEleDve, [FacElePai]=@FacElePai, [FacEleDep]=@FacEleDep, [FacEleCiu]=@FacEleCiu, [FacEleNco]=@FacEleNco, [FacEleDir]=@FacEleDir, [FacEleEma]=@FacEleEma, [FacEleToj]=@FacEleToj, [FacEleCit]=@FacEleCit, [FacEleRfi]=@FacEleRfi, [FacEleRef]=@FacEleRef, [FacEleCop]=@FacEleCop, [FacEleEmp]=@FacEleEmp, [FacEleCta]=@FacEleCta, [FacEleUsu]=@FacEleUsu, [FacEleIp]=@FacEleIp, [FacElePue]=@FacElePue, [FacEleEp1]=@FacEleEp1, [FacEleEp2]=@FacEleEp2, [FacVerFac]=@FacVerFac, [FacPruPro]=@FacPruPro, [FacForPag]=@FacForPag, [FacEleRaz]=@FacEleRaz, [FacTelCon]=@FacTelCon, [FacEleNcc]=@FacEleNcc, [FacEleNdd]=@FacEleNdd, [FacEleHtp]=@FacEleHtp, [FacResEle]=@FacResEle, [FacTexUno]=@FacTexUno, [FacResNcc]=@FacResNcc, [FacTexDos]=@FacTexDos, [FacResNdd]=@FacResNdd, [FacRegFi2]=@FacRegFi2  WHERE [FacEleCod] = @FacEleCod", GxErrorMask.GX_NOMASK,prmT00JZ9)
                ,new CursorDef("T00JZ10", "DELETE FROM [FacEle]  WHERE [FacEleCod] = @FacEleCod", GxErrorMask.GX_NOMASK,prmT00JZ10)
                ,new CursorDef("T00JZ11", "SELECT [FacEleCod] FROM [FacEle] WITH (NOLOCK) ORDER BY [FacEleCod]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00JZ11,100, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00JZ12", "SELECT [DptoCod], [CiuCod], [CiuNom] FROM [Ciudades] WITH (NOLOCK) ORDER BY [CiuNom] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00JZ12,0, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00JZ13", "SELECT [DptoCod], [DptoNom] FROM [Departamento] WITH (NOLOCK) ORDER BY [DptoNom] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00JZ13,0, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00JZ14", "SELECT [PaiConPai], [PaiNomPai] FROM [Paises] WITH (NOLOCK) ORDER BY [PaiNomPai] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00JZ14,0, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00JZ15", "SELECT [DptoCod], [DptoNom] FROM [Departamento] WITH (NOLOCK) ORDER BY [DptoNom] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00JZ15,0, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00JZ16", "SELECT [DptoCod], [CiuCod], [CiuNom] FROM [Ciudades] WITH (NOLOCK) ORDER BY [CiuNom] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00JZ16,0, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00JZ12", "SELECT [DptoCod], [CiuCod], [CiuNom] FROM [Ciudad] WITH (NOLOCK) ORDER BY [CiuNom] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00JZ12,0, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00JZ13", "SELECT [DptoCod], [DptoNom] FROM [Dptos] WITH (NOLOCK) ORDER BY [DptoNom] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00JZ13,0, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00JZ14", "SELECT [PaiConPai], [PaiNomPai] FROM [Pais] WITH (NOLOCK) ORDER BY [PaiNomPai] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00JZ14,0, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00JZ15", "SELECT [DptoCod], [DptoNom] FROM [Dptos] WITH (NOLOCK) ORDER BY [DptoNom] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00JZ15,0, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00JZ16", "SELECT [DptoCod], [CiuCod], [CiuNom] FROM [Ciudad] WITH (NOLOCK) ORDER BY [CiuNom] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00JZ16,0, GxCacheFrequency.OFF ,true,false )
             };
          }
       }
@@ -282,18 +283,18 @@ namespace GeneXus.Programs {
                case 14 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 2) ;
                   ((string[]) buf[1])[0] = rslt.getString(2, 3) ;
-                  ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+                  ((string[]) buf[2])[0] = rslt.getString(3, 40) ;
                   ((bool[]) buf[3])[0] = rslt.wasNull(3);
                   return;
                case 11 :
                case 13 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 2) ;
-                  ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+                  ((string[]) buf[1])[0] = rslt.getString(2, 40) ;
                   ((bool[]) buf[2])[0] = rslt.wasNull(2);
                   return;
                case 12 :
                   ((int[]) buf[0])[0] = rslt.getInt(1) ;
-                  ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+                  ((string[]) buf[1])[0] = rslt.getString(2, 40) ;
                   ((bool[]) buf[2])[0] = rslt.wasNull(2);
                   return;
          }
