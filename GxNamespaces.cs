@@ -109,3 +109,8 @@ namespace com.GeneXus.Helpers { }
 namespace GeneXus.SOAP.GXSoapUtils { }
 namespace GeneXus.SOAP.GXSoapXML { }
 namespace GeneXus.SOAP.Messages { }
+namespace GeneXus.Http.Server.WebSocket { }
+namespace GeneXus.Webinterface { }
+namespace GeneXus.Deploy.AzureFunctions.Handlers { }
+namespace GeneXus.Deploy.AzureFunctions.HttpModel { }
+namespace GeneXus.WWPforms { }
