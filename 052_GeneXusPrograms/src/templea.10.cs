@@ -12,7 +12,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	
-	public partial class templea : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class templea : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Checks, before an update or delete, that the stored employee row and its person row

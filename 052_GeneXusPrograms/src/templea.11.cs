@@ -6,7 +6,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-	public partial class templea : GXHttpHandler, IRequiresSessionState
+	public partial class templea : GXDataArea, IRequiresSessionState
 	{
 		/// <summary>
 		/// Inserts the employee row keyed by (EmpConEmp, PerConPer), then rewrites the person row

@@ -1,10 +1,11 @@
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Web Transaction: TEmplea
 	/// </summary>
-	public partial class templea : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState {
+	public partial class templea : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {
 
 		/// <summary>
 		/// Writes every value the next postback must read back as hidden fields, so they are only

@@ -11,7 +11,7 @@ using GeneXus.XML;
 using System;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
-   public partial class templea : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class templea : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void InitializeNonKey5H192( )
       {

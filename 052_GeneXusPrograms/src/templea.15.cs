@@ -9,7 +9,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
-   public partial class templea : GXHttpHandler, IRequiresSessionState {
+   public partial class templea : GXDataArea, IRequiresSessionState {
       /// <summary>
       /// Builds the region list for EMPSEDEMP in the shared code/description buffers; callers must
       /// read them before another data routine clears them.

@@ -11,7 +11,7 @@ using GeneXus.Reorg;
 using GeneXus.WebControls;
 using GeneXus.XML;
 namespace GeneXus.Programs {
-   public partial class templea : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class templea : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       public void Valid_Perconper( )
       {

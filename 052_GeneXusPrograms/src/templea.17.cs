@@ -11,7 +11,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-   public partial class templea : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class templea : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Valida Empcodeps

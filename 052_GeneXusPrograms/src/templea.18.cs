@@ -24,7 +24,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-   public partial class templea : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class templea : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Each event is registered by two calls under the same key. The first string opens the

@@ -3,7 +3,7 @@ using GeneXus.Http;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs {
-	public partial class templea : GXHttpHandler, IRequiresSessionState {
+	public partial class templea : GXDataArea, IRequiresSessionState {
 		public override void cleanup() {
 			base.flushBuffer();
 			CloseOpenCursors();

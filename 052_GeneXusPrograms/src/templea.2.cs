@@ -9,7 +9,7 @@ using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-   public partial class templea : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class templea : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void INITENV( )
       {

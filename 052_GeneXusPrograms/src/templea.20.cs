@@ -2,10 +2,11 @@ using System;
 using System.Web.SessionState;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs {
-   public partial class templea : GXHttpHandler, IRequiresSessionState
+   public partial class templea : GXDataArea, IRequiresSessionState
    {
       /// <summary>
       /// Gives every field of the page a defined starting value: strings "", dates

@@ -11,7 +11,7 @@ using GeneXus.Http;
 using GeneXus.Configuration;
 using GeneXus.Search;
 namespace GeneXus.Programs {
-    public partial class templea : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+    public partial class templea : GXDataArea, System.Web.SessionState.IRequiresSessionState
     {
         /// <summary>
         /// Runs after DrawControls in Draw, so each list already holds its items when the stored

@@ -19,7 +19,7 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 namespace GeneXus.Programs
 {
-	public partial class templea : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class templea : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Runs on every request before the form is rendered or processed. E155H2 runs while

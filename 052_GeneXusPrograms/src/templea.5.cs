@@ -29,7 +29,7 @@ using GeneXus.SOAP.Messages;
 
 namespace GeneXus.Programs
 {
-   public partial class templea : GXHttpHandler, IRequiresSessionState
+   public partial class templea : GXDataArea, IRequiresSessionState
    {
       protected void Process( )
       {
@@ -318,7 +318,7 @@ namespace GeneXus.Programs
             context.wjLocDisableFrm = 1;
             // The return parameters must match the metadata names one for one and in the same
             // order.
-            context.setWebReturnParms(new Object[] {(String)AV7UsuCod,(long)AV11PerConPer,(String)AV12EmpConEmp,(String)Gx_mode,(String)AV30tipo,(int)AV31tipo2});
+            context.setWebReturnParms(new Object[] {(String)AV7UsuCod,(long)AV11PerConPer,(String)AV12EmpConEmp,(String)Gx_mode,(short)AV30tipo,(int)AV31tipo2});
             context.setWebReturnParmsMetadata(new Object[] {"AV7UsuCod","AV11PerConPer","AV12EmpConEmp","Gx_mode","AV30tipo","AV31tipo2"});
             context.wjLocDisableFrm = 1;
             context.nUserReturn = 1;
@@ -334,10 +334,10 @@ namespace GeneXus.Programs
             AV29regafec = "Consecutivo Empleado:" + StringUtil.Trim( A1646EmpConEmp);
             GXt_char3 = "Empleado";
             GXt_char2 = "";
-            // pcarlognew takes every argument by ref, so Gx_mode, AV7UsuCod and AV29regafec may
+            // pcarlog takes every argument by ref, so Gx_mode, AV7UsuCod and AV29regafec may
             // come back changed before they are passed as return parameters.
-            new pcarlognew(context ).execute( ref  GXt_char3, ref  Gx_mode, ref  AV7UsuCod, ref  AV29regafec, ref  GXt_char2) ;
-            context.setWebReturnParms(new Object[] {(String)AV7UsuCod,(long)AV11PerConPer,(String)AV12EmpConEmp,(String)Gx_mode,(String)AV30tipo,(int)AV31tipo2});
+            new pcarlog(context ).execute( ref  GXt_char3, ref  Gx_mode, ref  AV7UsuCod, ref  AV29regafec, ref  GXt_char2) ;
+            context.setWebReturnParms(new Object[] {(String)AV7UsuCod,(long)AV11PerConPer,(String)AV12EmpConEmp,(String)Gx_mode,(short)AV30tipo,(int)AV31tipo2});
             context.setWebReturnParmsMetadata(new Object[] {"AV7UsuCod","AV11PerConPer","AV12EmpConEmp","Gx_mode","AV30tipo","AV31tipo2"});
             context.wjLocDisableFrm = 1;
             context.nUserReturn = 1;

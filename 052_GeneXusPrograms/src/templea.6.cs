@@ -4,7 +4,7 @@ using System.Web;
 
 namespace GeneXus.Programs
 {
-    public partial class templea : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+    public partial class templea : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
     {
         /// <summary>
         /// Mode-independent setup for the form. It runs the dropdown loaders, locks the status-date

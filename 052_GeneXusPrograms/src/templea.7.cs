@@ -8,7 +8,7 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs
 {
-    public partial class templea : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+    public partial class templea : GXDataArea, System.Web.SessionState.IRequiresSessionState
     {
   /// <summary>
   /// Runs every extended-table check in turn. A failed check adds its message, sets AnyError to 1

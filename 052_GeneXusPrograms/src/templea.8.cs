@@ -10,7 +10,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-   public partial class templea : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class templea : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Checks that the health insurer code points to an existing row. It answers the page with

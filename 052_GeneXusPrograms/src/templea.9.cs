@@ -17,7 +17,7 @@ using GeneXus.Storage;
 using GeneXus.Procedure;
 namespace GeneXus.Programs
 {
-	public partial class templea : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class templea : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
       protected   void btn_enter( )
       {

@@ -14,7 +14,7 @@ using System.Web.SessionState;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-	public partial class templea : GXHttpHandler, IRequiresSessionState
+	public partial class templea : GXDataArea, IRequiresSessionState
 	{
 		/// <summary>
 		/// The wcpO-prefixed fields mirror AV30tipo, AV31tipo2, AV11PerConPer, AV7UsuCod,
