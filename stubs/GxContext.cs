@@ -58,6 +58,8 @@ namespace GeneXus.Application
 		string getJSONResponse();
 		void DispatchAjaxCommands();
 		void PushCurrentUrl();
+		void setWebReturnParms(object[] parms);
+		void setWebReturnParmsMetadata(object[] names);
 		void PopUp(string url, object[] returnParms);
 		bool IsLocalStorageSupported();
 		bool ExposeMetadata();
@@ -292,6 +294,12 @@ namespace GeneXus.Application
 			if (HttpContext != null)
 				GetSession().Set("GX_LAST_URL", HttpContext.Request.RawUrl);
 		}
+
+		/// <summary>The values a program returns to its caller, with their names.</summary>
+		public object[] WebReturnParms { get; private set; }
+		public object[] WebReturnParmsMetadata { get; private set; }
+		public void setWebReturnParms(object[] parms) { WebReturnParms = parms; }
+		public void setWebReturnParmsMetadata(object[] names) { WebReturnParmsMetadata = names; }
 
 		/// <summary>Another program opened for the user: shown as a link on the page.</summary>
 		public void PopUp(string url, object[] returnParms)

@@ -299,8 +299,14 @@ namespace GeneXus.Http
 				context.WriteHtmlText(" class=\"" + HttpUtility.HtmlAttributeEncode(cssClass) + "\"");
 		}
 
-		/// <summary>True when a redirect is pending, which ends the drawing of the page.</summary>
-		public static bool gx_redirect(IGxContext context) { return context.WillRedirect(); }
+		/// <summary>True when a redirect is pending, which ends the drawing of the page; a page
+		/// request (not an Ajax one) is sent on to it here.</summary>
+		public static bool gx_redirect(IGxContext context)
+		{
+			if (context.WillRedirect() && !context.isAjaxRequest())
+				context.Redirect(context.wjLoc);
+			return context.WillRedirect();
+		}
 
 		/// <summary>Response headers of a page: no caching.</summary>
 		public static void set_html_headers(IGxContext context, int nocache, string contentType, string charset)
@@ -349,12 +355,13 @@ namespace GeneXus.WebControls
 	{
 		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 
-		public GXWebListControl() { Name = CurrentValue = WebTags = ""; Enabled = 1; }
+		public GXWebListControl() { Name = CurrentValue = WebTags = ""; Enabled = 1; Visible = 1; }
 
 		public string Name { get; set; }
 		public string CurrentValue { get; set; }
 		public string WebTags { get; set; }
 		public int Enabled { get; set; }
+		public int Visible { get; set; }
 		public int ItemCount { get { return items.Count; } }
 		public IList<KeyValuePair<string, string>> Items { get { return items; } }
 
