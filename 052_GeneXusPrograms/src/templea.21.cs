@@ -367,7 +367,8 @@ namespace GeneXus.Programs {
       /// social security, other data: the tables' visibility is set by the start event, and the
       /// buttons switch it in the browser as no server event of the screen handles them), the
       /// tables' fields, and Confirm and Cancel. The labels are written from the fields' names and
-      /// the screen's messages; Draw closes the form.
+      /// the screen's messages; the prompt images are left out (their links open the prompt
+      /// programs through the client script only). Draw closes the form.
       /// </summary>
       protected void DrawControls( )
       {
