@@ -69,8 +69,8 @@ public class Part052Tests
 		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (8, 'LUIS PEREZ', '79111222')");
 		TestDb.Exec("INSERT INTO [SMOficios] ([OfiCodCom], [OfiNomOfi]) VALUES ('DOC', 'Docente')");
 		TestDb.Exec("INSERT INTO [TipoHor] ([EmpTipHor], [EmpTiHoDe]) VALUES (1, 'TIEMPO COMPLETO')");
-		TestDb.Exec("INSERT INTO [EsD] ([EsDCodEsD], [EsDDesEsD]) VALUES ('0', 'Activo')");
-		TestDb.Exec("INSERT INTO [EsD] ([EsDCodEsD], [EsDDesEsD]) VALUES ('1', 'Retirado')");
+		TestDb.Exec("INSERT INTO [EstDoc] ([EsdCodEsd], [EsdDesEsd]) VALUES ('0', 'Activo')");
+		TestDb.Exec("INSERT INTO [EstDoc] ([EsdCodEsd], [EsdDesEsd]) VALUES ('1', 'Retirado')");
 		TestDb.Exec("INSERT INTO [CenCos] ([CenCosCod], [CenCosNom]) VALUES (100, 'ACADEMICO')");
 		TestDb.Exec("INSERT INTO [Regional] ([RegConReg], [RegNomReg]) VALUES (1, 'Sede Norte')");
 		return new SessionStateItemCollection();

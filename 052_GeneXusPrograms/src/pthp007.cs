@@ -120,7 +120,7 @@ namespace GeneXus.Programs
          {
             Object[] prmP00072 ;
             prmP00072 = new Object[] {
-            new Object[] {"@DocEstDoc",SqlDbType.Char,2,0} ,
+            new Object[] {"@DocEstDoc",SqlDbType.Char,1,0} ,
             new Object[] {"@DocEstFch",SqlDbType.DateTime,8,0} ,
             new Object[] {"@PerConPer",SqlDbType.Int,6,0} ,
             new Object[] {"@EmpConEmp",SqlDbType.Char,20,0}

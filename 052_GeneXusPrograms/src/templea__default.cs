@@ -7,8 +7,8 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Written for this build (no file of the project holds it): the statements of the employees
    /// screen (templea). The employee table Emplea is keyed by EmpConEmp and PerConPer; the person
-   /// comes from Person, the descriptions from CenCos (both cost centres), TipConTra, EmpBan,
-   /// FonCes, EmpEps, FonPen (both pension funds), SMOficios and TipoHor; the lists from EsD,
+   /// comes from Person, the descriptions from CenCos (both cost centres), Contra, EmpBan, FonCes,
+   /// Eps, FonPen (both pension funds), SMOficios and TipoHor; the lists from the statuses EstDoc,
    /// CenCos, FonPen and Regional; a delete is refused while NovEmp, IncApc, ProRog or Docente
    /// rows refer to the employee. The cursor numbers are those templea passes to pr_default:
    /// T005H2 is cursor 0, T005H63 is cursor 61. Every parameter comes with its null flag.
@@ -109,7 +109,7 @@ namespace GeneXus.Programs {
             } ;
             Object[] prmT005H6 ;
             prmT005H6 = new Object[] {
-            new Object[] {"@ConCodCon",SqlDbType.Char,4,0}
+            new Object[] {"@ConCodCon",SqlDbType.Char,2,0}
             } ;
             Object[] prmT005H7 ;
             prmT005H7 = new Object[] {
@@ -166,7 +166,7 @@ namespace GeneXus.Programs {
             } ;
             Object[] prmT005H20 ;
             prmT005H20 = new Object[] {
-            new Object[] {"@ConCodCon",SqlDbType.Char,4,0}
+            new Object[] {"@ConCodCon",SqlDbType.Char,2,0}
             } ;
             Object[] prmT005H21 ;
             prmT005H21 = new Object[] {
@@ -217,7 +217,7 @@ namespace GeneXus.Programs {
             prmT005H31 = new Object[] {
             new Object[] {"@EmpConEmp",SqlDbType.Char,20,0} ,
             new Object[] {"@EmpEstFch",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@EmpEstEmp",SqlDbType.Char,2,0} ,
+            new Object[] {"@EmpEstEmp",SqlDbType.Char,1,0} ,
             new Object[] {"@EmpEstMot",SqlDbType.VarChar,200,0} ,
             new Object[] {"@EmpCodCom",SqlDbType.Char,10,0} ,
             new Object[] {"@EmpNumIss",SqlDbType.BigInt,13,0} ,
@@ -261,7 +261,7 @@ namespace GeneXus.Programs {
             new Object[] {"@EmpSedAl3",SqlDbType.SmallInt,1,0} ,
             new Object[] {"@EmpSedAl4",SqlDbType.SmallInt,1,0} ,
             new Object[] {"@PerConPer",SqlDbType.Int,6,0} ,
-            new Object[] {"@ConCodCon",SqlDbType.Char,4,0} ,
+            new Object[] {"@ConCodCon",SqlDbType.Char,2,0} ,
             new Object[] {"@CesCodCes",SqlDbType.SmallInt,2,0} ,
             new Object[] {"@OfiCodCom",SqlDbType.Char,4,0} ,
             new Object[] {"@EmpCenFro",SqlDbType.BigInt,12,0} ,
@@ -275,7 +275,7 @@ namespace GeneXus.Programs {
             Object[] prmT005H32 ;
             prmT005H32 = new Object[] {
             new Object[] {"@EmpEstFch",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@EmpEstEmp",SqlDbType.Char,2,0} ,
+            new Object[] {"@EmpEstEmp",SqlDbType.Char,1,0} ,
             new Object[] {"@EmpEstMot",SqlDbType.VarChar,200,0} ,
             new Object[] {"@EmpCodCom",SqlDbType.Char,10,0} ,
             new Object[] {"@EmpNumIss",SqlDbType.BigInt,13,0} ,
@@ -318,7 +318,7 @@ namespace GeneXus.Programs {
             new Object[] {"@EmpSedAl2",SqlDbType.SmallInt,1,0} ,
             new Object[] {"@EmpSedAl3",SqlDbType.SmallInt,1,0} ,
             new Object[] {"@EmpSedAl4",SqlDbType.SmallInt,1,0} ,
-            new Object[] {"@ConCodCon",SqlDbType.Char,4,0} ,
+            new Object[] {"@ConCodCon",SqlDbType.Char,2,0} ,
             new Object[] {"@CesCodCes",SqlDbType.SmallInt,2,0} ,
             new Object[] {"@OfiCodCom",SqlDbType.Char,4,0} ,
             new Object[] {"@EmpCenFro",SqlDbType.BigInt,12,0} ,
@@ -350,7 +350,7 @@ namespace GeneXus.Programs {
             } ;
             Object[] prmT005H37 ;
             prmT005H37 = new Object[] {
-            new Object[] {"@ConCodCon",SqlDbType.Char,4,0}
+            new Object[] {"@ConCodCon",SqlDbType.Char,2,0}
             } ;
             Object[] prmT005H38 ;
             prmT005H38 = new Object[] {
@@ -466,24 +466,24 @@ namespace GeneXus.Programs {
                ,new CursorDef("T005H3", "SELECT [EmpConEmp], [EmpEstFch], [EmpEstEmp], [EmpEstMot], [EmpCodCom], [EmpNumIss], [EmpFchIng], [EmpFchRet], [EmpSalMen], [EmpBasHor], [EmpCtaCte], [EmpDedViv], [EmpIddEis], [EmpIdrEce], [EmpOfiCta], [EmpPagEmp], [EmpPorEfu], [EmpSubTra], [EmpTipCon], [EmpTipCta], [EmpVidOde], [EmpGruSan], [EmpRHSEmp], [EmpTipEmp], [EmpNroHij], [EmpLibMil], [EmpClLiMi], [EmpFchPbr], [EmpCodCmp], [EmpCodSub], [EmpCodDiv], [EmpCodAre], [EmpCodNiv], [EmpSedEmp], [EmpNivIng], [EmpExaIng], [EmpExaPun], [EmpInsEdu], [EmpBonEmp], [EmpEscInt], [EmpComCar], [EmpSedAl1], [EmpSedAl2], [EmpSedAl3], [EmpSedAl4], [PerConPer], [ConCodCon], [CesCodCes], [OfiCodCom], [EmpCenFro], [EmpCeCoPa], [EmpBanEmp], [EmpCodEps], [EmpCodFon], [EmpCodFov], [EmpTipHor] FROM [Emplea] WITH (NOLOCK) WHERE [EmpConEmp] = @EmpConEmp AND [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H3,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H4", "SELECT [PerTipEmp], [PerNumDoc], [PerNomCom], [PerTelefo], [PerTipSex] FROM [Person] WITH (UPDLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H4,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H5", "SELECT [PerTipEmp], [PerNumDoc], [PerNomCom], [PerTelefo], [PerTipSex] FROM [Person] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H5,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T005H6", "SELECT [ConDesCon] FROM [TipConTra] WITH (NOLOCK) WHERE [ConCodCon] = @ConCodCon ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H6,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T005H6", "SELECT [ConDesCon] FROM [Contra] WITH (NOLOCK) WHERE [ConCodCon] = @ConCodCon ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H6,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H7", "SELECT [CesDesCes] FROM [FonCes] WITH (NOLOCK) WHERE [CesCodCes] = @CesCodCes ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H7,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H8", "SELECT [OfiNomOfi] FROM [SMOficios] WITH (NOLOCK) WHERE [OfiCodCom] = @OfiCodCom ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H8,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H9", "SELECT [CenCosNom] AS EmpCeFrNo FROM [CenCos] WITH (NOLOCK) WHERE [CenCosCod] = @EmpCenFro ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H9,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H10", "SELECT [CenCosNom] AS EmpCeCoNo FROM [CenCos] WITH (NOLOCK) WHERE [CenCosCod] = @EmpCeCoPa ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H10,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H11", "SELECT [EmpBanDes] FROM [EmpBan] WITH (NOLOCK) WHERE [EmpBanEmp] = @EmpBanEmp ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H11,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T005H12", "SELECT [EmpDesEps] FROM [EmpEps] WITH (NOLOCK) WHERE [EmpCodEps] = @EmpCodEps ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H12,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T005H12", "SELECT [EpsNomEps] AS EmpDesEps FROM [Eps] WITH (NOLOCK) WHERE [EpsCodEps] = @EmpCodEps ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H12,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H13", "SELECT [PenNomPen] AS EmpFoPeDe FROM [FonPen] WITH (NOLOCK) WHERE [PenCodFon] = @EmpCodFon ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H13,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H14", "SELECT [PenNomPen] AS EmpFPVDes FROM [FonPen] WITH (NOLOCK) WHERE [PenCodFon] = @EmpCodFov ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H14,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H15", "SELECT [EmpTiHoDe] FROM [TipoHor] WITH (NOLOCK) WHERE [EmpTipHor] = @EmpTipHor ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H15,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T005H16", "SELECT TM1.[EmpConEmp], TM1.[EmpEstFch], T2.[PerTipEmp], T2.[PerNumDoc], T2.[PerNomCom], T2.[PerTelefo], T2.[PerTipSex], TM1.[EmpEstEmp], TM1.[EmpEstMot], T3.[CenCosNom] AS EmpCeFrNo, T4.[CenCosNom] AS EmpCeCoNo, TM1.[EmpCodCom], TM1.[EmpNumIss], TM1.[EmpFchIng], TM1.[EmpFchRet], TM1.[EmpSalMen], T5.[ConDesCon], T6.[EmpBanDes], TM1.[EmpBasHor], T7.[CesDesCes], T8.[EmpDesEps], T9.[PenNomPen] AS EmpFoPeDe, T10.[PenNomPen] AS EmpFPVDes, TM1.[EmpCtaCte], TM1.[EmpDedViv], TM1.[EmpIddEis], TM1.[EmpIdrEce], T11.[OfiNomOfi], TM1.[EmpOfiCta], TM1.[EmpPagEmp], TM1.[EmpPorEfu], TM1.[EmpSubTra], TM1.[EmpTipCon], TM1.[EmpTipCta], T12.[EmpTiHoDe], TM1.[EmpVidOde], TM1.[EmpGruSan], TM1.[EmpRHSEmp], TM1.[EmpTipEmp], TM1.[EmpNroHij], TM1.[EmpLibMil], TM1.[EmpClLiMi], TM1.[EmpFchPbr], TM1.[EmpCodCmp], TM1.[EmpCodSub], TM1.[EmpCodDiv], TM1.[EmpCodAre], TM1.[EmpCodNiv], TM1.[EmpSedEmp], TM1.[EmpNivIng], TM1.[EmpExaIng], TM1.[EmpExaPun], TM1.[EmpInsEdu], TM1.[EmpBonEmp], TM1.[EmpEscInt], TM1.[EmpComCar], TM1.[EmpSedAl1], TM1.[EmpSedAl2], TM1.[EmpSedAl3], TM1.[EmpSedAl4], TM1.[PerConPer], TM1.[ConCodCon], TM1.[CesCodCes], TM1.[OfiCodCom], TM1.[EmpCenFro], TM1.[EmpCeCoPa], TM1.[EmpBanEmp], TM1.[EmpCodEps], TM1.[EmpCodFon], TM1.[EmpCodFov], TM1.[EmpTipHor] FROM ((((((((((([Emplea] TM1 WITH (NOLOCK) INNER JOIN [Person] T2 WITH (NOLOCK) ON T2.[PerConPer] = TM1.[PerConPer]) LEFT JOIN [CenCos] T3 WITH (NOLOCK) ON T3.[CenCosCod] = TM1.[EmpCenFro]) LEFT JOIN [CenCos] T4 WITH (NOLOCK) ON T4.[CenCosCod] = TM1.[EmpCeCoPa]) LEFT JOIN [TipConTra] T5 WITH (NOLOCK) ON T5.[ConCodCon] = TM1.[ConCodCon]) LEFT JOIN [EmpBan] T6 WITH (NOLOCK) ON T6.[EmpBanEmp] = TM1.[EmpBanEmp]) LEFT JOIN [FonCes] T7 WITH (NOLOCK) ON T7.[CesCodCes] = TM1.[CesCodCes]) LEFT JOIN [EmpEps] T8 WITH (NOLOCK) ON T8.[EmpCodEps] = TM1.[EmpCodEps]) LEFT JOIN [FonPen] T9 WITH (NOLOCK) ON T9.[PenCodFon] = TM1.[EmpCodFon]) LEFT JOIN [FonPen] T10 WITH (NOLOCK) ON T10.[PenCodFon] = TM1.[EmpCodFov]) LEFT JOIN [SMOficios] T11 WITH (NOLOCK) ON T11.[OfiCodCom] = TM1.[OfiCodCom]) LEFT JOIN [TipoHor] T12 WITH (NOLOCK) ON T12.[EmpTipHor] = TM1.[EmpTipHor]) WHERE TM1.[EmpConEmp] = @EmpConEmp and TM1.[PerConPer] = @PerConPer ORDER BY TM1.[EmpConEmp], TM1.[PerConPer] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H16,100, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T005H16", "SELECT TM1.[EmpConEmp], TM1.[EmpEstFch], T2.[PerTipEmp], T2.[PerNumDoc], T2.[PerNomCom], T2.[PerTelefo], T2.[PerTipSex], TM1.[EmpEstEmp], TM1.[EmpEstMot], T3.[CenCosNom] AS EmpCeFrNo, T4.[CenCosNom] AS EmpCeCoNo, TM1.[EmpCodCom], TM1.[EmpNumIss], TM1.[EmpFchIng], TM1.[EmpFchRet], TM1.[EmpSalMen], T5.[ConDesCon], T6.[EmpBanDes], TM1.[EmpBasHor], T7.[CesDesCes], T8.[EpsNomEps] AS EmpDesEps, T9.[PenNomPen] AS EmpFoPeDe, T10.[PenNomPen] AS EmpFPVDes, TM1.[EmpCtaCte], TM1.[EmpDedViv], TM1.[EmpIddEis], TM1.[EmpIdrEce], T11.[OfiNomOfi], TM1.[EmpOfiCta], TM1.[EmpPagEmp], TM1.[EmpPorEfu], TM1.[EmpSubTra], TM1.[EmpTipCon], TM1.[EmpTipCta], T12.[EmpTiHoDe], TM1.[EmpVidOde], TM1.[EmpGruSan], TM1.[EmpRHSEmp], TM1.[EmpTipEmp], TM1.[EmpNroHij], TM1.[EmpLibMil], TM1.[EmpClLiMi], TM1.[EmpFchPbr], TM1.[EmpCodCmp], TM1.[EmpCodSub], TM1.[EmpCodDiv], TM1.[EmpCodAre], TM1.[EmpCodNiv], TM1.[EmpSedEmp], TM1.[EmpNivIng], TM1.[EmpExaIng], TM1.[EmpExaPun], TM1.[EmpInsEdu], TM1.[EmpBonEmp], TM1.[EmpEscInt], TM1.[EmpComCar], TM1.[EmpSedAl1], TM1.[EmpSedAl2], TM1.[EmpSedAl3], TM1.[EmpSedAl4], TM1.[PerConPer], TM1.[ConCodCon], TM1.[CesCodCes], TM1.[OfiCodCom], TM1.[EmpCenFro], TM1.[EmpCeCoPa], TM1.[EmpBanEmp], TM1.[EmpCodEps], TM1.[EmpCodFon], TM1.[EmpCodFov], TM1.[EmpTipHor] FROM ((((((((((([Emplea] TM1 WITH (NOLOCK) INNER JOIN [Person] T2 WITH (NOLOCK) ON T2.[PerConPer] = TM1.[PerConPer]) LEFT JOIN [CenCos] T3 WITH (NOLOCK) ON T3.[CenCosCod] = TM1.[EmpCenFro]) LEFT JOIN [CenCos] T4 WITH (NOLOCK) ON T4.[CenCosCod] = TM1.[EmpCeCoPa]) LEFT JOIN [Contra] T5 WITH (NOLOCK) ON T5.[ConCodCon] = TM1.[ConCodCon]) LEFT JOIN [EmpBan] T6 WITH (NOLOCK) ON T6.[EmpBanEmp] = TM1.[EmpBanEmp]) LEFT JOIN [FonCes] T7 WITH (NOLOCK) ON T7.[CesCodCes] = TM1.[CesCodCes]) LEFT JOIN [Eps] T8 WITH (NOLOCK) ON T8.[EpsCodEps] = TM1.[EmpCodEps]) LEFT JOIN [FonPen] T9 WITH (NOLOCK) ON T9.[PenCodFon] = TM1.[EmpCodFon]) LEFT JOIN [FonPen] T10 WITH (NOLOCK) ON T10.[PenCodFon] = TM1.[EmpCodFov]) LEFT JOIN [SMOficios] T11 WITH (NOLOCK) ON T11.[OfiCodCom] = TM1.[OfiCodCom]) LEFT JOIN [TipoHor] T12 WITH (NOLOCK) ON T12.[EmpTipHor] = TM1.[EmpTipHor]) WHERE TM1.[EmpConEmp] = @EmpConEmp and TM1.[PerConPer] = @PerConPer ORDER BY TM1.[EmpConEmp], TM1.[PerConPer] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H16,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H17", "SELECT [PerTipEmp], [PerNumDoc], [PerNomCom], [PerTelefo], [PerTipSex] FROM [Person] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H17,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H18", "SELECT [CenCosNom] AS EmpCeFrNo FROM [CenCos] WITH (NOLOCK) WHERE [CenCosCod] = @EmpCenFro ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H18,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H19", "SELECT [CenCosNom] AS EmpCeCoNo FROM [CenCos] WITH (NOLOCK) WHERE [CenCosCod] = @EmpCeCoPa ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H19,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T005H20", "SELECT [ConDesCon] FROM [TipConTra] WITH (NOLOCK) WHERE [ConCodCon] = @ConCodCon ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H20,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T005H20", "SELECT [ConDesCon] FROM [Contra] WITH (NOLOCK) WHERE [ConCodCon] = @ConCodCon ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H20,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H21", "SELECT [EmpBanDes] FROM [EmpBan] WITH (NOLOCK) WHERE [EmpBanEmp] = @EmpBanEmp ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H21,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H22", "SELECT [CesDesCes] FROM [FonCes] WITH (NOLOCK) WHERE [CesCodCes] = @CesCodCes ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H22,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T005H23", "SELECT [EmpDesEps] FROM [EmpEps] WITH (NOLOCK) WHERE [EmpCodEps] = @EmpCodEps ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H23,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T005H23", "SELECT [EpsNomEps] AS EmpDesEps FROM [Eps] WITH (NOLOCK) WHERE [EpsCodEps] = @EmpCodEps ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H23,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H24", "SELECT [PenNomPen] AS EmpFoPeDe FROM [FonPen] WITH (NOLOCK) WHERE [PenCodFon] = @EmpCodFon ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H24,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H25", "SELECT [PenNomPen] AS EmpFPVDes FROM [FonPen] WITH (NOLOCK) WHERE [PenCodFon] = @EmpCodFov ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H25,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H26", "SELECT [OfiNomOfi] FROM [SMOficios] WITH (NOLOCK) WHERE [OfiCodCom] = @OfiCodCom ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H26,1, GxCacheFrequency.OFF ,true,false )
@@ -497,10 +497,10 @@ namespace GeneXus.Programs {
                ,new CursorDef("T005H34", "SELECT [PerTipEmp], [PerNumDoc], [PerNomCom], [PerTelefo], [PerTipSex] FROM [Person] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H34,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H35", "SELECT [CenCosNom] AS EmpCeFrNo FROM [CenCos] WITH (NOLOCK) WHERE [CenCosCod] = @EmpCenFro ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H35,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H36", "SELECT [CenCosNom] AS EmpCeCoNo FROM [CenCos] WITH (NOLOCK) WHERE [CenCosCod] = @EmpCeCoPa ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H36,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T005H37", "SELECT [ConDesCon] FROM [TipConTra] WITH (NOLOCK) WHERE [ConCodCon] = @ConCodCon ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H37,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T005H37", "SELECT [ConDesCon] FROM [Contra] WITH (NOLOCK) WHERE [ConCodCon] = @ConCodCon ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H37,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H38", "SELECT [EmpBanDes] FROM [EmpBan] WITH (NOLOCK) WHERE [EmpBanEmp] = @EmpBanEmp ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H38,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H39", "SELECT [CesDesCes] FROM [FonCes] WITH (NOLOCK) WHERE [CesCodCes] = @CesCodCes ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H39,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T005H40", "SELECT [EmpDesEps] FROM [EmpEps] WITH (NOLOCK) WHERE [EmpCodEps] = @EmpCodEps ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H40,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T005H40", "SELECT [EpsNomEps] AS EmpDesEps FROM [Eps] WITH (NOLOCK) WHERE [EpsCodEps] = @EmpCodEps ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H40,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H41", "SELECT [PenNomPen] AS EmpFoPeDe FROM [FonPen] WITH (NOLOCK) WHERE [PenCodFon] = @EmpCodFon ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H41,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H42", "SELECT [PenNomPen] AS EmpFPVDes FROM [FonPen] WITH (NOLOCK) WHERE [PenCodFon] = @EmpCodFov ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H42,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H43", "SELECT [OfiNomOfi] FROM [SMOficios] WITH (NOLOCK) WHERE [OfiCodCom] = @OfiCodCom ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H43,1, GxCacheFrequency.OFF ,true,false )
@@ -514,13 +514,13 @@ namespace GeneXus.Programs {
                ,new CursorDef("T005H51", "SELECT [PenCodFon], [PenNomPen] FROM [FonPen] WITH (NOLOCK) ORDER BY [PenNomPen] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H51,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H52", "SELECT [PenCodFon], [PenNomPen] FROM [FonPen] WITH (NOLOCK) ORDER BY [PenNomPen] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H52,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H53", "SELECT [CenCosCod], [CenCosNom] FROM [CenCos] WITH (NOLOCK) ORDER BY [CenCosNom] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H53,100, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T005H54", "SELECT [EsDCodEsD], [EsDDesEsD] FROM [EsD] WITH (NOLOCK) ORDER BY [EsDDesEsD] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H54,100, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T005H54", "SELECT [EsdCodEsd] AS EsDCodEsD, [EsdDesEsd] AS EsDDesEsD FROM [EstDoc] WITH (NOLOCK) ORDER BY [EsdDesEsd] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H54,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H55", "SELECT [RegConReg], [RegNomReg] FROM [Regional] WITH (NOLOCK) ORDER BY [RegNomReg] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H55,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H56", "SELECT [RegConReg], [RegNomReg] FROM [Regional] WITH (NOLOCK) ORDER BY [RegNomReg] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H56,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H57", "SELECT [RegConReg], [RegNomReg] FROM [Regional] WITH (NOLOCK) ORDER BY [RegNomReg] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H57,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H58", "SELECT [RegConReg], [RegNomReg] FROM [Regional] WITH (NOLOCK) ORDER BY [RegNomReg] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H58,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H59", "SELECT [RegConReg], [RegNomReg] FROM [Regional] WITH (NOLOCK) ORDER BY [RegNomReg] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H59,100, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T005H60", "SELECT [EsDCodEsD], [EsDDesEsD] FROM [EsD] WITH (NOLOCK) ORDER BY [EsDDesEsD] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H60,100, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T005H60", "SELECT [EsdCodEsd] AS EsDCodEsD, [EsdDesEsd] AS EsDDesEsD FROM [EstDoc] WITH (NOLOCK) ORDER BY [EsdDesEsd] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H60,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H61", "SELECT [CenCosCod], [CenCosNom] FROM [CenCos] WITH (NOLOCK) ORDER BY [CenCosNom] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H61,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H62", "SELECT [PenCodFon], [PenNomPen] FROM [FonPen] WITH (NOLOCK) ORDER BY [PenNomPen] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H62,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T005H63", "SELECT [PenCodFon], [PenNomPen] FROM [FonPen] WITH (NOLOCK) ORDER BY [PenNomPen] ",true, GxErrorMask.GX_NOMASK, false, this,prmT005H63,100, GxCacheFrequency.OFF ,true,false )
@@ -539,7 +539,7 @@ namespace GeneXus.Programs {
                   ((string[]) buf[0])[0] = rslt.getString(1, 20) ;
                   ((DateTime[]) buf[1])[0] = rslt.getGXDate(2) ;
                   ((bool[]) buf[2])[0] = rslt.wasNull(2);
-                  ((string[]) buf[3])[0] = rslt.getString(3, 2) ;
+                  ((string[]) buf[3])[0] = rslt.getString(3, 1) ;
                   ((bool[]) buf[4])[0] = rslt.wasNull(3);
                   ((string[]) buf[5])[0] = rslt.getVarchar(4) ;
                   ((bool[]) buf[6])[0] = rslt.wasNull(4);
@@ -626,7 +626,7 @@ namespace GeneXus.Programs {
                   ((short[]) buf[87])[0] = rslt.getShort(45) ;
                   ((bool[]) buf[88])[0] = rslt.wasNull(45);
                   ((int[]) buf[89])[0] = rslt.getInt(46) ;
-                  ((string[]) buf[90])[0] = rslt.getString(47, 4) ;
+                  ((string[]) buf[90])[0] = rslt.getString(47, 2) ;
                   ((bool[]) buf[91])[0] = rslt.wasNull(47);
                   ((short[]) buf[92])[0] = rslt.getShort(48) ;
                   ((bool[]) buf[93])[0] = rslt.wasNull(48);
@@ -730,7 +730,7 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[10])[0] = rslt.wasNull(6);
                   ((short[]) buf[11])[0] = rslt.getShort(7) ;
                   ((bool[]) buf[12])[0] = rslt.wasNull(7);
-                  ((string[]) buf[13])[0] = rslt.getString(8, 2) ;
+                  ((string[]) buf[13])[0] = rslt.getString(8, 1) ;
                   ((bool[]) buf[14])[0] = rslt.wasNull(8);
                   ((string[]) buf[15])[0] = rslt.getVarchar(9) ;
                   ((bool[]) buf[16])[0] = rslt.wasNull(9);
@@ -837,7 +837,7 @@ namespace GeneXus.Programs {
                   ((short[]) buf[117])[0] = rslt.getShort(60) ;
                   ((bool[]) buf[118])[0] = rslt.wasNull(60);
                   ((int[]) buf[119])[0] = rslt.getInt(61) ;
-                  ((string[]) buf[120])[0] = rslt.getString(62, 4) ;
+                  ((string[]) buf[120])[0] = rslt.getString(62, 2) ;
                   ((bool[]) buf[121])[0] = rslt.wasNull(62);
                   ((short[]) buf[122])[0] = rslt.getShort(63) ;
                   ((bool[]) buf[123])[0] = rslt.wasNull(63);
@@ -897,7 +897,7 @@ namespace GeneXus.Programs {
                   return;
                case 52 :
                case 58 :
-                  ((string[]) buf[0])[0] = rslt.getString(1, 2) ;
+                  ((string[]) buf[0])[0] = rslt.getString(1, 1) ;
                   ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
                   ((bool[]) buf[2])[0] = rslt.wasNull(2);
                   return;
