@@ -49,7 +49,7 @@ CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [Per
 CREATE TABLE [AluPro] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPeriod] INT NOT NULL, [PerNomCom] CHAR(40) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod]));
 CREATE TABLE [AlVaNu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPerEva] SMALLINT NOT NULL, [EdAPerAca] INT NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]));
 CREATE TABLE [TMPPOBLA] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpNumDoc] CHAR(20) NOT NULL, [TmpNomCom] CHAR(60) NULL, [TmpEstEmp] CHAR(20) NULL, [TmpNomEmp] CHAR(60) NULL, [TmpUbiEmp] CHAR(50) NULL, [TmpFchRet] DATETIME NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpNumDoc]));
-CREATE TABLE [PerAPr] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAprUlF] DATETIME NULL, [PerAprCod] CHAR(20) NULL, [PerAdmCon] INT NULL, [PerAprFac] DECIMAL(10,0) NULL, [PerAprAdm] INT NULL, [PerAprFli] DATETIME NULL, [PerAprCuo] SMALLINT NULL, [PerAprDef] DECIMAL(15,2) NULL, [PerAprSed] INT NULL, [PerAprFec] DATETIME NULL, [PerAprHra] SMALLINT NULL, PRIMARY KEY ([PerAprCon], [PerAprAca]));
+CREATE TABLE [PerAPr] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAprUlF] DATETIME NULL, [PerAprCod] CHAR(20) NULL, [PerAdmCon] INT NULL, [PerAprFac] DECIMAL(10,0) NULL, [PerAprAdm] INT NULL, [PerAprFli] DATETIME NULL, [PerAprCuo] SMALLINT NULL, [PerAprDef] DECIMAL(15,2) NULL, [PerAprSed] INT NULL, [PerAprFec] DATETIME NULL, [PerAprHra] SMALLINT NULL, [PerAprTot] DECIMAL(15,2) NULL, PRIMARY KEY ([PerAprCon], [PerAprAca]));
 CREATE TABLE [SemFra] ([SemFchDia] DATETIME NOT NULL, [SemCodSed] INT NOT NULL, [SemCodDia] SMALLINT NOT NULL, [SemCodFra] SMALLINT NOT NULL, [SemCodDoc] INT NOT NULL, [SemCodEst] SMALLINT NULL, [SemCodIdi] SMALLINT NULL, [SemFraBonEst] CHAR(1) NULL, PRIMARY KEY ([SemFchDia], [SemCodSed], [SemCodDia], [SemCodFra], [SemCodDoc]));
 CREATE TABLE [Convenio] ([PerConPer] INT NOT NULL, [MadModAdm] VARCHAR(20) NOT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([PerConPer], [MadModAdm]));
 
@@ -72,7 +72,7 @@ CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT 
 -- part 011
 CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
 CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, [FacPerCon] INT NULL, [FacNroCuo] SMALLINT NULL, [FacMesCob] SMALLINT NULL, [FacAnoCob] SMALLINT NULL, [FacFecImp] DATETIME NULL, [FacEstFac] SMALLINT NULL, [FecCodAlu] CHAR(15) NULL, [FacValCo2] DECIMAL(11,2) NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
-CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, PRIMARY KEY ([SerEcoCon]));
+CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, [SerEcoCod] CHAR(12) NULL, PRIMARY KEY ([SerEcoCon]));
 
 -- part 018
 CREATE TABLE [MPGENE] ([MPgCodMPg] CHAR(10) NOT NULL, [MPgConMPg] INT NOT NULL, [MPgDesMPg] CHAR(50) NULL, PRIMARY KEY ([MPgCodMPg], [MPgConMPg]));
@@ -159,3 +159,12 @@ CREATE TABLE [AdmCuo] ([AdmPerCon] INT NOT NULL, [AdmPerPgrN] CHAR(20) NOT NULL,
 -- tables it reads are above (CONSIS, PerAPr, RegInst, Person, Alumno, TCobros, Usuari, ProAca,
 -- Admision, Admisionesp).
 CREATE TABLE [DocIdentidad] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL, PRIMARY KEY ([DocCodDoc]));
+-- Part 032
+-- wv0267 (payments of financial services: the user's charges to pay, paying and cancelling them)
+-- lists TmpPagos, the user's working list of charges, loaded from TCobros by pro219e and emptied
+-- by pro218; pro231b sums the payments per contract and service in TTmpPagC; the programs of a
+-- contract come from TTmpVent. It also reads PerAPr (PerAprTot added there), Alumno, Person,
+-- Admision, Regional and SerEco (SerEcoCod added there), and logs in LogTrn through pcarlog.
+CREATE TABLE [TmpPagos] ([TpaUsuCod] CHAR(20) NOT NULL, [TpaPerCon] INT NOT NULL, [TpaAnoCob] SMALLINT NOT NULL, [TpaMesCob] SMALLINT NOT NULL, [TpaNroCuo] INT NOT NULL, [TpaSerEco] INT NOT NULL, [TpaSerCon] INT NOT NULL, [TpaNomSer] CHAR(100) NULL, [TpaValCob] DECIMAL(11,2) NULL, [TpaValAbo] DECIMAL(11,2) NULL, [TpaNroDia] INT NULL, [TpaValInt] DECIMAL(11,2) NULL, [TpaFecGen] DATETIME NULL, [TpaFecUpa] DATETIME NULL, [TpaNombre] CHAR(50) NULL, [TpaSerCod] CHAR(12) NULL, [TpaFchVen] DATETIME NULL, [TpaAbono] DECIMAL(11,2) NULL, [TpaConTra] CHAR(20) NULL, [TpaFacNro] DECIMAL(10,0) NULL, PRIMARY KEY ([TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco], [TpaSerCon]));
+CREATE TABLE [TTmpPagC] ([TmpPcoUsu] CHAR(20) NOT NULL, [TmpPcoNpc] CHAR(10) NOT NULL, [TmpPcoCon] INT NOT NULL, [TmpPcoCos] INT NOT NULL, [TmpPcoPer] INT NULL, [TmpPcoVde] DECIMAL(15,2) NULL, [TmpPcoAbo] DECIMAL(15,2) NULL, PRIMARY KEY ([TmpPcoUsu], [TmpPcoNpc], [TmpPcoCon], [TmpPcoCos]));
+CREATE TABLE [TTmpVent] ([TmpUsuVta] CHAR(20) NOT NULL, [TmpPcVta] CHAR(10) NOT NULL, [TmpCodArt] CHAR(15) NOT NULL, [TmpConCor] INT NOT NULL, [TmpDesArt] VARCHAR(80) NULL, PRIMARY KEY ([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor]));

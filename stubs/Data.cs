@@ -207,6 +207,14 @@ namespace GeneXus.Data.NTier
 	/// statement's parameter list.</summary>
 	public abstract class DataStoreHelperBase
 	{
+		/// <summary>The statement of a cursor built from its conditions (the helper's
+		/// conditional_ methods): { the SQL, a flag a parameter, 1 when the parameter is left out };
+		/// null when the cursor has no such statement.</summary>
+		public virtual Object[] getDynamicStatement(int cursor, IGxContext context, Object[] dynConstraints)
+		{
+			return null;
+		}
+
 		public virtual void getResults(int cursor, IFieldGetter rslt, Object[] buf)
 		{
 		}
@@ -282,25 +290,26 @@ namespace GeneXus.Data.NTier
 		public IDataStoreHelper Parent { get; private set; }
 		public int BlockSize { get; private set; }
 
-		/// <summary>The parameter's name in the statement, for a 1-based position.</summary>
-		internal string ParmName(int id)
+		/// <summary>The parameter's name in the statement, for a 1-based position among the
+		/// parameters bound (those of a built statement that its conditions left in).</summary>
+		internal string ParmName(int id, Object[] defs)
 		{
-			if (ParmDefs == null && Statement.Contains("@p" + id))
+			if (defs == null && Statement.Contains("@p" + id))
 				return "@p" + id;
-			if (ParmDefs == null || id < 1 || id > ParmDefs.Length)
+			if (defs == null || id < 1 || id > defs.Length)
 				throw new ArgumentOutOfRangeException("id", Name + ": no parameter " + id);
-			ParDef p = ParmDefs[id - 1] as ParDef;
+			ParDef p = defs[id - 1] as ParDef;
 			if (p != null)
 				return p.Name.StartsWith("@") || p.Name.StartsWith(":") ? p.Name : ":" + p.Name;
-			return (string)((Object[])ParmDefs[id - 1])[0];
+			return (string)((Object[])defs[id - 1])[0];
 		}
 
-		internal SqlDbType ParmType(int id)
+		internal SqlDbType ParmType(int id, Object[] defs)
 		{
-			if (ParmDefs == null)
+			if (defs == null)
 				return SqlDbType.VarChar;
-			ParDef p = ParmDefs[id - 1] as ParDef;
-			return p != null ? p.DbType : (SqlDbType)((Object[])ParmDefs[id - 1])[1];
+			ParDef p = defs[id - 1] as ParDef;
+			return p != null ? p.DbType : (SqlDbType)((Object[])defs[id - 1])[1];
 		}
 	}
 
@@ -318,10 +327,13 @@ namespace GeneXus.Data.NTier
 		protected int pos;
 		object[] current;
 
-		protected Cursor(CursorDef def) { this.def = def; }
+		protected Cursor(CursorDef def) { this.def = def; ActiveParmDefs = def.ParmDefs; }
 
 		public int Status { get; protected set; }
 		public CursorDef Definition { get { return def; } }
+		/// <summary>The parameter definitions of this run: a built statement keeps those its
+		/// conditions left in, in their order.</summary>
+		internal Object[] ActiveParmDefs { get; set; }
 
 		internal abstract void Execute(GxDataStore ds, string sql);
 
@@ -350,12 +362,12 @@ namespace GeneXus.Data.NTier
 
 		internal void Close() { rows = null; current = null; }
 
-		void Set(int id, object value) { parms[def.ParmName(id)] = value ?? DBNull.Value; }
+		void Set(int id, object value) { parms[def.ParmName(id, ActiveParmDefs)] = value ?? DBNull.Value; }
 
 		public void setNull(int id, SqlDbType type) { Set(id, DBNull.Value); }
 		public void SetParameter(int id, string value)
 		{
-			SqlDbType t = def.ParmType(id);
+			SqlDbType t = def.ParmType(id, ActiveParmDefs);
 			Set(id, (t == SqlDbType.Char || t == SqlDbType.NChar) && value != null ? value.TrimEnd(' ') : value);
 		}
 		/// <summary>A text parameter cut to its size.</summary>
@@ -468,6 +480,7 @@ namespace GeneXus.Data.NTier
 		void next(int cursor);
 		int getStatus(int cursor);
 		void close(int cursor);
+		void dynParam(int cursor, Object[] parms);
 	}
 
 	/// <summary>Runs the cursors of one helper on the context's data store and fills the
@@ -478,6 +491,7 @@ namespace GeneXus.Data.NTier
 		readonly IDataStoreHelper helper;
 		readonly Object[][] buffers;
 		readonly ICursor[] cursors;
+		readonly Dictionary<int, Object[]> dynConstraints = new Dictionary<int, Object[]>();
 
 		public DataStoreProvider(IGxContext context, IDataStoreHelper helper, Object[][] buffers)
 		{
@@ -491,13 +505,44 @@ namespace GeneXus.Data.NTier
 
 		public void execute(int cursor) { execute(cursor, new Object[0]); }
 
+		/// <summary>The values the conditions of a built statement test, for the cursor's next
+		/// execute: { the values, their types }.</summary>
+		public void dynParam(int cursor, Object[] parms)
+		{
+			dynConstraints[cursor] = (Object[])parms[0];
+		}
+
 		public void execute(int cursor, Object[] parms)
 		{
 			Cursor c = At(cursor);
 			c.ClearParameters();
+			string sql = c.Definition.Statement;
+			Object[] constraints;
+			Object[] built = dynConstraints.TryGetValue(cursor, out constraints) && helper is DataStoreHelperBase
+				? ((DataStoreHelperBase)helper).getDynamicStatement(cursor, context, constraints) : null;
+			if (built != null)
+			{
+				// The helper reads a flag a parameter, then the values; the parameters left out
+				// are not bound, and the others keep their order.
+				sql = (string)built[0];
+				short[] skip = (short[])built[1];
+				var withFlags = new Object[skip.Length + parms.Length];
+				var active = new List<Object>();
+				for (int i = 0; i < skip.Length; i++)
+				{
+					withFlags[i] = skip[i];
+					if (skip[i] == 0 && c.Definition.ParmDefs != null && i < c.Definition.ParmDefs.Length)
+						active.Add(c.Definition.ParmDefs[i]);
+				}
+				Array.Copy(parms, 0, withFlags, skip.Length, parms.Length);
+				parms = withFlags;
+				c.ActiveParmDefs = active.ToArray();
+			}
+			else
+				c.ActiveParmDefs = c.Definition.ParmDefs;
 			helper.setParameters(cursor, c, parms);
 			var ds = (GxDataStore)context.GetDataStore("Default");
-			c.Execute(ds, c.Definition.Statement);
+			c.Execute(ds, sql);
 			if (c.Status == 0 && c is ForEachCursor)
 				helper.getResults(cursor, c, buffers[cursor]);
 		}

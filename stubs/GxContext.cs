@@ -68,6 +68,10 @@ namespace GeneXus.Application
 		string GetBuildNumber(int buildNumber);
 		string BuildHTMLColor(int color);
 		string convertURL(string url);
+		void DoAjaxRefresh();
+		void DoAjaxSetFocus(string controlName);
+		void SetWrapped(bool wrapped);
+		bool GetWrapped();
 	}
 
 	/// <summary>The answer to an Ajax request: the values the server assigned, as JSON.</summary>
@@ -326,6 +330,19 @@ namespace GeneXus.Application
 
 		/// <summary>A link of the site as the page gives it: relative to the page's folder.</summary>
 		public string convertURL(string url) { return url ?? ""; }
+
+		/// <summary>A plain form is drawn anew after each post, so there is no part of the page
+		/// to refresh apart from it.</summary>
+		public void DoAjaxRefresh() { }
+
+		/// <summary>The focus of a plain form is the control the page names in GX_FocusControl,
+		/// which it sends itself.</summary>
+		public void DoAjaxSetFocus(string controlName) { }
+
+		bool wrapped;
+		/// <summary>True while a screen is drawn inside another one.</summary>
+		public void SetWrapped(bool wrapped) { this.wrapped = wrapped; }
+		public bool GetWrapped() { return wrapped; }
 	}
 
 	/// <summary>The runtime's message texts, in the program's language (Spanish). %1, %2 ... stand

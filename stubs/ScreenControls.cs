@@ -110,6 +110,17 @@ namespace GeneXus.Http
 				context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + img + "</span>");
 		}
 
+		/// <summary>The messages the program gave its user, in a list at the control's place.</summary>
+		public static void gx_msg_list(IGxContext context, string ctrlName, int displayMode, string style, string cssClass, string prefix, string inMasterPage)
+		{
+			if (context.GX_msglist.ItemCount == 0)
+				return;
+			var b = new StringBuilder("<div class=\"ErrorViewer\">");
+			foreach (string m in context.GX_msglist.Items)
+				b.Append("<div class=\"gx-message\">" + HttpUtility.HtmlEncode(m) + "</div>");
+			context.WriteHtmlText(b.Append("</div>").ToString());
+		}
+
 		/// <summary>A button that posts the form with "_EventName" set to its event.</summary>
 		public static void gx_button_ctrl(IGxContext context, string ctrlName, string link, string caption, string jsonclick, int eventType, string tooltip, string imageUrl, string style, string cssClass, int visible, int enabled, string size, string evt, string tags, string onClick, int buttonType, string helpPage)
 		{
@@ -177,6 +188,8 @@ namespace GeneXus.Application
 		public GXWebRow SendingRow { get; private set; }
 
 		public void ajax_sending_grid_row(GXWebRow row) { SendingRow = row; }
+		/// <summary>The grid's lines have been sent: no line is being sent.</summary>
+		public void ajax_sending_grid_row(object container) { SendingRow = container as GXWebRow; }
 
 		/// <summary>The grid goes to the answer: as JSON to an Ajax request, else drawn in the page
 		/// as a table of form fields.</summary>
@@ -202,6 +215,18 @@ namespace GeneXus.WebControls
 		public GXWebGrid(IGxContext context) { Context = context; }
 
 		internal IGxContext Context { get; private set; }
+
+		/// <summary>The lines a page shows.</summary>
+		public int PageSize { get; set; }
+
+		int wrapped;
+		/// <summary>1 when the page writes the grid's lines itself (a screen drawn inside
+		/// another); else the grid is drawn from its lines at its place.</summary>
+		public void SetWrapped(int wrapped) { this.wrapped = wrapped; }
+		public int GetWrapped() { return wrapped; }
+
+		/// <summary>The lines are taken out (a refresh sends them anew).</summary>
+		public void ClearRows() { rows.Clear(); }
 
 		public void AddObjectProperty(string name, string value) { props.Add(name, value); }
 		public void AddColumnProperties(GXWebColumn column) { columns.Add(column); }
@@ -233,12 +258,23 @@ namespace GeneXus.WebControls
 		internal void Render()
 		{
 			string name = props.Get("GridName");
+			// A grid that allows selecting a line posts the chosen line's number as <GRID>_ROW.
+			bool selectable = props.Get("Allowselection") == "1";
 			var b = new StringBuilder("<table id=\"" + HttpUtility.HtmlAttributeEncode(name) + "ContainerTbl\" class=\"Grid\"" + (props.Get("Visible") == "0" ? " style=\"display:none\"" : "") + "><thead><tr>");
+			if (selectable)
+				b.Append("<th></th>");
 			foreach (GXWebColumn c in columns)
-				b.Append("<th>" + HttpUtility.HtmlEncode(c.Props.Get("Title")) + "</th>");
+			{
+				// A title in HTML (title format 1) is shown as its text; a hidden column's title is hidden.
+				string title = c.Props.Get("Titleformat") == "1" ? System.Text.RegularExpressions.Regex.Replace(c.Props.Get("Title"), "<[^>]*>", "") : c.Props.Get("Title");
+				b.Append("<th" + (c.Props.Get("Visible") == "0" ? " style=\"display:none\"" : "") + ">" + HttpUtility.HtmlEncode(title) + "</th>");
+			}
 			b.Append("</tr></thead><tbody>");
-			foreach (GXWebRow r in rows)
-				b.Append(r.Html());
+			var hidden = new bool[columns.Count];
+			for (int i = 0; i < columns.Count; i++)
+				hidden[i] = columns[i].Props.Get("Visible") == "0";
+			for (int i = 0; i < rows.Count; i++)
+				b.Append(rows[i].Html(selectable ? name.ToUpperInvariant() + "_ROW" : null, i + 1, hidden));
 			Context.WriteHtmlText(b.Append("</tbody></table>").ToString());
 		}
 	}
@@ -257,6 +293,7 @@ namespace GeneXus.WebControls
 		readonly List<KeyValuePair<string, string>> hiddens = new List<KeyValuePair<string, string>>();
 
 		public static GXWebRow GetNew(IGxContext context) { return new GXWebRow(); }
+		public static GXWebRow GetNew(IGxContext context, GXWebGrid grid) { return new GXWebRow(); }
 
 		/// <summary>A cell: "edit" properties start with name, value, formatted value, and hold the
 		/// visible and enabled flags at 17 and 18; "bitmap" properties with name, url, link, and
@@ -278,21 +315,50 @@ namespace GeneXus.WebControls
 
 		static string Attr(object s) { return HttpUtility.HtmlAttributeEncode(Convert.ToString(s, CultureInfo.InvariantCulture) ?? ""); }
 
-		internal string Html()
+		internal string Html() { return Html(null, 0, new bool[0]); }
+
+		/// <summary>The line as a table row: a selection button first when the grid allows
+		/// selecting, and the cells of hidden columns hidden.</summary>
+		internal string Html(string selectionName, int number, bool[] hiddenColumns)
 		{
 			var b = new StringBuilder("<tr>");
-			foreach (var cell in cells)
+			if (selectionName != null)
+				b.Append("<td><input type=\"radio\" name=\"" + Attr(selectionName) + "\" value=\"" + number + "\"/></td>");
+			for (int i = 0; i < cells.Count; i++)
 			{
+				var cell = cells[i];
 				object[] p = cell.Value;
-				b.Append("<td>");
+				string td = i < hiddenColumns.Length && hiddenColumns[i] ? "<td style=\"display:none\">" : "<td>";
 				if (cell.Key == "edit")
 				{
 					bool visible = p.Length <= 17 || Convert.ToInt32(p[17], CultureInfo.InvariantCulture) != 0;
 					bool enabled = p.Length <= 18 || Convert.ToInt32(p[18], CultureInfo.InvariantCulture) != 0;
+					b.Append(td);
 					b.Append("<input type=\"" + (visible ? "text" : "hidden") + "\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"" + (enabled ? "" : " readonly") + "/>");
 				}
+				else if (cell.Key == "combobox")
+				{
+					b.Append(td);
+					// { the list, name, value, format, click, css index, event, type, tooltip,
+					// visible, enabled, ... }; a disabled list posts its value in a hidden field.
+					var combo = (GXCombobox)p[0];
+					string value = Convert.ToString(p[2], CultureInfo.InvariantCulture);
+					bool visible = p.Length <= 9 || Convert.ToInt32(p[9], CultureInfo.InvariantCulture) != 0;
+					bool enabled = p.Length <= 10 || Convert.ToInt32(p[10], CultureInfo.InvariantCulture) != 0;
+					if (!visible || !enabled)
+						b.Append("<input type=\"hidden\" id=\"" + Attr(p[1]) + "\" name=\"" + Attr(p[1]) + "\" value=\"" + Attr(value) + "\"/>");
+					if (visible)
+					{
+						b.Append("<select id=\"" + Attr(p[1]) + (enabled ? "" : "_RO") + "\"" + (enabled ? " name=\"" + Attr(p[1]) + "\"" : " disabled") + ">");
+						foreach (var item in combo.Items)
+							b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
+						b.Append("</select>");
+					}
+				}
 				else if (cell.Key == "bitmap" && p.Length > 1 && Convert.ToString(p[1]) != "")
-					b.Append("<img id=\"" + Attr(p[0]) + "\" src=\"" + Attr(p[1]) + "\"/>");
+					b.Append(td + "<img id=\"" + Attr(p[0]) + "\" src=\"" + Attr(p[1]) + "\"/>");
+				else
+					b.Append(td);
 				b.Append("</td>");
 			}
 			b.Append("<td style=\"display:none\">");

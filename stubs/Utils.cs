@@ -182,6 +182,15 @@ namespace GeneXus.Utils
 
 		/// <summary>Only the date, at midnight.</summary>
 		public static DateTime ResetTime(DateTime d) { return d.Date; }
+
+		/// <summary>The days from the second date to the first.</summary>
+		public static int DDiff(DateTime a, DateTime b) { return (a.Date - b.Date).Days; }
+
+		/// <summary>A date and time as a URL parameter: yyyy/MM/dd HH:mm:ss; "" for the empty date.</summary>
+		public static string FormatDateTimeParm(DateTime d)
+		{
+			return d == DateTime.MinValue ? "" : d.ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
+		}
 	}
 
 	/// <summary>Dates and numbers as the program's users write them. Date format 2 is day, month,
@@ -271,6 +280,18 @@ namespace GeneXus.Utils
 		/// <summary>A date and time in the program's own order (day, month, year).</summary>
 		public DateTime CToT(string s) { return CToT(s, 2); }
 
+		/// <summary>A date and time URL parameter, as FormatDateTimeParm writes it (year, month,
+		/// day); the empty date when it is blank or no date.</summary>
+		public DateTime ParseDTimeParm(string s)
+		{
+			DateTime d;
+			string[] formats = { "yyyy/MM/dd HH:mm:ss", "yyyy/MM/dd HH:mm", "yyyy/MM/dd", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-dd" };
+			return DateTime.TryParseExact((s ?? "").Trim(), formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+		}
+
+		/// <summary>A date URL parameter: the date of ParseDTimeParm.</summary>
+		public DateTime ParseDateParm(string s) { return ParseDTimeParm(s).Date; }
+
 		/// <summary>1 when the text is a date and time (or blank), 0 when it is not.</summary>
 		public int VCDateTime(string s, int format, int timeFormat)
 		{
@@ -349,6 +370,10 @@ namespace GeneXus.Utils
 		}
 	}
 
+}
+
+namespace GeneXus.Application
+{
 	/// <summary>The messages a program gives its user.</summary>
 	public class msglist
 	{
@@ -364,7 +389,10 @@ namespace GeneXus.Utils
 		public void addItem(string text, string id, int type, string control, bool hidden) { items.Add(text); }
 		public void removeAllItems() { items.Clear(); }
 	}
+}
 
+namespace GeneXus.Utils
+{
 	public class GXUtil
 	{
 		static readonly object logLock = new object();

@@ -46,6 +46,18 @@ namespace GeneXus.Http
 		public virtual short ExecuteStartEvent() { return 0; }
 		public virtual void DispatchEvents() { }
 		public virtual string AjaxOnSessionTimeout() { return ""; }
+		/// <summary>The parameters of a screen called from another program, in the callee's order.</summary>
+		public virtual void setparameters(Object[] obj) { }
+		/// <summary>The screen drawn inside another one (wrapped); the drawing goes to the output.</summary>
+		public virtual string getresponse(string sGXDynURL) { return ""; }
+		protected static object getParm(Object[] obj, int index) { return obj != null && index < obj.Length ? obj[index] : null; }
+
+		/// <summary>A value signed with the site key, as the page sends it beside a value the
+		/// user must not change.</summary>
+		protected string GetSecureSignedToken(string cmpCtx, string value, IGxContext context)
+		{
+			return GXUtil.GetEncryptedHash(value ?? "", GeneXus.Encryption.Crypto.GetSiteKey());
+		}
 
 		/// <summary>A posted value ("" when it was not posted); a value changed with
 		/// ChangePostValue is read as changed. A name posted more than once (a page's empty
@@ -243,6 +255,8 @@ namespace GeneXus.Http
 		/// writes the rest of the head and closes it.</summary>
 		public static void gx_html_headers(IGxContext context, int nocache, string contentType, string charset, GXMeta meta, GXMeta metaequiv, bool isSpa)
 		{
+			// The document starts: the grid lines loaded before it have all been sent.
+			context.httpAjaxContext.ajax_sending_grid_row(null);
 			set_html_headers(context, nocache, contentType, charset);
 			context.WriteHtmlTextNl("<!DOCTYPE html>");
 			context.WriteHtmlTextNl("<html><head><meta charset=\"utf-8\"/>");
@@ -304,7 +318,7 @@ namespace GeneXus.WebControls
 	}
 
 	/// <summary>A list control: values with their descriptions, and the value chosen.</summary>
-	public class GXWebListControl
+	public class GXWebListControl : GXWebControl
 	{
 		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 

@@ -19,7 +19,7 @@ using System.Web.SessionState;
 
 namespace GeneXus.Programs
 {
-    public partial class CancelChargePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+    public partial class wv0267 : GXDataArea, System.Web.SessionState.IRequiresSessionState
     {
         /// <summary>
         /// Puts every field into a known empty state before the page runs. Strings start as ""

@@ -19,7 +19,7 @@ using GeneXus.Web.Security;
 using System.Web.UI.HtmlControls;
 namespace GeneXus.Programs
 {
-   public partial class CancelChargePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0267 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void SendCloseFormHiddens( )
       {
@@ -203,7 +203,11 @@ namespace GeneXus.Programs
       protected void StartAndHandleEvents( )
       {
          STARTRM2( ) ;
-         HandleEvents( ) ;
+         // A posted line that failed its security check in STRUPRM0 gets no event.
+         if ( GxWebError == 0 )
+         {
+            HandleEvents( ) ;
+         }
       }
 
       protected void HandleEvents( )

@@ -11,7 +11,7 @@ using System.Web;
 using System.Web.UI.WebControls;
 namespace GeneXus.Programs
 {
-	public partial class CancelChargePage : GXHttpHandler, IRequiresSessionState
+	public partial class wv0267 : GXDataArea, IRequiresSessionState
 	{
 		/// <summary>
 		/// Reads the posted form back into page state. OnLoad runs first, so on a POST the values
@@ -398,16 +398,16 @@ namespace GeneXus.Programs
 						GXt_char3 = "" ;
 						// The log entry is written before the charge is removed, so the entry
 						// exists even if a later step fails.
-						new pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  UserCode, ref  AV39LogRegAfe, ref  GXt_char3) ;
+						new pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  UserCode, ref  AV39LogRegAfe, ref  GXt_char3) ;
 						// Removes the charge for this contract, service, installment, month and
 						// year. The balance and debt refreshes below must run after it, or they
 						// would still include the cancelled charge.
 						new pcep068(context ).execute( ref  PersonContractId, ref  EconomicServiceCode, ref  InstallmentNumber, ref  ChargeMonth, ref  ChargeYear) ;
-						new RefreshUserBalance(context ).execute(  UserCode) ;
-						new RefreshPersonBalance(context ).execute(  UserCode,  PersonContractNumber) ;
+						new pro218(context ).execute(  UserCode) ;
+						new pro219e(context ).execute(  UserCode,  PersonContractNumber) ;
 						// Recomputes the debt and the count after cancellation, then pushes both
 						// to the client. UpdateButtonVisibility then uses the new values.
-						new DebtLookup(context ).execute(  UserCode,  ProgramCode, out  AV48Deuda, out  AV55contar) ;
+						new pro229(context ).execute(  UserCode,  ProgramCode, out  AV48Deuda, out  AV55contar) ;
 						AssignAttri("", false, "AV48Deuda", StringUtil.LTrimStr( AV48Deuda, 14, 2));
 						AssignAttri("", false, "AV55contar", StringUtil.LTrimStr( (decimal)(AV55contar), 6, 0));
 						UpdateButtonVisibility ();

@@ -17,7 +17,7 @@ using GeneXus.WebComponents;
 using GeneXus.Application;
 namespace GeneXus.Programs
 {
-   public partial class CancelChargePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0267 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void ProcessPayments( )
       {
@@ -96,7 +96,7 @@ namespace GeneXus.Programs
                A5132TpaNombre = cgiGet( edtTpaNombre_Internalname);
                n5132TpaNombre = false;
                // The per-row security check runs before the row is applied. If it raises
-               // GxWebError, the method returns at once. Rows already handed to PaymentApplier
+               // GxWebError, the method returns at once. Rows already handed to pro228
                // stay applied, and no balance check or receipt follows.
                CheckSecurityRowRM131( sGXsfl_131_fel_idx) ;
                if ( GxWebError != 0 )
@@ -106,7 +106,7 @@ namespace GeneXus.Programs
                // Every row is applied, including rows with a zero amount and rows whose amount is
                // below the interest. The interest rule below only counts errors after the fact and
                // does not stop this call.
-               new PaymentApplier(context ).execute(  UserCode,  PersonContractId,  ChargeYear,  ChargeMonth,  InstallmentNumber,  EconomicServiceCode,  ContractServiceCode,  AV47TpaAbono) ;
+               new pro228(context ).execute(  UserCode,  PersonContractId,  ChargeYear,  ChargeMonth,  InstallmentNumber,  EconomicServiceCode,  ContractServiceCode,  AV47TpaAbono) ;
                // Only rows with a positive amount take part in the invoice and interest checks.
                if ( AV47TpaAbono > Convert.ToDecimal( 0 ) )
                {
@@ -134,7 +134,7 @@ namespace GeneXus.Programs
             nGXsfl_131_fel_idx = 1;
             // The balance and the Ok flag are read only after all rows have been applied, so they
             // reflect this whole submission.
-            new BalanceCalculator(context ).execute(  UserCode, out  AV51Saldo, out  AV89Ok1) ;
+            new pro231b(context ).execute(  UserCode, out  AV51Saldo, out  AV89Ok1) ;
             // Only one message is shown, in this order: an interest error wins over a zero
             // balance, and a zero balance wins over an Ok flag of "N".
             if ( AV49errorPago > 0 )
@@ -156,7 +156,7 @@ namespace GeneXus.Programs
             {
                // The balance is read again just before building the link, so the amount placed in
                // the receipt comes from this second call.
-               new BalanceCalculator(context ).execute(  UserCode, out  AV51Saldo, out  AV89Ok1) ;
+               new pro231b(context ).execute(  UserCode, out  AV51Saldo, out  AV89Ok1) ;
                GXKey = Crypto.GetSiteKey( );
                // The parameters are URL-encoded one by one and joined with commas, in the order
                // the target page reads them. The balance is formatted as 11 characters with 2
@@ -180,15 +180,15 @@ namespace GeneXus.Programs
 
       protected void OpenStatement( )
       {
-         // Mode 2 of ReportLauncher opens the statement for the current user code.
-         new ReportLauncher(context ).execute(  UserCode,  2) ;
+         // Mode 2 of pro232 clears the amounts to pay of the user's charges.
+         new pro232(context ).execute(  UserCode,  2) ;
          context.DoAjaxRefresh();
       }
 
       protected void OpenReceipt( )
       {
-         // Mode 1 of ReportLauncher opens the receipt for the current user code.
-         new ReportLauncher(context ).execute(  UserCode,  1) ;
+         // Mode 1 of pro232 sets each of the user's charges to be paid in full.
+         new pro232(context ).execute(  UserCode,  1) ;
          context.DoAjaxRefresh();
       }
 
@@ -228,7 +228,7 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// This re-reads every posted grid row, with the same wrap-around and range rules as
-      /// ProcessPayments, and calls PaymentApplier for each one. It runs on every page move, before
+      /// ProcessPayments, and calls pro228 for each one. It runs on every page move, before
       /// the page index changes.
       /// </summary>
       protected void ReadGridRows( )
@@ -296,7 +296,7 @@ namespace GeneXus.Programs
             {
                return  ;
             }
-            new PaymentApplier(context ).execute(  UserCode,  PersonContractId,  ChargeYear,  ChargeMonth,  InstallmentNumber,  EconomicServiceCode, (int)(AV47TpaAbono), 0) ;
+            new pro228(context ).execute(  UserCode,  PersonContractId,  ChargeYear,  ChargeMonth,  InstallmentNumber,  EconomicServiceCode,  ContractServiceCode,  AV47TpaAbono) ;
          }
          // When no rows were posted, the row index is reset to "0001" so control names stay valid.
          if ( nGXsfl_131_fel_idx == 0 )
@@ -310,7 +310,7 @@ namespace GeneXus.Programs
 
       protected void UpdateButtonVisibility( )
       {
-         // The four buttons are shown only when the count from DebtLookup is above 15. At exactly
+         // The four buttons are shown only when the count from pro229 is above 15. At exactly
          // 15 they are hidden.
          if ( AV55contar > 15 )
          {
@@ -343,7 +343,7 @@ namespace GeneXus.Programs
       /// </summary>
       protected void LoadStudentData( )
       {
-         new DebtLookup(context ).execute(  UserCode,  ProgramCode, out  AV48Deuda, out  AV55contar) ;
+         new pro229(context ).execute(  UserCode,  ProgramCode, out  AV48Deuda, out  AV55contar) ;
          AssignAttri("", false, "AV48Deuda", StringUtil.LTrimStr( AV48Deuda, 14, 2));
          AssignAttri("", false, "AV55contar", StringUtil.LTrimStr( (decimal)(AV55contar), 6, 0));
          new pcep023b(context ).execute(  PersonContractNumber,  ProgramCode, out  AV83DiasT) ;
@@ -362,20 +362,20 @@ namespace GeneXus.Programs
          // the last one read sets the values.
          while ( (pr_default.getStatus(4) != 101) )
          {
-            A5531PerAprAca = H00RM6_A5531PerAprAca[0];
-            A5530PerAprCon = H00RM6_A5530PerAprCon[0];
-            A5532PerAprCod = H00RM6_A5532PerAprCod[0];
-            A5590PerAprFac = H00RM6_A5590PerAprFac[0];
+            A5531PerAprAca = enrollmentAcademicYears[0];
+            A5530PerAprCon = enrollmentContractIds[0];
+            A5532PerAprCod = enrollmentCodes[0];
+            A5590PerAprFac = enrollmentInvoiceNumbers[0];
             n5590PerAprFac = H00RM6_n5590PerAprFac[0];
-            A5794PerAprAdm = H00RM6_A5794PerAprAdm[0];
+            A5794PerAprAdm = enrollmentAdmissionIds[0];
             n5794PerAprAdm = H00RM6_n5794PerAprAdm[0];
-            A5802PerAprFli = H00RM6_A5802PerAprFli[0];
+            A5802PerAprFli = enrollmentDates[0];
             n5802PerAprFli = H00RM6_n5802PerAprFli[0];
-            A5591PerAprTot = H00RM6_A5591PerAprTot[0];
+            A5591PerAprTot = enrollmentTotals[0];
             n5591PerAprTot = H00RM6_n5591PerAprTot[0];
-            A5589PerAprSed = H00RM6_A5589PerAprSed[0];
+            A5589PerAprSed = enrollmentSeatIds[0];
             n5589PerAprSed = H00RM6_n5589PerAprSed[0];
-            A6078PerAprCuo = H00RM6_A6078PerAprCuo[0];
+            A6078PerAprCuo = enrollmentInstallments[0];
             n6078PerAprCuo = H00RM6_n6078PerAprCuo[0];
             ApprovalCode = A5532PerAprCod;
             AssignAttri("", false, "AV58PerAprCod", ApprovalCode);
@@ -412,12 +412,12 @@ namespace GeneXus.Programs
          pr_default.execute(5, new Object[] {PersonContractNumber});
          while ( (pr_default.getStatus(5) != 101) )
          {
-            A122PerConPer = H00RM7_A122PerConPer[0];
+            A122PerConPer = studentPersonIds[0];
             A173AluConRes = H00RM7_A173AluConRes[0];
             n173AluConRes = H00RM7_n173AluConRes[0];
-            A5402AluSedAlu = H00RM7_A5402AluSedAlu[0];
+            A5402AluSedAlu = studentSeatIds[0];
             n5402AluSedAlu = H00RM7_n5402AluSedAlu[0];
-            A125AluCodAlu = H00RM7_A125AluCodAlu[0];
+            A125AluCodAlu = studentCodes[0];
             // AV59AluConRes is the key used by the guarantor cursor further down. This cursor must
             // run first.
             AV59AluConRes = A173AluConRes;
@@ -431,12 +431,12 @@ namespace GeneXus.Programs
          pr_default.execute(6, new Object[] {PersonContractNumber});
          while ( (pr_default.getStatus(6) != 101) )
          {
-            A122PerConPer = H00RM8_A122PerConPer[0];
+            A122PerConPer = personAddressPersonIds[0];
             A221PerDirecc = H00RM8_A221PerDirecc[0];
             n221PerDirecc = H00RM8_n221PerDirecc[0];
             A2663PerPagWeb = H00RM8_A2663PerPagWeb[0];
             n2663PerPagWeb = H00RM8_n2663PerPagWeb[0];
-            A2754PerTelCel = H00RM8_A2754PerTelCel[0];
+            A2754PerTelCel = personMobilePhones[0];
             n2754PerTelCel = H00RM8_n2754PerTelCel[0];
             AV67PerDirecc = A221PerDirecc;
             AssignAttri("", false, "AV67PerDirecc", AV67PerDirecc);
@@ -452,10 +452,10 @@ namespace GeneXus.Programs
          pr_default.execute(7, new Object[] {AV59AluConRes});
          while ( (pr_default.getStatus(7) != 101) )
          {
-            A122PerConPer = H00RM9_A122PerConPer[0];
+            A122PerConPer = personDocPersonIds[0];
             A141PerNumDoc = H00RM9_A141PerNumDoc[0];
             n141PerNumDoc = H00RM9_n141PerNumDoc[0];
-            A124PerNomCom = H00RM9_A124PerNomCom[0];
+            A124PerNomCom = personFullNames[0];
             n124PerNomCom = H00RM9_n124PerNomCom[0];
             AV10PerNumDoc = A141PerNumDoc;
             AssignAttri("", false, "AV10PerNumDoc", AV10PerNumDoc);
@@ -476,13 +476,13 @@ namespace GeneXus.Programs
          pr_default.execute(8, new Object[] {AV73PerAprAdm, AV72PerAprFac});
          while ( (pr_default.getStatus(8) != 101) )
          {
-            A5276AdmConCot = H00RM10_A5276AdmConCot[0];
+            A5276AdmConCot = admissionQuoteContractIds[0];
             A5275AdmConse = H00RM10_A5275AdmConse[0];
-            A5716AdmObs1 = H00RM10_A5716AdmObs1[0];
+            A5716AdmObs1 = admissionNotes1[0];
             n5716AdmObs1 = H00RM10_n5716AdmObs1[0];
-            A5717AdmObs2 = H00RM10_A5717AdmObs2[0];
+            A5717AdmObs2 = admissionNotes2[0];
             n5717AdmObs2 = H00RM10_n5717AdmObs2[0];
-            A5718AdmObs3 = H00RM10_A5718AdmObs3[0];
+            A5718AdmObs3 = admissionNotes3[0];
             n5718AdmObs3 = H00RM10_n5718AdmObs3[0];
             AdminNote1 = A5716AdmObs1;
             AssignAttri("", false, "AV76AdmObs1", AdminNote1);
@@ -494,19 +494,19 @@ namespace GeneXus.Programs
             if (true) break;
          }
          pr_default.close(8);
-         // The hour values are zeroed before ScheduleLookup fills them. Only the hour number and
+         // The hour values are zeroed before pro709 fills them. Only the hour number and
          // hours taken are pushed back to the page afterwards.
          HourNumber = 0;
          AssignAttri("", false, "AV61PacNroHor", StringUtil.LTrimStr( (decimal)(HourNumber), 4, 0));
          AV64Htomadas = 0;
          AssignAttri("", false, "AV64Htomadas", StringUtil.LTrimStr( AV64Htomadas, 6, 2));
          AV63HDisponibles = 0;
-         new ScheduleLookup(context ).execute(  PersonContractNumber,  ProgramCode, out  HourNumber, out  AV64Htomadas, out  AV63HDisponibles) ;
+         new pro709(context ).execute(  PersonContractNumber,  ProgramCode, out  HourNumber, out  AV64Htomadas, out  AV63HDisponibles) ;
          AssignAttri("", false, "AV61PacNroHor", StringUtil.LTrimStr( (decimal)(HourNumber), 4, 0));
          AssignAttri("", false, "AV64Htomadas", StringUtil.LTrimStr( AV64Htomadas, 6, 2));
          // The payment summary receives the instalment count from the approval cursor, so it must
          // run after that cursor.
-         new PaymentSummary(context ).execute(  PersonContractNumber,  ProgramCode,  AV85PerAprCuo, out  AV80Pagos, out  AV81SaldoF, out  AV82Restante) ;
+         new pro709a(context ).execute(  PersonContractNumber,  ProgramCode,  AV85PerAprCuo, out  AV80Pagos, out  AV81SaldoF, out  AV82Restante) ;
          AssignAttri("", false, "AV80Pagos", StringUtil.LTrimStr( AV80Pagos, 11, 2));
          AssignAttri("", false, "AV81SaldoF", StringUtil.LTrimStr( AV81SaldoF, 11, 2));
          AssignAttri("", false, "AV82Restante", StringUtil.LTrimStr( AV82Restante, 11, 2));

@@ -21,7 +21,7 @@ using System.Xml.Serialization;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-   public partial class CancelChargePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0267 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Receives the six call parameters in fixed positions: user, default date, student, person
@@ -73,7 +73,7 @@ namespace GeneXus.Programs
          // Parameter handling, then the web start, then the web end. Rendering depends on the
          // parameters already being set.
          PARM2( ) ;
-         WSRM2( ) ;
+         StartAndHandleEvents( ) ;
          WERM2( ) ;
          cleanup();
          context.SetWrapped(false);

@@ -26,7 +26,7 @@ using System.Web.SessionState;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
-	public partial class CancelChargePage : GXHttpHandler, IRequiresSessionState
+	public partial class wv0267 : GXDataArea, IRequiresSessionState
 	{
 		/// <summary>
 		/// Writes a per-row hidden hash over the row's read-only values so a post back can detect

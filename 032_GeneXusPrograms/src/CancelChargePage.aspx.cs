@@ -31,7 +31,7 @@ using GeneXus.XML;
 using GeneXus.XMLSchema;
 using GeneXus.XMLSchema.Annotation;
 namespace GeneXus.Programs {
-	public partial class CancelChargePage : GXHttpHandler, IRequiresSessionState
+	public partial class wv0267 : GXDataArea, IRequiresSessionState
 	{
 		protected void GXDLVvALUSEDALU_dataRM1( )
 		{
@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
 			AssignRowControlNames( ) ;
 			while ( ( nGXsfl_131_idx <= GridRecordCount ) )
 			{
-				SendCollectionGridRow( ) ;
+				sendrow_1312( ) ;
 				SendRowSecurityCheck( ) ;
 				// On the last page the index wraps back to 1 once it passes 15. Otherwise it
 				// advances by one.

@@ -13,7 +13,7 @@ using System.Web;
 using GeneXus.Http;
 using System.Web.UI;
 namespace GeneXus.Programs {
-	public partial class CancelChargePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0267 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void INITWEB( )
 		{

@@ -9,8 +9,8 @@ namespace GeneXus.Programs {
 	/// Bulk-sets a customer's paid amounts. tipo 1 pays every row in full and tipo 2 clears them.
 	/// Any other tipo changes nothing, but the commit in cleanup still runs.
 	/// </summary>
-	public class DebtResetProcedure : GeneXus.Procedure.GXProcedure {
-		public DebtResetProcedure( ) {
+	public class pro232 : GeneXus.Procedure.GXProcedure {
+		public pro232( ) {
 			context = new GeneXus.Application.GxContext();
 			DataStoreUtil.LoadDataStores( context);
 			dsDefault = context.GetDataStore("Default");
@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public DebtResetProcedure( IGxContext context ) {
+		public pro232( IGxContext context ) {
 			this.context = context;
 			IsMain = false;
 			dsDefault = context.GetDataStore("Default");
@@ -40,8 +40,8 @@ namespace GeneXus.Programs {
 		public void executeSubmit( string aP0_usucod ,
 								   short aP1_tipo )
 		{
-			DebtResetProcedure objDebtResetProcedure;
-			objDebtResetProcedure = new DebtResetProcedure();
+			pro232 objDebtResetProcedure;
+			objDebtResetProcedure = new pro232();
 			objDebtResetProcedure.AV10usucod = aP0_usucod;
 			objDebtResetProcedure.AV11tipo = aP1_tipo;
 			objDebtResetProcedure.context.SetSubmitInitialConfig(context);
@@ -53,7 +53,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((DebtResetProcedure)stateInfo).executePrivate();
+				((pro232)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

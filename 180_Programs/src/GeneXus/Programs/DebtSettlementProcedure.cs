@@ -11,7 +11,7 @@ namespace GeneXus.Programs
     /// Rebuilds a per-user summary of debt and payment per contract and service. It then spreads
     /// each summary row's payment over that contract's instalments.
     /// </summary>
-    public class DebtSettlementProcedure : GXProcedure
+    public class pro231b : GXProcedure
     {
         private short A5122TpaMesCob ;
         private short A5121TpaAnoCob ;
@@ -99,7 +99,7 @@ namespace GeneXus.Programs
       /// A standalone instance owns its context and data stores. IsMain makes cleanup close the
       /// connections.
       /// </summary>
-      public DebtSettlementProcedure( )
+      public pro231b( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -112,7 +112,7 @@ namespace GeneXus.Programs
       /// An instance built this way shares the caller's context, so cleanup leaves the connections
       /// open.
       /// </summary>
-      public DebtSettlementProcedure( IGxContext context )
+      public pro231b( IGxContext context )
       {
          this.context = context;
          IsMain = false ;
@@ -154,8 +154,8 @@ namespace GeneXus.Programs
                                  out decimal aP1_Saldo ,
                                  out String aP2_Ok )
       {
-         DebtSettlementProcedure objDebtSettlementProcedure;
-         objDebtSettlementProcedure = new DebtSettlementProcedure();
+         pro231b objDebtSettlementProcedure;
+         objDebtSettlementProcedure = new pro231b();
          objDebtSettlementProcedure.AV9usucod = aP0_usucod;
          objDebtSettlementProcedure.AV11Saldo = 0 ;
          objDebtSettlementProcedure.AV19Ok = "" ;
@@ -176,7 +176,7 @@ namespace GeneXus.Programs
       {
          try
          {
-            ((DebtSettlementProcedure)stateInfo).executePrivate();
+            ((pro231b)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

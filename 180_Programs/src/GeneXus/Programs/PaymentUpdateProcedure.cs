@@ -9,8 +9,8 @@ namespace GeneXus.Programs {
 	/// Records one paid amount: writes TpaAbono on the single TmpPagos row that matches all seven
 	/// key values passed to execute.
 	/// </summary>
-	public class PaymentUpdateProcedure : GeneXus.Procedure.GXProcedure {
-		public PaymentUpdateProcedure( ) {
+	public class pro228 : GeneXus.Procedure.GXProcedure {
+		public pro228( ) {
 			context = new GeneXus.Application.GxContext();
 			DataStoreUtil.LoadDataStores( context);
 			dsDefault = context.GetDataStore("Default");
@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public PaymentUpdateProcedure( IGxContext context ) {
+		public pro228( IGxContext context ) {
 			this.context = context;
 			IsMain = false;
 			dsDefault = context.GetDataStore("Default");
@@ -62,8 +62,8 @@ namespace GeneXus.Programs {
 								   int aP6_TpaSerCon ,
 								   decimal aP7_TpaAbono )
 		{
-			PaymentUpdateProcedure objPaymentUpdateProcedure;
-			objPaymentUpdateProcedure = new PaymentUpdateProcedure();
+			pro228 objPaymentUpdateProcedure;
+			objPaymentUpdateProcedure = new pro228();
 			objPaymentUpdateProcedure.AV9TpaUsuCod = aP0_TpaUsuCod;
 			objPaymentUpdateProcedure.AV10TpaPerCon = aP1_TpaPerCon;
 			objPaymentUpdateProcedure.AV11TpaAnoCob = aP2_TpaAnoCob;
@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
 			// swallowed.
 			try
 			{
-				((PaymentUpdateProcedure)stateInfo).executePrivate();
+				((pro228)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
