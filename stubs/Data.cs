@@ -100,13 +100,20 @@ namespace GeneXus.Data.NTier
 		GX_MASKOBJEXIST = 16,
 		GX_MASKLOOPLOCK = 32,
 		GX_ROLLBACKSAVEPOINT = 64,
-		GX_MASKLOOPLOCKQUERY = 128
+		GX_MASKLOOPLOCKQUERY = 128,
+		GX_MASKMAXSEVERITY = 256
 	}
 
 	/// <summary>The kinds of value a ParDef parameter takes.</summary>
 	public enum GXType
 	{
-		Int16, Int32, UInt32, Int64, Number, Char, NChar, VarChar, Date, DateTime, Boolean
+		Int16, Int32, UInt32, Int64, Number, Char, NChar, VarChar, Date, DateTime, Boolean, NVarChar, Decimal
+	}
+
+	/// <summary>The default of a nullable parameter in the older parameter lists.</summary>
+	public enum GxSpecificDefaultValue
+	{
+		Val
 	}
 
 	/// <summary>A parameter of a statement that names it with its prefix ("@name") or without
@@ -123,6 +130,8 @@ namespace GeneXus.Data.NTier
 		public GXType Type { get; private set; }
 		public int Length { get; private set; }
 		public int Decimals { get; private set; }
+		/// <summary>Its value may be null: the caller passes a null flag before it.</summary>
+		public bool Nullable { get; set; }
 
 		public SqlDbType DbType
 		{
@@ -134,10 +143,12 @@ namespace GeneXus.Data.NTier
 					case GXType.Int32: return SqlDbType.Int;
 					case GXType.UInt32: return SqlDbType.Int;
 					case GXType.Int64: return SqlDbType.BigInt;
-					case GXType.Number: return SqlDbType.Decimal;
+					case GXType.Number:
+					case GXType.Decimal: return SqlDbType.Decimal;
 					case GXType.Char: return SqlDbType.Char;
 					case GXType.NChar: return SqlDbType.NChar;
-					case GXType.VarChar: return SqlDbType.VarChar;
+					case GXType.VarChar:
+					case GXType.NVarChar: return SqlDbType.VarChar;
 					case GXType.Boolean: return SqlDbType.Bit;
 					default: return SqlDbType.DateTime;
 				}
@@ -165,6 +176,7 @@ namespace GeneXus.Data.NTier
 	public interface IFieldGetter
 	{
 		bool wasNull(int id);
+		bool wasNull();
 		string getString(int id, int size);
 		string getVarchar(int id);
 		string getLongVarchar(int id);
@@ -207,28 +219,32 @@ namespace GeneXus.Data.NTier
 	/// statement's parameter list.</summary>
 	public abstract class DataStoreHelperBase
 	{
-		/// <summary>The statement of a cursor built from its conditions (the helper's
-		/// conditional_ methods): { the SQL, a flag a parameter, 1 when the parameter is left out };
-		/// null when the cursor has no such statement.</summary>
-		public virtual Object[] getDynamicStatement(int cursor, IGxContext context, Object[] dynConstraints)
-		{
-			return null;
-		}
-
 		public virtual void getResults(int cursor, IFieldGetter rslt, Object[] buf)
 		{
+		}
+
+		/// <summary>The statement of a cursor built at run time, with the flags of the parameters
+		/// it leaves out; none for a cursor whose statement is fixed.</summary>
+		public virtual object[] getDynamicStatement(int cursor, IGxContext context, object[] dynConstraints)
+		{
+			return null;
 		}
 
 		public virtual void setParameters(int cursor, IFieldSetter stmt, Object[] parms)
 		{
 			Object[] defs = ((Cursor)stmt).Definition.ParmDefs;
-			for (int i = 0; defs != null && i < defs.Length && i < parms.Length; i++)
+			// A nullable parameter takes two values: its null flag, then the value.
+			for (int i = 0, k = 0; defs != null && i < defs.Length && k < parms.Length; i++)
 			{
 				ParDef p = defs[i] as ParDef;
-				object v = parms[i];
 				if (p == null)
+				{
+					k++;
 					continue;
-				if (v == null || v is DBNull)
+				}
+				bool isNull = p.Nullable && (bool)parms[k++];
+				object v = k < parms.Length ? parms[k++] : null;
+				if (isNull || v == null || v is DBNull)
 				{
 					stmt.setNull(i + 1, p.DbType);
 					continue;
@@ -239,7 +255,8 @@ namespace GeneXus.Data.NTier
 					case GXType.Int32:
 					case GXType.UInt32: stmt.SetParameter(i + 1, Convert.ToInt64(v)); break;
 					case GXType.Int64: stmt.SetParameter(i + 1, Convert.ToInt64(v)); break;
-					case GXType.Number: stmt.SetParameter(i + 1, Convert.ToDecimal(v)); break;
+					case GXType.Number:
+					case GXType.Decimal: stmt.SetParameter(i + 1, Convert.ToDecimal(v)); break;
 					case GXType.Boolean: stmt.SetParameter(i + 1, Convert.ToBoolean(v)); break;
 					case GXType.Date: stmt.SetParameter(i + 1, ((DateTime)v).Date); break;
 					case GXType.DateTime: stmt.SetParameterDatetime(i + 1, (DateTime)v); break;
@@ -247,6 +264,7 @@ namespace GeneXus.Data.NTier
 				}
 			}
 		}
+
 	}
 
 	public class CursorDef
@@ -309,7 +327,10 @@ namespace GeneXus.Data.NTier
 			if (defs == null)
 				return SqlDbType.VarChar;
 			ParDef p = defs[id - 1] as ParDef;
-			return p != null ? p.DbType : (SqlDbType)((Object[])defs[id - 1])[1];
+			if (p != null)
+				return p.DbType;
+			object type = ((Object[])defs[id - 1])[1];
+			return type is GXType ? new ParDef("", (GXType)type, 0, 0).DbType : (SqlDbType)type;
 		}
 	}
 
@@ -386,14 +407,19 @@ namespace GeneXus.Data.NTier
 		public void SetParameter(int id, DateTime value) { Set(id, SqlServerStandIn.DateText(value)); }
 		public void SetParameterDatetime(int id, DateTime value) { Set(id, SqlServerStandIn.DateText(value)); }
 
+		int lastRead;
+
 		object Value(int id)
 		{
 			if (current == null || id < 1 || id > current.Length)
 				throw new InvalidOperationException(def.Name + ": no column " + id + " in the current row");
+			lastRead = id;
 			return current[id - 1];
 		}
 
 		public bool wasNull(int id) { return Value(id) is DBNull || Value(id) == null; }
+		/// <summary>Whether the column read last was null.</summary>
+		public bool wasNull() { return wasNull(lastRead); }
 		public string getString(int id, int size)
 		{
 			object v = Value(id);

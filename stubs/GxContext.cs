@@ -43,6 +43,7 @@ namespace GeneXus.Application
 		IGxSession GetSession();
 		string GetPhysicalPath();
 		short FileExists(string fileName);
+		GxFileIO FileIOInstance { get; }
 		short DeleteFile(string fileName);
 		string GetRequestMethod();
 		string GetRequestQueryString();
@@ -57,6 +58,11 @@ namespace GeneXus.Application
 		string getJSONResponse();
 		void DispatchAjaxCommands();
 		void PushCurrentUrl();
+		string GetCallerUrl();
+		object[] WebReturnParms { get; }
+		void setWebReturnParms(object[] parms);
+		void setWebReturnParmsMetadata(object[] names);
+		void SetWrapped(bool wrapped);
 		void PopUp(string url, object[] returnParms);
 		bool IsLocalStorageSupported();
 		bool ExposeMetadata();
@@ -70,8 +76,6 @@ namespace GeneXus.Application
 		string convertURL(string url);
 		void DoAjaxRefresh();
 		void DoAjaxSetFocus(string controlName);
-		void SetWrapped(bool wrapped);
-		bool GetWrapped();
 	}
 
 	/// <summary>The answer to an Ajax request: the values the server assigned, as JSON.</summary>
@@ -84,6 +88,10 @@ namespace GeneXus.Application
 
 	public class GxContext : IGxContext
 	{
+		GxFileIO fileIO;
+		/// <summary>The delimited files the run writes and reads.</summary>
+		public GxFileIO FileIOInstance { get { return fileIO ?? (fileIO = new GxFileIO()); } }
+
 		static int lastHandle;
 		readonly ArrayList dataStores;
 		readonly LocalUtil local = new LocalUtil();
@@ -92,6 +100,17 @@ namespace GeneXus.Application
 		GxHttpResponse webResponse;
 		bool redirecting;
 		TextWriter output;
+
+		/// <summary>True once the page's document has begun (its head is written).</summary>
+		internal bool DocumentStarted { get; set; }
+
+		/// <summary>Hidden fields a page sends before its document has begun (while it reads its
+		/// parameters and runs its events); they are written inside the form when it closes.</summary>
+		internal readonly List<KeyValuePair<string, string>> EarlyHiddens = new List<KeyValuePair<string, string>>();
+
+		/// <summary>What a page's events show before its document has begun (the programs they
+		/// open), written in the page after its messages.</summary>
+		internal readonly List<string> EarlyHtml = new List<string>();
 
 		public GxContext()
 		{
@@ -241,12 +260,15 @@ namespace GeneXus.Application
 
 		public bool WillRedirect() { return !string.IsNullOrEmpty(wjLoc); }
 
+		/// <summary>Sends the browser on to the link (302 with its Location as the program gives
+		/// it, relative to the page's folder).</summary>
 		public void Redirect(string url)
 		{
 			if (string.IsNullOrEmpty(url) || HttpContext == null || redirecting)
 				return;
 			redirecting = true;
-			HttpContext.Response.Redirect(url, false);
+			HttpContext.Response.StatusCode = 302;
+			HttpContext.Response.RedirectLocation = url;
 		}
 
 		internal TextWriter Output
@@ -271,16 +293,51 @@ namespace GeneXus.Application
 				WriteHtmlText("{\"gxCommands\":[{\"redirect\":\"" + GXUtil.EncodeJSConstant(wjLoc) + "\"}]}");
 		}
 
-		/// <summary>The URL the user can come back to ("GX_LAST_URL" in the session).</summary>
+		/// <summary>The URL the user can come back to ("GX_LAST_URL" in the session). When the
+		/// last one was another page's, that page is kept as this page's caller.</summary>
 		public void PushCurrentUrl()
 		{
-			if (HttpContext != null)
-				GetSession().Set("GX_LAST_URL", HttpContext.Request.RawUrl);
+			if (HttpContext == null)
+				return;
+			string url = HttpContext.Request.RawUrl, last = GetSession().Get("GX_LAST_URL");
+			if (last.Length > 0 && !string.Equals(PagePath(last), PagePath(url), StringComparison.OrdinalIgnoreCase))
+				GetSession().Set("GX_CALLER " + PagePath(url).ToLowerInvariant(), last);
+			GetSession().Set("GX_LAST_URL", url);
 		}
+
+		/// <summary>The URL of the page that opened this one, "" when none did.</summary>
+		public string GetCallerUrl()
+		{
+			return HttpContext == null ? "" : GetSession().Get("GX_CALLER " + PagePath(HttpContext.Request.RawUrl).ToLowerInvariant());
+		}
+
+		/// <summary>The page a URL names: its file name, without folder or query.</summary>
+		static string PagePath(string url)
+		{
+			int q = (url ?? "").IndexOf('?');
+			string path = q < 0 ? url ?? "" : url.Substring(0, q);
+			return path.Substring(path.LastIndexOf('/') + 1);
+		}
+
+		/// <summary>The values a program returns to its caller, with their names.</summary>
+		public object[] WebReturnParms { get; private set; }
+		public object[] WebReturnParmsMetadata { get; private set; }
+		public void setWebReturnParms(object[] parms) { WebReturnParms = parms; }
+		public void setWebReturnParmsMetadata(object[] names) { WebReturnParmsMetadata = names; }
+
+		/// <summary>Set while a program draws inside another's page.</summary>
+		public bool Wrapped { get; private set; }
+		public void SetWrapped(bool wrapped) { Wrapped = wrapped; }
 
 		/// <summary>Another program opened for the user: shown as a link on the page.</summary>
 		public void PopUp(string url, object[] returnParms)
 		{
+			// One opened by an event, before the page's document has begun, is shown in the page.
+			if (!DocumentStarted && HttpContext != null)
+			{
+				EarlyHtml.Add("<a class=\"gx-popup\" target=\"_blank\" href=\"" + HttpUtility.HtmlAttributeEncode(url) + "\">" + HttpUtility.HtmlEncode(url) + "</a>");
+				return;
+			}
 			WriteHtmlTextNl("<a class=\"gx-popup\" target=\"_blank\" href=\"" + HttpUtility.HtmlAttributeEncode(url) + "\">" + HttpUtility.HtmlEncode(url) + "</a>");
 		}
 
@@ -338,11 +395,6 @@ namespace GeneXus.Application
 		/// <summary>The focus of a plain form is the control the page names in GX_FocusControl,
 		/// which it sends itself.</summary>
 		public void DoAjaxSetFocus(string controlName) { }
-
-		bool wrapped;
-		/// <summary>True while a screen is drawn inside another one.</summary>
-		public void SetWrapped(bool wrapped) { this.wrapped = wrapped; }
-		public bool GetWrapped() { return wrapped; }
 	}
 
 	/// <summary>The runtime's message texts, in the program's language (Spanish). %1, %2 ... stand

@@ -110,15 +110,24 @@ namespace GeneXus.Http
 				context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + img + "</span>");
 		}
 
-		/// <summary>The messages the program gave its user, in a list at the control's place.</summary>
+		/// <summary>The messages the program gave its user, in a list at the control's place,
+		/// followed by the programs its events opened for the user (as the master page shows them).</summary>
 		public static void gx_msg_list(IGxContext context, string ctrlName, int displayMode, string style, string cssClass, string prefix, string inMasterPage)
 		{
-			if (context.GX_msglist.ItemCount == 0)
-				return;
-			var b = new StringBuilder("<div class=\"ErrorViewer\">");
-			foreach (string m in context.GX_msglist.Items)
-				b.Append("<div class=\"gx-message\">" + HttpUtility.HtmlEncode(m) + "</div>");
-			context.WriteHtmlText(b.Append("</div>").ToString());
+			if (context.GX_msglist.ItemCount > 0)
+			{
+				var b = new StringBuilder("<div class=\"ErrorViewer\">");
+				foreach (string m in context.GX_msglist.Items)
+					b.Append("<div class=\"gx-message\">" + HttpUtility.HtmlEncode(m) + "</div>");
+				context.WriteHtmlText(b.Append("</div>").ToString());
+			}
+			var gx = context as GxContext;
+			if (gx != null)
+			{
+				foreach (string h in gx.EarlyHtml)
+					context.WriteHtmlTextNl(h);
+				gx.EarlyHtml.Clear();
+			}
 		}
 
 		/// <summary>A button that posts the form with "_EventName" set to its event.</summary>
@@ -132,9 +141,20 @@ namespace GeneXus.Http
 		}
 	}
 
-	public abstract partial class GXDataArea
+	public abstract partial class GXHttpHandler
 	{
 		protected string GetEncryptedHash(string value, string key) { return GXUtil.GetEncryptedHash(value, key); }
+
+		/// <summary>A value the page sends for the browser to give back unchanged (a read-only
+		/// key, a parameter), signed with the site key.</summary>
+		protected string GetSecureSignedToken(string cmpCtx, string value, IGxContext context)
+		{
+			return GXUtil.GetEncryptedHash((cmpCtx ?? "") + (value ?? ""), GeneXus.Encryption.Crypto.GetSiteKey());
+		}
+
+		/// <summary>Sends the user on to another program when the request ends: the page
+		/// redirects to it.</summary>
+		protected void CallWebObject(string url) { context.wjLoc = url; }
 
 		/// <summary>The value is no longer in the post.</summary>
 		protected void DeletePostValue(string name) { postOverrides[name] = ""; }

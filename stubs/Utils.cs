@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using System.IO;
 using System.Text;
 using GeneXus.Application;
@@ -95,6 +96,12 @@ namespace GeneXus.Utils
 			return string.IsNullOrEmpty(from) ? s : s.Replace(from, to ?? "");
 		}
 
+		/// <summary>This machine's line break.</summary>
+		public static string NewLine() { return Environment.NewLine; }
+
+		/// <summary>The text's UTF-8 bytes in Base64.</summary>
+		public static string ToBase64(string s) { return Convert.ToBase64String(Encoding.UTF8.GetBytes(s ?? "")); }
+
 		/// <summary>A number in a field of length characters with decimals places, right-aligned;
 		/// asterisks when it does not fit.</summary>
 		public static string Str(decimal value, int length, int decimals)
@@ -149,6 +156,13 @@ namespace GeneXus.Utils
 		/// <summary>The integer part; the callers pass it already cut to a whole number.</summary>
 		public static long Int(long value) { return value; }
 
+		/// <summary>Cut to the given decimals, toward zero.</summary>
+		public static decimal Trunc(decimal value, int decimals)
+		{
+			decimal factor = (decimal)Math.Pow(10, decimals);
+			return Math.Truncate(value * factor) / factor;
+		}
+
 		/// <summary>Rounded to the given decimals, halves away from zero.</summary>
 		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
 	}
@@ -168,12 +182,14 @@ namespace GeneXus.Utils
 		public static DateTime Today(IGxContext context) { return Now().Date; }
 
 		/// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
-		public static int Dow(DateTime d) { return d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1; }
+		public static short Dow(DateTime d) { return (short)(d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1); }
 
 		/// <summary>Only the time of day, on the empty date.</summary>
 		public static DateTime ResetDate(DateTime d) { return DateTime.MinValue + d.TimeOfDay; }
 
 		public static DateTime TAdd(DateTime d, int seconds) { return d.AddSeconds(seconds); }
+		/// <summary>The date some days later (earlier when negative).</summary>
+		public static DateTime DAdd(DateTime d, int days) { return d.AddDays(days); }
 
 		/// <summary>Parts of a date; 0 for the empty date.</summary>
 		public static int Year(DateTime d) { return d == DateTime.MinValue ? 0 : d.Year; }
@@ -190,6 +206,17 @@ namespace GeneXus.Utils
 		public static string FormatDateTimeParm(DateTime d)
 		{
 			return d == DateTime.MinValue ? "" : d.ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
+		}
+
+		public static DateTime Now(IGxContext context) { return Now(); }
+
+		/// <summary>Whole years from the first date to the second (an age).</summary>
+		public static int Age(DateTime from, DateTime to)
+		{
+			int years = to.Year - from.Year;
+			if (to.Month < from.Month || (to.Month == from.Month && to.Day < from.Day))
+				years--;
+			return years;
 		}
 	}
 
@@ -280,13 +307,19 @@ namespace GeneXus.Utils
 		/// <summary>A date and time in the program's own order (day, month, year).</summary>
 		public DateTime CToT(string s) { return CToT(s, 2); }
 
-		/// <summary>A date and time URL parameter, as FormatDateTimeParm writes it (year, month,
-		/// day); the empty date when it is blank or no date.</summary>
+		/// <summary>A date and time as a URL parameter carries it: year, month, day, then the
+		/// time ("2024-05-31T10:30:00", "2024/05/31 10:30"); the empty date when it is blank or
+		/// no date.</summary>
 		public DateTime ParseDTimeParm(string s)
 		{
-			DateTime d;
-			string[] formats = { "yyyy/MM/dd HH:mm:ss", "yyyy/MM/dd HH:mm", "yyyy/MM/dd", "yyyy-MM-dd HH:mm:ss", "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-dd" };
-			return DateTime.TryParseExact((s ?? "").Trim(), formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+			string[] p = Regex.Split((s ?? "").Trim(), "[-/T: ]+");
+			int[] n = new int[6];
+			if (p.Length < 3)
+				return DateTime.MinValue;
+			for (int i = 0; i < p.Length && i < 6; i++)
+				if (!int.TryParse(p[i], NumberStyles.None, CultureInfo.InvariantCulture, out n[i]))
+					return DateTime.MinValue;
+			return YMDHMSToT(n[0], n[1], n[2], n[3], n[4], n[5]);
 		}
 
 		/// <summary>A date URL parameter: the date of ParseDTimeParm.</summary>
@@ -370,29 +403,6 @@ namespace GeneXus.Utils
 		}
 	}
 
-}
-
-namespace GeneXus.Application
-{
-	/// <summary>The messages a program gives its user.</summary>
-	public class msglist
-	{
-		readonly List<string> items = new List<string>();
-		public short DisplayMode { get; set; }
-		public IList<string> Items { get { return items; } }
-		public int ItemCount { get { return items.Count; } }
-		public string getItemText(int i) { return items[i - 1]; }
-		public void addItem(string text) { items.Add(text); }
-		public void addItem(string text, int type, string control) { items.Add(text); }
-		public void addItem(string text, string id, int type, string control) { items.Add(text); }
-		public void addItem(string text, int type, string control, bool hidden) { items.Add(text); }
-		public void addItem(string text, string id, int type, string control, bool hidden) { items.Add(text); }
-		public void removeAllItems() { items.Clear(); }
-	}
-}
-
-namespace GeneXus.Utils
-{
 	public class GXUtil
 	{
 		static readonly object logLock = new object();
@@ -460,6 +470,13 @@ namespace GeneXus.Utils
 	}
 
 	/// <summary>A file named by Source, relative to the base folder it is made with.</summary>
+	/// <summary>The delimited files of a run. The programs in the build open none and only close:
+	/// with nothing open, closing is done at once.</summary>
+	public class GxFileIO
+	{
+		public short dfwclose() { return 0; }
+	}
+
 	public class GxFile
 	{
 		readonly string baseDirectory;
@@ -482,5 +499,24 @@ namespace GeneXus.Utils
 
 		public string GetName() { return Path.GetFileName(source.Replace('\\', '/')); }
 		public bool Exists() { return source.Length > 0 && File.Exists(GetAbsoluteName()); }
+	}
+}
+
+namespace GeneXus.Application
+{
+	/// <summary>The messages a program gives its user.</summary>
+	public class msglist
+	{
+		readonly List<string> items = new List<string>();
+		public short DisplayMode { get; set; }
+		public IList<string> Items { get { return items; } }
+		public int ItemCount { get { return items.Count; } }
+		public string getItemText(int i) { return items[i - 1]; }
+		public void addItem(string text) { items.Add(text); }
+		public void addItem(string text, int type, string control) { items.Add(text); }
+		public void addItem(string text, string id, int type, string control) { items.Add(text); }
+		public void addItem(string text, int type, string control, bool hidden) { items.Add(text); }
+		public void addItem(string text, string id, int type, string control, bool hidden) { items.Add(text); }
+		public void removeAllItems() { items.Clear(); }
 	}
 }

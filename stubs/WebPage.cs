@@ -15,16 +15,23 @@ using GeneXus.WebControls;
 
 namespace GeneXus.Http
 {
+	/// <summary>A screen drawn inside the master page's frame.</summary>
 	public abstract partial class GXDataArea : GXHttpHandler
 	{
 		protected bool isStatic;
 		protected GXMasterPage MasterPageObj;
+
+		internal IGxContext PageContext { get { return context; } }
+	}
+
+	/// <summary>What the web programs share, screens and web panels alike: the post, the values
+	/// assigned for the client, the page's head and form, and the Ajax modes.</summary>
+	public abstract partial class GXHttpHandler
+	{
 		readonly Dictionary<string, string> postOverrides = new Dictionary<string, string>();
 		readonly Dictionary<string, string> assigned = new Dictionary<string, string>();
 		readonly Dictionary<string, string> eventMetadata = new Dictionary<string, string>();
-		bool ajaxCallMode, ajaxEventMode, outputEnabled = true;
-
-		internal IGxContext PageContext { get { return context; } }
+		bool ajaxCallMode, ajaxEventMode, outputEnabled = true, jsOutputDisabled;
 
 		/// <summary>Messages of the screen go to the context's list; the master page shows them.</summary>
 		protected msglist GX_msglist { get { return context.GX_msglist; } }
@@ -46,18 +53,6 @@ namespace GeneXus.Http
 		public virtual short ExecuteStartEvent() { return 0; }
 		public virtual void DispatchEvents() { }
 		public virtual string AjaxOnSessionTimeout() { return ""; }
-		/// <summary>The parameters of a screen called from another program, in the callee's order.</summary>
-		public virtual void setparameters(Object[] obj) { }
-		/// <summary>The screen drawn inside another one (wrapped); the drawing goes to the output.</summary>
-		public virtual string getresponse(string sGXDynURL) { return ""; }
-		protected static object getParm(Object[] obj, int index) { return obj != null && index < obj.Length ? obj[index] : null; }
-
-		/// <summary>A value signed with the site key, as the page sends it beside a value the
-		/// user must not change.</summary>
-		protected string GetSecureSignedToken(string cmpCtx, string value, IGxContext context)
-		{
-			return GXUtil.GetEncryptedHash(value ?? "", GeneXus.Encryption.Crypto.GetSiteKey());
-		}
 
 		/// <summary>A posted value ("" when it was not posted); a value changed with
 		/// ChangePostValue is read as changed. A name posted more than once (a page's empty
@@ -127,8 +122,20 @@ namespace GeneXus.Http
 			((GxContext)context).Output = null;
 		}
 		protected bool isOutputEnabled() { return outputEnabled; }
-		protected bool isJsOutputEnabled() { return outputEnabled; }
+		protected bool isJsOutputEnabled() { return outputEnabled && !jsOutputDisabled; }
+		/// <summary>Scripts are left out of the page while this is off (a page drawn for a
+		/// single-page request).</summary>
+		protected void disableJsOutput() { jsOutputDisabled = true; }
+		protected void enableJsOutput() { jsOutputDisabled = false; }
 		protected void AddString(string s) { context.WriteHtmlText(s); }
+
+		/// <summary>A panel that another program draws inside its own page gets its parameters
+		/// here; getresponse then draws it into the caller's output.</summary>
+		public virtual void setparameters(Object[] obj) { }
+		public virtual string getresponse(string sGXDynURL) { return ""; }
+
+		/// <summary>The parameter at that position, null when fewer were passed.</summary>
+		protected object getParm(Object[] obj, int index) { return obj != null && index >= 0 && index < obj.Length ? obj[index] : null; }
 		protected void flushBuffer() { ((GxContext)context).Output.Flush(); }
 		protected void ValidateSpaRequest() { }
 		protected string GetCacheInvalidationToken() { return "1"; }
@@ -167,12 +174,30 @@ namespace GeneXus.Http
 			return BitConverter.ToString(b).Replace("-", "");
 		}
 
+		/// <summary>The page's document begins: hidden fields are written where they are sent.</summary>
+		internal static void DocumentStart(IGxContext context)
+		{
+			var gx = context as GxContext;
+			if (gx != null)
+				gx.DocumentStarted = true;
+		}
+
 		protected void SendComponentObjects() { }
 		protected void SendServerCommands() { }
 
 		/// <summary>The page's state: the values assigned on the server, for the client.</summary>
 		protected void SendState()
 		{
+			var gx = context as GxContext;
+			if (gx != null)
+			{
+				// The form is closing, so the document has begun.
+				DocumentStart(context);
+				var early = gx.EarlyHiddens.ToArray();
+				gx.EarlyHiddens.Clear();
+				foreach (var h in early)
+					GxWebStd.gx_hidden_field(context, h.Key, h.Value);
+			}
 			var state = new GXProperties();
 			foreach (var kv in assigned)
 				state.Add(kv.Key, kv.Value);
@@ -182,6 +207,7 @@ namespace GeneXus.Http
 		/// <summary>The document's head and the opening of the body.</summary>
 		public virtual void RenderHtmlHeaders()
 		{
+			DocumentStart(context);
 			GXWebForm form = GetForm();
 			context.WriteHtmlTextNl("<!DOCTYPE html>");
 			context.WriteHtmlTextNl("<html><head><meta charset=\"utf-8\"/>");
@@ -222,6 +248,7 @@ namespace GeneXus.Http
 				page.Redirect(page.wjLoc);
 				return;
 			}
+			DocumentStart(page);
 			dataArea.RenderHtmlHeaders();
 			dataArea.RenderHtmlOpenForm();
 			if (page.GX_msglist.ItemCount > 0)
@@ -231,8 +258,22 @@ namespace GeneXus.Http
 					page.WriteHtmlTextNl("<div class=\"gx-message\">" + HttpUtility.HtmlEncode(m) + "</div>");
 				page.WriteHtmlTextNl("</div>");
 			}
+			var early = page as GxContext;
+			if (early != null)
+			{
+				foreach (string h in early.EarlyHtml)
+					page.WriteHtmlTextNl(h);
+				early.EarlyHtml.Clear();
+			}
 			dataArea.RenderHtmlContent();
 			dataArea.RenderHtmlCloseForm();
+			var gx = page as GxContext;
+			if (gx != null)
+			{
+				foreach (var h in gx.EarlyHiddens)
+					GxWebStd.gx_hidden_field(page, h.Key, h.Value);
+				gx.EarlyHiddens.Clear();
+			}
 			page.WriteHtmlTextNl("</body></html>");
 		}
 	}
@@ -248,6 +289,15 @@ namespace GeneXus.Http
 				context.httpAjaxContext.SendingRow.AddHidden(name, value);
 				return;
 			}
+			// One sent before the document has begun waits for the form (the last value of a
+			// name counts).
+			var gx = context as GxContext;
+			if (gx != null && !gx.DocumentStarted)
+			{
+				gx.EarlyHiddens.RemoveAll(h => h.Key == name);
+				gx.EarlyHiddens.Add(new KeyValuePair<string, string>(name, value ?? ""));
+				return;
+			}
 			context.WriteHtmlTextNl("<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" id=\"" + HttpUtility.HtmlAttributeEncode(name) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(value ?? "") + "\"/>");
 		}
 
@@ -257,6 +307,8 @@ namespace GeneXus.Http
 		{
 			// The document starts: the grid lines loaded before it have all been sent.
 			context.httpAjaxContext.ajax_sending_grid_row(null);
+			GXHttpHandler.DocumentStart(context);
+			GXDataArea.DocumentStart(context);
 			set_html_headers(context, nocache, contentType, charset);
 			context.WriteHtmlTextNl("<!DOCTYPE html>");
 			context.WriteHtmlTextNl("<html><head><meta charset=\"utf-8\"/>");
