@@ -74,6 +74,8 @@ namespace GeneXus.Application
 		string GetBuildNumber(int buildNumber);
 		string BuildHTMLColor(int color);
 		string convertURL(string url);
+		void DoAjaxRefresh();
+		void DoAjaxSetFocus(string controlName);
 	}
 
 	/// <summary>The answer to an Ajax request: the values the server assigned, as JSON.</summary>
@@ -385,6 +387,14 @@ namespace GeneXus.Application
 
 		/// <summary>A link of the site as the page gives it: relative to the page's folder.</summary>
 		public string convertURL(string url) { return url ?? ""; }
+
+		/// <summary>A plain form is drawn anew after each post, so there is no part of the page
+		/// to refresh apart from it.</summary>
+		public void DoAjaxRefresh() { }
+
+		/// <summary>The focus of a plain form is the control the page names in GX_FocusControl,
+		/// which it sends itself.</summary>
+		public void DoAjaxSetFocus(string controlName) { }
 	}
 
 	/// <summary>The runtime's message texts, in the program's language (Spanish). %1, %2 ... stand

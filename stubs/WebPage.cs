@@ -310,6 +310,8 @@ namespace GeneXus.Http
 		/// writes the rest of the head and closes it.</summary>
 		public static void gx_html_headers(IGxContext context, int nocache, string contentType, string charset, GXMeta meta, GXMeta metaequiv, bool isSpa)
 		{
+			// The document starts: the grid lines loaded before it have all been sent.
+			context.httpAjaxContext.ajax_sending_grid_row(null);
 			GXHttpHandler.DocumentStart(context);
 			GXDataArea.DocumentStart(context);
 			set_html_headers(context, nocache, contentType, charset);
@@ -379,7 +381,7 @@ namespace GeneXus.WebControls
 	}
 
 	/// <summary>A list control: values with their descriptions, and the value chosen.</summary>
-	public class GXWebListControl
+	public class GXWebListControl : GXWebControl
 	{
 		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 
