@@ -6,6 +6,7 @@ using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System;
 using System.Runtime.CompilerServices;
 using System.Web;
