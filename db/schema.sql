@@ -184,6 +184,10 @@ CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NUL
 -- part 030
 CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, PRIMARY KEY ([CexIdeCex]));
 
+-- Part 033 (through 302)
+-- tnotdeb2 (debit notes screen) reads and writes DcoCru (parts 004, 015: every column it uses is
+-- there) and checks the note's person in Person (part 012); it adds no table or column.
+
 -- part 024
 -- zenlalio (loads the 78 starting catalogues) and the putp procedures that insert their rows.
 CREATE TABLE [TipPer] ([TipPerCod] INT NOT NULL, [TipPerDes] CHAR(30) NULL, [TipPerDia] SMALLINT NULL, PRIMARY KEY ([TipPerCod]));
@@ -268,6 +272,15 @@ CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypR
 -- send mode, row 'FacEle'), FacEle, FacRem, TFacGen, SerEco, Alumno, Person, DocIdentidad,
 -- Departamento, Ciudades, TCobros, Pagos, DcoCru and TipoDescuento, with the columns these read
 -- added in place.
+-- Part 048
+-- tsalcon (consumption issues screen): a stock movement in Movimi (key MovConMov) of a warehouse
+-- (Almace) and an item (IteMae), with the warehouse's stock of the item in IteAlm, the persons who
+-- withdraw it and to whom it is assigned in Person (code PerCodPer and name PerNomCom) and the
+-- cost centre it leaves from in CenCos (part 024).
+CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, PRIMARY KEY ([MovConMov]));
+CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [AlmNomAlm] CHAR(40) NULL, PRIMARY KEY ([AlmConAlm]));
+CREATE TABLE [IteMae] ([AimConAim] INT NOT NULL, [AimCodAim] CHAR(15) NULL, [AimDesAim] VARCHAR(100) NULL, [AimUniMed] CHAR(10) NULL, PRIMARY KEY ([AimConAim]));
+CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
 
 -- part 043
 CREATE TABLE [DiaFes] ([AnoCodAno] SMALLINT NOT NULL, [AnoDiaAno] DATETIME NOT NULL, PRIMARY KEY ([AnoCodAno], [AnoDiaAno]));
