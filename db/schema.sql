@@ -330,3 +330,7 @@ CREATE TABLE [NovEmp] ([NoEConNoE] INT NOT NULL, [PerConPer] INT NULL, [EmpConEm
 CREATE TABLE [IncApc] ([IncConInc] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, PRIMARY KEY ([IncConInc]));
 CREATE TABLE [ProRog] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [PrgNumPrg] SMALLINT NOT NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [PrgNumPrg]));
 CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, [DocEstDoc] CHAR(1) NULL, [DocEstFch] DATETIME NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [DocConDoc]));
+-- part 045
+-- tchepos2 (post-dated cheques screen): the cheque ChePost with its person CheAluCon in Person
+-- (PerNumDoc and PerNomCom shown as its document and name).
+CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [ChePosFCo] DATETIME NULL, [ChePosFTc] DATETIME NULL, [CheNomGir] CHAR(40) NULL, [CheNroChe] CHAR(15) NULL, [CheNomBan] CHAR(30) NULL, [CheTelGir] CHAR(15) NULL, [CheDocGir] CHAR(15) NULL, [CheValChe] DECIMAL(12,2) NULL, [CheObsEnt] VARCHAR(MAX) NULL, [CheObsSal] VARCHAR(MAX) NULL, [CheEstChe] CHAR(1) NULL, [CheConCon] SMALLINT NULL, [CheAluCon] INT NULL, PRIMARY KEY ([ChePosNro]));
