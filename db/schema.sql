@@ -19,7 +19,7 @@ CREATE TABLE [Deposito] ([DepCodDep] CHAR(20) NOT NULL, [DepModDep] CHAR(20) NOT
 CREATE TABLE [RepSubMe] ([RepCodMod] CHAR(10) NOT NULL, [RepCodSub] SMALLINT NOT NULL, [RepNomSub] CHAR(50) NULL, PRIMARY KEY ([RepCodSub]));
 CREATE TABLE [RepSubM1] ([RepCodSub] SMALLINT NOT NULL, [RepCodRep] CHAR(10) NOT NULL, [RepNomRec] CHAR(50) NULL, PRIMARY KEY ([RepCodSub], [RepCodRep]));
 CREATE TABLE [EstCar] ([EstCarCod] SMALLINT NOT NULL, [EstCarDes] CHAR(50) NULL, PRIMARY KEY ([EstCarCod]));
-CREATE TABLE [FacEle] ([FacEleCod] INT NOT NULL, [FacEleDep] CHAR(2) NULL, [FacEleCiu] CHAR(3) NULL, PRIMARY KEY ([FacEleCod]));
+CREATE TABLE [FacEle] ([FacEleCod] INT NOT NULL, [FacElePre] CHAR(10) NULL, [FacEleSuf] BIGINT NULL, [FacEleNit] BIGINT NULL, [FacEleDve] SMALLINT NULL, [FacElePai] INT NULL, [FacEleDep] CHAR(2) NULL, [FacEleCiu] CHAR(3) NULL, [FacEleNco] CHAR(100) NULL, [FacEleDir] CHAR(100) NULL, [FacEleEma] CHAR(100) NULL, [FacEleToj] SMALLINT NULL, [FacEleCit] CHAR(10) NULL, [FacEleRfi] CHAR(20) NULL, [FacEleRef] CHAR(20) NULL, [FacEleCop] CHAR(10) NULL, [FacEleEmp] CHAR(40) NULL, [FacEleCta] CHAR(40) NULL, [FacEleUsu] CHAR(40) NULL, [FacEleIp] CHAR(100) NULL, [FacElePue] INT NULL, [FacEleEp1] CHAR(200) NULL, [FacEleEp2] CHAR(200) NULL, [FacVerFac] SMALLINT NULL, [FacPruPro] SMALLINT NULL, [FacForPag] CHAR(10) NULL, [FacEleRaz] CHAR(100) NULL, [FacTelCon] BIGINT NULL, [FacEleNcc] CHAR(10) NULL, [FacEleNdd] CHAR(10) NULL, [FacEleHtp] SMALLINT NULL, [FacResEle] CHAR(20) NULL, [FacTexUno] VARCHAR(500) NULL, [FacResNcc] CHAR(20) NULL, [FacTexDos] VARCHAR(500) NULL, [FacResNdd] CHAR(20) NULL, [FacRegFi2] CHAR(40) NULL, PRIMARY KEY ([FacEleCod]));
 CREATE TABLE [IdeTri] ([IdeTriCod] CHAR(10) NOT NULL, [IdeTriNom] CHAR(50) NULL, [IdeTriDes] CHAR(100) NULL, PRIMARY KEY ([IdeTriCod]));
 CREATE TABLE [ResFis] ([ResFisCod] CHAR(7) NOT NULL, [ResFisNom] CHAR(50) NULL, PRIMARY KEY ([ResFisCod]));
 
@@ -45,11 +45,11 @@ CREATE TABLE [Periodo] ([PeaCodPea] INT NOT NULL, [PeAFcInPe] DATETIME NULL, [Pe
 CREATE TABLE [ProPro] ([PrPCodPrP] INT NOT NULL, [PrpCodPro] CHAR(12) NULL, [PrpNomPrp] CHAR(60) NULL, [PrpTipPro] SMALLINT NULL, [PacCodPac] CHAR(8) NULL, [MogCodMog] CHAR(12) NULL, [PrpTipEdu] SMALLINT NULL, [ProConPro] INT NULL, [PrpSerPrp] INT NULL, [PrpCupTot] SMALLINT NULL, [PrpCupDis] SMALLINT NULL, [PeaCodPea] INT NULL, [PrpMatPer] SMALLINT NULL, [PrpCupTot1] SMALLINT NULL, [PrpTotGru1] INT NULL, PRIMARY KEY ([PrPCodPrP]));
 CREATE TABLE [EstGru] ([EsGCodGru] CHAR(10) NOT NULL, [EsGCodMod] CHAR(12) NOT NULL, [EsGConPro] INT NOT NULL, [EsGPerAca] INT NOT NULL, [EsGNroAlu] INT NULL, [EsGPerCon] INT NULL, [EsGChkObs] CHAR(10) NULL, [EsgRegCon] INT NULL, PRIMARY KEY ([EsGCodGru], [EsGCodMod], [EsGConPro], [EsGPerAca]));
 CREATE TABLE [Alumno] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NULL, [AluSedAlu] INT NULL, [AluConRes] INT NULL, [AluTipAlu] SMALLINT NULL, [AluEstIni] SMALLINT NULL, [AluFecIng] DATETIME NULL, [AluNroMat] CHAR(10) NULL, PRIMARY KEY ([AluCodAlu]));
-CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [PerPagWeb] CHAR(50) NULL, [PerNumDoc] CHAR(15) NULL, [PerDirecc] CHAR(50) NULL, [PerTelefo] DECIMAL(12,0) NULL, [PerTelCel] CHAR(15) NULL, [PerJefInm] CHAR(30) NULL, [PerTipDoc] INT NULL, [PerPriApe] CHAR(15) NULL, [PerSegApe] CHAR(15) NULL, [PerNombre] CHAR(30) NULL, [PerSegNom] CHAR(15) NULL, [PerCodPer] CHAR(20) NULL, [PerFchNac] DATETIME NULL, [PerTipSex] SMALLINT NULL, [PerTipAlu] SMALLINT NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(2) NULL, [PerMunNac] CHAR(3) NULL, [PerCodPos] VARCHAR(20) NULL, [PerDigVer] SMALLINT NULL, PRIMARY KEY ([PerConPer]));
+CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [PerPagWeb] CHAR(50) NULL, [PerNumDoc] CHAR(15) NULL, [PerDirecc] CHAR(50) NULL, [PerTelefo] DECIMAL(12,0) NULL, [PerTelCel] CHAR(15) NULL, [PerJefInm] CHAR(30) NULL, [PerTipDoc] INT NULL, [PerPriApe] CHAR(15) NULL, [PerSegApe] CHAR(15) NULL, [PerNombre] CHAR(30) NULL, [PerSegNom] CHAR(15) NULL, [PerCodPer] CHAR(20) NULL, [PerFchNac] DATETIME NULL, [PerTipSex] SMALLINT NULL, [PerTipAlu] SMALLINT NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(2) NULL, [PerMunNac] CHAR(3) NULL, [PerCodPos] VARCHAR(20) NULL, [PerDigVer] SMALLINT NULL, [PerTipEmp] SMALLINT NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [AluPro] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPeriod] INT NOT NULL, [PerNomCom] CHAR(40) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod]));
 CREATE TABLE [AlVaNu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPerEva] SMALLINT NOT NULL, [EdAPerAca] INT NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]));
 CREATE TABLE [TMPPOBLA] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpNumDoc] CHAR(20) NOT NULL, [TmpNomCom] CHAR(60) NULL, [TmpEstEmp] CHAR(20) NULL, [TmpNomEmp] CHAR(60) NULL, [TmpUbiEmp] CHAR(50) NULL, [TmpFchRet] DATETIME NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpNumDoc]));
-CREATE TABLE [PerAPr] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAprUlF] DATETIME NULL, [PerAprCod] CHAR(20) NULL, [PerAdmCon] INT NULL, [PerAprFac] DECIMAL(10,0) NULL, [PerAprAdm] INT NULL, [PerAprFli] DATETIME NULL, [PerAprCuo] SMALLINT NULL, [PerAprDef] DECIMAL(15,2) NULL, [PerAprSed] INT NULL, [PerAprFec] DATETIME NULL, [PerAprHra] SMALLINT NULL, [PerAprTot] DECIMAL(12,2) NULL, PRIMARY KEY ([PerAprCon], [PerAprAca]));
+CREATE TABLE [PerAPr] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAprUlF] DATETIME NULL, [PerAprCod] CHAR(20) NULL, [PerAdmCon] INT NULL, [PerAprFac] DECIMAL(10,0) NULL, [PerAprAdm] INT NULL, [PerAprFli] DATETIME NULL, [PerAprCuo] SMALLINT NULL, [PerAprDef] DECIMAL(15,2) NULL, [PerAprSed] INT NULL, [PerAprFec] DATETIME NULL, [PerAprHra] SMALLINT NULL, [PerAprTot] DECIMAL(15,2) NULL, PRIMARY KEY ([PerAprCon], [PerAprAca]));
 CREATE TABLE [SemFra] ([SemFchDia] DATETIME NOT NULL, [SemCodSed] INT NOT NULL, [SemCodDia] SMALLINT NOT NULL, [SemCodFra] SMALLINT NOT NULL, [SemCodDoc] INT NOT NULL, [SemCodEst] SMALLINT NULL, [SemCodIdi] SMALLINT NULL, [SemFraBonEst] CHAR(1) NULL, PRIMARY KEY ([SemFchDia], [SemCodSed], [SemCodDia], [SemCodFra], [SemCodDoc]));
 CREATE TABLE [Convenio] ([PerConPer] INT NOT NULL, [MadModAdm] VARCHAR(20) NOT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([PerConPer], [MadModAdm]));
 
@@ -72,7 +72,7 @@ CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT 
 -- part 011
 CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, [CiuNom] CHAR(40) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
 CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, [FacPerCon] INT NULL, [FacNroCuo] SMALLINT NULL, [FacMesCob] SMALLINT NULL, [FacAnoCob] SMALLINT NULL, [FacFecImp] DATETIME NULL, [FacEstFac] SMALLINT NULL, [FecCodAlu] CHAR(15) NULL, [FacValCo2] DECIMAL(11,2) NULL, [FacValFav] DECIMAL(11,2) NULL, [FacValDes] DECIMAL(11,2) NULL, [FacDesTip] INT NULL, [FacFecVen] DATETIME NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
-CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, [SerEcoCod] CHAR(20) NULL, [ConValSer] INT NULL, [ConExcEve] SMALLINT NULL, PRIMARY KEY ([SerEcoCon]));
+CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, [SerEcoCod] CHAR(20) NULL, [ConValSer] INT NULL, [ConExcEve] SMALLINT NULL, [SerrecPer] INT NULL, PRIMARY KEY ([SerEcoCon]));
 
 -- part 018
 CREATE TABLE [MPGENE] ([MPgCodMPg] CHAR(10) NOT NULL, [MPgConMPg] INT NOT NULL, [MPgDesMPg] CHAR(50) NULL, PRIMARY KEY ([MPgCodMPg], [MPgConMPg]));
@@ -91,7 +91,7 @@ CREATE TABLE [Sistema_Smart] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR
 CREATE TABLE [Admision] ([AdmConse] INT NOT NULL, [AdmConCot] INT NOT NULL, [AdmTipCon] SMALLINT NULL, [AdmFecCot] DATETIME NULL, [AdmVlrSem] INT NULL, [AdmValDes] INT NULL, [AdmProgra] CHAR(10) NULL, [AdmTipDes] INT NULL, [AdmEstCup] SMALLINT NULL, [AdmUsuari] VARCHAR(20) NULL, [AdmNroCuo] SMALLINT NULL, [AdmObs1] VARCHAR(MAX) NULL, [AdmVlrMat] INT NULL, [AdmConGra] INT NULL, [AdmHobAdm] VARCHAR(MAX) NULL, [AdmUsuCot] CHAR(20) NULL, [AdmCuo1] INT NULL, [AdmObs2] VARCHAR(MAX) NULL, [AdmObs3] VARCHAR(MAX) NULL, PRIMARY KEY ([AdmConse]));
 CREATE TABLE [Admisionesp] ([AdmConse] INT NOT NULL, [AdmTelAdm] BIGINT NULL, [AdmTelAd1] BIGINT NULL, [AdmPais] INT NULL, [AdmDepar] CHAR(2) NULL, [AdmCiuCod] CHAR(3) NULL, [AdmBarrio] CHAR(3) NULL, [AdmSede] INT NULL, [AdmSupNos] SMALLINT NULL, [AdmFecMat] DATETIME NULL, [AdmEmpAdm] INT NULL, [AdmNroDoc] CHAR(15) NULL, [AdmPriApe] VARCHAR(40) NULL, [AdmSegApe] VARCHAR(40) NULL, [AdmPriNom] VARCHAR(40) NULL, [AdmSegNom] VARCHAR(40) NULL, [AdmCorEle] VARCHAR(100) NULL, [AdmDirAdm] VARCHAR(100) NULL, [AdmResDoc] CHAR(15) NULL, [AdmResPAp] CHAR(20) NULL, [AdmResSAp] CHAR(20) NULL, [AdmResPNo] CHAR(20) NULL, [AdmResSNo] CHAR(20) NULL, [AdmResFNa] DATETIME NULL, [AdmResDir] VARCHAR(100) NULL, [AdmResCel] BIGINT NULL, [AdmResTel] BIGINT NULL, [AdmResCor] CHAR(15) NULL, PRIMARY KEY ([AdmConse]));
 CREATE TABLE [Programa] ([PacCodPac] CHAR(20) NOT NULL, [PacNomPac] VARCHAR(100) NOT NULL, [PacLanIdi] INT NULL, PRIMARY KEY ([PacCodPac]));
-CREATE TABLE [TipoDescuento] ([TipDecCon] INT NOT NULL, [TipDecDes] VARCHAR(100) NULL, [TipPorDes] DECIMAL(6,2) NULL, PRIMARY KEY ([TipDecCon]));
+CREATE TABLE [TipoDescuento] ([TipDecCon] INT NOT NULL, [TipDecDes] VARCHAR(100) NULL, [TipPorDes] DECIMAL(6,2) NULL, [TipDesCue] SMALLINT NULL, [TipValDes] INT NULL, PRIMARY KEY ([TipDecCon]));
 CREATE TABLE [PWUsuario] ([UsuCod] VARCHAR(20) NOT NULL, [UsuNombre] VARCHAR(100) NULL, PRIMARY KEY ([UsuCod]));
 CREATE TABLE [Paises] ([PaiConPai] INT NOT NULL, [PaiNomPai] VARCHAR(60) NULL, PRIMARY KEY ([PaiConPai]));
 CREATE TABLE [Departamento] ([DptoCod] CHAR(2) NOT NULL, [DptoNom] VARCHAR(60) NULL, PRIMARY KEY ([DptoCod]));
@@ -146,7 +146,7 @@ CREATE TABLE [WePaDe] ([WebNroCon] INT NOT NULL, [WebPerCon] INT NOT NULL, [WebN
 -- admper (corporate personalized contracts): the academic program Pac its contract AdmPer names in
 -- AdmPerPac, and the instalments AdmCuo that refer to a contract (AdmPer, with the columns admper
 -- reads and writes, is with parts 004 and 015; the person of AdmPerPer and AdmDocPer is in Person).
-CREATE TABLE [Pac] ([PacCodPac] CHAR(8) NOT NULL, [PacNomPac] CHAR(50) NULL, PRIMARY KEY ([PacCodPac]));
+CREATE TABLE [Pac] ([PacCodPac] CHAR(8) NOT NULL, [PacNomPac] CHAR(50) NULL, [PacSerDoc] INT NULL, [PacSerTra] INT NULL, [PacCobHor] SMALLINT NULL, PRIMARY KEY ([PacCodPac]));
 CREATE TABLE [AdmCuo] ([AdmPerCon] INT NOT NULL, [AdmPerPgrN] CHAR(20) NOT NULL, PRIMARY KEY ([AdmPerCon], [AdmPerPgrN]));
 
 -- part 016
@@ -159,6 +159,15 @@ CREATE TABLE [AdmCuo] ([AdmPerCon] INT NOT NULL, [AdmPerPgrN] CHAR(20) NOT NULL,
 -- tables it reads are above (CONSIS, PerAPr, RegInst, Person, Alumno, TCobros, Usuari, ProAca,
 -- Admision, Admisionesp).
 CREATE TABLE [DocIdentidad] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL, [DocCodDia] CHAR(2) NULL, PRIMARY KEY ([DocCodDoc]));
+-- Part 032
+-- wv0267 (payments of financial services: the user's charges to pay, paying and cancelling them)
+-- lists TmpPagos, the user's working list of charges, loaded from TCobros by pro219e and emptied
+-- by pro218; pro231b sums the payments per contract and service in TTmpPagC; the programs of a
+-- contract come from TTmpVent. It also reads PerAPr (PerAprTot added there), Alumno, Person,
+-- Admision, Regional and SerEco, and logs in LogTrn through pcarlog.
+CREATE TABLE [TmpPagos] ([TpaUsuCod] CHAR(20) NOT NULL, [TpaPerCon] INT NOT NULL, [TpaAnoCob] SMALLINT NOT NULL, [TpaMesCob] SMALLINT NOT NULL, [TpaNroCuo] INT NOT NULL, [TpaSerEco] INT NOT NULL, [TpaSerCon] INT NOT NULL, [TpaNomSer] CHAR(100) NULL, [TpaValCob] DECIMAL(11,2) NULL, [TpaValAbo] DECIMAL(11,2) NULL, [TpaNroDia] INT NULL, [TpaValInt] DECIMAL(11,2) NULL, [TpaFecGen] DATETIME NULL, [TpaFecUpa] DATETIME NULL, [TpaNombre] CHAR(50) NULL, [TpaSerCod] CHAR(12) NULL, [TpaFchVen] DATETIME NULL, [TpaAbono] DECIMAL(11,2) NULL, [TpaConTra] CHAR(20) NULL, [TpaFacNro] DECIMAL(10,0) NULL, PRIMARY KEY ([TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco], [TpaSerCon]));
+CREATE TABLE [TTmpPagC] ([TmpPcoUsu] CHAR(20) NOT NULL, [TmpPcoNpc] CHAR(10) NOT NULL, [TmpPcoCon] INT NOT NULL, [TmpPcoCos] INT NOT NULL, [TmpPcoPer] INT NULL, [TmpPcoVde] DECIMAL(15,2) NULL, [TmpPcoAbo] DECIMAL(15,2) NULL, PRIMARY KEY ([TmpPcoUsu], [TmpPcoNpc], [TmpPcoCon], [TmpPcoCos]));
+CREATE TABLE [TTmpVent] ([TmpUsuVta] CHAR(20) NOT NULL, [TmpPcVta] CHAR(10) NOT NULL, [TmpCodArt] CHAR(15) NOT NULL, [TmpConCor] INT NOT NULL, [TmpDesArt] VARCHAR(80) NULL, PRIMARY KEY ([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor]));
 
 -- part 027
 -- enrollperson (REST service rest/enrollperson): enrols a person, checking the document type,
@@ -183,6 +192,10 @@ CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NUL
 
 -- part 030
 CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, PRIMARY KEY ([CexIdeCex]));
+
+-- Part 033 (through 302)
+-- tnotdeb2 (debit notes screen) reads and writes DcoCru (parts 004, 015: every column it uses is
+-- there) and checks the note's person in Person (part 012); it adds no table or column.
 
 -- part 024
 -- zenlalio (loads the 78 starting catalogues) and the putp procedures that insert their rows.
@@ -278,6 +291,11 @@ CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [Alm
 CREATE TABLE [IteMae] ([AimConAim] INT NOT NULL, [AimCodAim] CHAR(15) NULL, [AimDesAim] VARCHAR(100) NULL, [AimUniMed] CHAR(10) NULL, PRIMARY KEY ([AimConAim]));
 CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
 
+-- part 039
+-- facele (electronic invoicing settings screen): one FacEle row a branch (part 022's table, with the
+-- columns facele reads and writes added in place); its country, department and city lists read
+-- Pais, Dptos (parts 024, 027) and Ciudad (part 011).
+
 -- part 043
 CREATE TABLE [DiaFes] ([AnoCodAno] SMALLINT NOT NULL, [AnoDiaAno] DATETIME NOT NULL, PRIMARY KEY ([AnoCodAno], [AnoDiaAno]));
 
@@ -295,3 +313,36 @@ CREATE TABLE [TramNiv] ([TraConTra] INT NOT NULL, [TraCodNiv] CHAR(20) NOT NULL,
 CREATE TABLE [ModGra] ([MogCodMog] CHAR(12) NOT NULL, [MogNomMog] CHAR(50) NULL, [MogOrdGra] INT NULL, [MogCoMaPo] SMALLINT NULL, [MogPerMod] SMALLINT NULL, PRIMARY KEY ([MogCodMog]));
 CREATE TABLE [ProAca1] ([PacCodPac] CHAR(8) NOT NULL, [PacCodMog] CHAR(12) NOT NULL, PRIMARY KEY ([PacCodPac], [PacCodMog]));
 CREATE TABLE [ProMod] ([MogCodMog] CHAR(12) NOT NULL, [MogConPro] INT NOT NULL, PRIMARY KEY ([MogCodMog], [MogConPro]));
+
+-- part 051
+-- pro805 (057's PeriodBillingProcedure) prices a period of AdmPer (part 006) from its package in
+-- Pac, its services' values in SerEco, its admissions in AdmPerCon and its discount in
+-- TipoDescuento, with the columns these read added in place; pro805b sums the admissions'
+-- instalments from their history in AdmHis.
+CREATE TABLE [AdmHis] ([AdmConse] INT NOT NULL, [AdmConCot] INT NOT NULL, [AdmCuo1] INT NULL, [AdmCuo2] INT NULL, [AdmCuo3] INT NULL, [AdmCuo4] INT NULL, [AdmCuo5] INT NULL, [AdmCuo6] INT NULL, [AdmCuo7] INT NULL, [AdmCuo8] INT NULL, [AdmCuo9] INT NULL, [AdmCuo10] INT NULL, [AdmCuo11] INT NULL, [AdmCuo12] INT NULL, [AdmCuo13] INT NULL, [AdmCuo14] INT NULL, [AdmCuo15] INT NULL, [AdmCuo16] INT NULL, [AdmCuo17] INT NULL, [AdmCuo18] INT NULL, [AdmVlrSem] INT NULL, [AdmValDes] INT NULL, PRIMARY KEY ([AdmConse], [AdmConCot]));
+-- pro805 (057's copy, built for 051): the services' agreed values, a period's admissions, the discount types
+CREATE TABLE [Ser] ([SerEcoCon] INT NOT NULL, PRIMARY KEY ([SerEcoCon]));
+CREATE TABLE [Conve] ([ConveCli] INT NOT NULL, [ConValSer] INT NULL, [SerrecPer] INT NULL, PRIMARY KEY ([ConveCli]));
+CREATE TABLE [AdmPerNro] ([AdmPerCon] INT NOT NULL, [AdmNroCo] INT NOT NULL, [AdmConse] INT NULL, PRIMARY KEY ([AdmPerCon], [AdmNroCo]));
+CREATE TABLE [TipDec] ([TipDecCon] INT NOT NULL, [TipDesCue] SMALLINT NULL, [TipValDes] INT NULL, [TipPorDes] INT NULL, PRIMARY KEY ([TipDecCon]));
+-- Part 052
+-- templea (employees screen): Emplea, one row an employee of a person (EmpConEmp, numbered by
+-- pobtser, and PerConPer); the person's PerTipEmp added in place to Person (PerTipSex is there);
+-- the banks EmpBan and schedule types TipoHor (the screen opens ttipohor for a missing one),
+-- with part 024's cost centres CenCos, contract types Contra, severance funds FonCes, health
+-- insurers Eps (EpsCodEps, EpsNomEps), pension funds FonPen and statuses EstDoc (EsdCodEsd,
+-- EsdDesEsd), the offices of SMOficios (part 003) and the branches of Regional; the rows that
+-- keep an employee from being deleted: NovEmp, IncApc, ProRog and Docente (Docente's status,
+-- with its date, is the one pthp007 sets). pro008 reads the user's group in Usuari; pro262
+-- reads Emplea.
+CREATE TABLE [Emplea] ([EmpConEmp] CHAR(20) NOT NULL, [EmpEstFch] DATETIME NULL, [EmpEstEmp] CHAR(1) NULL, [EmpEstMot] VARCHAR(200) NULL, [EmpCodCom] CHAR(10) NULL, [EmpNumIss] BIGINT NULL, [EmpFchIng] DATETIME NULL, [EmpFchRet] DATETIME NULL, [EmpSalMen] DECIMAL(12,2) NULL, [EmpBasHor] DECIMAL(9,2) NULL, [EmpCtaCte] BIGINT NULL, [EmpDedViv] INT NULL, [EmpIddEis] SMALLINT NULL, [EmpIdrEce] SMALLINT NULL, [EmpOfiCta] INT NULL, [EmpPagEmp] INT NULL, [EmpPorEfu] DECIMAL(5,2) NULL, [EmpSubTra] INT NULL, [EmpTipCon] SMALLINT NULL, [EmpTipCta] SMALLINT NULL, [EmpVidOde] CHAR(1) NULL, [EmpGruSan] CHAR(2) NULL, [EmpRHSEmp] CHAR(1) NULL, [EmpTipEmp] SMALLINT NULL, [EmpNroHij] SMALLINT NULL, [EmpLibMil] CHAR(15) NULL, [EmpClLiMi] SMALLINT NULL, [EmpFchPbr] DATETIME NULL, [EmpCodCmp] CHAR(10) NULL, [EmpCodSub] CHAR(10) NULL, [EmpCodDiv] CHAR(10) NULL, [EmpCodAre] CHAR(10) NULL, [EmpCodNiv] CHAR(10) NULL, [EmpSedEmp] INT NULL, [EmpNivIng] CHAR(2) NULL, [EmpExaIng] CHAR(20) NULL, [EmpExaPun] DECIMAL(6,2) NULL, [EmpInsEdu] DATETIME NULL, [EmpBonEmp] DECIMAL(15,2) NULL, [EmpEscInt] CHAR(40) NULL, [EmpComCar] SMALLINT NULL, [EmpSedAl1] SMALLINT NULL, [EmpSedAl2] SMALLINT NULL, [EmpSedAl3] SMALLINT NULL, [EmpSedAl4] SMALLINT NULL, [PerConPer] INT NOT NULL, [ConCodCon] CHAR(2) NULL, [CesCodCes] SMALLINT NULL, [OfiCodCom] CHAR(4) NULL, [EmpCenFro] BIGINT NULL, [EmpCeCoPa] BIGINT NULL, [EmpBanEmp] SMALLINT NULL, [EmpCodEps] SMALLINT NULL, [EmpCodFon] SMALLINT NULL, [EmpCodFov] SMALLINT NULL, [EmpTipHor] SMALLINT NULL, PRIMARY KEY ([EmpConEmp], [PerConPer]));
+CREATE TABLE [EmpBan] ([EmpBanEmp] SMALLINT NOT NULL, [EmpBanDes] VARCHAR(40) NULL, PRIMARY KEY ([EmpBanEmp]));
+CREATE TABLE [TipoHor] ([EmpTipHor] SMALLINT NOT NULL, [EmpTiHoDe] VARCHAR(40) NULL, PRIMARY KEY ([EmpTipHor]));
+CREATE TABLE [NovEmp] ([NoEConNoE] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, PRIMARY KEY ([NoEConNoE]));
+CREATE TABLE [IncApc] ([IncConInc] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, PRIMARY KEY ([IncConInc]));
+CREATE TABLE [ProRog] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [PrgNumPrg] SMALLINT NOT NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [PrgNumPrg]));
+CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, [DocEstDoc] CHAR(1) NULL, [DocEstFch] DATETIME NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [DocConDoc]));
+-- part 045
+-- tchepos2 (post-dated cheques screen): the cheque ChePost with its person CheAluCon in Person
+-- (PerNumDoc and PerNomCom shown as its document and name).
+CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [ChePosFCo] DATETIME NULL, [ChePosFTc] DATETIME NULL, [CheNomGir] CHAR(40) NULL, [CheNroChe] CHAR(15) NULL, [CheNomBan] CHAR(30) NULL, [CheTelGir] CHAR(15) NULL, [CheDocGir] CHAR(15) NULL, [CheValChe] DECIMAL(12,2) NULL, [CheObsEnt] VARCHAR(MAX) NULL, [CheObsSal] VARCHAR(MAX) NULL, [CheEstChe] CHAR(1) NULL, [CheConCon] SMALLINT NULL, [CheAluCon] INT NULL, PRIMARY KEY ([ChePosNro]));

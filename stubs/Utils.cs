@@ -180,8 +180,6 @@ namespace GeneXus.Utils
 		public static DateTime ServerDate(IGxContext context, IDataStoreProvider dataStore) { return Now().Date; }
 		public static string ServerTime(IGxContext context, IDataStoreProvider dataStore) { return Now().ToString("HH:mm:ss", CultureInfo.InvariantCulture); }
 		public static DateTime Today(IGxContext context) { return Now().Date; }
-		/// <summary>Days from the second date to the first (negative when the first is earlier).</summary>
-		public static int DDiff(DateTime a, DateTime b) { return (int)(a.Date - b.Date).TotalDays; }
 
 		/// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
 		public static short Dow(DateTime d) { return (short)(d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1); }
@@ -203,6 +201,15 @@ namespace GeneXus.Utils
 
 		/// <summary>Only the date, at midnight.</summary>
 		public static DateTime ResetTime(DateTime d) { return d.Date; }
+
+		/// <summary>The days from the second date to the first.</summary>
+		public static int DDiff(DateTime a, DateTime b) { return (a.Date - b.Date).Days; }
+
+		/// <summary>A date and time as a URL parameter: yyyy/MM/dd HH:mm:ss; "" for the empty date.</summary>
+		public static string FormatDateTimeParm(DateTime d)
+		{
+			return d == DateTime.MinValue ? "" : d.ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
+		}
 
 		public static DateTime Now(IGxContext context) { return Now(); }
 
@@ -323,8 +330,7 @@ namespace GeneXus.Utils
 			return YMDHMSToT(n[0], n[1], n[2], n[3], n[4], n[5]);
 		}
 
-		/// <summary>A date as a URL parameter carries it: year, month, day ("2024-05-31",
-		/// "2024/05/31"); the empty date when it is blank or no date.</summary>
+		/// <summary>A date URL parameter: the date of ParseDTimeParm.</summary>
 		public DateTime ParseDateParm(string s) { return ParseDTimeParm(s).Date; }
 
 		/// <summary>1 when the text is a date and time (or blank), 0 when it is not.</summary>

@@ -22,6 +22,11 @@ namespace GeneXus.Http
 		protected GXMasterPage MasterPageObj;
 
 		internal IGxContext PageContext { get { return context; } }
+
+		protected GXDataArea() { }
+
+		/// <summary>A screen called from another program, in that program's context.</summary>
+		protected GXDataArea(IGxContext context) { this.context = context; }
 	}
 
 	/// <summary>What the web programs share, screens and web panels alike: the post, the values
@@ -309,6 +314,8 @@ namespace GeneXus.Http
 		/// writes the rest of the head and closes it.</summary>
 		public static void gx_html_headers(IGxContext context, int nocache, string contentType, string charset, GXMeta meta, GXMeta metaequiv, bool isSpa)
 		{
+			// The document starts: the grid lines loaded before it have all been sent.
+			context.httpAjaxContext.ajax_sending_grid_row(null);
 			GXHttpHandler.DocumentStart(context);
 			GXDataArea.DocumentStart(context);
 			set_html_headers(context, nocache, contentType, charset);
@@ -326,8 +333,14 @@ namespace GeneXus.Http
 				context.WriteHtmlText(" class=\"" + HttpUtility.HtmlAttributeEncode(cssClass) + "\"");
 		}
 
-		/// <summary>True when a redirect is pending, which ends the drawing of the page.</summary>
-		public static bool gx_redirect(IGxContext context) { return context.WillRedirect(); }
+		/// <summary>True when a redirect is pending, which ends the drawing of the page; a page
+		/// request (not an Ajax one) is sent on to it here.</summary>
+		public static bool gx_redirect(IGxContext context)
+		{
+			if (context.WillRedirect() && !context.isAjaxRequest())
+				context.Redirect(context.wjLoc);
+			return context.WillRedirect();
+		}
 
 		/// <summary>Response headers of a page: no caching.</summary>
 		public static void set_html_headers(IGxContext context, int nocache, string contentType, string charset)
@@ -372,7 +385,7 @@ namespace GeneXus.WebControls
 	}
 
 	/// <summary>A list control: values with their descriptions, and the value chosen.</summary>
-	public class GXWebListControl
+	public class GXWebListControl : GXWebControl
 	{
 		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 
