@@ -58,11 +58,9 @@ namespace GeneXus.Programs {
             } ;
             Object[] prmH01283 ;
             prmH01283 = new Object[] {
-
             } ;
             Object[] prmH01284 ;
             prmH01284 = new Object[] {
-
             } ;
             Object[] prmH01285 ;
             prmH01285 = new Object[] {
@@ -70,11 +68,9 @@ namespace GeneXus.Programs {
             } ;
             Object[] prmH01286 ;
             prmH01286 = new Object[] {
-
             } ;
             Object[] prmH01287 ;
             prmH01287 = new Object[] {
-
             } ;
             Object[] prmH01288 ;
             prmH01288 = new Object[] {
@@ -94,11 +90,9 @@ namespace GeneXus.Programs {
             } ;
             Object[] prmH012812 ;
             prmH012812 = new Object[] {
-
             } ;
             Object[] prmH012813 ;
             prmH012813 = new Object[] {
-
             } ;
             Object[] prmH012814 ;
             prmH012814 = new Object[] {
@@ -110,7 +104,6 @@ namespace GeneXus.Programs {
             } ;
             Object[] prmH012816 ;
             prmH012816 = new Object[] {
-
             } ;
             Object[] prmH012817 ;
             prmH012817 = new Object[] {
