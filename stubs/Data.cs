@@ -322,18 +322,11 @@ namespace GeneXus.Data.NTier
 				return "@p" + id;
 			if (defs == null || id < 1 || id > defs.Length)
 				throw new ArgumentOutOfRangeException("id", Name + ": no parameter " + id);
-<<<<<<< HEAD
-			ParDef p = ParmDefs[id - 1] as ParDef;
+			ParDef p = defs[id - 1] as ParDef;
 			// A name without its prefix takes the one its statement uses (@name or :name).
 			if (p != null)
 				return p.Name.StartsWith("@") || p.Name.StartsWith(":") ? p.Name : (Statement.Contains("@" + p.Name) ? "@" : ":") + p.Name;
-			return (string)((Object[])ParmDefs[id - 1])[0];
-=======
-			ParDef p = defs[id - 1] as ParDef;
-			if (p != null)
-				return p.Name.StartsWith("@") || p.Name.StartsWith(":") ? p.Name : ":" + p.Name;
 			return (string)((Object[])defs[id - 1])[0];
->>>>>>> part-032
 		}
 
 		internal SqlDbType ParmType(int id, Object[] defs)

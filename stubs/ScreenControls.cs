@@ -110,21 +110,6 @@ namespace GeneXus.Http
 				context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + img + "</span>");
 		}
 
-<<<<<<< HEAD
-		/// <summary>The messages of the request (errors and notices), in the page.</summary>
-		public static void gx_msg_list(IGxContext context, string ctrlName, int displayMode, string style, string cssClass, string prefix, string something)
-		{
-			if (context.GX_msglist.ItemCount == 0)
-				return;
-			var b = new StringBuilder("<div class=\"ErrorViewer\">");
-			foreach (string m in context.GX_msglist.Items)
-				b.Append("<div class=\"gx-message\">" + HttpUtility.HtmlEncode(m) + "</div>");
-			context.WriteHtmlText(b.Append("</div>").ToString());
-		}
-
-		/// <summary>A button that posts the form with "_EventName" set to its event; one with no
-		/// event runs its onClick text in the browser.</summary>
-=======
 		/// <summary>The messages the program gave its user, in a list at the control's place,
 		/// followed by the programs its events opened for the user (as the master page shows them).</summary>
 		public static void gx_msg_list(IGxContext context, string ctrlName, int displayMode, string style, string cssClass, string prefix, string inMasterPage)
@@ -145,8 +130,8 @@ namespace GeneXus.Http
 			}
 		}
 
-		/// <summary>A button that posts the form with "_EventName" set to its event.</summary>
->>>>>>> part-032
+		/// <summary>A button that posts the form with "_EventName" set to its event; one with no
+		/// event runs its onClick text in the browser.</summary>
 		public static void gx_button_ctrl(IGxContext context, string ctrlName, string link, string caption, string jsonclick, int eventType, string tooltip, string imageUrl, string style, string cssClass, int visible, int enabled, string size, string evt, string tags, string onClick, int buttonType, string helpPage)
 		{
 			if (visible == 0)
