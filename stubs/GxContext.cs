@@ -68,6 +68,7 @@ namespace GeneXus.Application
 		bool ExposeMetadata();
 		int GetButtonType();
 		string GetImageSrcSet(string url);
+		string GetImagePath(string imageId, string imageName, string theme);
 		void SendWebValue(string value);
 		void skipLines(int lines);
 		void CloseHtmlHeader();
@@ -350,6 +351,10 @@ namespace GeneXus.Application
 
 		/// <summary>The images have one size only, so there is no set of alternatives.</summary>
 		public string GetImageSrcSet(string url) { return ""; }
+
+		/// <summary>The link of one of the generator's images, named by its id in a theme. The site
+		/// holds none of them, so there is no link: the control is drawn without its image.</summary>
+		public string GetImagePath(string imageId, string imageName, string theme) { return ""; }
 
 		/// <summary>A script of the site, when the web folder holds it.</summary>
 		public void AddJavascriptSource(string file, string query, bool userDefined, bool isInlined)

@@ -347,6 +347,17 @@ namespace GeneXus.WebControls
 
 		static string Attr(object s) { return HttpUtility.HtmlAttributeEncode(Convert.ToString(s, CultureInfo.InvariantCulture) ?? ""); }
 
+		static readonly System.Text.RegularExpressions.Regex changeMark = new System.Text.RegularExpressions.Regex("data-gxoch1=\"gx\\.fn\\.setControlValue\\('([^']+)',1\\);\"");
+
+		/// <summary>A cell whose tags ask the client to mark its line changed when it changes
+		/// (data-gxoch1 setting the line's flag to 1, as a transaction's lines do) sets that hidden
+		/// flag itself when the user changes it.</summary>
+		static string MarkChanged(object tags)
+		{
+			var m = changeMark.Match(Convert.ToString(tags, CultureInfo.InvariantCulture) ?? "");
+			return m.Success ? " onchange=\"var f=document.getElementById('" + Attr(m.Groups[1].Value) + "');if(f)f.value='1';\"" : "";
+		}
+
 		internal string Html() { return Html(null, 0, new bool[0]); }
 
 		/// <summary>The line as a table row: a selection button first when the grid allows
@@ -363,8 +374,14 @@ namespace GeneXus.WebControls
 				string td = i < hiddenColumns.Length && hiddenColumns[i] ? "<td style=\"display:none\">" : "<td>";
 				if (cell.Key == "edit")
 				{
-					bool visible = p.Length <= 17 || Convert.ToInt32(p[17], CultureInfo.InvariantCulture) != 0;
-					bool enabled = p.Length <= 18 || Convert.ToInt32(p[18], CultureInfo.InvariantCulture) != 0;
+					// The visible and enabled flags follow the format number (the first number
+					// after the event) by six and seven places: 17 and 18 in the lists that carry
+					// one more text before the click, 16 and 17 in those that do not.
+					int format = 5;
+					while (format < p.Length && !(p[format] is short || p[format] is int))
+						format++;
+					bool visible = p.Length <= format + 6 || Convert.ToInt32(p[format + 6], CultureInfo.InvariantCulture) != 0;
+					bool enabled = p.Length <= format + 7 || Convert.ToInt32(p[format + 7], CultureInfo.InvariantCulture) != 0;
 					b.Append(td);
 					string evt = p.Length > 4 ? GeneXus.Http.GxWebStd.EventOf(Convert.ToString(p[4], CultureInfo.InvariantCulture)) : "";
 					// An edit whose click raises the line's event is a button showing its value.
@@ -372,7 +389,7 @@ namespace GeneXus.WebControls
 						b.Append("<input type=\"hidden\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"/>"
 							+ "<button type=\"submit\" name=\"_EventName\" value=\"" + Attr(evt) + "\">" + HttpUtility.HtmlEncode(Convert.ToString(p[1], CultureInfo.InvariantCulture)) + "</button>");
 					else
-						b.Append("<input type=\"" + (visible ? "text" : "hidden") + "\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"" + (enabled ? "" : " readonly") + "/>");
+						b.Append("<input type=\"" + (visible ? "text" : "hidden") + "\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"" + (enabled ? "" : " readonly") + (visible && enabled ? MarkChanged(p.Length > 3 ? p[3] : null) : "") + "/>");
 				}
 				else if (cell.Key == "checkbox")
 				{
@@ -400,7 +417,7 @@ namespace GeneXus.WebControls
 						b.Append("<input type=\"hidden\" id=\"" + Attr(p[1]) + "\" name=\"" + Attr(p[1]) + "\" value=\"" + Attr(value) + "\"/>");
 					if (visible)
 					{
-						b.Append("<select id=\"" + Attr(p[1]) + (enabled ? "" : "_RO") + "\"" + (enabled ? " name=\"" + Attr(p[1]) + "\"" : " disabled") + ">");
+						b.Append("<select id=\"" + Attr(p[1]) + (enabled ? "" : "_RO") + "\"" + (enabled ? " name=\"" + Attr(p[1]) + "\"" + MarkChanged(p.Length > 21 ? p[21] : null) : " disabled") + ">");
 						foreach (var item in combo.Items)
 							b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
 						b.Append("</select>");

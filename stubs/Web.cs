@@ -66,6 +66,9 @@ namespace GeneXus.Http
 	{
 		protected IGxContext context;
 		protected bool IsMain;
+
+		/// <summary>The context the program runs in (the same as its context field).</summary>
+		public IGxContext Context { get { return context; } set { context = value; } }
 		string[] parms;
 		int nextPar;
 

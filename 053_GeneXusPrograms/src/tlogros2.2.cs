@@ -146,7 +146,7 @@ namespace GeneXus.Programs
 				n2926LogDesPor = (((Convert.ToDecimal(0)==A2926LogDesPor) ? true : false));
 				// A checked box posts "1" and anything else reads as 0, so the test against 0..9
 				// can never fail; the else branch always runs.
-				if ( ( ((int)(StringUtil.StrCmp(cgiGet( chkLogUtiSug_Internalname), "1")==0) ? 1 : 0) < 0 ) || ( ((int)(StringUtil.StrCmp(cgiGet( chkLogUtiSug_Internalname), "1")==0) ? 1 : 0) > 9 ) )
+				if ( ( ((StringUtil.StrCmp(cgiGet( chkLogUtiSug_Internalname), "1")==0) ? 1 : 0) < 0 ) || ( ((StringUtil.StrCmp(cgiGet( chkLogUtiSug_Internalname), "1")==0) ? 1 : 0) > 9 ) )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "LOGUTISUG");
 					AnyError = 1;

@@ -295,7 +295,7 @@ namespace GeneXus.Programs {
 				// comparing any values.
 				if ( (pr_default.getStatus(3) == 103) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_lock", "Logros"), "RecordIsLocked", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"Logros"}), "RecordIsLocked", 1, "");
 					AnyError = 1;
 				}
 				else
@@ -389,7 +389,7 @@ namespace GeneXus.Programs {
 							GXUtil.WriteLogRaw("Old: ",Z2908LogConPro);
 							GXUtil.WriteLogRaw("Current: ",T00915_A2908LogConPro[0]);
 						}
-						GX_msglist.addItem(context.GetMessage( "GXM_waschg", "Logros"), "RecordWasChanged", 1, "");
+						GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"Logros"}), "RecordWasChanged", 1, "");
 						AnyError = 1;
 						// Returning here leaves AnyError at 1, so every caller skips its write.
 						return  ;
@@ -502,7 +502,7 @@ namespace GeneXus.Programs {
 							// and ProcessLevel are then skipped.
 							if ( (pr_default.getStatus(16) == 103) )
 							{
-								GX_msglist.addItem(context.GetMessage( "GXM_lock", "Logros"), "RecordIsLocked", 1, "");
+								GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"Logros"}), "RecordIsLocked", 1, "");
 								AnyError = 1;
 							}
 							DeferredUpdate91316( ) ;

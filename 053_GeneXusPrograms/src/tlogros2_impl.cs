@@ -7,6 +7,7 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class tlogros2 : GXDataArea, IRequiresSessionState

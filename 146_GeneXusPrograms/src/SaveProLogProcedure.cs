@@ -4,7 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs {
-	public class SaveProLogProcedure : GeneXus.Procedure.GXProcedure {
+	public class pdsp014 : GeneXus.Procedure.GXProcedure {
 		private short AV10ProPerLog ;
 		private short A2896ProPerLog ;
 		private int AV8ProconPro ;
@@ -24,7 +24,7 @@ namespace GeneXus.Programs {
 		private decimal aP3_ProPorLog ;
 		private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
 
-		public SaveProLogProcedure( )
+		public pdsp014( )
 		{
 			context = new GeneXus.Application.GxContext( ) ;
 			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
@@ -33,7 +33,7 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public SaveProLogProcedure( GeneXus.Application.IGxContext context )
+		public pdsp014( GeneXus.Application.IGxContext context )
 		{
 			this.context = context;
 			IsMain = false ;
@@ -76,19 +76,19 @@ namespace GeneXus.Programs {
                                  ref short aP2_ProPerLog ,
                                  ref decimal aP3_ProPorLog )
 		{
-			SaveProLogProcedure objSaveProLogProcedure;
-			objSaveProLogProcedure = new SaveProLogProcedure();
-			objSaveProLogProcedure.AV8ProconPro = aP0_ProconPro;
-			objSaveProLogProcedure.AV9Procodlog = aP1_Procodlog;
-			objSaveProLogProcedure.AV10ProPerLog = aP2_ProPerLog;
-			objSaveProLogProcedure.AV11ProPorLog = aP3_ProPorLog;
+			pdsp014 objpdsp014;
+			objpdsp014 = new pdsp014();
+			objpdsp014.AV8ProconPro = aP0_ProconPro;
+			objpdsp014.AV9Procodlog = aP1_Procodlog;
+			objpdsp014.AV10ProPerLog = aP2_ProPerLog;
+			objpdsp014.AV11ProPorLog = aP3_ProPorLog;
 			// The new instance gets its own context, so it must take the submit settings from the
 			// caller's context before initialize builds its data store provider.
-			objSaveProLogProcedure.context.SetSubmitInitialConfig(context);
-			objSaveProLogProcedure.initialize();
+			objpdsp014.context.SetSubmitInitialConfig(context);
+			objpdsp014.initialize();
 			// The copy, not this instance, runs on the thread pool; the ref parameters are written
 			// back from this instance at once and never carry results of the background run.
-			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )),objSaveProLogProcedure);
+			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )),objpdsp014);
 			aP0_ProconPro=this.AV8ProconPro;
 			aP1_Procodlog=this.AV9Procodlog;
 			aP2_ProPerLog=this.AV10ProPerLog;
@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((SaveProLogProcedure)stateInfo).executePrivate();
+				((pdsp014)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
@@ -188,12 +188,12 @@ namespace GeneXus.Programs {
 		{
 			cursorDefinitions();
 			return new GeneXus.Data.NTier.ICursor[] {
-				new GeneXus.Data.NTier.ADO.UpdateCursor(def[0]) ,
-				new GeneXus.Data.NTier.ADO.UpdateCursor(def[1])
+				new GeneXus.Data.NTier.UpdateCursor(def[0]) ,
+				new GeneXus.Data.NTier.UpdateCursor(def[1])
 			};
 		}
 
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 
 		private void cursorDefinitions( )
 		{
@@ -215,9 +215,9 @@ namespace GeneXus.Programs {
 				 new Object[] {"@ProConPro",SqlDbType.Int,6,0} ,
 				 new Object[] {"@ProCodLog",SqlDbType.Char,15,0}
 				 } ;
-				 def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P001L2", "INSERT INTO [LogPro]([ProConPro], [ProCodLog], [ProPerLog], [ProPorLog]) VALUES(@ProConPro, @ProCodLog, @ProPerLog, @ProPorLog)", GxErrorMask.GX_NOMASK,prmP001L2)
-					,new GeneXus.Data.NTier.ADO.CursorDef("P001L3", "UPDATE [LogPro] SET [ProPorLog]=@ProPorLog, [ProPerLog]=@ProPerLog  WHERE [ProConPro] = @ProConPro and [ProCodLog] = @ProCodLog", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND,prmP001L3)
+				 def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("P001L2", "INSERT INTO [LogPro]([ProConPro], [ProCodLog], [ProPerLog], [ProPorLog]) VALUES(@ProConPro, @ProCodLog, @ProPerLog, @ProPorLog)", GxErrorMask.GX_NOMASK,prmP001L2)
+					,new GeneXus.Data.NTier.CursorDef("P001L3", "UPDATE [LogPro] SET [ProPorLog]=@ProPorLog, [ProPerLog]=@ProPerLog  WHERE [ProConPro] = @ProConPro and [ProCodLog] = @ProCodLog", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNOTFOUND,prmP001L3)
 				};
 			}
 		}
