@@ -346,3 +346,10 @@ CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL,
 -- tchepos2 (post-dated cheques screen): the cheque ChePost with its person CheAluCon in Person
 -- (PerNumDoc and PerNomCom shown as its document and name).
 CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [ChePosFCo] DATETIME NULL, [ChePosFTc] DATETIME NULL, [CheNomGir] CHAR(40) NULL, [CheNroChe] CHAR(15) NULL, [CheNomBan] CHAR(30) NULL, [CheTelGir] CHAR(15) NULL, [CheDocGir] CHAR(15) NULL, [CheValChe] DECIMAL(12,2) NULL, [CheObsEnt] VARCHAR(MAX) NULL, [CheObsSal] VARCHAR(MAX) NULL, [CheEstChe] CHAR(1) NULL, [CheConCon] SMALLINT NULL, [CheAluCon] INT NULL, PRIMARY KEY ([ChePosNro]));
+
+-- part 055
+-- tpolizas (vehicle policies): the policy Polizas with its coverage lines Polizas1, and the vehicle
+-- they insure. The policy types (TipPol), coverage types (TipCob) and coverages (CobPol) are 024's.
+CREATE TABLE [Polizas] ([PovConPol] INT NOT NULL, [PovNumPol] CHAR(20) NULL, [PovComPol] CHAR(40) NULL, [PovSucPol] CHAR(30) NULL, [PovDirSuc] CHAR(60) NULL, [PovFchAdq] DATETIME NULL, [PovFchIni] DATETIME NULL, [PovFchExp] DATETIME NULL, [PovCosPol] DECIMAL(10,0) NULL, [PovLasCon] SMALLINT NULL, [VehPlaVeh] CHAR(8) NULL, [PoVTipPol] SMALLINT NULL, PRIMARY KEY ([PovConPol]));
+CREATE TABLE [Polizas1] ([PovConPol] INT NOT NULL, [PovConCob] SMALLINT NOT NULL, [PovPorCob] SMALLINT NULL, [PovValCob] DECIMAL(10,0) NULL, [PovObsPov] CHAR(60) NULL, [PovCobPol] CHAR(2) NULL, [PovTipCob] CHAR(1) NULL, PRIMARY KEY ([PovConPol], [PovConCob]));
+CREATE TABLE [Vehiculo] ([VehPlaVeh] CHAR(8) NOT NULL, PRIMARY KEY ([VehPlaVeh]));

@@ -13,6 +13,7 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class tpolizas : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
