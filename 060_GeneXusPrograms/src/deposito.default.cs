@@ -11,21 +11,21 @@ namespace GeneXus.Programs
 	/// </summary>
 	public class deposito__default : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions() ;
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[10] ;
-			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-			cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
-			cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
-			cursors[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]);
-			cursors[4] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]);
-			cursors[5] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]);
-			cursors[6] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[6]);
-			cursors[7] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[7]);
-			cursors[8] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[8]);
-			cursors[9] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[9]);
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[10] ;
+			cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+			cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
+			cursors[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]);
+			cursors[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]);
+			cursors[4] = new GeneXus.Data.NTier.ForEachCursor(def[4]);
+			cursors[5] = new GeneXus.Data.NTier.ForEachCursor(def[5]);
+			cursors[6] = new GeneXus.Data.NTier.UpdateCursor(def[6]);
+			cursors[7] = new GeneXus.Data.NTier.UpdateCursor(def[7]);
+			cursors[8] = new GeneXus.Data.NTier.UpdateCursor(def[8]);
+			cursors[9] = new GeneXus.Data.NTier.ForEachCursor(def[9]);
 			return cursors ;
 		}
 
@@ -65,17 +65,17 @@ namespace GeneXus.Programs
 				// Slot 0 takes UPDLOCK so the row stays reserved for a following update or delete
 				// in the same transaction; slot 1 reads the same row with NOLOCK and so may see
 				// uncommitted data.
-				def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("T00IF2", "SELECT [DepCodDep], [DepModDep], [DepNomDep] FROM [Deposito] WITH (UPDLOCK) WHERE [DepCodDep] = @DepCodDep ", true, GxErrorMask.GX_NOMASK, false, this,prmT00IF2,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00IF3", "SELECT [DepCodDep], [DepModDep], [DepNomDep] FROM [Deposito] WITH (NOLOCK) WHERE [DepCodDep] = @DepCodDep ", true, GxErrorMask.GX_NOMASK, false, this,prmT00IF3,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00IF4", "SELECT TM1.[DepCodDep], TM1.[DepModDep], TM1.[DepNomDep] FROM [Deposito] TM1 WITH (NOLOCK) WHERE TM1.[DepCodDep] = @DepCodDep ORDER BY TM1.[DepCodDep]  OPTION (FAST 100)", true, GxErrorMask.GX_NOMASK, false, this,prmT00IF4,100, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00IF5", "SELECT [DepCodDep] FROM [Deposito] WITH (NOLOCK) WHERE [DepCodDep] = @DepCodDep  OPTION (FAST 1)", true, GxErrorMask.GX_NOMASK, false, this,prmT00IF5,1, GxCacheFrequency.OFF ,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00IF6", "SELECT TOP 1 [DepCodDep] FROM [Deposito] WITH (NOLOCK) WHERE ( [DepCodDep] > @DepCodDep) ORDER BY [DepCodDep]  OPTION (FAST 1)", true, GxErrorMask.GX_NOMASK, false, this,prmT00IF6,1, GxCacheFrequency.OFF ,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00IF7", "SELECT TOP 1 [DepCodDep] FROM [Deposito] WITH (NOLOCK) WHERE ( [DepCodDep] < @DepCodDep) ORDER BY [DepCodDep] DESC  OPTION (FAST 1)", true, GxErrorMask.GX_NOMASK, false, this,prmT00IF7,1, GxCacheFrequency.OFF ,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00IF8", "INSERT INTO [Deposito]([DepCodDep], [DepModDep], [DepNomDep]) VALUES(@DepCodDep, @DepModDep, @DepNomDep)", GxErrorMask.GX_NOMASK,prmT00IF8)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00IF9", "UPDATE [Deposito] SET [DepModDep]=@DepModDep, [DepNomDep]=@DepNomDep  WHERE [DepCodDep] = @DepCodDep", GxErrorMask.GX_NOMASK,prmT00IF9)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00IF10", "DELETE FROM [Deposito]  WHERE [DepCodDep] = @DepCodDep", GxErrorMask.GX_NOMASK,prmT00IF10)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00IF11", "SELECT [DepCodDep] FROM [Deposito] WITH (NOLOCK) ORDER BY [DepCodDep]  OPTION (FAST 100)", true, GxErrorMask.GX_NOMASK, false, this,prmT00IF11,100, GxCacheFrequency.OFF ,true,false )
+				def = new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("T00IF2", "SELECT [DepCodDep], [DepModDep], [DepNomDep] FROM [Deposito] WITH (UPDLOCK) WHERE [DepCodDep] = @DepCodDep ", true, GxErrorMask.GX_NOMASK, false, this,prmT00IF2,1, GxCacheFrequency.OFF ,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T00IF3", "SELECT [DepCodDep], [DepModDep], [DepNomDep] FROM [Deposito] WITH (NOLOCK) WHERE [DepCodDep] = @DepCodDep ", true, GxErrorMask.GX_NOMASK, false, this,prmT00IF3,1, GxCacheFrequency.OFF ,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T00IF4", "SELECT TM1.[DepCodDep], TM1.[DepModDep], TM1.[DepNomDep] FROM [Deposito] TM1 WITH (NOLOCK) WHERE TM1.[DepCodDep] = @DepCodDep ORDER BY TM1.[DepCodDep]  OPTION (FAST 100)", true, GxErrorMask.GX_NOMASK, false, this,prmT00IF4,100, GxCacheFrequency.OFF ,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T00IF5", "SELECT [DepCodDep] FROM [Deposito] WITH (NOLOCK) WHERE [DepCodDep] = @DepCodDep  OPTION (FAST 1)", true, GxErrorMask.GX_NOMASK, false, this,prmT00IF5,1, GxCacheFrequency.OFF ,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T00IF6", "SELECT TOP 1 [DepCodDep] FROM [Deposito] WITH (NOLOCK) WHERE ( [DepCodDep] > @DepCodDep) ORDER BY [DepCodDep]  OPTION (FAST 1)", true, GxErrorMask.GX_NOMASK, false, this,prmT00IF6,1, GxCacheFrequency.OFF ,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T00IF7", "SELECT TOP 1 [DepCodDep] FROM [Deposito] WITH (NOLOCK) WHERE ( [DepCodDep] < @DepCodDep) ORDER BY [DepCodDep] DESC  OPTION (FAST 1)", true, GxErrorMask.GX_NOMASK, false, this,prmT00IF7,1, GxCacheFrequency.OFF ,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T00IF8", "INSERT INTO [Deposito]([DepCodDep], [DepModDep], [DepNomDep]) VALUES(@DepCodDep, @DepModDep, @DepNomDep)", GxErrorMask.GX_NOMASK,prmT00IF8)
+					,new GeneXus.Data.NTier.CursorDef("T00IF9", "UPDATE [Deposito] SET [DepModDep]=@DepModDep, [DepNomDep]=@DepNomDep  WHERE [DepCodDep] = @DepCodDep", GxErrorMask.GX_NOMASK,prmT00IF9)
+					,new GeneXus.Data.NTier.CursorDef("T00IF10", "DELETE FROM [Deposito]  WHERE [DepCodDep] = @DepCodDep", GxErrorMask.GX_NOMASK,prmT00IF10)
+					,new GeneXus.Data.NTier.CursorDef("T00IF11", "SELECT [DepCodDep] FROM [Deposito] WITH (NOLOCK) ORDER BY [DepCodDep]  OPTION (FAST 100)", true, GxErrorMask.GX_NOMASK, false, this,prmT00IF11,100, GxCacheFrequency.OFF ,true,false )
 				} ;
 			 }
 		}
