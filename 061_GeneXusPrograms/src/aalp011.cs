@@ -257,7 +257,7 @@ namespace GeneXus.Programs
 			AV133Texto1 = "Relación Saldo Facturas";
 			// Registers the batch job and returns its id in AV134ProBatCon. pro339 needs that id
 			// at the end to attach the download URL.
-			new GeneXus.Programs.pro338(context ).execute(  AV64usucod,  AV133Texto1, out  AV134ProBatCon,  1) ;
+			new GeneXus.Programs.pro338a(context ).execute(  AV64usucod,  AV133Texto1, out  AV134ProBatCon,  1) ;
 			// Deletes any file left with the same name, so the workbook does not open with an
 			// earlier run's rows.
 			AV11res = (short)(context.FileExists( AV98file));
