@@ -114,3 +114,5 @@ namespace GeneXus.Webinterface { }
 namespace GeneXus.Deploy.AzureFunctions.Handlers { }
 namespace GeneXus.Deploy.AzureFunctions.HttpModel { }
 namespace GeneXus.WWPforms { }
+namespace GeneXus.Domain { }
+namespace GeneXus.Report { }

@@ -172,7 +172,7 @@ CREATE TABLE [Dptos] ([DptoCod] CHAR(2) NOT NULL, [DptoPai] INT NULL, [DptoNom] 
 -- requests SAC by status (SacEstSac), classification (SacClasi) and scope (SactipTar), and the
 -- classifications Clasific; it also reads Periodo (part 012) and writes TmpConEc (parts 005,
 -- 018, 010).
-CREATE TABLE [SAC] ([SacNroSac] INT NOT NULL, [SacEstSac] CHAR(1) NULL, [SacClasi] CHAR(10) NULL, [SactipTar] CHAR(1) NULL, PRIMARY KEY ([SacNroSac]));
+CREATE TABLE [SAC] ([SacNroSac] INT NOT NULL, [SacEstSac] CHAR(1) NULL, [SacClasi] CHAR(10) NULL, [SactipTar] CHAR(1) NULL, [SacFecha] DATETIME NULL, [SacFEcHra] DATETIME NULL, [SacActua] DATETIME NULL, [SacCodCli] CHAR(20) NULL, [SacNomCli] CHAR(50) NULL, [SacDesSac] VARCHAR(MAX) NULL, [SacPriorid] CHAR(1) NULL, [SacVerPro] CHAR(10) NULL, [SacFecEnt] DATETIME NULL, [SacModulo] CHAR(10) NULL, [SacUltCon] INT NULL, [SacConCon] INT NULL, [SacAsunto] CHAR(100) NULL, [SacProDuc] CHAR(10) NULL, [SacConAta] INT NULL, [SacConDes] INT NULL, [SacNroHor] SMALLINT NULL, [SacTrmDia] DECIMAL(10,2) NULL, [SacValTot] DECIMAL(10,2) NULL, [SacConPer] INT NULL, PRIMARY KEY ([SacNroSac]));
 CREATE TABLE [Clasific] ([ClaCodClas] CHAR(10) NOT NULL, [ClaDesCla] CHAR(40) NULL, PRIMARY KEY ([ClaCodClas]));
 
 -- part 025
@@ -287,3 +287,10 @@ CREATE TABLE [DiaFes] ([AnoCodAno] SMALLINT NOT NULL, [AnoDiaAno] DATETIME NOT N
 
 -- part 047
 CREATE TABLE [Tramites] ([TraConTra] INT NOT NULL, [TraEstTra] SMALLINT NULL, PRIMARY KEY ([TraConTra]));
+
+-- Part 044 (through 335)
+-- tsac2 (SAC requests screen): the request SAC (part 028, its columns added there), its responses
+-- SAC1 (the grid's lines, key SacNroSac and SacNroRes) and the minutes AtaSac, whose rows keep a
+-- request from being deleted.
+CREATE TABLE [SAC1] ([SacNroSac] INT NOT NULL, [SacNroRes] INT NOT NULL, [SacDesRes] VARCHAR(MAX) NULL, [SacUsuRes] CHAR(14) NULL, [SacUbiArc] CHAR(100) NULL, [SacFecRes] DATETIME NULL, [SacCodMod] VARCHAR(MAX) NULL, PRIMARY KEY ([SacNroSac], [SacNroRes]));
+CREATE TABLE [AtaSac] ([SacNroSac] INT NOT NULL, [AtaNroAta] INT NOT NULL, PRIMARY KEY ([SacNroSac], [AtaNroAta]));

@@ -1,12 +1,15 @@
 // Runtime replacement (stand-in for the generator's runtime library, which is not to be had):
 // the controls of the screens as plain HTML form fields (labels, edits, combos, check boxes, text
 // areas, images and buttons that post "_EventName"), the grids, which the server draws as a table
-// of form fields because no client script builds them, and the page's dynamic calls.
+// of form fields because no client script builds them (a line whose cells changed reads as
+// modified on the post), and the page's dynamic calls.
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Globalization;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -187,7 +190,27 @@ namespace GeneXus.Application
 		/// <summary>The grid line being sent: its hidden fields go with it.</summary>
 		public GXWebRow SendingRow { get; private set; }
 
-		public void ajax_sending_grid_row(GXWebRow row) { SendingRow = row; }
+		readonly List<GXWebRow> sentRows = new List<GXWebRow>();
+
+		public void ajax_sending_grid_row(GXWebRow row)
+		{
+			SendingRow = row;
+			if (row != null)
+				sentRows.Add(row);
+		}
+
+		/// <summary>Ends the answer to a request for new grid lines: the values of the lines sent,
+		/// as a JSON array of arrays.</summary>
+		public void ajax_rspEnd()
+		{
+			var b = new StringBuilder("[");
+			for (int i = 0; i < sentRows.Count; i++)
+				b.Append(i > 0 ? "," : "").Append(sentRows[i].ValuesJson());
+			sentRows.Clear();
+			HttpContext http = HttpContext.Current;
+			if (http != null)
+				http.Response.Output.Write(b.Append(']').ToString());
+		}
 
 		/// <summary>The grid goes to the answer: as JSON to an Ajax request, else drawn in the page
 		/// as a table of form fields.</summary>
@@ -279,6 +302,31 @@ namespace GeneXus.WebControls
 
 		internal void AddHidden(string name, string value) { hiddens.Add(new KeyValuePair<string, string>(name, value ?? "")); }
 
+		/// <summary>The prefix of the posted field that pairs a line's cell with the flag its change
+		/// sets ("flag|value sent").</summary>
+		internal const string ChangeMark = "GXOCH_";
+
+		/// <summary>What the client does in the browser when a cell of a line changes (it sets the
+		/// line's modified flag, e.g. "nIsMod_452_0001", to 1), done on the post instead: the flag
+		/// reads 1 when a cell paired with it was posted with another value than it was sent with.
+		/// Null when no cell names the flag.</summary>
+		internal static string ChangedFlag(NameValueCollection form, string flag)
+		{
+			foreach (string key in form.AllKeys)
+			{
+				if (key == null || !key.StartsWith(ChangeMark, StringComparison.Ordinal))
+					continue;
+				string mark = form[key];
+				int bar = mark.IndexOf('|');
+				if (bar < 0 || mark.Substring(0, bar) != flag)
+					continue;
+				string posted = form[key.Substring(ChangeMark.Length)];
+				if (posted != null && posted != mark.Substring(bar + 1))
+					return "1";
+			}
+			return null;
+		}
+
 		internal string ValuesJson()
 		{
 			var b = new StringBuilder("[");
@@ -301,6 +349,11 @@ namespace GeneXus.WebControls
 					bool visible = p.Length <= 17 || Convert.ToInt32(p[17], CultureInfo.InvariantCulture) != 0;
 					bool enabled = p.Length <= 18 || Convert.ToInt32(p[18], CultureInfo.InvariantCulture) != 0;
 					b.Append("<input type=\"" + (visible ? "text" : "hidden") + "\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"" + (enabled ? "" : " readonly") + "/>");
+					// A cell whose change marks its line modified (the client's data-gxoch1 action)
+					// goes with the flag it sets and the value it was sent with.
+					Match och = p.Length > 3 ? Regex.Match(Convert.ToString(p[3]) ?? "", "data-gxoch1=\"gx\\.fn\\.setControlValue\\('([^']*)',1\\);") : Match.Empty;
+					if (och.Success)
+						b.Append("<input type=\"hidden\" name=\"" + ChangeMark + Attr(p[0]) + "\" value=\"" + Attr(och.Groups[1].Value + "|" + Convert.ToString(p[1], CultureInfo.InvariantCulture)) + "\"/>");
 				}
 				else if (cell.Key == "bitmap" && p.Length > 1 && Convert.ToString(p[1]) != "")
 					b.Append("<img id=\"" + Attr(p[0]) + "\" src=\"" + Attr(p[1]) + "\"/>");

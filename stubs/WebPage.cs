@@ -70,6 +70,13 @@ namespace GeneXus.Http
 			if (context.HttpContext == null)
 				return "";
 			string[] values = context.HttpContext.Request.Form.GetValues(name);
+			// A grid line's modified flag: set when one of its cells changed (GXWebRow).
+			if (values == null || values[values.Length - 1] == "0")
+			{
+				string changed = GXWebRow.ChangedFlag(context.HttpContext.Request.Form, name);
+				if (changed != null)
+					return changed;
+			}
 			if (values == null)
 				return "";
 			for (int i = values.Length - 1; i > 0; i--)

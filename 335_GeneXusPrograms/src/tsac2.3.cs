@@ -19,7 +19,6 @@ using GeneXus.Report;
 using GeneXus.Search;
 using GeneXus.Security;
 using System.Web;
-using static GeneXus.Programs.wwpbaseobjects.SdtTransactionContext_Attribute_Properties;
 namespace GeneXus.Programs
 {
    public partial class tsac2 : GXDataArea, System.Web.SessionState.IRequiresSessionState

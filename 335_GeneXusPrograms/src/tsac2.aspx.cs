@@ -8,10 +8,6 @@ using GeneXus.Application;
 namespace GeneXus.Programs {
    public partial class tsac2 : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
-      public tsac2( )
-      {
-      }
-
       protected void UserMain( )
       {
          standaloneStartup( ) ;
