@@ -242,25 +242,31 @@ namespace GeneXus.Data.NTier
 					k++;
 					continue;
 				}
+				// An older list names a nullable parameter twice in a row: the pair takes its null
+				// flag and its value.
+				bool pair = p.Nullable && i + 1 < defs.Length && defs[i + 1] is ParDef && ((ParDef)defs[i + 1]).Name == p.Name;
 				bool isNull = p.Nullable && (bool)parms[k++];
 				object v = k < parms.Length ? parms[k++] : null;
+				int id = i + 1;
+				if (pair)
+					i++;
 				if (isNull || v == null || v is DBNull)
 				{
-					stmt.setNull(i + 1, p.DbType);
+					stmt.setNull(id, p.DbType);
 					continue;
 				}
 				switch (p.Type)
 				{
-					case GXType.Int16: stmt.SetParameter(i + 1, Convert.ToInt16(v)); break;
+					case GXType.Int16: stmt.SetParameter(id, Convert.ToInt16(v)); break;
 					case GXType.Int32:
-					case GXType.UInt32: stmt.SetParameter(i + 1, Convert.ToInt64(v)); break;
-					case GXType.Int64: stmt.SetParameter(i + 1, Convert.ToInt64(v)); break;
+					case GXType.UInt32: stmt.SetParameter(id, Convert.ToInt64(v)); break;
+					case GXType.Int64: stmt.SetParameter(id, Convert.ToInt64(v)); break;
 					case GXType.Number:
-					case GXType.Decimal: stmt.SetParameter(i + 1, Convert.ToDecimal(v)); break;
-					case GXType.Boolean: stmt.SetParameter(i + 1, Convert.ToBoolean(v)); break;
-					case GXType.Date: stmt.SetParameter(i + 1, ((DateTime)v).Date); break;
-					case GXType.DateTime: stmt.SetParameterDatetime(i + 1, (DateTime)v); break;
-					default: stmt.SetParameter(i + 1, Convert.ToString(v, CultureInfo.InvariantCulture)); break;
+					case GXType.Decimal: stmt.SetParameter(id, Convert.ToDecimal(v)); break;
+					case GXType.Boolean: stmt.SetParameter(id, Convert.ToBoolean(v)); break;
+					case GXType.Date: stmt.SetParameter(id, ((DateTime)v).Date); break;
+					case GXType.DateTime: stmt.SetParameterDatetime(id, (DateTime)v); break;
+					default: stmt.SetParameter(id, Convert.ToString(v, CultureInfo.InvariantCulture)); break;
 				}
 			}
 		}
@@ -308,27 +314,29 @@ namespace GeneXus.Data.NTier
 		public IDataStoreHelper Parent { get; private set; }
 		public int BlockSize { get; private set; }
 
-		/// <summary>The parameter's name in the statement, for a 1-based position.</summary>
-		internal string ParmName(int id)
+		/// <summary>The parameter's name in the statement, for a 1-based position among the
+		/// parameters bound (those of a built statement that its conditions left in).</summary>
+		internal string ParmName(int id, Object[] defs)
 		{
-			if (ParmDefs == null && Statement.Contains("@p" + id))
+			if (defs == null && Statement.Contains("@p" + id))
 				return "@p" + id;
-			if (ParmDefs == null || id < 1 || id > ParmDefs.Length)
+			if (defs == null || id < 1 || id > defs.Length)
 				throw new ArgumentOutOfRangeException("id", Name + ": no parameter " + id);
-			ParDef p = ParmDefs[id - 1] as ParDef;
+			ParDef p = defs[id - 1] as ParDef;
+			// A name without its prefix takes the one its statement uses (@name or :name).
 			if (p != null)
-				return p.Name.StartsWith("@") || p.Name.StartsWith(":") ? p.Name : ":" + p.Name;
-			return (string)((Object[])ParmDefs[id - 1])[0];
+				return p.Name.StartsWith("@") || p.Name.StartsWith(":") ? p.Name : (Statement.Contains("@" + p.Name) ? "@" : ":") + p.Name;
+			return (string)((Object[])defs[id - 1])[0];
 		}
 
-		internal SqlDbType ParmType(int id)
+		internal SqlDbType ParmType(int id, Object[] defs)
 		{
-			if (ParmDefs == null)
+			if (defs == null)
 				return SqlDbType.VarChar;
-			ParDef p = ParmDefs[id - 1] as ParDef;
+			ParDef p = defs[id - 1] as ParDef;
 			if (p != null)
 				return p.DbType;
-			object type = ((Object[])ParmDefs[id - 1])[1];
+			object type = ((Object[])defs[id - 1])[1];
 			return type is GXType ? new ParDef("", (GXType)type, 0, 0).DbType : (SqlDbType)type;
 		}
 	}
@@ -347,10 +355,13 @@ namespace GeneXus.Data.NTier
 		protected int pos;
 		object[] current;
 
-		protected Cursor(CursorDef def) { this.def = def; }
+		protected Cursor(CursorDef def) { this.def = def; ActiveParmDefs = def.ParmDefs; }
 
 		public int Status { get; protected set; }
 		public CursorDef Definition { get { return def; } }
+		/// <summary>The parameter definitions of this run: a built statement keeps those its
+		/// conditions left in, in their order.</summary>
+		internal Object[] ActiveParmDefs { get; set; }
 
 		internal abstract void Execute(GxDataStore ds, string sql);
 
@@ -379,12 +390,12 @@ namespace GeneXus.Data.NTier
 
 		internal void Close() { rows = null; current = null; }
 
-		void Set(int id, object value) { parms[def.ParmName(id)] = value ?? DBNull.Value; }
+		void Set(int id, object value) { parms[def.ParmName(id, ActiveParmDefs)] = value ?? DBNull.Value; }
 
 		public void setNull(int id, SqlDbType type) { Set(id, DBNull.Value); }
 		public void SetParameter(int id, string value)
 		{
-			SqlDbType t = def.ParmType(id);
+			SqlDbType t = def.ParmType(id, ActiveParmDefs);
 			Set(id, (t == SqlDbType.Char || t == SqlDbType.NChar) && value != null ? value.TrimEnd(' ') : value);
 		}
 		/// <summary>A text parameter cut to its size.</summary>
@@ -502,6 +513,7 @@ namespace GeneXus.Data.NTier
 		void next(int cursor);
 		int getStatus(int cursor);
 		void close(int cursor);
+		void dynParam(int cursor, Object[] parms);
 	}
 
 	/// <summary>Runs the cursors of one helper on the context's data store and fills the
@@ -512,6 +524,7 @@ namespace GeneXus.Data.NTier
 		readonly IDataStoreHelper helper;
 		readonly Object[][] buffers;
 		readonly ICursor[] cursors;
+		readonly Dictionary<int, Object[]> dynConstraints = new Dictionary<int, Object[]>();
 
 		public DataStoreProvider(IGxContext context, IDataStoreHelper helper, Object[][] buffers)
 		{
@@ -525,13 +538,44 @@ namespace GeneXus.Data.NTier
 
 		public void execute(int cursor) { execute(cursor, new Object[0]); }
 
+		/// <summary>The values the conditions of a built statement test, for the cursor's next
+		/// execute: { the values, their types }.</summary>
+		public void dynParam(int cursor, Object[] parms)
+		{
+			dynConstraints[cursor] = (Object[])parms[0];
+		}
+
 		public void execute(int cursor, Object[] parms)
 		{
 			Cursor c = At(cursor);
 			c.ClearParameters();
+			string sql = c.Definition.Statement;
+			Object[] constraints;
+			Object[] built = dynConstraints.TryGetValue(cursor, out constraints) && helper is DataStoreHelperBase
+				? ((DataStoreHelperBase)helper).getDynamicStatement(cursor, context, constraints) : null;
+			if (built != null)
+			{
+				// The helper reads a flag a parameter, then the values; the parameters left out
+				// are not bound, and the others keep their order.
+				sql = (string)built[0];
+				short[] skip = (short[])built[1];
+				var withFlags = new Object[skip.Length + parms.Length];
+				var active = new List<Object>();
+				for (int i = 0; i < skip.Length; i++)
+				{
+					withFlags[i] = skip[i];
+					if (skip[i] == 0 && c.Definition.ParmDefs != null && i < c.Definition.ParmDefs.Length)
+						active.Add(c.Definition.ParmDefs[i]);
+				}
+				Array.Copy(parms, 0, withFlags, skip.Length, parms.Length);
+				parms = withFlags;
+				c.ActiveParmDefs = active.ToArray();
+			}
+			else
+				c.ActiveParmDefs = c.Definition.ParmDefs;
 			helper.setParameters(cursor, c, parms);
 			var ds = (GxDataStore)context.GetDataStore("Default");
-			c.Execute(ds, c.Definition.Statement);
+			c.Execute(ds, sql);
 			if (c.Status == 0 && c is ForEachCursor)
 				helper.getResults(cursor, c, buffers[cursor]);
 		}

@@ -199,6 +199,15 @@ namespace GeneXus.Utils
 		/// <summary>Only the date, at midnight.</summary>
 		public static DateTime ResetTime(DateTime d) { return d.Date; }
 
+		/// <summary>The days from the second date to the first.</summary>
+		public static int DDiff(DateTime a, DateTime b) { return (a.Date - b.Date).Days; }
+
+		/// <summary>A date and time as a URL parameter: yyyy/MM/dd HH:mm:ss; "" for the empty date.</summary>
+		public static string FormatDateTimeParm(DateTime d)
+		{
+			return d == DateTime.MinValue ? "" : d.ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
+		}
+
 		public static DateTime Now(IGxContext context) { return Now(); }
 
 		/// <summary>Whole years from the first date to the second (an age).</summary>
@@ -317,6 +326,9 @@ namespace GeneXus.Utils
 					return DateTime.MinValue;
 			return YMDHMSToT(n[0], n[1], n[2], n[3], n[4], n[5]);
 		}
+
+		/// <summary>A date URL parameter: the date of ParseDTimeParm.</summary>
+		public DateTime ParseDateParm(string s) { return ParseDTimeParm(s).Date; }
 
 		/// <summary>1 when the text is a date and time (or blank), 0 when it is not.</summary>
 		public int VCDateTime(string s, int format, int timeFormat)

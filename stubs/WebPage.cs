@@ -317,6 +317,8 @@ namespace GeneXus.Http
 		/// writes the rest of the head and closes it.</summary>
 		public static void gx_html_headers(IGxContext context, int nocache, string contentType, string charset, GXMeta meta, GXMeta metaequiv, bool isSpa)
 		{
+			// The document starts: the grid lines loaded before it have all been sent.
+			context.httpAjaxContext.ajax_sending_grid_row(null);
 			GXHttpHandler.DocumentStart(context);
 			GXDataArea.DocumentStart(context);
 			set_html_headers(context, nocache, contentType, charset);
@@ -334,8 +336,14 @@ namespace GeneXus.Http
 				context.WriteHtmlText(" class=\"" + HttpUtility.HtmlAttributeEncode(cssClass) + "\"");
 		}
 
-		/// <summary>True when a redirect is pending, which ends the drawing of the page.</summary>
-		public static bool gx_redirect(IGxContext context) { return context.WillRedirect(); }
+		/// <summary>True when a redirect is pending, which ends the drawing of the page; a page
+		/// request (not an Ajax one) is sent on to it here.</summary>
+		public static bool gx_redirect(IGxContext context)
+		{
+			if (context.WillRedirect() && !context.isAjaxRequest())
+				context.Redirect(context.wjLoc);
+			return context.WillRedirect();
+		}
 
 		/// <summary>Response headers of a page: no caching.</summary>
 		public static void set_html_headers(IGxContext context, int nocache, string contentType, string charset)
@@ -380,16 +388,17 @@ namespace GeneXus.WebControls
 	}
 
 	/// <summary>A list control: values with their descriptions, and the value chosen.</summary>
-	public class GXWebListControl
+	public class GXWebListControl : GXWebControl
 	{
 		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
 
-		public GXWebListControl() { Name = CurrentValue = WebTags = ""; Enabled = 1; }
+		public GXWebListControl() { Name = CurrentValue = WebTags = ""; Enabled = 1; Visible = 1; }
 
 		public string Name { get; set; }
 		public string CurrentValue { get; set; }
 		public string WebTags { get; set; }
 		public int Enabled { get; set; }
+		public int Visible { get; set; }
 		public int ItemCount { get { return items.Count; } }
 		public IList<KeyValuePair<string, string>> Items { get { return items; } }
 
