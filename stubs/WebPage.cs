@@ -253,8 +253,12 @@ namespace GeneXus.Http
 
 		public override void webExecute()
 		{
-			dataArea.ExecuteStartEvent();
+			short ajaxCall = dataArea.ExecuteStartEvent();
 			IGxContext page = dataArea.PageContext;
+			// The posted event runs after the start, unless the start already handled it (the
+			// transactions dispatch theirs while they start).
+			if (ajaxCall == 0 && page.wbHandled == 0 && page.GetRequestMethod() == "POST" && !page.WillRedirect())
+				dataArea.DispatchEvents();
 			if (page.WillRedirect())
 			{
 				page.Redirect(page.wjLoc);
@@ -428,12 +432,13 @@ namespace GeneXus.WebControls
 
 	public class GXCheckbox
 	{
-		public GXCheckbox() { Name = Caption = WebTags = CheckedValue = ""; Enabled = 1; }
+		public GXCheckbox() { Name = Caption = WebTags = CheckedValue = ""; Enabled = 1; Visible = 1; }
 		public string Name { get; set; }
 		public string Caption { get; set; }
 		public string WebTags { get; set; }
 		public string CheckedValue { get; set; }
 		public int Enabled { get; set; }
+		public int Visible { get; set; }
 	}
 }
 
