@@ -287,7 +287,7 @@ CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypR
 -- withdraw it and to whom it is assigned in Person (code PerCodPer and name PerNomCom) and the
 -- cost centre it leaves from in CenCos (part 024).
 CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, PRIMARY KEY ([MovConMov]));
-CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [AlmNomAlm] CHAR(40) NULL, PRIMARY KEY ([AlmConAlm]));
+CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [AlmNomAlm] CHAR(40) NULL, [AlmCreFia] DECIMAL(12,0) NULL, [AlmSedAlm] INT NULL, [AlmCodAdi] CHAR(10) NULL, [AlmUtiCod] SMALLINT NULL, [AlmAdmCon] INT NULL, [AlmRecCon] INT NULL, [AlmDesCon] INT NULL, PRIMARY KEY ([AlmConAlm]));
 CREATE TABLE [IteMae] ([AimConAim] INT NOT NULL, [AimCodAim] CHAR(15) NULL, [AimDesAim] VARCHAR(100) NULL, [AimUniMed] CHAR(10) NULL, PRIMARY KEY ([AimConAim]));
 CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
 
@@ -346,3 +346,13 @@ CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL,
 -- tchepos2 (post-dated cheques screen): the cheque ChePost with its person CheAluCon in Person
 -- (PerNumDoc and PerNomCom shown as its document and name).
 CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [ChePosFCo] DATETIME NULL, [ChePosFTc] DATETIME NULL, [CheNomGir] CHAR(40) NULL, [CheNroChe] CHAR(15) NULL, [CheNomBan] CHAR(30) NULL, [CheTelGir] CHAR(15) NULL, [CheDocGir] CHAR(15) NULL, [CheValChe] DECIMAL(12,2) NULL, [CheObsEnt] VARCHAR(MAX) NULL, [CheObsSal] VARCHAR(MAX) NULL, [CheEstChe] CHAR(1) NULL, [CheConCon] SMALLINT NULL, [CheAluCon] INT NULL, PRIMARY KEY ([ChePosNro]));
+
+-- Part 059
+-- talmace (warehouses screen): the warehouse Almace (part 048's table, with its cost centre in
+-- CenCos, campus in RegInst, additional code, use flag and its administrator, receiver and
+-- dispatcher in Person) numbered by pobtser ('Almacen' in Serial). A warehouse named by its
+-- correspondences (CorAlm), communications (ComAlm) or service areas (AreAlm), or by a movement
+-- (Movimi) or an item's stock (IteAlm), is not deleted.
+CREATE TABLE [CorAlm] ([AlmConAlm] INT NOT NULL, [AlmCorCon] INT NOT NULL, PRIMARY KEY ([AlmConAlm], [AlmCorCon]));
+CREATE TABLE [ComAlm] ([AlmConAlm] INT NOT NULL, [ComAlmcod] CHAR(10) NOT NULL, PRIMARY KEY ([AlmConAlm], [ComAlmcod]));
+CREATE TABLE [AreAlm] ([AlmConAlm] INT NOT NULL, [AlmSerCod] DECIMAL(12,0) NOT NULL, PRIMARY KEY ([AlmConAlm], [AlmSerCod]));

@@ -16,6 +16,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.Programs;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class talmace : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
