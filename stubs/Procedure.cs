@@ -35,6 +35,12 @@ namespace GeneXus.Procedure
 			context.wjLoc = url;
 		}
 
+		/// <summary>The text encrypted with the key by Encrypt64; "" when it was not.</summary>
+		public static string Decrypt64(string value, string key)
+		{
+			return GeneXus.Encryption.Crypto.Decrypt64(value, key);
+		}
+
 		/// <summary>A callback that runs with the culture of the thread that made it.</summary>
 		public static WaitCallback PropagateCulture(WaitCallback callback)
 		{

@@ -19,8 +19,8 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 
-public class PasswordReminder : GXProcedure {
-	public PasswordReminder( )
+public class pro374 : GXProcedure {
+	public pro374( )
 	{
 		context = new GxContext( );
 		DataStoreUtil.LoadDataStores( context);
@@ -29,7 +29,7 @@ public class PasswordReminder : GXProcedure {
 		context.SetDefaultTheme("GeneXusX");
 	}
 
-	public PasswordReminder( IGxContext context )
+	public pro374( IGxContext context )
 	{
 		this.context = context;
 		IsMain = false;
@@ -52,20 +52,20 @@ public class PasswordReminder : GXProcedure {
 	public void executeSubmit( string aP0_PerNumDoc ,
 							   string aP1_PerPagWeb )
 	{
-		PasswordReminder objPasswordReminder;
-		objPasswordReminder = new PasswordReminder();
-		objPasswordReminder.AV8PerNumDoc = aP0_PerNumDoc;
-		objPasswordReminder.AV9PerPagWeb = aP1_PerPagWeb;
-		objPasswordReminder.context.SetSubmitInitialConfig(context);
-		objPasswordReminder.initialize();
-		ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objPasswordReminder);
+		pro374 objpro374;
+		objpro374 = new pro374();
+		objpro374.AV8PerNumDoc = aP0_PerNumDoc;
+		objpro374.AV9PerPagWeb = aP1_PerPagWeb;
+		objpro374.context.SetSubmitInitialConfig(context);
+		objpro374.initialize();
+		ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpro374);
 	}
 
 	private void executePrivateCatch( object stateInfo )
 	{
 		try
 		{
-			((PasswordReminder)stateInfo).executePrivate();
+			((pro374)stateInfo).executePrivate();
 		}
 		catch ( Exception e )
 		{
