@@ -24,8 +24,8 @@ public class Part009Tests
 		TestDb.Fresh();
 		string dir = Path.Combine(Path.GetTempPath(), "school-escenarios-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(dir);
-		TestDb.Exec("INSERT INTO [Sistema] VALUES (2, '/no/such/folder', 'http://otro')");
-		TestDb.Exec("INSERT INTO [Sistema] VALUES (1, '" + dir + "', 'http://escuela/docs')");
+		TestDb.Exec("INSERT INTO [Sistema] ([SisCodSis], [SisUrlDoc], [SisPagCab]) VALUES (2, '/no/such/folder', 'http://otro')");
+		TestDb.Exec("INSERT INTO [Sistema] ([SisCodSis], [SisUrlDoc], [SisPagCab]) VALUES (1, '" + dir + "', 'http://escuela/docs')");
 		TestDb.Exec("INSERT INTO [Serial] VALUES ('DescRep', 'Descargas de reportes', 41, NULL)");
 		TestDb.Exec("INSERT INTO [TipoEscenario] VALUES ('AULA', 'Aula de clase')");
 		TestDb.Exec("INSERT INTO [TipoEscenario] VALUES ('LAB', 'Laboratorio')");
