@@ -346,3 +346,9 @@ CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL,
 -- tchepos2 (post-dated cheques screen): the cheque ChePost with its person CheAluCon in Person
 -- (PerNumDoc and PerNomCom shown as its document and name).
 CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [ChePosFCo] DATETIME NULL, [ChePosFTc] DATETIME NULL, [CheNomGir] CHAR(40) NULL, [CheNroChe] CHAR(15) NULL, [CheNomBan] CHAR(30) NULL, [CheTelGir] CHAR(15) NULL, [CheDocGir] CHAR(15) NULL, [CheValChe] DECIMAL(12,2) NULL, [CheObsEnt] VARCHAR(MAX) NULL, [CheObsSal] VARCHAR(MAX) NULL, [CheEstChe] CHAR(1) NULL, [CheConCon] SMALLINT NULL, [CheAluCon] INT NULL, PRIMARY KEY ([ChePosNro]));
+-- Part 064
+-- tfichaman (maintenance sheets screen): the sheet FichaMan of a vehicle (Vehiculo, by plate) and
+-- its lines FichaMa1, each naming a maintenance group (ManGru) and an item of it (ManIte).
+CREATE TABLE [Vehiculo] ([VehPlaVeh] CHAR(8) NOT NULL, [VehTipVeh] SMALLINT NULL, [VehMarVeh] CHAR(20) NULL, [VehNroVeh] INT NULL, [VehModVeh] SMALLINT NULL, PRIMARY KEY ([VehPlaVeh]));
+CREATE TABLE [FichaMan] ([ManConFch] INT NOT NULL, [VehPlaVeh] CHAR(8) NOT NULL, [ManFchMan] DATETIME NULL, [ManKmmVeh] DECIMAL(10,0) NULL, [ManLastIte] SMALLINT NULL, PRIMARY KEY ([ManConFch], [VehPlaVeh]));
+CREATE TABLE [FichaMa1] ([ManConFch] INT NOT NULL, [VehPlaVeh] CHAR(8) NOT NULL, [ManConItem] SMALLINT NOT NULL, [MavTipMan] SMALLINT NULL, [ManEstVeh] SMALLINT NULL, [ManCanIte] DECIMAL(6,2) NULL, [ManObvMan] CHAR(30) NULL, [ManUniIte] SMALLINT NULL, [ManValIte] INT NULL, [ManConGru] SMALLINT NULL, [ManCodIte] CHAR(2) NULL, PRIMARY KEY ([ManConFch], [VehPlaVeh], [ManConItem]));

@@ -68,6 +68,7 @@ namespace GeneXus.Application
 		bool ExposeMetadata();
 		int GetButtonType();
 		string GetImageSrcSet(string url);
+		string GetImagePath(string imageId, string imageName, string theme);
 		void SendWebValue(string value);
 		void skipLines(int lines);
 		void CloseHtmlHeader();
@@ -350,6 +351,10 @@ namespace GeneXus.Application
 
 		/// <summary>The images have one size only, so there is no set of alternatives.</summary>
 		public string GetImageSrcSet(string url) { return ""; }
+
+		/// <summary>The address of a named image of the theme. The site holds no image files, so
+		/// there is none: the control is drawn without a picture.</summary>
+		public string GetImagePath(string imageId, string imageName, string theme) { return ""; }
 
 		/// <summary>A script of the site, when the web folder holds it.</summary>
 		public void AddJavascriptSource(string file, string query, bool userDefined, bool isInlined)

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -347,6 +348,19 @@ namespace GeneXus.WebControls
 
 		static string Attr(object s) { return HttpUtility.HtmlAttributeEncode(Convert.ToString(s, CultureInfo.InvariantCulture) ?? ""); }
 
+		/// <summary>A cell whose tags mark its line as changed when the user changes it
+		/// (data-gxoch1 setting the line's flag, e.g. nIsMod_252_0001, to 1) sets that hidden field
+		/// of the line on change, as the generator's page script does.</summary>
+		static string ChangeMark(object[] p, int tagsIndex)
+		{
+			if (p.Length <= tagsIndex)
+				return "";
+			Match m = Regex.Match(Convert.ToString(p[tagsIndex], CultureInfo.InvariantCulture) ?? "", "data-gxoch1=\"gx\\.fn\\.setControlValue\\('([A-Za-z0-9_]+)',\\s*([0-9]+)\\);");
+			if (!m.Success)
+				return "";
+			return " onchange=\"var f=document.getElementById('" + m.Groups[1].Value + "');if(f)f.value='" + m.Groups[2].Value + "';\"";
+		}
+
 		internal string Html() { return Html(null, 0, new bool[0]); }
 
 		/// <summary>The line as a table row: a selection button first when the grid allows
@@ -372,7 +386,7 @@ namespace GeneXus.WebControls
 						b.Append("<input type=\"hidden\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"/>"
 							+ "<button type=\"submit\" name=\"_EventName\" value=\"" + Attr(evt) + "\">" + HttpUtility.HtmlEncode(Convert.ToString(p[1], CultureInfo.InvariantCulture)) + "</button>");
 					else
-						b.Append("<input type=\"" + (visible ? "text" : "hidden") + "\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"" + (enabled ? "" : " readonly") + "/>");
+						b.Append("<input type=\"" + (visible ? "text" : "hidden") + "\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"" + (enabled ? ChangeMark(p, 3) : " readonly") + "/>");
 				}
 				else if (cell.Key == "checkbox")
 				{
@@ -400,7 +414,7 @@ namespace GeneXus.WebControls
 						b.Append("<input type=\"hidden\" id=\"" + Attr(p[1]) + "\" name=\"" + Attr(p[1]) + "\" value=\"" + Attr(value) + "\"/>");
 					if (visible)
 					{
-						b.Append("<select id=\"" + Attr(p[1]) + (enabled ? "" : "_RO") + "\"" + (enabled ? " name=\"" + Attr(p[1]) + "\"" : " disabled") + ">");
+						b.Append("<select id=\"" + Attr(p[1]) + (enabled ? "" : "_RO") + "\"" + (enabled ? " name=\"" + Attr(p[1]) + "\"" + ChangeMark(p, 21) : " disabled") + ">");
 						foreach (var item in combo.Items)
 							b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
 						b.Append("</select>");

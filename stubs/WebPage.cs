@@ -445,6 +445,15 @@ namespace GeneXus.Utils
 		public void Add(string s) { items.Add(s); }
 		public void Clear() { items.Clear(); }
 		public string Item(int i) { return items[i - 1]; }
+
+		/// <summary>The texts as the framework's collection, in their order.</summary>
+		public static explicit operator System.Collections.Specialized.StringCollection(GxStringCollection c)
+		{
+			var s = new System.Collections.Specialized.StringCollection();
+			foreach (string t in c.items)
+				s.Add(t);
+			return s;
+		}
 	}
 
 	/// <summary>Named values, in the order added.</summary>

@@ -50,9 +50,8 @@ namespace GeneXus.Programs
 			edtManObvMan_Enabled = (int)(context.localUtil.CToN( cgiGet( "MANOBVMAN_"+sGXsfl_60_idx+"Enabled"), ",", "."));
 			cmbManUniIte.Enabled = (int)(context.localUtil.CToN( cgiGet( "MANUNIITE_"+sGXsfl_60_idx+"Enabled"), ",", "."));
 			edtManValIte_Enabled = (int)(context.localUtil.CToN( cgiGet( "MANVALITE_"+sGXsfl_60_idx+"Enabled"), ",", "."));
-			// Both posted links are written into the same field, so only the second value is kept.
-			imgprompt_1551_Link = cgiGet( "PROMPT_2212_"+sGXsfl_60_idx+"Link");
-			imgprompt_1551_Link = cgiGet( "PROMPT_2214_"+sGXsfl_60_idx+"Link");
+			imgprompt_2212_Link = cgiGet( "PROMPT_2212_"+sGXsfl_60_idx+"Link");
+			imgprompt_2214_Link = cgiGet( "PROMPT_2214_"+sGXsfl_60_idx+"Link");
 			// The deleted-row flag must be between 0 and 9999. Out-of-range input records an
 			// error, focuses that control and stores 0, which lets reading go on for the rest of
 			// the row.
