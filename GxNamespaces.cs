@@ -136,3 +136,5 @@ namespace GeneXus.XMLSerialize { }
 namespace GxClasses.Helpers { }
 namespace Jayrock.Json { }
 namespace GxEncryptionKey { }
+namespace GeneXus.Domain { }
+namespace GeneXus.Report { }

@@ -9,7 +9,7 @@ using Xunit;
 /// its date, mileage and last item, and its lines FichaMa1, each of a maintenance group and item,
 /// with type, state, quantity, remarks, unit and value; the sheet's total is the sum of its lines),
 /// as the web app serves it: the form opens for a new sheet, its toolbar and buttons post their
-/// events, and a line typed in the grid counts once the browser marks it changed (nIsMod).</summary>
+/// events, and a line typed in a blank line of the grid is stored with the sheet.</summary>
 public class Part064Tests
 {
 	/// <summary>The fields the browser posts: the inputs, each list's chosen option (the first
@@ -80,8 +80,7 @@ public class Part064Tests
 		return new Dictionary<string, string> { { "MANCONFCH", number }, { "VEHPLAVEH", plate }, { "MANFCHMAN", "20/05/24" }, { "MANKMMVEH", "46000" } };
 	}
 
-	/// <summary>A grid line as the user types it: its cells, and the line's change mark that the
-	/// page's change handler sets.</summary>
+	/// <summary>A grid line as the user types it in one of the blank lines.</summary>
 	static Dictionary<string, string> Line(Dictionary<string, string> f, int row, string item, string group, string code, string value)
 	{
 		string i = row.ToString("0000");
@@ -89,7 +88,6 @@ public class Part064Tests
 		f["MANCONGRU_" + i] = group;
 		f["MANCODITE_" + i] = code;
 		f["MANVALITE_" + i] = value;
-		f["nIsMod_252_" + i] = "1";
 		return f;
 	}
 
