@@ -352,8 +352,8 @@ namespace GeneXus.Application
 		/// <summary>The images have one size only, so there is no set of alternatives.</summary>
 		public string GetImageSrcSet(string url) { return ""; }
 
-		/// <summary>The link of one of the generator's images, named by its id in a theme. The site
-		/// holds none of them, so there is no link: the control is drawn without its image.</summary>
+		/// <summary>The address of a named image of the theme. The site holds no image files, so
+		/// there is none: the control is drawn without a picture.</summary>
 		public string GetImagePath(string imageId, string imageName, string theme) { return ""; }
 
 		/// <summary>A script of the site, when the web folder holds it.</summary>

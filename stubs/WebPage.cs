@@ -70,6 +70,13 @@ namespace GeneXus.Http
 			if (context.HttpContext == null)
 				return "";
 			string[] values = context.HttpContext.Request.Form.GetValues(name);
+			// A grid line's modified flag: set when one of its cells changed (GXWebRow).
+			if (values == null || values[values.Length - 1] == "0")
+			{
+				string changed = GXWebRow.ChangedFlag(context.HttpContext.Request.Form, name);
+				if (changed != null)
+					return changed;
+			}
 			if (values == null)
 				return "";
 			for (int i = values.Length - 1; i > 0; i--)
@@ -445,6 +452,15 @@ namespace GeneXus.Utils
 		public void Add(string s) { items.Add(s); }
 		public void Clear() { items.Clear(); }
 		public string Item(int i) { return items[i - 1]; }
+
+		/// <summary>The texts as the framework's collection, in their order.</summary>
+		public static explicit operator System.Collections.Specialized.StringCollection(GxStringCollection c)
+		{
+			var s = new System.Collections.Specialized.StringCollection();
+			foreach (string t in c.items)
+				s.Add(t);
+			return s;
+		}
 	}
 
 	/// <summary>Named values, in the order added.</summary>

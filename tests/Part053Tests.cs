@@ -68,15 +68,14 @@ public class Part053Tests
 		return WebRequest.Run("/" + Action(page.Body), session, f);
 	}
 
-	/// <summary>A grid line typed in: its indicator, percentage and value, and the line marked
-	/// changed as the page marks it.</summary>
+	/// <summary>A grid line typed in: its indicator, percentage and value (the page reads the line
+	/// as changed).</summary>
 	static void Line(Dictionary<string, string> f, int line, string indicator, string percentage, string value)
 	{
 		string n = line.ToString("0000");
 		f["INDCODIND_" + n] = indicator;
 		f["LOGINPOPE_" + n] = percentage;
 		f["INDVALDES_" + n] = value;
-		f["nIsMod_317_" + n] = "1";
 	}
 
 	static SessionStateItemCollection Setup()
@@ -134,7 +133,6 @@ public class Part053Tests
 		var f = new Dictionary<string, string> { { "LOGCODLOG", "lg01" }, { "LOGDESLOG", "Comprende lo que lee" }, { "LOGTITLOG", "Lectura" }, { "LOGDESPOR", "40,5" }, { "LOGDESPER", "2" } };
 		Line(f, 1, "lee", "30", "A");
 		Line(f, 2, "ESC", "20", "B");
-		f["INDCODIND_0003"] = "ESC";
 		WebRequest r = Post(page, session, "EENTER.", f);
 		Assert.Contains("Los datos se agregaron", Text(r));
 		Assert.Equal("", Form(r.Body)["LOGCODLOG"]);
@@ -151,7 +149,7 @@ public class Part053Tests
 	public void ConfirmarOfAnUpdateChangesTheAchievementAndItsLinesAndKeepsTheCountAndSumOfWhatIsLeft()
 	{
 		var session = Setup();
-		Store("LG01", "Comprende lo que lee", "LEE", 30, "ESC", 20);
+		Store("LG01", "Comprende lo que lee", "LEE", 30, "ESC", 20, "LEE", 10);
 		TestDb.Exec("INSERT INTO [LogPro] ([ProConPro], [ProCodLog], [ProPerLog], [ProPorLog]) VALUES (0, 'LG01', 1, 30)");
 		WebRequest page = WebRequest.Run(Link("ADMON", "LG01", "UPD"), session);
 		Dictionary<string, string> shown = Form(page.Body);
@@ -161,18 +159,19 @@ public class Part053Tests
 		Assert.Equal("ESC", shown["INDCODIND_0002"]);
 		Assert.Equal("Escribe frases", shown["INDDESIND_0002"]);
 		var f = new Dictionary<string, string> { { "LOGDESLOG", "Comprende y resume" }, { "LOGDESPOR", "60" }, { "LOGDESPER", "3" } };
-		f["LOGINPOPE_0001"] = "35";
-		f["nIsMod_317_0001"] = "1";
-		f["nRcdDeleted_317_0002"] = "1";
-		f["nIsMod_317_0002"] = "1";
-		Line(f, 3, "ESC", "10", "B");
+		f["INDVALDES_0001"] = "B";
+		f["LOGINPOPE_0002"] = "25";
+		// The line's deletion, as the page's client asks it (its flags).
+		f["nRcdDeleted_317_0003"] = "1";
+		f["nIsMod_317_0003"] = "1";
+		Line(f, 4, "ESC", "10", "B");
 		WebRequest r = Post(page, session, "EENTER.", f);
 		Assert.DoesNotContain("gx-message", r.Body);
-		Assert.Equal("Comprende y resume|3|45", Value("SELECT [LogDesLog] || '|' || [LogNroInd] || '|' || [LogSuPoIn] FROM [Logros] WHERE [LogCodLog] = 'LG01'"));
-		Assert.Equal("LEE/1/35;ESC/3/10", Lines("LG01"));
+		Assert.Equal("Comprende y resume|4|65", Value("SELECT [LogDesLog] || '|' || [LogNroInd] || '|' || [LogSuPoIn] FROM [Logros] WHERE [LogCodLog] = 'LG01'"));
+		Assert.Equal("LEE/1/30;ESC/2/25;ESC/4/10", Lines("LG01"));
+		Assert.Equal("B", Value("SELECT [IndValDes] FROM [Logros1] WHERE [LogIndCon] = 1"));
 		Assert.Equal("3|60", Value("SELECT [ProPerLog] || '|' || [ProPorLog] FROM [LogPro]"));
-		Assert.Equal("LEE", Form(r.Body)["INDCODIND_0001"]);
-		Assert.Equal("3", Form(r.Body)["LOGINDCON_0002"]);
+		Assert.Equal("4", Form(r.Body)["LOGINDCON_0003"]);
 		Assert.Equal("TLogros2|UPD|ADMON", Value("SELECT TRIM([LogObjLog]) || '|' || [LogOpeLog] || '|' || TRIM([LogUsuCod]) FROM [LogTrn]"));
 	}
 
