@@ -69,6 +69,14 @@ namespace GeneXus.Http
 				return v;
 			if (context.HttpContext == null)
 				return "";
+			// A grid line's delete mark (e.g. "nRcdDeleted_393_0002"): the client keeps it in step
+			// with the line's visible Eliminar cell ("vNRCDDELETED_393_0002"); done on the post instead.
+			if (name.StartsWith("nRcdDeleted_", StringComparison.Ordinal))
+			{
+				string cell = context.HttpContext.Request.Form["v" + name.ToUpperInvariant()];
+				if (!string.IsNullOrEmpty(cell))
+					return cell;
+			}
 			string[] values = context.HttpContext.Request.Form.GetValues(name);
 			// A grid line's modified flag: set when one of its cells changed (GXWebRow).
 			if (values == null || values[values.Length - 1] == "0")
