@@ -367,3 +367,10 @@ CREATE TABLE [EntCosDo] ([CexIdeCex] CHAR(20) NOT NULL, [ConDocExt] INT NOT NULL
 CREATE TABLE [EntCodPr] ([CexIdeCex] CHAR(20) NOT NULL, [ProProCos] INT NOT NULL, [ProProGru] CHAR(10) NOT NULL, PRIMARY KEY ([CexIdeCex], [ProProCos], [ProProGru]));
 CREATE TABLE [EjeConHo] ([CexIdeCex] CHAR(20) NOT NULL, [EjeHorNfa] CHAR(20) NOT NULL, PRIMARY KEY ([CexIdeCex], [EjeHorNfa]));
 CREATE TABLE [ConExtSe] ([CexIdeCex] CHAR(20) NOT NULL, [RegExtSed] INT NOT NULL, PRIMARY KEY ([CexIdeCex], [RegExtSed]));
+
+-- part 055
+-- tpolizas (vehicle policies): the policy Polizas with its coverage lines Polizas1, and the vehicle
+-- they insure. The policy types (TipPol), coverage types (TipCob) and coverages (CobPol) are 024's.
+CREATE TABLE [Polizas] ([PovConPol] INT NOT NULL, [PovNumPol] CHAR(20) NULL, [PovComPol] CHAR(40) NULL, [PovSucPol] CHAR(30) NULL, [PovDirSuc] CHAR(60) NULL, [PovFchAdq] DATETIME NULL, [PovFchIni] DATETIME NULL, [PovFchExp] DATETIME NULL, [PovCosPol] DECIMAL(10,0) NULL, [PovLasCon] SMALLINT NULL, [VehPlaVeh] CHAR(8) NULL, [PoVTipPol] SMALLINT NULL, PRIMARY KEY ([PovConPol]));
+CREATE TABLE [Polizas1] ([PovConPol] INT NOT NULL, [PovConCob] SMALLINT NOT NULL, [PovPorCob] SMALLINT NULL, [PovValCob] DECIMAL(10,0) NULL, [PovObsPov] CHAR(60) NULL, [PovCobPol] CHAR(2) NULL, [PovTipCob] CHAR(1) NULL, PRIMARY KEY ([PovConPol], [PovConCob]));
+CREATE TABLE [Vehiculo] ([VehPlaVeh] CHAR(8) NOT NULL, PRIMARY KEY ([VehPlaVeh]));
