@@ -136,3 +136,7 @@ namespace GeneXus.XMLSerialize { }
 namespace GxClasses.Helpers { }
 namespace Jayrock.Json { }
 namespace GxEncryptionKey { }
+namespace GeneXus.Themes { }
+namespace GeneXus.Store { }
+namespace GeneXus.Midi { }
+namespace GeneXus.Programs.wwpbaseobjects { }

@@ -91,7 +91,7 @@ CREATE TABLE [Sistema_Smart] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR
 CREATE TABLE [Admision] ([AdmConse] INT NOT NULL, [AdmConCot] INT NOT NULL, [AdmTipCon] SMALLINT NULL, [AdmFecCot] DATETIME NULL, [AdmVlrSem] INT NULL, [AdmValDes] INT NULL, [AdmProgra] CHAR(10) NULL, [AdmTipDes] INT NULL, [AdmEstCup] SMALLINT NULL, [AdmUsuari] VARCHAR(20) NULL, [AdmNroCuo] SMALLINT NULL, [AdmObs1] VARCHAR(MAX) NULL, [AdmVlrMat] INT NULL, [AdmConGra] INT NULL, [AdmHobAdm] VARCHAR(MAX) NULL, [AdmUsuCot] CHAR(20) NULL, [AdmCuo1] INT NULL, [AdmObs2] VARCHAR(MAX) NULL, [AdmObs3] VARCHAR(MAX) NULL, PRIMARY KEY ([AdmConse]));
 CREATE TABLE [Admisionesp] ([AdmConse] INT NOT NULL, [AdmTelAdm] BIGINT NULL, [AdmTelAd1] BIGINT NULL, [AdmPais] INT NULL, [AdmDepar] CHAR(2) NULL, [AdmCiuCod] CHAR(3) NULL, [AdmBarrio] CHAR(3) NULL, [AdmSede] INT NULL, [AdmSupNos] SMALLINT NULL, [AdmFecMat] DATETIME NULL, [AdmEmpAdm] INT NULL, [AdmNroDoc] CHAR(15) NULL, [AdmPriApe] VARCHAR(40) NULL, [AdmSegApe] VARCHAR(40) NULL, [AdmPriNom] VARCHAR(40) NULL, [AdmSegNom] VARCHAR(40) NULL, [AdmCorEle] VARCHAR(100) NULL, [AdmDirAdm] VARCHAR(100) NULL, [AdmResDoc] CHAR(15) NULL, [AdmResPAp] CHAR(20) NULL, [AdmResSAp] CHAR(20) NULL, [AdmResPNo] CHAR(20) NULL, [AdmResSNo] CHAR(20) NULL, [AdmResFNa] DATETIME NULL, [AdmResDir] VARCHAR(100) NULL, [AdmResCel] BIGINT NULL, [AdmResTel] BIGINT NULL, [AdmResCor] CHAR(15) NULL, PRIMARY KEY ([AdmConse]));
 CREATE TABLE [Programa] ([PacCodPac] CHAR(20) NOT NULL, [PacNomPac] VARCHAR(100) NOT NULL, [PacLanIdi] INT NULL, PRIMARY KEY ([PacCodPac]));
-CREATE TABLE [TipoDescuento] ([TipDecCon] INT NOT NULL, [TipDecDes] VARCHAR(100) NULL, [TipPorDes] DECIMAL(6,2) NULL, [TipDesCue] SMALLINT NULL, [TipValDes] INT NULL, PRIMARY KEY ([TipDecCon]));
+CREATE TABLE [TipoDescuento] ([TipDecCon] INT NOT NULL, [TipDecDes] VARCHAR(100) NULL, [TipPorDes] DECIMAL(6,2) NULL, [TipDesCue] SMALLINT NULL, [TipValDes] INT NULL, [TipFecLim] DATETIME NULL, PRIMARY KEY ([TipDecCon]));
 CREATE TABLE [PWUsuario] ([UsuCod] VARCHAR(20) NOT NULL, [UsuNombre] VARCHAR(100) NULL, PRIMARY KEY ([UsuCod]));
 CREATE TABLE [Paises] ([PaiConPai] INT NOT NULL, [PaiNomPai] VARCHAR(60) NULL, PRIMARY KEY ([PaiConPai]));
 CREATE TABLE [Departamento] ([DptoCod] CHAR(2) NOT NULL, [DptoNom] VARCHAR(60) NULL, PRIMARY KEY ([DptoCod]));
@@ -346,3 +346,12 @@ CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL,
 -- tchepos2 (post-dated cheques screen): the cheque ChePost with its person CheAluCon in Person
 -- (PerNumDoc and PerNomCom shown as its document and name).
 CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [ChePosFCo] DATETIME NULL, [ChePosFTc] DATETIME NULL, [CheNomGir] CHAR(40) NULL, [CheNroChe] CHAR(15) NULL, [CheNomBan] CHAR(30) NULL, [CheTelGir] CHAR(15) NULL, [CheDocGir] CHAR(15) NULL, [CheValChe] DECIMAL(12,2) NULL, [CheObsEnt] VARCHAR(MAX) NULL, [CheObsSal] VARCHAR(MAX) NULL, [CheEstChe] CHAR(1) NULL, [CheConCon] SMALLINT NULL, [CheAluCon] INT NULL, PRIMARY KEY ([ChePosNro]));
+-- Part 057
+-- wv0474i (modify a personalized contract by hours) changes a period of AdmPer (part 006) with
+-- its company or person in Person, its programs in Pac, services in SerEco, sites in Regional and
+-- the discounts of a service in DesSer (with their type, and its deadline TipFecLim added in
+-- place, in TipoDescuento); TmpEnvios is the user's working list of the programs of an open
+-- contract, which PeriodEnrollmentProcedure fills from the period's AdmCuo rows, pro605 counts
+-- and pro608a turns back into AdmCuo.
+CREATE TABLE [DesSer] ([DesSerCon] INT NOT NULL, [SerEcoCon] INT NULL, [TipDecCon] INT NULL, PRIMARY KEY ([DesSerCon]));
+CREATE TABLE [TmpEnvios] ([TmpWrkSta] CHAR(20) NOT NULL, [TmpNroPc] CHAR(10) NOT NULL, [TmpCodAlu] CHAR(20) NOT NULL, [TmpUsuCod] CHAR(20) NULL, [TmpEnvios2] INT NULL, PRIMARY KEY ([TmpWrkSta], [TmpNroPc], [TmpCodAlu]));

@@ -280,6 +280,11 @@ namespace GeneXus.Data.NTier
 			Name = name; Statement = stmt; ErrMask = errMask; ParmDefs = parmDefs; IsQuery = false;
 		}
 
+		/// <summary>An update statement that masks no error.</summary>
+		public CursorDef(string name, string stmt, Object[] parmDefs) : this(name, stmt, GxErrorMask.GX_NOMASK, parmDefs)
+		{
+		}
+
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 		{

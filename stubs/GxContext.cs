@@ -84,6 +84,18 @@ namespace GeneXus.Application
 		readonly GeneXus.Utils.GXProperties values = new GeneXus.Utils.GXProperties();
 		public GeneXus.Utils.GXProperties Values { get { return values; } }
 		public string getJSONContainerResponse(object container) { return container == null ? "{}" : container.ToString(); }
+
+		/// <summary>An SDT's new value for the answer to an Ajax request: its members as JSON.</summary>
+		public void ajax_rsp_assign_sdt_attri(string prefix, bool ajax, string name, GeneXus.Utils.GxUserType sdt)
+		{
+			if (sdt == null)
+				return;
+			sdt.ToJSON();
+			var members = new GeneXus.Utils.GXProperties();
+			foreach (var kv in sdt.JsonProperties)
+				members.Add(kv.Key, kv.Value is DateTime ? ((DateTime)kv.Value).ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) : Convert.ToString(kv.Value, System.Globalization.CultureInfo.InvariantCulture));
+			values.Add(prefix + name, members.ToJSonString());
+		}
 	}
 
 	public class GxContext : IGxContext

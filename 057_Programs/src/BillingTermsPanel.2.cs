@@ -26,7 +26,8 @@ using GeneXus.WebControls;
 using GeneXus.Reorg;
 using System.Security.Principal;
 
-public partial class BillingTermsPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0474i : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
 	/// <summary>
 	/// Runs once per request before the page events. On a POST it reads every posted field back
@@ -861,4 +862,5 @@ public partial class BillingTermsPanel : GXDataArea, System.Web.SessionState.IRe
 				dynload_actions( ) ;
 			}
 	}
+}
 }

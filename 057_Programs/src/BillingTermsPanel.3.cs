@@ -8,7 +8,8 @@ using GeneXus.Web.Security;
 using System;
 using System.Web.UI;
 
-public partial class BillingTermsPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0474i : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
 	protected void GXStart( )
 	{
@@ -375,4 +376,5 @@ public partial class BillingTermsPanel : GXDataArea, System.Web.SessionState.IRe
 		this.UpdateContractFieldVisibility ();
 		if (returnInSub) return;
 	}
+}
 }

@@ -13,7 +13,8 @@ using GeneXus.Search;
 using GeneXus.Db;
 using GeneXus.Programs.wwpbaseobjects;
 using System.Web.UI;
-public partial class BillingTermsPanel : GXDataArea , System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0474i : GXDataArea , System.Web.SessionState.IRequiresSessionState
 {
    public override void InitializeDynEvents( )
    {
@@ -113,4 +114,5 @@ public partial class BillingTermsPanel : GXDataArea , System.Web.SessionState.IR
    {
    }
 
+}
 }

@@ -14,7 +14,8 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-public partial class BillingTermsPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0474i : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
 	/// <summary>
 	/// Writes the site list as JSON for in-page requests. The no-store header is added only on
@@ -381,4 +382,5 @@ public partial class BillingTermsPanel : GXDataArea, System.Web.SessionState.IRe
 	{
 	}
 
+}
 }

@@ -26,7 +26,8 @@ using GeneXus.Diagnostics;
 using System.Web.SessionState;
 using System.Web.UI;
 
-public partial class BillingTermsPanel : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0474i : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState
 {
 	/// <summary>
 	/// Runs before the page is shown: every field it touches is display-only, so the server is the
@@ -151,4 +152,5 @@ public partial class BillingTermsPanel : GeneXus.Http.GXDataArea , System.Web.Se
 		GXVvSEDE_html12G2( ) ;
 		/* End function before_start_formulas */
 	}
+}
 }

@@ -11,12 +11,12 @@ namespace GeneXus.Programs {
    /// Saves one AdmPer period from an SdtSDTCorporativo and rebuilds its AdmCuo rows from the
    /// user's TmpEnvios rows.
    /// </summary>
-   public class AdmPerUpdateProcedure : GXProcedure {
+   public class pro608a : GXProcedure {
       /// <summary>
       /// Stand-alone use: builds its own context and data stores, and IsMain makes cleanup close
       /// the connections.
       /// </summary>
-      public AdmPerUpdateProcedure( ) {
+      public pro608a( ) {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
          dsDefault = context.GetDataStore("Default");
@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
       /// Called from another program: shares that program's context and leaves its connections
       /// open.
       /// </summary>
-      public AdmPerUpdateProcedure( IGxContext context ) {
+      public pro608a( IGxContext context ) {
          this.context = context;
          IsMain = false;
          dsDefault = context.GetDataStore("Default");
@@ -59,8 +59,8 @@ namespace GeneXus.Programs {
                                  SdtSDTCorporativo aP2_SdtCorpotativo ,
                                  string aP3_AdmHorDoc )
       {
-         AdmPerUpdateProcedure objAdmPerUpdateProcedure;
-         objAdmPerUpdateProcedure = new AdmPerUpdateProcedure();
+         pro608a objAdmPerUpdateProcedure;
+         objAdmPerUpdateProcedure = new pro608a();
          objAdmPerUpdateProcedure.AV8usucod = aP0_usucod;
          objAdmPerUpdateProcedure.AV10AdmPerCon = aP1_AdmPerCon;
          objAdmPerUpdateProcedure.AV9SdtCorpotativo = aP2_SdtCorpotativo;
@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((AdmPerUpdateProcedure)stateInfo).executePrivate();
+            ((pro608a)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
@@ -318,7 +318,7 @@ namespace GeneXus.Programs {
 
    /// <summary>
    /// Holds the SQL and the parameter layouts for the four statements used by
-   /// AdmPerUpdateProcedure.
+   /// pro608a.
    /// </summary>
    public class AdmPerUpdateProcedure__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -409,6 +409,352 @@ namespace GeneXus.Programs {
            };
         }
      }
+
+
+      /// <summary>
+      /// Binds each statement's values (written here: the helper held none). The update takes
+      /// each column's null flag and then its value, in the order of its parameter list, and the
+      /// period key last.
+      /// </summary>
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  if ( (bool)parms[0] )
+                  {
+                     stmt.setNull( 1 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(1, (string)parms[1]);
+                  }
+                  if ( (bool)parms[2] )
+                  {
+                     stmt.setNull( 2 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(2, (short)parms[3]);
+                  }
+                  if ( (bool)parms[4] )
+                  {
+                     stmt.setNull( 3 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(3, (short)parms[5]);
+                  }
+                  if ( (bool)parms[6] )
+                  {
+                     stmt.setNull( 4 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(4, (DateTime)parms[7]);
+                  }
+                  if ( (bool)parms[8] )
+                  {
+                     stmt.setNull( 5 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(5, (int)parms[9]);
+                  }
+                  if ( (bool)parms[10] )
+                  {
+                     stmt.setNull( 6 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(6, (string)parms[11]);
+                  }
+                  if ( (bool)parms[12] )
+                  {
+                     stmt.setNull( 7 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(7, (DateTime)parms[13]);
+                  }
+                  if ( (bool)parms[14] )
+                  {
+                     stmt.setNull( 8 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(8, (DateTime)parms[15]);
+                  }
+                  if ( (bool)parms[16] )
+                  {
+                     stmt.setNull( 9 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(9, (DateTime)parms[17]);
+                  }
+                  if ( (bool)parms[18] )
+                  {
+                     stmt.setNull( 10 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(10, (DateTime)parms[19]);
+                  }
+                  if ( (bool)parms[20] )
+                  {
+                     stmt.setNull( 11 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(11, (DateTime)parms[21]);
+                  }
+                  if ( (bool)parms[22] )
+                  {
+                     stmt.setNull( 12 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(12, (DateTime)parms[23]);
+                  }
+                  if ( (bool)parms[24] )
+                  {
+                     stmt.setNull( 13 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(13, (DateTime)parms[25]);
+                  }
+                  if ( (bool)parms[26] )
+                  {
+                     stmt.setNull( 14 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(14, (DateTime)parms[27]);
+                  }
+                  if ( (bool)parms[28] )
+                  {
+                     stmt.setNull( 15 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(15, (DateTime)parms[29]);
+                  }
+                  if ( (bool)parms[30] )
+                  {
+                     stmt.setNull( 16 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(16, (DateTime)parms[31]);
+                  }
+                  if ( (bool)parms[32] )
+                  {
+                     stmt.setNull( 17 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(17, (DateTime)parms[33]);
+                  }
+                  if ( (bool)parms[34] )
+                  {
+                     stmt.setNull( 18 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(18, (DateTime)parms[35]);
+                  }
+                  if ( (bool)parms[36] )
+                  {
+                     stmt.setNull( 19 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(19, (DateTime)parms[37]);
+                  }
+                  if ( (bool)parms[38] )
+                  {
+                     stmt.setNull( 20 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(20, (DateTime)parms[39]);
+                  }
+                  if ( (bool)parms[40] )
+                  {
+                     stmt.setNull( 21 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(21, (DateTime)parms[41]);
+                  }
+                  if ( (bool)parms[42] )
+                  {
+                     stmt.setNull( 22 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(22, (DateTime)parms[43]);
+                  }
+                  if ( (bool)parms[44] )
+                  {
+                     stmt.setNull( 23 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(23, (DateTime)parms[45]);
+                  }
+                  if ( (bool)parms[46] )
+                  {
+                     stmt.setNull( 24 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(24, (DateTime)parms[47]);
+                  }
+                  if ( (bool)parms[48] )
+                  {
+                     stmt.setNull( 25 , SqlDbType.Decimal );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(25, (decimal)parms[49]);
+                  }
+                  if ( (bool)parms[50] )
+                  {
+                     stmt.setNull( 26 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(26, (short)parms[51]);
+                  }
+                  if ( (bool)parms[52] )
+                  {
+                     stmt.setNull( 27 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(27, (short)parms[53]);
+                  }
+                  if ( (bool)parms[54] )
+                  {
+                     stmt.setNull( 28 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(28, (short)parms[55]);
+                  }
+                  if ( (bool)parms[56] )
+                  {
+                     stmt.setNull( 29 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(29, (short)parms[57]);
+                  }
+                  if ( (bool)parms[58] )
+                  {
+                     stmt.setNull( 30 , SqlDbType.DateTime );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(30, (DateTime)parms[59]);
+                  }
+                  if ( (bool)parms[60] )
+                  {
+                     stmt.setNull( 31 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(31, (int)parms[61]);
+                  }
+                  if ( (bool)parms[62] )
+                  {
+                     stmt.setNull( 32 , SqlDbType.Int );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(32, (int)parms[63]);
+                  }
+                  if ( (bool)parms[64] )
+                  {
+                     stmt.setNull( 33 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(33, (decimal)parms[65]);
+                  }
+                  if ( (bool)parms[66] )
+                  {
+                     stmt.setNull( 34 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(34, (short)parms[67]);
+                  }
+                  if ( (bool)parms[68] )
+                  {
+                     stmt.setNull( 35 , SqlDbType.Char );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(35, (string)parms[69]);
+                  }
+                  if ( (bool)parms[70] )
+                  {
+                     stmt.setNull( 36 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(36, (short)parms[71]);
+                  }
+                  if ( (bool)parms[72] )
+                  {
+                     stmt.setNull( 37 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(37, (short)parms[73]);
+                  }
+                  if ( (bool)parms[74] )
+                  {
+                     stmt.setNull( 38 , SqlDbType.SmallInt );
+                  }
+                  else
+                  {
+                     stmt.SetParameter(38, (short)parms[75]);
+                  }
+                  stmt.SetParameter(39, (int)parms[76]);
+                  return;
+               case 1 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  return;
+               case 2 :
+                  stmt.SetParameter(1, (string)parms[0]);
+                  return;
+               case 3 :
+                  stmt.SetParameter(1, (int)parms[0]);
+                  stmt.SetParameter(2, (string)parms[1]);
+                  return;
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 2 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 20);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 10);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 20);
+                  return;
+         }
+      }
 
   }
 

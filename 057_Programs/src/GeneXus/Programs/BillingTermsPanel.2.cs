@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    using GeneXus.Metadata;
    using GeneXus.Procedure;
    using System.Web.Services.Protocols;
-   public partial class BillingTermsPanel : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class wv0474i : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Three blocks run in order and each later block overwrites fields an earlier one set. The
@@ -370,8 +370,8 @@ namespace GeneXus.Programs {
                                     // The terms must be saved before period billing runs, because
                                     // billing is given only the period key and works from what is
                                     // stored.
-                                    new CorporateSaveProcedure(context ).execute(  AV58Usucod,  AV72AdmPerCon,  AV69SDTCorporativo,  AV99AdmHorDoc) ;
-                                    new PeriodBillingProcedure(context ).execute(  AV72AdmPerCon) ;
+                                    new pro608a(context ).execute(  AV58Usucod,  AV72AdmPerCon,  AV69SDTCorporativo,  AV99AdmHorDoc) ;
+                                    new pro805(context ).execute(  AV72AdmPerCon) ;
                                     // The screen returns with no parameters and the form is
                                     // disabled on the client, so the user cannot submit again
                                     // after the save.

@@ -9,9 +9,10 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-	public partial class BillingTermsPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0474i : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Gives every field a non-null starting value, so later steps can treat an empty string or

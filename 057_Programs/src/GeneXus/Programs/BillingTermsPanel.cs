@@ -10,7 +10,7 @@ using System.Web.SessionState;
 using System.Web;
 namespace GeneXus.Programs
 {
-   public partial class BillingTermsPanel : GXDataArea ,System.Web.SessionState.IRequiresSessionState
+   public partial class wv0474i : GXDataArea ,System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Works out and shows one due date per installment, starting in the billing month itself and

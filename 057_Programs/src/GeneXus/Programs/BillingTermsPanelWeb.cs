@@ -15,7 +15,7 @@ using GeneXus.Http.Server;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs {
-	public partial class BillingTermsPanel : GXDataArea, System.Web.SessionState.IRequiresSessionState {
+	public partial class wv0474i : GXDataArea, System.Web.SessionState.IRequiresSessionState {
 		#region Webcontrols 
 		/// <summary>
 		/// Names every choice list and check box and fills the fixed option lists, then pulls each
