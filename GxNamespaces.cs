@@ -140,3 +140,5 @@ namespace GeneXus.Themes { }
 namespace GeneXus.Store { }
 namespace GeneXus.Midi { }
 namespace GeneXus.Programs.wwpbaseobjects { }
+namespace GeneXus.Domain { }
+namespace GeneXus.Report { }

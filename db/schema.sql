@@ -181,7 +181,7 @@ CREATE TABLE [Dptos] ([DptoCod] CHAR(2) NOT NULL, [DptoPai] INT NULL, [DptoNom] 
 -- requests SAC by status (SacEstSac), classification (SacClasi) and scope (SactipTar), and the
 -- classifications Clasific; it also reads Periodo (part 012) and writes TmpConEc (parts 005,
 -- 018, 010).
-CREATE TABLE [SAC] ([SacNroSac] INT NOT NULL, [SacEstSac] CHAR(1) NULL, [SacClasi] CHAR(10) NULL, [SactipTar] CHAR(1) NULL, PRIMARY KEY ([SacNroSac]));
+CREATE TABLE [SAC] ([SacNroSac] INT NOT NULL, [SacEstSac] CHAR(1) NULL, [SacClasi] CHAR(10) NULL, [SactipTar] CHAR(1) NULL, [SacFecha] DATETIME NULL, [SacFEcHra] DATETIME NULL, [SacActua] DATETIME NULL, [SacCodCli] CHAR(20) NULL, [SacNomCli] CHAR(50) NULL, [SacDesSac] VARCHAR(MAX) NULL, [SacPriorid] CHAR(1) NULL, [SacVerPro] CHAR(10) NULL, [SacFecEnt] DATETIME NULL, [SacModulo] CHAR(10) NULL, [SacUltCon] INT NULL, [SacConCon] INT NULL, [SacAsunto] CHAR(100) NULL, [SacProDuc] CHAR(10) NULL, [SacConAta] INT NULL, [SacConDes] INT NULL, [SacNroHor] SMALLINT NULL, [SacTrmDia] DECIMAL(10,2) NULL, [SacValTot] DECIMAL(10,2) NULL, [SacConPer] INT NULL, PRIMARY KEY ([SacNroSac]));
 CREATE TABLE [Clasific] ([ClaCodClas] CHAR(10) NOT NULL, [ClaDesCla] CHAR(40) NULL, PRIMARY KEY ([ClaCodClas]));
 
 -- part 025
@@ -314,6 +314,13 @@ CREATE TABLE [ModGra] ([MogCodMog] CHAR(12) NOT NULL, [MogNomMog] CHAR(50) NULL,
 CREATE TABLE [ProAca1] ([PacCodPac] CHAR(8) NOT NULL, [PacCodMog] CHAR(12) NOT NULL, PRIMARY KEY ([PacCodPac], [PacCodMog]));
 CREATE TABLE [ProMod] ([MogCodMog] CHAR(12) NOT NULL, [MogConPro] INT NOT NULL, PRIMARY KEY ([MogCodMog], [MogConPro]));
 
+-- Part 044 (through 335)
+-- tsac2 (SAC requests screen): the request SAC (part 028, its columns added there), its responses
+-- SAC1 (the grid's lines, key SacNroSac and SacNroRes) and the minutes AtaSac, whose rows keep a
+-- request from being deleted.
+CREATE TABLE [SAC1] ([SacNroSac] INT NOT NULL, [SacNroRes] INT NOT NULL, [SacDesRes] VARCHAR(MAX) NULL, [SacUsuRes] CHAR(14) NULL, [SacUbiArc] CHAR(100) NULL, [SacFecRes] DATETIME NULL, [SacCodMod] VARCHAR(MAX) NULL, PRIMARY KEY ([SacNroSac], [SacNroRes]));
+CREATE TABLE [AtaSac] ([SacNroSac] INT NOT NULL, [AtaNroAta] INT NOT NULL, PRIMARY KEY ([SacNroSac], [AtaNroAta]));
+
 -- part 051
 -- pro805 (057's PeriodBillingProcedure) prices a period of AdmPer (part 006) from its package in
 -- Pac, its services' values in SerEco, its admissions in AdmPerCon and its discount in
@@ -355,3 +362,10 @@ CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [Ch
 -- and pro608a turns back into AdmCuo.
 CREATE TABLE [DesSer] ([DesSerCon] INT NOT NULL, [SerEcoCon] INT NULL, [TipDecCon] INT NULL, PRIMARY KEY ([DesSerCon]));
 CREATE TABLE [TmpEnvios] ([TmpWrkSta] CHAR(20) NOT NULL, [TmpNroPc] CHAR(10) NOT NULL, [TmpCodAlu] CHAR(20) NOT NULL, [TmpUsuCod] CHAR(20) NULL, [TmpEnvios2] INT NULL, PRIMARY KEY ([TmpWrkSta], [TmpNroPc], [TmpCodAlu]));
+
+-- part 055
+-- tpolizas (vehicle policies): the policy Polizas with its coverage lines Polizas1, and the vehicle
+-- they insure. The policy types (TipPol), coverage types (TipCob) and coverages (CobPol) are 024's.
+CREATE TABLE [Polizas] ([PovConPol] INT NOT NULL, [PovNumPol] CHAR(20) NULL, [PovComPol] CHAR(40) NULL, [PovSucPol] CHAR(30) NULL, [PovDirSuc] CHAR(60) NULL, [PovFchAdq] DATETIME NULL, [PovFchIni] DATETIME NULL, [PovFchExp] DATETIME NULL, [PovCosPol] DECIMAL(10,0) NULL, [PovLasCon] SMALLINT NULL, [VehPlaVeh] CHAR(8) NULL, [PoVTipPol] SMALLINT NULL, PRIMARY KEY ([PovConPol]));
+CREATE TABLE [Polizas1] ([PovConPol] INT NOT NULL, [PovConCob] SMALLINT NOT NULL, [PovPorCob] SMALLINT NULL, [PovValCob] DECIMAL(10,0) NULL, [PovObsPov] CHAR(60) NULL, [PovCobPol] CHAR(2) NULL, [PovTipCob] CHAR(1) NULL, PRIMARY KEY ([PovConPol], [PovConCob]));
+CREATE TABLE [Vehiculo] ([VehPlaVeh] CHAR(8) NOT NULL, PRIMARY KEY ([VehPlaVeh]));
