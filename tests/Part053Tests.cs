@@ -161,9 +161,7 @@ public class Part053Tests
 		var f = new Dictionary<string, string> { { "LOGDESLOG", "Comprende y resume" }, { "LOGDESPOR", "60" }, { "LOGDESPER", "3" } };
 		f["INDVALDES_0001"] = "B";
 		f["LOGINPOPE_0002"] = "25";
-		// The line's deletion, as the page's client asks it (its flags).
-		f["nRcdDeleted_317_0003"] = "1";
-		f["nIsMod_317_0003"] = "1";
+		f["vNRCDDELETED_317_0003"] = "1";
 		Line(f, 4, "ESC", "10", "B");
 		WebRequest r = Post(page, session, "EENTER.", f);
 		Assert.DoesNotContain("gx-message", r.Body);
