@@ -347,7 +347,7 @@ CREATE TABLE [EmpBan] ([EmpBanEmp] SMALLINT NOT NULL, [EmpBanDes] VARCHAR(40) NU
 CREATE TABLE [TipoHor] ([EmpTipHor] SMALLINT NOT NULL, [EmpTiHoDe] VARCHAR(40) NULL, PRIMARY KEY ([EmpTipHor]));
 CREATE TABLE [NovEmp] ([NoEConNoE] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, PRIMARY KEY ([NoEConNoE]));
 CREATE TABLE [IncApc] ([IncConInc] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, PRIMARY KEY ([IncConInc]));
-CREATE TABLE [ProRog] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [PrgNumPrg] SMALLINT NOT NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [PrgNumPrg]));
+CREATE TABLE [ProRog] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [PrgNumPrg] SMALLINT NOT NULL, [PrGUsAuPr] CHAR(20) NULL, [PrgNumMod] SMALLINT NULL, [PrgFchRet] DATETIME NULL, [PrGNomPer] CHAR(40) NULL, [PrGMotPrG] VARCHAR(200) NULL, [PrGAutSN] CHAR(1) NULL, [PrGFchEla] DATETIME NULL, [PrGObsPrG] VARCHAR(500) NULL, [PrGEstExp] CHAR(1) NULL, [PrGCoCeCo] DECIMAL(12,0) NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [PrgNumPrg]));
 CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, [DocEstDoc] CHAR(1) NULL, [DocEstFch] DATETIME NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [DocConDoc]));
 -- part 045
 -- tchepos2 (post-dated cheques screen): the cheque ChePost with its person CheAluCon in Person

@@ -17,6 +17,7 @@ using GeneXus.Resources;
 using GeneXus.Programs;
 using GeneXus.Storage;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class tprorog : GXDataArea, IRequiresSessionState
    {
