@@ -66,6 +66,13 @@ namespace GeneXus.Utils
 			return s.Length >= length ? s : new string(string.IsNullOrEmpty(fill) ? ' ' : fill[0], length - s.Length) + s;
 		}
 
+		/// <summary>The text filled on the right to the length (a longer one stays as it is).</summary>
+		public static string PadR(string s, int length, string fill)
+		{
+			s = s ?? "";
+			return s.Length >= length ? s : s + new string(string.IsNullOrEmpty(fill) ? ' ' : fill[0], length - s.Length);
+		}
+
 		/// <summary>The 1-based position of what at or after start, 0 when it is not there.</summary>
 		public static int StringSearch(string s, string what, int start)
 		{
@@ -198,6 +205,9 @@ namespace GeneXus.Utils
 		public static int Year(DateTime d) { return d == DateTime.MinValue ? 0 : d.Year; }
 		public static int Month(DateTime d) { return d == DateTime.MinValue ? 0 : d.Month; }
 		public static int Day(DateTime d) { return d == DateTime.MinValue ? 0 : d.Day; }
+		/// <summary>Hour and minute of a time (0 for the empty date, which is midnight).</summary>
+		public static int Hour(DateTime d) { return d.Hour; }
+		public static int Minute(DateTime d) { return d.Minute; }
 
 		/// <summary>Only the date, at midnight.</summary>
 		public static DateTime ResetTime(DateTime d) { return d.Date; }
@@ -372,9 +382,12 @@ namespace GeneXus.Utils
 			return NumberUtil.Val(s, decimalPoint);
 		}
 
-		/// <summary>A date in a picture such as "99/99/99" or "99/99/9999", in the program's order.</summary>
+		/// <summary>A date in a picture such as "99/99/99" or "99/99/9999", in the program's order;
+		/// a picture of a time alone ("99:99", "99:99:99") is the time of day.</summary>
 		public string Format(DateTime d, string picture)
 		{
+			if (picture.Contains(":") && !picture.Contains("/"))
+				return TToC(d, 0, picture.Length >= 8 ? 8 : 5, 0, 3, "/", ":", " ");
 			int yearDigits = picture.Length >= 10 ? 4 : 2;
 			return d.Date == DateTime.MinValue ? EmptyDate("/", yearDigits) : DatePart(d, "DMY", "/", yearDigits);
 		}

@@ -17,7 +17,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Xml.Schema;
 
-public partial class ScheduleAssignmentPage : GXDataArea, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0614a : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
 	public override void initialize( )
 	{
@@ -46,9 +47,9 @@ public partial class ScheduleAssignmentPage : GXDataArea, System.Web.SessionStat
 		sEvtType = "";
 		// DateTime.MinValue marks a time that has not been set. Comparisons against these fields
 		// must treat that value as empty, not as a real time.
-		ScheduleStartTime = (DateTime)(DateTime.MinValue);
-		ScheduleEndTime = (DateTime)(DateTime.MinValue);
-		ScheduleLevel = "";
+		A5538HorSedHIn = (DateTime)(DateTime.MinValue);
+		A5539HorSedHFi = (DateTime)(DateTime.MinValue);
+		A5541HorSedNiv = "";
 		DecodedQueryString = "";
 		BackMsgLst = new msglist( );
 		LclMsgLst = new msglist( );
@@ -93,7 +94,7 @@ public partial class ScheduleAssignmentPage : GXDataArea, System.Web.SessionStat
 		Query3SedLanguage = new short[1] ;
 		Query3SedLanguageNull = new bool[] {false} ;
 		forbiddenHiddens = new GXProperties();
-		HashValue = "";
+		hsh = "";
 		// These dates also start at DateTime.MinValue, so any arithmetic on them before they are
 		// filled works from that minimum date.
 		AV14horaAct = (DateTime)(DateTime.MinValue);
@@ -104,29 +105,29 @@ public partial class ScheduleAssignmentPage : GXDataArea, System.Web.SessionStat
 		AV33fechaP5 = (DateTime)(DateTime.MinValue);
 		AV34fechaP6 = (DateTime)(DateTime.MinValue);
 		AV40fechaP7 = (DateTime)(DateTime.MinValue);
-		Query4StudentCode = new String[] {""} ;
-		Query4PeriodContract = new int[1] ;
-		Query4StudentSeat = new int[1] ;
-		Query4StudentSeatNull = new bool[] {false} ;
-		Query5SystemHourProgram = new short[1] ;
-		Query5SystemHourProgramNull = new bool[] {false} ;
-		Query5SystemTemplate = new short[1] ;
-		Query5SystemTemplateNull = new bool[] {false} ;
-		Query5SystemCode = new short[1] ;
+		H00ZM4_A125AluCodAlu = new String[] {""} ;
+		H00ZM4_A122PerConPer = new int[1] ;
+		H00ZM4_A5402AluSedAlu = new int[1] ;
+		H00ZM4_n5402AluSedAlu = new bool[] {false} ;
+		H00ZM5_A5482SisHorPro = new short[1] ;
+		H00ZM5_n5482SisHorPro = new bool[] {false} ;
+		H00ZM5_A227SisTem001 = new short[1] ;
+		H00ZM5_n227SisTem001 = new bool[] {false} ;
+		H00ZM5_A1265SisCodSis = new short[1] ;
 		AV15fechaT = (DateTime)(DateTime.MinValue);
 		AV22fechaP = (DateTime)(DateTime.MinValue);
-		FilterStartHour = "";
+		AV50THor1 = "";
 		AV51TMin1 = "";
 		AV23Texto = "";
 		AV43existe = "";
-		Query6ApprovalAcademic = new String[] {""} ;
-		Query6ApprovalContract = new int[1] ;
-		Query6ApprovalCode = new String[] {""} ;
-		Query6SeatFixed = new short[1] ;
-		Query6SeatFixedNull = new bool[] {false} ;
-		PeriodApprovalAcademic = "";
-		PeriodApprovalCode = "";
-		SelectedApprovalCode = "";
+		H00ZM6_A5531PerAprAca = new String[] {""} ;
+		H00ZM6_A5530PerAprCon = new int[1] ;
+		H00ZM6_A5532PerAprCod = new String[] {""} ;
+		H00ZM6_A6122PerSedFij = new short[1] ;
+		H00ZM6_n6122PerSedFij = new bool[] {false} ;
+		A5531PerAprAca = "";
+		A5532PerAprCod = "";
+		AV66PerAprCod = "";
 		H00ZM7_A109RegConReg = new int[1] ;
 		H00ZM7_A3839RegEduAdu = new short[1] ;
 		H00ZM7_n3839RegEduAdu = new bool[] {false} ;
@@ -137,32 +138,32 @@ public partial class ScheduleAssignmentPage : GXDataArea, System.Web.SessionStat
 		AV75TFechaF = (DateTime)(DateTime.MinValue);
 		AV74FechaS = (DateTime)(DateTime.MinValue);
 		AV39FechaE = (DateTime)(DateTime.MinValue);
-		OkFlag1 = "";
+		AV47ok = "";
 		AV44TpeCodMod2 = "";
-		ProgramExceptionUse = "";
-		OkFlag2 = "";
-		OkFlag3 = "";
-		OkFlag4 = "";
+		AV61ProUsoExc = "";
+		AV60ok2 = "";
+		AV81ok1 = "";
+		AV77ok3 = "";
 		AV70Inicio = (DateTime)(DateTime.MinValue);
 		AV79NegAsiObs = "";
-		Query8ContractCode = new String[] {""} ;
-		Query8SeatContract = new int[1] ;
-		Query8SeatName = new String[] {""} ;
-		Query8SeatNameNull = new bool[] {false} ;
-		PeriodContractCode = "";
-		PeriodSeatName = "";
-		SelectedSeatName = "";
+		H00ZM8_A6123PerCodCon = new String[] {""} ;
+		H00ZM8_A6124PerSedCon = new int[1] ;
+		H00ZM8_A6125PerSedNom = new String[] {""} ;
+		H00ZM8_n6125PerSedNom = new bool[] {false} ;
+		A6123PerCodCon = "";
+		A6125PerSedNom = "";
+		AV68PerSedNom = "";
 		H00ZM9_A110RegNomReg = new String[] {""} ;
 		H00ZM9_n110RegNomReg = new bool[] {false} ;
 		H00ZM9_A109RegConReg = new int[1] ;
 		A110RegNomReg = "";
-		Query10ProgramContract = new int[1] ;
-		Query10ProgramException = new String[] {""} ;
-		Query10ProgramExceptionNull = new bool[] {false} ;
-		ProgramExceptionText = "";
-		Query11YearDay = new DateTime[] {DateTime.MinValue} ;
-		Query11YearCode = new short[1] ;
-		YearDay = (DateTime)(DateTime.MinValue);
+		H00ZM10_A265ProConPro = new int[1] ;
+		H00ZM10_A5654ProUsoExc = new String[] {""} ;
+		H00ZM10_n5654ProUsoExc = new bool[] {false} ;
+		A5654ProUsoExc = "";
+		H00ZM11_A1610AnoDiaAno = new DateTime[] {DateTime.MinValue} ;
+		H00ZM11_A1609AnoCodAno = new short[1] ;
+		A1610AnoDiaAno = (DateTime)(DateTime.MinValue);
 		H00ZM12_A109RegConReg = new int[1] ;
 		lblTextblock3_Jsonclick = "";
 		ClassString = "";
@@ -179,7 +180,7 @@ public partial class ScheduleAssignmentPage : GXDataArea, System.Web.SessionStat
 		lblTextblock5_Jsonclick = "";
 		Grid1Row = new GXWebRow();
 		ROClassString = "";
-		ControlIdentifier = "";
+		GXCCtl = "";
 		// Buffers are handed over by position, with one inner array per query in this order.
 		// Moving a query or one of its fields shifts every read that follows it, so the arrays and
 		// the query definitions must change together.
@@ -194,28 +195,28 @@ public partial class ScheduleAssignmentPage : GXDataArea, System.Web.SessionStat
 				Query3SedStartTime, Query3SedStartTimeNull, Query3SedClass, Query3SedLanguage, Query3SedLanguageNull
 				}
 				, new Object[] {
-				Query4StudentCode, Query4PeriodContract, Query4StudentSeat, Query4StudentSeatNull
+				H00ZM4_A125AluCodAlu, H00ZM4_A122PerConPer, H00ZM4_A5402AluSedAlu, H00ZM4_n5402AluSedAlu
 				}
 				, new Object[] {
-				Query5SystemHourProgram, Query5SystemHourProgramNull, Query5SystemTemplate, Query5SystemTemplateNull, Query5SystemCode
+				H00ZM5_A5482SisHorPro, H00ZM5_n5482SisHorPro, H00ZM5_A227SisTem001, H00ZM5_n227SisTem001, H00ZM5_A1265SisCodSis
 				}
 				, new Object[] {
-				Query6ApprovalAcademic, Query6ApprovalContract, Query6ApprovalCode, Query6SeatFixed, Query6SeatFixedNull
+				H00ZM6_A5531PerAprAca, H00ZM6_A5530PerAprCon, H00ZM6_A5532PerAprCod, H00ZM6_A6122PerSedFij, H00ZM6_n6122PerSedFij
 				}
 				, new Object[] {
 				H00ZM7_A109RegConReg, H00ZM7_A3839RegEduAdu, H00ZM7_n3839RegEduAdu
 				}
 				, new Object[] {
-				Query8ContractCode, Query8SeatContract, Query8SeatName, Query8SeatNameNull
+				H00ZM8_A6123PerCodCon, H00ZM8_A6124PerSedCon, H00ZM8_A6125PerSedNom, H00ZM8_n6125PerSedNom
 				}
 				, new Object[] {
 				H00ZM9_A110RegNomReg, H00ZM9_n110RegNomReg, H00ZM9_A109RegConReg
 				}
 				, new Object[] {
-				Query10ProgramContract, Query10ProgramException, Query10ProgramExceptionNull
+				H00ZM10_A265ProConPro, H00ZM10_A5654ProUsoExc, H00ZM10_n5654ProUsoExc
 				}
 				, new Object[] {
-				Query11YearDay, Query11YearCode
+				H00ZM11_A1610AnoDiaAno, H00ZM11_A1609AnoCodAno
 				}
 				, new Object[] {
 				H00ZM12_A109RegConReg
@@ -226,4 +227,5 @@ public partial class ScheduleAssignmentPage : GXDataArea, System.Web.SessionStat
 		// later does not see a value left from setup.
 		context.Gx_err = 0;
 	}
+}
 }

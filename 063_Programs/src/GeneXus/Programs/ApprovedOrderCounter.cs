@@ -13,13 +13,13 @@ namespace GeneXus.Programs
 	/// Counts one user's approved TmpPensu entries against a class date and time, and returns the
 	/// total through execute or executeUdp.
 	/// </summary>
-	public class ApprovedOrderCounter : GXProcedure
+	public class pro614b : GXProcedure
 	{
 		/// <summary>
 		/// Standalone entry: builds its own context and loads the data stores before taking the
 		/// default one.
 		/// </summary>
-		public ApprovedOrderCounter( )
+		public pro614b( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -31,7 +31,7 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Shares the caller's context and data store, so cleanup leaves its connections alone.
 		/// </summary>
-		public ApprovedOrderCounter( IGxContext context )
+		public pro614b( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -76,8 +76,8 @@ namespace GeneXus.Programs
 								   decimal aP3_TpeOrdAsi2 ,
 								   out short aP4_Contar )
 		{
-			ApprovedOrderCounter objApprovedOrderCounter;
-			objApprovedOrderCounter = new ApprovedOrderCounter();
+			pro614b objApprovedOrderCounter;
+			objApprovedOrderCounter = new pro614b();
 			objApprovedOrderCounter.AV9Usucod = aP0_Usucod;
 			objApprovedOrderCounter.AV12AscFecCla = aP1_AscFecCla;
 			objApprovedOrderCounter.AV13HorSedHin = aP2_HorSedHin;
@@ -93,7 +93,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((ApprovedOrderCounter)stateInfo).executePrivate();
+				((pro614b)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

@@ -10,12 +10,12 @@ namespace GeneXus.Programs {
    /// then links the course's syllabus rows and the user's temporary copy to the group code derived
    /// from the date, site and class number.
    /// </summary>
-   public class ClassAssignmentProcedure : GXProcedure {
+   public class pro668 : GXProcedure {
       /// <summary>
       /// A standalone entry point gets its own context and data stores. IsMain then makes cleanup
       /// close the connections.
       /// </summary>
-      public ClassAssignmentProcedure( )
+      public pro668( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
       /// A call from another program shares the caller's context, so its data stores and
       /// transaction are reused.
       /// </summary>
-      public ClassAssignmentProcedure( IGxContext context )
+      public pro668( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -92,8 +92,8 @@ namespace GeneXus.Programs {
                                  string aP11_AscCodPro ,
                                  short aP12_AscTipCla )
       {
-         ClassAssignmentProcedure objClassAssignmentProcedure;
-         objClassAssignmentProcedure = new ClassAssignmentProcedure();
+         pro668 objClassAssignmentProcedure;
+         objClassAssignmentProcedure = new pro668();
          objClassAssignmentProcedure.AV18Usucod = aP0_Usucod;
          objClassAssignmentProcedure.AV9PerConPer = aP1_PerConPer;
          objClassAssignmentProcedure.AV10AscFecCla = aP2_AscFecCla;
@@ -122,7 +122,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((ClassAssignmentProcedure)stateInfo).executePrivate();
+            ((pro668)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

@@ -13,12 +13,12 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-   public class DemandCupProcedure : GXProcedure
+   public class pro699 : GXProcedure
    {
       /// <summary>
       /// Creates and owns a new context, so cleanup closes its connections.
       /// </summary>
-      public DemandCupProcedure( )
+      public pro699( )
       {
          context = new GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Shares the caller's context; cleanup commits but leaves its connections open.
       /// </summary>
-      public DemandCupProcedure( IGxContext context )
+      public pro699( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -109,8 +109,8 @@ namespace GeneXus.Programs {
       {
          // The run happens later on a pool thread in a separate instance. The out values below are
          // copied from this instance, not from that run.
-         DemandCupProcedure objDemandCupProcedure;
-         objDemandCupProcedure = new DemandCupProcedure();
+         pro699 objDemandCupProcedure;
+         objDemandCupProcedure = new pro699();
          objDemandCupProcedure.AV10DemCupSed = aP0_DemCupSed;
          objDemandCupProcedure.AV11DemCupFra = aP1_DemCupFra;
          objDemandCupProcedure.AV13DemCupFec = aP2_DemCupFec;
@@ -135,7 +135,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            DemandCupProcedure st = (DemandCupProcedure)stateInfo;
+            pro699 st = (pro699)stateInfo;
             st.executePrivate();
          }
          catch (Exception e)
@@ -266,7 +266,9 @@ namespace GeneXus.Programs {
                         if ( AV13DemCupFec > AV31FechaNew )
                         {
                            AV29FraCodDia = (short)(DateTimeUtil.Dow( AV13DemCupFec));
-                           new CupDocumentProcedure(context ).execute(  AV13DemCupFec,  AV10DemCupSed,  AV29FraCodDia,  (short)(AV11DemCupFra),  AV17HorSedIdi,  AV12DemCupMod, out  AV27DemCupDoc, out  AV28ok5) ;
+                           // The slot's teacher comes from FractionTeacherCheck (cor011), as for pro699n,
+                           // which takes the level before the language.
+                           new FractionTeacherCheck(context ).execute(  AV13DemCupFec,  AV10DemCupSed,  AV29FraCodDia,  (short)(AV11DemCupFra),  AV12DemCupMod,  AV17HorSedIdi, out  AV27DemCupDoc, out  AV28ok5) ;
                         }
                         if ( ( AV27DemCupDoc > 0 ) && ( StringUtil.StrCmp(AV28ok5, "S") == 0 ) )
                         {

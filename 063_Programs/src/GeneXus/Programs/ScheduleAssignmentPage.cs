@@ -15,13 +15,13 @@ using System.Web;
 using System.Web.UI;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
-   public partial class ScheduleAssignmentPage : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0614a : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Standalone page that lists schedules for the parameters given to execute. This constructor
       /// makes it the main object with its own context, loads the datastores and sets the theme.
       /// </summary>
-      public ScheduleAssignmentPage( )
+      public wv0614a( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores(context);
@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
       /// Hosted form: it uses the supplied context and takes the Default store from it, with no
       /// datastore loading or theme change.
       /// </summary>
-      public ScheduleAssignmentPage(IGxContext context )
+      public wv0614a(IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -60,14 +60,14 @@ namespace GeneXus.Programs {
                            string aP8_TpeCodPro )
       {
          this.AV5Usucod = aP0_Usucod;
-         this.programCode = aP1_PrpCodPrp;
-         this.personContractPeriod = aP2_PerConPer;
+         this.AV6PrpCodPrp = aP1_PrpCodPrp;
+         this.AV7PerConPer = aP2_PerConPer;
          this.AV8AdmDocNat = aP3_AdmDocNat;
          this.AV9TPecodAsi = aP4_TPecodAsi;
-         this.pensumCode = aP5_PenCodPro;
+         this.AV16PenCodPro = aP5_PenCodPro;
          this.AV17TpeCodMod = aP6_TpeCodMod;
-         this.assignmentOrder = aP7_TpeOrdAsi;
-         this.typeProgramCode = aP8_TpeCodPro;
+         this.AV42TpeOrdAsi = aP7_TpeOrdAsi;
+         this.AV57TpeCodPro = aP8_TpeCodPro;
          executePrivate();
       }
 
@@ -160,16 +160,16 @@ namespace GeneXus.Programs {
                   // into the wrong variable.
                   subGrid1_Rows = (int)(NumberUtil.Val( GetNextPar( ), "."));
                   AV10RegConReg = (int)(NumberUtil.Val( GetNextPar( ), "."));
-                  dayNumber = (short)(NumberUtil.Val( GetNextPar( ), "."));
+                  AV11Dia = (short)(NumberUtil.Val( GetNextPar( ), "."));
                   AV52HorText = GetNextPar( );
-                  secondDayNumber = (short)(NumberUtil.Val( GetNextPar( ), "."));
+                  AV24Dia2 = (short)(NumberUtil.Val( GetNextPar( ), "."));
                   AV17TpeCodMod = GetNextPar( );
-                  programCode = (int)(NumberUtil.Val( GetNextPar( ), "."));
-                  pensumCode = GetNextPar( );
-                  // assignmentOrder is parsed as a decimal with "." as the separator and no cast,
+                  AV6PrpCodPrp = (int)(NumberUtil.Val( GetNextPar( ), "."));
+                  AV16PenCodPro = GetNextPar( );
+                  // AV42TpeOrdAsi is parsed as a decimal with "." as the separator and no cast,
                   // so its two decimals survive.
-                  assignmentOrder = NumberUtil.Val( GetNextPar( ), ".");
-                  typeProgramCode = GetNextPar( );
+                  AV42TpeOrdAsi = NumberUtil.Val( GetNextPar( ), ".");
+                  AV57TpeCodPro = GetNextPar( );
                   setAjaxCallMode();
                   // As with new-row, the values read above take effect only if validation passes.
                   // On failure the grid is not refreshed.
@@ -178,7 +178,7 @@ namespace GeneXus.Programs {
                      GxWebError = 1;
                      return  ;
                   }
-                  gxgrGrid1_refresh( subGrid1_Rows, AV10RegConReg, dayNumber, AV52HorText, secondDayNumber, AV17TpeCodMod, programCode, pensumCode, assignmentOrder, typeProgramCode) ;
+                  gxgrGrid1_refresh( subGrid1_Rows, AV10RegConReg, AV11Dia, AV52HorText, AV24Dia2, AV17TpeCodMod, AV6PrpCodPrp, AV16PenCodPro, AV42TpeOrdAsi, AV57TpeCodPro) ;
                   // The site key is loaded before and after the footer step, so GXKey holds it
                   // when the JSON response is built. The return keeps the page render path from
                   // running for a grid refresh.
@@ -321,11 +321,11 @@ namespace GeneXus.Programs {
          // URL-encoded so a comma inside a value cannot split the list, and strings are
          // right-trimmed. The page name is part of the text, so the checksum covers it too.
          // Changing the order or any format breaks links already issued.
-         GXEncryptionTmp = "wv0614a.aspx"+UrlEncode(StringUtil.RTrim(AV5Usucod)) + "," + UrlEncode(""+programCode) + "," + UrlEncode(""+personContractPeriod) + "," + UrlEncode(""+AV8AdmDocNat) + "," + UrlEncode(""+AV9TPecodAsi) + "," + UrlEncode(StringUtil.RTrim(pensumCode));
-         // assignmentOrder is written with Str at width 7 and 2 decimals, so 3.5 becomes "3.50"
+         GXEncryptionTmp = "wv0614a.aspx"+UrlEncode(StringUtil.RTrim(AV5Usucod)) + "," + UrlEncode(""+AV6PrpCodPrp) + "," + UrlEncode(""+AV7PerConPer) + "," + UrlEncode(""+AV8AdmDocNat) + "," + UrlEncode(""+AV9TPecodAsi) + "," + UrlEncode(StringUtil.RTrim(AV16PenCodPro));
+         // AV42TpeOrdAsi is written with Str at width 7 and 2 decimals, so 3.5 becomes "3.50"
          // left-padded to seven characters. It must stay in step with the "ZZZ9.99" picture used
          // for its signed token.
-         GXEncryptionTmp = GXEncryptionTmp + "," + UrlEncode(StringUtil.RTrim(AV17TpeCodMod)) + "," + UrlEncode(StringUtil.Str( assignmentOrder, 7, 2)) + "," + UrlEncode(StringUtil.RTrim(typeProgramCode));
+         GXEncryptionTmp = GXEncryptionTmp + "," + UrlEncode(StringUtil.RTrim(AV17TpeCodMod)) + "," + UrlEncode(StringUtil.Str( AV42TpeOrdAsi, 7, 2)) + "," + UrlEncode(StringUtil.RTrim(AV57TpeCodPro));
          // A 6-character checksum of the parameter text is appended, and the result is encrypted
          // with the site key loaded just above. The link therefore depends on GXKey being set
          // before this line.
@@ -347,32 +347,32 @@ namespace GeneXus.Programs {
       {
          /* Send hidden variables. */
          GxWebStd.gx_hidden_field( context, "GXH_vREGCONREG", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV10RegConReg), 6, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "GXH_vDIA", StringUtil.LTrim( StringUtil.NToC( (decimal)(dayNumber), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vDIA", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV11Dia), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "GXH_vHORTEXT", StringUtil.RTrim( AV52HorText));
-         GxWebStd.gx_hidden_field( context, "GXH_vDIA", StringUtil.LTrim( StringUtil.NToC( (decimal)(dayNumber), 4, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "GXH_vDIA2", StringUtil.LTrim( StringUtil.NToC( (decimal)(secondDayNumber), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vDIA", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV11Dia), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vDIA2", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV24Dia2), 4, 0, ",", "")));
          send_integrity_footer_hashes( ) ;
          // The grid row count is posted back so later requests know how many rows were rendered.
          GxWebStd.gx_hidden_field( context, "nRC_GXsfl_53", StringUtil.LTrim( StringUtil.NToC( (decimal)(nRC_GXsfl_53), 8, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "vUSUCOD", StringUtil.RTrim( AV5Usucod));
-         GxWebStd.gx_hidden_field( context, "vPRPCODPRP", StringUtil.LTrim( StringUtil.NToC( (decimal)(programCode), 8, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "vPRPCODPRP", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV6PrpCodPrp), 8, 0, ",", "")));
          // The signed token is built from the picture-formatted value, not the trimmed text in the
          // hidden field. With "ZZZZZ9", 42 is signed as "    42". Changing the picture changes
          // every token.
-         GxWebStd.gx_hidden_field( context, "gxhash_vPRPCODPRP", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(programCode), "ZZZZZ9"), context));
-         GxWebStd.gx_hidden_field( context, "vPERCONPER", StringUtil.LTrim( StringUtil.NToC( (decimal)(personContractPeriod), 6, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "gxhash_vPRPCODPRP", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV6PrpCodPrp), "ZZZZZ9"), context));
+         GxWebStd.gx_hidden_field( context, "vPERCONPER", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV7PerConPer), 6, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "vADMDOCNAT", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8AdmDocNat), 1, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "vTPECODASI", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV9TPecodAsi), 6, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "vPENCODPRO", StringUtil.RTrim( pensumCode));
+         GxWebStd.gx_hidden_field( context, "vPENCODPRO", StringUtil.RTrim( AV16PenCodPro));
          // Strings are signed after formatting with an empty picture and a right trim, so trailing
          // blanks do not change the token.
-         GxWebStd.gx_hidden_field( context, "gxhash_vPENCODPRO", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( pensumCode, "")), context));
-         GxWebStd.gx_hidden_field( context, "vTPEORDASI", StringUtil.LTrim( StringUtil.NToC( assignmentOrder, 7, 2, ",", "")));
+         GxWebStd.gx_hidden_field( context, "gxhash_vPENCODPRO", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV16PenCodPro, "")), context));
+         GxWebStd.gx_hidden_field( context, "vTPEORDASI", StringUtil.LTrim( StringUtil.NToC( AV42TpeOrdAsi, 7, 2, ",", "")));
          // "ZZZ9.99" signs 3.5 as "   3.50", with four integer places and two decimals, the same
          // precision as the Str call in the form action.
-         GxWebStd.gx_hidden_field( context, "gxhash_vTPEORDASI", GetSecureSignedToken( "", context.localUtil.Format( assignmentOrder, "ZZZ9.99"), context));
-         GxWebStd.gx_hidden_field( context, "vTPECODPRO", StringUtil.RTrim( typeProgramCode));
-         GxWebStd.gx_hidden_field( context, "gxhash_vTPECODPRO", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( typeProgramCode, "")), context));
+         GxWebStd.gx_hidden_field( context, "gxhash_vTPEORDASI", GetSecureSignedToken( "", context.localUtil.Format( AV42TpeOrdAsi, "ZZZ9.99"), context));
+         GxWebStd.gx_hidden_field( context, "vTPECODPRO", StringUtil.RTrim( AV57TpeCodPro));
+         GxWebStd.gx_hidden_field( context, "gxhash_vTPECODPRO", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV57TpeCodPro, "")), context));
          // Paging state round-trips through the form: the first record on the page, at width 15
          // for a long, and the end-of-data flag as one digit.
          GxWebStd.gx_hidden_field( context, "GRID1_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID1_nFirstRecordOnPage), 15, 0, ",", "")));
@@ -451,38 +451,38 @@ namespace GeneXus.Programs {
       private short rowModified3 ;
       private short nGotPars ;
       private short GxWebError ;
-      private short dayNumber ;
-      private short secondDayNumber ;
+      private short AV11Dia ;
+      private short AV24Dia2 ;
       private short initialized ;
       private short gxajaxcallmode ;
       private short wbEnd ;
       private short wbStart ;
-      private short hourOne ;
+      private short AV48Hor1 ;
       private short nDonePA ;
-      private short scheduleDayCode ;
+      private short A5536HorSedDia ;
       private short subGrid1_Backcolorstyle ;
-      private short systemScheduleProgram ;
-      private short dayText ;
-      private short scheduleIdiomCode ;
-      private short scheduleClassCode ;
-      private short scheduleActive ;
-      private short systemCode ;
+      private short AV12SisHorPro ;
+      private short AV21DiaT ;
+      private short A5664HorSedIdi ;
+      private short A5537HorSedCla ;
+      private short A5540HorSedEst ;
+      private short A1265SisCodSis ;
       private short A3839RegEduAdu ;
-      private short systemTemplateCode ;
-      private short systemScheduleProgramCode ;
-      private short systemTemplateSelected ;
+      private short A227SisTem001 ;
+      private short A5482SisHorPro ;
+      private short AV45SisTem001 ;
       private short AV55horaA ;
       private short AV54horan ;
       private short AV49min1 ;
-      private short rowIndex ;
+      private short AV19x ;
       private short AV46RegEduAdu ;
-      private short personSeatFixed ;
-      private short personSeatFixedSelected ;
+      private short A6122PerSedFij ;
+      private short AV65PerSedFij ;
       private short AV56contar ;
-      private short ascendingClassType ;
-      private short programTypeCode ;
+      private short AV63AscTipCla ;
+      private short AV62ProTipPro ;
       private short AV80NegAsiCod ;
-      private short yearCode ;
+      private short A1609AnoCodAno ;
       private short subGrid1_Titlebackstyle ;
       private short subGrid1_Allowselection ;
       private short subGrid1_Allowhovering ;
@@ -490,8 +490,8 @@ namespace GeneXus.Programs {
       private short subGrid1_Collapsed ;
       private short nGXWrapped ;
       private short subGrid1_Backstyle ;
-      private int programCode ;
-      private int personContractPeriod ;
+      private int AV6PrpCodPrp ;
+      private int AV7PerConPer ;
       private int AV9TPecodAsi ;
       private int previousProgramCode ;
       private int previousPersonContractPeriod ;
@@ -499,22 +499,22 @@ namespace GeneXus.Programs {
       private int nRC_GXsfl_53 ;
       private int subGrid1_Rows ;
       private int AV10RegConReg ;
-      private int scheduleContractCode ;
+      private int A5533HorSedCon ;
       private int subGrid1_Islastpage ;
       private int edtavTpecodmod_Visible ;
-      private int personContractPeriodRecord ;
-      private int studentSeatRecord ;
-      private int studentSeatCode ;
+      private int A122PerConPer ;
+      private int A5402AluSedAlu ;
+      private int AV18AluSedAlu ;
       private int edtavHoraact_Visible ;
       private int tblTable4_Visible ;
       private int edtavHortext_Visible ;
       private int edtavSishorpro_Visible ;
       private int edtavHor1_Visible ;
-      private int personApprovalContractCode ;
+      private int A5530PerAprCon ;
       private int A109RegConReg ;
-      private int personSeatContractCode ;
-      private int personSeatContractSelected ;
-      private int programContractCode ;
+      private int A6124PerSedCon ;
+      private int AV67PerSedCon ;
+      private int A265ProConPro ;
       private int subGrid1_Titlebackcolor ;
       private int subGrid1_Allbackcolor ;
       private int subGrid1_Selectedindex ;
@@ -526,12 +526,12 @@ namespace GeneXus.Programs {
       private long GRID1_nFirstRecordOnPage ;
       private long GRID1_nCurrentRecord ;
       private long GRID1_nRecordCount ;
-      private decimal assignmentOrder ;
+      private decimal AV42TpeOrdAsi ;
       private decimal previousAssignmentOrder ;
       private string AV5Usucod ;
-      private string pensumCode ;
+      private string AV16PenCodPro ;
       private string AV17TpeCodMod ;
-      private string typeProgramCode ;
+      private string AV57TpeCodPro ;
       private string wcpOAV5Usucod ;
       private string WcpPenCodePro ;
       private string wcpOAV17TpeCodMod ;
@@ -554,7 +554,7 @@ namespace GeneXus.Programs {
       private string edtHorSedCla_Internalname ;
       private string edtHorSedHIn_Internalname ;
       private string edtHorSedHFi_Internalname ;
-      private string ScheduleLevel ;
+      private string A5541HorSedNiv ;
       private string edtHorSedNiv_Internalname ;
       private string chkHorSedEst_Internalname ;
       private string edtHorSedDia_Internalname ;
@@ -563,7 +563,7 @@ namespace GeneXus.Programs {
       private string cmbavRegconreg_Internalname ;
       private string CommandBuffer ;
       private string lV17TpeCodMod ;
-      private string HashValue ;
+      private string hsh ;
       private string cmbavDia_Internalname ;
       private string edtavHoraact_Internalname ;
       private string edtavHortext_Internalname ;
@@ -573,24 +573,24 @@ namespace GeneXus.Programs {
       private string edtavHor1_Internalname ;
       private string subGrid1_Internalname ;
       private string edtavTpecodmod_Internalname ;
-      private string FilterStartHour ;
+      private string AV50THor1 ;
       private string AV51TMin1 ;
       private string AV23Texto ;
       private string AV43existe ;
       private string tblTable4_Internalname ;
-      private string PeriodApprovalAcademic ;
-      private string PeriodApprovalCode ;
-      private string SelectedApprovalCode ;
+      private string A5531PerAprAca ;
+      private string A5532PerAprCod ;
+      private string AV66PerAprCod ;
       private string AV72TFecha1 ;
       private string AV73TFecha2 ;
-      private string OkFlag1 ;
+      private string AV47ok ;
       private string AV44TpeCodMod2 ;
-      private string ProgramExceptionUse ;
-      private string OkFlag2 ;
-      private string OkFlag3 ;
-      private string OkFlag4 ;
-      private string PeriodContractCode ;
-      private string ProgramExceptionText ;
+      private string AV61ProUsoExc ;
+      private string AV60ok2 ;
+      private string AV81ok1 ;
+      private string AV77ok3 ;
+      private string A6123PerCodCon ;
+      private string A5654ProUsoExc ;
       private string sGXsfl_53_idx="0001" ;
       private string tblTable1_Internalname ;
       private string tblTable2_Internalname ;
@@ -633,11 +633,11 @@ namespace GeneXus.Programs {
       private string edtHorSedHIn_Jsonclick ;
       private string edtHorSedHFi_Jsonclick ;
       private string edtHorSedNiv_Jsonclick ;
-      private string ControlIdentifier ;
+      private string GXCCtl ;
       private string edtHorSedDia_Jsonclick ;
       private string edtHorSedCon_Jsonclick ;
-      private DateTime ScheduleStartTime ;
-      private DateTime ScheduleEndTime ;
+      private DateTime A5538HorSedHIn ;
+      private DateTime A5539HorSedHFi ;
       private DateTime AV14horaAct ;
       private DateTime AV15fechaT ;
       private DateTime AV76TFechaI ;
@@ -654,29 +654,29 @@ namespace GeneXus.Programs {
       private DateTime AV22fechaP ;
       private DateTime AV71Fecha ;
       private DateTime AV39FechaE ;
-      private DateTime YearDay ;
-      private bool scheduleIdiomIsNull ;
-      private bool scheduleStartHourIsNull ;
-      private bool scheduleEndHourIsNull ;
-      private bool scheduleLevelIsNull ;
-      private bool scheduleActiveIsNull ;
+      private DateTime A1610AnoDiaAno ;
+      private bool n5664HorSedIdi ;
+      private bool n5538HorSedHIn ;
+      private bool n5539HorSedHFi ;
+      private bool n5541HorSedNiv ;
+      private bool n5540HorSedEst ;
       private bool wbLoad ;
       private bool Rfr0gs ;
       private bool wbErr ;
       private bool n3839RegEduAdu ;
       private bool gxdyncontrolsrefreshing ;
       private bool returnInSub ;
-      private bool studentSeatRecordIsNull ;
-      private bool systemScheduleProgramIsNull ;
-      private bool systemTemplateCodeIsNull ;
-      private bool personSeatFixedIsNull ;
-      private bool personSeatNameIsNull ;
+      private bool n5402AluSedAlu ;
+      private bool n5482SisHorPro ;
+      private bool n227SisTem001 ;
+      private bool n6122PerSedFij ;
+      private bool n6125PerSedNom ;
       private bool n110RegNomReg ;
-      private bool programUsageExceptionIsNull ;
+      private bool n5654ProUsoExc ;
       private bool bGXsfl_53_Refreshing=false ;
       private string AV79NegAsiObs ;
-      private string PeriodSeatName ;
-      private string SelectedSeatName ;
+      private string A6125PerSedNom ;
+      private string AV68PerSedNom ;
       private string A110RegNomReg ;
       private GXProperties forbiddenHiddens ;
       private GXWebGrid Grid1Container ;
@@ -719,35 +719,35 @@ namespace GeneXus.Programs {
       private short[] Query3SedClass ;
       private short[] Query3SedLanguage ;
       private bool[] Query3SedLanguageNull ;
-      private string[] Query4StudentCode ;
-      private int[] Query4PeriodContract ;
-      private int[] Query4StudentSeat ;
-      private bool[] Query4StudentSeatNull ;
-      private short[] Query5SystemHourProgram ;
-      private bool[] Query5SystemHourProgramNull ;
-      private short[] Query5SystemTemplate ;
-      private bool[] Query5SystemTemplateNull ;
-      private short[] Query5SystemCode ;
-      private string[] Query6ApprovalAcademic ;
-      private int[] Query6ApprovalContract ;
-      private string[] Query6ApprovalCode ;
-      private short[] Query6SeatFixed ;
-      private bool[] Query6SeatFixedNull ;
+      private string[] H00ZM4_A125AluCodAlu ;
+      private int[] H00ZM4_A122PerConPer ;
+      private int[] H00ZM4_A5402AluSedAlu ;
+      private bool[] H00ZM4_n5402AluSedAlu ;
+      private short[] H00ZM5_A5482SisHorPro ;
+      private bool[] H00ZM5_n5482SisHorPro ;
+      private short[] H00ZM5_A227SisTem001 ;
+      private bool[] H00ZM5_n227SisTem001 ;
+      private short[] H00ZM5_A1265SisCodSis ;
+      private string[] H00ZM6_A5531PerAprAca ;
+      private int[] H00ZM6_A5530PerAprCon ;
+      private string[] H00ZM6_A5532PerAprCod ;
+      private short[] H00ZM6_A6122PerSedFij ;
+      private bool[] H00ZM6_n6122PerSedFij ;
       private int[] H00ZM7_A109RegConReg ;
       private short[] H00ZM7_A3839RegEduAdu ;
       private bool[] H00ZM7_n3839RegEduAdu ;
-      private string[] Query8ContractCode ;
-      private int[] Query8SeatContract ;
-      private string[] Query8SeatName ;
-      private bool[] Query8SeatNameNull ;
+      private string[] H00ZM8_A6123PerCodCon ;
+      private int[] H00ZM8_A6124PerSedCon ;
+      private string[] H00ZM8_A6125PerSedNom ;
+      private bool[] H00ZM8_n6125PerSedNom ;
       private string[] H00ZM9_A110RegNomReg ;
       private bool[] H00ZM9_n110RegNomReg ;
       private int[] H00ZM9_A109RegConReg ;
-      private int[] Query10ProgramContract ;
-      private string[] Query10ProgramException ;
-      private bool[] Query10ProgramExceptionNull ;
-      private DateTime[] Query11YearDay ;
-      private short[] Query11YearCode ;
+      private int[] H00ZM10_A265ProConPro ;
+      private string[] H00ZM10_A5654ProUsoExc ;
+      private bool[] H00ZM10_n5654ProUsoExc ;
+      private DateTime[] H00ZM11_A1610AnoDiaAno ;
+      private short[] H00ZM11_A1609AnoCodAno ;
       private int[] H00ZM12_A109RegConReg ;
       private GXWebForm Form ;
    }
