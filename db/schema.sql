@@ -45,7 +45,7 @@ CREATE TABLE [Periodo] ([PeaCodPea] INT NOT NULL, [PeAFcInPe] DATETIME NULL, [Pe
 CREATE TABLE [ProPro] ([PrPCodPrP] INT NOT NULL, [PrpCodPro] CHAR(12) NULL, [PrpNomPrp] CHAR(60) NULL, [PrpTipPro] SMALLINT NULL, [PacCodPac] CHAR(8) NULL, [MogCodMog] CHAR(12) NULL, [PrpTipEdu] SMALLINT NULL, [ProConPro] INT NULL, [PrpSerPrp] INT NULL, [PrpCupTot] SMALLINT NULL, [PrpCupDis] SMALLINT NULL, [PeaCodPea] INT NULL, [PrpMatPer] SMALLINT NULL, [PrpCupTot1] SMALLINT NULL, [PrpTotGru1] INT NULL, PRIMARY KEY ([PrPCodPrP]));
 CREATE TABLE [EstGru] ([EsGCodGru] CHAR(10) NOT NULL, [EsGCodMod] CHAR(12) NOT NULL, [EsGConPro] INT NOT NULL, [EsGPerAca] INT NOT NULL, [EsGNroAlu] INT NULL, [EsGPerCon] INT NULL, [EsGChkObs] CHAR(10) NULL, [EsgRegCon] INT NULL, PRIMARY KEY ([EsGCodGru], [EsGCodMod], [EsGConPro], [EsGPerAca]));
 CREATE TABLE [Alumno] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NULL, [AluSedAlu] INT NULL, [AluConRes] INT NULL, [AluTipAlu] SMALLINT NULL, [AluEstIni] SMALLINT NULL, [AluFecIng] DATETIME NULL, [AluNroMat] CHAR(10) NULL, PRIMARY KEY ([AluCodAlu]));
-CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [PerPagWeb] CHAR(50) NULL, [PerNumDoc] CHAR(15) NULL, [PerDirecc] CHAR(50) NULL, [PerTelefo] DECIMAL(12,0) NULL, [PerTelCel] CHAR(15) NULL, [PerJefInm] CHAR(30) NULL, [PerTipDoc] INT NULL, [PerPriApe] CHAR(15) NULL, [PerSegApe] CHAR(15) NULL, [PerNombre] CHAR(30) NULL, [PerSegNom] CHAR(15) NULL, [PerCodPer] CHAR(20) NULL, [PerFchNac] DATETIME NULL, [PerTipSex] SMALLINT NULL, [PerTipAlu] SMALLINT NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(2) NULL, [PerMunNac] CHAR(3) NULL, [PerCodPos] VARCHAR(20) NULL, [PerDigVer] SMALLINT NULL, [PerTipEmp] SMALLINT NULL, PRIMARY KEY ([PerConPer]));
+CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [PerPagWeb] CHAR(50) NULL, [PerNumDoc] CHAR(15) NULL, [PerDirecc] CHAR(50) NULL, [PerTelefo] DECIMAL(12,0) NULL, [PerTelCel] CHAR(15) NULL, [PerJefInm] CHAR(30) NULL, [PerTipDoc] INT NULL, [PerPriApe] CHAR(15) NULL, [PerSegApe] CHAR(15) NULL, [PerNombre] CHAR(30) NULL, [PerSegNom] CHAR(15) NULL, [PerCodPer] CHAR(20) NULL, [PerFchNac] DATETIME NULL, [PerTipSex] SMALLINT NULL, [PerTipAlu] SMALLINT NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(2) NULL, [PerMunNac] CHAR(3) NULL, [PerCodPos] VARCHAR(20) NULL, [PerDigVer] SMALLINT NULL, [PerTipEmp] SMALLINT NULL, [PerClave] NVARCHAR(40) NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [AluPro] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPeriod] INT NOT NULL, [PerNomCom] CHAR(40) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod]));
 CREATE TABLE [AlVaNu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPerEva] SMALLINT NOT NULL, [EdAPerAca] INT NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]));
 CREATE TABLE [TMPPOBLA] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpNumDoc] CHAR(20) NOT NULL, [TmpNomCom] CHAR(60) NULL, [TmpEstEmp] CHAR(20) NULL, [TmpNomEmp] CHAR(60) NULL, [TmpUbiEmp] CHAR(50) NULL, [TmpFchRet] DATETIME NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpNumDoc]));
@@ -128,7 +128,7 @@ CREATE TABLE [Pagossaf] ([SafTiDoCr] CHAR(2) NOT NULL, [SafNrDoCr] INT NOT NULL,
 -- aexpesc (the campus's room slots of a weekday to an .xlsx file). It also reads Escenario (EscCodigo,
 -- EscNomEsc added there), DemandaCupo (RegConReg, DFiHorCla, DFiFhoFin added there) and
 -- DemandaEspecial of part 012, and Serial of part 107.
-CREATE TABLE [Sistema] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(200) NULL, [SisPagCab] VARCHAR(200) NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [Sistema] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(200) NULL, [SisPagCab] VARCHAR(200) NULL, [SisStmp] CHAR(100) NULL, [SisLogin] CHAR(50) NULL, [SisPasswo] CHAR(25) NULL, [SisUsuEma] CHAR(50) NULL, [SisVerSer] SMALLINT NULL, [SisEncTar] SMALLINT NULL, [SisPorSis] INT NULL, PRIMARY KEY ([SisCodSis]));
 CREATE TABLE [HorariosSede] ([HorSedCon] INT NOT NULL, [HorSedDia] SMALLINT NOT NULL, [HorSedCla] SMALLINT NOT NULL, [RegConReg] INT NULL, [HorSedHIn] DATETIME NULL, [HorSedHFi] DATETIME NULL, [HorSedIdi] SMALLINT NULL, PRIMARY KEY ([HorSedCon], [HorSedDia], [HorSedCla]));
 CREATE TABLE [EscenarioConfig] ([EscConEsc] INT NOT NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [DemandaFranja] ([EscConEsc] INT NOT NULL, [DFiDiaSem] SMALLINT NOT NULL, [DFiFhoIni] DATETIME NOT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([EscConEsc], [DFiDiaSem], [DFiFhoIni]));
@@ -287,7 +287,7 @@ CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypR
 -- withdraw it and to whom it is assigned in Person (code PerCodPer and name PerNomCom) and the
 -- cost centre it leaves from in CenCos (part 024).
 CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, PRIMARY KEY ([MovConMov]));
-CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [AlmNomAlm] CHAR(40) NULL, PRIMARY KEY ([AlmConAlm]));
+CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [AlmNomAlm] CHAR(40) NULL, [AlmCreFia] DECIMAL(12,0) NULL, [AlmSedAlm] INT NULL, [AlmCodAdi] CHAR(10) NULL, [AlmUtiCod] SMALLINT NULL, [AlmAdmCon] INT NULL, [AlmRecCon] INT NULL, [AlmDesCon] INT NULL, PRIMARY KEY ([AlmConAlm]));
 CREATE TABLE [IteMae] ([AimConAim] INT NOT NULL, [AimCodAim] CHAR(15) NULL, [AimDesAim] VARCHAR(100) NULL, [AimUniMed] CHAR(10) NULL, PRIMARY KEY ([AimConAim]));
 CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
 
@@ -353,3 +353,24 @@ CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL,
 -- tchepos2 (post-dated cheques screen): the cheque ChePost with its person CheAluCon in Person
 -- (PerNumDoc and PerNomCom shown as its document and name).
 CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [ChePosFCo] DATETIME NULL, [ChePosFTc] DATETIME NULL, [CheNomGir] CHAR(40) NULL, [CheNroChe] CHAR(15) NULL, [CheNomBan] CHAR(30) NULL, [CheTelGir] CHAR(15) NULL, [CheDocGir] CHAR(15) NULL, [CheValChe] DECIMAL(12,2) NULL, [CheObsEnt] VARCHAR(MAX) NULL, [CheObsSal] VARCHAR(MAX) NULL, [CheEstChe] CHAR(1) NULL, [CheConCon] SMALLINT NULL, [CheAluCon] INT NULL, PRIMARY KEY ([ChePosNro]));
+-- Part 064
+-- tfichaman (maintenance sheets screen): the sheet FichaMan of a vehicle (Vehiculo, by plate) and
+-- its lines FichaMa1, each naming a maintenance group (ManGru) and an item of it (ManIte).
+CREATE TABLE [Vehiculo] ([VehPlaVeh] CHAR(8) NOT NULL, [VehTipVeh] SMALLINT NULL, [VehMarVeh] CHAR(20) NULL, [VehNroVeh] INT NULL, [VehModVeh] SMALLINT NULL, PRIMARY KEY ([VehPlaVeh]));
+CREATE TABLE [FichaMan] ([ManConFch] INT NOT NULL, [VehPlaVeh] CHAR(8) NOT NULL, [ManFchMan] DATETIME NULL, [ManKmmVeh] DECIMAL(10,0) NULL, [ManLastIte] SMALLINT NULL, PRIMARY KEY ([ManConFch], [VehPlaVeh]));
+CREATE TABLE [FichaMa1] ([ManConFch] INT NOT NULL, [VehPlaVeh] CHAR(8) NOT NULL, [ManConItem] SMALLINT NOT NULL, [MavTipMan] SMALLINT NULL, [ManEstVeh] SMALLINT NULL, [ManCanIte] DECIMAL(6,2) NULL, [ManObvMan] CHAR(30) NULL, [ManUniIte] SMALLINT NULL, [ManValIte] INT NULL, [ManConGru] SMALLINT NULL, [ManCodIte] CHAR(2) NULL, PRIMARY KEY ([ManConFch], [VehPlaVeh], [ManConItem]));
+
+-- part 055
+-- tpolizas (vehicle policies): the policy Polizas with its coverage lines Polizas1, and the vehicle
+-- they insure. The policy types (TipPol), coverage types (TipCob) and coverages (CobPol) are 024's.
+CREATE TABLE [Polizas] ([PovConPol] INT NOT NULL, [PovNumPol] CHAR(20) NULL, [PovComPol] CHAR(40) NULL, [PovSucPol] CHAR(30) NULL, [PovDirSuc] CHAR(60) NULL, [PovFchAdq] DATETIME NULL, [PovFchIni] DATETIME NULL, [PovFchExp] DATETIME NULL, [PovCosPol] DECIMAL(10,0) NULL, [PovLasCon] SMALLINT NULL, [VehPlaVeh] CHAR(8) NULL, [PoVTipPol] SMALLINT NULL, PRIMARY KEY ([PovConPol]));
+CREATE TABLE [Polizas1] ([PovConPol] INT NOT NULL, [PovConCob] SMALLINT NOT NULL, [PovPorCob] SMALLINT NULL, [PovValCob] DECIMAL(10,0) NULL, [PovObsPov] CHAR(60) NULL, [PovCobPol] CHAR(2) NULL, [PovTipCob] CHAR(1) NULL, PRIMARY KEY ([PovConPol], [PovConCob]));
+-- Part 059
+-- talmace (warehouses screen): the warehouse Almace (part 048's table, with its cost centre in
+-- CenCos, campus in RegInst, additional code, use flag and its administrator, receiver and
+-- dispatcher in Person) numbered by pobtser ('Almacen' in Serial). A warehouse named by its
+-- correspondences (CorAlm), communications (ComAlm) or service areas (AreAlm), or by a movement
+-- (Movimi) or an item's stock (IteAlm), is not deleted.
+CREATE TABLE [CorAlm] ([AlmConAlm] INT NOT NULL, [AlmCorCon] INT NOT NULL, PRIMARY KEY ([AlmConAlm], [AlmCorCon]));
+CREATE TABLE [ComAlm] ([AlmConAlm] INT NOT NULL, [ComAlmcod] CHAR(10) NOT NULL, PRIMARY KEY ([AlmConAlm], [ComAlmcod]));
+CREATE TABLE [AreAlm] ([AlmConAlm] INT NOT NULL, [AlmSerCod] DECIMAL(12,0) NOT NULL, PRIMARY KEY ([AlmConAlm], [AlmSerCod]));
