@@ -28,8 +28,8 @@ CREATE TABLE [ResFis] ([ResFisCod] CHAR(7) NOT NULL, [ResFisNom] CHAR(50) NULL, 
 -- acor008b, pro6210e, cor004, pro620dv2, pro620dv2c, pro620cv3, SchoolCapacityUpdate,
 -- ClassAssignmentChecker, DemandCupExistence, FractionTeacherCheck and ClassGroupUpdater.
 CREATE TABLE [PROBATCH] ([ProBatUsu] CHAR(20) NOT NULL, [ProBatCon] INT NOT NULL, [ProBatNom] CHAR(50) NULL, [ProBatHo1] DATETIME NULL, [ProBatHo2] DATETIME NULL, [ProBatEst] SMALLINT NULL, [ProBatPro] SMALLINT NULL, [ProBatUrl] CHAR(250) NULL, PRIMARY KEY ([ProBatUsu], [ProBatCon]));
-CREATE TABLE [RegInst] ([RegConReg] INT NOT NULL, [RegEstAul] SMALLINT NULL, [RegNomReg] VARCHAR(40) NULL, [RegCodInt] CHAR(20) NULL, [RegCodReg] CHAR(10) NULL, PRIMARY KEY ([RegConReg]));
-CREATE TABLE [HorSed] ([HorSedCon] INT NOT NULL, [HorSedDia] SMALLINT NOT NULL, [HorSedCla] SMALLINT NOT NULL, [HorSedHIn] DATETIME NULL, [HorSedHFi] DATETIME NULL, [HorSedIdi] SMALLINT NULL, [HorSedNiv] CHAR(240) NULL, PRIMARY KEY ([HorSedCon], [HorSedDia], [HorSedCla]));
+CREATE TABLE [RegInst] ([RegConReg] INT NOT NULL, [RegEstAul] SMALLINT NULL, [RegNomReg] VARCHAR(40) NULL, [RegCodInt] CHAR(20) NULL, [RegCodReg] CHAR(10) NULL, [RegEduAdu] SMALLINT NULL, [RegSmtp] VARCHAR(60) NULL, [RegLogin] VARCHAR(60) NULL, [RegPassw] VARCHAR(40) NULL, [RegPort] INT NULL, [RegEncrip] SMALLINT NULL, [RegAuten] SMALLINT NULL, [RegUser] VARCHAR(60) NULL, PRIMARY KEY ([RegConReg]));
+CREATE TABLE [HorSed] ([HorSedCon] INT NOT NULL, [HorSedDia] SMALLINT NOT NULL, [HorSedCla] SMALLINT NOT NULL, [HorSedHIn] DATETIME NULL, [HorSedHFi] DATETIME NULL, [HorSedIdi] SMALLINT NULL, [HorSedNiv] CHAR(240) NULL, [HorSedEst] SMALLINT NULL, PRIMARY KEY ([HorSedCon], [HorSedDia], [HorSedCla]));
 CREATE TABLE [MatGru] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [MaGFchIni] DATETIME NULL, [MaGFchFin] DATETIME NULL, [MaGCupTot] INT NULL, [MaGCupDis] INT NULL, [MaGEstGru] CHAR(1) NULL, [MagNitEmp] CHAR(20) NULL, [EscConEsc] INT NULL, [RegConReg] INT NULL, [MagDocCon] INT NULL, [MagNroPar] INT NULL, [MagNroCla] SMALLINT NULL, PRIMARY KEY ([PrPCodPrP], [MaGCodGru]));
 CREATE TABLE [AsiCup] ([AsiCupNro] INT NOT NULL, [PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [PrpPerCon] INT NULL, [AsiEstCup] CHAR(1) NULL, [AsiFcHoCu] DATETIME NULL, [AsiPeACod] INT NULL, [AsiNroFol] CHAR(10) NULL, PRIMARY KEY ([AsiCupNro], [PrPCodPrP], [MaGCodGru]));
 CREATE TABLE [AsigCla] ([AscConPer] INT NOT NULL, [AscFecCla] DATETIME NOT NULL, [AscConPro] INT NOT NULL, [AscCodSed] INT NULL, [AscConNro] INT NULL, [AscCodMod] CHAR(12) NULL, [AscTipCla] SMALLINT NULL, [AscGruAsi] CHAR(10) NULL, [AscFecHor] DATETIME NULL, [AscCodPro] CHAR(10) NULL, [AscOrdAsi] DECIMAL(10,2) NULL, PRIMARY KEY ([AscConPer], [AscFecCla], [AscConPro]));
@@ -49,7 +49,7 @@ CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [Per
 CREATE TABLE [AluPro] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPeriod] INT NOT NULL, [PerNomCom] CHAR(40) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod]));
 CREATE TABLE [AlVaNu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPerEva] SMALLINT NOT NULL, [EdAPerAca] INT NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]));
 CREATE TABLE [TMPPOBLA] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpNumDoc] CHAR(20) NOT NULL, [TmpNomCom] CHAR(60) NULL, [TmpEstEmp] CHAR(20) NULL, [TmpNomEmp] CHAR(60) NULL, [TmpUbiEmp] CHAR(50) NULL, [TmpFchRet] DATETIME NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpNumDoc]));
-CREATE TABLE [PerAPr] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAprUlF] DATETIME NULL, [PerAprCod] CHAR(20) NULL, [PerAdmCon] INT NULL, [PerAprFac] DECIMAL(10,0) NULL, [PerAprAdm] INT NULL, [PerAprFli] DATETIME NULL, [PerAprCuo] SMALLINT NULL, [PerAprDef] DECIMAL(15,2) NULL, [PerAprSed] INT NULL, [PerAprFec] DATETIME NULL, [PerAprHra] SMALLINT NULL, [PerAprTot] DECIMAL(15,2) NULL, PRIMARY KEY ([PerAprCon], [PerAprAca]));
+CREATE TABLE [PerAPr] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAprUlF] DATETIME NULL, [PerAprCod] CHAR(20) NULL, [PerAdmCon] INT NULL, [PerAprFac] DECIMAL(10,0) NULL, [PerAprAdm] INT NULL, [PerAprFli] DATETIME NULL, [PerAprCuo] SMALLINT NULL, [PerAprDef] DECIMAL(15,2) NULL, [PerAprSed] INT NULL, [PerAprFec] DATETIME NULL, [PerAprHra] SMALLINT NULL, [PerAprTot] DECIMAL(15,2) NULL, [PerSedFij] SMALLINT NULL, PRIMARY KEY ([PerAprCon], [PerAprAca]));
 CREATE TABLE [SemFra] ([SemFchDia] DATETIME NOT NULL, [SemCodSed] INT NOT NULL, [SemCodDia] SMALLINT NOT NULL, [SemCodFra] SMALLINT NOT NULL, [SemCodDoc] INT NOT NULL, [SemCodEst] SMALLINT NULL, [SemCodIdi] SMALLINT NULL, [SemFraBonEst] CHAR(1) NULL, PRIMARY KEY ([SemFchDia], [SemCodSed], [SemCodDia], [SemCodFra], [SemCodDoc]));
 CREATE TABLE [Convenio] ([PerConPer] INT NOT NULL, [MadModAdm] VARCHAR(20) NOT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([PerConPer], [MadModAdm]));
 
@@ -104,7 +104,7 @@ CREATE TABLE [SMPerfilComercial] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(10)
 CREATE TABLE [SMOficios] ([OfiCodCom] CHAR(4) NOT NULL, [OfiNomOfi] CHAR(20) NULL, PRIMARY KEY ([OfiCodCom]));
 
 -- part 010
-CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, [SisConFam] SMALLINT NULL, [SisEntity] CHAR(20) NULL, [SisTem010] SMALLINT NULL, [SisFchCie] DATETIME NULL, [SisDiaTra] SMALLINT NULL, [SisDiaSed] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, [SisConFam] SMALLINT NULL, [SisEntity] CHAR(20) NULL, [SisTem010] SMALLINT NULL, [SisFchCie] DATETIME NULL, [SisDiaTra] SMALLINT NULL, [SisDiaSed] SMALLINT NULL, [SisHorPro] SMALLINT NULL, [SisTem001] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
 CREATE TABLE [SAFPER] ([SafConPer] INT NOT NULL, [SafSerEco] INT NOT NULL, [SafValCon] DECIMAL(15,2) NULL, PRIMARY KEY ([SafConPer], [SafSerEco]));
 
 -- part 023
@@ -374,3 +374,15 @@ CREATE TABLE [Polizas1] ([PovConPol] INT NOT NULL, [PovConCob] SMALLINT NOT NULL
 CREATE TABLE [CorAlm] ([AlmConAlm] INT NOT NULL, [AlmCorCon] INT NOT NULL, PRIMARY KEY ([AlmConAlm], [AlmCorCon]));
 CREATE TABLE [ComAlm] ([AlmConAlm] INT NOT NULL, [ComAlmcod] CHAR(10) NOT NULL, PRIMARY KEY ([AlmConAlm], [ComAlmcod]));
 CREATE TABLE [AreAlm] ([AlmConAlm] INT NOT NULL, [AlmSerCod] DECIMAL(12,0) NOT NULL, PRIMARY KEY ([AlmConAlm], [AlmSerCod]));
+-- Part 063
+-- wv0614a (choosing a class's slot) and the procedures it calls: the user's working copy of a
+-- person's pensum (TmpPensu; the class's approval state TpeAprobo, 3 once booked, its group,
+-- campus and date), the students of a group code (CclCla), the campuses of an approval's contract
+-- (PerSed), the refusals of a booking (NegAsig, 117's negasig), the audit lines (TmpOrdPa) and the
+-- mail alerts (Alertas).
+CREATE TABLE [TmpPensu] ([TPeCodUsu] CHAR(20) NOT NULL, [TPeConPer] INT NOT NULL, [TPeCodPro] CHAR(8) NOT NULL, [TpeCodMod] CHAR(12) NOT NULL, [TPecodAsi] INT NOT NULL, [TpeAprobo] SMALLINT NULL, [TpeFecCla] DATETIME NULL, [TpeOrdASi] DECIMAL(6,2) NULL, [TpeOrdTab] DECIMAL(6,2) NULL, [TpeMatGru] CHAR(20) NULL, [TpeRegCon] INT NULL, [TpeFecAsi] DATETIME NULL, PRIMARY KEY ([TPeCodUsu], [TPeConPer], [TPeCodPro], [TpeCodMod], [TPecodAsi]));
+CREATE TABLE [CclCla] ([CclClaReg] CHAR(20) NOT NULL, [CclTotEst] SMALLINT NULL, PRIMARY KEY ([CclClaReg]));
+CREATE TABLE [PerSed] ([PerCodCon] CHAR(20) NOT NULL, [PerSedCon] INT NOT NULL, [PerSedNom] VARCHAR(40) NULL, PRIMARY KEY ([PerCodCon], [PerSedCon]));
+CREATE TABLE [NegAsig] ([NegAsiCon] INT NOT NULL, [NegAsiFec] DATETIME NULL, [NegAsiPro] CHAR(10) NULL, [NegAsiSed] INT NULL, [NegAsiNiv] CHAR(12) NULL, [NegAsiCla] INT NULL, [NegAsiNCl] INT NULL, [NegAsiHrI] DATETIME NULL, [NegAsiHrF] DATETIME NULL, [NegAsiFRe] DATETIME NULL, [NegAsiDoc] CHAR(20) NULL, [NegAsiCod] SMALLINT NULL, [NegAsiObs] VARCHAR(250) NULL, [NegAsiIdi] SMALLINT NULL, PRIMARY KEY ([NegAsiCon]));
+CREATE TABLE [TmpOrdPa] ([TmpOrdUsu] CHAR(20) NOT NULL, [TmpOrdCon] INT NOT NULL, [TmpOrdPro] CHAR(20) NULL, [TmpOrdCpr] INT NULL, [TmpOrdPea] INT NULL, [TmpOrdGru] CHAR(20) NULL, [TmpOrdDes] VARCHAR(100) NULL, [TmpOrdVal] DECIMAL(12,0) NULL, [TmpOrdFe1] DATETIME NULL, [TmpOrdFe2] DATETIME NULL, PRIMARY KEY ([TmpOrdUsu], [TmpOrdCon]));
+CREATE TABLE [Alertas] ([AleCodAle] INT NOT NULL, [AleAsuEsp] VARCHAR(100) NULL, [AleTexEsp] VARCHAR(MAX) NULL, PRIMARY KEY ([AleCodAle]));

@@ -24,7 +24,7 @@ public class Part012Tests
 		DateTime from = DateTime.MinValue + (t > half ? t - half : TimeSpan.Zero);
 		DateTime to = DateTime.MinValue + (t < TimeSpan.FromHours(24) - half ? t + half : new TimeSpan(23, 59, 59));
 		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegEstAul]) VALUES (1, 30)");
-		TestDb.Exec("INSERT INTO [HorSed] VALUES (1, " + ((int)Now.DayOfWeek + 1) + ", 7, " + D(from) + ", " + D(to) + ", 1, '" + levels + "')");
+		TestDb.Exec("INSERT INTO [HorSed] ([HorSedCon], [HorSedDia], [HorSedCla], [HorSedHIn], [HorSedHFi], [HorSedIdi], [HorSedNiv]) VALUES (1, " + ((int)Now.DayOfWeek + 1) + ", 7, " + D(from) + ", " + D(to) + ", 1, '" + levels + "')");
 	}
 
 	static void Group(int prp, string gru, DateTime start, DateTime end, int free)

@@ -220,31 +220,31 @@ namespace GeneXus.Programs {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"display:none;\">") ;
             }
             ROClassString = "Attribute";
-            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtHorSedIdi_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A5664HorSedIdi), 4, 0, ",", "")),context.localUtil.Format( (decimal)(A5664HorSedIdi), "ZZZ9"),"","'"+""+"',false,'"+""+"'","","","","",edtHorSedIdi_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)53,(short)1,(short)-1,(short)0,true,"","right",false,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtHorSedIdi_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A5664HorSedIdi), 4, 0, ",", "")),context.localUtil.Format( (decimal)(A5664HorSedIdi), "ZZZ9"),"","'"+""+"',false,'"+""+"'","","","","","",edtHorSedIdi_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)53,(short)1,(short)-1,(short)0,true,"","right",false,""});
             if ( Grid1Container.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
             }
             ROClassString = "Attribute";
-            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtHorSedCla_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A5537HorSedCla), 4, 0, ",", "")),context.localUtil.Format( (decimal)(A5537HorSedCla), "ZZZ9"),"","'"+""+"',false,'"+""+"'","","","","",edtHorSedCla_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"number","1",(short)80,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)53,(short)1,(short)-1,(short)0,true,"","right",false,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtHorSedCla_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A5537HorSedCla), 4, 0, ",", "")),context.localUtil.Format( (decimal)(A5537HorSedCla), "ZZZ9"),"","'"+""+"',false,'"+""+"'","","","","","",edtHorSedCla_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"number","1",(short)80,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)53,(short)1,(short)-1,(short)0,true,"","right",false,""});
             if ( Grid1Container.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
             }
             ROClassString = "Attribute";
-            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtHorSedHIn_Internalname,context.localUtil.TToC( A5538HorSedHIn, 10, 8, 0, 3, "/", ":", " "),context.localUtil.Format( A5538HorSedHIn, "99:99"),"","'"+""+"',false,'"+""+"'","","","","",edtHorSedHIn_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"text","",(short)80,"px",(short)17,"px",(short)5,(short)0,(short)0,(short)53,(short)1,(short)-1,(short)0,true,"","right",false,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtHorSedHIn_Internalname,context.localUtil.TToC( A5538HorSedHIn, 10, 8, 0, 3, "/", ":", " "),context.localUtil.Format( A5538HorSedHIn, "99:99"),"","'"+""+"',false,'"+""+"'","","","","","",edtHorSedHIn_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"text","",(short)80,"px",(short)17,"px",(short)5,(short)0,(short)0,(short)53,(short)1,(short)-1,(short)0,true,"","right",false,""});
             if ( Grid1Container.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
             }
             ROClassString = "Attribute";
-            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtHorSedHFi_Internalname,context.localUtil.TToC( A5539HorSedHFi, 10, 8, 0, 3, "/", ":", " "),context.localUtil.Format( A5539HorSedHFi, "99:99"),"","'"+""+"',false,'"+""+"'","","","","",edtHorSedHFi_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"text","",(short)80,"px",(short)17,"px",(short)5,(short)0,(short)0,(short)53,(short)1,(short)-1,(short)0,true,"","right",false,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtHorSedHFi_Internalname,context.localUtil.TToC( A5539HorSedHFi, 10, 8, 0, 3, "/", ":", " "),context.localUtil.Format( A5539HorSedHFi, "99:99"),"","'"+""+"',false,'"+""+"'","","","","","",edtHorSedHFi_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"text","",(short)80,"px",(short)17,"px",(short)5,(short)0,(short)0,(short)53,(short)1,(short)-1,(short)0,true,"","right",false,""});
             if ( Grid1Container.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"display:none;\">") ;
             }
             ROClassString = "Attribute";
-            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtHorSedNiv_Internalname,StringUtil.RTrim( A5541HorSedNiv),"","","'"+""+"',false,'"+""+"'","","","","",edtHorSedNiv_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"text","",(short)250,"px",(short)17,"px",(short)240,(short)0,(short)0,(short)53,(short)1,(short)-1,(short)-1,true,"","left",true,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtHorSedNiv_Internalname,StringUtil.RTrim( A5541HorSedNiv),"","","'"+""+"',false,'"+""+"'","","","","","",edtHorSedNiv_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"text","",(short)250,"px",(short)17,"px",(short)240,(short)0,(short)0,(short)53,(short)1,(short)-1,(short)-1,true,"","left",true,""});
             if ( Grid1Container.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"\" style=\"display:none;\">") ;
@@ -265,13 +265,13 @@ namespace GeneXus.Programs {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"display:none;\">") ;
             }
             ROClassString = "Attribute";
-            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtHorSedDia_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A5536HorSedDia), 4, 0, ",", "")),context.localUtil.Format( (decimal)(A5536HorSedDia), "ZZZ9"),"","'"+""+"',false,'"+""+"'","","","","",edtHorSedDia_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)53,(short)1,(short)-1,(short)0,true,"","right",false,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtHorSedDia_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A5536HorSedDia), 4, 0, ",", "")),context.localUtil.Format( (decimal)(A5536HorSedDia), "ZZZ9"),"","'"+""+"',false,'"+""+"'","","","","","",edtHorSedDia_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)53,(short)1,(short)-1,(short)0,true,"","right",false,""});
             if ( Grid1Container.GetWrapped() == 1 )
             {
                context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"display:none;\">") ;
             }
             ROClassString = "Attribute";
-            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtHorSedCon_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A5533HorSedCon), 6, 0, ",", "")),context.localUtil.Format( (decimal)(A5533HorSedCon), "ZZZZZ9"),"","'"+""+"',false,'"+""+"'","","","","",edtHorSedCon_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)6,(short)0,(short)0,(short)53,(short)1,(short)-1,(short)0,true,"Consecu","right",false,""});
+            Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtHorSedCon_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A5533HorSedCon), 6, 0, ",", "")),context.localUtil.Format( (decimal)(A5533HorSedCon), "ZZZZZ9"),"","'"+""+"',false,'"+""+"'","","","","","",edtHorSedCon_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)6,(short)0,(short)0,(short)53,(short)1,(short)-1,(short)0,true,"Consecu","right",false,""});
             // Hashes are written before the row is added and the security row after it, both using
             // the current index, so the index must not change until line 249.
             send_integrity_lvl_hashesZM2( ) ;
