@@ -91,7 +91,7 @@ CREATE TABLE [Sistema_Smart] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR
 CREATE TABLE [Admision] ([AdmConse] INT NOT NULL, [AdmConCot] INT NOT NULL, [AdmTipCon] SMALLINT NULL, [AdmFecCot] DATETIME NULL, [AdmVlrSem] INT NULL, [AdmValDes] INT NULL, [AdmProgra] CHAR(10) NULL, [AdmTipDes] INT NULL, [AdmEstCup] SMALLINT NULL, [AdmUsuari] VARCHAR(20) NULL, [AdmNroCuo] SMALLINT NULL, [AdmObs1] VARCHAR(MAX) NULL, [AdmVlrMat] INT NULL, [AdmConGra] INT NULL, [AdmHobAdm] VARCHAR(MAX) NULL, [AdmUsuCot] CHAR(20) NULL, [AdmCuo1] INT NULL, [AdmObs2] VARCHAR(MAX) NULL, [AdmObs3] VARCHAR(MAX) NULL, PRIMARY KEY ([AdmConse]));
 CREATE TABLE [Admisionesp] ([AdmConse] INT NOT NULL, [AdmTelAdm] BIGINT NULL, [AdmTelAd1] BIGINT NULL, [AdmPais] INT NULL, [AdmDepar] CHAR(2) NULL, [AdmCiuCod] CHAR(3) NULL, [AdmBarrio] CHAR(3) NULL, [AdmSede] INT NULL, [AdmSupNos] SMALLINT NULL, [AdmFecMat] DATETIME NULL, [AdmEmpAdm] INT NULL, [AdmNroDoc] CHAR(15) NULL, [AdmPriApe] VARCHAR(40) NULL, [AdmSegApe] VARCHAR(40) NULL, [AdmPriNom] VARCHAR(40) NULL, [AdmSegNom] VARCHAR(40) NULL, [AdmCorEle] VARCHAR(100) NULL, [AdmDirAdm] VARCHAR(100) NULL, [AdmResDoc] CHAR(15) NULL, [AdmResPAp] CHAR(20) NULL, [AdmResSAp] CHAR(20) NULL, [AdmResPNo] CHAR(20) NULL, [AdmResSNo] CHAR(20) NULL, [AdmResFNa] DATETIME NULL, [AdmResDir] VARCHAR(100) NULL, [AdmResCel] BIGINT NULL, [AdmResTel] BIGINT NULL, [AdmResCor] CHAR(15) NULL, PRIMARY KEY ([AdmConse]));
 CREATE TABLE [Programa] ([PacCodPac] CHAR(20) NOT NULL, [PacNomPac] VARCHAR(100) NOT NULL, [PacLanIdi] INT NULL, PRIMARY KEY ([PacCodPac]));
-CREATE TABLE [TipoDescuento] ([TipDecCon] INT NOT NULL, [TipDecDes] VARCHAR(100) NULL, [TipPorDes] DECIMAL(6,2) NULL, [TipDesCue] SMALLINT NULL, [TipValDes] INT NULL, PRIMARY KEY ([TipDecCon]));
+CREATE TABLE [TipoDescuento] ([TipDecCon] INT NOT NULL, [TipDecDes] VARCHAR(100) NULL, [TipPorDes] DECIMAL(6,2) NULL, [TipDesCue] SMALLINT NULL, [TipValDes] INT NULL, [TipFecLim] DATETIME NULL, PRIMARY KEY ([TipDecCon]));
 CREATE TABLE [PWUsuario] ([UsuCod] VARCHAR(20) NOT NULL, [UsuNombre] VARCHAR(100) NULL, PRIMARY KEY ([UsuCod]));
 CREATE TABLE [Paises] ([PaiConPai] INT NOT NULL, [PaiNomPai] VARCHAR(60) NULL, PRIMARY KEY ([PaiConPai]));
 CREATE TABLE [Departamento] ([DptoCod] CHAR(2) NOT NULL, [DptoNom] VARCHAR(60) NULL, PRIMARY KEY ([DptoCod]));
@@ -191,7 +191,7 @@ CREATE TABLE [Clasific] ([ClaCodClas] CHAR(10) NOT NULL, [ClaDesCla] CHAR(40) NU
 CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NULL, [EmiFacSed] INT NOT NULL, [EmiFacFec] DATETIME NULL, [EmiFacHor] DATETIME NULL, [EmaFacRad] BIGINT NULL, [EmiFacErr] NVARCHAR(300) NULL, [EmiFacEst] SMALLINT NULL, [EmiFacUbl] NVARCHAR(15) NULL, [EmiFacCuf] NVARCHAR(60) NULL, [EmiFacQR] NVARCHAR(300) NULL, [EmiFacSta] NCHAR(20) NULL, [EmiFacAct] DATETIME NULL, [EmiFacDia] INT NULL, PRIMARY KEY ([EmiFacTip], [EmiFacNro], [EmiFacSed]));
 
 -- part 030
-CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, PRIMARY KEY ([CexIdeCex]));
+CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, [PolNomSer] INT NULL, [PrvCodPrv] CHAR(13) NULL, PRIMARY KEY ([CexIdeCex]));
 
 -- Part 033 (through 302)
 -- tnotdeb2 (debit notes screen) reads and writes DcoCru (parts 004, 015: every column it uses is
@@ -353,12 +353,35 @@ CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL,
 -- tchepos2 (post-dated cheques screen): the cheque ChePost with its person CheAluCon in Person
 -- (PerNumDoc and PerNomCom shown as its document and name).
 CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [ChePosFCo] DATETIME NULL, [ChePosFTc] DATETIME NULL, [CheNomGir] CHAR(40) NULL, [CheNroChe] CHAR(15) NULL, [CheNomBan] CHAR(30) NULL, [CheTelGir] CHAR(15) NULL, [CheDocGir] CHAR(15) NULL, [CheValChe] DECIMAL(12,2) NULL, [CheObsEnt] VARCHAR(MAX) NULL, [CheObsSal] VARCHAR(MAX) NULL, [CheEstChe] CHAR(1) NULL, [CheConCon] SMALLINT NULL, [CheAluCon] INT NULL, PRIMARY KEY ([ChePosNro]));
+-- Part 057
+-- wv0474i (modify a personalized contract by hours) changes a period of AdmPer (part 006) with
+-- its company or person in Person, its programs in Pac, services in SerEco, sites in Regional and
+-- the discounts of a service in DesSer (with their type, and its deadline TipFecLim added in
+-- place, in TipoDescuento); TmpEnvios is the user's working list of the programs of an open
+-- contract, which PeriodEnrollmentProcedure fills from the period's AdmCuo rows, pro605 counts
+-- and pro608a turns back into AdmCuo.
+CREATE TABLE [DesSer] ([DesSerCon] INT NOT NULL, [SerEcoCon] INT NULL, [TipDecCon] INT NULL, PRIMARY KEY ([DesSerCon]));
+CREATE TABLE [TmpEnvios] ([TmpWrkSta] CHAR(20) NOT NULL, [TmpNroPc] CHAR(10) NOT NULL, [TmpCodAlu] CHAR(20) NOT NULL, [TmpUsuCod] CHAR(20) NULL, [TmpEnvios2] INT NULL, PRIMARY KEY ([TmpWrkSta], [TmpNroPc], [TmpCodAlu]));
 -- Part 064
 -- tfichaman (maintenance sheets screen): the sheet FichaMan of a vehicle (Vehiculo, by plate) and
 -- its lines FichaMa1, each naming a maintenance group (ManGru) and an item of it (ManIte).
 CREATE TABLE [Vehiculo] ([VehPlaVeh] CHAR(8) NOT NULL, [VehTipVeh] SMALLINT NULL, [VehMarVeh] CHAR(20) NULL, [VehNroVeh] INT NULL, [VehModVeh] SMALLINT NULL, PRIMARY KEY ([VehPlaVeh]));
 CREATE TABLE [FichaMan] ([ManConFch] INT NOT NULL, [VehPlaVeh] CHAR(8) NOT NULL, [ManFchMan] DATETIME NULL, [ManKmmVeh] DECIMAL(10,0) NULL, [ManLastIte] SMALLINT NULL, PRIMARY KEY ([ManConFch], [VehPlaVeh]));
 CREATE TABLE [FichaMa1] ([ManConFch] INT NOT NULL, [VehPlaVeh] CHAR(8) NOT NULL, [ManConItem] SMALLINT NOT NULL, [MavTipMan] SMALLINT NULL, [ManEstVeh] SMALLINT NULL, [ManCanIte] DECIMAL(6,2) NULL, [ManObvMan] CHAR(30) NULL, [ManUniIte] SMALLINT NULL, [ManValIte] INT NULL, [ManConGru] SMALLINT NULL, [ManCodIte] CHAR(2) NULL, PRIMARY KEY ([ManConFch], [VehPlaVeh], [ManConItem]));
+-- Part 056
+-- tpoliza (policies screen): a contract of CoEnEx (part 030) with its service number PolNomSer and
+-- its supplier PrvCodPrv (added in place), the suppliers Provee ("Proveedores", whose name the
+-- screen shows) and the contract's policies Poliza; the rows that keep a contract from being
+-- deleted: EjeConSe, DisOrd, EntCosEs, EntCosDo, EntCodPr, EjeConHo and ConExtSe.
+CREATE TABLE [Provee] ([PrvCodPrv] CHAR(13) NOT NULL, [PrvNomPrv] CHAR(60) NULL, PRIMARY KEY ([PrvCodPrv]));
+CREATE TABLE [Poliza] ([CexIdeCex] CHAR(20) NOT NULL, [PolConsec] INT NOT NULL, [PolEmpSeg] CHAR(40) NULL, [PolFhInPl] DATETIME NULL, [PolFhFnPl] DATETIME NULL, [PolValPol] DECIMAL(15,2) NULL, PRIMARY KEY ([CexIdeCex], [PolConsec]));
+CREATE TABLE [EjeConSe] ([LibSedNpl] INT NOT NULL, [CexIdeCex] CHAR(20) NULL, PRIMARY KEY ([LibSedNpl]));
+CREATE TABLE [DisOrd] ([OrdNumOrd] INT NOT NULL, [CexIdeCex] CHAR(20) NULL, PRIMARY KEY ([OrdNumOrd]));
+CREATE TABLE [EntCosEs] ([CexIdeCex] CHAR(20) NOT NULL, [EscPrpCod] INT NOT NULL, [EscMagCod] CHAR(10) NOT NULL, PRIMARY KEY ([CexIdeCex], [EscPrpCod], [EscMagCod]));
+CREATE TABLE [EntCosDo] ([CexIdeCex] CHAR(20) NOT NULL, [ConDocExt] INT NOT NULL, [EnGDocCon] INT NOT NULL, PRIMARY KEY ([CexIdeCex], [ConDocExt], [EnGDocCon]));
+CREATE TABLE [EntCodPr] ([CexIdeCex] CHAR(20) NOT NULL, [ProProCos] INT NOT NULL, [ProProGru] CHAR(10) NOT NULL, PRIMARY KEY ([CexIdeCex], [ProProCos], [ProProGru]));
+CREATE TABLE [EjeConHo] ([CexIdeCex] CHAR(20) NOT NULL, [EjeHorNfa] CHAR(20) NOT NULL, PRIMARY KEY ([CexIdeCex], [EjeHorNfa]));
+CREATE TABLE [ConExtSe] ([CexIdeCex] CHAR(20) NOT NULL, [RegExtSed] INT NOT NULL, PRIMARY KEY ([CexIdeCex], [RegExtSed]));
 
 -- part 055
 -- tpolizas (vehicle policies): the policy Polizas with its coverage lines Polizas1, and the vehicle
