@@ -191,7 +191,7 @@ CREATE TABLE [Clasific] ([ClaCodClas] CHAR(10) NOT NULL, [ClaDesCla] CHAR(40) NU
 CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NULL, [EmiFacSed] INT NOT NULL, [EmiFacFec] DATETIME NULL, [EmiFacHor] DATETIME NULL, [EmaFacRad] BIGINT NULL, [EmiFacErr] NVARCHAR(300) NULL, [EmiFacEst] SMALLINT NULL, [EmiFacUbl] NVARCHAR(15) NULL, [EmiFacCuf] NVARCHAR(60) NULL, [EmiFacQR] NVARCHAR(300) NULL, [EmiFacSta] NCHAR(20) NULL, [EmiFacAct] DATETIME NULL, [EmiFacDia] INT NULL, PRIMARY KEY ([EmiFacTip], [EmiFacNro], [EmiFacSed]));
 
 -- part 030
-CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, [PolNomSer] INT NULL, [PrvCodPrv] CHAR(13) NULL, PRIMARY KEY ([CexIdeCex]));
+CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, [PolNomSer] INT NULL, [PrvCodPrv] CHAR(13) NULL, [CexCuaCex] SMALLINT NULL, [CexValDis] DECIMAL(13,0) NULL, [CexValCex] DECIMAL(13,0) NULL, PRIMARY KEY ([CexIdeCex]));
 
 -- Part 033 (through 302)
 -- tnotdeb2 (debit notes screen) reads and writes DcoCru (parts 004, 015: every column it uses is
@@ -366,7 +366,7 @@ CREATE TABLE [FichaMa1] ([ManConFch] INT NOT NULL, [VehPlaVeh] CHAR(8) NOT NULL,
 -- deleted: EjeConSe, DisOrd, EntCosEs, EntCosDo, EntCodPr, EjeConHo and ConExtSe.
 CREATE TABLE [Provee] ([PrvCodPrv] CHAR(13) NOT NULL, [PrvNomPrv] CHAR(60) NULL, PRIMARY KEY ([PrvCodPrv]));
 CREATE TABLE [Poliza] ([CexIdeCex] CHAR(20) NOT NULL, [PolConsec] INT NOT NULL, [PolEmpSeg] CHAR(40) NULL, [PolFhInPl] DATETIME NULL, [PolFhFnPl] DATETIME NULL, [PolValPol] DECIMAL(15,2) NULL, PRIMARY KEY ([CexIdeCex], [PolConsec]));
-CREATE TABLE [EjeConSe] ([LibSedNpl] INT NOT NULL, [CexIdeCex] CHAR(20) NULL, PRIMARY KEY ([LibSedNpl]));
+CREATE TABLE [EjeConSe] ([LibSedNpl] INT NOT NULL, [CexIdeCex] CHAR(20) NULL, [LibSedSed] INT NULL, [LibSedFec] DATETIME NULL, [LibSedHor] CHAR(8) NULL, [LibSedTej] SMALLINT NULL, [LibSedEst] SMALLINT NULL, [LibSedCod] INT NULL, [LibSedTip] CHAR(10) NULL, [LibSedgru] CHAR(10) NULL, [LibSedPer] INT NULL, [LibSedDes] VARCHAR(MAX) NULL, [LibSeCant] INT NULL, [LibSedVal] INT NULL, [LibSedObs] VARCHAR(MAX) NULL, [LibSedMus] CHAR(40) NULL, [LibSedMpc] CHAR(40) NULL, [LibSedTa1] INT NULL, [LibSedTa2] INT NULL, [LibSedTa3] INT NULL, [LibSedOtr] INT NULL, [LibSecFor] SMALLINT NULL, [LibSedInt] DECIMAL(6,1) NULL, [LibSedTf1] INT NULL, [LibSedTf2] INT NULL, [LibSedTf3] INT NULL, [LibSedCdi] DECIMAL(6,1) NULL, [LibSedCan] DECIMAL(6,1) NULL, [LibSedTit] CHAR(40) NULL, [LibSedFmo] DATETIME NULL, [LibSedNfa] CHAR(20) NULL, [LibSedIva] SMALLINT NULL, [LibSedRet] SMALLINT NULL, [LibSedNat] SMALLINT NULL, PRIMARY KEY ([LibSedNpl]));
 CREATE TABLE [DisOrd] ([OrdNumOrd] INT NOT NULL, [CexIdeCex] CHAR(20) NULL, PRIMARY KEY ([OrdNumOrd]));
 CREATE TABLE [EntCosEs] ([CexIdeCex] CHAR(20) NOT NULL, [EscPrpCod] INT NOT NULL, [EscMagCod] CHAR(10) NOT NULL, PRIMARY KEY ([CexIdeCex], [EscPrpCod], [EscMagCod]));
 CREATE TABLE [EntCosDo] ([CexIdeCex] CHAR(20) NOT NULL, [ConDocExt] INT NOT NULL, [EnGDocCon] INT NOT NULL, PRIMARY KEY ([CexIdeCex], [ConDocExt], [EnGDocCon]));
@@ -388,3 +388,7 @@ CREATE TABLE [Polizas1] ([PovConPol] INT NOT NULL, [PovConCob] SMALLINT NOT NULL
 CREATE TABLE [CorAlm] ([AlmConAlm] INT NOT NULL, [AlmCorCon] INT NOT NULL, PRIMARY KEY ([AlmConAlm], [AlmCorCon]));
 CREATE TABLE [ComAlm] ([AlmConAlm] INT NOT NULL, [ComAlmcod] CHAR(10) NOT NULL, PRIMARY KEY ([AlmConAlm], [ComAlmcod]));
 CREATE TABLE [AreAlm] ([AlmConAlm] INT NOT NULL, [AlmSerCod] DECIMAL(12,0) NOT NULL, PRIMARY KEY ([AlmConAlm], [AlmSerCod]));
+-- Part 067
+-- tejeconsed (contract execution by branch): its entries are EjeConSe's rows (056's table, key
+-- LibSedNpl, its columns added in place); the contract's quota and values CexCuaCex, CexValDis and
+-- CexValCex are added to CoEnEx in place; the supplier's name comes from 056's Provee.

@@ -521,6 +521,7 @@ namespace GeneXus.Application
 		public int ItemCount { get { return items.Count; } }
 		public string getItemText(int i) { return items[i - 1]; }
 		public void addItem(string text) { items.Add(text); }
+		public void addItem(string text, int type) { items.Add(text); }
 		public void addItem(string text, int type, string control) { items.Add(text); }
 		public void addItem(string text, string id, int type, string control) { items.Add(text); }
 		public void addItem(string text, int type, string control, bool hidden) { items.Add(text); }

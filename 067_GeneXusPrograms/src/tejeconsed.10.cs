@@ -4,6 +4,7 @@ using GeneXus.Http;
 using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs
 {

@@ -13,6 +13,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Db;
 using GeneXus.Http;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    public partial class tejeconsed : GXDataArea , System.Web.SessionState.IRequiresSessionState

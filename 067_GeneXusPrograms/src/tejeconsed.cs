@@ -3,6 +3,7 @@ using System.Drawing.Printing;
 using System.Xml.Serialization;
 using System.Web.SessionState;
 using System.Web.UI;
+using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
@@ -28,11 +29,17 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Partial class; its other members live in further parts of tejeconsed.
 		/// IRequiresSessionState is the ASP.NET marker that gives this handler read and write
-		/// access to session state. The constructor sets nothing, so every field starts at its
-		/// language default: zero, false, null, or DateTime.MinValue for the dates.
+		/// access to session state. The constructor opens the request's context and its data
+		/// store; every other field starts at its language default: zero, false, null, or
+		/// DateTime.MinValue for the dates.
 		/// </summary>
 		public tejeconsed( )
 		{
+			context = new GxContext(  );
+			DataStoreUtil.LoadDataStores( context);
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+			context.SetDefaultTheme("GeneXusX");
 		}
 
 		/// <summary>
