@@ -423,6 +423,12 @@ namespace GeneXus.Utils
 
 		public static void SaveToEventLog(string source, Exception e) { Log(source + ": " + e); }
 
+		/// <summary>A colour as one number, 0xRRGGBB (as BuildHTMLColor reads it).</summary>
+		public static int RGB(int red, int green, int blue)
+		{
+			return ((red & 0xFF) << 16) | ((green & 0xFF) << 8) | (blue & 0xFF);
+		}
+
 		/// <summary>Waits the given seconds; 0 when done.</summary>
 		public static int Sleep(int seconds)
 		{
