@@ -136,5 +136,9 @@ namespace GeneXus.XMLSerialize { }
 namespace GxClasses.Helpers { }
 namespace Jayrock.Json { }
 namespace GxEncryptionKey { }
+namespace GeneXus.Themes { }
+namespace GeneXus.Store { }
+namespace GeneXus.Midi { }
+namespace GeneXus.Programs.wwpbaseobjects { }
 namespace GeneXus.Domain { }
 namespace GeneXus.Report { }
