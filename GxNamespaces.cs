@@ -142,3 +142,8 @@ namespace GeneXus.Midi { }
 namespace GeneXus.Programs.wwpbaseobjects { }
 namespace GeneXus.Domain { }
 namespace GeneXus.Report { }
+namespace GeneXus.Datasource { }
+namespace GeneXus.Debugging { }
+namespace GeneXus.Depreciated { }
+namespace GeneXus.Http.Cache { }
+namespace GeneXus.Mail.Message { }
