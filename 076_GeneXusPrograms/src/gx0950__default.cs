@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
 	/// counts the matching rows, both built from the same filters.
 	/// </summary>
 	public class gx0950__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 
 		protected object[] conditional_H00AO2( GeneXus.Application.IGxContext context ,
 				string AV7cModAsiDes ,
@@ -97,8 +97,8 @@ namespace GeneXus.Programs {
 		{
 			cursorDefinitions();
 			return new GeneXus.Data.NTier.ICursor[] {
-				new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
-				,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
+				new GeneXus.Data.NTier.ForEachCursor(def[0])
+				,new GeneXus.Data.NTier.ForEachCursor(def[1])
 			};
 		}
 
@@ -123,9 +123,9 @@ namespace GeneXus.Programs {
 				} ;
 				// The "scmdbuf" text appears to stand for the dynamic statement, since
 				// getDynamicStatement supplies the real SQL.
-				def =  new GeneXus.Data.NTier.ADO.CursorDef[] {
-						new GeneXus.Data.NTier.ADO.CursorDef("H00AO2", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmH00AO2, 11, GxCacheFrequency.OFF, false, false)
-					, new GeneXus.Data.NTier.ADO.CursorDef("H00AO3", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmH00AO3, 1, GxCacheFrequency.OFF, false, false)
+				def =  new GeneXus.Data.NTier.CursorDef[] {
+						new GeneXus.Data.NTier.CursorDef("H00AO2", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmH00AO2, 11, GxCacheFrequency.OFF, false, false)
+					, new GeneXus.Data.NTier.CursorDef("H00AO3", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmH00AO3, 1, GxCacheFrequency.OFF, false, false)
 				};
 			}
 		}
