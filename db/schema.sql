@@ -286,7 +286,7 @@ CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypR
 -- (Almace) and an item (IteMae), with the warehouse's stock of the item in IteAlm, the persons who
 -- withdraw it and to whom it is assigned in Person (code PerCodPer and name PerNomCom) and the
 -- cost centre it leaves from in CenCos (part 024).
-CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, PRIMARY KEY ([MovConMov]));
+CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, [MovIdeArt] CHAR(20) NULL, [MovUbiAct] INT NULL, [MovCeCoDe] DECIMAL(12,0) NULL, [MovUbiDes] INT NULL, PRIMARY KEY ([MovConMov]));
 CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [AlmNomAlm] CHAR(40) NULL, [AlmCreFia] DECIMAL(12,0) NULL, [AlmSedAlm] INT NULL, [AlmCodAdi] CHAR(10) NULL, [AlmUtiCod] SMALLINT NULL, [AlmAdmCon] INT NULL, [AlmRecCon] INT NULL, [AlmDesCon] INT NULL, PRIMARY KEY ([AlmConAlm]));
 CREATE TABLE [IteMae] ([AimConAim] INT NOT NULL, [AimCodAim] CHAR(15) NULL, [AimDesAim] VARCHAR(100) NULL, [AimUniMed] CHAR(10) NULL, PRIMARY KEY ([AimConAim]));
 CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
@@ -433,3 +433,6 @@ CREATE TABLE [Alertas] ([AleCodAle] INT NOT NULL, [AleAsuEsp] VARCHAR(100) NULL,
 -- tejeconsed (contract execution by branch): its entries are EjeConSe's rows (056's table, key
 -- LibSedNpl, its columns added in place); the contract's quota and values CexCuaCex, CexValDis and
 -- CexValCex are added to CoEnEx in place; the supplier's name comes from 056's Provee.
+
+-- part 073
+CREATE TABLE [Articu] ([AiaAlmCon] INT NOT NULL, [ArtNroPla] CHAR(20) NOT NULL, [AiAConAim] INT NOT NULL, [ArtUbiArt] INT NULL, [ArtCenCos] DECIMAL(12,0) NULL, [ArtPerCon] INT NULL, PRIMARY KEY ([AiaAlmCon], [ArtNroPla], [AiAConAim]));

@@ -1,3 +1,4 @@
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
@@ -14,9 +15,9 @@ namespace GeneXus.Programs {
    /// Logs one transfer movement and then moves the article to the destination location. Both
    /// writes are committed together in cleanup.
    /// </summary>
-   public class MovementRecordProcedure : GXProcedure
+   public class pro672 : GXProcedure
    {
-      public MovementRecordProcedure( )
+      public pro672( )
       {
          // This instance creates its own context. IsMain is true, so cleanup closes the
          // connections.
@@ -31,7 +32,7 @@ namespace GeneXus.Programs {
       /// This instance shares the caller's context. IsMain is false, so cleanup leaves the caller's
       /// connections open.
       /// </summary>
-      public MovementRecordProcedure(IGxContext context )
+      public pro672(IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -107,8 +108,8 @@ namespace GeneXus.Programs {
                                  ref long aP8_MovCeCoOr ,
                                  ref short aP9_ArtUbiDes )
       {
-         MovementRecordProcedure objMovementRecordProcedure;
-         objMovementRecordProcedure = new MovementRecordProcedure();
+         pro672 objMovementRecordProcedure;
+         objMovementRecordProcedure = new pro672();
          objMovementRecordProcedure.AV8AiaAlmCon = aP0_AiaAlmCon;
          objMovementRecordProcedure.AV9AiaConAim = aP1_AiaConAim;
          objMovementRecordProcedure.AV10MovIdeArt = aP2_MovIdeArt;
@@ -144,7 +145,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((MovementRecordProcedure)stateInfo).executePrivate();
+            ((pro672)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
