@@ -28,6 +28,8 @@ namespace GeneXus.Utils
 		public static int Len(string s) { return (s ?? "").TrimEnd(' ').Length; }
 		public static string Upper(string s) { return (s ?? "").ToUpperInvariant(); }
 		public static string Space(int n) { return n > 0 ? new string(' ', n) : ""; }
+		/// <summary>The character of a code.</summary>
+		public static string Chr(int code) { return ((char)code).ToString(); }
 
 		/// <summary>From the 1-based position start, length characters; what lies outside the
 		/// text is left out.</summary>
