@@ -34,7 +34,7 @@ CREATE TABLE [MatGru] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, 
 CREATE TABLE [AsiCup] ([AsiCupNro] INT NOT NULL, [PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [PrpPerCon] INT NULL, [AsiEstCup] CHAR(1) NULL, [AsiFcHoCu] DATETIME NULL, [AsiPeACod] INT NULL, [AsiNroFol] CHAR(10) NULL, PRIMARY KEY ([AsiCupNro], [PrPCodPrP], [MaGCodGru]));
 CREATE TABLE [AsigCla] ([AscConPer] INT NOT NULL, [AscFecCla] DATETIME NOT NULL, [AscConPro] INT NOT NULL, [AscCodSed] INT NULL, [AscConNro] INT NULL, [AscCodMod] CHAR(12) NULL, [AscTipCla] SMALLINT NULL, [AscGruAsi] CHAR(10) NULL, [AscFecHor] DATETIME NULL, [AscCodPro] CHAR(10) NULL, [AscOrdAsi] DECIMAL(10,2) NULL, PRIMARY KEY ([AscConPer], [AscFecCla], [AscConPro]));
 CREATE TABLE [ProAsi] ([ProConPro] INT NOT NULL, [ProUsoExc] CHAR(80) NULL, [ProTipPro] SMALLINT NULL, [ProIntTot] DECIMAL(8,2) NULL, [ProTipFor] SMALLINT NULL, [ProExcHor] SMALLINT NULL, [ProNomPro] CHAR(60) NULL, [ProImpPro] DECIMAL(8,2) NULL, [ProCodPro] CHAR(12) NULL, [ProCoPrLo] CHAR(5) NULL, PRIMARY KEY ([ProConPro]));
-CREATE TABLE [Escenario] ([EscConEsc] INT NOT NULL, [EscDisPon] SMALLINT NULL, [EscSedUbi] INT NULL, [EscCodIdi] INT NULL, [EscCapGrl] SMALLINT NULL, [EscTipEsc] CHAR(10) NULL, [EscCodigo] CHAR(19) NULL, [EscNomEsc] VARCHAR(100) NULL, PRIMARY KEY ([EscConEsc]));
+CREATE TABLE [Escenario] ([EscConEsc] INT NOT NULL, [EscDisPon] SMALLINT NULL, [EscSedUbi] INT NULL, [EscCodIdi] INT NULL, [EscCapGrl] SMALLINT NULL, [EscTipEsc] CHAR(10) NULL, [EscCodigo] CHAR(19) NULL, [EscNomEsc] VARCHAR(100) NULL, [EscDescri] CHAR(40) NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [TDisEsFi] ([EscConEsc] INT NOT NULL, [DFiDiaSem] SMALLINT NOT NULL, [DFiFhoIni] DATETIME NOT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([EscConEsc], [DFiDiaSem], [DFiFhoIni]));
 CREATE TABLE [DemandaCupo] ([DemCupSed] INT NOT NULL, [DemCupFra] INT NOT NULL, [DemCupFec] DATETIME NOT NULL, [DemCupMod] CHAR(12) NOT NULL, [DemCupEsc] INT NOT NULL, [DemCupDoc] INT NULL, [DemCupUsa] SMALLINT NULL, [DemCupTot] SMALLINT NULL, [DesCupEst] SMALLINT NULL, [RegConReg] INT NULL, [DFiHorCla] SMALLINT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc]));
 CREATE TABLE [DemandaEspecial] ([DemEspSed] INT NOT NULL, [DemEspFra] INT NOT NULL, [DemEspFec] DATETIME NOT NULL, [DemEspTip] INT NOT NULL, [DemEspEsc] INT NOT NULL, [DemEspDoc] INT NULL, [DemEspUsa] SMALLINT NULL, [DemEspTot] SMALLINT NULL, [DemEspEst] SMALLINT NULL, PRIMARY KEY ([DemEspSed], [DemEspFra], [DemEspFec], [DemEspTip], [DemEspEsc]));
@@ -433,3 +433,10 @@ CREATE TABLE [Alertas] ([AleCodAle] INT NOT NULL, [AleAsuEsp] VARCHAR(100) NULL,
 -- tejeconsed (contract execution by branch): its entries are EjeConSe's rows (056's table, key
 -- LibSedNpl, its columns added in place); the contract's quota and values CexCuaCex, CexValDis and
 -- CexValCex are added to CoEnEx in place; the supplier's name comes from 056's Provee.
+
+-- Part 075
+-- tarticu (articles screen): the article Articu, keyed by the warehouse (AiaAlmCon, Almace), its
+-- plate number and the item (AiAConAim, IteMae), with its state, type, cost centre (CenCos),
+-- location (a scenario of Escenario, whose description EscDescri is added in place), person in
+-- charge (Person), model, brand, serial, warranty expiry, observations and physical state.
+CREATE TABLE [Articu] ([AiaAlmCon] INT NOT NULL, [ArtNroPla] CHAR(20) NOT NULL, [AiAConAim] INT NOT NULL, [ArtEstArt] CHAR(1) NULL, [ArtTipArt] SMALLINT NULL, [ArtCenCos] DECIMAL(12,0) NULL, [ArtUbiArt] INT NULL, [ArtModArt] CHAR(30) NULL, [ArtMarArt] CHAR(30) NULL, [ArtSerArt] CHAR(30) NULL, [ArtVenGar] DATETIME NULL, [ArtObsArt] VARCHAR(500) NULL, [ArtEstFis] SMALLINT NULL, [ArtPerCon] INT NULL, PRIMARY KEY ([AiaAlmCon], [ArtNroPla], [AiAConAim]));

@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Http.Cache;
