@@ -433,3 +433,7 @@ CREATE TABLE [Alertas] ([AleCodAle] INT NOT NULL, [AleAsuEsp] VARCHAR(100) NULL,
 -- tejeconsed (contract execution by branch): its entries are EjeConSe's rows (056's table, key
 -- LibSedNpl, its columns added in place); the contract's quota and values CexCuaCex, CexValDis and
 -- CexValCex are added to CoEnEx in place; the supplier's name comes from 056's Provee.
+-- Part 072 (through 306)
+-- tobsper2 (observations of a person): ObsPerAl, keyed by the observation's number and the person
+-- (Person); the teacher ObsDocPer is a person too; the period list reads Periodo, the type list ANEXOTIPO.
+CREATE TABLE [ObsPerAl] ([ObsPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [ObsPerAca] INT NULL, [ObsFchNro] DATETIME NULL, [ObsTipCod] CHAR(6) NULL, [ObsAluDes] VARCHAR(MAX) NULL, [ObsPubInt] SMALLINT NULL, [ObsNivObs] CHAR(1) NULL, [ObsClaObs] CHAR(1) NULL, [ObsAccFor] VARCHAR(MAX) NULL, [ObsAccSan] VARCHAR(MAX) NULL, [ObsAccEfe] VARCHAR(MAX) NULL, [ObsEstGia] VARCHAR(MAX) NULL, [ObsDiAFor] VARCHAR(MAX) NULL, [ObsDiADeb] VARCHAR(MAX) NULL, [ObsEstImp] VARCHAR(MAX) NULL, [ObsEstEfe] VARCHAR(MAX) NULL, [ObsEstPro] VARCHAR(MAX) NULL, [ObsPerEva] SMALLINT NULL, [ObsDocPer] INT NULL, PRIMARY KEY ([ObsPerNro], [PerConPer]));

@@ -4,7 +4,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Web.Security;
 using GeneXus.Http.Server;
 using GeneXus.Application;
-using GeneXus.Csv;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Json;
@@ -12,7 +11,6 @@ using GeneXus.Mail;
 using GeneXus.Printer;
 using GeneXus.Cryptography;
 using GeneXus.Diagnostics;
-using GeneXus.Placeholders;
 using System;
 using System.Data.SqlTypes;
 using System.Web;
@@ -49,7 +47,7 @@ namespace GeneXus.Programs
 			PreviousCaption = "";
 			// A new form object is made on each call, so nothing from the last request's form
 			// carries over.
-			Form = new GXWebForm();
+			Form = new GeneXus.WebControls.GXWebForm();
 			GX_FocusControl = "";
 			A3167ObsNivObs = "";
 			A3164ObsTipCod = "";

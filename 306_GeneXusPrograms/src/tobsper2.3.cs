@@ -393,7 +393,7 @@ namespace GeneXus.Programs {
 			// to the page again.
 			GXt_char1 = "Observador";
 			GXt_char2 = "";
-			new pcarlognew(context ).execute( ref  GXt_char1, ref  Gx_mode, ref  AV8usucod, ref  AV10regafec, ref  GXt_char2) ;
+			new pcarlog(context ).execute( ref  GXt_char1, ref  Gx_mode, ref  AV8usucod, ref  AV10regafec, ref  GXt_char2) ;
 			AssignAttri("", false, "Gx_mode", Gx_mode);
 			AssignAttri("", false, "AV8usucod", AV8usucod);
 			AssignAttri("", false, "AV10regafec", AV10regafec);

@@ -534,7 +534,7 @@ namespace GeneXus.Programs
 			// The log procedure takes every argument by reference, so mode, user and the
 			// affected-record text may come back changed; they are reassigned and echoed so the
 			// client sees the values the procedure left.
-			new pcarlognew(context ).execute(  ref GXt_char2,  ref Gx_mode, ref  AV8usucod, ref  AV10regafec, ref  GXt_char1) ;
+			new pcarlog(context ).execute(  ref GXt_char2,  ref Gx_mode, ref  AV8usucod, ref  AV10regafec, ref  GXt_char1) ;
 			AssignAttri("", false, "Gx_mode", Gx_mode);
 			AssignAttri("", false, "AV8usucod", AV8usucod);
 			AssignAttri("", false, "AV10regafec", AV10regafec);

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Reorg;
-using GeneXus.Common;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using Path = System.IO.Path;

@@ -20,10 +20,7 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
-using GeneXus.WebServices.WSDL;
 using GeneXus.XML;
-using GeneXus.XML.Xsd;
-using GeneXus.XSLT;
 using GeneXus.Programs;
 
 
