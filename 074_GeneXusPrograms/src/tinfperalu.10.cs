@@ -79,7 +79,7 @@ namespace GeneXus.Programs
          PreviousCaption = "";
          // A new form object is created for each initialization, so properties set on a previous
          // form are not carried over.
-         Form = new GXWebForm();
+         Form = new GeneXus.WebControls.GXWebForm();
          GX_FocusControl = "";
          A2654PerFotPer = "";
          A2739PerProPer = "";
