@@ -433,3 +433,6 @@ CREATE TABLE [Alertas] ([AleCodAle] INT NOT NULL, [AleAsuEsp] VARCHAR(100) NULL,
 -- tejeconsed (contract execution by branch): its entries are EjeConSe's rows (056's table, key
 -- LibSedNpl, its columns added in place); the contract's quota and values CexCuaCex, CexValDis and
 -- CexValCex are added to CoEnEx in place; the supplier's name comes from 056's Provee.
+-- Part 069
+-- tcaleve2 (calendar events screen): the event CALEVE, with the person of CalPerCon in Person
+CREATE TABLE [CALEVE] ([CalActNro] INT NOT NULL, [CalNomEve] CHAR(60) NULL, [CalDesEve] VARCHAR(MAX) NULL, [CalFchIni] DATETIME NULL, [CalFchFin] DATETIME NULL, [CalHraIni] DATETIME NULL, [CalHraFin] DATETIME NULL, [CalValEve] INT NULL, [CalTipEve] CHAR(20) NULL, [CalTipDes] CHAR(30) NULL, [calObsEve] VARCHAR(MAX) NULL, [CalTipCir] CHAR(20) NULL, [CalIndLec] SMALLINT NULL, [CalIndFho] DATETIME NULL, [CalIndApr] SMALLINT NULL, [CalIndFh1] DATETIME NULL, [CalIndObs] VARCHAR(MAX) NULL, [CalArcAdj] CHAR(100) NULL, [CalCirNro] INT NULL, [CalReqCom] SMALLINT NULL, [CalIndUsu] CHAR(20) NULL, [CalPerCon] INT NULL, PRIMARY KEY ([CalActNro]));

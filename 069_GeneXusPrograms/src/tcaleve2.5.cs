@@ -12,6 +12,7 @@ using GeneXus.Application;
 using GeneXus.Controls;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
 	public partial class tcaleve2 : GXDataArea, System.Web.SessionState.IRequiresSessionState

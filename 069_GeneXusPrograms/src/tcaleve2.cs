@@ -15,6 +15,7 @@ using GxClasses.Web;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.WebComponents;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class tcaleve2 : GXDataArea, IRequiresSessionState
    {
