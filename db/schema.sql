@@ -436,6 +436,10 @@ CREATE TABLE [Alertas] ([AleCodAle] INT NOT NULL, [AleAsuEsp] VARCHAR(100) NULL,
 -- Part 069
 -- tcaleve2 (calendar events screen): the event CALEVE, with the person of CalPerCon in Person
 CREATE TABLE [CALEVE] ([CalActNro] INT NOT NULL, [CalNomEve] CHAR(60) NULL, [CalDesEve] VARCHAR(MAX) NULL, [CalFchIni] DATETIME NULL, [CalFchFin] DATETIME NULL, [CalHraIni] DATETIME NULL, [CalHraFin] DATETIME NULL, [CalValEve] INT NULL, [CalTipEve] CHAR(20) NULL, [CalTipDes] CHAR(30) NULL, [calObsEve] VARCHAR(MAX) NULL, [CalTipCir] CHAR(20) NULL, [CalIndLec] SMALLINT NULL, [CalIndFho] DATETIME NULL, [CalIndApr] SMALLINT NULL, [CalIndFh1] DATETIME NULL, [CalIndObs] VARCHAR(MAX) NULL, [CalArcAdj] CHAR(100) NULL, [CalCirNro] INT NULL, [CalReqCom] SMALLINT NULL, [CalIndUsu] CHAR(20) NULL, [CalPerCon] INT NULL, PRIMARY KEY ([CalActNro]));
+-- Part 072 (through 306)
+-- tobsper2 (observations of a person): ObsPerAl, keyed by the observation's number and the person
+-- (Person); the teacher ObsDocPer is a person too; the period list reads Periodo, the type list ANEXOTIPO.
+CREATE TABLE [ObsPerAl] ([ObsPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [ObsPerAca] INT NULL, [ObsFchNro] DATETIME NULL, [ObsTipCod] CHAR(6) NULL, [ObsAluDes] VARCHAR(MAX) NULL, [ObsPubInt] SMALLINT NULL, [ObsNivObs] CHAR(1) NULL, [ObsClaObs] CHAR(1) NULL, [ObsAccFor] VARCHAR(MAX) NULL, [ObsAccSan] VARCHAR(MAX) NULL, [ObsAccEfe] VARCHAR(MAX) NULL, [ObsEstGia] VARCHAR(MAX) NULL, [ObsDiAFor] VARCHAR(MAX) NULL, [ObsDiADeb] VARCHAR(MAX) NULL, [ObsEstImp] VARCHAR(MAX) NULL, [ObsEstEfe] VARCHAR(MAX) NULL, [ObsEstPro] VARCHAR(MAX) NULL, [ObsPerEva] SMALLINT NULL, [ObsDocPer] INT NULL, PRIMARY KEY ([ObsPerNro], [PerConPer]));
 
 -- Part 075
 -- tarticu (articles screen): the article Articu, keyed by the warehouse (AiaAlmCon, Almace), its
