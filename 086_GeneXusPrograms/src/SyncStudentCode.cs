@@ -13,12 +13,12 @@ namespace GeneXus.Programs {
 	/// non-empty. With equal codes, each table's removal runs on the same code the copies were just
 	/// written under.
 	/// </summary>
-	public class SyncStudentCode : GXProcedure {
+	public class prcp006 : GXProcedure {
 		/// <summary>
 		/// Standalone entry: the instance builds and owns its own context and connections, so
 		/// IsMain makes cleanup close them.
 		/// </summary>
-		public SyncStudentCode( )
+		public prcp006( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
 		/// Nested entry: the caller's context is used, so the commit in cleanup runs on that
 		/// context and its connections stay open for the caller.
 		/// </summary>
-		public SyncStudentCode( IGxContext context )
+		public prcp006( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -63,8 +63,8 @@ namespace GeneXus.Programs {
 		public void executeSubmit( string aP0_alucodalu ,
 								   string aP1_alucodalu2 )
 		{
-			SyncStudentCode objSyncStudentCode;
-			objSyncStudentCode = new SyncStudentCode();
+			prcp006 objSyncStudentCode;
+			objSyncStudentCode = new prcp006();
 			objSyncStudentCode.AV8alucodalu = aP0_alucodalu;
 			objSyncStudentCode.AV18alucodalu2 = aP1_alucodalu2;
 			// The new instance has its own GxContext from the parameterless constructor; this
@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((SyncStudentCode)stateInfo).executePrivate();
+				((prcp006)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
