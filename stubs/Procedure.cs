@@ -35,6 +35,12 @@ namespace GeneXus.Procedure
 			context.wjLoc = url;
 		}
 
+		/// <summary>The text encrypted with the key, in URL-safe base 64.</summary>
+		public static string Encrypt64(string value, string key)
+		{
+			return GeneXus.Encryption.Crypto.Encrypt64(value, key);
+		}
+
 		/// <summary>The text encrypted with the key by Encrypt64; "" when it was not.</summary>
 		public static string Decrypt64(string value, string key)
 		{

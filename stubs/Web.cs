@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
@@ -233,8 +234,13 @@ namespace GeneXus.Encryption
 			return Config.GetValue("SiteKey") ?? "";
 		}
 
+		/// <summary>A key of hex digits is read as its bytes; a key in other text (a pass phrase)
+		/// gives the first 16 bytes of its SHA-256 hash.</summary>
 		static byte[] KeyBytes(string key)
 		{
+			if (!System.Text.RegularExpressions.Regex.IsMatch(key ?? "", "^[0-9A-Fa-f]*$"))
+				using (var sha = SHA256.Create())
+					return sha.ComputeHash(Encoding.UTF8.GetBytes(key)).Take(16).ToArray();
 			var k = new byte[16];
 			for (int i = 0; i < 16 && 2 * i + 1 < key.Length; i++)
 				k[i] = byte.Parse(key.Substring(2 * i, 2), NumberStyles.HexNumber);
