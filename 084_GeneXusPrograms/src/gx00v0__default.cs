@@ -1,18 +1,19 @@
 using System;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs
 {
     public class gx00v0__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
     {
-        static GeneXus.Data.NTier.ADO.CursorDef[] def;
+        static GeneXus.Data.NTier.CursorDef[] def;
 
         public GeneXus.Data.NTier.ICursor[] getCursors()
         {
             cursorDefinitions();
-            GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[2];
-            cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-            cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
+            GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[2];
+            cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+            cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
             return cursors;
         }
 
@@ -23,16 +24,16 @@ namespace GeneXus.Programs
                 return;
             Object[] cmdBufferH001e2;
             Object[] cmdBufferH001e3;
-            def = new GeneXus.Data.NTier.ADO.CursorDef[2];
+            def = new GeneXus.Data.NTier.CursorDef[2];
             cmdBufferH001e2 = new Object[] { new object[] { "@AV6cAlmConAlm", System.Data.SqlDbType.Int, 6,0} ,new object[] { "@AV7cAlmSerCod", System.Data.SqlDbType.Decimal, 12,0} ,new object[] { "@GXPagingFrom2", System.Data.SqlDbType.Int, 9,0} ,new object[] { "@GXPagingTo2", System.Data.SqlDbType.Int, 9,0}  };
             cmdBufferH001e3 = new Object[] { new object[] { "@AV6cAlmConAlm", System.Data.SqlDbType.Int, 6,0} ,new object[] { "@AV7cAlmSerCod", System.Data.SqlDbType.Decimal, 12,0}  };
             // Page query: rows must satisfy both lower bounds, ordered by location number then
             // service code. OFFSET skips @GXPagingFrom2 rows; a @GXPagingTo2 of zero or less
             // fetches up to 1e9 rows, so a non-positive page size means "the rest".
-            def[0] = new GeneXus.Data.NTier.ADO.CursorDef("H001E2", "SELECT [AlmSerCod], [AlmConAlm] FROM [AreAlm] WITH (NOLOCK) WHERE [AlmConAlm] >= @AV6cAlmConAlm and [AlmSerCod] >= @AV7cAlmSerCod ORDER BY [AlmConAlm], [AlmSerCod]  OFFSET @GXPagingFrom2 ROWS FETCH NEXT CAST((SELECT CASE WHEN @GXPagingTo2 > 0 THEN @GXPagingTo2 ELSE 1e9 END) AS INTEGER) ROWS ONLY", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, cmdBufferH001e2,11, GxCacheFrequency.OFF ,false,false );
+            def[0] = new GeneXus.Data.NTier.CursorDef("H001E2", "SELECT [AlmSerCod], [AlmConAlm] FROM [AreAlm] WITH (NOLOCK) WHERE [AlmConAlm] >= @AV6cAlmConAlm and [AlmSerCod] >= @AV7cAlmSerCod ORDER BY [AlmConAlm], [AlmSerCod]  OFFSET @GXPagingFrom2 ROWS FETCH NEXT CAST((SELECT CASE WHEN @GXPagingTo2 > 0 THEN @GXPagingTo2 ELSE 1e9 END) AS INTEGER) ROWS ONLY", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, cmdBufferH001e2,11, GxCacheFrequency.OFF ,false,false );
             // Count uses the same filter as H001E2 but no paging, so it totals every match. Keep
             // both WHERE clauses identical or page totals will disagree.
-            def[1] = new GeneXus.Data.NTier.ADO.CursorDef("H001E3", "SELECT COUNT(*) FROM [AreAlm] WITH (NOLOCK) WHERE [AlmConAlm] >= @AV6cAlmConAlm and [AlmSerCod] >= @AV7cAlmSerCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, cmdBufferH001e3,1, GxCacheFrequency.OFF ,false,false );
+            def[1] = new GeneXus.Data.NTier.CursorDef("H001E3", "SELECT COUNT(*) FROM [AreAlm] WITH (NOLOCK) WHERE [AlmConAlm] >= @AV6cAlmConAlm and [AlmSerCod] >= @AV7cAlmSerCod ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, cmdBufferH001e3,1, GxCacheFrequency.OFF ,false,false );
         }
 
         public void getResults(int cursor, GeneXus.Data.NTier.IFieldGetter rslt, Object[] buf)
