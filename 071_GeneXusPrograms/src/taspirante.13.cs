@@ -17,7 +17,6 @@ using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Security;
 using GeneXus.Services;
-using GeneXus.Storage.GXBlobStorageProvider;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs {

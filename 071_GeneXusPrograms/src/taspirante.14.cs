@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.UserControls;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Http;

@@ -19,7 +19,6 @@ namespace GeneXus.Programs {
       private short nRcdExists_618 ;
       private short nIsMod_618 ;
       private short GxWebError ;
-      private short AnyError ;
       private short A610AptConMov ;
       private short A611AptTipMov ;
       private short subGrid4_Backcolorstyle ;
@@ -77,11 +76,6 @@ namespace GeneXus.Programs {
       private bool wbErr ;
       private GXWebGrid Grid4Container ;
       private GXWebRow Grid4Row ;
-      private int nGXsfl_1049_idx=1 ;
-      private int nGXsfl_1058_idx=1 ;
-      private string sGXsfl_1049_idx="0001" ;
-      private string sGXsfl_1058_idx="0001" ;
-      private string sGXsfl_1058_fel_idx="0001" ;
       protected void ReadRow1646( )
       {
          // Advancing the counter before building names means the first row read uses index 2 when

@@ -8,7 +8,6 @@ using GeneXus.Cryptography;
 using GeneXus.Encryption;
 using System.Xml.Serialization;
 using GeneXus.Programs;
-using log4net;
 using GeneXus.WebControls;
 using GeneXus.Http;
 using System.Web.SessionState;

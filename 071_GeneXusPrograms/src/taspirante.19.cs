@@ -9,7 +9,6 @@ using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Html;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
@@ -18,12 +17,10 @@ using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Storage.GXObjectStore;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
 using GeneXus.Reports;
-using Genexus.Common;
 namespace GeneXus.Programs {
 public partial class taspirante : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {

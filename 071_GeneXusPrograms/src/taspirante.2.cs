@@ -15,7 +15,6 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
-using GeneXus.Server;
 using GeneXus.WebServices;
 using GeneXus.Metadata;
 using GeneXus.XML;

@@ -13,7 +13,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Links;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Notifications;

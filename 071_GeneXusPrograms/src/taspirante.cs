@@ -15,7 +15,6 @@ using System.Web.SessionState;
 using System.Web.Security;
 using GeneXus.Web.Security;
 using GeneXus.Management;
-using GeneXus.Business;
 namespace GeneXus.Programs
 {
 	public partial class taspirante : GXDataArea, System.Web.SessionState.IRequiresSessionState
