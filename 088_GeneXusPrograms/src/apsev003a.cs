@@ -102,7 +102,7 @@ namespace GeneXus.Programs {
       {
          // Registers the batch run for this user and returns its number in AV52ProBatCon. That
          // number names the report file and is passed back to pro339 at the end.
-         new pro338(context ).execute(  AV31usucod, "Generación de archivo terceros Seven", out  AV52ProBatCon, (short)(9) );
+         new pro338a(context ).execute(  AV31usucod, "Generación de archivo terceros Seven", out  AV52ProBatCon, (short)(9) );
          /* Using cursor P00XB2 */
          pr_default.execute(0, new Object[] {AV31usucod});
          pr_default.close(0);

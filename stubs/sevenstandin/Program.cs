@@ -1,0 +1,42 @@
+// Stand-in for Seven's third-party service SIEWSSEC (see stubs/SevenStandIn.cs): serves the
+// companies given on 127.0.0.1 until the process is stopped, and prints each call's answer.
+using System;
+using System.Linq;
+using System.Threading;
+using StandIns;
+
+static class Program
+{
+	static int Main(string[] args)
+	{
+		int port;
+		int[] companies;
+		try
+		{
+			companies = args.Length == 2 ? args[1].Split(',').Select(int.Parse).ToArray() : null;
+		}
+		catch (FormatException)
+		{
+			companies = null;
+		}
+		if (companies == null || !int.TryParse(args[0], out port))
+		{
+			Console.Error.WriteLine("usage: mono sevenstandin.exe <port> <company codes, e.g. 1,2>");
+			return 2;
+		}
+		var seven = new SevenStandIn(companies, 1);
+		Console.WriteLine("Seven stand-in at " + seven.Start(port));
+		var stop = new ManualResetEvent(false);
+		Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
+		int shown = 0;
+		while (!stop.WaitOne(500))
+		{
+			var calls = seven.Received;
+			for (; shown < calls.Count; shown++)
+				Console.WriteLine("SyncFaClien " + calls[shown].Fields["cli_coda"] + ": RETORNO " + calls[shown].Retorno +
+					(calls[shown].Retorno == "0" ? " CLI_CODI " + calls[shown].ClientCode : " " + calls[shown].TxtError));
+		}
+		seven.Dispose();
+		return 0;
+	}
+}
