@@ -36,6 +36,7 @@ namespace GeneXus.Application
 		void CloseConnections();
 		void SetDefaultTheme(string theme);
 		string GetTheme();
+		string PathToRelativeUrl(string path);
 		void SetSubmitInitialConfig(IGxContext context);
 		string GetMessage(string id, string language);
 		string GetMessage(string id, object[] args);
@@ -363,6 +364,19 @@ namespace GeneXus.Application
 
 		/// <summary>The images have one size only, so there is no set of alternatives.</summary>
 		public string GetImageSrcSet(string url) { return ""; }
+
+		/// <summary>The address of a file of the site as the page refers to it: a path inside the
+		/// web folder becomes relative to it ("/Imagenesweb/x.gif" gives "Imagenesweb/x.gif"); any
+		/// other path or address is kept, with its separators as a URL's.</summary>
+		public string PathToRelativeUrl(string path)
+		{
+			if (string.IsNullOrEmpty(path) || path.Contains("://"))
+				return path ?? "";
+			string root = GetPhysicalPath();
+			if (root.Length > 0 && path.StartsWith(root, StringComparison.OrdinalIgnoreCase))
+				path = path.Substring(root.Length);
+			return path.Replace('\\', '/').TrimStart('/');
+		}
 
 		/// <summary>The address of a named image of the theme. The site holds no image files, so
 		/// there is none: the control is drawn without a picture.</summary>

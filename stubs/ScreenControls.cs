@@ -353,7 +353,8 @@ namespace GeneXus.WebControls
 		/// <summary>A cell: "edit" properties start with name, value, formatted value, hold the
 		/// click's event at 4 and the visible and enabled flags at 17 and 18; "checkbox" properties
 		/// are gx_checkbox_ctrl's (name, value, tooltip, event, visible, enabled, checked value, ...);
-		/// "bitmap" properties start with name, url, link, and hold the visible flag at 6.</summary>
+		/// "bitmap" properties are gx_bitmap's: name, url, link, the visible flag at 6, the tooltip
+		/// at 9 and the click's event at 20.</summary>
 		public void AddColumnProperties(string controlType, int visible, bool isAjax, object[] props)
 		{
 			cells.Add(new KeyValuePair<string, object[]>(controlType, props));
@@ -465,6 +466,13 @@ namespace GeneXus.WebControls
 							b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
 						b.Append("</select>");
 					}
+				}
+				else if (cell.Key == "bitmap" && p.Length > 20 && GeneXus.Http.GxWebStd.EventOf(Convert.ToString(p[20], CultureInfo.InvariantCulture)).Length > 0)
+				{
+					// An image whose click raises the line's event (gx_bitmap's properties: the
+					// tooltip at 9, the event at 20) is a button that posts it.
+					string img = Convert.ToString(p[1]) == "" ? HttpUtility.HtmlEncode(Convert.ToString(p[9])) : "<img src=\"" + Attr(p[1]) + "\" alt=\"" + Attr(p[9]) + "\"/>";
+					b.Append(td + "<button type=\"submit\" id=\"" + Attr(p[0]) + "\" name=\"_EventName\" value=\"" + Attr(GeneXus.Http.GxWebStd.EventOf(Convert.ToString(p[20], CultureInfo.InvariantCulture))) + "\" title=\"" + Attr(p[9]) + "\">" + img + "</button>");
 				}
 				else if (cell.Key == "bitmap" && p.Length > 1 && Convert.ToString(p[1]) != "")
 					b.Append(td + "<img id=\"" + Attr(p[0]) + "\" src=\"" + Attr(p[1]) + "\"/>");

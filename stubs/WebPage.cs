@@ -414,7 +414,15 @@ namespace GeneXus.WebControls
 		public int ItemCount { get { return items.Count; } }
 		public IList<KeyValuePair<string, string>> Items { get { return items; } }
 
-		public void addItem(string value, string description, int index) { items.Add(new KeyValuePair<string, string>(value, description)); }
+		/// <summary>A value already in the list is not added again (a list of a grid's lines, which
+		/// all its lines share, is given its fixed values once a line).</summary>
+		public void addItem(string value, string description, int index)
+		{
+			foreach (var i in items)
+				if (StringUtil.StrCmp(i.Key, value) == 0)
+					return;
+			items.Add(new KeyValuePair<string, string>(value, description));
+		}
 		public void removeAllItems() { items.Clear(); }
 
 		/// <summary>The items and the chosen value, as JSON for the client.</summary>
