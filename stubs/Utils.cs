@@ -499,11 +499,76 @@ namespace GeneXus.Utils
 	}
 
 	/// <summary>A file named by Source, relative to the base folder it is made with.</summary>
-	/// <summary>The delimited files of a run. The programs in the build open none and only close:
-	/// with nothing open, closing is done at once.</summary>
+	/// <summary>The delimited file a run writes: fields of a record joined by the field
+	/// delimiter, each text put between the string delimiters, and records ending with CR LF.
+	/// Each call answers 0 when done, -1 when the file could not be opened or written.</summary>
 	public class GxFileIO
 	{
-		public short dfwclose() { return 0; }
+		StreamWriter writer;
+		string fieldDelimiter = "", stringDelimiter = "";
+		readonly List<string> record = new List<string>();
+
+		/// <summary>Opens the file (its '\' separators this machine's) for writing, anew or at its
+		/// end when append is 1, in the encoding named (UTF-8 when the name is unknown here).</summary>
+		public short dfwopen(string fileName, string fieldDelimiter, string stringDelimiter, int append, string encoding)
+		{
+			dfwclose();
+			Encoding enc;
+			try
+			{
+				enc = string.IsNullOrWhiteSpace(encoding) ? new UTF8Encoding(false) : Encoding.GetEncoding(encoding.Trim());
+			}
+			catch (ArgumentException)
+			{
+				enc = new UTF8Encoding(false);
+			}
+			try
+			{
+				writer = new StreamWriter((fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar), append == 1, enc);
+			}
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
+			{
+				writer = null;
+				return -1;
+			}
+			this.fieldDelimiter = fieldDelimiter ?? "";
+			this.stringDelimiter = stringDelimiter ?? "";
+			record.Clear();
+			return 0;
+		}
+
+		/// <summary>Adds a text field to the record; a length above 0 cuts it to that length.</summary>
+		public short dfwptxt(string text, int length)
+		{
+			if (writer == null)
+				return -1;
+			text = text ?? "";
+			if (length > 0 && text.Length > length)
+				text = text.Substring(0, length);
+			record.Add(stringDelimiter + text + stringDelimiter);
+			return 0;
+		}
+
+		/// <summary>Writes the record and starts the next one.</summary>
+		public short dfwnext()
+		{
+			if (writer == null)
+				return -1;
+			writer.Write(string.Join(fieldDelimiter, record) + "\r\n");
+			record.Clear();
+			return 0;
+		}
+
+		/// <summary>Closes the file (a record not ended with dfwnext is not written); with nothing
+		/// open, closing is done at once.</summary>
+		public short dfwclose()
+		{
+			if (writer != null)
+				writer.Dispose();
+			writer = null;
+			record.Clear();
+			return 0;
+		}
 	}
 
 	public class GxFile
