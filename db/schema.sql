@@ -448,3 +448,12 @@ CREATE TABLE [ObsPerAl] ([ObsPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [Ob
 -- charge (Person), model, brand, serial, warranty expiry, observations and physical state.
 CREATE TABLE [Articu] ([AiaAlmCon] INT NOT NULL, [ArtNroPla] CHAR(20) NOT NULL, [AiAConAim] INT NOT NULL, [ArtEstArt] CHAR(1) NULL, [ArtTipArt] SMALLINT NULL, [ArtCenCos] DECIMAL(12,0) NULL, [ArtUbiArt] INT NULL, [ArtModArt] CHAR(30) NULL, [ArtMarArt] CHAR(30) NULL, [ArtSerArt] CHAR(30) NULL, [ArtVenGar] DATETIME NULL, [ArtObsArt] VARCHAR(500) NULL, [ArtEstFis] SMALLINT NULL, [ArtPerCon] INT NULL, PRIMARY KEY ([AiaAlmCon], [ArtNroPla], [AiAConAim]));
 -- part 073
+-- Part 083
+-- aema001 (mails the class notices waiting in TMPPOBLA): each campus's mail server in REGISTRO,
+-- the notice's subject and body in ALERTASAUT, the group in MAELIC, its room in ESCENARIOS, its
+-- teacher in PERSONA; the student's campus from Alumno (part 012's table).
+CREATE TABLE [REGISTRO] ([RegConReg] INT NOT NULL, [RegNomReg] VARCHAR(30) NULL, [RegSmtp] CHAR(60) NULL, [RegLogin] CHAR(60) NULL, [RegPassw] CHAR(60) NULL, [RegPort] INT NULL, [RegEncrip] SMALLINT NULL, [RegAuten] SMALLINT NULL, [RegUser] CHAR(20) NULL, PRIMARY KEY ([RegConReg]));
+CREATE TABLE [ALERTASAUT] ([AleCodAle] INT NOT NULL, [AleAsuEsp] CHAR(300) NULL, [AleTexEsp] VARCHAR(MAX) NULL, PRIMARY KEY ([AleCodAle]));
+CREATE TABLE [MAELIC] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(20) NOT NULL, [MaGFchIni] DATETIME NULL, [EscConEsc] INT NULL, [MagDocCon] INT NULL, [RegConReg] INT NULL, PRIMARY KEY ([PrPCodPrP], [MaGCodGru]));
+CREATE TABLE [ESCENARIOS] ([EscConEsc] INT NOT NULL, [EscNomEsc] CHAR(30) NULL, [EscObsEst] VARCHAR(MAX) NULL, PRIMARY KEY ([EscConEsc]));
+CREATE TABLE [PERSONA] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(60) NULL, PRIMARY KEY ([PerConPer]));

@@ -245,7 +245,9 @@ namespace GeneXus.Data.NTier
 				// An older list names a nullable parameter twice in a row: the pair takes its null
 				// flag and its value.
 				bool pair = p.Nullable && i + 1 < defs.Length && defs[i + 1] is ParDef && ((ParDef)defs[i + 1]).Name == p.Name;
-				bool isNull = p.Nullable && (bool)parms[k++];
+				// A nullable parameter of a where clause may come as its value alone, with no flag.
+				bool flagged = p.Nullable && (parms[k] is bool && (p.Type != GXType.Boolean || k + 1 < parms.Length && parms[k + 1] is bool));
+				bool isNull = flagged && (bool)parms[k++];
 				object v = k < parms.Length ? parms[k++] : null;
 				int id = i + 1;
 				if (pair)

@@ -46,12 +46,16 @@ namespace GeneXus.Mail
 		{
 			Subject = "";
 			Text = "";
+			HTMLText = "";
 			To = new GXMailRecipientCollection();
 		}
 
 		public string Subject { get; set; }
 		/// <summary>The plain-text body.</summary>
 		public string Text { get; set; }
+		/// <summary>The HTML body; when set, the mail goes as HTML (with Text, when also set, as its
+		/// plain-text alternative).</summary>
+		public string HTMLText { get; set; }
 		public GXMailRecipientCollection To { get; private set; }
 	}
 
@@ -121,9 +125,12 @@ namespace GeneXus.Mail
 						mail.To.Add(new MailAddress(to.Address, to.Name, Encoding.UTF8));
 					mail.Subject = message.Subject;
 					mail.SubjectEncoding = Encoding.UTF8;
-					mail.Body = message.Text;
+					bool html = !string.IsNullOrEmpty(message.HTMLText);
+					mail.Body = html ? message.HTMLText : message.Text;
 					mail.BodyEncoding = Encoding.UTF8;
-					mail.IsBodyHtml = false;
+					mail.IsBodyHtml = html;
+					if (html && !string.IsNullOrEmpty(message.Text))
+						mail.AlternateViews.Add(AlternateView.CreateAlternateViewFromString(message.Text, Encoding.UTF8, "text/plain"));
 					client.Send(mail);
 				}
 				errCode = 0;
