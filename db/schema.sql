@@ -448,3 +448,25 @@ CREATE TABLE [ObsPerAl] ([ObsPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [Ob
 -- charge (Person), model, brand, serial, warranty expiry, observations and physical state.
 CREATE TABLE [Articu] ([AiaAlmCon] INT NOT NULL, [ArtNroPla] CHAR(20) NOT NULL, [AiAConAim] INT NOT NULL, [ArtEstArt] CHAR(1) NULL, [ArtTipArt] SMALLINT NULL, [ArtCenCos] DECIMAL(12,0) NULL, [ArtUbiArt] INT NULL, [ArtModArt] CHAR(30) NULL, [ArtMarArt] CHAR(30) NULL, [ArtSerArt] CHAR(30) NULL, [ArtVenGar] DATETIME NULL, [ArtObsArt] VARCHAR(500) NULL, [ArtEstFis] SMALLINT NULL, [ArtPerCon] INT NULL, PRIMARY KEY ([AiaAlmCon], [ArtNroPla], [AiAConAim]));
 -- part 073
+-- Part 081
+-- pcep023a (a person's invoiced instalments of a service in a date range, with the receipts and
+-- credit notes paid against them): the instalments CobXConGasCom, the service and person keys
+-- SerEcoCon and PerConPer, the payments PagXConGasCom, the credit documents DocCre and their
+-- persons DocCrePer. zentavia (overdue-balance workbook): the students' persons Persona, their
+-- approved programs PERSERAPROBADO, the campuses REGCOBNOMINA, document types TIPODOCUMENTO,
+-- charges COBRANZAS, users USUARIOS, programs PROGRACURSO and payment plans ADMINISTRACION
+-- (with Sistema, Alumno, Serial and PROBATCH of other parts).
+CREATE TABLE [CobXConGasCom] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [CobNroCuo] INT NOT NULL, [CobConCor] INT NOT NULL, [CobFchVen] DATETIME NULL, [CobFacNro] BIGINT NULL, [CobValCob] DECIMAL(15,2) NULL, [CobUsuCod] VARCHAR(20) NULL, PRIMARY KEY ([PerConPer], [SerEcoCon], [CobMesCob], [CobAnoCob], [CobNroCuo]));
+CREATE TABLE [SerEcoCon] ([SerEcoCon] INT NOT NULL, PRIMARY KEY ([SerEcoCon]));
+CREATE TABLE [PerConPer] ([PerConPer] INT NOT NULL, PRIMARY KEY ([PerConPer]));
+CREATE TABLE [PagXConGasCom] ([PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(2) NOT NULL, [PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [PagMesPag] SMALLINT NOT NULL, [PagAnoPag] SMALLINT NOT NULL, [PagCuoNro] INT NOT NULL, [PagVlrAbo] DECIMAL(15,2) NULL, PRIMARY KEY ([PagNrDoCr], [PagTiDoCr], [PerConPer], [SerEcoCon], [PagMesPag], [PagAnoPag], [PagCuoNro]));
+CREATE TABLE [DocCre] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [DCrFchRec] DATETIME NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
+CREATE TABLE [DocCrePer] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr], [PerConPer]));
+CREATE TABLE [Persona] ([PerConPer] INT NOT NULL, [PerTipDoc] INT NULL, [PerNumDoc] CHAR(15) NULL, [PerPriApe] VARCHAR(150) NULL, [PerSegApe] VARCHAR(150) NULL, [PerNombre] VARCHAR(150) NULL, [PerSegNom] VARCHAR(150) NULL, [PerFchNac] DATETIME NULL, [PerDirecc] VARCHAR(250) NULL, [PerLocali] VARCHAR(150) NULL, [PerTipViv] SMALLINT NULL, [PerConApt] VARCHAR(100) NULL, [PerTelefo] BIGINT NULL, [PerTelCel] VARCHAR(50) NULL, [PerPagWeb] VARCHAR(250) NULL, [PerWebWrk] VARCHAR(100) NULL, PRIMARY KEY ([PerConPer]));
+CREATE TABLE [PERSERAPROBADO] ([PerConPer] INT NOT NULL, [PerAprAca] CHAR(30) NOT NULL, [PerAprCon] INT NOT NULL, [PerAprCod] CHAR(30) NULL, [PerSerAprEst] CHAR(1) NULL, [PerAprFec] DATETIME NULL, [PerAprFli] DATETIME NULL, [PerAprHra] SMALLINT NULL, [PerAprFac] BIGINT NULL, [PerAprTot] DECIMAL(15,2) NULL, PRIMARY KEY ([PerConPer], [PerAprAca], [PerAprCon]));
+CREATE TABLE [REGCOBNOMINA] ([RegConReg] INT NOT NULL, [RegNomReg] VARCHAR(50) NULL, PRIMARY KEY ([RegConReg]));
+CREATE TABLE [TIPODOCUMENTO] ([DocCodDoc] INT NOT NULL, [DocDesDoc] VARCHAR(50) NULL, PRIMARY KEY ([DocCodDoc]));
+CREATE TABLE [COBRANZAS] ([PerConPer] INT NOT NULL, [CobConCor] INT NOT NULL, [SerEcoCon] INT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobNroCuo] INT NOT NULL, [CobFchVen] DATETIME NULL, [CobValCob] DECIMAL(15,2) NULL, [CobUsuCod] CHAR(20) NULL, [CobFchGen] DATETIME NULL, PRIMARY KEY ([PerConPer], [CobConCor]));
+CREATE TABLE [USUARIOS] ([UsuCod] CHAR(30) NOT NULL, [UsuNombre] VARCHAR(100) NULL, PRIMARY KEY ([UsuCod]));
+CREATE TABLE [PROGRACURSO] ([PacCodPac] CHAR(30) NOT NULL, [PacNomPac] VARCHAR(250) NOT NULL, [PacNroHor] SMALLINT NULL, [PacConSer] INT NULL, PRIMARY KEY ([PacCodPac]));
+CREATE TABLE [ADMINISTRACION] ([AdmConse] INT NOT NULL, [AdmConCot] INT NOT NULL, [AdmProgra] CHAR(30) NULL, [AdmVlrMat] INT NULL, [AdmVlrSem] INT NULL, [AdmUsuCot] CHAR(20) NULL, [AdmFec1] DATETIME NULL, [AdmNroCuo] SMALLINT NULL, [AdmCuo1] INT NULL, [AdmConGra] INT NULL, [AdmConCre] SMALLINT NULL, [AdmFec2] DATETIME NULL, [AdmFec3] DATETIME NULL, [AdmFec4] DATETIME NULL, [AdmFec5] DATETIME NULL, [AdmFec6] DATETIME NULL, [AdmFec7] DATETIME NULL, [AdmFec8] DATETIME NULL, [AdmFec9] DATETIME NULL, [AdmFec10] DATETIME NULL, [AdmFec11] DATETIME NULL, [AdmFec12] DATETIME NULL, [AdmFec13] DATETIME NULL, [AdmFec14] DATETIME NULL, [AdmFec15] DATETIME NULL, [AdmFec16] DATETIME NULL, [AdmFec17] DATETIME NULL, [AdmFec18] DATETIME NULL, PRIMARY KEY ([AdmConse]));

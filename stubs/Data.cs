@@ -233,6 +233,22 @@ namespace GeneXus.Data.NTier
 		public virtual void setParameters(int cursor, IFieldSetter stmt, Object[] parms)
 		{
 			Object[] defs = ((Cursor)stmt).Definition.ParmDefs;
+			// A query without a parameter list binds each value by its own type; text loses its
+			// trailing blanks, which SQL Server ignores when it compares.
+			if (defs == null && ((Cursor)stmt).Definition.ParmNames != null)
+			{
+				for (int i = 0; i < parms.Length; i++)
+				{
+					object v = parms[i];
+					if (v == null || v is DBNull) stmt.setNull(i + 1, SqlDbType.VarChar);
+					else if (v is string) stmt.SetParameter(i + 1, ((string)v).TrimEnd(' '));
+					else if (v is DateTime) stmt.SetParameterDatetime(i + 1, (DateTime)v);
+					else if (v is decimal) stmt.SetParameter(i + 1, (decimal)v);
+					else if (v is bool) stmt.SetParameter(i + 1, (bool)v);
+					else stmt.SetParameter(i + 1, Convert.ToInt64(v));
+				}
+				return;
+			}
 			// A nullable parameter takes two values: its null flag, then the value.
 			for (int i = 0, k = 0; defs != null && i < defs.Length && k < parms.Length; i++)
 			{
@@ -292,6 +308,30 @@ namespace GeneXus.Data.NTier
 			BlockSize = blockSize;
 		}
 
+		/// <summary>A query whose helper gives no parameter list: the values passed go to the
+		/// statement's @names in the order they first appear (a name used twice takes one value).</summary>
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: this(name, stmt, hold, errMask, xmlRead, parent, null, blockSize, cacheFrequency, hasNestedCursor, isForFirst)
+		{
+			ParmNames = new List<string>();
+			bool quoted = false;
+			for (int i = 0; i < stmt.Length; i++)
+			{
+				if (stmt[i] == '\'')
+					quoted = !quoted;
+				if (stmt[i] != '@' || quoted)
+					continue;
+				int j = i + 1;
+				while (j < stmt.Length && (char.IsLetterOrDigit(stmt[j]) || stmt[j] == '_'))
+					j++;
+				string n = stmt.Substring(i, j - i);
+				if (n.Length > 1 && !ParmNames.Contains(n))
+					ParmNames.Add(n);
+				i = j - 1;
+			}
+		}
+
 		/// <summary>A statement of the older form, with positional '?' parameters: they become
 		/// @p1, @p2, ... in their order (text between quotes left alone).</summary>
 		internal CursorDef(string name, string stmt, GxErrorMask errMask, bool isQuery)
@@ -318,6 +358,8 @@ namespace GeneXus.Data.NTier
 		public bool IsQuery { get; private set; }
 		public IDataStoreHelper Parent { get; private set; }
 		public int BlockSize { get; private set; }
+		/// <summary>The statement's parameter names in order, for a query without a parameter list.</summary>
+		internal List<string> ParmNames { get; private set; }
 
 		/// <summary>The parameter's name in the statement, for a 1-based position among the
 		/// parameters bound (those of a built statement that its conditions left in).</summary>
@@ -325,6 +367,8 @@ namespace GeneXus.Data.NTier
 		{
 			if (defs == null && Statement.Contains("@p" + id))
 				return "@p" + id;
+			if (defs == null && ParmNames != null && id >= 1 && id <= ParmNames.Count)
+				return ParmNames[id - 1];
 			if (defs == null || id < 1 || id > defs.Length)
 				throw new ArgumentOutOfRangeException("id", Name + ": no parameter " + id);
 			ParDef p = defs[id - 1] as ParDef;

@@ -139,7 +139,7 @@ namespace GeneXus.Programs {
 			AV149Texto1 = "Informe Cobranzas";
 			// AV150ProBatCon, returned here, is the value handed back to pro339 with the download
 			// URL at the end. It has to be obtained before the workbook is built.
-			new GeneXus.Programs.pro338(context ).execute(  AV64usucod,  AV149Texto1, out  AV150ProBatCon,  1) ;
+			new GeneXus.Programs.pro338a(context ).execute(  AV64usucod,  AV149Texto1, out  AV150ProBatCon,  1) ;
 			// An existing file of the same name is deleted so Open starts an empty workbook rather
 			// than adding to an old one. The result of DeleteFile is not checked.
 			AV11res = context.FileExists( AV100file);
@@ -2510,9 +2510,7 @@ namespace GeneXus.Programs {
 						((bool[]) buf[50])[0] = rslt.wasNull(26);
 						((DateTime[]) buf[51])[0] = rslt.getGXDate(27);
 						((bool[]) buf[52])[0] = rslt.wasNull(27);
-						((DateTime[]) buf[53])[0] = rslt.getGXDate(28);
-						((bool[]) buf[54])[0] = rslt.wasNull(28);
-						((int[]) buf[55])[0] = rslt.getInt(29);
+						((int[]) buf[53])[0] = rslt.getInt(28);
 						return;
 						case 14 :
 						((string[]) buf[0])[0] = rslt.getString(1, 30);
