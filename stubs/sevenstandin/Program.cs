@@ -26,6 +26,7 @@ static class Program
 		}
 		var seven = new SevenStandIn(companies, 1);
 		Console.WriteLine("Seven stand-in at " + seven.Start(port));
+		Console.Out.Flush();
 		var stop = new ManualResetEvent(false);
 		Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
 		int shown = 0;
@@ -33,8 +34,13 @@ static class Program
 		{
 			var calls = seven.Received;
 			for (; shown < calls.Count; shown++)
-				Console.WriteLine("SyncFaClien " + calls[shown].Fields["cli_coda"] + ": RETORNO " + calls[shown].Retorno +
+			{
+				string document;
+				calls[shown].Fields.TryGetValue("cli_coda", out document);
+				Console.WriteLine("SyncFaClien " + document + ": RETORNO " + calls[shown].Retorno +
 					(calls[shown].Retorno == "0" ? " CLI_CODI " + calls[shown].ClientCode : " " + calls[shown].TxtError));
+			}
+			Console.Out.Flush();
 		}
 		seven.Dispose();
 		return 0;
