@@ -107,7 +107,7 @@ namespace GeneXus.Data.NTier
 	/// <summary>The kinds of value a ParDef parameter takes.</summary>
 	public enum GXType
 	{
-		Int16, Int32, UInt32, Int64, Number, Char, NChar, VarChar, Date, DateTime, Boolean, NVarChar, Decimal
+		Int16, Int32, UInt32, Int64, Number, Char, NChar, VarChar, Date, DateTime, Boolean, NVarChar, Decimal, Byte
 	}
 
 	/// <summary>The default of a nullable parameter in the older parameter lists.</summary>
@@ -139,6 +139,7 @@ namespace GeneXus.Data.NTier
 			{
 				switch (Type)
 				{
+					case GXType.Byte: return SqlDbType.TinyInt;
 					case GXType.Int16: return SqlDbType.SmallInt;
 					case GXType.Int32: return SqlDbType.Int;
 					case GXType.UInt32: return SqlDbType.Int;
@@ -257,6 +258,7 @@ namespace GeneXus.Data.NTier
 				}
 				switch (p.Type)
 				{
+					case GXType.Byte:
 					case GXType.Int16: stmt.SetParameter(id, Convert.ToInt16(v)); break;
 					case GXType.Int32:
 					case GXType.UInt32: stmt.SetParameter(id, Convert.ToInt64(v)); break;

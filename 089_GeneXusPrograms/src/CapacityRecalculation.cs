@@ -7,9 +7,9 @@ using GeneXus.Search;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
-   public class CapacityRecalculation : GXProcedure
+   public class pro502d : GXProcedure
    {
-      public CapacityRecalculation( )
+      public pro502d( )
       {
          // Stand-alone use. The procedure creates and owns its context, so cleanup closes the
          // connections.
@@ -24,7 +24,7 @@ namespace GeneXus.Programs {
       /// Nested use. The procedure shares the caller's context and data store, and leaves the
       /// connections open.
       /// </summary>
-      public CapacityRecalculation( IGxContext context )
+      public pro502d( IGxContext context )
       {
          this.context = context;
          IsMain = false ;
@@ -51,8 +51,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public void executeSubmit( int aP0_RegConReg )
       {
-         CapacityRecalculation objCapacityRecalculation;
-         objCapacityRecalculation = new CapacityRecalculation();
+         pro502d objCapacityRecalculation;
+         objCapacityRecalculation = new pro502d();
          objCapacityRecalculation.AV12RegConReg = aP0_RegConReg;
          objCapacityRecalculation.context.SetSubmitInitialConfig(context);
          objCapacityRecalculation.initialize();
@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((CapacityRecalculation)stateInfo).executePrivate();
+            ((pro502d)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
