@@ -12,6 +12,7 @@ using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {
