@@ -462,3 +462,7 @@ CREATE TABLE [Aspiran3] ([AptConAsp] INT NOT NULL, [AptConMov] SMALLINT NOT NULL
 CREATE TABLE [Aspiran4] ([AptConAsp] INT NOT NULL, [AptRefPer] SMALLINT NOT NULL, [AptRefNom] VARCHAR(60) NULL, [AptRefDir] VARCHAR(60) NULL, [AptRefEmp] VARCHAR(60) NULL, [AptRefTel] BIGINT NULL, PRIMARY KEY ([AptConAsp], [AptRefPer]));
 CREATE TABLE [EjePruAdm] ([AptConAsp] INT NOT NULL, [PruAdmCod] CHAR(10) NOT NULL, PRIMARY KEY ([AptConAsp], [PruAdmCod]));
 CREATE TABLE [DocPorAsp] ([AptConAsp] INT NOT NULL);
+
+-- Part 091
+-- Requests (tramites): a request in Tramites (already above) names its student in Person; its attachments (TramAdj), like its levels (TramNiv, above), keep it from being deleted.
+CREATE TABLE [TramAdj] ([TraConTra] INT NOT NULL, [TraAdjCon] INT NOT NULL, PRIMARY KEY ([TraConTra], [TraAdjCon]));

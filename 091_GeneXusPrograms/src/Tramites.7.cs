@@ -2,6 +2,7 @@ using System;
 using System.Web.UI.WebControls;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    public partial class tramites : GXDataArea , System.Web.SessionState.IRequiresSessionState

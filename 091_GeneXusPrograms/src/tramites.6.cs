@@ -4,6 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Resources;
 
 namespace GeneXus.Programs
