@@ -554,6 +554,10 @@ CREATE TABLE [SioAluCon] ([PerConPer] INT NOT NULL, [AluCodAlu] CHAR(15) NOT NUL
 CREATE TABLE [SioRegCon] ([RegConReg] INT NOT NULL, [RegCodReg] CHAR(10) NULL, PRIMARY KEY ([RegConReg]));
 CREATE TABLE [Doc] ([DocCodDoc] INT NOT NULL, [DocCodExp] CHAR(5) NULL, PRIMARY KEY ([DocCodDoc]));
 CREATE TABLE [Sis] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, PRIMARY KEY ([SisCodSis]));
+
+-- Part 091
+-- Requests (tramites): a request in Tramites (already above) names its student in Person; its attachments (TramAdj), like its levels (TramNiv, above), keep it from being deleted.
+CREATE TABLE [TramAdj] ([TraConTra] INT NOT NULL, [TraAdjCon] INT NOT NULL, PRIMARY KEY ([TraConTra], [TraAdjCon]));
 -- Part 089
 -- pro502d (rebuilds a site's capacity): the site's classroom limit in RegCon, its scenarios in Esc
 -- with their date ranges in DFi, and the capacity per site, day, slot and scenario type in CapEsc;
