@@ -1082,7 +1082,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 37,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtEdAActPer_Internalname, StringUtil.RTrim( A4782EdAActPer), StringUtil.RTrim( A4782EdAActPer), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,37);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEdAActPer_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEdAActPer_Enabled, 0, "text", "", 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TVaAsAlPe.htm");
+         GxWebStd.gx_single_line_edit( context, edtEdAActPer_Internalname, StringUtil.RTrim( A4782EdAActPer), StringUtil.RTrim( A4782EdAActPer), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,37);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEdAActPer_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEdAActPer_Enabled, 0, "text", "", 2, "chr", 1, "row", 2, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TVaAsAlPe.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -1115,7 +1115,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 40,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtEdAActPe2_Internalname, StringUtil.RTrim( A4785EdAActPe2), StringUtil.RTrim( A4785EdAActPe2), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,40);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEdAActPe2_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEdAActPe2_Enabled, 0, "text", "", 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TVaAsAlPe.htm");
+         GxWebStd.gx_single_line_edit( context, edtEdAActPe2_Internalname, StringUtil.RTrim( A4785EdAActPe2), StringUtil.RTrim( A4785EdAActPe2), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,40);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtEdAActPe2_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtEdAActPe2_Enabled, 0, "text", "", 2, "chr", 1, "row", 2, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TVaAsAlPe.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
