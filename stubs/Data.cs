@@ -107,7 +107,9 @@ namespace GeneXus.Data.NTier
 	/// <summary>The kinds of value a ParDef parameter takes.</summary>
 	public enum GXType
 	{
-		Int16, Int32, UInt32, Int64, Number, Char, NChar, VarChar, Date, DateTime, Boolean, NVarChar, Decimal, Byte
+		Int16, Int32, UInt32, Int64, Number, Char, NChar, VarChar, Date, DateTime, Boolean, NVarChar, Decimal, Byte,
+		/// <summary>A date and time with fractions of a second (SQL Server's datetime2).</summary>
+		DateTime2
 	}
 
 	/// <summary>The default of a nullable parameter in the older parameter lists.</summary>
@@ -285,7 +287,8 @@ namespace GeneXus.Data.NTier
 					case GXType.Decimal: stmt.SetParameter(id, Convert.ToDecimal(v)); break;
 					case GXType.Boolean: stmt.SetParameter(id, Convert.ToBoolean(v)); break;
 					case GXType.Date: stmt.SetParameter(id, ((DateTime)v).Date); break;
-					case GXType.DateTime: stmt.SetParameterDatetime(id, (DateTime)v); break;
+					case GXType.DateTime:
+					case GXType.DateTime2: stmt.SetParameterDatetime(id, (DateTime)v); break;
 					default: stmt.SetParameter(id, Convert.ToString(v, CultureInfo.InvariantCulture)); break;
 				}
 			}
