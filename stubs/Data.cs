@@ -190,6 +190,18 @@ namespace GeneXus.Data.NTier
 		DateTime getGXDateTime(int id);
 	}
 
+	/// <summary>The getters of IFieldGetter under the capitalized names that the newer cursor
+	/// helpers call.</summary>
+	public static class FieldGetterNames
+	{
+		public static string GetString(this IFieldGetter rslt, int id, int size) { return rslt.getString(id, size); }
+		public static short GetShort(this IFieldGetter rslt, int id) { return rslt.getShort(id); }
+		public static int GetInt(this IFieldGetter rslt, int id) { return rslt.getInt(id); }
+		public static long GetLong(this IFieldGetter rslt, int id) { return rslt.getLong(id); }
+		public static decimal GetDecimal(this IFieldGetter rslt, int id) { return rslt.getDecimal(id); }
+		public static DateTime GetGXDate(this IFieldGetter rslt, int id) { return rslt.getGXDate(id); }
+	}
+
 	public interface IFieldSetter
 	{
 		void setNull(int id, SqlDbType type);

@@ -194,7 +194,7 @@ namespace GeneXus.Programs
 			pr_default.close(2);
 			/* Using cursor P01285 */
 			pr_default.execute(3);
-			// TOP 1 means pcep330r runs at most once per batch, for the person on the lowest
+			// TOP 1 means pcep330 runs at most once per batch, for the person on the lowest
 			// TmpNroPc. An empty table skips the call.
 			while ( (pr_default.getStatus(3) != 101) )
 			{
@@ -207,7 +207,7 @@ namespace GeneXus.Programs
 				// The argument is reset before the call because it is passed by ref and the callee
 				// may overwrite it.
 				GXt_char1 = "ADMON";
-				new pcep330r(context ).execute( ref  GXt_char1, ref  AV9PerConPer) ;
+				new pcep330(context ).execute( ref  GXt_char1, ref  AV9PerConPer) ;
 				pr_default.readNext(3);
 			}
 			pr_default.close(3);
