@@ -91,12 +91,19 @@ namespace GeneXus.Programs
 			A856DCrTipDCr = "NC";
 			A857DCrFchRec = AV11DCrFchRec;
 			A859DCrVlrEfe = A6134CobValDes;
+			A860DCrVlrChe = 0;
+			A861DCrVlrTCr = 0;
+			A862DCrVlrOtr = 0;
+			A863DCrCheNro = 0;
+			A865DCrBanCod = "";
+			A866DCrIdeGir = "";
+			A1520DcrAnuDcr = 0;
 			A864DcrSitPag = 1;
 			A867DCrObsDCr = "Descuento factura: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV9RegMatInm), 12, 0));
 			A868DCrFchMov = DateTimeUtil.ServerNow( context, pr_default);
 			A869DCrUsuCod = "ADMON";
 			/* Using cursor P012R3 */
-			pr_default.execute(1, new Object[] {A855DCrNroDCr, A856DCrTipDCr, A857DCrFchRec, A859DCrVlrEfe, A864DcrSitPag, A867DCrObsDCr, A868DCrFchMov, A869DCrUsuCod, A122PerConPer});
+			pr_default.execute(1, new Object[] {A855DCrNroDCr, A856DCrTipDCr, A857DCrFchRec, A859DCrVlrEfe, A860DCrVlrChe, A861DCrVlrTCr, A862DCrVlrOtr, A863DCrCheNro, A864DcrSitPag, A865DCrBanCod, A866DCrIdeGir, A867DCrObsDCr, A868DCrFchMov, A869DCrUsuCod, A122PerConPer, A1520DcrAnuDcr});
 			pr_default.close(1);
 			dsDefault.SmartCacheProvider.SetUpdated("DcoCru");
 			if ( (pr_default.getStatus(1) == 1) )
@@ -165,6 +172,8 @@ namespace GeneXus.Programs
 			GXt_char3 = "";
 			AV11DCrFchRec = DateTime.MinValue;
 			A856DCrTipDCr = "";
+			A865DCrBanCod = "";
+			A866DCrIdeGir = "";
 			A857DCrFchRec = DateTime.MinValue;
 			A867DCrObsDCr = "";
 			A868DCrFchMov = (DateTime)(DateTime.MinValue);
@@ -191,6 +200,7 @@ namespace GeneXus.Programs
 
 		private short A990CobAnoCob ;
 		private short A989CobMesCob ;
+		private short A1520DcrAnuDcr ;
 		private int AV8PerConPer ;
 		private int A122PerConPer ;
 		private int A277SerEcoCon ;
@@ -203,11 +213,17 @@ namespace GeneXus.Programs
 		private int A864DcrSitPag ;
 		private long AV9RegMatInm ;
 		private long A994CobFacNro ;
+		private long A863DCrCheNro ;
 		private decimal A6134CobValDes ;
 		private decimal A859DCrVlrEfe ;
+		private decimal A860DCrVlrChe ;
+		private decimal A861DCrVlrTCr ;
+		private decimal A862DCrVlrOtr ;
 		private string GXt_char2 ;
 		private string GXt_char3 ;
 		private string A856DCrTipDCr ;
+		private string A865DCrBanCod ;
+		private string A866DCrIdeGir ;
 		private string A867DCrObsDCr ;
 		private string A869DCrUsuCod ;
 		private string Gx_emsg ;
@@ -262,11 +278,18 @@ namespace GeneXus.Programs
 			new ParDef("@DCrTipDCr",GXType.Char,10,0) ,
 			new ParDef("@DCrFchRec",GXType.DateTime,8,5) ,
 			new ParDef("@DCrVlrEfe",GXType.Decimal,14,2) ,
+			new ParDef("@DCrVlrChe",GXType.Decimal,14,2) ,
+			new ParDef("@DCrVlrTCr",GXType.Decimal,14,2) ,
+			new ParDef("@DCrVlrOtr",GXType.Decimal,14,2) ,
+			new ParDef("@DCrCheNro",GXType.Int64,12,0) ,
 			new ParDef("@DcrSitPag",GXType.Int32,6,0) ,
+			new ParDef("@DCrBanCod",GXType.Char,10,0) ,
+			new ParDef("@DCrIdeGir",GXType.Char,30,0) ,
 			new ParDef("@DCrObsDCr",GXType.VarChar,255,0) ,
 			new ParDef("@DCrFchMov",GXType.DateTime,8,5) ,
 			new ParDef("@DCrUsuCod",GXType.Char,10,0) ,
-			new ParDef("@PerConPer",GXType.Int32,6,0)
+			new ParDef("@PerConPer",GXType.Int32,6,0) ,
+			new ParDef("@DcrAnuDcr",GXType.Int16,4,0)
 			};
 			 Object[] prmP012R4;
 			 prmP012R4 = new Object[] {
@@ -304,7 +327,7 @@ namespace GeneXus.Programs
 			};
 			def= new CursorDef[] {
 					new CursorDef("P012R2", "SELECT [PerConPer], [CobFacNro], [CobValDes], [CobTipDes], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor] FROM [TCobros] WITH (UPDLOCK) WHERE [PerConPer] = @AV8PerConPer and [CobFacNro] = @AV9RegMatInm ORDER BY [PerConPer], [CobFacNro], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor] ",true, GxErrorMask.GX_NOMASK, false, this,prmP012R2,1, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P012R3", "INSERT INTO [DcoCru]([DCrNroDCr], [DCrTipDCr], [DCrFchRec], [DCrVlrEfe], [DCrVlrChe], [DCrVlrTCr], [DCrVlrOtr], [DCrCheNro], [DcrSitPag], [DCrBanCod], [DCrIdeGir], [DCrObsDCr], [DCrFchMov], [DCrUsuCod], [PerConPer], [DcrAnuDcr]) VALUES(@DCrNroDCr, @DCrTipDCr, @DCrFchRec, @DCrVlrEfe, 0, 0, 0, 0, @DcrSitPag, '', '', @DCrObsDCr, @DCrFchMov, @DCrUsuCod, @PerConPer, 0)", GxErrorMask.GX_NOMASK,prmP012R3)
+					,new CursorDef("P012R3", "INSERT INTO [DcoCru]([DCrNroDCr], [DCrTipDCr], [DCrFchRec], [DCrVlrEfe], [DCrVlrChe], [DCrVlrTCr], [DCrVlrOtr], [DCrCheNro], [DcrSitPag], [DCrBanCod], [DCrIdeGir], [DCrObsDCr], [DCrFchMov], [DCrUsuCod], [PerConPer], [DcrAnuDcr]) VALUES(@DCrNroDCr, @DCrTipDCr, @DCrFchRec, @DCrVlrEfe, @DCrVlrChe, @DCrVlrTCr, @DCrVlrOtr, @DCrCheNro, @DcrSitPag, @DCrBanCod, @DCrIdeGir, @DCrObsDCr, @DCrFchMov, @DCrUsuCod, @PerConPer, @DcrAnuDcr)", GxErrorMask.GX_NOMASK,prmP012R3)
 					,new CursorDef("P012R4", "UPDATE [TCobros] SET [CobFcUlPa]=@CobFcUlPa, [CobValAbo]=COALESCE([CobValAbo], 0) + @CobValDes  WHERE [PerConPer] = @PerConPer AND [CobNroCuo] = @CobNroCuo AND [CobMesCob] = @CobMesCob AND [CobAnoCob] = @CobAnoCob AND [SerEcoCon] = @SerEcoCon AND [CobConCor] = @CobConCor", GxErrorMask.GX_NOMASK,prmP012R4)
 					,new CursorDef("P012R5", "INSERT INTO [Pagos]([PerConPer], [PagMesPag], [PagAnoPag], [SerEcoCon], [PagNrDoCr], [PagTiDoCr], [PagCuoNro], [PagVlrAbo], [PagConDes]) VALUES(@PerConPer, @PagMesPag, @PagAnoPag, @SerEcoCon, @PagNrDoCr, @PagTiDoCr, @PagCuoNro, @PagVlrAbo, @PagConDes)", GxErrorMask.GX_NOMASK,prmP012R5)
 					,new CursorDef("P012R6", "UPDATE [Pagos] SET [PagVlrAbo]=[PagVlrAbo] + @PagVlrAbo  WHERE [PerConPer] = @PerConPer AND [PagMesPag] = @PagMesPag AND [PagAnoPag] = @PagAnoPag AND [SerEcoCon] = @SerEcoCon AND [PagNrDoCr] = @PagNrDoCr AND [PagTiDoCr] = @PagTiDoCr AND [PagCuoNro] = @PagCuoNro", GxErrorMask.GX_NOMASK,prmP012R6)
