@@ -4,13 +4,13 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public class wv0477__default : GeneXus.Data.NTier.DataStoreHelperBase , GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
 			// Returns an empty cursor array, so getResults and setParameters have no cursor to
 			// serve.
-			return new GeneXus.Data.NTier.ADO.Cursor[] {  };
+			return new GeneXus.Data.NTier.Cursor[] {  };
 		}
 
 		private void cursorDefinitions( )
@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
 			// Definitions are static, built once and then shared by every instance.
 			if ( def == null )
 			{
-				def = new GeneXus.Data.NTier.ADO.CursorDef[] {  };
+				def = new GeneXus.Data.NTier.CursorDef[] {  };
 			}
 		}
 

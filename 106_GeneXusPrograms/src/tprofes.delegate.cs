@@ -9,23 +9,23 @@ namespace GeneXus.Programs {
 	/// them all.
 	/// </summary>
 	public class tprofes__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper {
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
 			// Slots 6-8 are the insert, update and delete statements and use UpdateCursor; every
 			// other slot returns rows.
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[10];
-			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
-			cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
-			cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
-			cursors[3] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[3]);
-			cursors[4] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[4]);
-			cursors[5] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[5]);
-			cursors[6] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[6]);
-			cursors[7] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[7]);
-			cursors[8] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[8]);
-			cursors[9] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[9]);
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[10];
+			cursors[0] = new GeneXus.Data.NTier.ForEachCursor(def[0]);
+			cursors[1] = new GeneXus.Data.NTier.ForEachCursor(def[1]);
+			cursors[2] = new GeneXus.Data.NTier.ForEachCursor(def[2]);
+			cursors[3] = new GeneXus.Data.NTier.ForEachCursor(def[3]);
+			cursors[4] = new GeneXus.Data.NTier.ForEachCursor(def[4]);
+			cursors[5] = new GeneXus.Data.NTier.ForEachCursor(def[5]);
+			cursors[6] = new GeneXus.Data.NTier.UpdateCursor(def[6]);
+			cursors[7] = new GeneXus.Data.NTier.UpdateCursor(def[7]);
+			cursors[8] = new GeneXus.Data.NTier.UpdateCursor(def[8]);
+			cursors[9] = new GeneXus.Data.NTier.ForEachCursor(def[9]);
 			return cursors ;
 		}
 
@@ -79,17 +79,17 @@ namespace GeneXus.Programs {
 				} ;
 				// Each entry's position is its cursor index: the UPDLOCK read (0) locks the row
 				// ahead of an update, while the NOLOCK reads do not wait on other writers.
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("T00C32", "SELECT [PfsCodPfs], [PfsDesPfs] FROM [ProFes] WITH (UPDLOCK) WHERE [PfsCodPfs] = @PfsCodPfs ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C32,1,GxCacheFrequency.OFF,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00C33", "SELECT [PfsCodPfs], [PfsDesPfs] FROM [ProFes] WITH (NOLOCK) WHERE [PfsCodPfs] = @PfsCodPfs ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C33,1,GxCacheFrequency.OFF,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00C34", "SELECT TM1.[PfsCodPfs], TM1.[PfsDesPfs] FROM [ProFes] TM1 WITH (NOLOCK) WHERE TM1.[PfsCodPfs] = @PfsCodPfs ORDER BY TM1.[PfsCodPfs]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00C34,100,GxCacheFrequency.OFF,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00C35", "SELECT [PfsCodPfs] FROM [ProFes] WITH (NOLOCK) WHERE [PfsCodPfs] = @PfsCodPfs  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00C35,1,GxCacheFrequency.OFF,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00C36", "SELECT TOP 1 [PfsCodPfs] FROM [ProFes] WITH (NOLOCK) WHERE ( [PfsCodPfs] > @PfsCodPfs) ORDER BY [PfsCodPfs]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00C36,1,GxCacheFrequency.OFF,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00C37", "SELECT TOP 1 [PfsCodPfs] FROM [ProFes] WITH (NOLOCK) WHERE ( [PfsCodPfs] < @PfsCodPfs) ORDER BY [PfsCodPfs] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00C37,1,GxCacheFrequency.OFF,true,true )
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00C38", "INSERT INTO [ProFes]([PfsCodPfs], [PfsDesPfs]) VALUES(@PfsCodPfs, @PfsDesPfs)", GxErrorMask.GX_NOMASK,prmT00C38)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00C39", "UPDATE [ProFes] SET [PfsDesPfs]=@PfsDesPfs  WHERE [PfsCodPfs] = @PfsCodPfs", GxErrorMask.GX_NOMASK,prmT00C39)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00C310", "DELETE FROM [ProFes]  WHERE [PfsCodPfs] = @PfsCodPfs", GxErrorMask.GX_NOMASK,prmT00C310)
-					,new GeneXus.Data.NTier.ADO.CursorDef("T00C311", "SELECT [PfsCodPfs] FROM [ProFes] WITH (NOLOCK) ORDER BY [PfsCodPfs]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00C311,100,GxCacheFrequency.OFF,true,false )
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("T00C32", "SELECT [PfsCodPfs], [PfsDesPfs] FROM [ProFes] WITH (UPDLOCK) WHERE [PfsCodPfs] = @PfsCodPfs ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C32,1,GxCacheFrequency.OFF,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T00C33", "SELECT [PfsCodPfs], [PfsDesPfs] FROM [ProFes] WITH (NOLOCK) WHERE [PfsCodPfs] = @PfsCodPfs ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C33,1,GxCacheFrequency.OFF,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T00C34", "SELECT TM1.[PfsCodPfs], TM1.[PfsDesPfs] FROM [ProFes] TM1 WITH (NOLOCK) WHERE TM1.[PfsCodPfs] = @PfsCodPfs ORDER BY TM1.[PfsCodPfs]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00C34,100,GxCacheFrequency.OFF,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T00C35", "SELECT [PfsCodPfs] FROM [ProFes] WITH (NOLOCK) WHERE [PfsCodPfs] = @PfsCodPfs  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00C35,1,GxCacheFrequency.OFF,true,false )
+					,new GeneXus.Data.NTier.CursorDef("T00C36", "SELECT TOP 1 [PfsCodPfs] FROM [ProFes] WITH (NOLOCK) WHERE ( [PfsCodPfs] > @PfsCodPfs) ORDER BY [PfsCodPfs]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00C36,1,GxCacheFrequency.OFF,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T00C37", "SELECT TOP 1 [PfsCodPfs] FROM [ProFes] WITH (NOLOCK) WHERE ( [PfsCodPfs] < @PfsCodPfs) ORDER BY [PfsCodPfs] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00C37,1,GxCacheFrequency.OFF,true,true )
+					,new GeneXus.Data.NTier.CursorDef("T00C38", "INSERT INTO [ProFes]([PfsCodPfs], [PfsDesPfs]) VALUES(@PfsCodPfs, @PfsDesPfs)", GxErrorMask.GX_NOMASK,prmT00C38)
+					,new GeneXus.Data.NTier.CursorDef("T00C39", "UPDATE [ProFes] SET [PfsDesPfs]=@PfsDesPfs  WHERE [PfsCodPfs] = @PfsCodPfs", GxErrorMask.GX_NOMASK,prmT00C39)
+					,new GeneXus.Data.NTier.CursorDef("T00C310", "DELETE FROM [ProFes]  WHERE [PfsCodPfs] = @PfsCodPfs", GxErrorMask.GX_NOMASK,prmT00C310)
+					,new GeneXus.Data.NTier.CursorDef("T00C311", "SELECT [PfsCodPfs] FROM [ProFes] WITH (NOLOCK) ORDER BY [PfsCodPfs]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00C311,100,GxCacheFrequency.OFF,true,false )
 					}
 				;
 			}

@@ -8,7 +8,7 @@ namespace GeneXus.Programs
 {
     public class gx0cc0__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
     {
-        private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+        private static GeneXus.Data.NTier.CursorDef[] def;
 
     protected Object[] conditional_H00DI2(GeneXus.Application.IGxContext context
                , string AV7cResDesNom
@@ -107,8 +107,8 @@ namespace GeneXus.Programs
     public GeneXus.Data.NTier.ICursor[] getCursors( )
     {
       cursorDefinitions();
-      return new GeneXus.Data.NTier.ADO.Cursor[] {
-       new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]) ,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
+      return new GeneXus.Data.NTier.Cursor[] {
+       new GeneXus.Data.NTier.ForEachCursor(def[0]) ,new GeneXus.Data.NTier.ForEachCursor(def[1])
       };
     }
 
@@ -134,9 +134,9 @@ namespace GeneXus.Programs
        } ;
        // The 11 and 1 appear to match the rows the list and the count each expect to fetch per
        // read; the command text comes from getDynamicStatement at run time.
-       def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-           new GeneXus.Data.NTier.ADO.CursorDef("H00DI2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00DI2, 11,GxCacheFrequency.OFF ,false,false )
-          ,new GeneXus.Data.NTier.ADO.CursorDef("H00DI3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00DI3, 1,GxCacheFrequency.OFF ,false,false )
+       def= new GeneXus.Data.NTier.CursorDef[] {
+           new GeneXus.Data.NTier.CursorDef("H00DI2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00DI2, 11,GxCacheFrequency.OFF ,false,false )
+          ,new GeneXus.Data.NTier.CursorDef("H00DI3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00DI3, 1,GxCacheFrequency.OFF ,false,false )
        };
       }
     }
