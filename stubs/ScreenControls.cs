@@ -465,6 +465,15 @@ namespace GeneXus.WebControls
 							b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
 						b.Append("</select>");
 					}
+					// A list whose change marks its line modified (data-gxoch1 in its tags), as an edit cell.
+					foreach (object tag in p)
+					{
+						Match och = tag is string ? Regex.Match((string)tag, "data-gxoch1=\"gx\\.fn\\.setControlValue\\('([^']*)',1\\);") : Match.Empty;
+						if (!och.Success)
+							continue;
+						b.Append("<input type=\"hidden\" name=\"" + ChangeMark + Attr(p[1]) + "\" value=\"" + Attr(och.Groups[1].Value + "|" + value) + "\"/>");
+						break;
+					}
 				}
 				else if (cell.Key == "bitmap" && p.Length > 1 && Convert.ToString(p[1]) != "")
 					b.Append(td + "<img id=\"" + Attr(p[0]) + "\" src=\"" + Attr(p[1]) + "\"/>");

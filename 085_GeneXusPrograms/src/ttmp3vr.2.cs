@@ -43,7 +43,7 @@ namespace GeneXus.Programs {
             PreviousCaption = "";
             // The form and grid objects are created once per handler instance. Grid1Container
             // takes the request context, so it has to be built after that context exists.
-            Form = new GeneXus.Http.GXWebForm();
+            Form = new GeneXus.WebControls.GXWebForm();
             sStyleString = "";
             ClassString = "";
             StyleString = "";
