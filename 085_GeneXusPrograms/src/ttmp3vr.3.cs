@@ -302,20 +302,6 @@ namespace GeneXus.Programs {
          }
       }
 
-      protected void ZMFX539( short GX_JID )
-      {
-         if ( ( GX_JID == 2 ) || ( GX_JID == 0 ) )
-         {
-            Z4379TmpValPer = T00FX4_A4379TmpValPer[0];
-            Z4371TmpValNom = T00FX4_A4371TmpValNom[0];
-            Z4378TmpValGru = T00FX4_A4378TmpValGru[0];
-            Z4380TmpValPva = T00FX4_A4380TmpValPva[0];
-            Z133MogCodMog = T00FX4_A133MogCodMog[0];
-            Z265ProConPro = T00FX4_A265ProConPro[0];
-            Z129PeaCodPea = T00FX4_A129PeaCodPea[0];
-         }
-      }
-
       /// <summary>
       /// Reads the header by its key (user and number) with the names of its modality and program.
       /// </summary>
