@@ -465,8 +465,12 @@ namespace GeneXus.WebControls
 							b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
 						b.Append("</select>");
 					}
-					// A list whose change marks its line modified (data-gxoch1 in its tags), as an edit cell.
-					foreach (object tag in p)
+					// A list whose change marks its line modified (data-gxoch1 in its tags), as an edit cell;
+					// only when its value is one of its choices (else the browser posts another one unasked).
+					bool listed = false;
+					foreach (var item in combo.Items)
+						listed |= StringUtil.StrCmp(item.Key, value) == 0;
+					foreach (object tag in listed && visible && enabled ? p : new object[0])
 					{
 						Match och = tag is string ? Regex.Match((string)tag, "data-gxoch1=\"gx\\.fn\\.setControlValue\\('([^']*)',1\\);") : Match.Empty;
 						if (!och.Success)
