@@ -365,7 +365,7 @@ CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [Ch
 CREATE TABLE [Logros] ([LogCodLog] CHAR(15) NOT NULL, [LogCodSug] CHAR(15) NULL, [LogDesLog] VARCHAR(1000) NULL, [LogTitLog] VARCHAR(200) NULL, [LogProces] INT NULL, [LogExpect] VARCHAR(1000) NULL, [LogNroInd] SMALLINT NULL, [LogTipVal] SMALLINT NULL, [LogNumLog] CHAR(10) NULL, [LogNumAct] SMALLINT NULL, [LogUtiSug] SMALLINT NULL, [LogDesPer] SMALLINT NULL, [LogDesPor] DECIMAL(6,2) NULL, [LogCodMod] CHAR(12) NULL, [LogConPro] INT NULL, [LogSuPoIn] SMALLINT NOT NULL, PRIMARY KEY ([LogCodLog]));
 CREATE TABLE [Logros1] ([LogCodLog] CHAR(15) NOT NULL, [LogIndCon] SMALLINT NOT NULL, [IndValDes] CHAR(2) NULL, [LogInPoPe] SMALLINT NULL, [IndCodInd] CHAR(15) NULL, PRIMARY KEY ([LogCodLog], [LogIndCon]));
 CREATE TABLE [IndLog] ([IndCodInd] CHAR(15) NOT NULL, [IndDesInd] VARCHAR(500) NOT NULL, PRIMARY KEY ([IndCodInd]));
-CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, PRIMARY KEY ([InVCodVal]));
+CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, PRIMARY KEY ([InVCodVal]));
 CREATE TABLE [LogPro] ([ProConPro] INT NOT NULL, [ProCodLog] CHAR(15) NOT NULL, [ProPerLog] SMALLINT NULL, [ProPorLog] DECIMAL(6,2) NULL, PRIMARY KEY ([ProConPro], [ProCodLog]));
 CREATE TABLE [ModGra1] ([MogCodMog] CHAR(12) NOT NULL, [MogCodLog] CHAR(15) NOT NULL, PRIMARY KEY ([MogCodMog], [MogCodLog]));
 CREATE TABLE [LogAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [LoAPorLog] DECIMAL(6,2) NULL, [InVCodVal] CHAR(2) NULL, [InvCoVaRe] CHAR(2) NULL, [InvCoVaAu] CHAR(2) NULL, [LoAVlrCtv] DECIMAL(6,2) NULL, [LoAConAlu] SMALLINT NULL, [LoASuPoIn] SMALLINT NULL, [InvLogCua] DECIMAL(6,2) NULL, [InvLogRec] DECIMAL(6,2) NULL, [LoADebFor] CHAR(15) NULL, [LoAVl1Cua] DECIMAL(6,2) NULL, [LoAVl2Cua] DECIMAL(6,2) NULL, [LoAVl3Cua] DECIMAL(6,2) NULL, [LoAVl4Cua] DECIMAL(6,2) NULL, [LoAVl5Cua] DECIMAL(6,2) NULL, [LoANo1Cua] CHAR(2) NULL, [LoANo2Cua] CHAR(2) NULL, [LoANo3Cua] CHAR(2) NULL, [LoANo4Cua] CHAR(2) NULL, [LoANo5Cua] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog]));
@@ -559,6 +559,10 @@ CREATE TABLE [SioAluCon] ([PerConPer] INT NOT NULL, [AluCodAlu] CHAR(15) NOT NUL
 CREATE TABLE [SioRegCon] ([RegConReg] INT NOT NULL, [RegCodReg] CHAR(10) NULL, PRIMARY KEY ([RegConReg]));
 CREATE TABLE [Doc] ([DocCodDoc] INT NOT NULL, [DocCodExp] CHAR(5) NULL, PRIMARY KEY ([DocCodDoc]));
 CREATE TABLE [Sis] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, PRIMARY KEY ([SisCodSis]));
+
+-- Part 091
+-- Requests (tramites): a request in Tramites (already above) names its student in Person; its attachments (TramAdj), like its levels (TramNiv, above), keep it from being deleted.
+CREATE TABLE [TramAdj] ([TraConTra] INT NOT NULL, [TraAdjCon] INT NOT NULL, PRIMARY KEY ([TraConTra], [TraAdjCon]));
 -- Part 089
 -- pro502d (rebuilds a site's capacity): the site's classroom limit in RegCon, its scenarios in Esc
 -- with their date ranges in DFi, and the capacity per site, day, slot and scenario type in CapEsc;
@@ -567,3 +571,8 @@ CREATE TABLE [RegCon] ([RegConReg] INT NOT NULL, [RegEstAul] SMALLINT NULL, PRIM
 CREATE TABLE [Esc] ([EscConEsc] INT NOT NULL, [EscDisPon] SMALLINT NULL, [EscSedUbi] INT NULL, [EscCapGrl] SMALLINT NULL, [EscTipEsc] CHAR(10) NULL, [EscCodIdi] INT NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [DFi] ([EscConEsc] INT NOT NULL, [DFiDiaSem] SMALLINT NOT NULL, [DFiFhoIni] DATETIME NOT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([EscConEsc], [DFiDiaSem], [DFiFhoIni]));
 CREATE TABLE [CapEsc] ([CaprSedCon] INT NOT NULL, [CapSedDia] SMALLINT NOT NULL, [CapSedCla] SMALLINT NOT NULL, [CapTipEsc] CHAR(10) NOT NULL, [CapTotCup] SMALLINT NULL, [CapFCC] DATETIME NULL, PRIMARY KEY ([CaprSedCon], [CapSedDia], [CapSedCla], [CapTipEsc]));
+-- part 087
+-- tvaasalpe (a student's marks of an evaluation period, AlVaNu, whose columns are in place): the
+-- student's modules AluMod; the person (Person), the module (ModGra), the product (ProAsi) and the
+-- rating (IndVal, with the equivalence InVEquVal added there) are other parts' tables.
+CREATE TABLE [AluMod] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod]));
