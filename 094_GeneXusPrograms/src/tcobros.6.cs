@@ -3,6 +3,7 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Db;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using System.Web.SessionState;
 using GeneXus.Web.Security;
 
