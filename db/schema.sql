@@ -28,7 +28,7 @@ CREATE TABLE [ResFis] ([ResFisCod] CHAR(7) NOT NULL, [ResFisNom] CHAR(50) NULL, 
 -- acor008b, pro6210e, cor004, pro620dv2, pro620dv2c, pro620cv3, SchoolCapacityUpdate,
 -- ClassAssignmentChecker, DemandCupExistence, FractionTeacherCheck and ClassGroupUpdater.
 CREATE TABLE [PROBATCH] ([ProBatUsu] CHAR(20) NOT NULL, [ProBatCon] INT NOT NULL, [ProBatNom] CHAR(50) NULL, [ProBatHo1] DATETIME NULL, [ProBatHo2] DATETIME NULL, [ProBatEst] SMALLINT NULL, [ProBatPro] SMALLINT NULL, [ProBatUrl] CHAR(250) NULL, PRIMARY KEY ([ProBatUsu], [ProBatCon]));
-CREATE TABLE [RegInst] ([RegConReg] INT NOT NULL, [RegEstAul] SMALLINT NULL, [RegNomReg] VARCHAR(40) NULL, [RegCodInt] CHAR(20) NULL, [RegCodReg] CHAR(10) NULL, [RegEduAdu] SMALLINT NULL, [RegSmtp] VARCHAR(60) NULL, [RegLogin] VARCHAR(60) NULL, [RegPassw] VARCHAR(40) NULL, [RegPort] INT NULL, [RegEncrip] SMALLINT NULL, [RegAuten] SMALLINT NULL, [RegUser] VARCHAR(60) NULL, PRIMARY KEY ([RegConReg]));
+CREATE TABLE [RegInst] ([RegConReg] INT NOT NULL, [RegEstAul] SMALLINT NULL, [RegNomReg] VARCHAR(40) NULL, [RegCodInt] CHAR(20) NULL, [RegCodReg] CHAR(10) NULL, [RegEduAdu] SMALLINT NULL, [RegSmtp] VARCHAR(60) NULL, [RegLogin] VARCHAR(60) NULL, [RegPassw] VARCHAR(40) NULL, [RegPort] INT NULL, [RegEncrip] SMALLINT NULL, [RegAuten] SMALLINT NULL, [RegUser] VARCHAR(60) NULL, [RegPeReCn] INT NULL, PRIMARY KEY ([RegConReg]));
 CREATE TABLE [HorSed] ([HorSedCon] INT NOT NULL, [HorSedDia] SMALLINT NOT NULL, [HorSedCla] SMALLINT NOT NULL, [HorSedHIn] DATETIME NULL, [HorSedHFi] DATETIME NULL, [HorSedIdi] SMALLINT NULL, [HorSedNiv] CHAR(240) NULL, [HorSedEst] SMALLINT NULL, [HorSedCIn] SMALLINT NULL, [HorSedFCC] DATETIME NULL, PRIMARY KEY ([HorSedCon], [HorSedDia], [HorSedCla]));
 CREATE TABLE [MatGru] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [MaGFchIni] DATETIME NULL, [MaGFchFin] DATETIME NULL, [MaGCupTot] INT NULL, [MaGCupDis] INT NULL, [MaGEstGru] CHAR(1) NULL, [MagNitEmp] CHAR(20) NULL, [EscConEsc] INT NULL, [RegConReg] INT NULL, [MagDocCon] INT NULL, [MagNroPar] INT NULL, [MagNroCla] SMALLINT NULL, PRIMARY KEY ([PrPCodPrP], [MaGCodGru]));
 CREATE TABLE [AsiCup] ([AsiCupNro] INT NOT NULL, [PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [PrpPerCon] INT NULL, [AsiEstCup] CHAR(1) NULL, [AsiFcHoCu] DATETIME NULL, [AsiPeACod] INT NULL, [AsiNroFol] CHAR(10) NULL, PRIMARY KEY ([AsiCupNro], [PrPCodPrP], [MaGCodGru]));
@@ -44,8 +44,8 @@ CREATE TABLE [UsoDocen] ([UsoDocFec] DATETIME NOT NULL, [UsoDocSed] INT NOT NULL
 CREATE TABLE [Periodo] ([PeaCodPea] INT NOT NULL, [PeAFcInPe] DATETIME NULL, [PeAFcFiPe] DATETIME NULL, PRIMARY KEY ([PeaCodPea]));
 CREATE TABLE [ProPro] ([PrPCodPrP] INT NOT NULL, [PrpCodPro] CHAR(12) NULL, [PrpNomPrp] CHAR(60) NULL, [PrpTipPro] SMALLINT NULL, [PacCodPac] CHAR(8) NULL, [MogCodMog] CHAR(12) NULL, [PrpTipEdu] SMALLINT NULL, [ProConPro] INT NULL, [PrpSerPrp] INT NULL, [PrpCupTot] SMALLINT NULL, [PrpCupDis] SMALLINT NULL, [PeaCodPea] INT NULL, [PrpMatPer] SMALLINT NULL, [PrpCupTot1] SMALLINT NULL, [PrpTotGru1] INT NULL, PRIMARY KEY ([PrPCodPrP]));
 CREATE TABLE [EstGru] ([EsGCodGru] CHAR(10) NOT NULL, [EsGCodMod] CHAR(12) NOT NULL, [EsGConPro] INT NOT NULL, [EsGPerAca] INT NOT NULL, [EsGNroAlu] INT NULL, [EsGPerCon] INT NULL, [EsGChkObs] CHAR(10) NULL, [EsgRegCon] INT NULL, PRIMARY KEY ([EsGCodGru], [EsGCodMod], [EsGConPro], [EsGPerAca]));
-CREATE TABLE [Alumno] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NULL, [AluSedAlu] INT NULL, [AluConRes] INT NULL, [AluTipAlu] SMALLINT NULL, [AluEstIni] SMALLINT NULL, [AluFecIng] DATETIME NULL, [AluNroMat] CHAR(10) NULL, PRIMARY KEY ([AluCodAlu]));
-CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [PerPagWeb] CHAR(50) NULL, [PerNumDoc] CHAR(15) NULL, [PerDirecc] CHAR(50) NULL, [PerTelefo] DECIMAL(12,0) NULL, [PerTelCel] CHAR(15) NULL, [PerJefInm] CHAR(30) NULL, [PerTipDoc] INT NULL, [PerPriApe] CHAR(15) NULL, [PerSegApe] CHAR(15) NULL, [PerNombre] CHAR(30) NULL, [PerSegNom] CHAR(15) NULL, [PerCodPer] CHAR(20) NULL, [PerFchNac] DATETIME NULL, [PerTipSex] SMALLINT NULL, [PerTipAlu] SMALLINT NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(2) NULL, [PerMunNac] CHAR(3) NULL, [PerCodPos] VARCHAR(20) NULL, [PerDigVer] SMALLINT NULL, [PerTipEmp] SMALLINT NULL, [PerClave] NVARCHAR(40) NULL, [PerLugExp] VARCHAR(40) NULL, [PerTipExa] SMALLINT NULL, [PerFotPer] VARCHAR(256) NULL, [PerEstCiv] SMALLINT NULL, [PerNitWrk] CHAR(20) NULL, [PerNomEmp] CHAR(40) NULL, [PerTipAfi] SMALLINT NULL, [PerProPer] CHAR(40) NULL, [PerUbiFot] VARCHAR(256) NULL, [PerCatAfi] CHAR(1) NULL, [PerExtTel] INT NULL, [PerPreTel] INT NULL, [EstCodEst] CHAR(2) NULL, [PerDepMun] CHAR(2) NULL, [PerCoDpBa] CHAR(2) NULL, [PerCodMun] CHAR(3) NULL, [PerMunIns] CHAR(3) NULL, [PerBarCod] CHAR(3) NULL, [PerDptIns] CHAR(2) NULL, [PerIdiMat] CHAR(15) NULL, PRIMARY KEY ([PerConPer]));
+CREATE TABLE [Alumno] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NULL, [AluSedAlu] INT NULL, [AluConRes] INT NULL, [AluTipAlu] SMALLINT NULL, [AluEstIni] SMALLINT NULL, [AluFecIng] DATETIME NULL, [AluNroMat] CHAR(10) NULL, [AluConPad] INT NULL, [AluConMad] INT NULL, PRIMARY KEY ([AluCodAlu]));
+CREATE TABLE [Person] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [PerPagWeb] CHAR(50) NULL, [PerNumDoc] CHAR(15) NULL, [PerDirecc] CHAR(50) NULL, [PerTelefo] DECIMAL(12,0) NULL, [PerTelCel] CHAR(15) NULL, [PerJefInm] CHAR(30) NULL, [PerTipDoc] INT NULL, [PerPriApe] CHAR(15) NULL, [PerSegApe] CHAR(15) NULL, [PerNombre] CHAR(30) NULL, [PerSegNom] CHAR(15) NULL, [PerCodPer] CHAR(20) NULL, [PerFchNac] DATETIME NULL, [PerTipSex] SMALLINT NULL, [PerTipAlu] SMALLINT NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(2) NULL, [PerMunNac] CHAR(3) NULL, [PerCodPos] VARCHAR(20) NULL, [PerDigVer] SMALLINT NULL, [PerTipEmp] SMALLINT NULL, [PerClave] NVARCHAR(40) NULL, [PerLugExp] VARCHAR(40) NULL, [PerTipExa] SMALLINT NULL, [PerFotPer] VARCHAR(256) NULL, [PerEstCiv] SMALLINT NULL, [PerNitWrk] CHAR(20) NULL, [PerNomEmp] CHAR(40) NULL, [PerTipAfi] SMALLINT NULL, [PerProPer] CHAR(40) NULL, [PerUbiFot] VARCHAR(256) NULL, [PerCatAfi] CHAR(1) NULL, [PerExtTel] INT NULL, [PerPreTel] INT NULL, [EstCodEst] CHAR(2) NULL, [PerDepMun] CHAR(2) NULL, [PerCoDpBa] CHAR(2) NULL, [PerCodMun] CHAR(3) NULL, [PerMunIns] CHAR(3) NULL, [PerBarCod] CHAR(3) NULL, [PerDptIns] CHAR(2) NULL, [PerIdiMat] CHAR(15) NULL, [PerSAPCon] SMALLINT NULL, [PerSAPBP] CHAR(10) NULL, [PerPriNom] CHAR(15) NULL, [PerMedIns] SMALLINT NULL, [PerTiDoce] SMALLINT NULL, [PerCatSec] SMALLINT NULL, [PerGruEtn] CHAR(25) NULL, [PerNumPac] SMALLINT NULL, [PerCodFam] CHAR(10) NULL, [PerLugNac] SMALLINT NULL, [PerLugNom] CHAR(30) NULL, [PerCarViv] SMALLINT NULL, [PerValViv] DECIMAL(15,2) NULL, [PerValAlq] DECIMAL(15,2) NULL, [PerTipViv] SMALLINT NULL, [PerEstPer] INT NULL, [PerRelPer] CHAR(20) NULL, [PerPasFav] VARCHAR(240) NULL, [PerTraBaj] SMALLINT NULL, [PerActEst] SMALLINT NULL, [PerArsEps] CHAR(1) NULL, [PerCarWrk] CHAR(40) NULL, [PerFunWrk] VARCHAR(240) NULL, [PerCodEmp] CHAR(6) NULL, [PerActEmp] CHAR(240) NULL, [PerRelEmp] SMALLINT NULL, [PerTipOrg] SMALLINT NULL, [PerCorWrk] CHAR(30) NULL, [PerComWrk] DECIMAL(12,0) NULL, [PerWebWrk] CHAR(40) NULL, [PerTotOpe] DECIMAL(15,2) NULL, [UltConMov] SMALLINT NULL, [PerEstAct] SMALLINT NULL, [PerEstCur] VARCHAR(240) NULL, [PerTipPer] CHAR(20) NULL, [PerNumPer] SMALLINT NULL, [PerTitPer] VARCHAR(240) NULL, [PerNomIns] VARCHAR(40) NULL, [PerEpsPer] CHAR(30) NULL, [PerEpsFch] DATETIME NULL, [PerEpsCob] SMALLINT NULL, [PerAcuPer] SMALLINT NULL, [PerResPer] SMALLINT NULL, [PerCerMed] CHAR(1) NULL, [PerNroAfi] CHAR(20) NULL, [PerLimEnf] VARCHAR(240) NULL, [PerDmuIns] CHAR(2) NULL, [PerOtrIdi] CHAR(15) NULL, [AntLasPer] INT NULL, [PerGruSan] INT NULL, [PerFacRhh] INT NULL, [CliConCli] INT NULL, [PerPesNac] INT NULL, [PerTalNac] INT NULL, [PerIncInc] INT NULL, [PerNacPre] INT NULL, [PerIncDia] INT NULL, [PerNomMed] VARCHAR(40) NULL, [PerMedDir] VARCHAR(40) NULL, [PerMedTel] INT NULL, [PerMedEsp] VARCHAR(40) NULL, [PerTipRes] INT NULL, [PerDirEmp] VARCHAR(50) NULL, [PerTarAfi] INT NULL, [PerIngFam] VARCHAR(40) NULL, [PerCajCom] VARCHAR(40) NULL, [PerConApt] VARCHAR(40) NULL, [PerLocali] VARCHAR(40) NULL, [PerTieVin] VARCHAR(40) NULL, [PerTipCon] VARCHAR(40) NULL, [PerObsSal] VARCHAR(40) NULL, [PerPigSub] INT NULL, [PerMail] VARCHAR(40) NULL, [PerViVMam] INT NULL, [PerViVPap] INT NULL, [PerBarrio] VARCHAR(40) NULL, [PerPfsPer] VARCHAR(40) NULL, [PerFinGer] VARBINARY(8000) NULL, [PerActDat] DATETIME NULL, [PerUltVis] DATETIME NULL, [PerNroVis] INT NULL, [PerCliEme] VARCHAR(40) NULL, [PerDirCli] VARCHAR(40) NULL, [PerTelCli] VARCHAR(40) NULL, [PerEpsPre] VARCHAR(40) NULL, [PerSAPEnv] DATETIME NULL, [PerObsEco] INT NULL, [PerEmpJur] INT NULL, [PerEmpAli] INT NULL, [PerDptRes] VARCHAR(40) NULL, [PerCiuRes] VARCHAR(40) NULL, [PerBarRes] VARCHAR(40) NULL, [PerResFis] VARCHAR(40) NULL, [PerResTri] VARCHAR(40) NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [AluPro] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPeriod] INT NOT NULL, [PerNomCom] CHAR(40) NULL, [EdaCodArA] INT NULL, [EdaNumAlu] INT NULL, [EdAFchIns] DATETIME NULL, [EdATotFal] SMALLINT NULL, [EdANotClv] CHAR(2) NULL, [EdASuPoVa] SMALLINT NULL, [EdAFinClv] SMALLINT NULL, [EdAFinCtv] SMALLINT NULL, [EdAPerVal] SMALLINT NULL, [EdARe1Asi] CHAR(2) NULL, [EdARe2Asi] CHAR(2) NULL, [EdAActAsi] CHAR(2) NULL, [EdAFeAcAs] DATETIME NULL, [EdaObsAsi] VARCHAR(1000) NULL, [EdAEstVal] CHAR(1) NULL, [EdAConPva] INT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod]));
 CREATE TABLE [AlVaNu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPerEva] SMALLINT NOT NULL, [EdAPerAca] INT NOT NULL, [EdAPorPer] DECIMAL(5,2) NULL, [EdANotPer] DECIMAL(6,2) NULL, [EdAFalPer] SMALLINT NULL, [EdAValClv] CHAR(2) NULL, [EdAVaClAu] CHAR(2) NULL, [EdARe1Per] CHAR(2) NULL, [EdAActPer] CHAR(2) NULL, [EdAFecAct] DATETIME NULL, [EdARe2Per] CHAR(2) NULL, [EdAActPe2] CHAR(2) NULL, [EdAFecPe2] DATETIME NULL, [EdAObsPer] VARCHAR(1000) NULL, [EdaObsPe2] VARCHAR(1000) NULL, [EdaObsPe3] VARCHAR(1000) NULL, [EdASuPoLo] DECIMAL(6,2) NULL, [EdASuLoVa] SMALLINT NULL, [EdAValAct] CHAR(2) NULL, [EdAValRes] CHAR(2) NULL, [EdAValPar] CHAR(2) NULL, [EdAValRpt] CHAR(2) NULL, [EdAValDis] CHAR(2) NULL, [EdAValObs] CHAR(2) NULL, [EdALogPen] SMALLINT NULL, [EdaAsiHra] SMALLINT NULL, [EdaRecNum] DECIMAL(6,2) NULL, [EdaRecLet] CHAR(2) NULL, [EdaAdiNr1] DECIMAL(6,2) NULL, [EdaAdiNr2] DECIMAL(6,2) NULL, [EdaAdiNr3] DECIMAL(6,2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]));
 CREATE TABLE [TMPPOBLA] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpNumDoc] CHAR(20) NOT NULL, [TmpNomCom] CHAR(60) NULL, [TmpEstEmp] CHAR(20) NULL, [TmpNomEmp] CHAR(60) NULL, [TmpUbiEmp] CHAR(50) NULL, [TmpFchRet] DATETIME NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpNumDoc]));
@@ -63,7 +63,7 @@ CREATE TABLE [RemPsi] ([RemPsiCod] CHAR(25) NOT NULL, [RemPsiDes] CHAR(40) NULL,
 CREATE TABLE [TP_PersonaSic] ([TipPsiCod] CHAR(4) NOT NULL, [TipPsiDes] CHAR(40) NULL, [TipPsiEst] SMALLINT NULL, PRIMARY KEY ([TipPsiCod]));
 
 -- pro709 (467): hours of a program package, taken and left
-CREATE TABLE [ProAca] ([PacCodPac] CHAR(8) NOT NULL, [PacNroHor] SMALLINT NULL, [PacNomPac] CHAR(50) NULL, [PacLanIdi] INT NULL, [PacTipUni] SMALLINT NULL, [PacNumMod] SMALLINT NULL, [PacEstPac] SMALLINT NULL, [PacConSer] INT NULL, PRIMARY KEY ([PacCodPac]));
+CREATE TABLE [ProAca] ([PacCodPac] CHAR(8) NOT NULL, [PacNroHor] SMALLINT NULL, [PacNomPac] CHAR(50) NULL, [PacLanIdi] INT NULL, [PacTipUni] SMALLINT NULL, [PacNumMod] SMALLINT NULL, [PacEstPac] SMALLINT NULL, [PacConSer] INT NULL, [PacConSec] INT NULL, [PacConRec] INT NULL, PRIMARY KEY ([PacCodPac]));
 CREATE TABLE [Pensum] ([PenConPer] INT NOT NULL, [PenCodPro] CHAR(8) NOT NULL, [PenCodMod] CHAR(12) NOT NULL, [PenCodAsi] INT NOT NULL, [PenTomFec] DATETIME NULL, [PenFecAsi] DATETIME NULL, [PenNotNum] DECIMAL(5,2) NULL, [PenAsiUsu] CHAR(20) NULL, [PenAsiCla] SMALLINT NULL, [PenEstApr] SMALLINT NULL, [PenNumSem] SMALLINT NULL, [PenOrdAsi] DECIMAL(6,2) NULL, [PenNotLet] CHAR(20) NULL, [PenPerApr] INT NULL, [PenTraInt] SMALLINT NULL, [PenNotTra] DECIMAL(5,2) NULL, [PenLetTra] CHAR(20) NULL, [PenFecTra] DATETIME NULL, [PenActTra] CHAR(20) NULL, [PenObsPen] VARCHAR(250) NULL, [PenAsiTrs] SMALLINT NULL, [PenAsiFec] DATETIME NULL, [PenCodGru] CHAR(10) NULL, [PenRegVal] INT NULL, [PenRegCon] INT NULL, [PenUsuReg] CHAR(20) NULL, [PenAsiHor] DATETIME NULL, [PenNivel] CHAR(6) NULL, PRIMARY KEY ([PenConPer], [PenCodPro], [PenCodMod], [PenCodAsi]));
 
 -- parts 005, 018, 010
@@ -174,7 +174,7 @@ CREATE TABLE [TTmpVent] ([TmpUsuVta] CHAR(20) NOT NULL, [TmpPcVta] CHAR(10) NOT 
 -- country, department and city against these tables and the site against RegInst (RegCodReg added
 -- there); writes Person and Alumno (columns added there) and numbers persons through Serial.
 CREATE TABLE [TipDoc] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL, PRIMARY KEY ([DocCodDoc]));
-CREATE TABLE [Pais] ([PaiConPai] INT NOT NULL, [PaiCodPai] CHAR(3) NULL, [PaiIdiPai] CHAR(20) NULL, [PaiMonLoc] CHAR(20) NULL, [PaiMonPai] CHAR(20) NULL, [PaiNacPai] CHAR(30) NULL, [PaiNomPai] CHAR(40) NULL, [PaiSigMon] CHAR(10) NULL, PRIMARY KEY ([PaiConPai]));
+CREATE TABLE [Pais] ([PaiConPai] INT NOT NULL, [PaiCodPai] CHAR(3) NULL, [PaiIdiPai] CHAR(20) NULL, [PaiMonLoc] CHAR(20) NULL, [PaiMonPai] CHAR(20) NULL, [PaiNacPai] CHAR(30) NULL, [PaiNomPai] CHAR(40) NULL, [PaiSigMon] CHAR(10) NULL, [PaiCodExp] CHAR(5) NULL, PRIMARY KEY ([PaiConPai]));
 CREATE TABLE [Dptos] ([DptoCod] CHAR(2) NOT NULL, [DptoPai] INT NULL, [DptoNom] CHAR(40) NULL, PRIMARY KEY ([DptoCod]));
 -- Part 028
 -- grp005 (the figures of the requests' charts into the user's GRP001 rows of TmpConEc): the
@@ -182,7 +182,7 @@ CREATE TABLE [Dptos] ([DptoCod] CHAR(2) NOT NULL, [DptoPai] INT NULL, [DptoNom] 
 -- classifications Clasific; it also reads Periodo (part 012) and writes TmpConEc (parts 005,
 -- 018, 010).
 CREATE TABLE [SAC] ([SacNroSac] INT NOT NULL, [SacEstSac] CHAR(1) NULL, [SacClasi] CHAR(10) NULL, [SactipTar] CHAR(1) NULL, [SacFecha] DATETIME NULL, [SacFEcHra] DATETIME NULL, [SacActua] DATETIME NULL, [SacCodCli] CHAR(20) NULL, [SacNomCli] CHAR(50) NULL, [SacDesSac] VARCHAR(MAX) NULL, [SacPriorid] CHAR(1) NULL, [SacVerPro] CHAR(10) NULL, [SacFecEnt] DATETIME NULL, [SacModulo] CHAR(10) NULL, [SacUltCon] INT NULL, [SacConCon] INT NULL, [SacAsunto] CHAR(100) NULL, [SacProDuc] CHAR(10) NULL, [SacConAta] INT NULL, [SacConDes] INT NULL, [SacNroHor] SMALLINT NULL, [SacTrmDia] DECIMAL(10,2) NULL, [SacValTot] DECIMAL(10,2) NULL, [SacConPer] INT NULL, PRIMARY KEY ([SacNroSac]));
-CREATE TABLE [Clasific] ([ClaCodClas] CHAR(10) NOT NULL, [ClaDesCla] CHAR(40) NULL, PRIMARY KEY ([ClaCodClas]));
+CREATE TABLE [Clasific] ([ClaCodClas] CHAR(10) NOT NULL, [ClaDesCla] CHAR(40) NULL, [ClaPerCon] INT NULL, PRIMARY KEY ([ClaCodClas]));
 
 -- part 025
 -- emifac (electronic invoice emissions screen): one row a document (type, number, branch) with its
@@ -191,7 +191,7 @@ CREATE TABLE [Clasific] ([ClaCodClas] CHAR(10) NOT NULL, [ClaDesCla] CHAR(40) NU
 CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NULL, [EmiFacSed] INT NOT NULL, [EmiFacFec] DATETIME NULL, [EmiFacHor] DATETIME NULL, [EmaFacRad] BIGINT NULL, [EmiFacErr] NVARCHAR(300) NULL, [EmiFacEst] SMALLINT NULL, [EmiFacUbl] NVARCHAR(15) NULL, [EmiFacCuf] NVARCHAR(60) NULL, [EmiFacQR] NVARCHAR(300) NULL, [EmiFacSta] NCHAR(20) NULL, [EmiFacAct] DATETIME NULL, [EmiFacDia] INT NULL, PRIMARY KEY ([EmiFacTip], [EmiFacNro], [EmiFacSed]));
 
 -- part 030
-CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, [PolNomSer] INT NULL, [PrvCodPrv] CHAR(13) NULL, [CexCuaCex] SMALLINT NULL, [CexValDis] DECIMAL(13,0) NULL, [CexValCex] DECIMAL(13,0) NULL, PRIMARY KEY ([CexIdeCex]));
+CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, [PolNomSer] INT NULL, [PrvCodPrv] CHAR(13) NULL, [CexCuaCex] SMALLINT NULL, [CexValDis] DECIMAL(13,0) NULL, [CexValCex] DECIMAL(13,0) NULL, [CexIdOtTa] INT NULL, [CexIdOtTe] INT NULL, PRIMARY KEY ([CexIdeCex]));
 
 -- Part 033 (through 302)
 -- tnotdeb2 (debit notes screen) reads and writes DcoCru (parts 004, 015: every column it uses is
@@ -286,7 +286,7 @@ CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypR
 -- (Almace) and an item (IteMae), with the warehouse's stock of the item in IteAlm, the persons who
 -- withdraw it and to whom it is assigned in Person (code PerCodPer and name PerNomCom) and the
 -- cost centre it leaves from in CenCos (part 024).
-CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, [MovIdeArt] CHAR(20) NULL, [MovUbiAct] INT NULL, [MovCeCoDe] DECIMAL(12,0) NULL, [MovUbiDes] INT NULL, PRIMARY KEY ([MovConMov]));
+CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, [MovIdeArt] CHAR(20) NULL, [MovUbiAct] INT NULL, [MovCeCoDe] DECIMAL(12,0) NULL, [MovUbiDes] INT NULL, [MovDePeCn] INT NULL, PRIMARY KEY ([MovConMov]));
 CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [AlmNomAlm] CHAR(40) NULL, [AlmCreFia] DECIMAL(12,0) NULL, [AlmSedAlm] INT NULL, [AlmCodAdi] CHAR(10) NULL, [AlmUtiCod] SMALLINT NULL, [AlmAdmCon] INT NULL, [AlmRecCon] INT NULL, [AlmDesCon] INT NULL, PRIMARY KEY ([AlmConAlm]));
 CREATE TABLE [IteMae] ([AimConAim] INT NOT NULL, [AimCodAim] CHAR(15) NULL, [AimDesAim] VARCHAR(100) NULL, [AimUniMed] CHAR(10) NULL, PRIMARY KEY ([AimConAim]));
 CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
@@ -365,7 +365,7 @@ CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [Ch
 CREATE TABLE [Logros] ([LogCodLog] CHAR(15) NOT NULL, [LogCodSug] CHAR(15) NULL, [LogDesLog] VARCHAR(1000) NULL, [LogTitLog] VARCHAR(200) NULL, [LogProces] INT NULL, [LogExpect] VARCHAR(1000) NULL, [LogNroInd] SMALLINT NULL, [LogTipVal] SMALLINT NULL, [LogNumLog] CHAR(10) NULL, [LogNumAct] SMALLINT NULL, [LogUtiSug] SMALLINT NULL, [LogDesPer] SMALLINT NULL, [LogDesPor] DECIMAL(6,2) NULL, [LogCodMod] CHAR(12) NULL, [LogConPro] INT NULL, [LogSuPoIn] SMALLINT NOT NULL, PRIMARY KEY ([LogCodLog]));
 CREATE TABLE [Logros1] ([LogCodLog] CHAR(15) NOT NULL, [LogIndCon] SMALLINT NOT NULL, [IndValDes] CHAR(2) NULL, [LogInPoPe] SMALLINT NULL, [IndCodInd] CHAR(15) NULL, PRIMARY KEY ([LogCodLog], [LogIndCon]));
 CREATE TABLE [IndLog] ([IndCodInd] CHAR(15) NOT NULL, [IndDesInd] VARCHAR(500) NOT NULL, PRIMARY KEY ([IndCodInd]));
-CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, PRIMARY KEY ([InVCodVal]));
+CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, PRIMARY KEY ([InVCodVal]));
 CREATE TABLE [LogPro] ([ProConPro] INT NOT NULL, [ProCodLog] CHAR(15) NOT NULL, [ProPerLog] SMALLINT NULL, [ProPorLog] DECIMAL(6,2) NULL, PRIMARY KEY ([ProConPro], [ProCodLog]));
 CREATE TABLE [ModGra1] ([MogCodMog] CHAR(12) NOT NULL, [MogCodLog] CHAR(15) NOT NULL, PRIMARY KEY ([MogCodMog], [MogCodLog]));
 CREATE TABLE [LogAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [LoAPorLog] DECIMAL(6,2) NULL, [InVCodVal] CHAR(2) NULL, [InvCoVaRe] CHAR(2) NULL, [InvCoVaAu] CHAR(2) NULL, [LoAVlrCtv] DECIMAL(6,2) NULL, [LoAConAlu] SMALLINT NULL, [LoASuPoIn] SMALLINT NULL, [InvLogCua] DECIMAL(6,2) NULL, [InvLogRec] DECIMAL(6,2) NULL, [LoADebFor] CHAR(15) NULL, [LoAVl1Cua] DECIMAL(6,2) NULL, [LoAVl2Cua] DECIMAL(6,2) NULL, [LoAVl3Cua] DECIMAL(6,2) NULL, [LoAVl4Cua] DECIMAL(6,2) NULL, [LoAVl5Cua] DECIMAL(6,2) NULL, [LoANo1Cua] CHAR(2) NULL, [LoANo2Cua] CHAR(2) NULL, [LoANo3Cua] CHAR(2) NULL, [LoANo4Cua] CHAR(2) NULL, [LoANo5Cua] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog]));
@@ -393,7 +393,7 @@ CREATE TABLE [FichaMa1] ([ManConFch] INT NOT NULL, [VehPlaVeh] CHAR(8) NOT NULL,
 -- its supplier PrvCodPrv (added in place), the suppliers Provee ("Proveedores", whose name the
 -- screen shows) and the contract's policies Poliza; the rows that keep a contract from being
 -- deleted: EjeConSe, DisOrd, EntCosEs, EntCosDo, EntCodPr, EjeConHo and ConExtSe.
-CREATE TABLE [Provee] ([PrvCodPrv] CHAR(13) NOT NULL, [PrvNomPrv] CHAR(60) NULL, PRIMARY KEY ([PrvCodPrv]));
+CREATE TABLE [Provee] ([PrvCodPrv] CHAR(13) NOT NULL, [PrvNomPrv] CHAR(60) NULL, [PrvVisCon] INT NULL, [PrvEnlCon] INT NULL, [PrvRepCon] INT NULL, PRIMARY KEY ([PrvCodPrv]));
 CREATE TABLE [Poliza] ([CexIdeCex] CHAR(20) NOT NULL, [PolConsec] INT NOT NULL, [PolEmpSeg] CHAR(40) NULL, [PolFhInPl] DATETIME NULL, [PolFhFnPl] DATETIME NULL, [PolValPol] DECIMAL(15,2) NULL, PRIMARY KEY ([CexIdeCex], [PolConsec]));
 CREATE TABLE [EjeConSe] ([LibSedNpl] INT NOT NULL, [CexIdeCex] CHAR(20) NULL, [LibSedSed] INT NULL, [LibSedFec] DATETIME NULL, [LibSedHor] CHAR(8) NULL, [LibSedTej] SMALLINT NULL, [LibSedEst] SMALLINT NULL, [LibSedCod] INT NULL, [LibSedTip] CHAR(10) NULL, [LibSedgru] CHAR(10) NULL, [LibSedPer] INT NULL, [LibSedDes] VARCHAR(MAX) NULL, [LibSeCant] INT NULL, [LibSedVal] INT NULL, [LibSedObs] VARCHAR(MAX) NULL, [LibSedMus] CHAR(40) NULL, [LibSedMpc] CHAR(40) NULL, [LibSedTa1] INT NULL, [LibSedTa2] INT NULL, [LibSedTa3] INT NULL, [LibSedOtr] INT NULL, [LibSecFor] SMALLINT NULL, [LibSedInt] DECIMAL(6,1) NULL, [LibSedTf1] INT NULL, [LibSedTf2] INT NULL, [LibSedTf3] INT NULL, [LibSedCdi] DECIMAL(6,1) NULL, [LibSedCan] DECIMAL(6,1) NULL, [LibSedTit] CHAR(40) NULL, [LibSedFmo] DATETIME NULL, [LibSedNfa] CHAR(20) NULL, [LibSedIva] SMALLINT NULL, [LibSedRet] SMALLINT NULL, [LibSedNat] SMALLINT NULL, PRIMARY KEY ([LibSedNpl]));
 CREATE TABLE [DisOrd] ([OrdNumOrd] INT NOT NULL, [CexIdeCex] CHAR(20) NULL, PRIMARY KEY ([OrdNumOrd]));
@@ -448,6 +448,57 @@ CREATE TABLE [ObsPerAl] ([ObsPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [Ob
 -- charge (Person), model, brand, serial, warranty expiry, observations and physical state.
 CREATE TABLE [Articu] ([AiaAlmCon] INT NOT NULL, [ArtNroPla] CHAR(20) NOT NULL, [AiAConAim] INT NOT NULL, [ArtEstArt] CHAR(1) NULL, [ArtTipArt] SMALLINT NULL, [ArtCenCos] DECIMAL(12,0) NULL, [ArtUbiArt] INT NULL, [ArtModArt] CHAR(30) NULL, [ArtMarArt] CHAR(30) NULL, [ArtSerArt] CHAR(30) NULL, [ArtVenGar] DATETIME NULL, [ArtObsArt] VARCHAR(500) NULL, [ArtEstFis] SMALLINT NULL, [ArtPerCon] INT NULL, PRIMARY KEY ([AiaAlmCon], [ArtNroPla], [AiAConAim]));
 -- part 073
+
+-- Part 068
+-- tinfperemp (person screen "Inf. Personal"): Person gets the columns its insert names; the tables below are
+-- read only by its delete checks (a person is not deleted while one of their rows names it), in their
+-- plainest form: the key columns the checks select and the column that names the person.
+CREATE TABLE [OcuEsc] ([OcuFchNum] INT NOT NULL, [OcuPerEnc] INT NULL, PRIMARY KEY ([OcuFchNum]));
+CREATE TABLE [TmpAfiSa] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpSalSol] INT NULL, [TmpSalRet] INT NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm]));
+CREATE TABLE [ReAdEs] ([EscConEsc] INT NOT NULL, [EscReACon] INT NOT NULL, [EscReARCn] INT NULL, PRIMARY KEY ([EscConEsc], [EscReACon]));
+CREATE TABLE [ProMan] ([EscConEsc] INT NOT NULL, [ManConMan] INT NOT NULL, [ManEmpCon] INT NULL, [ManConCon] INT NULL, PRIMARY KEY ([EscConEsc], [ManConMan]));
+CREATE TABLE [PerEve] ([PerEveCon] INT NOT NULL, [PerFchEve] DATETIME NOT NULL, [PerGruSer] INT NOT NULL, [PerCodInv] CHAR(20) NOT NULL, [PerSerGru] INT NOT NULL, PRIMARY KEY ([PerEveCon], [PerFchEve], [PerGruSer], [PerCodInv], [PerSerGru]));
+CREATE TABLE [Escena] ([EscConEsc] INT NOT NULL, [EscResCon] INT NULL, PRIMARY KEY ([EscConEsc]));
+CREATE TABLE [ConExtDo] ([PrvCodPrv] CHAR(13) NOT NULL, [ConDocExt] INT NOT NULL, PRIMARY KEY ([PrvCodPrv], [ConDocExt]));
+CREATE TABLE [DaAdAl] ([DAAConPer] INT NOT NULL, PRIMARY KEY ([DAAConPer]));
+CREATE TABLE [RegIns] ([ResConReg] INT NOT NULL, [RegCodSec] INT NULL, [RegCodRec] INT NULL, PRIMARY KEY ([ResConReg]));
+CREATE TABLE [Ausencia] ([AusConAus] INT NOT NULL, [AusPerCon] INT NULL, PRIMARY KEY ([AusConAus]));
+CREATE TABLE [AuAlCuVe] ([AuAConPer] INT NOT NULL, [AuAMatGru] CHAR(20) NOT NULL, [AuAPerAca] INT NOT NULL, PRIMARY KEY ([AuAConPer], [AuAMatGru], [AuAPerAca]));
+CREATE TABLE [AluEnt] ([PrvCodPrv] CHAR(13) NOT NULL, [AlEConPer] INT NOT NULL, PRIMARY KEY ([PrvCodPrv], [AlEConPer]));
+CREATE TABLE [SelNutri] ([NutConNut] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([NutConNut]));
+CREATE TABLE [SelMedic] ([MedNroMed] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([MedNroMed]));
+CREATE TABLE [Pasajero] ([TraCupNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([TraCupNro]));
+CREATE TABLE [OftPer] ([PeOConExa] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PeOConExa]));
+CREATE TABLE [FicDen] ([DenFchNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([DenFchNro]));
+CREATE TABLE [ExaFis] ([ExaFisNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([ExaFisNro]));
+CREATE TABLE [DesEspec] ([DesEspNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([DesEspNro]));
+CREATE TABLE [AsiParqu] ([PaqCodCup] CHAR(20) NOT NULL, [PaqCodPaq] CHAR(20) NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PaqCodCup], [PaqCodPaq]));
+CREATE TABLE [Antropom] ([AtrNroAtr] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([AtrNroAtr]));
+CREATE TABLE [TDiPeEs] ([PerConPer] INT NOT NULL, [DdiFecEsp] DATETIME NOT NULL, [DdiHorINi] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [DdiFecEsp], [DdiHorINi]));
+CREATE TABLE [VehPer] ([VhiConVhi] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([VhiConVhi], [PerConPer]));
+CREATE TABLE [VacPer] ([PerConPer] INT NOT NULL, [VacCodVac] CHAR(3) NOT NULL, PRIMARY KEY ([PerConPer], [VacCodVac]));
+CREATE TABLE [SerPer] ([PerConPer] INT NOT NULL, [PerNumCta] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerNumCta]));
+CREATE TABLE [SanAlu] ([PerConPer] INT NOT NULL, [TiSConTiS] INT NOT NULL, PRIMARY KEY ([PerConPer], [TiSConTiS]));
+CREATE TABLE [Refer] ([PerConPer] INT NOT NULL, [RefConRef] INT NOT NULL, PRIMARY KEY ([PerConPer], [RefConRef]));
+CREATE TABLE [Person1] ([PerConPer] INT NOT NULL, [ConTipMov] SMALLINT NOT NULL, PRIMARY KEY ([PerConPer], [ConTipMov]));
+CREATE TABLE [HisAca] ([PerConPer] INT NOT NULL, [HisAcaCod] CHAR(20) NOT NULL, PRIMARY KEY ([PerConPer], [HisAcaCod]));
+CREATE TABLE [GruFam] ([PerConPer] INT NOT NULL, [GrFPerCon] INT NOT NULL, [GrFParent] INT NOT NULL, PRIMARY KEY ([PerConPer], [GrFPerCon], [GrFParent]));
+CREATE TABLE [FicTec] ([FicCodAlu] CHAR(20) NOT NULL, [PerConPer] INT NOT NULL, [FicConEnt] INT NULL, PRIMARY KEY ([FicCodAlu], [PerConPer]));
+CREATE TABLE [Experi] ([ExpConExp] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([ExpConExp], [PerConPer]));
+CREATE TABLE [EntEmp] ([PerConPer] INT NOT NULL, [EntExpNro] INT NOT NULL, [EntConEnt] INT NOT NULL, [EntPerRes] INT NULL, PRIMARY KEY ([PerConPer], [EntExpNro], [EntConEnt]));
+CREATE TABLE [DocPer] ([PerConPer] INT NOT NULL, [DocPerCon] INT NOT NULL, PRIMARY KEY ([PerConPer], [DocPerCon]));
+CREATE TABLE [DirTra] ([PerConPer] INT NOT NULL, [PerRecTra] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerRecTra]));
+CREATE TABLE [DiPeIn] ([PerConPer] INT NOT NULL, [DPIDiaDPI] SMALLINT NOT NULL, [DPIHorIni] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [DPIDiaDPI], [DPIHorIni]));
+CREATE TABLE [CrPeEm] ([PerConPer] INT NOT NULL, [CepConCor] INT NOT NULL, PRIMARY KEY ([PerConPer], [CepConCor]));
+CREATE TABLE [CorPer] ([PerConPer] INT NOT NULL, [PerConCor] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerConCor]));
+CREATE TABLE [CoPeEm] ([PerConPer] INT NOT NULL, [CpeCodCom] CHAR(20) NOT NULL, PRIMARY KEY ([PerConPer], [CpeCodCom]));
+CREATE TABLE [ConMPer] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([CoMPerNro], [PerConPer]));
+CREATE TABLE [ComPer] ([PerConPer] INT NOT NULL, [PerConCom] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerConCom]));
+CREATE TABLE [CodFam] ([CoFConCoF] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([CoFConCoF], [PerConPer]));
+CREATE TABLE [CitaDiar] ([PerConPer] INT NOT NULL, [CitDiaFec] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [CitDiaFec]));
+CREATE TABLE [AuxEmp] ([PerConPer] INT NOT NULL, [PerAuxNro] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerAuxNro]));
+CREATE TABLE [AntPer] ([PerConPer] INT NOT NULL, [AntPerNro] INT NOT NULL, PRIMARY KEY ([PerConPer], [AntPerNro]));
+CREATE TABLE [AluSer] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, PRIMARY KEY ([PerConPer], [SerEcoCon]));
 -- Part 083
 -- aema001 (mails the class notices waiting in TMPPOBLA): each campus's mail server in REGISTRO,
 -- the notice's subject and body in ALERTASAUT, the group in MAELIC, its room in ESCENARIOS, its
@@ -492,6 +543,21 @@ CREATE TABLE [Aspiran3] ([AptConAsp] INT NOT NULL, [AptConMov] SMALLINT NOT NULL
 CREATE TABLE [Aspiran4] ([AptConAsp] INT NOT NULL, [AptRefPer] SMALLINT NOT NULL, [AptRefNom] VARCHAR(60) NULL, [AptRefDir] VARCHAR(60) NULL, [AptRefEmp] VARCHAR(60) NULL, [AptRefTel] BIGINT NULL, PRIMARY KEY ([AptConAsp], [AptRefPer]));
 CREATE TABLE [EjePruAdm] ([AptConAsp] INT NOT NULL, [PruAdmCod] CHAR(10) NOT NULL, PRIMARY KEY ([AptConAsp], [PruAdmCod]));
 CREATE TABLE [DocPorAsp] ([AptConAsp] INT NOT NULL);
+-- Part 088
+-- apsev003a (sends the persons to Seven's third-party service): its settings SevCfg, the
+-- enrolments SioAluCon (responsible person AluConRes, branch AluSedAlu, year AlcAnho), the branches'
+-- region codes SioRegCon, the document types Doc and the system row Sis (document folder and page
+-- header); Person takes PerSAPCon and the client code PerSAPBP, Pais its exported code PaiCodExp, in
+-- place. The errors go to TmpConEc (PSev003 rows) and the run to PROBATCH (pro338a, pro339).
+CREATE TABLE [SevCfg] ([SevCofCod] SMALLINT NOT NULL, [SevCofEmp] CHAR(5) NULL, [SevCofMod] CHAR(5) NULL, [SevCofCli] INT NULL, [SevCofCom] CHAR(5) NULL, [SecCofCCo] CHAR(15) NULL, [SevCofCMe] INT NULL, [SevCofCAn] INT NULL, [SevCofPot] INT NULL, [SevCofIp] CHAR(50) NULL, [SevCofBas] CHAR(100) NULL, PRIMARY KEY ([SevCofCod]));
+CREATE TABLE [SioAluCon] ([PerConPer] INT NOT NULL, [AluCodAlu] CHAR(15) NOT NULL, [AlcAnho] SMALLINT NOT NULL, [AluConRes] INT NULL, [AluSedAlu] INT NULL, PRIMARY KEY ([PerConPer], [AluCodAlu], [AlcAnho]));
+CREATE TABLE [SioRegCon] ([RegConReg] INT NOT NULL, [RegCodReg] CHAR(10) NULL, PRIMARY KEY ([RegConReg]));
+CREATE TABLE [Doc] ([DocCodDoc] INT NOT NULL, [DocCodExp] CHAR(5) NULL, PRIMARY KEY ([DocCodDoc]));
+CREATE TABLE [Sis] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, PRIMARY KEY ([SisCodSis]));
+
+-- Part 091
+-- Requests (tramites): a request in Tramites (already above) names its student in Person; its attachments (TramAdj), like its levels (TramNiv, above), keep it from being deleted.
+CREATE TABLE [TramAdj] ([TraConTra] INT NOT NULL, [TraAdjCon] INT NOT NULL, PRIMARY KEY ([TraConTra], [TraAdjCon]));
 -- Part 089
 -- pro502d (rebuilds a site's capacity): the site's classroom limit in RegCon, its scenarios in Esc
 -- with their date ranges in DFi, and the capacity per site, day, slot and scenario type in CapEsc;
@@ -502,6 +568,11 @@ CREATE TABLE [DFi] ([EscConEsc] INT NOT NULL, [DFiDiaSem] SMALLINT NOT NULL, [DF
 CREATE TABLE [CapEsc] ([CaprSedCon] INT NOT NULL, [CapSedDia] SMALLINT NOT NULL, [CapSedCla] SMALLINT NOT NULL, [CapTipEsc] CHAR(10) NOT NULL, [CapTotCup] SMALLINT NULL, [CapFCC] DATETIME NULL, PRIMARY KEY ([CaprSedCon], [CapSedDia], [CapSedCla], [CapTipEsc]));
 
 -- Part 094
--- tcobros (charges): the services each person takes, which a charge must name (AluSer); TCobros gets
--- its missing columns in place.
-CREATE TABLE [AluSer] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, PRIMARY KEY ([PerConPer], [SerEcoCon]));
+-- tcobros (charges): TCobros gets its missing columns in place; the services each person takes,
+-- which a charge must name, are AluSer (part 068's section).
+
+-- part 087
+-- tvaasalpe (a student's marks of an evaluation period, AlVaNu, whose columns are in place): the
+-- student's modules AluMod; the person (Person), the module (ModGra), the product (ProAsi) and the
+-- rating (IndVal, with the equivalence InVEquVal added there) are other parts' tables.
+CREATE TABLE [AluMod] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod]));
