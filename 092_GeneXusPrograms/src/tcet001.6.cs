@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System;
 using System.Web;
 using System.Web.SessionState;
