@@ -128,7 +128,7 @@ CREATE TABLE [Pagossaf] ([SafTiDoCr] CHAR(2) NOT NULL, [SafNrDoCr] INT NOT NULL,
 -- aexpesc (the campus's room slots of a weekday to an .xlsx file). It also reads Escenario (EscCodigo,
 -- EscNomEsc added there), DemandaCupo (RegConReg, DFiHorCla, DFiFhoFin added there) and
 -- DemandaEspecial of part 012, and Serial of part 107.
-CREATE TABLE [Sistema] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(200) NULL, [SisPagCab] VARCHAR(200) NULL, [SisStmp] CHAR(100) NULL, [SisLogin] CHAR(50) NULL, [SisPasswo] CHAR(25) NULL, [SisUsuEma] CHAR(50) NULL, [SisVerSer] SMALLINT NULL, [SisEncTar] SMALLINT NULL, [SisPorSis] INT NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [Sistema] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(200) NULL, [SisPagCab] VARCHAR(200) NULL, [SisStmp] CHAR(100) NULL, [SisLogin] CHAR(50) NULL, [SisPasswo] CHAR(25) NULL, [SisUsuEma] CHAR(50) NULL, [SisVerSer] SMALLINT NULL, [SisEncTar] SMALLINT NULL, [SisPorSis] INT NULL, [SisEmaRet] CHAR(50) NULL, PRIMARY KEY ([SisCodSis]));
 CREATE TABLE [HorariosSede] ([HorSedCon] INT NOT NULL, [HorSedDia] SMALLINT NOT NULL, [HorSedCla] SMALLINT NOT NULL, [RegConReg] INT NULL, [HorSedHIn] DATETIME NULL, [HorSedHFi] DATETIME NULL, [HorSedIdi] SMALLINT NULL, PRIMARY KEY ([HorSedCon], [HorSedDia], [HorSedCla]));
 CREATE TABLE [EscenarioConfig] ([EscConEsc] INT NOT NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [DemandaFranja] ([EscConEsc] INT NOT NULL, [DFiDiaSem] SMALLINT NOT NULL, [DFiFhoIni] DATETIME NOT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([EscConEsc], [DFiDiaSem], [DFiFhoIni]));
@@ -580,3 +580,8 @@ CREATE TABLE [CapEsc] ([CaprSedCon] INT NOT NULL, [CapSedDia] SMALLINT NOT NULL,
 -- student's modules AluMod; the person (Person), the module (ModGra), the product (ProAsi) and the
 -- rating (IndVal, with the equivalence InVEquVal added there) are other parts' tables.
 CREATE TABLE [AluMod] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod]));
+
+-- Part 102
+-- ppro151 links a SAC request to a company and a contact (EmaSac); pro388 reads SISTEMA's mail
+-- settings (SisEmaRet added there); ppro131__default's SAC columns are in place.
+CREATE TABLE [EmaSac] ([EmaNroSac] INT NOT NULL, [EmaCodEmp] CHAR(20) NOT NULL, [EmaConNro] INT NOT NULL, PRIMARY KEY ([EmaNroSac], [EmaCodEmp], [EmaConNro]));

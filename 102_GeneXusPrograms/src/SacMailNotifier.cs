@@ -11,9 +11,9 @@ namespace GeneXus.Programs {
    /// cursor. tipo 1 sends the body as plain text and tipo 2 as HTML; any other value sends
    /// nothing. Nothing is written to the database, so cleanup does not commit.
    /// </summary>
-   public class SacMailNotifier : GXProcedure
+   public class pro388 : GXProcedure
    {
-      public SacMailNotifier( )
+      public pro388( )
       {
          context = new GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -22,7 +22,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public SacMailNotifier( IGxContext context )
+      public pro388( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -59,23 +59,23 @@ namespace GeneXus.Programs {
                                  string aP3_subject ,
                                  string aP4_body )
       {
-         SacMailNotifier objSacMailNotifier;
-         objSacMailNotifier = new SacMailNotifier();
-         objSacMailNotifier.AV17tipo = aP0_tipo;
-         objSacMailNotifier.AV23PerNomCom = aP1_PerNomCom;
-         objSacMailNotifier.AV24PerPagWeb = aP2_PerPagWeb;
-         objSacMailNotifier.AV21subject = aP3_subject;
-         objSacMailNotifier.AV20body = aP4_body;
-         objSacMailNotifier.context.SetSubmitInitialConfig(context);
-         objSacMailNotifier.initialize();
-         System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objSacMailNotifier);
+         pro388 objpro388;
+         objpro388 = new pro388();
+         objpro388.AV17tipo = aP0_tipo;
+         objpro388.AV23PerNomCom = aP1_PerNomCom;
+         objpro388.AV24PerPagWeb = aP2_PerPagWeb;
+         objpro388.AV21subject = aP3_subject;
+         objpro388.AV20body = aP4_body;
+         objpro388.context.SetSubmitInitialConfig(context);
+         objpro388.initialize();
+         System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objpro388);
       }
 
       private void executePrivateCatch( object stateInfo )
       {
          try
          {
-            ((SacMailNotifier)stateInfo).executePrivate();
+            ((pro388)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
