@@ -362,7 +362,7 @@ CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [Ch
 -- achievement from being deleted: LogPro, ModGra1 (a module's achievements), LogAlu (a student's
 -- achievements), DesInd (their indicators), Logros2 (reinforcement activities), ActLog
 -- (activities) and ActEva (evaluation acts). pdsp010 reads the periods of Periodo.
-CREATE TABLE [Logros] ([LogCodLog] CHAR(15) NOT NULL, [LogCodSug] CHAR(15) NULL, [LogDesLog] VARCHAR(1000) NULL, [LogTitLog] VARCHAR(200) NULL, [LogProces] INT NULL, [LogExpect] VARCHAR(1000) NULL, [LogNroInd] SMALLINT NULL, [LogTipVal] SMALLINT NULL, [LogNumLog] CHAR(10) NULL, [LogNumAct] SMALLINT NULL, [LogUtiSug] SMALLINT NULL, [LogDesPer] SMALLINT NULL, [LogDesPor] DECIMAL(6,2) NULL, [LogCodMod] CHAR(12) NULL, [LogConPro] INT NULL, [LogSuPoIn] SMALLINT NOT NULL, PRIMARY KEY ([LogCodLog]));
+CREATE TABLE [Logros] ([LogCodLog] CHAR(15) NOT NULL, [LogCodSug] CHAR(15) NULL, [LogDesLog] VARCHAR(1000) NULL, [LogTitLog] VARCHAR(200) NULL, [LogProces] INT NULL, [LogExpect] VARCHAR(1000) NULL, [LogNroInd] SMALLINT NULL, [LogTipVal] SMALLINT NULL, [LogNumLog] CHAR(10) NULL, [LogNumAct] SMALLINT NULL, [LogUtiSug] SMALLINT NULL, [LogDesPer] SMALLINT NULL, [LogDesPor] DECIMAL(6,2) NULL, [LogCodMod] CHAR(12) NULL, [LogConPro] INT NULL, [LogSuPoIn] SMALLINT NOT NULL, [LogPorLog] DECIMAL(10,2) NULL, PRIMARY KEY ([LogCodLog]));
 CREATE TABLE [Logros1] ([LogCodLog] CHAR(15) NOT NULL, [LogIndCon] SMALLINT NOT NULL, [IndValDes] CHAR(2) NULL, [LogInPoPe] SMALLINT NULL, [IndCodInd] CHAR(15) NULL, PRIMARY KEY ([LogCodLog], [LogIndCon]));
 CREATE TABLE [IndLog] ([IndCodInd] CHAR(15) NOT NULL, [IndDesInd] VARCHAR(500) NOT NULL, PRIMARY KEY ([IndCodInd]));
 CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, PRIMARY KEY ([InVCodVal]));
@@ -575,3 +575,14 @@ CREATE TABLE [CapEsc] ([CaprSedCon] INT NOT NULL, [CapSedDia] SMALLINT NOT NULL,
 -- student's modules AluMod; the person (Person), the module (ModGra), the product (ProAsi) and the
 -- rating (IndVal, with the equivalence InVEquVal added there) are other parts' tables.
 CREATE TABLE [AluMod] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod]));
+-- Part 099
+-- wv0903c (oral valuation sheet) lists a user's sheet TmpValUn, which pro241d builds from AluPro,
+-- AlVaNu and LogAlu; pro902e's statements name trAlumGrpPar (its students), EvaDef (the period
+-- grade), IndPro, Indicador and Valoracion (the indicators' weights and ratings) and Logros'
+-- LogPorLog (added in place).
+CREATE TABLE [TmpValUn] ([TudUsuCod] CHAR(20) NOT NULL, [TudPerCon] INT NOT NULL, [TudCodAlu] CHAR(15) NULL, [TudPerNom] CHAR(40) NULL, [TudCodGru] CHAR(10) NULL, [TudFalAlu] SMALLINT NULL, [TUdObsPer] VARCHAR(1000) NULL, [TUdObsNum] VARCHAR(250) NULL, [TudValDef] DECIMAL(6,2) NULL, [TudProCon] INT NULL, [TudHabNr1] DECIMAL(6,2) NULL, [TudHabNr2] DECIMAL(6,2) NULL, [TudNotLog] DECIMAL(6,2) NULL, [TudNo1Cua] CHAR(2) NULL, [TudNo2Cua] CHAR(2) NULL, [TudNo3Cua] CHAR(2) NULL, [TudNo4Cua] CHAR(2) NULL, [TudNo5Cua] CHAR(2) NULL, PRIMARY KEY ([TudUsuCod], [TudPerCon]));
+CREATE TABLE [trAlumGrpPar] ([TudUsuCod] CHAR(16) NOT NULL, [TudPerCon] INT NOT NULL, [TudCodAlu] CHAR(16) NULL, [TudCpdGru] CHAR(20) NULL, [TudProCon] INT NULL, PRIMARY KEY ([TudUsuCod], [TudPerCon]));
+CREATE TABLE [EvaDef] ([AluCodAlu] CHAR(16) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(16) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(20) NOT NULL, [EdAPerEva] SMALLINT NOT NULL, [EdAPerAca] INT NOT NULL, [EdaAdiNr1] DECIMAL(10,2) NULL, [EdANotPer] DECIMAL(10,2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]));
+CREATE TABLE [IndPro] ([ProCodLog] CHAR(20) NOT NULL, [IndCodInd] CHAR(10) NOT NULL, [ProNotAut] SMALLINT NULL, [VanPonPer] SMALLINT NULL, [ProTaaRpn] SMALLINT NULL, PRIMARY KEY ([ProCodLog], [IndCodInd]));
+CREATE TABLE [Indicador] ([IndCodInd] CHAR(10) NOT NULL, PRIMARY KEY ([IndCodInd]));
+CREATE TABLE [Valoracion] ([ValIndCod] CHAR(10) NOT NULL, [IndCodInd] CHAR(10) NOT NULL, [ValCodVca] DECIMAL(10,2) NULL, PRIMARY KEY ([ValIndCod], [IndCodInd]));
