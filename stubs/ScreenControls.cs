@@ -466,6 +466,19 @@ namespace GeneXus.WebControls
 							b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
 						b.Append("</select>");
 					}
+					// A list whose change marks its line modified (data-gxoch1 in its tags), as an edit cell;
+					// only when its value is one of its choices (else the browser posts another one unasked).
+					bool listed = false;
+					foreach (var item in combo.Items)
+						listed |= StringUtil.StrCmp(item.Key, value) == 0;
+					foreach (object tag in listed && visible && enabled ? p : new object[0])
+					{
+						Match och = tag is string ? Regex.Match((string)tag, "data-gxoch1=\"gx\\.fn\\.setControlValue\\('([^']*)',1\\);") : Match.Empty;
+						if (!och.Success)
+							continue;
+						b.Append("<input type=\"hidden\" name=\"" + ChangeMark + Attr(p[1]) + "\" value=\"" + Attr(och.Groups[1].Value + "|" + value) + "\"/>");
+						break;
+					}
 				}
 				else if (cell.Key == "bitmap" && p.Length > 20 && GeneXus.Http.GxWebStd.EventOf(Convert.ToString(p[20], CultureInfo.InvariantCulture)).Length > 0)
 				{
