@@ -191,7 +191,7 @@ CREATE TABLE [Clasific] ([ClaCodClas] CHAR(10) NOT NULL, [ClaDesCla] CHAR(40) NU
 CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NULL, [EmiFacSed] INT NOT NULL, [EmiFacFec] DATETIME NULL, [EmiFacHor] DATETIME NULL, [EmaFacRad] BIGINT NULL, [EmiFacErr] NVARCHAR(300) NULL, [EmiFacEst] SMALLINT NULL, [EmiFacUbl] NVARCHAR(15) NULL, [EmiFacCuf] NVARCHAR(60) NULL, [EmiFacQR] NVARCHAR(300) NULL, [EmiFacSta] NCHAR(20) NULL, [EmiFacAct] DATETIME NULL, [EmiFacDia] INT NULL, PRIMARY KEY ([EmiFacTip], [EmiFacNro], [EmiFacSed]));
 
 -- part 030
-CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, [PolNomSer] INT NULL, [PrvCodPrv] CHAR(13) NULL, [CexCuaCex] SMALLINT NULL, [CexValDis] DECIMAL(13,0) NULL, [CexValCex] DECIMAL(13,0) NULL, [CexIdOtTa] INT NULL, [CexIdOtTe] INT NULL, PRIMARY KEY ([CexIdeCex]));
+CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, [PolNomSer] INT NULL, [PrvCodPrv] CHAR(13) NULL, [CexCuaCex] SMALLINT NULL, [CexValDis] DECIMAL(13,0) NULL, [CexValCex] DECIMAL(13,0) NULL, [CexIdOtTa] INT NULL, [CexIdOtTe] INT NULL, [ResConReg] INT NULL, PRIMARY KEY ([CexIdeCex]));
 
 -- Part 033 (through 302)
 -- tnotdeb2 (debit notes screen) reads and writes DcoCru (parts 004, 015: every column it uses is
@@ -461,7 +461,7 @@ CREATE TABLE [PerEve] ([PerEveCon] INT NOT NULL, [PerFchEve] DATETIME NOT NULL, 
 CREATE TABLE [Escena] ([EscConEsc] INT NOT NULL, [EscResCon] INT NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [ConExtDo] ([PrvCodPrv] CHAR(13) NOT NULL, [ConDocExt] INT NOT NULL, PRIMARY KEY ([PrvCodPrv], [ConDocExt]));
 CREATE TABLE [DaAdAl] ([DAAConPer] INT NOT NULL, PRIMARY KEY ([DAAConPer]));
-CREATE TABLE [RegIns] ([ResConReg] INT NOT NULL, [RegCodSec] INT NULL, [RegCodRec] INT NULL, PRIMARY KEY ([ResConReg]));
+CREATE TABLE [RegIns] ([ResConReg] INT NOT NULL, [RegCodSec] INT NULL, [RegCodRec] INT NULL, [ResNomEst] VARCHAR(60) NULL, [ResDirEst] CHAR(50) NULL, [ResTelEst] CHAR(20) NULL, [ResZopEst] CHAR(10) NULL, [RegDirCor] CHAR(50) NULL, [RegCodDan] BIGINT NULL, [RegNumNit] BIGINT NULL, [RegResEst] VARCHAR(200) NULL, [RegDirOfi] CHAR(50) NULL, [RegTelOfi] CHAR(20) NULL, [RegZopOfi] CHAR(10) NULL, [RegFchNom] DATETIME NULL, [RegTelRec] CHAR(20) NULL, [RegFcNSec] DATETIME NULL, [RegTelSec] CHAR(20) NULL, [RegPazSal] CHAR(100) NULL, [RegMinDef] CHAR(100) NULL, [RegInsEdu] CHAR(100) NULL, [RegPerJur] CHAR(100) NULL, [RegMatPen] CHAR(100) NULL, [RegPerFun] CHAR(100) NULL, [RegInsPei] CHAR(100) NULL, [RegVerDer] SMALLINT NULL, [RegFchCie] DATETIME NULL, [RegContra] VARCHAR(MAX) NULL, [RegConCuo] SMALLINT NULL, [RegPagare] VARCHAR(MAX) NULL, [RegLicenci] CHAR(20) NULL, [RegNomEst2] VARCHAR(60) NULL, [RegEmaIns] CHAR(100) NULL, [RegDepCiu] CHAR(2) NULL, [RegCodCiu] CHAR(3) NULL, [ResCodDep] CHAR(2) NULL, [RegEscudo] VARCHAR(2048) NULL, PRIMARY KEY ([ResConReg]));
 CREATE TABLE [Ausencia] ([AusConAus] INT NOT NULL, [AusPerCon] INT NULL, PRIMARY KEY ([AusConAus]));
 CREATE TABLE [AuAlCuVe] ([AuAConPer] INT NOT NULL, [AuAMatGru] CHAR(20) NOT NULL, [AuAPerAca] INT NOT NULL, PRIMARY KEY ([AuAConPer], [AuAMatGru], [AuAPerAca]));
 CREATE TABLE [AluEnt] ([PrvCodPrv] CHAR(13) NOT NULL, [AlEConPer] INT NOT NULL, PRIMARY KEY ([PrvCodPrv], [AlEConPer]));
@@ -571,3 +571,7 @@ CREATE TABLE [CapEsc] ([CaprSedCon] INT NOT NULL, [CapSedDia] SMALLINT NOT NULL,
 -- student's modules AluMod; the person (Person), the module (ModGra), the product (ProAsi) and the
 -- rating (IndVal, with the equivalence InVEquVal added there) are other parts' tables.
 CREATE TABLE [AluMod] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod]));
+-- Part 098
+-- tregins (the register of the institution): the columns of RegIns and CoEnEx.ResConReg are in
+-- place above; the department (Dptos), city (Ciudad), rector and secretary (Person) and their
+-- document types (TipDoc) are other parts' tables.

@@ -95,6 +95,20 @@ namespace GeneXus.Http
 
 		protected void ChangePostValue(string name, string value) { postOverrides[name] = value ?? ""; }
 
+		/// <summary>The name (without its extension) and the type (its extension) of the file
+		/// posted in an upload field; "" when no file was posted there.</summary>
+		protected string CGIGetFileName(string name)
+		{
+			HttpPostedFile f = context.HttpContext == null ? null : context.HttpContext.Request.Files[name];
+			return f == null || string.IsNullOrEmpty(f.FileName) ? "" : Path.GetFileNameWithoutExtension(f.FileName);
+		}
+
+		protected string CGIGetFileType(string name)
+		{
+			HttpPostedFile f = context.HttpContext == null ? null : context.HttpContext.Request.Files[name];
+			return f == null || string.IsNullOrEmpty(f.FileName) ? "" : Path.GetExtension(f.FileName).TrimStart('.');
+		}
+
 		/// <summary>Records an attribute's new value for the answer to an Ajax request.</summary>
 		protected void AssignAttri(string prefix, bool ajax, string name, string value) { assigned[prefix + name] = value ?? ""; }
 

@@ -70,7 +70,7 @@ namespace GeneXus.Programs {
          PreviousCaption = "";
          // The page form object must exist before any control or style is attached to it while the
          // response is built.
-         Form = new GeneXus.Http.GXWebForm();
+         Form = new GeneXus.WebControls.GXWebForm();
          GX_FocusControl = "";
          sStyleString = "";
          ClassString = "";
