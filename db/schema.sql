@@ -480,7 +480,7 @@ CREATE TABLE [VacPer] ([PerConPer] INT NOT NULL, [VacCodVac] CHAR(3) NOT NULL, P
 CREATE TABLE [SerPer] ([PerConPer] INT NOT NULL, [PerNumCta] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerNumCta]));
 CREATE TABLE [SanAlu] ([PerConPer] INT NOT NULL, [TiSConTiS] INT NOT NULL, PRIMARY KEY ([PerConPer], [TiSConTiS]));
 CREATE TABLE [Refer] ([PerConPer] INT NOT NULL, [RefConRef] INT NOT NULL, PRIMARY KEY ([PerConPer], [RefConRef]));
-CREATE TABLE [Person1] ([PerConPer] INT NOT NULL, [ConTipMov] SMALLINT NOT NULL, PRIMARY KEY ([PerConPer], [ConTipMov]));
+CREATE TABLE [Person1] ([PerConPer] INT NOT NULL, [ConTipMov] SMALLINT NOT NULL, [PerTipMov] SMALLINT NULL, [PerConOpe] INT NULL, [PerMonOpe] DECIMAL(15,2) NULL, PRIMARY KEY ([PerConPer], [ConTipMov]));
 CREATE TABLE [HisAca] ([PerConPer] INT NOT NULL, [HisAcaCod] CHAR(20) NOT NULL, PRIMARY KEY ([PerConPer], [HisAcaCod]));
 CREATE TABLE [GruFam] ([PerConPer] INT NOT NULL, [GrFPerCon] INT NOT NULL, [GrFParent] INT NOT NULL, PRIMARY KEY ([PerConPer], [GrFPerCon], [GrFParent]));
 CREATE TABLE [FicTec] ([FicCodAlu] CHAR(20) NOT NULL, [PerConPer] INT NOT NULL, [FicConEnt] INT NULL, PRIMARY KEY ([FicCodAlu], [PerConPer]));
