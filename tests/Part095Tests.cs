@@ -12,8 +12,8 @@ using Xunit;
 public class Part095Tests
 {
 	/// <summary>The fields the browser posts: the inputs (a check box only when checked, a radio
-	/// group its checked option), each list's chosen option (the first when none is chosen) and the
-	/// text areas; no button.</summary>
+	/// group its checked option), each named list's chosen option (the first when none is chosen)
+	/// and the text areas; no button.</summary>
 	static Dictionary<string, string> Form(string html)
 	{
 		var f = new Dictionary<string, string>();
@@ -29,6 +29,8 @@ public class Part095Tests
 		}
 		foreach (Match m in Regex.Matches(html, "<select ([^>]*)>(.*?)</select>", RegexOptions.Singleline))
 		{
+			if (Attr(m.Groups[1].Value, "name") == null)
+				continue;
 			Match chosen = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
 			Match first = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\"");
 			f[Attr(m.Groups[1].Value, "name")] = HttpUtility.HtmlDecode(chosen.Success ? chosen.Groups[1].Value : first.Success ? first.Groups[1].Value : "");
@@ -76,7 +78,8 @@ public class Part095Tests
 		return new Dictionary<string, string> { { "PERCONPER", number }, { "PERCODPER", "P" + number }, { "PERNOMBRE", name }, { "PERNOMCOM", name + " GOMEZ" },
 			{ "PERTIPDOC", "1" }, { "PERNUMDOC", "7100" + number }, { "PERFCHNAC", "15/03/1990" }, { "PERPAINAC", "57" }, { "PERDEPNAC", "05" },
 			{ "PERDEPMUN", "05" }, { "PERMUNNAC", "001" }, { "PERCODPBA", "05" }, { "PERCODMUN", "001" }, { "PERBARCOD", "B1" }, { "ESTCODEST", "3" },
-			{ "PERIDIMAT", "ES" }, { "PEROTRIDI", "EN" }, { "PERDMUINS", "05" }, { "PERMUNINS", "001" }, { "PERDPTINS", "05" }, { "PERVALVIV", "85000000,50" } };
+			{ "PERIDIMAT", "ES" }, { "PEROTRIDI", "EN" }, { "PERDMUINS", "05" }, { "PERMUNINS", "001" }, { "PERDPTINS", "05" }, { "PERVALVIV", "85000000,50" },
+			{ "PERTIPRES", "1" }, { "PERDIREMP", "CRA 5 # 10" }, { "PERTARAFI", "4455" }, { "PERCLAVE", "s3creta" } };
 	}
 
 	static string Text(WebRequest r) { return HttpUtility.HtmlDecode(r.Body); }
@@ -97,6 +100,9 @@ public class Part095Tests
 		Assert.Equal("B1", Convert.ToString(Column("PerBarCod", 1)).Trim());
 		Assert.Equal(85000000.5m, Convert.ToDecimal(Column("PerValViv", 1)));
 		Assert.Equal(new DateTime(1990, 3, 15), Convert.ToDateTime(Column("PerFchNac", 2)).Date);
+		Assert.Equal(1L, Convert.ToInt64(Column("PerTipRes", 1)));
+		Assert.Equal("CRA 5 # 10", Convert.ToString(Column("PerDirEmp", 1)).Trim());
+		Assert.Equal(4455L, Convert.ToInt64(Column("PerTarAfi", 1)));
 		r = Post(page, session, "EFIRST.");
 		Dictionary<string, string> f = Form(r.Body);
 		Assert.Equal("UPD", f["Mode"]);
@@ -169,5 +175,60 @@ public class Part095Tests
 		Assert.Equal("IRIS", f["PERNOMBRE"]);
 		Assert.Equal("MEDELLIN", f["PERNOMMUN"]);
 		Assert.DoesNotContain("value=\"EDELETE.\"", r.Body);
+	}
+	static Dictionary<string, string> Movement(Dictionary<string, string> f, string row, string number, string type, string operation, string amount)
+	{
+		f["CONTIPMOV_" + row] = number;
+		f["PERTIPMOV_" + row] = type;
+		f["PERCONOPE_" + row] = operation;
+		f["PERMONOPE_" + row] = amount;
+		return f;
+	}
+
+	static object Amount(int person, int movement) { return TestDb.Scalar("SELECT [PerMonOpe] FROM [Person1] WHERE [PerConPer] = " + person + " AND [ConTipMov] = " + movement); }
+
+	[Fact]
+	public void TheMovementsGridIsStoredWithThePersonUpdatedAndDeletedRowByRow()
+	{
+		var session = Setup();
+		WebRequest page = WebRequest.Run("/tpergrufam.aspx", session);
+		Assert.Contains("id=\"CONTIPMOV_0001\"", page.Body);
+		Assert.Contains("Los datos se agregaron", Text(Post(page, session, "EENTER.", Movement(Person("7", "RUTH"), "0001", "1", "1", "10", "1500000,50"))));
+		Assert.Equal(1500000.50m, Convert.ToDecimal(Amount(7, 1)));
+		Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT [PerTipMov] FROM [Person1] WHERE [PerConPer] = 7 AND [ConTipMov] = 1")));
+		WebRequest r = Post(page, session, "EFIRST.");
+		Dictionary<string, string> f = Form(r.Body);
+		Assert.Equal("1", f["CONTIPMOV_0001"]);
+		Assert.Equal("1", f["nRcdExists_296_0001"]);
+		var changes = Movement(new Dictionary<string, string>(), "0002", "2", "2", "11", "300000");
+		changes["PERMONOPE_0001"] = "1600000";
+		r = Post(r, session, "EENTER.", changes);
+		Assert.Contains("Los datos se modificaron", Text(r));
+		Assert.Equal(1600000m, Convert.ToDecimal(Amount(7, 1)));
+		Assert.Equal(300000m, Convert.ToDecimal(Amount(7, 2)));
+		r = Post(r, session, "EENTER.", new Dictionary<string, string> { { "vNRCDDELETED_296_0001", "1" } });
+		Assert.Contains("Los datos se modificaron", Text(r));
+		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Person1] WHERE [PerConPer] = 7"));
+		Assert.Equal("2", Form(r.Body)["CONTIPMOV_0001"]);
+		r = Post(r, session, "EDELETE.");
+		Assert.Contains("Los datos se eliminaron", Text(r));
+		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [Person1]"));
+		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [Person]"));
+	}
+
+	[Fact]
+	public void AMovementAlreadyStoredOrOfABadNumberIsRefusedWithThePersonsChange()
+	{
+		var session = Setup();
+		WebRequest page = WebRequest.Run("/tpergrufam.aspx", session);
+		Post(page, session, "EENTER.", Movement(Person("8", "LINA"), "0001", "1", "1", "10", "100"));
+		WebRequest r = Post(page, session, "EFIRST.");
+		var changes = Movement(new Dictionary<string, string> { { "PERDIRECC", "CALLE 8" } }, "0002", "1", "2", "12", "200");
+		Assert.Contains("El registro no se pudo grabar", Text(Post(r, session, "EENTER.", changes)));
+		changes = Movement(new Dictionary<string, string> { { "PERDIRECC", "CALLE 8" } }, "0002", "12345", "2", "12", "200");
+		Assert.Contains("El número no es válido", Text(Post(r, session, "EENTER.", changes)));
+		Assert.Equal(100m, Convert.ToDecimal(Amount(8, 1)));
+		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Person1]"));
+		Assert.Equal("", Convert.ToString(Column("PerDirecc", 8)).Trim());
 	}
 }

@@ -152,6 +152,7 @@ namespace GeneXus.Programs {
          cmbPerTipOrg=new GXCombobox();
          radPerEstAct=new GXRadio();
          cmbPerTipMov=new GXCombobox();
+         Grid1Container = new GXWebGrid( context);
          chkPerAcuPer=new GXCheckbox();
          cmbPerCerMed=new GXCombobox();
       }
@@ -383,6 +384,7 @@ namespace GeneXus.Programs {
             Z2664PerIdiMat = cgiGet( "Z2664PerIdiMat");
             Z2732PerOtrIdi = cgiGet( "Z2732PerOtrIdi");
             IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
+            nRC_GXsfl_364 = (int)(context.localUtil.CToN( cgiGet( "nRC_GXsfl_364"), ",", "."));
             IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
             Gx_mode = cgiGet( "Mode");
             /* Read variables values. */
@@ -2377,14 +2379,6 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(97);
-            /* Using cursor T00B9100 */
-            pr_default.execute(98, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(98) != 101) )
-            {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Person1"}), "CannotDeleteReferencedRecord", 1, "");
-               AnyError = 1;
-            }
-            pr_default.close(98);
             /* Using cursor T00B9101 */
             pr_default.execute(99, new Object[] {n122PerConPer, A122PerConPer});
             if ( (pr_default.getStatus(99) != 101) )
@@ -3118,9 +3112,13 @@ namespace GeneXus.Programs {
                         /* End of After( Insert) rules */
                         if ( AnyError == 0 )
                         {
-                           /* Save values for previous() function. */
-                           GX_msglist.addItem(context.GetMessage( "GXM_sucadded", ""), "SuccessfullyAdded", 0, "", true);
-                           ResetCaptionB90( ) ;
+                           ProcessLevelB925( ) ;
+                           if ( AnyError == 0 )
+                           {
+                              /* Save values for previous() function. */
+                              GX_msglist.addItem(context.GetMessage( "GXM_sucadded", ""), "SuccessfullyAdded", 0, "", true);
+                              ResetCaptionB90( ) ;
+                           }
                         }
                      }
                   }
@@ -3174,9 +3172,13 @@ namespace GeneXus.Programs {
                         /* End of After( update) rules */
                         if ( AnyError == 0 )
                         {
-                           getByPrimaryKey( ) ;
-                           GX_msglist.addItem(context.GetMessage( "GXM_sucupdated", ""), "SuccessfullyUpdated", 0, "", true);
-                           ResetCaptionB90( ) ;
+                           ProcessLevelB925( ) ;
+                           if ( AnyError == 0 )
+                           {
+                              getByPrimaryKey( ) ;
+                              GX_msglist.addItem(context.GetMessage( "GXM_sucupdated", ""), "SuccessfullyUpdated", 0, "", true);
+                              ResetCaptionB90( ) ;
+                           }
                         }
                      }
                      else
@@ -3214,11 +3216,22 @@ namespace GeneXus.Programs {
                BeforeDeleteB925( ) ;
                if ( AnyError == 0 )
                {
+                  ScanStartB9296( ) ;
+                  while ( RcdFound296 != 0 )
+                  {
+                     getByPrimaryKeyB9296( ) ;
+                     DeleteB9296( ) ;
+                     ScanNextB9296( ) ;
+                  }
+                  ScanEndB9296( ) ;
+                  if ( AnyError == 0 )
+                  {
                   /* No cascading delete specified. */
                   /* Using cursor T00B932 */
                   pr_default.execute(30, new Object[] {n122PerConPer, A122PerConPer});
                   pr_default.close(30);
                   dsDefault.SmartCacheProvider.SetUpdated("Person");
+                  }
                   if ( AnyError == 0 )
                   {
                      /* Start of After( delete) rules */
@@ -3558,6 +3571,7 @@ namespace GeneXus.Programs {
          /* Send hidden variables. */
          send_integrity_footer_hashes( ) ;
          GxWebStd.gx_hidden_field( context, "Z122PerConPer", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z122PerConPer), 6, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "nRC_GXsfl_364", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_364_idx), 8, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "Z123PerCodPer", StringUtil.RTrim( Z123PerCodPer));
          GxWebStd.gx_hidden_field( context, "Z239PerPriApe", StringUtil.RTrim( Z239PerPriApe));
          GxWebStd.gx_hidden_field( context, "Z240PerSegApe", StringUtil.RTrim( Z240PerSegApe));
@@ -3914,6 +3928,16 @@ namespace GeneXus.Programs {
          {
             A2748PerTipOrg = (short)(NumberUtil.Val( cmbPerTipOrg.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A2748PerTipOrg), 1, 0))), "."));
             AssignAttri("", false, "A2748PerTipOrg", StringUtil.Str( (decimal)(A2748PerTipOrg), 1, 0));
+         }
+         GXCCtl = "PERTIPMOV_" + sGXsfl_364_idx;
+         cmbPerTipMov.Name = GXCCtl;
+         cmbPerTipMov.WebTags = "";
+         cmbPerTipMov.addItem("1", "Ingreso Mensual", 0);
+         cmbPerTipMov.addItem("2", "Egreso Mensual", 0);
+         if ( cmbPerTipMov.ItemCount > 0 )
+         {
+            A2756PerTipMov = (short)(NumberUtil.Val( cmbPerTipMov.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A2756PerTipMov), 1, 0))), "."));
+            n2756PerTipMov = false;
          }
          radPerEstAct.Name = "PERESTACT";
          radPerEstAct.WebTags = "";
@@ -4600,6 +4624,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_single_line_edit( context, edtPerTelCel_Internalname, StringUtil.RTrim( A2754PerTelCel), StringUtil.RTrim( context.localUtil.Format( A2754PerTelCel, "")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" ", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerTelCel_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerTelCel_Enabled, 0, "text", "", 15, "chr", 1, "row", 15, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TPerGruFam.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
+         DrawGrid1( ) ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          GxWebStd.gx_label_ctrl( context, lblTextblock72_Internalname, "Total operaciones", "", "", lblTextblock72_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPerGruFam.htm");

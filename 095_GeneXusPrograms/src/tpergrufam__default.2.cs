@@ -445,6 +445,7 @@ namespace GeneXus.Programs {
        {
              case 0 :
              case 1 :
+             case 130 :
              case 133 :
                 if ( (bool)parms[0] )
                 {
@@ -456,7 +457,6 @@ namespace GeneXus.Programs {
                 }
                 stmt.SetParameter(2, (short)parms[2]);
                 return;
-             case 130 :
              case 134 :
                 if ( (bool)parms[0] )
                 {

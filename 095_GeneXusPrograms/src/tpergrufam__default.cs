@@ -866,7 +866,8 @@ namespace GeneXus.Programs
                // short constructor because they return no rows.
                Object[] prmT00B9132 ;
                prmT00B9132 = new Object[] {
-               new Object[] {"@PerConPer",SqlDbType.Int,6,0}
+               new Object[] {"@PerConPer",SqlDbType.Int,6,0} ,
+               new Object[] {"@ConTipMov",SqlDbType.SmallInt,4,0}
                } ;
                Object[] prmT00B9133 ;
                prmT00B9133 = new Object[] {
@@ -1024,7 +1025,7 @@ namespace GeneXus.Programs
                   ,new CursorDef("T00B9129", "SELECT TOP 1 [AlmConAlm] FROM [Almace] WITH (NOLOCK) WHERE [AlmRecCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT00B9129, 1,GxCacheFrequency.OFF ,true,true )
                   ,new CursorDef("T00B9130", "SELECT TOP 1 [AlmConAlm] FROM [Almace] WITH (NOLOCK) WHERE [AlmAdmCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT00B9130, 1,GxCacheFrequency.OFF ,true,true )
                   ,new CursorDef("T00B9131", "SELECT [PerConPer] FROM [Person] WITH (NOLOCK) ORDER BY [PerConPer]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00B9131, 100,GxCacheFrequency.OFF ,true,false )
-                  ,new CursorDef("T00B9132", "SELECT [PerConPer], [ConTipMov], [PerTipMov], [PerConOpe], [PerMonOpe] FROM [Person1] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ORDER BY [PerConPer], [ConTipMov] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00B9132, 11,GxCacheFrequency.OFF ,true,false )
+                  ,new CursorDef("T00B9132", "SELECT [PerConPer], [ConTipMov], [PerTipMov], [PerConOpe], [PerMonOpe] FROM [Person1] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer and [ConTipMov] = @ConTipMov ORDER BY [PerConPer], [ConTipMov] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00B9132, 11,GxCacheFrequency.OFF ,true,false )
                   ,new CursorDef("T00B9133", "INSERT INTO [Person1]([PerConPer], [ConTipMov], [PerTipMov], [PerConOpe], [PerMonOpe]) VALUES(@PerConPer, @ConTipMov, @PerTipMov, @PerConOpe, @PerMonOpe)", GxErrorMask.GX_NOMASK,prmT00B9133)
                   ,new CursorDef("T00B9134", "UPDATE [Person1] SET [PerTipMov]=@PerTipMov, [PerConOpe]=@PerConOpe, [PerMonOpe]=@PerMonOpe  WHERE [PerConPer] = @PerConPer AND [ConTipMov] = @ConTipMov", GxErrorMask.GX_NOMASK,prmT00B9134)
                   ,new CursorDef("T00B9135", "DELETE FROM [Person1]  WHERE [PerConPer] = @PerConPer AND [ConTipMov] = @ConTipMov", GxErrorMask.GX_NOMASK,prmT00B9135)
