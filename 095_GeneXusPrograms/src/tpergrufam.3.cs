@@ -153,7 +153,6 @@ namespace GeneXus.Programs {
          radPerEstAct=new GXRadio();
          cmbPerTipMov=new GXCombobox();
          Grid1Container = new GXWebGrid( context);
-         chkPerAcuPer=new GXCheckbox();
          cmbPerCerMed=new GXCombobox();
       }
 
@@ -3943,11 +3942,6 @@ namespace GeneXus.Programs {
          radPerEstAct.WebTags = "";
          radPerEstAct.addItem("1", "Si", 0);
          radPerEstAct.addItem("2", "No", 0);
-         chkPerAcuPer.Name = "PERACUPER";
-         chkPerAcuPer.WebTags = "";
-         chkPerAcuPer.Caption = "";
-         AssignProp("", false, chkPerAcuPer_Internalname, "TitleCaption", chkPerAcuPer.Caption, true);
-         chkPerAcuPer.CheckedValue = "0";
          A2781PerAcuPer = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A2781PerAcuPer), 1, 0, ".", "")), "1")==0) ? 1 : 0));
          AssignAttri("", false, "A2781PerAcuPer", StringUtil.Str( (decimal)(A2781PerAcuPer), 1, 0));
          cmbPerCerMed.Name = "PERCERMED";
@@ -6272,7 +6266,6 @@ namespace GeneXus.Programs {
       private int edtPerBarDes_Enabled ;
       private int edtPerCarViv_Enabled ;
       private int edtPerCarWrk_Enabled ;
-      private int edtPerCatAfi_Enabled ;
       private int edtPerCoDpBa_Enabled ;
       private int edtPerCodEmp_Enabled ;
       private int edtPerCodFam_Enabled ;
@@ -6331,7 +6324,6 @@ namespace GeneXus.Programs {
       private int edtPerDirEmp_Enabled ;
       private int edtPerUbiFot_Enabled ;
       private int edtPerClave_Enabled ;
-      private int edtPerResPer_Enabled ;
       private int edtPerSegApe_Enabled ;
       private int edtPerSegNom_Enabled ;
       private int edtPerTelCel_Enabled ;
@@ -6394,7 +6386,6 @@ namespace GeneXus.Programs {
       private string bttBtn_previous_Jsonclick ;
       private string bttBtn_select_Internalname ;
       private string bttBtn_select_Jsonclick ;
-      private string chkPerAcuPer_Internalname ;
       private string chkPerTiDoce_Internalname ;
       private string chkPerTipRes_Internalname ;
       private string chkPerTipAlu_Internalname ;
@@ -6435,8 +6426,6 @@ namespace GeneXus.Programs {
       private string edtPerCarViv_Jsonclick ;
       private string edtPerCarWrk_Internalname ;
       private string edtPerCarWrk_Jsonclick ;
-      private string edtPerCatAfi_Internalname ;
-      private string edtPerCatAfi_Jsonclick ;
       private string edtPerCoDpBa_Internalname ;
       private string edtPerCoDpBa_Jsonclick ;
       private string edtPerCodEmp_Internalname ;
@@ -6549,8 +6538,6 @@ namespace GeneXus.Programs {
       private string edtPerDirEmp_Jsonclick ;
       private string edtPerUbiFot_Jsonclick ;
       private string edtPerClave_Jsonclick ;
-      private string edtPerResPer_Internalname ;
-      private string edtPerResPer_Jsonclick ;
       private string edtPerSegApe_Internalname ;
       private string edtPerSegApe_Jsonclick ;
       private string edtPerSegNom_Internalname ;
@@ -6792,7 +6779,6 @@ namespace GeneXus.Programs {
       private string tblTable1_Internalname ;
       private string tblTable2_Internalname ;
       private GXWebForm Form ;
-      private GXCheckbox chkPerAcuPer ;
       private GXCheckbox chkPerTiDoce ;
       private GXCheckbox chkPerTipRes ;
       private GXCheckbox chkPerTipAlu ;

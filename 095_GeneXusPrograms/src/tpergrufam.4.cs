@@ -365,10 +365,6 @@ namespace GeneXus.Programs
 			AssignProp("", false, edtPerEpsFch_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPerEpsFch_Enabled), 5, 0), true);
 			edtPerEpsCob_Enabled = 0;
 			AssignProp("", false, edtPerEpsCob_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPerEpsCob_Enabled), 5, 0), true);
-			chkPerAcuPer.Enabled = 0;
-			AssignProp("", false, chkPerAcuPer_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(chkPerAcuPer.Enabled), 5, 0), true);
-			edtPerResPer_Enabled = 0;
-			AssignProp("", false, edtPerResPer_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPerResPer_Enabled), 5, 0), true);
 			cmbPerCerMed.Enabled = 0;
 			AssignProp("", false, cmbPerCerMed_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbPerCerMed.Enabled), 5, 0), true);
 			edtPerNroAfi_Enabled = 0;
@@ -377,8 +373,6 @@ namespace GeneXus.Programs
 			AssignProp("", false, edtPerLimEnf_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPerLimEnf_Enabled), 5, 0), true);
 			edtPerTipAfi_Enabled = 0;
 			AssignProp("", false, edtPerTipAfi_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPerTipAfi_Enabled), 5, 0), true);
-			edtPerCatAfi_Enabled = 0;
-			AssignProp("", false, edtPerCatAfi_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPerCatAfi_Enabled), 5, 0), true);
 			edtPerExtTel_Enabled = 0;
 			edtPerTarAfi_Enabled = 0;
 			AssignProp("", false, edtPerExtTel_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPerExtTel_Enabled), 5, 0), true);
