@@ -454,7 +454,7 @@ CREATE TABLE [Articu] ([AiaAlmCon] INT NOT NULL, [ArtNroPla] CHAR(20) NOT NULL, 
 -- read only by its delete checks (a person is not deleted while one of their rows names it), in their
 -- plainest form: the key columns the checks select and the column that names the person.
 CREATE TABLE [OcuEsc] ([OcuFchNum] INT NOT NULL, [OcuPerEnc] INT NULL, PRIMARY KEY ([OcuFchNum]));
-CREATE TABLE [TmpAfiSa] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpSalSol] INT NULL, [TmpSalRet] INT NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm]));
+CREATE TABLE [TmpAfiSa] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpSalSol] INT NULL, [TmpSalRet] INT NULL, [TmpSalFec] DATETIME NULL, [TmpSalHor] DATETIME NULL, [TmpSalTip] CHAR(2) NULL, [TmpSalNom] CHAR(60) NULL, [TmpSalIde] CHAR(20) NULL, [TmpSalRem] INT NULL, [TmpSalObs] VARCHAR(MAX) NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm]));
 CREATE TABLE [ReAdEs] ([EscConEsc] INT NOT NULL, [EscReACon] INT NOT NULL, [EscReARCn] INT NULL, PRIMARY KEY ([EscConEsc], [EscReACon]));
 CREATE TABLE [ProMan] ([EscConEsc] INT NOT NULL, [ManConMan] INT NOT NULL, [ManEmpCon] INT NULL, [ManConCon] INT NULL, PRIMARY KEY ([EscConEsc], [ManConMan]));
 CREATE TABLE [PerEve] ([PerEveCon] INT NOT NULL, [PerFchEve] DATETIME NOT NULL, [PerGruSer] INT NOT NULL, [PerCodInv] CHAR(20) NOT NULL, [PerSerGru] INT NOT NULL, PRIMARY KEY ([PerEveCon], [PerFchEve], [PerGruSer], [PerCodInv], [PerSerGru]));
@@ -575,3 +575,6 @@ CREATE TABLE [CapEsc] ([CaprSedCon] INT NOT NULL, [CapSedDia] SMALLINT NOT NULL,
 -- student's modules AluMod; the person (Person), the module (ModGra), the product (ProAsi) and the
 -- rating (IndVal, with the equivalence InVEquVal added there) are other parts' tables.
 CREATE TABLE [AluMod] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod]));
+-- Part 101
+CREATE TABLE [TmpSalA1] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpSalArt] CHAR(20) NOT NULL, [TmpSalDar] CHAR(60) NULL, [TmpSalUme] CHAR(10) NULL, [TmpSalCre] INT NULL, [TmpSalUni] BIGINT NULL, [TmpSalCac] INT NULL, [TmpSalCAr] INT NULL, [TmpSalPun] DECIMAL(17,2) NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalArt]));
+CREATE TABLE [TmpAfiS1] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpAfiArt] CHAR(20) NOT NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpAfiArt]));

@@ -12,7 +12,8 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.WebControls;
 using GeneXus.Application;
-public partial class SalesTempPanel : GXDataArea , System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class ttmpvntlalm : GXDataArea , System.Web.SessionState.IRequiresSessionState
 {
    /// <summary>
    /// Puts every field of the page back to an empty starting state, then builds the data store.
@@ -331,4 +332,5 @@ public partial class SalesTempPanel : GXDataArea , System.Web.SessionState.IRequ
          }
       );
    }
+}
 }
