@@ -15,6 +15,7 @@ using System.Web.UI.HtmlControls;
 using GeneXus.Programs;
 using System.Diagnostics;
 using GeneXus.Application;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class tentcosdoc : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -92,68 +92,6 @@ namespace GeneXus.Programs
 
 		#region Private Data
 
-		private GXCombobox cmbEntDocFor ;
-		private GXCombobox cmbEntDocIva ;
-		private GXCombobox cmbEntDocRet ;
-		private short Z1973EntDocFor ;
-		private short Z1981EntDocIva ;
-		private short Z1982EntDocRet ;
-		/// <summary>
-		/// These combo values use the picture '9', so each holds a single digit from 0 to 9.
-		/// </summary>
-		private short A1973EntDocFor ;
-		private short A1981EntDocIva ;
-		private short A1982EntDocRet ;
-		private int Z1965ConDocExt ;
-		private int Z1967EnGDocCon ;
-		private int Z1974EntDocTa1 ;
-		private int Z1975EntDocTa2 ;
-		private int Z1976EntDocTa3 ;
-		private int Z1977EntDocUni ;
-		private int Z1978EntDocHor ;
-		private int Z1979EntDocGru ;
-		private int Z1971EnGConPro ;
-		private int Z1972EnGPerAca ;
-		private int A1965ConDocExt ;
-		private int A1971EnGConPro ;
-		private int A1972EnGPerAca ;
-		private int A1966ConExtDoc ;
-		private int A1967EnGDocCon ;
-		private int A1974EntDocTa1 ;
-		private int A1975EntDocTa2 ;
-		private int A1976EntDocTa3 ;
-		private int A1977EntDocUni ;
-		private int A1978EntDocHor ;
-		private int A1979EntDocGru ;
-		private int Z1966ConExtDoc ;
-		/// <summary>
-		/// Z fields hold the values last read for the record, and A fields hold the values being
-		/// edited. Valid_Engdoccon returns both sets.
-		/// </summary>
-		private decimal Z1968EntIntTot ;
-		private decimal Z1980EntDocHdi ;
-		/// <summary>
-		/// The picture 'ZZZ9.99' allows values up to 9999.99, and 'ZZZ9.9' allows values up to
-		/// 9999.9.
-		/// </summary>
-		private decimal A1968EntIntTot ;
-		private decimal A1980EntDocHdi ;
-		private string Z1025CexIdeCex ;
-		private string Z1969EnGCodGru ;
-		private string Z1970EnGCodMod ;
-		private string A1025CexIdeCex ;
-		private string A136PrvCodPrv ;
-		private string A1969EnGCodGru ;
-		private string A1970EnGCodMod ;
-		private string A137PrvNomPrv ;
-		private string A141PerNumDoc ;
-		private string A124PerNomCom ;
-		private string Gx_mode ;
-		private string Z136PrvCodPrv ;
-		private string Z137PrvNomPrv ;
-		private string Z141PerNumDoc ;
-		private string Z124PerNomCom ;
-		private IDataStoreProvider pr_default ;
 		#endregion
 	}
 }
