@@ -194,3 +194,5 @@ namespace GeneXus.Notifications.MobilePushV2 { }
 namespace System.Web.Media { }
 namespace GeneXus.Http.Client.RestHttpModel { }
 namespace GeneXus.WebSpecific { }
+namespace GeneXus.Data.NTier.ConnectionString { }
+namespace GeneXus.Data.Tiers { }

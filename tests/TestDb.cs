@@ -10,9 +10,15 @@ using Xunit;
 /// <summary>Each test runs on a new database file of its own.</summary>
 static class TestDb
 {
+	static string last;
+
+	/// <summary>A new database file for the test; the previous test's file is removed.</summary>
 	public static string Fresh()
 	{
+		if (last != null)
+			File.Delete(last);
 		string file = Path.Combine(Path.GetTempPath(), "school-test-" + Guid.NewGuid().ToString("N") + ".db");
+		last = file;
 		Config.SetValue("DatabaseFile", file);
 		Config.SetValue("DatabaseSchema", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql"));
 		return file;

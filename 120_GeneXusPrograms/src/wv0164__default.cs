@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
 
 	public class wv0164__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper {
 
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 
 		protected object[] conditional_H00OH2( IGxContext context ,
 												   int AV5AccCodAcc ,
@@ -122,7 +122,7 @@ namespace GeneXus.Programs {
 					new Object[] {"@lV6AccDesAcc",SqlDbType.VarChar,40,0} ,
 					new Object[] {"@AV5AccCodAcc",SqlDbType.Int,6,0}
 				};
-				def = new GeneXus.Data.NTier.ADO.CursorDef[] {
+				def = new GeneXus.Data.NTier.CursorDef[] {
 					new CursorDef("H00OH2", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00OH2,20, GxCacheFrequency.OFF ,false,false )
 					,new CursorDef("H00OH3", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00OH3,1, GxCacheFrequency.OFF ,false,false )
 				};

@@ -6,7 +6,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    public class gx0e00__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static GeneXus.Data.NTier.CursorDef[] def;
       /// <summary>
       /// Builds the page query. Slot 0 of the skip array covers the code and stays 0, so the code
       /// is always bound. Slots 1 and 2 are set when the matching pattern is blank. Slots 3 to 5
@@ -118,8 +118,8 @@ namespace GeneXus.Programs {
       {
          cursorDefinitions();
          return new GeneXus.Data.NTier.ICursor[] {
-          new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
-         ,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
+          new GeneXus.Data.NTier.ForEachCursor(def[0])
+         ,new GeneXus.Data.NTier.ForEachCursor(def[1])
        };
       }
 
@@ -147,9 +147,9 @@ namespace GeneXus.Programs {
             new Object[] {"@lV8cTipAlmNom",SqlDbType.VarChar,50,0}
             } ;
             // The 11 and 1 appear to be row-fetch sizes. The count cursor returns a single row.
-            def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("H00EW2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00EW2, 11,GxCacheFrequency.OFF,false,false )
-               ,new GeneXus.Data.NTier.ADO.CursorDef("H00EW3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00EW3, 1,GxCacheFrequency.OFF,false,false )
+            def = new GeneXus.Data.NTier.CursorDef[] {
+                new GeneXus.Data.NTier.CursorDef("H00EW2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00EW2, 11,GxCacheFrequency.OFF,false,false )
+               ,new GeneXus.Data.NTier.CursorDef("H00EW3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00EW3, 1,GxCacheFrequency.OFF,false,false )
              };
          }
       }
