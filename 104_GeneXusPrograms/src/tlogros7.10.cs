@@ -127,7 +127,7 @@ namespace GeneXus.Programs {
          // The reply is a JSON array whose first element holds the values returned by ref, in
          // parameter order and right-trimmed. The client reads them by position, so this order
          // must match the order of the execute call.
-         AddString( "\""+GXutil.EncodeJSConstant( StringUtil.RTrim( AV25Pgmname))+"\",\""+GXutil.EncodeJSConstant( StringUtil.RTrim( Gx_mode))+"\",\""+GXutil.EncodeJSConstant( StringUtil.RTrim( AV7UsuCod))+"\",\""+GXutil.EncodeJSConstant( StringUtil.RTrim( AV23RegAfec))+"\",\""+GXutil.EncodeJSConstant( StringUtil.RTrim( AV24mensaje))+"\"") ;
+         AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( AV25Pgmname))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( Gx_mode))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( AV7UsuCod))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( AV23RegAfec))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( AV24mensaje))+"\"") ;
          AddString( "]") ;
          bool toggleHtmlOutput = isOutputEnabled( );
          if ( ! context.isAjaxRequest( ) && toggleHtmlOutput )
@@ -163,7 +163,7 @@ namespace GeneXus.Programs {
          // Numbers are written with "." as the decimal point and no thousands separator, whatever
          // the user's locale. For example, a percentage of 12.5 with 6 digits and 2 decimals is
          // sent as "12.50".
-         AddString( "\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A2908LogConPro), 6, 0, ".", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.RTrim( A10LogCodLog))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A2925LogDesPer), 2, 0, ".", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A2926LogDesPor, 6, 2, ".", "")))+"\"" ) ;
+         AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A2908LogConPro), 6, 0, ".", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A10LogCodLog))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A2925LogDesPer), 2, 0, ".", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A2926LogDesPor, 6, 2, ".", "")))+"\"" ) ;
          AddString( "]") ;
          bool toggleHtmlOutput = isOutputEnabled( );
          if ( ! context.isAjaxRequest( ) && toggleHtmlOutput )
@@ -194,7 +194,7 @@ namespace GeneXus.Programs {
          n2926LogDesPor = ((Convert.ToDecimal(0)==A2926LogDesPor) ? true : false);
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
-         AddString( "\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A2908LogConPro), 6, 0, ".", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.RTrim( A10LogCodLog))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A2925LogDesPer), 2, 0, ".", "")))+"\",\""+GXutil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A2926LogDesPor, 6, 2, ".", "")))+"\"" ) ;
+         AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A2908LogConPro), 6, 0, ".", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A10LogCodLog))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A2925LogDesPer), 2, 0, ".", "")))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A2926LogDesPor, 6, 2, ".", "")))+"\"" ) ;
          AddString( "]") ;
          bool toggleHtmlOutput = isOutputEnabled( );
          if ( ! context.isAjaxRequest( ) && toggleHtmlOutput )

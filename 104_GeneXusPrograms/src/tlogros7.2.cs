@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Data.PrepareStatement;
+using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.SOAPServer;
 using GeneXus.Utils.XML;
