@@ -385,7 +385,7 @@ CREATE TABLE [TmpEnvios] ([TmpWrkSta] CHAR(20) NOT NULL, [TmpNroPc] CHAR(10) NOT
 -- Part 064
 -- tfichaman (maintenance sheets screen): the sheet FichaMan of a vehicle (Vehiculo, by plate) and
 -- its lines FichaMa1, each naming a maintenance group (ManGru) and an item of it (ManIte).
-CREATE TABLE [Vehiculo] ([VehPlaVeh] CHAR(8) NOT NULL, [VehTipVeh] SMALLINT NULL, [VehMarVeh] CHAR(20) NULL, [VehNroVeh] INT NULL, [VehModVeh] SMALLINT NULL, PRIMARY KEY ([VehPlaVeh]));
+CREATE TABLE [Vehiculo] ([VehPlaVeh] CHAR(8) NOT NULL, [VehTipVeh] SMALLINT NULL, [VehMarVeh] CHAR(20) NULL, [VehNroVeh] INT NULL, [VehModVeh] SMALLINT NULL, [VehCapVeh] SMALLINT NULL, [VehLinVeh] CHAR(20) NULL, [VehTipCar] CHAR(20) NULL, [VehColVeh] CHAR(20) NULL, [VehBliVeh] CHAR(1) NULL, [VehMarCar] CHAR(20) NULL, [VehNroPue] SMALLINT NULL, [VehUbiPue] CHAR(1) NULL, [VehTipDir] CHAR(1) NULL, [VehTipTra] CHAR(1) NULL, [VehTipFre] CHAR(1) NULL, [VehDisEje] DECIMAL(4,2) NULL, [VehVolPos] DECIMAL(4,2) NULL, [VehRueRep] SMALLINT NULL, [VehLarGen] DECIMAL(5,2) NULL, [VehAncGen] DECIMAL(5,2) NULL, [VehAltGen] DECIMAL(5,2) NULL, [VehCilVeh] SMALLINT NULL, [VehPotVeh] SMALLINT NULL, [VehComVeh] CHAR(20) NULL, [VehTipSer] CHAR(1) NULL, [VehNumMot] CHAR(30) NULL, [VehNumCha] CHAR(30) NULL, [VehCapCar] INT NULL, [VehPesBru] INT NULL, [VehNumEje] SMALLINT NULL, [VehNumRue] SMALLINT NULL, [VehFchCom] DATETIME NULL, [VehInfCon] CHAR(60) NULL, [VehDirCon] CHAR(60) NULL, [VehTelCon] DECIMAL(15,0) NULL, [VehFacNum] CHAR(20) NULL, [VehManAdu] CHAR(20) NULL, [VehFchAdu] DATETIME NULL, [VehNumLev] CHAR(20) NULL, [VehTelCel] DECIMAL(10,0) NULL, [VehRadTel] CHAR(20) NULL, [PrvCodTra] CHAR(13) NULL, PRIMARY KEY ([VehPlaVeh]));
 CREATE TABLE [FichaMan] ([ManConFch] INT NOT NULL, [VehPlaVeh] CHAR(8) NOT NULL, [ManFchMan] DATETIME NULL, [ManKmmVeh] DECIMAL(10,0) NULL, [ManLastIte] SMALLINT NULL, PRIMARY KEY ([ManConFch], [VehPlaVeh]));
 CREATE TABLE [FichaMa1] ([ManConFch] INT NOT NULL, [VehPlaVeh] CHAR(8) NOT NULL, [ManConItem] SMALLINT NOT NULL, [MavTipMan] SMALLINT NULL, [ManEstVeh] SMALLINT NULL, [ManCanIte] DECIMAL(6,2) NULL, [ManObvMan] CHAR(30) NULL, [ManUniIte] SMALLINT NULL, [ManValIte] INT NULL, [ManConGru] SMALLINT NULL, [ManCodIte] CHAR(2) NULL, PRIMARY KEY ([ManConFch], [VehPlaVeh], [ManConItem]));
 -- Part 056
@@ -595,3 +595,10 @@ CREATE TABLE [Tparam] ([TpaUsuCod] NCHAR(20) NOT NULL, [TpaSerCon] INT NOT NULL,
 -- ppro151 links a SAC request to a company and a contact (EmaSac); pro388 reads SISTEMA's mail
 -- settings (SisEmaRet added there); ppro131__default's SAC columns are in place.
 CREATE TABLE [EmaSac] ([EmaNroSac] INT NOT NULL, [EmaCodEmp] CHAR(20) NOT NULL, [EmaConNro] INT NOT NULL, PRIMARY KEY ([EmaNroSac], [EmaCodEmp], [EmaConNro]));
+
+-- Part 108
+-- tvehiculo (vehicle screen): a vehicle (Vehiculo, its columns added in place in part 064's
+-- section) may name its transport supplier ProveedoresTransporte; a route (Ruta) naming a vehicle
+-- keeps it from being deleted, as policies (Polizas) and maintenance sheets (FichaMan) do.
+CREATE TABLE [ProveedoresTransporte] ([PrvCodTra] CHAR(13) NOT NULL, [PrvNomTra] CHAR(60) NULL, PRIMARY KEY ([PrvCodTra]));
+CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, PRIMARY KEY ([TraCodRut]));

@@ -8,6 +8,7 @@ using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Services;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System;
 using System.Web.Services.Protocols;
 using System.Web.SessionState;
