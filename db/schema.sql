@@ -146,7 +146,7 @@ CREATE TABLE [WePaDe] ([WebNroCon] INT NOT NULL, [WebPerCon] INT NOT NULL, [WebN
 -- admper (corporate personalized contracts): the academic program Pac its contract AdmPer names in
 -- AdmPerPac, and the instalments AdmCuo that refer to a contract (AdmPer, with the columns admper
 -- reads and writes, is with parts 004 and 015; the person of AdmPerPer and AdmDocPer is in Person).
-CREATE TABLE [Pac] ([PacCodPac] CHAR(8) NOT NULL, [PacNomPac] CHAR(50) NULL, [PacSerDoc] INT NULL, [PacSerTra] INT NULL, [PacCobHor] SMALLINT NULL, PRIMARY KEY ([PacCodPac]));
+CREATE TABLE [Pac] ([PacCodPac] CHAR(8) NOT NULL, [PacNomPac] CHAR(50) NULL, [PacSerDoc] INT NULL, [PacSerTra] INT NULL, [PacCobHor] SMALLINT NULL, [PacNroHor] SMALLINT NULL, [PacLanIdi] INT NULL, [PacMesCie] SMALLINT NULL, PRIMARY KEY ([PacCodPac]));
 CREATE TABLE [AdmCuo] ([AdmPerCon] INT NOT NULL, [AdmPerPgrN] CHAR(20) NOT NULL, PRIMARY KEY ([AdmPerCon], [AdmPerPgrN]));
 
 -- part 016
@@ -466,7 +466,7 @@ CREATE TABLE [PerEve] ([PerEveCon] INT NOT NULL, [PerFchEve] DATETIME NOT NULL, 
 CREATE TABLE [Escena] ([EscConEsc] INT NOT NULL, [EscResCon] INT NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [ConExtDo] ([PrvCodPrv] CHAR(13) NOT NULL, [ConDocExt] INT NOT NULL, PRIMARY KEY ([PrvCodPrv], [ConDocExt]));
 CREATE TABLE [DaAdAl] ([DAAConPer] INT NOT NULL, PRIMARY KEY ([DAAConPer]));
-CREATE TABLE [RegIns] ([ResConReg] INT NOT NULL, [RegCodSec] INT NULL, [RegCodRec] INT NULL, PRIMARY KEY ([ResConReg]));
+CREATE TABLE [RegIns] ([ResConReg] INT NOT NULL, [RegCodSec] INT NULL, [RegCodRec] INT NULL, [ResNomEst] VARCHAR(100) NULL, [ResDirEst] VARCHAR(100) NULL, [ResTelEst] VARCHAR(100) NULL, [RegResEst] VARCHAR(100) NULL, [RegNumNit] BIGINT NULL, [RegCodDan] BIGINT NULL, [RegCodCiu] CHAR(3) NULL, [ResCodDep] CHAR(2) NULL, PRIMARY KEY ([ResConReg]));
 CREATE TABLE [Ausencia] ([AusConAus] INT NOT NULL, [AusPerCon] INT NULL, PRIMARY KEY ([AusConAus]));
 CREATE TABLE [AuAlCuVe] ([AuAConPer] INT NOT NULL, [AuAMatGru] CHAR(20) NOT NULL, [AuAPerAca] INT NOT NULL, PRIMARY KEY ([AuAConPer], [AuAMatGru], [AuAPerAca]));
 CREATE TABLE [AluEnt] ([PrvCodPrv] CHAR(13) NOT NULL, [AlEConPer] INT NOT NULL, PRIMARY KEY ([PrvCodPrv], [AlEConPer]));
@@ -585,3 +585,8 @@ CREATE TABLE [CapEsc] ([CaprSedCon] INT NOT NULL, [CapSedDia] SMALLINT NOT NULL,
 -- student's modules AluMod; the person (Person), the module (ModGra), the product (ProAsi) and the
 -- rating (IndVal, with the equivalence InVEquVal added there) are other parts' tables.
 CREATE TABLE [AluMod] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod]));
+
+-- Part 103
+CREATE TABLE [Admisio] ([AdmConse] INT NOT NULL, [AdmNroDoc] CHAR(15) NULL, [AdmTipDoc] INT NULL, [AdmPriApe] VARCHAR(40) NULL, [AdmSegApe] VARCHAR(40) NULL, [AdmPriNom] VARCHAR(40) NULL, [AdmSegNom] VARCHAR(40) NULL, [AdmSexo] SMALLINT NULL, [AdmFecNac] DATETIME NULL, [AdmDirAdm] VARCHAR(100) NULL, [AdmCorEle] VARCHAR(100) NULL, [AdmTelAdm] BIGINT NULL, [AdmPeriod] INT NULL, [AdmTelAd1] BIGINT NULL, [AdmPais] INT NULL, [AdmDepar] CHAR(2) NULL, [AdmCiuCod] CHAR(3) NULL, [AdmBarrio] CHAR(3) NULL, [AdmResDoc] CHAR(15) NULL, [AdmResTip] INT NULL, [AdmResPAp] CHAR(20) NULL, [AdmResSAp] CHAR(20) NULL, [AdmResPNo] CHAR(20) NULL, [AdmResSNo] CHAR(20) NULL, [AdmResFNa] DATETIME NULL, [AdmResSex] SMALLINT NULL, [AdmResDir] VARCHAR(100) NULL, [AdmResCel] BIGINT NULL, [AdmResTel] BIGINT NULL, [AdmResCor] CHAR(15) NULL, [AdmNroCor] INT NULL, PRIMARY KEY ([AdmConse]));
+CREATE TABLE [AdmisioL] ([AdmConse] INT NOT NULL, [AdmConCot] INT NOT NULL, [AdmNroCuo] SMALLINT NULL, [AdmFecCot] DATETIME NULL, [AdmVlrSem] INT NULL, [AdmValDes] INT NULL, [AdmVlrMat] INT NULL, [AdmCuo1] INT NULL, [AdmFec1] DATETIME NULL, [AdmCuo2] INT NULL, [AdmFec2] DATETIME NULL, [AdmCuo3] INT NULL, [AdmFec3] DATETIME NULL, [AdmCuo4] INT NULL, [AdmFec4] DATETIME NULL, [AdmCuo5] INT NULL, [AdmFec5] DATETIME NULL, [AdmCuo6] INT NULL, [AdmFec6] DATETIME NULL, [AdmCuo7] INT NULL, [AdmFec7] DATETIME NULL, [AdmCuo8] INT NULL, [AdmFec8] DATETIME NULL, [AdmCuo9] INT NULL, [AdmFec9] DATETIME NULL, [AdmCuo10] INT NULL, [AdmFec10] DATETIME NULL, [AdmCuo11] INT NULL, [AdmFec11] DATETIME NULL, [AdmCuo12] INT NULL, [AdmFec12] DATETIME NULL, [AdmCuo13] INT NULL, [AdmFec13] DATETIME NULL, [AdmCuo14] INT NULL, [AdmFec14] DATETIME NULL, [AdmCuo15] INT NULL, [AdmFec15] DATETIME NULL, [AdmCuo16] INT NULL, [AdmFec16] DATETIME NULL, [AdmCuo17] INT NULL, [AdmFec17] DATETIME NULL, [AdmCuo18] INT NULL, [AdmFec18] DATETIME NULL, [AdmFecCon] DATETIME NULL, [AdmTipDes] INT NULL, [AdmProgra] CHAR(10) NULL, [AdmContra] CHAR(20) NULL, PRIMARY KEY ([AdmConse], [AdmConCot]));
+CREATE TABLE [MatDoc] ([MatDocCod] INT NOT NULL, [MatDocTeE] VARCHAR(MAX) NULL, PRIMARY KEY ([MatDocCod]));

@@ -7,6 +7,7 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Web;
 
+namespace GeneXus.Programs {
 public partial class AdmissionRecordPage : GXHttpHandler, IRequiresSessionState
 {
 	/// <summary>
@@ -669,4 +670,5 @@ public partial class AdmissionRecordPage : GXHttpHandler, IRequiresSessionState
 		pr_default.close(6);
 	}
 
+}
 }

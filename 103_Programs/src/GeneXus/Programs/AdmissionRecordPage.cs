@@ -49,7 +49,7 @@ namespace GeneXus.Programs
             AssignAttri("", false, "AV101MatDocTeE", AV101MatDocTeE);
             // "FechaMatricula" does not contain "Fecha1" or any other later date placeholder, so
             // replacing it this early does not clash with the instalment dates.
-            AV101MatDocTeE = StringUtil.StringReplace(AV101MatDocTeE, "FechaMatricula", AV98fechaMat);
+            AV101MatDocTeE = StringUtil.StringReplace(AV101MatDocTeE, "FechaMatricula", AV97fechahoy);
             AssignAttri("", false, "AV101MatDocTeE", AV101MatDocTeE);
             AV101MatDocTeE = StringUtil.StringReplace(AV101MatDocTeE, "PeriodoA", AV56AdmPeriod1);
             AssignAttri("", false, "AV101MatDocTeE", AV101MatDocTeE);
