@@ -209,9 +209,9 @@ namespace GeneXus.Programs {
                case 0 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1);
                   ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                  ((string[]) buf[2])[0] = rslt.getVarchar(2);
+                  ((string[]) buf[2])[0] = rslt.getString(2, 50);
                   ((bool[]) buf[3])[0] = rslt.wasNull(2);
-                  ((string[]) buf[4])[0] = rslt.getVarchar(3);
+                  ((string[]) buf[4])[0] = rslt.getString(3, 20);
                   ((bool[]) buf[5])[0] = rslt.wasNull(3);
                   ((string[]) buf[6])[0] = rslt.getVarchar(4);
                   ((bool[]) buf[7])[0] = rslt.wasNull(4);
