@@ -398,7 +398,7 @@ CREATE TABLE [Poliza] ([CexIdeCex] CHAR(20) NOT NULL, [PolConsec] INT NOT NULL, 
 CREATE TABLE [EjeConSe] ([LibSedNpl] INT NOT NULL, [CexIdeCex] CHAR(20) NULL, [LibSedSed] INT NULL, [LibSedFec] DATETIME NULL, [LibSedHor] CHAR(8) NULL, [LibSedTej] SMALLINT NULL, [LibSedEst] SMALLINT NULL, [LibSedCod] INT NULL, [LibSedTip] CHAR(10) NULL, [LibSedgru] CHAR(10) NULL, [LibSedPer] INT NULL, [LibSedDes] VARCHAR(MAX) NULL, [LibSeCant] INT NULL, [LibSedVal] INT NULL, [LibSedObs] VARCHAR(MAX) NULL, [LibSedMus] CHAR(40) NULL, [LibSedMpc] CHAR(40) NULL, [LibSedTa1] INT NULL, [LibSedTa2] INT NULL, [LibSedTa3] INT NULL, [LibSedOtr] INT NULL, [LibSecFor] SMALLINT NULL, [LibSedInt] DECIMAL(6,1) NULL, [LibSedTf1] INT NULL, [LibSedTf2] INT NULL, [LibSedTf3] INT NULL, [LibSedCdi] DECIMAL(6,1) NULL, [LibSedCan] DECIMAL(6,1) NULL, [LibSedTit] CHAR(40) NULL, [LibSedFmo] DATETIME NULL, [LibSedNfa] CHAR(20) NULL, [LibSedIva] SMALLINT NULL, [LibSedRet] SMALLINT NULL, [LibSedNat] SMALLINT NULL, PRIMARY KEY ([LibSedNpl]));
 CREATE TABLE [DisOrd] ([OrdNumOrd] INT NOT NULL, [CexIdeCex] CHAR(20) NULL, PRIMARY KEY ([OrdNumOrd]));
 CREATE TABLE [EntCosEs] ([CexIdeCex] CHAR(20) NOT NULL, [EscPrpCod] INT NOT NULL, [EscMagCod] CHAR(10) NOT NULL, PRIMARY KEY ([CexIdeCex], [EscPrpCod], [EscMagCod]));
-CREATE TABLE [EntCosDo] ([CexIdeCex] CHAR(20) NOT NULL, [ConDocExt] INT NOT NULL, [EnGDocCon] INT NOT NULL, PRIMARY KEY ([CexIdeCex], [ConDocExt], [EnGDocCon]));
+CREATE TABLE [EntCosDo] ([CexIdeCex] CHAR(20) NOT NULL, [ConDocExt] INT NOT NULL, [EnGDocCon] INT NOT NULL, [EntIntTot] DECIMAL(6,2) NULL, [EntDocFor] SMALLINT NULL, [EntDocTa1] INT NULL, [EntDocTa2] INT NULL, [EntDocTa3] INT NULL, [EntDocUni] INT NULL, [EntDocHor] INT NULL, [EntDocGru] INT NULL, [EntDocHdi] DECIMAL(5,1) NULL, [EntDocIva] SMALLINT NULL, [EntDocRet] SMALLINT NULL, [EnGCodGru] CHAR(10) NULL, [EnGCodMod] CHAR(12) NULL, [EnGConPro] INT NULL, [EnGPerAca] INT NULL, PRIMARY KEY ([CexIdeCex], [ConDocExt], [EnGDocCon]));
 CREATE TABLE [EntCodPr] ([CexIdeCex] CHAR(20) NOT NULL, [ProProCos] INT NOT NULL, [ProProGru] CHAR(10) NOT NULL, PRIMARY KEY ([CexIdeCex], [ProProCos], [ProProGru]));
 CREATE TABLE [EjeConHo] ([CexIdeCex] CHAR(20) NOT NULL, [EjeHorNfa] CHAR(20) NOT NULL, PRIMARY KEY ([CexIdeCex], [EjeHorNfa]));
 CREATE TABLE [ConExtSe] ([CexIdeCex] CHAR(20) NOT NULL, [RegExtSed] INT NOT NULL, PRIMARY KEY ([CexIdeCex], [RegExtSed]));
@@ -459,12 +459,12 @@ CREATE TABLE [TmpCod] ([TmpCodUsu] CHAR(20) NOT NULL, [TmpCodVal] CHAR(2) NOT NU
 -- read only by its delete checks (a person is not deleted while one of their rows names it), in their
 -- plainest form: the key columns the checks select and the column that names the person.
 CREATE TABLE [OcuEsc] ([OcuFchNum] INT NOT NULL, [OcuPerEnc] INT NULL, PRIMARY KEY ([OcuFchNum]));
-CREATE TABLE [TmpAfiSa] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpSalSol] INT NULL, [TmpSalRet] INT NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm]));
+CREATE TABLE [TmpAfiSa] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpSalSol] INT NULL, [TmpSalRet] INT NULL, [TmpSalFec] DATETIME NULL, [TmpSalHor] DATETIME NULL, [TmpSalTip] CHAR(2) NULL, [TmpSalNom] CHAR(60) NULL, [TmpSalIde] CHAR(20) NULL, [TmpSalRem] INT NULL, [TmpSalObs] VARCHAR(MAX) NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm]));
 CREATE TABLE [ReAdEs] ([EscConEsc] INT NOT NULL, [EscReACon] INT NOT NULL, [EscReARCn] INT NULL, PRIMARY KEY ([EscConEsc], [EscReACon]));
 CREATE TABLE [ProMan] ([EscConEsc] INT NOT NULL, [ManConMan] INT NOT NULL, [ManEmpCon] INT NULL, [ManConCon] INT NULL, PRIMARY KEY ([EscConEsc], [ManConMan]));
 CREATE TABLE [PerEve] ([PerEveCon] INT NOT NULL, [PerFchEve] DATETIME NOT NULL, [PerGruSer] INT NOT NULL, [PerCodInv] CHAR(20) NOT NULL, [PerSerGru] INT NOT NULL, PRIMARY KEY ([PerEveCon], [PerFchEve], [PerGruSer], [PerCodInv], [PerSerGru]));
 CREATE TABLE [Escena] ([EscConEsc] INT NOT NULL, [EscResCon] INT NULL, PRIMARY KEY ([EscConEsc]));
-CREATE TABLE [ConExtDo] ([PrvCodPrv] CHAR(13) NOT NULL, [ConDocExt] INT NOT NULL, PRIMARY KEY ([PrvCodPrv], [ConDocExt]));
+CREATE TABLE [ConExtDo] ([PrvCodPrv] CHAR(13) NOT NULL, [ConDocExt] INT NOT NULL, [ConExtDoc] INT NULL, PRIMARY KEY ([PrvCodPrv], [ConDocExt]));
 CREATE TABLE [DaAdAl] ([DAAConPer] INT NOT NULL, PRIMARY KEY ([DAAConPer]));
 CREATE TABLE [RegIns] ([ResConReg] INT NOT NULL, [RegCodSec] INT NULL, [RegCodRec] INT NULL, [ResNomEst] VARCHAR(60) NULL, [ResDirEst] CHAR(50) NULL, [ResTelEst] CHAR(20) NULL, [ResZopEst] CHAR(10) NULL, [RegDirCor] CHAR(50) NULL, [RegCodDan] BIGINT NULL, [RegNumNit] BIGINT NULL, [RegResEst] VARCHAR(200) NULL, [RegDirOfi] CHAR(50) NULL, [RegTelOfi] CHAR(20) NULL, [RegZopOfi] CHAR(10) NULL, [RegFchNom] DATETIME NULL, [RegTelRec] CHAR(20) NULL, [RegFcNSec] DATETIME NULL, [RegTelSec] CHAR(20) NULL, [RegPazSal] CHAR(100) NULL, [RegMinDef] CHAR(100) NULL, [RegInsEdu] CHAR(100) NULL, [RegPerJur] CHAR(100) NULL, [RegMatPen] CHAR(100) NULL, [RegPerFun] CHAR(100) NULL, [RegInsPei] CHAR(100) NULL, [RegVerDer] SMALLINT NULL, [RegFchCie] DATETIME NULL, [RegContra] VARCHAR(MAX) NULL, [RegConCuo] SMALLINT NULL, [RegPagare] VARCHAR(MAX) NULL, [RegLicenci] CHAR(20) NULL, [RegNomEst2] VARCHAR(60) NULL, [RegEmaIns] CHAR(100) NULL, [RegDepCiu] CHAR(2) NULL, [RegCodCiu] CHAR(3) NULL, [ResCodDep] CHAR(2) NULL, [RegEscudo] VARCHAR(2048) NULL, PRIMARY KEY ([ResConReg]));
 CREATE TABLE [Ausencia] ([AusConAus] INT NOT NULL, [AusPerCon] INT NULL, PRIMARY KEY ([AusConAus]));
@@ -485,7 +485,7 @@ CREATE TABLE [VacPer] ([PerConPer] INT NOT NULL, [VacCodVac] CHAR(3) NOT NULL, P
 CREATE TABLE [SerPer] ([PerConPer] INT NOT NULL, [PerNumCta] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerNumCta]));
 CREATE TABLE [SanAlu] ([PerConPer] INT NOT NULL, [TiSConTiS] INT NOT NULL, PRIMARY KEY ([PerConPer], [TiSConTiS]));
 CREATE TABLE [Refer] ([PerConPer] INT NOT NULL, [RefConRef] INT NOT NULL, PRIMARY KEY ([PerConPer], [RefConRef]));
-CREATE TABLE [Person1] ([PerConPer] INT NOT NULL, [ConTipMov] SMALLINT NOT NULL, PRIMARY KEY ([PerConPer], [ConTipMov]));
+CREATE TABLE [Person1] ([PerConPer] INT NOT NULL, [ConTipMov] SMALLINT NOT NULL, [PerTipMov] SMALLINT NULL, [PerConOpe] INT NULL, [PerMonOpe] DECIMAL(15,2) NULL, PRIMARY KEY ([PerConPer], [ConTipMov]));
 CREATE TABLE [HisAca] ([PerConPer] INT NOT NULL, [HisAcaCod] CHAR(20) NOT NULL, PRIMARY KEY ([PerConPer], [HisAcaCod]));
 CREATE TABLE [GruFam] ([PerConPer] INT NOT NULL, [GrFPerCon] INT NOT NULL, [GrFParent] INT NOT NULL, PRIMARY KEY ([PerConPer], [GrFPerCon], [GrFParent]));
 CREATE TABLE [FicTec] ([FicCodAlu] CHAR(20) NOT NULL, [PerConPer] INT NOT NULL, [FicConEnt] INT NULL, PRIMARY KEY ([FicCodAlu], [PerConPer]));
@@ -606,6 +606,13 @@ CREATE TABLE [Valoracion] ([ValIndCod] CHAR(10) NOT NULL, [IndCodInd] CHAR(10) N
 -- place above; the department (Dptos), city (Ciudad), rector and secretary (Person) and their
 -- document types (TipDoc) are other parts' tables.
 
+-- Part 101
+-- ttmpvntlalm (temporary sale of a warehouse): its header is a row of TmpAfiSa (the table of that
+-- key; its columns added in place), its lines TmpSalA1; TmpAfiS1 (ttmpafisal's lines) is read by its
+-- delete check.
+CREATE TABLE [TmpSalA1] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpSalArt] CHAR(20) NOT NULL, [TmpSalDar] CHAR(60) NULL, [TmpSalUme] CHAR(10) NULL, [TmpSalCre] INT NULL, [TmpSalUni] BIGINT NULL, [TmpSalCac] INT NULL, [TmpSalCAr] INT NULL, [TmpSalPun] DECIMAL(17,2) NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalArt]));
+CREATE TABLE [TmpAfiS1] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpAfiArt] CHAR(20) NOT NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpAfiArt]));
+
 -- Part 097
 -- pro230a (records a cash document and applies a user's pending payment): the user's pending
 -- payments Tparam. Sistema, DcoCru, TCobros, Pagos, SALFA, SAFPER and Serial are other parts'
@@ -615,3 +622,6 @@ CREATE TABLE [Tparam] ([TpaUsuCod] NCHAR(20) NOT NULL, [TpaSerCon] INT NOT NULL,
 -- ppro151 links a SAC request to a company and a contact (EmaSac); pro388 reads SISTEMA's mail
 -- settings (SisEmaRet added there); ppro131__default's SAC columns are in place.
 CREATE TABLE [EmaSac] ([EmaNroSac] INT NOT NULL, [EmaCodEmp] CHAR(20) NOT NULL, [EmaConNro] INT NOT NULL, PRIMARY KEY ([EmaNroSac], [EmaCodEmp], [EmaConNro]));
+-- Part 111
+-- tentcosdoc (costing by teacher): its columns are added in place to EntCosDo (part 056) and
+-- ConExtDoc to ConExtDo; it reads CoEnEx, Provee, Person (the teacher) and EstGru (the group).
