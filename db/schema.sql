@@ -139,8 +139,8 @@ CREATE TABLE [TipoEscenario] ([TipEscCod] CHAR(20) NOT NULL, [TipEscNom] VARCHAR
 -- the outcome), with pcep201 (132) and pcep203 (021); Serial (107), Person and Alumno (012),
 -- TCobros, Pagos and DcoCru (004, 015) as they are; CONSIS (010), TFacGen (011) and FacRem (002)
 -- with the columns these read and write added in place.
-CREATE TABLE [WePaRe] ([WebNroRes] INT NOT NULL, [WebEstPag] SMALLINT NULL, [WebForPag] SMALLINT NULL, [WebValTot] DECIMAL(12,2) NULL, [WebValPag] DECIMAL(12,0) NULL, [WebTIcket] DECIMAL(15,0) NULL, [WebClave] VARCHAR(MAX) NULL, [WebFecAct] DATETIME NULL, [WebBank] CHAR(40) NULL, [WebFecRes] DATETIME NULL, [WebHorDet] DATETIME NULL, [WebPagCod] CHAR(20) NULL, [WebDesNom] CHAR(60) NULL, [WebMedPag] INT NULL, PRIMARY KEY ([WebNroRes]));
-CREATE TABLE [WePaDe] ([WebNroCon] INT NOT NULL, [WebPerCon] INT NOT NULL, [WebNroCuo] INT NOT NULL, [WebMesCob] SMALLINT NOT NULL, [WebAnoCob] SMALLINT NOT NULL, [WebSerCon] INT NOT NULL, [WebValCob] DECIMAL(11,2) NULL, PRIMARY KEY ([WebNroCon], [WebPerCon], [WebNroCuo], [WebMesCob], [WebAnoCob], [WebSerCon]));
+CREATE TABLE [WePaRe] ([WebNroRes] INT NOT NULL, [WebEstPag] SMALLINT NULL, [WebForPag] SMALLINT NULL, [WebValTot] DECIMAL(12,2) NULL, [WebValPag] DECIMAL(12,0) NULL, [WebTIcket] DECIMAL(15,0) NULL, [WebClave] VARCHAR(MAX) NULL, [WebFecAct] DATETIME NULL, [WebBank] CHAR(40) NULL, [WebFecRes] DATETIME NULL, [WebHorDet] DATETIME NULL, [WebPagCod] CHAR(20) NULL, [WebDesNom] CHAR(60) NULL, [WebMedPag] INT NULL, [WebMedPa2] CHAR(20) NULL, PRIMARY KEY ([WebNroRes]));
+CREATE TABLE [WePaDe] ([WebNroCon] INT NOT NULL, [WebPerCon] INT NOT NULL, [WebNroCuo] INT NOT NULL, [WebMesCob] SMALLINT NOT NULL, [WebAnoCob] SMALLINT NOT NULL, [WebSerCon] INT NOT NULL, [WebValCob] DECIMAL(11,2) NULL, [WebFecHor] DATETIME NULL, [WebFecha] DATETIME NULL, PRIMARY KEY ([WebNroCon], [WebPerCon], [WebNroCuo], [WebMesCob], [WebAnoCob], [WebSerCon]));
 
 -- Part 006
 -- admper (corporate personalized contracts): the academic program Pac its contract AdmPer names in

@@ -10,9 +10,9 @@ using GeneXus.Data.NTier;
 using System.Web.Services;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-   public class PaymentInternetProcedure : GXProcedure
+   public class pro149 : GXProcedure
    {
-      public PaymentInternetProcedure( )
+      public pro149( )
       {
          context = new GxContext(  );
          DataStoreUtil.LoadDataStores( context);
@@ -22,7 +22,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public PaymentInternetProcedure( IGxContext context )
+      public pro149( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -65,8 +65,8 @@ namespace GeneXus.Programs {
                                  ref string aP2_salida ,
                                  ref string aP3_id )
       {
-         PaymentInternetProcedure objPaymentInternetProcedure;
-         objPaymentInternetProcedure = new PaymentInternetProcedure();
+         pro149 objPaymentInternetProcedure;
+         objPaymentInternetProcedure = new pro149();
          objPaymentInternetProcedure.AV28capturar = aP0_capturar;
          objPaymentInternetProcedure.AV14Pinternet = aP1_Pinternet;
          objPaymentInternetProcedure.AV12salida = aP2_salida;
@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((PaymentInternetProcedure)stateInfo).executePrivate();
+            ((pro149)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
