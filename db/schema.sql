@@ -72,7 +72,7 @@ CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT 
 -- part 011
 CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, [CiuNom] CHAR(40) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
 CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, [FacPerCon] INT NULL, [FacNroCuo] SMALLINT NULL, [FacMesCob] SMALLINT NULL, [FacAnoCob] SMALLINT NULL, [FacFecImp] DATETIME NULL, [FacEstFac] SMALLINT NULL, [FecCodAlu] CHAR(15) NULL, [FacValCo2] DECIMAL(11,2) NULL, [FacValFav] DECIMAL(11,2) NULL, [FacValDes] DECIMAL(11,2) NULL, [FacDesTip] INT NULL, [FacFecVen] DATETIME NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
-CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, [SerEcoCod] CHAR(20) NULL, [ConValSer] INT NULL, [ConExcEve] SMALLINT NULL, [SerrecPer] INT NULL, PRIMARY KEY ([SerEcoCon]));
+CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, [SerEcoCod] CHAR(20) NULL, [ConValSer] INT NULL, [ConExcEve] SMALLINT NULL, [SerrecPer] INT NULL, [SerCtaIng] CHAR(20) NULL, [SerCtaCar] CHAR(20) NULL, [SerCtaPas] CHAR(20) NULL, [SerPerAca] INT NULL, [SerPerPag] SMALLINT NULL, [ConAnoTar] SMALLINT NULL, [ConPeAnTa] SMALLINT NULL, [ConCarFij] SMALLINT NULL, [ConVlCaFi] INT NULL, [ConGeInFc] SMALLINT NULL, [ConPoCaEx] DECIMAL(5,2) NULL, [ConObsDes] VARCHAR(MAX) NULL, [ConIntMor] SMALLINT NULL, [SerIntMor] DECIMAL(5,2) NULL, [SerTipInt] CHAR(1) NULL, [ConNoInRe] SMALLINT NULL, [ConValPfc] SMALLINT NULL, [ConCanExt] SMALLINT NULL, [ConCanCuo] SMALLINT NULL, [ConPorCfi] DECIMAL(5,2) NULL, [ConFchOpo] DATETIME NULL, [ConPrFcEx] DATETIME NULL, [ConPoRePr] SMALLINT NULL, [ConVlRePr] INT NULL, [ConSeFcEx] DATETIME NULL, [ConPoReSe] SMALLINT NULL, [ConVlReSe] INT NULL, [ConFchExt] INT NULL, [ConNumCuo] SMALLINT NULL, [ConTasInt] DECIMAL(5,2) NULL, [ConCuoIni] DECIMAL(12,2) NULL, [ConMrDiIt] DECIMAL(6,3) NULL, [ConMrMsIt] DECIMAL(5,2) NULL, [ConCtaCtp] CHAR(20) NULL, [ConGeInMd] SMALLINT NULL, [SerCtaBec] CHAR(20) NULL, [SerIntDms] SMALLINT NULL, [SerPorIdm] DECIMAL(5,2) NULL, [SerGieFdP] SMALLINT NULL, [ConSegFij] INT NULL, [ConPagInt] SMALLINT NULL, [ConTreFij] INT NULL, [ConCuaFij] INT NULL, [ConCinFij] INT NULL, [ConProYec] CHAR(20) NULL, [SerEstUno] CHAR(20) NULL, [SerEstDos] CHAR(20) NULL, [SerEstTre] CHAR(20) NULL, [ConValFdo] INT NULL, [ConNroDia] SMALLINT NULL, [ConEntDad] CHAR(20) NULL, [ConSerCio] CHAR(20) NULL, [SerIntCar] CHAR(20) NULL, [SerIntPas] CHAR(20) NULL, [SerIntIng] CHAR(20) NULL, [SerNroCuo] SMALLINT NULL, [SerCodPSC] CHAR(20) NULL, [GruSerCon] INT NULL, [CenCosCod] BIGINT NULL, [SubCosCod] INT NULL, [AteCodAte] CHAR(20) NULL, PRIMARY KEY ([SerEcoCon]));
 
 -- part 018
 CREATE TABLE [MPGENE] ([MPgCodMPg] CHAR(10) NOT NULL, [MPgConMPg] INT NOT NULL, [MPgDesMPg] CHAR(50) NULL, PRIMARY KEY ([MPgCodMPg], [MPgConMPg]));
@@ -591,3 +591,16 @@ CREATE TABLE [AluMod] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, 
 -- payments Tparam. Sistema, DcoCru, TCobros, Pagos, SALFA, SAFPER and Serial are other parts'
 -- tables (SisConFam, SisFchDft, DcrNcdDia and CobVlrPag added there).
 CREATE TABLE [Tparam] ([TpaUsuCod] NCHAR(20) NOT NULL, [TpaSerCon] INT NOT NULL, [TpaAbono] DECIMAL(15,2) NULL, [TpaValInt] DECIMAL(15,2) NULL, [TpaValAbo] DECIMAL(15,2) NULL, [TpaValCob] DECIMAL(15,2) NULL, [TpaSerEco] INT NOT NULL, [TpaNroCuo] INT NOT NULL, [TpaMesCob] SMALLINT NOT NULL, [TpaAnoCob] SMALLINT NOT NULL, [TpaPerCon] INT NOT NULL, PRIMARY KEY ([TpaUsuCod], [TpaSerCon]));
+
+-- Part 105
+-- tconser (services): a service's dates ConSer (the screen's grid), keyed by the service and
+-- ConFchCon; the group GruSer, subcentre SubCos and area AreTes it names; and the tables whose rows
+-- name a service and stop its deletion (events EveSer, grade fees TarGra, groups SerXGrupo, SERASO).
+CREATE TABLE [ConSer] ([SerEcoCon] INT NOT NULL, [ConFchCon] SMALLINT NOT NULL, [ConFchFc1] DATETIME NULL, [ConFchFc2] DATETIME NULL, [ConFchFc3] DATETIME NULL, PRIMARY KEY ([SerEcoCon], [ConFchCon]));
+CREATE TABLE [GruSer] ([GruSerCon] INT NOT NULL, [GruSerCod] CHAR(20) NULL, [GruSerNom] CHAR(40) NULL, PRIMARY KEY ([GruSerCon]));
+CREATE TABLE [SubCos] ([SubCosCod] INT NOT NULL, [SubCosNom] CHAR(40) NULL, PRIMARY KEY ([SubCosCod]));
+CREATE TABLE [AreTes] ([AteCodAte] CHAR(20) NOT NULL, PRIMARY KEY ([AteCodAte]));
+CREATE TABLE [EveSer] ([EveConSer] INT NOT NULL, [SerEcoCon] INT NULL, PRIMARY KEY ([EveConSer]));
+CREATE TABLE [TarGra] ([MogCodMog] CHAR(12) NOT NULL, [SerEcoCon] INT NOT NULL, PRIMARY KEY ([MogCodMog], [SerEcoCon]));
+CREATE TABLE [SerXGrupo] ([SerEcoCon] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [PeaCodPea] INT NOT NULL, PRIMARY KEY ([SerEcoCon], [MaGCodGru], [PeaCodPea]));
+CREATE TABLE [SERASO] ([IfsCodigo] INT NOT NULL, [SerEcoCon] INT NOT NULL, PRIMARY KEY ([IfsCodigo], [SerEcoCon]));

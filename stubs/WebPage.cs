@@ -409,7 +409,6 @@ namespace GeneXus.WebControls
 		public string Name { get; set; }
 		public string CurrentValue { get; set; }
 		public string WebTags { get; set; }
-		public int Enabled { get; set; }
 		public int Visible { get; set; }
 		public int ItemCount { get { return items.Count; } }
 		public IList<KeyValuePair<string, string>> Items { get { return items; } }
@@ -446,14 +445,13 @@ namespace GeneXus.WebControls
 
 	public class GXCombobox : GXWebListControl { }
 
-	public class GXCheckbox
+	public class GXCheckbox : GXWebControl
 	{
 		public GXCheckbox() { Name = Caption = WebTags = CheckedValue = ""; Enabled = 1; Visible = 1; }
 		public string Name { get; set; }
 		public string Caption { get; set; }
 		public string WebTags { get; set; }
 		public string CheckedValue { get; set; }
-		public int Enabled { get; set; }
 		public int Visible { get; set; }
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data.Common;
+using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 
