@@ -141,4 +141,18 @@ public class Part105Tests
 		Assert.Equal("05/02/25", f["CONFCHFC1_0001"]);
 		Assert.Equal("DSP", f["Mode"]);
 	}
+
+	[Fact]
+	public void AnUpdateChangesOneDateLineAndDeletesAnotherMarkedOne()
+	{
+		var session = Setup();
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoCod], [SerEcoNom], [GruSerCon], [CenCosCod]) VALUES (101, 'PEN01', 'PENSION PRIMARIA', 3, 10)");
+		TestDb.Exec("INSERT INTO [ConSer] ([SerEcoCon], [ConFchCon], [ConFchFc1]) VALUES (101, 1, '2025-02-05')");
+		TestDb.Exec("INSERT INTO [ConSer] ([SerEcoCon], [ConFchCon], [ConFchFc1]) VALUES (101, 2, '2025-03-05')");
+		WebRequest got = Post(WebRequest.Run("/tconser.aspx", session), session, "EGET.", new Dictionary<string, string> { { "SERECOCON", "101" } });
+		var changes = new Dictionary<string, string> { { "vNRCDDELETED_125_0001", "1" }, { "nIsMod_125_0001", "1" }, { "CONFCHFC1_0002", "06/03/25" }, { "nIsMod_125_0002", "1" } };
+		Assert.Contains("Los datos se modificaron", Text(Post(got, session, "EENTER.", changes)));
+		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [ConSer] WHERE [ConFchCon] = 1"));
+		Assert.Equal(new DateTime(2025, 3, 6), Convert.ToDateTime(TestDb.Scalar("SELECT [ConFchFc1] FROM [ConSer] WHERE [SerEcoCon] = 101 AND [ConFchCon] = 2")));
+	}
 }
