@@ -385,7 +385,7 @@ CREATE TABLE [TmpEnvios] ([TmpWrkSta] CHAR(20) NOT NULL, [TmpNroPc] CHAR(10) NOT
 -- Part 064
 -- tfichaman (maintenance sheets screen): the sheet FichaMan of a vehicle (Vehiculo, by plate) and
 -- its lines FichaMa1, each naming a maintenance group (ManGru) and an item of it (ManIte).
-CREATE TABLE [Vehiculo] ([VehPlaVeh] CHAR(8) NOT NULL, [VehTipVeh] SMALLINT NULL, [VehMarVeh] CHAR(20) NULL, [VehNroVeh] INT NULL, [VehModVeh] SMALLINT NULL, PRIMARY KEY ([VehPlaVeh]));
+CREATE TABLE [Vehiculo] ([VehPlaVeh] CHAR(8) NOT NULL, [VehTipVeh] SMALLINT NULL, [VehMarVeh] CHAR(20) NULL, [VehNroVeh] INT NULL, [VehModVeh] SMALLINT NULL, [VehCapVeh] SMALLINT NULL, [VehLinVeh] CHAR(20) NULL, [VehTipCar] CHAR(20) NULL, [VehColVeh] CHAR(20) NULL, [VehBliVeh] CHAR(1) NULL, [VehMarCar] CHAR(20) NULL, [VehNroPue] SMALLINT NULL, [VehUbiPue] CHAR(1) NULL, [VehTipDir] CHAR(1) NULL, [VehTipTra] CHAR(1) NULL, [VehTipFre] CHAR(1) NULL, [VehDisEje] DECIMAL(4,2) NULL, [VehVolPos] DECIMAL(4,2) NULL, [VehRueRep] SMALLINT NULL, [VehLarGen] DECIMAL(5,2) NULL, [VehAncGen] DECIMAL(5,2) NULL, [VehAltGen] DECIMAL(5,2) NULL, [VehCilVeh] SMALLINT NULL, [VehPotVeh] SMALLINT NULL, [VehComVeh] CHAR(20) NULL, [VehTipSer] CHAR(1) NULL, [VehNumMot] CHAR(30) NULL, [VehNumCha] CHAR(30) NULL, [VehCapCar] INT NULL, [VehPesBru] INT NULL, [VehNumEje] SMALLINT NULL, [VehNumRue] SMALLINT NULL, [VehFchCom] DATETIME NULL, [VehInfCon] CHAR(60) NULL, [VehDirCon] CHAR(60) NULL, [VehTelCon] DECIMAL(15,0) NULL, [VehFacNum] CHAR(20) NULL, [VehManAdu] CHAR(20) NULL, [VehFchAdu] DATETIME NULL, [VehNumLev] CHAR(20) NULL, [VehTelCel] DECIMAL(10,0) NULL, [VehRadTel] CHAR(20) NULL, [PrvCodTra] CHAR(13) NULL, PRIMARY KEY ([VehPlaVeh]));
 CREATE TABLE [FichaMan] ([ManConFch] INT NOT NULL, [VehPlaVeh] CHAR(8) NOT NULL, [ManFchMan] DATETIME NULL, [ManKmmVeh] DECIMAL(10,0) NULL, [ManLastIte] SMALLINT NULL, PRIMARY KEY ([ManConFch], [VehPlaVeh]));
 CREATE TABLE [FichaMa1] ([ManConFch] INT NOT NULL, [VehPlaVeh] CHAR(8) NOT NULL, [ManConItem] SMALLINT NOT NULL, [MavTipMan] SMALLINT NULL, [ManEstVeh] SMALLINT NULL, [ManCanIte] DECIMAL(6,2) NULL, [ManObvMan] CHAR(30) NULL, [ManUniIte] SMALLINT NULL, [ManValIte] INT NULL, [ManConGru] SMALLINT NULL, [ManCodIte] CHAR(2) NULL, PRIMARY KEY ([ManConFch], [VehPlaVeh], [ManConItem]));
 -- Part 056
@@ -398,7 +398,7 @@ CREATE TABLE [Poliza] ([CexIdeCex] CHAR(20) NOT NULL, [PolConsec] INT NOT NULL, 
 CREATE TABLE [EjeConSe] ([LibSedNpl] INT NOT NULL, [CexIdeCex] CHAR(20) NULL, [LibSedSed] INT NULL, [LibSedFec] DATETIME NULL, [LibSedHor] CHAR(8) NULL, [LibSedTej] SMALLINT NULL, [LibSedEst] SMALLINT NULL, [LibSedCod] INT NULL, [LibSedTip] CHAR(10) NULL, [LibSedgru] CHAR(10) NULL, [LibSedPer] INT NULL, [LibSedDes] VARCHAR(MAX) NULL, [LibSeCant] INT NULL, [LibSedVal] INT NULL, [LibSedObs] VARCHAR(MAX) NULL, [LibSedMus] CHAR(40) NULL, [LibSedMpc] CHAR(40) NULL, [LibSedTa1] INT NULL, [LibSedTa2] INT NULL, [LibSedTa3] INT NULL, [LibSedOtr] INT NULL, [LibSecFor] SMALLINT NULL, [LibSedInt] DECIMAL(6,1) NULL, [LibSedTf1] INT NULL, [LibSedTf2] INT NULL, [LibSedTf3] INT NULL, [LibSedCdi] DECIMAL(6,1) NULL, [LibSedCan] DECIMAL(6,1) NULL, [LibSedTit] CHAR(40) NULL, [LibSedFmo] DATETIME NULL, [LibSedNfa] CHAR(20) NULL, [LibSedIva] SMALLINT NULL, [LibSedRet] SMALLINT NULL, [LibSedNat] SMALLINT NULL, PRIMARY KEY ([LibSedNpl]));
 CREATE TABLE [DisOrd] ([OrdNumOrd] INT NOT NULL, [CexIdeCex] CHAR(20) NULL, PRIMARY KEY ([OrdNumOrd]));
 CREATE TABLE [EntCosEs] ([CexIdeCex] CHAR(20) NOT NULL, [EscPrpCod] INT NOT NULL, [EscMagCod] CHAR(10) NOT NULL, PRIMARY KEY ([CexIdeCex], [EscPrpCod], [EscMagCod]));
-CREATE TABLE [EntCosDo] ([CexIdeCex] CHAR(20) NOT NULL, [ConDocExt] INT NOT NULL, [EnGDocCon] INT NOT NULL, PRIMARY KEY ([CexIdeCex], [ConDocExt], [EnGDocCon]));
+CREATE TABLE [EntCosDo] ([CexIdeCex] CHAR(20) NOT NULL, [ConDocExt] INT NOT NULL, [EnGDocCon] INT NOT NULL, [EntIntTot] DECIMAL(6,2) NULL, [EntDocFor] SMALLINT NULL, [EntDocTa1] INT NULL, [EntDocTa2] INT NULL, [EntDocTa3] INT NULL, [EntDocUni] INT NULL, [EntDocHor] INT NULL, [EntDocGru] INT NULL, [EntDocHdi] DECIMAL(5,1) NULL, [EntDocIva] SMALLINT NULL, [EntDocRet] SMALLINT NULL, [EnGCodGru] CHAR(10) NULL, [EnGCodMod] CHAR(12) NULL, [EnGConPro] INT NULL, [EnGPerAca] INT NULL, PRIMARY KEY ([CexIdeCex], [ConDocExt], [EnGDocCon]));
 CREATE TABLE [EntCodPr] ([CexIdeCex] CHAR(20) NOT NULL, [ProProCos] INT NOT NULL, [ProProGru] CHAR(10) NOT NULL, PRIMARY KEY ([CexIdeCex], [ProProCos], [ProProGru]));
 CREATE TABLE [EjeConHo] ([CexIdeCex] CHAR(20) NOT NULL, [EjeHorNfa] CHAR(20) NOT NULL, PRIMARY KEY ([CexIdeCex], [EjeHorNfa]));
 CREATE TABLE [ConExtSe] ([CexIdeCex] CHAR(20) NOT NULL, [RegExtSed] INT NOT NULL, PRIMARY KEY ([CexIdeCex], [RegExtSed]));
@@ -464,7 +464,7 @@ CREATE TABLE [ReAdEs] ([EscConEsc] INT NOT NULL, [EscReACon] INT NOT NULL, [EscR
 CREATE TABLE [ProMan] ([EscConEsc] INT NOT NULL, [ManConMan] INT NOT NULL, [ManEmpCon] INT NULL, [ManConCon] INT NULL, PRIMARY KEY ([EscConEsc], [ManConMan]));
 CREATE TABLE [PerEve] ([PerEveCon] INT NOT NULL, [PerFchEve] DATETIME NOT NULL, [PerGruSer] INT NOT NULL, [PerCodInv] CHAR(20) NOT NULL, [PerSerGru] INT NOT NULL, PRIMARY KEY ([PerEveCon], [PerFchEve], [PerGruSer], [PerCodInv], [PerSerGru]));
 CREATE TABLE [Escena] ([EscConEsc] INT NOT NULL, [EscResCon] INT NULL, PRIMARY KEY ([EscConEsc]));
-CREATE TABLE [ConExtDo] ([PrvCodPrv] CHAR(13) NOT NULL, [ConDocExt] INT NOT NULL, PRIMARY KEY ([PrvCodPrv], [ConDocExt]));
+CREATE TABLE [ConExtDo] ([PrvCodPrv] CHAR(13) NOT NULL, [ConDocExt] INT NOT NULL, [ConExtDoc] INT NULL, PRIMARY KEY ([PrvCodPrv], [ConDocExt]));
 CREATE TABLE [DaAdAl] ([DAAConPer] INT NOT NULL, PRIMARY KEY ([DAAConPer]));
 CREATE TABLE [RegIns] ([ResConReg] INT NOT NULL, [RegCodSec] INT NULL, [RegCodRec] INT NULL, [ResNomEst] VARCHAR(60) NULL, [ResDirEst] CHAR(50) NULL, [ResTelEst] CHAR(20) NULL, [ResZopEst] CHAR(10) NULL, [RegDirCor] CHAR(50) NULL, [RegCodDan] BIGINT NULL, [RegNumNit] BIGINT NULL, [RegResEst] VARCHAR(200) NULL, [RegDirOfi] CHAR(50) NULL, [RegTelOfi] CHAR(20) NULL, [RegZopOfi] CHAR(10) NULL, [RegFchNom] DATETIME NULL, [RegTelRec] CHAR(20) NULL, [RegFcNSec] DATETIME NULL, [RegTelSec] CHAR(20) NULL, [RegPazSal] CHAR(100) NULL, [RegMinDef] CHAR(100) NULL, [RegInsEdu] CHAR(100) NULL, [RegPerJur] CHAR(100) NULL, [RegMatPen] CHAR(100) NULL, [RegPerFun] CHAR(100) NULL, [RegInsPei] CHAR(100) NULL, [RegVerDer] SMALLINT NULL, [RegFchCie] DATETIME NULL, [RegContra] VARCHAR(MAX) NULL, [RegConCuo] SMALLINT NULL, [RegPagare] VARCHAR(MAX) NULL, [RegLicenci] CHAR(20) NULL, [RegNomEst2] VARCHAR(60) NULL, [RegEmaIns] CHAR(100) NULL, [RegDepCiu] CHAR(2) NULL, [RegCodCiu] CHAR(3) NULL, [ResCodDep] CHAR(2) NULL, [RegEscudo] VARCHAR(2048) NULL, PRIMARY KEY ([ResConReg]));
 CREATE TABLE [Ausencia] ([AusConAus] INT NOT NULL, [AusPerCon] INT NULL, PRIMARY KEY ([AusConAus]));
@@ -630,3 +630,13 @@ CREATE TABLE [SERASO] ([IfsCodigo] INT NOT NULL, [SerEcoCon] INT NOT NULL, PRIMA
 -- ppro151 links a SAC request to a company and a contact (EmaSac); pro388 reads SISTEMA's mail
 -- settings (SisEmaRet added there); ppro131__default's SAC columns are in place.
 CREATE TABLE [EmaSac] ([EmaNroSac] INT NOT NULL, [EmaCodEmp] CHAR(20) NOT NULL, [EmaConNro] INT NOT NULL, PRIMARY KEY ([EmaNroSac], [EmaCodEmp], [EmaConNro]));
+-- Part 111
+-- tentcosdoc (costing by teacher): its columns are added in place to EntCosDo (part 056) and
+-- ConExtDoc to ConExtDo; it reads CoEnEx, Provee, Person (the teacher) and EstGru (the group).
+
+-- Part 108
+-- tvehiculo (vehicle screen): a vehicle (Vehiculo, its columns added in place in part 064's
+-- section) may name its transport supplier ProveedoresTransporte; a route (Ruta) naming a vehicle
+-- keeps it from being deleted, as policies (Polizas) and maintenance sheets (FichaMan) do.
+CREATE TABLE [ProveedoresTransporte] ([PrvCodTra] CHAR(13) NOT NULL, [PrvNomTra] CHAR(60) NULL, PRIMARY KEY ([PrvCodTra]));
+CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, PRIMARY KEY ([TraCodRut]));
