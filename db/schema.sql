@@ -471,7 +471,7 @@ CREATE TABLE [Ausencia] ([AusConAus] INT NOT NULL, [AusPerCon] INT NULL, PRIMARY
 CREATE TABLE [AuAlCuVe] ([AuAConPer] INT NOT NULL, [AuAMatGru] CHAR(20) NOT NULL, [AuAPerAca] INT NOT NULL, PRIMARY KEY ([AuAConPer], [AuAMatGru], [AuAPerAca]));
 CREATE TABLE [AluEnt] ([PrvCodPrv] CHAR(13) NOT NULL, [AlEConPer] INT NOT NULL, PRIMARY KEY ([PrvCodPrv], [AlEConPer]));
 CREATE TABLE [SelNutri] ([NutConNut] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([NutConNut]));
-CREATE TABLE [SelMedic] ([MedNroMed] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([MedNroMed]));
+CREATE TABLE [SelMedic] ([MedNroMed] INT NOT NULL, [PerConPer] INT NULL, [MedFchIni] DATETIME NULL, [MedFchFin] DATETIME NULL, [MedNomCom] CHAR(40) NULL, PRIMARY KEY ([MedNroMed]));
 CREATE TABLE [Pasajero] ([TraCupNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([TraCupNro]));
 CREATE TABLE [OftPer] ([PeOConExa] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PeOConExa]));
 CREATE TABLE [FicDen] ([DenFchNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([DenFchNro]));
@@ -617,3 +617,9 @@ CREATE TABLE [Tparam] ([TpaUsuCod] NCHAR(20) NOT NULL, [TpaSerCon] INT NOT NULL,
 -- ppro151 links a SAC request to a company and a contact (EmaSac); pro388 reads SISTEMA's mail
 -- settings (SisEmaRet added there); ppro131__default's SAC columns are in place.
 CREATE TABLE [EmaSac] ([EmaNroSac] INT NOT NULL, [EmaCodEmp] CHAR(20) NOT NULL, [EmaConNro] INT NOT NULL, PRIMARY KEY ([EmaNroSac], [EmaCodEmp], [EmaConNro]));
+
+-- Part 113
+-- tselmedicam: a medicine selection SelMedic (MedFchIni, MedFchFin and MedNomCom added there)
+-- and its lines SelMedi1, each naming a medicine of Medicame.
+CREATE TABLE [SelMedi1] ([MedNroMed] INT NOT NULL, [MedCodMed] CHAR(6) NOT NULL, [MedDosMed] SMALLINT NULL, [MedFreMed] SMALLINT NULL, [MedNroDur] SMALLINT NULL, [MedDurMed] SMALLINT NULL, [MedObsMed] CHAR(40) NULL, PRIMARY KEY ([MedNroMed], [MedCodMed]));
+CREATE TABLE [Medicame] ([MedCodMed] CHAR(6) NOT NULL, [MedNomMed] CHAR(30) NULL, [MedTipMed] CHAR(1) NULL, [MedConInd] CHAR(60) NULL, PRIMARY KEY ([MedCodMed]));

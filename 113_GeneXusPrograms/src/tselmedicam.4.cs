@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Utils;
 using GeneXus.Encryption;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
    public partial class tselmedicam : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {
@@ -310,7 +311,7 @@ namespace GeneXus.Programs {
          return true ;
       }
 
-      public override GeneXus.Http.GXWebForm GetForm( )
+      public override GeneXus.WebControls.GXWebForm GetForm( )
       {
          return Form ;
       }

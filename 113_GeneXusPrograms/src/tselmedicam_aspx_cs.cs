@@ -7,6 +7,7 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Http;
 using System.Data.Common;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using System.Web.UI;
