@@ -620,3 +620,7 @@ CREATE TABLE [EmaSac] ([EmaNroSac] INT NOT NULL, [EmaCodEmp] CHAR(20) NOT NULL, 
 -- Part 111
 -- tentcosdoc (costing by teacher): its columns are added in place to EntCosDo (part 056) and
 -- ConExtDoc to ConExtDo; it reads CoEnEx, Provee, Person (the teacher) and EstGru (the group).
+-- Part 116
+-- pro654 (a stock entry line for a user's warehouse): TmpEntI1, keyed by user, computer and
+-- warehouse and article (as 156's procedures read and delete it); it reads IteMae and UniMed.
+CREATE TABLE [TmpEntI1] ([TmpUsuCod] CHAR(20) NOT NULL, [TmpUsuPc] CHAR(10) NOT NULL, [TmpEncAlm] INT NOT NULL, [TmpEntArt] CHAR(15) NOT NULL, [TmpEntDar] VARCHAR(100) NULL, [TmpEntUme] CHAR(5) NULL, [TmpEntCac] INT NULL, [TmpEntCan] INT NULL, [TmpEntPun] DECIMAL(15,2) NULL, [TmpConArt] INT NULL, PRIMARY KEY ([TmpUsuCod], [TmpUsuPc], [TmpEncAlm], [TmpEntArt]));

@@ -9,9 +9,9 @@ using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Search;
 namespace GeneXus.Programs {
-   public class StockEntryProcedure : GXProcedure
+   public class pro654 : GXProcedure
    {
-      public StockEntryProcedure( )
+      public pro654( )
       {
          // A standalone run owns its context and closes its connections in cleanup.
          context = new GxContext( );
@@ -24,7 +24,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// A run inside a caller's context leaves the connections open for that caller.
       /// </summary>
-      public StockEntryProcedure( IGxContext context )
+      public pro654( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -79,10 +79,10 @@ namespace GeneXus.Programs {
                                  ref int aP4_Cantidad ,
                                  ref decimal aP5_valoru )
       {
-         StockEntryProcedure objStockEntryProcedure;
+         pro654 objStockEntryProcedure;
          // Runs on a separate instance with its own context, so the caller's state is not shared
          // with the thread-pool run.
-         objStockEntryProcedure = new StockEntryProcedure();
+         objStockEntryProcedure = new pro654();
          objStockEntryProcedure.AV10usucod = aP0_usucod;
          objStockEntryProcedure.AV15AiaAlmCon = aP1_AiaAlmCon;
          objStockEntryProcedure.AV11aiaCodaim = aP2_aiaCodaim;
@@ -109,7 +109,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((StockEntryProcedure)stateInfo).executePrivate();
+            ((pro654)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
