@@ -134,7 +134,7 @@ namespace GeneXus.Programs {
          AV133Texto1 = "Relación de Cuotas Vencidas";
          // The batch entry is created before the sheet is built. Its identifier comes back in
          // AV134ProBatCon, and pro339 later attaches the download link to it.
-         new pro338(context ).execute(  AV64usucod,  AV133Texto1, out  AV134ProBatCon,  1) ;
+         new pro338a(context ).execute(  AV64usucod,  AV133Texto1, out  AV134ProBatCon,  1) ;
          // Any file already at the path is deleted before opening, so the workbook starts empty
          // and carries no rows from an earlier export under the same name.
          AV11res = context.FileExists( AV98file);
