@@ -1,6 +1,6 @@
 // Runtime replacement (stand-in for the generator's runtime library, which is not to be had):
-// Excel documents, written with the NPOI package. A cell range takes text, numbers, dates and
-// bold; Save writes the .xlsx (or .xls) file named at Open.
+// Excel documents, written with the NPOI package. A cell range takes text, numbers, dates, bold
+// and text colour; Save writes the .xlsx (or .xls) file named at Open.
 using System;
 using System.IO;
 using GeneXus.Application;
@@ -90,9 +90,20 @@ namespace GeneXus.Office
 			font.FontHeightInPoints = old.FontHeightInPoints;
 			font.IsBold = old.IsBold;
 			font.Color = old.Color;
+			if (old is XSSFFont && ((XSSFFont)old).GetXSSFColor() != null)
+				((XSSFFont)font).SetColor(((XSSFFont)old).GetXSSFColor());
 			change(font);
 			style.SetFont(font);
 			return style;
+		}
+
+		internal void SetColor(IFont font, int rgb)
+		{
+			byte[] bytes = { (byte)(rgb >> 16), (byte)(rgb >> 8), (byte)rgb };
+			if (font is XSSFFont)
+				((XSSFFont)font).SetColor(new XSSFColor(bytes));
+			else
+				font.Color = ((HSSFWorkbook)workbook).GetCustomPalette().FindSimilarColor(bytes[0], bytes[1], bytes[2]).Indexed;
 		}
 
 		public short Save()
@@ -197,6 +208,13 @@ namespace GeneXus.Office
 		public int Bold
 		{
 			set { Each(cell => cell.CellStyle = doc.Styled(cell, font => font.IsBold = value != 0)); }
+		}
+
+		/// <summary>The colour of the text, as one number 0xRRGGBB (GXUtil.RGB); an .xls document
+		/// takes the nearest colour of its palette.</summary>
+		public int Color
+		{
+			set { Each(cell => cell.CellStyle = doc.Styled(cell, font => doc.SetColor(font, value))); }
 		}
 	}
 }

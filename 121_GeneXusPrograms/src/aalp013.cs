@@ -250,7 +250,7 @@ namespace GeneXus.Programs {
                // The code column joins the branch's internal prefix and the invoice number, for
                // example "AB" and 1234 give "AB1234". A branch with no matching row leaves only
                // the number.
-               AV99excel.get_Cells(AV100x, 1, 1, 1).Text = AV136RegCodInt + StringUtil.Trim( StringUtil.Str( (decimal)(AV154FacRemBro), 10, 0));
+               AV99excel.get_Cells(AV100x, 1, 1, 1).Text = StringUtil.Trim( AV136RegCodInt) + StringUtil.Trim( StringUtil.Str( (decimal)(AV154FacRemBro), 10, 0));
                AV99excel.get_Cells(AV100x, 2, 1, 1).Text = AV136RegCodInt;
                AV99excel.get_Cells(AV100x, 3, 1, 1).Number = AV154FacRemBro;
                GXt_dtime4 = DateTimeUtil.ResetTime( A5941FacRemFec ) ;
@@ -348,7 +348,7 @@ namespace GeneXus.Programs {
                   return;
                }
                AV100x = (int)(AV100x+1);
-               AV99excel.get_Cells(AV100x, 1, 1, 1).Text = AV136RegCodInt + StringUtil.Trim( StringUtil.Str( (decimal)(AV154FacRemBro), 10, 0));
+               AV99excel.get_Cells(AV100x, 1, 1, 1).Text = StringUtil.Trim( AV136RegCodInt) + StringUtil.Trim( StringUtil.Str( (decimal)(AV154FacRemBro), 10, 0));
                AV99excel.get_Cells(AV100x, 2, 1, 1).Text = AV136RegCodInt;
                AV99excel.get_Cells(AV100x, 3, 1, 1).Number = AV154FacRemBro;
                GXt_dtime4 = DateTimeUtil.ResetTime( A5941FacRemFec ) ;
