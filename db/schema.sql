@@ -72,7 +72,7 @@ CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT 
 -- part 011
 CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, [CiuNom] CHAR(40) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
 CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, [FacPerCon] INT NULL, [FacNroCuo] SMALLINT NULL, [FacMesCob] SMALLINT NULL, [FacAnoCob] SMALLINT NULL, [FacFecImp] DATETIME NULL, [FacEstFac] SMALLINT NULL, [FecCodAlu] CHAR(15) NULL, [FacValCo2] DECIMAL(11,2) NULL, [FacValFav] DECIMAL(11,2) NULL, [FacValDes] DECIMAL(11,2) NULL, [FacDesTip] INT NULL, [FacFecVen] DATETIME NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
-CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, [SerEcoCod] CHAR(20) NULL, [ConValSer] INT NULL, [ConExcEve] SMALLINT NULL, [SerrecPer] INT NULL, PRIMARY KEY ([SerEcoCon]));
+CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, [SerEcoCod] CHAR(20) NULL, [ConValSer] INT NULL, [ConExcEve] SMALLINT NULL, [SerrecPer] INT NULL, [SerCtaIng] CHAR(20) NULL, [SerCtaCar] CHAR(20) NULL, [SerCtaPas] CHAR(20) NULL, [SerPerAca] INT NULL, [SerPerPag] SMALLINT NULL, [ConAnoTar] SMALLINT NULL, [ConPeAnTa] SMALLINT NULL, [ConCarFij] SMALLINT NULL, [ConVlCaFi] INT NULL, [ConGeInFc] SMALLINT NULL, [ConPoCaEx] DECIMAL(5,2) NULL, [ConObsDes] VARCHAR(MAX) NULL, [ConIntMor] SMALLINT NULL, [SerIntMor] DECIMAL(5,2) NULL, [SerTipInt] CHAR(1) NULL, [ConNoInRe] SMALLINT NULL, [ConValPfc] SMALLINT NULL, [ConCanExt] SMALLINT NULL, [ConCanCuo] SMALLINT NULL, [ConPorCfi] DECIMAL(5,2) NULL, [ConFchOpo] DATETIME NULL, [ConPrFcEx] DATETIME NULL, [ConPoRePr] SMALLINT NULL, [ConVlRePr] INT NULL, [ConSeFcEx] DATETIME NULL, [ConPoReSe] SMALLINT NULL, [ConVlReSe] INT NULL, [ConFchExt] INT NULL, [ConNumCuo] SMALLINT NULL, [ConTasInt] DECIMAL(5,2) NULL, [ConCuoIni] DECIMAL(12,2) NULL, [ConMrDiIt] DECIMAL(6,3) NULL, [ConMrMsIt] DECIMAL(5,2) NULL, [ConCtaCtp] CHAR(20) NULL, [ConGeInMd] SMALLINT NULL, [SerCtaBec] CHAR(20) NULL, [SerIntDms] SMALLINT NULL, [SerPorIdm] DECIMAL(5,2) NULL, [SerGieFdP] SMALLINT NULL, [ConSegFij] INT NULL, [ConPagInt] SMALLINT NULL, [ConTreFij] INT NULL, [ConCuaFij] INT NULL, [ConCinFij] INT NULL, [ConProYec] CHAR(20) NULL, [SerEstUno] CHAR(20) NULL, [SerEstDos] CHAR(20) NULL, [SerEstTre] CHAR(20) NULL, [ConValFdo] INT NULL, [ConNroDia] SMALLINT NULL, [ConEntDad] CHAR(20) NULL, [ConSerCio] CHAR(20) NULL, [SerIntCar] CHAR(20) NULL, [SerIntPas] CHAR(20) NULL, [SerIntIng] CHAR(20) NULL, [SerNroCuo] SMALLINT NULL, [SerCodPSC] CHAR(20) NULL, [GruSerCon] INT NULL, [CenCosCod] BIGINT NULL, [SubCosCod] INT NULL, [AteCodAte] CHAR(20) NULL, PRIMARY KEY ([SerEcoCon]));
 
 -- part 018
 CREATE TABLE [MPGENE] ([MPgCodMPg] CHAR(10) NOT NULL, [MPgConMPg] INT NOT NULL, [MPgDesMPg] CHAR(50) NULL, PRIMARY KEY ([MPgCodMPg], [MPgConMPg]));
@@ -139,8 +139,8 @@ CREATE TABLE [TipoEscenario] ([TipEscCod] CHAR(20) NOT NULL, [TipEscNom] VARCHAR
 -- the outcome), with pcep201 (132) and pcep203 (021); Serial (107), Person and Alumno (012),
 -- TCobros, Pagos and DcoCru (004, 015) as they are; CONSIS (010), TFacGen (011) and FacRem (002)
 -- with the columns these read and write added in place.
-CREATE TABLE [WePaRe] ([WebNroRes] INT NOT NULL, [WebEstPag] SMALLINT NULL, [WebForPag] SMALLINT NULL, [WebValTot] DECIMAL(12,2) NULL, [WebValPag] DECIMAL(12,0) NULL, [WebTIcket] DECIMAL(15,0) NULL, [WebClave] VARCHAR(MAX) NULL, [WebFecAct] DATETIME NULL, [WebBank] CHAR(40) NULL, [WebFecRes] DATETIME NULL, [WebHorDet] DATETIME NULL, [WebPagCod] CHAR(20) NULL, [WebDesNom] CHAR(60) NULL, [WebMedPag] INT NULL, PRIMARY KEY ([WebNroRes]));
-CREATE TABLE [WePaDe] ([WebNroCon] INT NOT NULL, [WebPerCon] INT NOT NULL, [WebNroCuo] INT NOT NULL, [WebMesCob] SMALLINT NOT NULL, [WebAnoCob] SMALLINT NOT NULL, [WebSerCon] INT NOT NULL, [WebValCob] DECIMAL(11,2) NULL, PRIMARY KEY ([WebNroCon], [WebPerCon], [WebNroCuo], [WebMesCob], [WebAnoCob], [WebSerCon]));
+CREATE TABLE [WePaRe] ([WebNroRes] INT NOT NULL, [WebEstPag] SMALLINT NULL, [WebForPag] SMALLINT NULL, [WebValTot] DECIMAL(12,2) NULL, [WebValPag] DECIMAL(12,0) NULL, [WebTIcket] DECIMAL(15,0) NULL, [WebClave] VARCHAR(MAX) NULL, [WebFecAct] DATETIME NULL, [WebBank] CHAR(40) NULL, [WebFecRes] DATETIME NULL, [WebHorDet] DATETIME NULL, [WebPagCod] CHAR(20) NULL, [WebDesNom] CHAR(60) NULL, [WebMedPag] INT NULL, [WebMedPa2] CHAR(20) NULL, PRIMARY KEY ([WebNroRes]));
+CREATE TABLE [WePaDe] ([WebNroCon] INT NOT NULL, [WebPerCon] INT NOT NULL, [WebNroCuo] INT NOT NULL, [WebMesCob] SMALLINT NOT NULL, [WebAnoCob] SMALLINT NOT NULL, [WebSerCon] INT NOT NULL, [WebValCob] DECIMAL(11,2) NULL, [WebFecHor] DATETIME NULL, [WebFecha] DATETIME NULL, PRIMARY KEY ([WebNroCon], [WebPerCon], [WebNroCuo], [WebMesCob], [WebAnoCob], [WebSerCon]));
 
 -- Part 006
 -- admper (corporate personalized contracts): the academic program Pac its contract AdmPer names in
@@ -618,6 +618,19 @@ CREATE TABLE [TmpAfiS1] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT
 -- payments Tparam. Sistema, DcoCru, TCobros, Pagos, SALFA, SAFPER and Serial are other parts'
 -- tables (SisConFam, SisFchDft, DcrNcdDia and CobVlrPag added there).
 CREATE TABLE [Tparam] ([TpaUsuCod] NCHAR(20) NOT NULL, [TpaSerCon] INT NOT NULL, [TpaAbono] DECIMAL(15,2) NULL, [TpaValInt] DECIMAL(15,2) NULL, [TpaValAbo] DECIMAL(15,2) NULL, [TpaValCob] DECIMAL(15,2) NULL, [TpaSerEco] INT NOT NULL, [TpaNroCuo] INT NOT NULL, [TpaMesCob] SMALLINT NOT NULL, [TpaAnoCob] SMALLINT NOT NULL, [TpaPerCon] INT NOT NULL, PRIMARY KEY ([TpaUsuCod], [TpaSerCon]));
+
+-- Part 105
+-- tconser (services): a service's dates ConSer (the screen's grid), keyed by the service and
+-- ConFchCon; the group GruSer, subcentre SubCos and area AreTes it names; and the tables whose rows
+-- name a service and stop its deletion (events EveSer, grade fees TarGra, groups SerXGrupo, SERASO).
+CREATE TABLE [ConSer] ([SerEcoCon] INT NOT NULL, [ConFchCon] SMALLINT NOT NULL, [ConFchFc1] DATETIME NULL, [ConFchFc2] DATETIME NULL, [ConFchFc3] DATETIME NULL, PRIMARY KEY ([SerEcoCon], [ConFchCon]));
+CREATE TABLE [GruSer] ([GruSerCon] INT NOT NULL, [GruSerCod] CHAR(20) NULL, [GruSerNom] CHAR(40) NULL, PRIMARY KEY ([GruSerCon]));
+CREATE TABLE [SubCos] ([SubCosCod] INT NOT NULL, [SubCosNom] CHAR(40) NULL, PRIMARY KEY ([SubCosCod]));
+CREATE TABLE [AreTes] ([AteCodAte] CHAR(20) NOT NULL, PRIMARY KEY ([AteCodAte]));
+CREATE TABLE [EveSer] ([EveConSer] INT NOT NULL, [SerEcoCon] INT NULL, PRIMARY KEY ([EveConSer]));
+CREATE TABLE [TarGra] ([MogCodMog] CHAR(12) NOT NULL, [SerEcoCon] INT NOT NULL, PRIMARY KEY ([MogCodMog], [SerEcoCon]));
+CREATE TABLE [SerXGrupo] ([SerEcoCon] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [PeaCodPea] INT NOT NULL, PRIMARY KEY ([SerEcoCon], [MaGCodGru], [PeaCodPea]));
+CREATE TABLE [SERASO] ([IfsCodigo] INT NOT NULL, [SerEcoCon] INT NOT NULL, PRIMARY KEY ([IfsCodigo], [SerEcoCon]));
 -- Part 102
 -- ppro151 links a SAC request to a company and a contact (EmaSac); pro388 reads SISTEMA's mail
 -- settings (SisEmaRet added there); ppro131__default's SAC columns are in place.
