@@ -5,6 +5,7 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
+using GeneXus.WebControls;
 using System;
 using System.Diagnostics;
 using System.Web.UI;

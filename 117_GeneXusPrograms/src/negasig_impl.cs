@@ -11,6 +11,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Metadata;
 	using GeneXus.Utils;
 	using System.Web;
+	using GeneXus.WebControls;
 
 	public partial class negasig : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
