@@ -9,9 +9,9 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using System.Threading;
 
-public class AntPerUpdateProcedure : GXProcedure
+public class pro307 : GXProcedure
 {
-   public AntPerUpdateProcedure( )
+   public pro307( )
    {
       context = new GeneXus.Application.GxContext();
       DataStoreUtil.LoadDataStores( context);
@@ -20,7 +20,7 @@ public class AntPerUpdateProcedure : GXProcedure
       context.SetDefaultTheme("GeneXusX");
    }
 
-   public AntPerUpdateProcedure( IGxContext context )
+   public pro307( IGxContext context )
    {
       this.context = context;
       IsMain = false;
@@ -86,8 +86,8 @@ public class AntPerUpdateProcedure : GXProcedure
                               ref DateTime aP4_AntFchAnt ,
                               ref string aP5_AntCarAnt )
    {
-      AntPerUpdateProcedure objAntPerUpdateProcedure;
-      objAntPerUpdateProcedure = new AntPerUpdateProcedure();
+      pro307 objAntPerUpdateProcedure;
+      objAntPerUpdateProcedure = new pro307();
       objAntPerUpdateProcedure.AV9PerConPer = aP0_PerConPer;
       objAntPerUpdateProcedure.AV14AntPerNro = aP1_AntPerNro;
       objAntPerUpdateProcedure.AV10AntTipCod = aP2_AntTipCod;
@@ -113,7 +113,7 @@ public class AntPerUpdateProcedure : GXProcedure
    {
       try
       {
-         ((AntPerUpdateProcedure)stateInfo).executePrivate();
+         ((pro307)stateInfo).executePrivate();
       }
       catch ( Exception e )
       {
