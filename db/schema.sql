@@ -288,7 +288,7 @@ CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypR
 -- cost centre it leaves from in CenCos (part 024).
 CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, [MovIdeArt] CHAR(20) NULL, [MovUbiAct] INT NULL, [MovCeCoDe] DECIMAL(12,0) NULL, [MovUbiDes] INT NULL, [MovDePeCn] INT NULL, PRIMARY KEY ([MovConMov]));
 CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [AlmNomAlm] CHAR(40) NULL, [AlmCreFia] DECIMAL(12,0) NULL, [AlmSedAlm] INT NULL, [AlmCodAdi] CHAR(10) NULL, [AlmUtiCod] SMALLINT NULL, [AlmAdmCon] INT NULL, [AlmRecCon] INT NULL, [AlmDesCon] INT NULL, PRIMARY KEY ([AlmConAlm]));
-CREATE TABLE [IteMae] ([AimConAim] INT NOT NULL, [AimCodAim] CHAR(15) NULL, [AimDesAim] VARCHAR(100) NULL, [AimUniMed] CHAR(10) NULL, PRIMARY KEY ([AimConAim]));
+CREATE TABLE [IteMae] ([AimConAim] INT NOT NULL, [AimCodAim] CHAR(15) NULL, [AimDesAim] VARCHAR(100) NULL, [AimUniMed] CHAR(10) NULL, [AimMonCom] CHAR(20) NULL, [AimEstAim] CHAR(1) NULL, [AimClaAim] SMALLINT NULL, [AimDesDet] VARCHAR(200) NULL, [AimTipPro] SMALLINT NULL, [AimTipAlm] INT NULL, [AimPaiOri] INT NULL, [AimCosMon] DECIMAL(10,0) NULL, [AimCicCon] INT NULL, [AimNroCon] SMALLINT NULL, [FamGruCon] INT NULL, [LinSubCod] CHAR(10) NULL, PRIMARY KEY ([AimConAim]));
 CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
 
 -- part 039
@@ -610,3 +610,14 @@ CREATE TABLE [Tparam] ([TpaUsuCod] NCHAR(20) NOT NULL, [TpaSerCon] INT NOT NULL,
 -- ppro151 links a SAC request to a company and a contact (EmaSac); pro388 reads SISTEMA's mail
 -- settings (SisEmaRet added there); ppro131__default's SAC columns are in place.
 CREATE TABLE [EmaSac] ([EmaNroSac] INT NOT NULL, [EmaCodEmp] CHAR(20) NOT NULL, [EmaConNro] INT NOT NULL, PRIMARY KEY ([EmaNroSac], [EmaCodEmp], [EmaConNro]));
+
+-- Part 109
+-- The item screen (titemae): IteMae (above) takes its group and subgroup line, class, state,
+-- product type, warehouse type, country of origin with its purchase currency, cost and consumption
+-- cycle; the groups (FamGru) and their subgroup lines (LinSub) whose names it shows; and the rows
+-- that keep an item from being deleted: a scenario's external resources (EscAim) and the item's
+-- taxes (IteImp), besides a warehouse's stock (IteAlm).
+CREATE TABLE [FamGru] ([FamGruCon] INT NOT NULL, [FamGruNom] CHAR(40) NULL, PRIMARY KEY ([FamGruCon]));
+CREATE TABLE [LinSub] ([FamGruCon] INT NOT NULL, [LinSubCod] CHAR(10) NOT NULL, [LinSubNom] CHAR(40) NULL, PRIMARY KEY ([FamGruCon], [LinSubCod]));
+CREATE TABLE [EscAim] ([EscConEsc] INT NOT NULL, [EscAimCon] INT NOT NULL, PRIMARY KEY ([EscConEsc], [EscAimCon]));
+CREATE TABLE [IteImp] ([AimConAim] INT NOT NULL, [AimImpCon] INT NOT NULL, PRIMARY KEY ([AimConAim], [AimImpCon]));

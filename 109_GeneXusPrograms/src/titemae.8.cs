@@ -13,6 +13,7 @@ using GeneXus.Http.Server;
 using GeneXus.Links;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System.Data.SqlClient;
 namespace GeneXus.Programs
 {
