@@ -146,7 +146,7 @@ CREATE TABLE [WePaDe] ([WebNroCon] INT NOT NULL, [WebPerCon] INT NOT NULL, [WebN
 -- admper (corporate personalized contracts): the academic program Pac its contract AdmPer names in
 -- AdmPerPac, and the instalments AdmCuo that refer to a contract (AdmPer, with the columns admper
 -- reads and writes, is with parts 004 and 015; the person of AdmPerPer and AdmDocPer is in Person).
-CREATE TABLE [Pac] ([PacCodPac] CHAR(8) NOT NULL, [PacNomPac] CHAR(50) NULL, [PacSerDoc] INT NULL, [PacSerTra] INT NULL, [PacCobHor] SMALLINT NULL, PRIMARY KEY ([PacCodPac]));
+CREATE TABLE [Pac] ([PacCodPac] CHAR(8) NOT NULL, [PacNomPac] CHAR(50) NULL, [PacSerDoc] INT NULL, [PacSerTra] INT NULL, [PacCobHor] SMALLINT NULL, [PacNroHor] SMALLINT NULL, [PacLanIdi] INT NULL, [PacMesCie] SMALLINT NULL, PRIMARY KEY ([PacCodPac]));
 CREATE TABLE [AdmCuo] ([AdmPerCon] INT NOT NULL, [AdmPerPgrN] CHAR(20) NOT NULL, PRIMARY KEY ([AdmPerCon], [AdmPerPgrN]));
 
 -- part 016
@@ -385,7 +385,7 @@ CREATE TABLE [TmpEnvios] ([TmpWrkSta] CHAR(20) NOT NULL, [TmpNroPc] CHAR(10) NOT
 -- Part 064
 -- tfichaman (maintenance sheets screen): the sheet FichaMan of a vehicle (Vehiculo, by plate) and
 -- its lines FichaMa1, each naming a maintenance group (ManGru) and an item of it (ManIte).
-CREATE TABLE [Vehiculo] ([VehPlaVeh] CHAR(8) NOT NULL, [VehTipVeh] SMALLINT NULL, [VehMarVeh] CHAR(20) NULL, [VehNroVeh] INT NULL, [VehModVeh] SMALLINT NULL, PRIMARY KEY ([VehPlaVeh]));
+CREATE TABLE [Vehiculo] ([VehPlaVeh] CHAR(8) NOT NULL, [VehTipVeh] SMALLINT NULL, [VehMarVeh] CHAR(20) NULL, [VehNroVeh] INT NULL, [VehModVeh] SMALLINT NULL, [VehCapVeh] SMALLINT NULL, [VehLinVeh] CHAR(20) NULL, [VehTipCar] CHAR(20) NULL, [VehColVeh] CHAR(20) NULL, [VehBliVeh] CHAR(1) NULL, [VehMarCar] CHAR(20) NULL, [VehNroPue] SMALLINT NULL, [VehUbiPue] CHAR(1) NULL, [VehTipDir] CHAR(1) NULL, [VehTipTra] CHAR(1) NULL, [VehTipFre] CHAR(1) NULL, [VehDisEje] DECIMAL(4,2) NULL, [VehVolPos] DECIMAL(4,2) NULL, [VehRueRep] SMALLINT NULL, [VehLarGen] DECIMAL(5,2) NULL, [VehAncGen] DECIMAL(5,2) NULL, [VehAltGen] DECIMAL(5,2) NULL, [VehCilVeh] SMALLINT NULL, [VehPotVeh] SMALLINT NULL, [VehComVeh] CHAR(20) NULL, [VehTipSer] CHAR(1) NULL, [VehNumMot] CHAR(30) NULL, [VehNumCha] CHAR(30) NULL, [VehCapCar] INT NULL, [VehPesBru] INT NULL, [VehNumEje] SMALLINT NULL, [VehNumRue] SMALLINT NULL, [VehFchCom] DATETIME NULL, [VehInfCon] CHAR(60) NULL, [VehDirCon] CHAR(60) NULL, [VehTelCon] DECIMAL(15,0) NULL, [VehFacNum] CHAR(20) NULL, [VehManAdu] CHAR(20) NULL, [VehFchAdu] DATETIME NULL, [VehNumLev] CHAR(20) NULL, [VehTelCel] DECIMAL(10,0) NULL, [VehRadTel] CHAR(20) NULL, [PrvCodTra] CHAR(13) NULL, PRIMARY KEY ([VehPlaVeh]));
 CREATE TABLE [FichaMan] ([ManConFch] INT NOT NULL, [VehPlaVeh] CHAR(8) NOT NULL, [ManFchMan] DATETIME NULL, [ManKmmVeh] DECIMAL(10,0) NULL, [ManLastIte] SMALLINT NULL, PRIMARY KEY ([ManConFch], [VehPlaVeh]));
 CREATE TABLE [FichaMa1] ([ManConFch] INT NOT NULL, [VehPlaVeh] CHAR(8) NOT NULL, [ManConItem] SMALLINT NOT NULL, [MavTipMan] SMALLINT NULL, [ManEstVeh] SMALLINT NULL, [ManCanIte] DECIMAL(6,2) NULL, [ManObvMan] CHAR(30) NULL, [ManUniIte] SMALLINT NULL, [ManValIte] INT NULL, [ManConGru] SMALLINT NULL, [ManCodIte] CHAR(2) NULL, PRIMARY KEY ([ManConFch], [VehPlaVeh], [ManConItem]));
 -- Part 056
@@ -585,6 +585,11 @@ CREATE TABLE [CapEsc] ([CaprSedCon] INT NOT NULL, [CapSedDia] SMALLINT NOT NULL,
 -- student's modules AluMod; the person (Person), the module (ModGra), the product (ProAsi) and the
 -- rating (IndVal, with the equivalence InVEquVal added there) are other parts' tables.
 CREATE TABLE [AluMod] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod]));
+
+-- Part 103
+CREATE TABLE [Admisio] ([AdmConse] INT NOT NULL, [AdmNroDoc] CHAR(15) NULL, [AdmTipDoc] INT NULL, [AdmPriApe] VARCHAR(40) NULL, [AdmSegApe] VARCHAR(40) NULL, [AdmPriNom] VARCHAR(40) NULL, [AdmSegNom] VARCHAR(40) NULL, [AdmSexo] SMALLINT NULL, [AdmFecNac] DATETIME NULL, [AdmDirAdm] VARCHAR(100) NULL, [AdmCorEle] VARCHAR(100) NULL, [AdmTelAdm] BIGINT NULL, [AdmPeriod] INT NULL, [AdmTelAd1] BIGINT NULL, [AdmPais] INT NULL, [AdmDepar] CHAR(2) NULL, [AdmCiuCod] CHAR(3) NULL, [AdmBarrio] CHAR(3) NULL, [AdmResDoc] CHAR(15) NULL, [AdmResTip] INT NULL, [AdmResPAp] CHAR(20) NULL, [AdmResSAp] CHAR(20) NULL, [AdmResPNo] CHAR(20) NULL, [AdmResSNo] CHAR(20) NULL, [AdmResFNa] DATETIME NULL, [AdmResSex] SMALLINT NULL, [AdmResDir] VARCHAR(100) NULL, [AdmResCel] BIGINT NULL, [AdmResTel] BIGINT NULL, [AdmResCor] CHAR(15) NULL, [AdmNroCor] INT NULL, PRIMARY KEY ([AdmConse]));
+CREATE TABLE [AdmisioL] ([AdmConse] INT NOT NULL, [AdmConCot] INT NOT NULL, [AdmNroCuo] SMALLINT NULL, [AdmFecCot] DATETIME NULL, [AdmVlrSem] INT NULL, [AdmValDes] INT NULL, [AdmVlrMat] INT NULL, [AdmCuo1] INT NULL, [AdmFec1] DATETIME NULL, [AdmCuo2] INT NULL, [AdmFec2] DATETIME NULL, [AdmCuo3] INT NULL, [AdmFec3] DATETIME NULL, [AdmCuo4] INT NULL, [AdmFec4] DATETIME NULL, [AdmCuo5] INT NULL, [AdmFec5] DATETIME NULL, [AdmCuo6] INT NULL, [AdmFec6] DATETIME NULL, [AdmCuo7] INT NULL, [AdmFec7] DATETIME NULL, [AdmCuo8] INT NULL, [AdmFec8] DATETIME NULL, [AdmCuo9] INT NULL, [AdmFec9] DATETIME NULL, [AdmCuo10] INT NULL, [AdmFec10] DATETIME NULL, [AdmCuo11] INT NULL, [AdmFec11] DATETIME NULL, [AdmCuo12] INT NULL, [AdmFec12] DATETIME NULL, [AdmCuo13] INT NULL, [AdmFec13] DATETIME NULL, [AdmCuo14] INT NULL, [AdmFec14] DATETIME NULL, [AdmCuo15] INT NULL, [AdmFec15] DATETIME NULL, [AdmCuo16] INT NULL, [AdmFec16] DATETIME NULL, [AdmCuo17] INT NULL, [AdmFec17] DATETIME NULL, [AdmCuo18] INT NULL, [AdmFec18] DATETIME NULL, [AdmFecCon] DATETIME NULL, [AdmTipDes] INT NULL, [AdmProgra] CHAR(10) NULL, [AdmContra] CHAR(20) NULL, PRIMARY KEY ([AdmConse], [AdmConCot]));
+CREATE TABLE [MatDoc] ([MatDocCod] INT NOT NULL, [MatDocTeE] VARCHAR(MAX) NULL, PRIMARY KEY ([MatDocCod]));
 -- Part 099
 -- wv0903c (oral valuation sheet) lists a user's sheet TmpValUn, which pro241d builds from AluPro,
 -- AlVaNu and LogAlu; pro902e's statements name trAlumGrpPar (its students), EvaDef (the period
@@ -632,3 +637,10 @@ CREATE TABLE [IteImp] ([AimConAim] INT NOT NULL, [AimImpCon] INT NOT NULL, PRIMA
 -- Part 111
 -- tentcosdoc (costing by teacher): its columns are added in place to EntCosDo (part 056) and
 -- ConExtDoc to ConExtDo; it reads CoEnEx, Provee, Person (the teacher) and EstGru (the group).
+
+-- Part 108
+-- tvehiculo (vehicle screen): a vehicle (Vehiculo, its columns added in place in part 064's
+-- section) may name its transport supplier ProveedoresTransporte; a route (Ruta) naming a vehicle
+-- keeps it from being deleted, as policies (Polizas) and maintenance sheets (FichaMan) do.
+CREATE TABLE [ProveedoresTransporte] ([PrvCodTra] CHAR(13) NOT NULL, [PrvNomTra] CHAR(60) NULL, PRIMARY KEY ([PrvCodTra]));
+CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, PRIMARY KEY ([TraCodRut]));
