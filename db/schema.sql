@@ -646,6 +646,7 @@ CREATE TABLE [FamGru] ([FamGruCon] INT NOT NULL, [FamGruNom] CHAR(40) NULL, PRIM
 CREATE TABLE [LinSub] ([FamGruCon] INT NOT NULL, [LinSubCod] CHAR(10) NOT NULL, [LinSubNom] CHAR(40) NULL, PRIMARY KEY ([FamGruCon], [LinSubCod]));
 CREATE TABLE [EscAim] ([EscConEsc] INT NOT NULL, [EscAimCon] INT NOT NULL, PRIMARY KEY ([EscConEsc], [EscAimCon]));
 CREATE TABLE [IteImp] ([AimConAim] INT NOT NULL, [AimImpCon] INT NOT NULL, PRIMARY KEY ([AimConAim], [AimImpCon]));
+
 -- Part 113
 -- tselmedicam: a medicine selection SelMedic (MedFchIni, MedFchFin and MedNomCom added there)
 -- and its lines SelMedi1, each naming a medicine of Medicame.
