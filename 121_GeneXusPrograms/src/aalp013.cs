@@ -134,7 +134,7 @@ namespace GeneXus.Programs {
          AV133Texto1 = "Relación de Cuotas Vencidas";
          // The batch entry is created before the sheet is built. Its identifier comes back in
          // AV134ProBatCon, and pro339 later attaches the download link to it.
-         new pro338(context ).execute(  AV64usucod,  AV133Texto1, out  AV134ProBatCon,  1) ;
+         new pro338a(context ).execute(  AV64usucod,  AV133Texto1, out  AV134ProBatCon,  1) ;
          // Any file already at the path is deleted before opening, so the workbook starts empty
          // and carries no rows from an earlier export under the same name.
          AV11res = context.FileExists( AV98file);
@@ -250,7 +250,7 @@ namespace GeneXus.Programs {
                // The code column joins the branch's internal prefix and the invoice number, for
                // example "AB" and 1234 give "AB1234". A branch with no matching row leaves only
                // the number.
-               AV99excel.get_Cells(AV100x, 1, 1, 1).Text = AV136RegCodInt + StringUtil.Trim( StringUtil.Str( (decimal)(AV154FacRemBro), 10, 0));
+               AV99excel.get_Cells(AV100x, 1, 1, 1).Text = StringUtil.Trim( AV136RegCodInt) + StringUtil.Trim( StringUtil.Str( (decimal)(AV154FacRemBro), 10, 0));
                AV99excel.get_Cells(AV100x, 2, 1, 1).Text = AV136RegCodInt;
                AV99excel.get_Cells(AV100x, 3, 1, 1).Number = AV154FacRemBro;
                GXt_dtime4 = DateTimeUtil.ResetTime( A5941FacRemFec ) ;
@@ -348,7 +348,7 @@ namespace GeneXus.Programs {
                   return;
                }
                AV100x = (int)(AV100x+1);
-               AV99excel.get_Cells(AV100x, 1, 1, 1).Text = AV136RegCodInt + StringUtil.Trim( StringUtil.Str( (decimal)(AV154FacRemBro), 10, 0));
+               AV99excel.get_Cells(AV100x, 1, 1, 1).Text = StringUtil.Trim( AV136RegCodInt) + StringUtil.Trim( StringUtil.Str( (decimal)(AV154FacRemBro), 10, 0));
                AV99excel.get_Cells(AV100x, 2, 1, 1).Text = AV136RegCodInt;
                AV99excel.get_Cells(AV100x, 3, 1, 1).Number = AV154FacRemBro;
                GXt_dtime4 = DateTimeUtil.ResetTime( A5941FacRemFec ) ;
