@@ -263,7 +263,7 @@ namespace GeneXus.WebControls
 	/// <summary>A grid: its properties, columns and lines.</summary>
 	public class GXWebGrid
 	{
-		readonly GXProperties props = new GXProperties();
+		GXProperties props = new GXProperties();
 		readonly List<GXWebColumn> columns = new List<GXWebColumn>();
 		readonly List<GXWebRow> rows = new List<GXWebRow>();
 
@@ -282,6 +282,9 @@ namespace GeneXus.WebControls
 
 		/// <summary>The lines are taken out (a refresh sends them anew).</summary>
 		public void ClearRows() { rows.Clear(); }
+
+		/// <summary>The grid is emptied: properties, columns and lines (the page adds them anew).</summary>
+		public void Clear() { props = new GXProperties(); columns.Clear(); rows.Clear(); }
 
 		public void AddObjectProperty(string name, string value) { props.Add(name, value); }
 		public void AddColumnProperties(GXWebColumn column) { columns.Add(column); }

@@ -318,10 +318,14 @@ namespace GeneXus.Utils
 			return TryRead(s, format, out d) ? d.Date : DateTime.MinValue;
 		}
 
+		/// <summary>A date and time; SQL Server's first date, 1753-01-01, is the empty date (as a
+		/// stored one reads), keeping its time of day.</summary>
 		public DateTime CToT(string s, int format)
 		{
 			DateTime d;
-			return TryRead(s, format, out d) ? d : DateTime.MinValue;
+			if (!TryRead(s, format, out d))
+				return DateTime.MinValue;
+			return d.Date == new DateTime(1753, 1, 1) ? DateTime.MinValue + d.TimeOfDay : d;
 		}
 
 		/// <summary>A date and time in the program's own order (day, month, year).</summary>

@@ -42,6 +42,8 @@ namespace GeneXus.Http
 		protected msglist GX_msglist { get { return context.GX_msglist; } }
 
 		protected virtual void createObjects() { }
+		/// <summary>True when the page is drawn as a static copy; a page called as a program sets it false.</summary>
+		protected bool isStatic;
 		public virtual void initialize_properties() { }
 		protected virtual void UserMain() { }
 		protected virtual void UserMainFullajax() { }
