@@ -18,7 +18,6 @@ namespace GeneXus.Http
 	/// <summary>A screen drawn inside the master page's frame.</summary>
 	public abstract partial class GXDataArea : GXHttpHandler
 	{
-		protected bool isStatic;
 		protected GXMasterPage MasterPageObj;
 
 		internal IGxContext PageContext { get { return context; } }
