@@ -12,7 +12,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Image;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Model;
@@ -22,7 +21,6 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Utils.ServerSideUtils;
 using GeneXus.WebComponents;
 using GeneXus.WebControls;
 using GeneXus.XML;
@@ -689,6 +687,8 @@ namespace GeneXus.Programs {
          // The token is refreshed together with AV18ID so that the hidden hash matches the emptied
          // value.
          GxWebStd.gx_hidden_field( context, "gxhash_vID", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV18ID, "")), context));
+         AV28ie1 = 0;
+         AV34ia1 = 0;
          AV48id1 = 0;
          AV56id2 = 0;
          AV79Id3 = 0;
