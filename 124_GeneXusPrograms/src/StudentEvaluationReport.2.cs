@@ -1261,7 +1261,6 @@ namespace GeneXus.Programs {
       private string AV95IndDesInd2 ;
       private string[] AV50logroD ;
       private string[] AV49IndCodInd ;
-      private bool isStatic ;
       private bool entryPointCalled ;
       private bool wbLoad ;
       private bool wbErr ;
