@@ -62,7 +62,13 @@ public class Part063Tests
 			f[nameValue[i]] = nameValue[i + 1];
 		f["_EventName"] = evt;
 		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
-		return WebRequest.Run("/" + action, session, f);
+		int idle, io;
+		System.Threading.ThreadPool.GetAvailableThreads(out idle, out io);
+		WebRequest r = WebRequest.Run("/" + action, session, f);
+		// A booking submits alp002 to run in the background on this test's database: it ends
+		// before the next test takes another.
+		System.Threading.SpinWait.SpinUntil(() => { int w; System.Threading.ThreadPool.GetAvailableThreads(out w, out io); return w >= idle; }, 10000);
+		return r;
 	}
 
 	static string Messages(WebRequest r)
