@@ -364,7 +364,7 @@ CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [Ch
 -- (activities) and ActEva (evaluation acts). pdsp010 reads the periods of Periodo.
 CREATE TABLE [Logros] ([LogCodLog] CHAR(15) NOT NULL, [LogCodSug] CHAR(15) NULL, [LogDesLog] VARCHAR(1000) NULL, [LogTitLog] VARCHAR(200) NULL, [LogProces] INT NULL, [LogExpect] VARCHAR(1000) NULL, [LogNroInd] SMALLINT NULL, [LogTipVal] SMALLINT NULL, [LogNumLog] CHAR(10) NULL, [LogNumAct] SMALLINT NULL, [LogUtiSug] SMALLINT NULL, [LogDesPer] SMALLINT NULL, [LogDesPor] DECIMAL(6,2) NULL, [LogCodMod] CHAR(12) NULL, [LogConPro] INT NULL, [LogSuPoIn] SMALLINT NOT NULL, [LogPorLog] DECIMAL(10,2) NULL, PRIMARY KEY ([LogCodLog]));
 CREATE TABLE [Logros1] ([LogCodLog] CHAR(15) NOT NULL, [LogIndCon] SMALLINT NOT NULL, [IndValDes] CHAR(2) NULL, [LogInPoPe] SMALLINT NULL, [IndCodInd] CHAR(15) NULL, PRIMARY KEY ([LogCodLog], [LogIndCon]));
-CREATE TABLE [IndLog] ([IndCodInd] CHAR(15) NOT NULL, [IndDesInd] VARCHAR(500) NOT NULL, PRIMARY KEY ([IndCodInd]));
+CREATE TABLE [IndLog] ([IndCodInd] CHAR(15) NOT NULL, [IndDesInd] VARCHAR(500) NOT NULL, [IndResInd] SMALLINT NULL, PRIMARY KEY ([IndCodInd]));
 CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, PRIMARY KEY ([InVCodVal]));
 CREATE TABLE [LogPro] ([ProConPro] INT NOT NULL, [ProCodLog] CHAR(15) NOT NULL, [ProPerLog] SMALLINT NULL, [ProPorLog] DECIMAL(6,2) NULL, PRIMARY KEY ([ProConPro], [ProCodLog]));
 CREATE TABLE [ModGra1] ([MogCodMog] CHAR(12) NOT NULL, [MogCodLog] CHAR(15) NOT NULL, PRIMARY KEY ([MogCodMog], [MogCodLog]));
@@ -632,3 +632,6 @@ CREATE TABLE [EmaSac] ([EmaNroSac] INT NOT NULL, [EmaCodEmp] CHAR(20) NOT NULL, 
 -- keeps it from being deleted, as policies (Polizas) and maintenance sheets (FichaMan) do.
 CREATE TABLE [ProveedoresTransporte] ([PrvCodTra] CHAR(13) NOT NULL, [PrvNomTra] CHAR(60) NULL, PRIMARY KEY ([PrvCodTra]));
 CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, PRIMARY KEY ([TraCodRut]));
+-- Part 131
+-- SelectIndLog reads an indicator's description and result from IndLog (part 053); UpdateIndLog
+-- writes them. The result IndResInd is added in place there.
