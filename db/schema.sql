@@ -645,3 +645,7 @@ CREATE TABLE [EmaSac] ([EmaNroSac] INT NOT NULL, [EmaCodEmp] CHAR(20) NOT NULL, 
 -- keeps it from being deleted, as policies (Polizas) and maintenance sheets (FichaMan) do.
 CREATE TABLE [ProveedoresTransporte] ([PrvCodTra] CHAR(13) NOT NULL, [PrvNomTra] CHAR(60) NULL, PRIMARY KEY ([PrvCodTra]));
 CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, PRIMARY KEY ([TraCodRut]));
+-- Part 133
+-- ConMPerMedicineInsert records a medicine (MedCodMed) given in a person's consultation (ConMPer):
+-- its dose, frequency, duration, quantity delivered and remark.
+CREATE TABLE [ConMPer1] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [MedCodMed] CHAR(6) NOT NULL, [MedDosMed2] DECIMAL(6,2) NULL, [MedFreMed2] SMALLINT NULL, [MedNroDur2] SMALLINT NULL, [MedDurMed2] SMALLINT NULL, [MedCantEnt] DECIMAL(6,2) NULL, [MedObsMed2] CHAR(40) NULL, PRIMARY KEY ([CoMPerNro], [PerConPer], [MedCodMed]));
