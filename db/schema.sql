@@ -675,6 +675,10 @@ CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, PR
 CREATE TABLE [PrestamoPersona] ([PrPCodPrP] INT NOT NULL, [PeACodPea] INT NULL, [PrpPerCon] INT NULL, PRIMARY KEY ([PrPCodPrP]));
 CREATE TABLE [Asignacion] ([PeACodPea] INT NOT NULL, [PrpPerCon] INT NOT NULL, [AsiCupNro] INT NOT NULL, [AsiEstCup] CHAR(1) NULL, PRIMARY KEY ([PeACodPea], [PrpPerCon], [AsiCupNro]));
 CREATE TABLE [MateriaGrupoDocente] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, PRIMARY KEY ([PrPCodPrP]));
+-- Part 133
+-- ConMPerMedicineInsert records a medicine (MedCodMed) given in a person's consultation (ConMPer):
+-- its dose, frequency, duration, quantity delivered and remark.
+CREATE TABLE [ConMPer1] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [MedCodMed] CHAR(6) NOT NULL, [MedDosMed2] DECIMAL(6,2) NULL, [MedFreMed2] SMALLINT NULL, [MedNroDur2] SMALLINT NULL, [MedDurMed2] SMALLINT NULL, [MedCantEnt] DECIMAL(6,2) NULL, [MedObsMed2] CHAR(40) NULL, PRIMARY KEY ([CoMPerNro], [PerConPer], [MedCodMed]));
 -- Part 131
 -- SelectIndLog reads an indicator's description and result from IndLog (part 053); UpdateIndLog
 -- writes them. The result IndResInd is added in place there.
