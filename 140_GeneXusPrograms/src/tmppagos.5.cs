@@ -15,6 +15,7 @@ using GeneXus.XML;
 using GeneXus.Xml;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
+using GeneXus.WebControls;
 using GeneXus.Application;
 namespace GeneXus.Programs {
    public partial class tmppagos : GXDataArea, IRequiresSessionState
