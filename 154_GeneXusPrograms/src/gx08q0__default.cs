@@ -10,7 +10,7 @@ namespace GeneXus.Programs
 {
 	public class gx08q0__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static GeneXus.Data.NTier.CursorDef[] def;
 
 		protected object[] conditional_H00AA2(IGxContext context, short AV8cProPerLog, decimal AV9cProPorLog, short A2896ProPerLog, decimal A2897ProPorLog, string A2894ProCodLog, string AV7cProCodLog, int AV6cProConPro)
 		{
@@ -138,9 +138,9 @@ namespace GeneXus.Programs
 				new Object[] {"@AV8cProPerLog",SqlDbType.SmallInt,2,0} ,
 				new Object[] {"@AV9cProPorLog",SqlDbType.Decimal,6,2}
 				} ;
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("H00AA2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00AA2, 11,GxCacheFrequency.OFF ,false,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("H00AA3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00AA3, 1,GxCacheFrequency.OFF ,false,false )
+				def= new GeneXus.Data.NTier.CursorDef[] {
+					new GeneXus.Data.NTier.CursorDef("H00AA2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00AA2, 11,GxCacheFrequency.OFF ,false,false )
+					,new GeneXus.Data.NTier.CursorDef("H00AA3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00AA3, 1,GxCacheFrequency.OFF ,false,false )
 				};
 			}
 		}
