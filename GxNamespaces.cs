@@ -197,3 +197,4 @@ namespace GeneXus.WebSpecific { }
 namespace GeneXus.Data.NTier.ConnectionString { }
 namespace GeneXus.Data.Tiers { }
 namespace GeneXus.Servicios { }
+namespace GeneXus.Members { }

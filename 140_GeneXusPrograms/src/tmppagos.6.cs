@@ -6,8 +6,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-// GeneXus.Members: imported by tmppagos.5.cs and never used.
-namespace GeneXus.Members { }
 namespace GeneXus.Programs {
    /// <summary>
    /// Written for this build: the members of tmppagos that no piece of the part holds (the start
