@@ -687,3 +687,11 @@ CREATE TABLE [ConMPer1] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [Me
 -- indicator scores (IndAlu); DesInd takes its descriptor score DesIndVlr and Indicador its
 -- description IndDesInd in place.
 CREATE TABLE [IndAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NOT NULL, [ValCodVca] DECIMAL(6,2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog], [IndCodInd]));
+-- Part 134
+-- treglec (library readers): the reader RegLec, keyed by its code, with its user type (TipUsuB);
+-- its debt and payments are the sums of the fines and amounts paid of its loans (LibPed); a
+-- reader named by a loan (LibPed) or a receipt (RecBibio) can't be deleted.
+CREATE TABLE [RegLec] ([ReLLecCod] CHAR(15) NOT NULL, [ReLLecNom] CHAR(60) NULL, [ReLLecSan] SMALLINT NULL, [ReLLecOrg] CHAR(40) NULL, [ReLLecFch] DATETIME NULL, [ReLLecUlt] DATETIME NULL, [ReLLecBar] CHAR(20) NULL, [ReLNroPre] INT NULL, [ReLUbiFot] CHAR(80) NULL, [ReLEstado] INT NULL, [RelDirecc] VARCHAR(100) NULL, [RelEmail] VARCHAR(100) NULL, [RelTelefo] BIGINT NULL, [RelNivEdu] INT NULL, [UsBCodTip] CHAR(2) NULL, PRIMARY KEY ([ReLLecCod]));
+CREATE TABLE [TipUsuB] ([UsBCodTip] CHAR(2) NOT NULL, PRIMARY KEY ([UsBCodTip]));
+CREATE TABLE [LibPed] ([LPeNumSol] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, [LpeVlrMul] BIGINT NULL, [LpeTotAbo] INT NULL, PRIMARY KEY ([LPeNumSol]));
+CREATE TABLE [RecBibio] ([AboNumRec] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, PRIMARY KEY ([AboNumRec]));

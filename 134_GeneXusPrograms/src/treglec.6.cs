@@ -5,6 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System;
 using System.Data.SqlTypes;
 using System.Web.SessionState;
@@ -14,7 +15,6 @@ namespace GeneXus.Programs
 {
   public partial class treglec : GXDataArea, IRequiresSessionState
   {
-    private IDataStoreProvider pr_default;
 
     /// <summary>
     /// Resets every field the form uses before any request is handled. Strings start as "" and
