@@ -687,3 +687,7 @@ CREATE TABLE [ConMPer1] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [Me
 -- indicator scores (IndAlu); DesInd takes its descriptor score DesIndVlr and Indicador its
 -- description IndDesInd in place.
 CREATE TABLE [IndAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NOT NULL, [ValCodVca] DECIMAL(6,2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog], [IndCodInd]));
+-- Part 125
+-- AdmissionSearchForm: the description of a service code ("ForAdm": SMART or CONINGLES), which
+-- chooses the screen of a new admission.
+CREATE TABLE [SERVIDOR] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL, PRIMARY KEY ([SerCodCon]));

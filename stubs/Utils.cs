@@ -135,6 +135,9 @@ namespace GeneXus.Utils
 
 	public class NumberUtil
 	{
+		/// <summary>A division that gives 0 where the divisor is 0 (as the generated code divides).</summary>
+		public static decimal Div(decimal a, decimal b) { return b == 0 ? 0 : a / b; }
+
 		/// <summary>The number at the start of a text (blanks skipped); 0 when there is none.</summary>
 		public static decimal Val(string s, string decimalPoint)
 		{

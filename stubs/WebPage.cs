@@ -317,6 +317,19 @@ namespace GeneXus.Http
 		}
 	}
 
+	/// <summary>A web component: a piece of screen that a screen holds (its controls named with
+	/// the component's prefix), or, where no screen holds it, served at its own URL as a page
+	/// (prefix ""). The first request of a component that was just created reads no post.</summary>
+	public abstract class GXWebComponent : GXHttpHandler
+	{
+		bool justCreated;
+
+		/// <summary>True on the request that created the component (it has no post of its own).</summary>
+		protected bool GetJustCreated() { return justCreated; }
+
+		public void setjustcreated() { justCreated = true; }
+	}
+
 	/// <summary>HTML output of the screens' controls.</summary>
 	public partial class GxWebStd
 	{

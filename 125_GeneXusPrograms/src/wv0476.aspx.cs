@@ -420,7 +420,7 @@ namespace GeneXus.Programs
 			// The unit stored in the session must equal the unit looked up for the user. Otherwise
 			// the user is sent to spw.aspx, and the form is disabled so no further input is
 			// processed.
-			new UserUnitLookup( context ).execute(  AV15usucod, out  idRecord) ;
+			new pro008( context ).execute(  AV15usucod, out  idRecord) ;
 			if ( StringUtil.StrCmp(idValue, idRecord) != 0 )
 			{
 				CallWebObject(formatLink("spw.aspx") );
