@@ -198,3 +198,6 @@ namespace GeneXus.Data.NTier.ConnectionString { }
 namespace GeneXus.Data.Tiers { }
 namespace GeneXus.Servicios { }
 namespace GeneXus.Members { }
+namespace GeneXus.Mail.Notifica { }
+namespace GeneXus.WebServices.WSPSFClasses { }
+namespace PSFXMLProductionGenerator { }

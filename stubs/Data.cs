@@ -234,6 +234,24 @@ namespace GeneXus.Data.NTier
 	/// statement's parameter list.</summary>
 	public abstract class DataStoreHelperBase
 	{
+		/// <summary>The cursors of a helper that builds them once in cursorDefinitions.</summary>
+		protected CursorDef[] def;
+		bool first = true;
+
+		protected bool IsFirst()
+		{
+			return first;
+		}
+
+		protected void setFirst(bool value)
+		{
+			first = value;
+		}
+
+		public virtual void cursorDefinitions()
+		{
+		}
+
 		public virtual void getResults(int cursor, IFieldGetter rslt, Object[] buf)
 		{
 		}

@@ -15,10 +15,11 @@ using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Web;
 
+namespace GeneXus.Programs {
 /// <summary>
 /// DebtPaymentPlanPage
 /// </summary>
-public partial class DebtPaymentPlanPage : GXHttpHandler, IRequiresSessionState
+public partial class quadetra : GXHttpHandler, IRequiresSessionState
 {
 
 	/// <summary>
@@ -70,18 +71,18 @@ public partial class DebtPaymentPlanPage : GXHttpHandler, IRequiresSessionState
 				wbErr = true;
 				// The rejected input is replaced by 0 rather than kept. Later code cannot tell a
 				// typed zero from a bad entry except through wbErr.
-				approvalTotal = 0;
-				// The variable is approvalTotal, but the client-side name stays "AV64PerAprTot".
+				AV64PerAprTot = 0;
+				// The variable is AV64PerAprTot, but the client-side name stays "AV64PerAprTot".
 				// That string ties the value to the form field, so it must not be renamed along
-				// with the variable. The same holds for selectedStudent and "AV54AluSedAlu".
-				AssignAttri("", false, "AV64PerAprTot", StringUtil.LTrimStr( approvalTotal, 12, 2));
+				// with the variable. The same holds for AV54AluSedAlu and "AV54AluSedAlu".
+				AssignAttri("", false, "AV64PerAprTot", StringUtil.LTrimStr( AV64PerAprTot, 12, 2));
 			}
 			else
 			{
 				// On accept the value is parsed again from the posted text; the result of the
 				// check is not reused.
-				approvalTotal = context.localUtil.CToN( cgiGet( edtavPeraprtot_Internalname), ",", ".");
-				AssignAttri("", false, "AV64PerAprTot", StringUtil.LTrimStr( approvalTotal, 12, 2));
+				AV64PerAprTot = context.localUtil.CToN( cgiGet( edtavPeraprtot_Internalname), ",", ".");
+				AssignAttri("", false, "AV64PerAprTot", StringUtil.LTrimStr( AV64PerAprTot, 12, 2));
 			}
 			// Setting CurrentValue keeps the posted choice selected when the list is rendered
 			// again. Values from drop-downs and combos get no range check, unlike the typed
@@ -109,8 +110,8 @@ public partial class DebtPaymentPlanPage : GXHttpHandler, IRequiresSessionState
 			dynavAlusedalu.CurrentValue = cgiGet( dynavAlusedalu_Internalname);
 			// NumberUtil.Val reads the selected key with "." as the decimal point, and the cast to
 			// int drops any fraction.
-			selectedStudent = (int)(NumberUtil.Val( cgiGet( dynavAlusedalu_Internalname), "."));
-			AssignAttri("", false, "AV54AluSedAlu", StringUtil.LTrimStr( (decimal)(selectedStudent), 6, 0));
+			AV54AluSedAlu = (int)(NumberUtil.Val( cgiGet( dynavAlusedalu_Internalname), "."));
+			AssignAttri("", false, "AV54AluSedAlu", StringUtil.LTrimStr( (decimal)(AV54AluSedAlu), 6, 0));
 			if ( ( context.localUtil.CToN( cgiGet( edtavSaldof_Internalname), ",", ".") < Convert.ToDecimal( 0 ) ) || ( context.localUtil.CToN( cgiGet( edtavSaldof_Internalname), ",", ".") > new decimal(1410065407, 2, 0, false, 2) ) )
 			{
 				GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "vSALDOF");
@@ -1366,7 +1367,7 @@ public partial class DebtPaymentPlanPage : GXHttpHandler, IRequiresSessionState
 			GXKey = Crypto.GetSiteKey( );
 			// This is called last, after all posted values and GXKey are set, and it runs even
 			// when wbErr is true.
-			GXVvPENCODPRO_html1542( personContractNumber) ;
+			GXVvPENCODPRO_html1542( AV39PerConPer) ;
 		}
 		else
 		{
@@ -1375,4 +1376,5 @@ public partial class DebtPaymentPlanPage : GXHttpHandler, IRequiresSessionState
 			dynload_actions( ) ;
 		}
 	}
+}
 }

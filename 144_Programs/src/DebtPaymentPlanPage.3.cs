@@ -21,7 +21,8 @@ using GeneXus.Http.Client;
 using GeneXus.Mail;
 using GeneXus.Mail.Core;
 using System.Web.SessionState;
-public partial class DebtPaymentPlanPage : GXHttpHandler, IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class quadetra : GXHttpHandler, IRequiresSessionState
 {
    /// <summary>
    /// Receives the page's parameters in a fixed order: 0 user code, 1 default date, 2 student code,
@@ -33,24 +34,24 @@ public partial class DebtPaymentPlanPage : GXHttpHandler, IRequiresSessionState
       // The objects and defaults must exist before the parameters are assigned over them.
       createObjects();
       initialize();
-      userCode = (string)getParm(obj,0);
-      AssignAttri("", false, "AV51UsuCod", userCode);
+      AV51UsuCod = (string)getParm(obj,0);
+      AssignAttri("", false, "AV51UsuCod", AV51UsuCod);
       // The token is built from the formatted text, not the raw value. Changing the "@!" picture
       // here changes the token that the posted user code is compared against.
-      GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( userCode, "@!")), context));
+      GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV51UsuCod, "@!")), context));
       AV23FchDefault = (DateTime)getParm(obj,1);
       AssignAttri("", false, "AV23FchDefault", context.localUtil.TToC( AV23FchDefault, 10, 5, 0, 3, "/", ":", " "));
-      studentCode = (string)getParm(obj,2);
-      AssignAttri("", false, "AV6AluCodAlu", studentCode);
-      personFullName = (string)getParm(obj,3);
-      AssignAttri("", false, "AV40PerNomCom", personFullName);
+      AV6AluCodAlu = (string)getParm(obj,2);
+      AssignAttri("", false, "AV6AluCodAlu", AV6AluCodAlu);
+      AV40PerNomCom = (string)getParm(obj,3);
+      AssignAttri("", false, "AV40PerNomCom", AV40PerNomCom);
       // Convert.ToInt32 throws OverflowException for a value outside the Int32 range. Only six
       // digits are kept for display and for the token.
-      personContractNumber = Convert.ToInt32(getParm(obj,4));
-      AssignAttri("", false, "AV39PerConPer", StringUtil.LTrimStr( (decimal)(personContractNumber), 6, 0));
+      AV39PerConPer = Convert.ToInt32(getParm(obj,4));
+      AssignAttri("", false, "AV39PerConPer", StringUtil.LTrimStr( (decimal)(AV39PerConPer), 6, 0));
       // The signed text uses the "ZZZZZ9" picture. A contract number longer than six digits does
       // not fit it.
-      GxWebStd.gx_hidden_field( context, "gxhash_vPERCONPER", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(personContractNumber), "ZZZZZ9"), context));
+      GxWebStd.gx_hidden_field( context, "gxhash_vPERCONPER", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV39PerConPer), "ZZZZZ9"), context));
       // Convert.ToInt16 throws OverflowException for values outside the Int16 range. The "Z9"
       // picture below holds only two digits.
       AV49tipo = Convert.ToInt16(getParm(obj,5));
@@ -129,8 +130,8 @@ public partial class DebtPaymentPlanPage : GXHttpHandler, IRequiresSessionState
          // The current value is turned into text, checked against the combo with getValidValue,
          // and parsed back with "." as the decimal separator. The field stays tied to the combo's
          // options.
-         selectedStudent = (int)(NumberUtil.Val( dynavAlusedalu.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(selectedStudent), 6, 0))), "."));
-         AssignAttri("", false, "AV54AluSedAlu", StringUtil.LTrimStr( (decimal)(selectedStudent), 6, 0));
+         AV54AluSedAlu = (int)(NumberUtil.Val( dynavAlusedalu.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV54AluSedAlu), 6, 0))), "."));
+         AssignAttri("", false, "AV54AluSedAlu", StringUtil.LTrimStr( (decimal)(AV54AluSedAlu), 6, 0));
       }
       cmbavRefcon.Name = "vREFCON";
       cmbavRefcon.WebTags = "";
@@ -388,4 +389,5 @@ public partial class DebtPaymentPlanPage : GXHttpHandler, IRequiresSessionState
       tblTable1_Internalname = "TABLE1";
       Form.Internalname = "FORM";
    }
+}
 }

@@ -18,7 +18,8 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Db;
 
-public partial class DebtPaymentPlanPage : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class quadetra : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
 	/// <summary>
 	/// Sets the form's starting state. The int flags use 1 for enabled or visible and 0 for
@@ -417,4 +418,5 @@ public partial class DebtPaymentPlanPage : GeneXus.Http.GXHttpHandler, System.We
 		// full page.
 		return false;
 	}
+}
 }

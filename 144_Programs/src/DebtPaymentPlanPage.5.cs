@@ -5,7 +5,8 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using System;
-public partial class DebtPaymentPlanPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class quadetra : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
 	public override void cleanup( )
 	{
@@ -436,4 +437,5 @@ public partial class DebtPaymentPlanPage : GXHttpHandler, System.Web.SessionStat
 		edtavFecha18_Enabled = 0;
 	}
 
+}
 }

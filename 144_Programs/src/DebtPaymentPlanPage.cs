@@ -2,7 +2,8 @@ using System;
 using GeneXus.Http;
 using GeneXus.Utils;
 
-public partial class DebtPaymentPlanPage : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class quadetra : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
    /// <summary>
    /// Writes the campus list as an array of code and description objects for an Ajax dynamic-list
@@ -52,7 +53,7 @@ public partial class DebtPaymentPlanPage : GeneXus.Http.GXHttpHandler, System.We
       while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
       {
          // The code is parsed to an int and formatted again with width 6, the same format
-         // fix_multi_value_controls uses for selectedStudent, so both sides match. Example: "42"
+         // fix_multi_value_controls uses for AV54AluSedAlu, so both sides match. Example: "42"
          // becomes 42, then "    42", then trimmed to "42".
          gxdynajaxvalue = (int)(NumberUtil.Val( ((string)gxdynajaxctrlcodr.Item(gxdynajaxindex)), "."));
          dynavAlusedalu.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(gxdynajaxvalue), 6, 0)), ((string)gxdynajaxctrldescr.Item(gxdynajaxindex)), 0);
@@ -86,16 +87,16 @@ public partial class DebtPaymentPlanPage : GeneXus.Http.GXHttpHandler, System.We
    }
 
    /// <summary>
-   /// Same output as the campus writer, for the pending items of personContractNumber.
+   /// Same output as the campus writer, for the pending items of AV39PerConPer.
    /// </summary>
-   protected void GXDLVvPENCODPRO1542( int personContractNumber )
+   protected void GXDLVvPENCODPRO1542( int AV39PerConPer )
    {
       if ( ! context.isAjaxRequest( ) )
       {
          context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
       }
       AddString( "[[") ;
-      GXDLVvPENCODPRO_data1542( personContractNumber) ;
+      GXDLVvPENCODPRO_data1542( AV39PerConPer) ;
       gxdynajaxindex = 1;
       while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
       {
@@ -115,10 +116,10 @@ public partial class DebtPaymentPlanPage : GeneXus.Http.GXHttpHandler, System.We
    /// Codes are added as strings here, unlike in the campus list, so the blank first entry keeps an
    /// empty code.
    /// </summary>
-   protected void GXVvPENCODPRO_html1542( int personContractNumber )
+   protected void GXVvPENCODPRO_html1542( int AV39PerConPer )
    {
       string gxdynajaxvalue;
-      GXDLVvPENCODPRO_data1542( personContractNumber) ;
+      GXDLVvPENCODPRO_data1542( AV39PerConPer) ;
       gxdynajaxindex = 1;
       if ( ! gxdyncontrolsrefreshing || ! context.isAjaxRequest( ) )
       {
@@ -135,7 +136,7 @@ public partial class DebtPaymentPlanPage : GeneXus.Http.GXHttpHandler, System.We
    /// <summary>
    /// Loads the pending items for the given contract number through cursor 1.
    /// </summary>
-   protected void GXDLVvPENCODPRO_data1542( int personContractNumber )
+   protected void GXDLVvPENCODPRO_data1542( int AV39PerConPer )
    {
       gxdynajaxctrlcodr.Clear();
       gxdynajaxctrldescr.Clear();
@@ -144,7 +145,7 @@ public partial class DebtPaymentPlanPage : GeneXus.Http.GXHttpHandler, System.We
       gxdynajaxctrlcodr.Add("");
       gxdynajaxctrldescr.Add("(Ninguno)");
       /* Using cursor H01543 */
-      pr_default.execute(1, new Object[] {personContractNumber});
+      pr_default.execute(1, new Object[] {AV39PerConPer});
       while ( (pr_default.getStatus(1) != 101) )
       {
          // Trailing spaces are removed so the stored code matches the value the list selects and
@@ -183,8 +184,8 @@ public partial class DebtPaymentPlanPage : GeneXus.Http.GXHttpHandler, System.We
       {
          // The int is formatted with width 6, checked against the list and parsed back. The client
          // knows this value as AV54AluSedAlu, so that name must stay as it is in AssignAttri.
-         selectedStudent = (int)(NumberUtil.Val( dynavAlusedalu.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(selectedStudent), 6, 0))), "."));
-         AssignAttri("", false, "AV54AluSedAlu", StringUtil.LTrimStr( (decimal)(selectedStudent), 6, 0));
+         AV54AluSedAlu = (int)(NumberUtil.Val( dynavAlusedalu.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV54AluSedAlu), 6, 0))), "."));
+         AssignAttri("", false, "AV54AluSedAlu", StringUtil.LTrimStr( (decimal)(AV54AluSedAlu), 6, 0));
       }
       if ( cmbavRefcon.ItemCount > 0 )
       {
@@ -327,14 +328,14 @@ public partial class DebtPaymentPlanPage : GeneXus.Http.GXHttpHandler, System.We
          pr_default.dynParam(2, new Object[]{ new Object[]{
                                               AV37PenCodPro ,
                                               A5132TpaNombre ,
-                                              userCode ,
+                                              AV51UsuCod ,
                                               A5119TpaUsuCod } ,
                                               new int[]{
                                               7, 7, 10, 7, 7
                                               }
          });
          /* Using cursor H01544 */
-         pr_default.execute(2, new Object[] {userCode, AV37PenCodPro});
+         pr_default.execute(2, new Object[] {AV51UsuCod, AV37PenCodPro});
          while ( (pr_default.getStatus(2) != 101) )
          {
             // Each column is read from index 0 of the cursor buffers, and every n-prefixed flag is
@@ -350,7 +351,7 @@ public partial class DebtPaymentPlanPage : GeneXus.Http.GXHttpHandler, System.We
             n5126TpaValCob = H01544_n5126TpaValCob[0];
             // The pending-item list is rebuilt and the Refresh event runs once per row. With zero
             // rows neither runs, but the cursor is still closed and the body is still rendered.
-            GXVvPENCODPRO_html1542( personContractNumber) ;
+            GXVvPENCODPRO_html1542( AV39PerConPer) ;
             /* Execute user event: Refresh */
             E131542 ();
             pr_default.readNext(2);
@@ -453,7 +454,8 @@ public partial class DebtPaymentPlanPage : GeneXus.Http.GXHttpHandler, System.We
       AssignProp("", false, edtavFecha17_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtavFecha17_Enabled), 5, 0), true);
       edtavFecha18_Enabled = 0;
       AssignProp("", false, edtavFecha18_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtavFecha18_Enabled), 5, 0), true);
-      // Runs after the fields are locked and is filtered by personContractNumber.
-      GXVvPENCODPRO_html1542( personContractNumber) ;
+      // Runs after the fields are locked and is filtered by AV39PerConPer.
+      GXVvPENCODPRO_html1542( AV39PerConPer) ;
    }
+}
 }

@@ -13,7 +13,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using GeneXus.Http;
 namespace GeneXus.Programs {
-	public partial class DebtPaymentPlanPage : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class quadetra : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
       /// <summary>
       /// Builds the payment plan of AV153cuotas installments for the balance AV152VaPagar, starting

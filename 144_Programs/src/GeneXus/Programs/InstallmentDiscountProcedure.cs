@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
    /// code, the total to spread (ValorT), the total discount (VParcial), a discount mode and
    /// percentage, and up to 36 dated instalment amounts plus an amount due today (cuota0).
    /// </summary>
-   public class InstallmentDiscountProcedure : GXProcedure
+   public class pro906 : GXProcedure
    {
       /// <summary>
       /// AV fields hold parameters and working values, A fields mirror the columns written or read,
@@ -300,7 +300,7 @@ namespace GeneXus.Programs {
       /// Standalone entry: builds its own context and data stores and marks itself main, so cleanup
       /// also closes the connections.
       /// </summary>
-      public InstallmentDiscountProcedure( )
+      public pro906( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -313,7 +313,7 @@ namespace GeneXus.Programs {
       /// Entry for a caller that already has a context. The caller's data store is shared, and the
       /// connection is left open at cleanup.
       /// </summary>
-      public InstallmentDiscountProcedure( IGxContext context )
+      public pro906( IGxContext context )
       {
          this.context = context;
          IsMain = false ;
@@ -587,8 +587,8 @@ namespace GeneXus.Programs {
                                  int aP81_cuota36 ,
                                  int aP82_cuota0 )
       {
-         InstallmentDiscountProcedure objInstallmentDiscountProcedure;
-         objInstallmentDiscountProcedure = new InstallmentDiscountProcedure();
+         pro906 objInstallmentDiscountProcedure;
+         objInstallmentDiscountProcedure = new pro906();
          objInstallmentDiscountProcedure.AV8usucod = aP0_usucod;
          objInstallmentDiscountProcedure.AV12PerConPer = aP1_PerConPer;
          objInstallmentDiscountProcedure.AV11PenCodPro = aP2_PenCodPro;
@@ -689,7 +689,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((InstallmentDiscountProcedure)stateInfo).executePrivate();
+            ((pro906)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
@@ -2473,7 +2473,7 @@ namespace GeneXus.Programs {
       {
          // Commits every write made in this run in one step. Connections are closed only when this
          // instance created its own context; a shared context stays open for the caller.
-         context.CommitDataStores("InstallmentDiscountProcedure", pr_default);
+         context.CommitDataStores("pro906", pr_default);
          CloseOpenCursors();
          if ( IsMain )
          {

@@ -330,7 +330,7 @@ namespace GeneXus.Programs
 			GXt_char2 = "INS";
 			// Arguments are passed by ref, so the literal values are first placed in the GXt_char
 			// locals.
-			new pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV8usucod, ref  AV71LogRegAfe, ref  AV72LogError) ;
+			new pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV8usucod, ref  AV71LogRegAfe, ref  AV72LogError) ;
 			cleanup();
 		}
 
