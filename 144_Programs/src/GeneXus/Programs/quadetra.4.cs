@@ -62,6 +62,15 @@ namespace GeneXus.Programs {
          webExecute();
       }
 
+      protected override void createObjects( )
+      {
+         dynavPencodpro = new GXCombobox();
+         cmbavRefcon = new GXCombobox();
+         dynavAlusedalu = new GXCombobox();
+         cmbavTipod = new GXCombobox();
+         cmbavCuotas = new GXCombobox();
+      }
+
       protected void INITWEB( )
       {
          initialize_properties( ) ;
