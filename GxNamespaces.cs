@@ -196,3 +196,6 @@ namespace GeneXus.Http.Client.RestHttpModel { }
 namespace GeneXus.WebSpecific { }
 namespace GeneXus.Data.NTier.ConnectionString { }
 namespace GeneXus.Data.Tiers { }
+namespace GeneXus.Web.Services { }
+namespace GeneXus.WebServices.WsHelpers { }
+namespace GeneXus.Win { }

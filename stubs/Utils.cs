@@ -598,6 +598,19 @@ namespace GeneXus.Utils
 		public string GetName() { return Path.GetFileName(source.Replace('\\', '/')); }
 		public bool Exists() { return source.Length > 0 && File.Exists(GetAbsoluteName()); }
 	}
+
+	/// <summary>Paths of the files that image and blob fields hold.</summary>
+	public class GXDbFile
+	{
+		/// <summary>The address of a file path as a URL: an address is kept, a path gets '/'
+		/// separators ("\\Imagenesweb\\x.gif" gives "/Imagenesweb/x.gif").</summary>
+		public static string PathToUrl(string path)
+		{
+			if (string.IsNullOrEmpty(path) || path.Contains("://"))
+				return path ?? "";
+			return path.Replace('\\', '/');
+		}
+	}
 }
 
 namespace GeneXus.Application

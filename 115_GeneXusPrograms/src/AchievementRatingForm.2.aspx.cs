@@ -19,7 +19,7 @@ using GeneXus.Configuration;
 using GeneXus.Mail;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
-	public partial class AchievementRatingForm : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0007 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void OpenConfirmPopup( )
 		{

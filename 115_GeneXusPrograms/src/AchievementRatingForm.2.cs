@@ -8,7 +8,7 @@ using GeneXus.Encryption;
 using GeneXus.WebControls;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
-   public partial class AchievementRatingForm : GXHttpHandler, IRequiresSessionState
+   public partial class wv0007 : GXHttpHandler, IRequiresSessionState
    {
       protected void fix_multi_value_controls( )
       {
@@ -296,7 +296,7 @@ namespace GeneXus.Programs {
       protected void OnStartLoad( )
       {
          unitId = AV77SESSION.Get("UNIDAD");
-         new UserUnitLookup( context ).execute(  UserCode, out  resolvedUnitId) ;
+         new pro008( context ).execute(  UserCode, out  resolvedUnitId) ;
          // The user's unit from the session must equal the unit resolved for UserCode. On mismatch
          // the page is sent to spw.aspx and the form is disabled, but the rest of this method
          // still runs.
@@ -332,7 +332,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "AV39ProConPro", StringUtil.LTrimStr( (decimal)(ProgramConsultaId), 6, 0));
          // Fills the minimum and maximum allowed score by reference. Both are then sent to the
          // client with two decimals, for example 5 becomes "5.00".
-         new ValueRangeLimits( context ).execute( ref  AV9CCnVlrMin, ref  AV8CCnVlrMax) ;
+         new ValueRangeLoader( context ).execute( ref  AV9CCnVlrMin, ref  AV8CCnVlrMax) ;
          AssignAttri("", false, "AV9CCnVlrMin", StringUtil.LTrimStr( AV9CCnVlrMin, 6, 2));
          AssignAttri("", false, "AV8CCnVlrMax", StringUtil.LTrimStr( AV8CCnVlrMax, 6, 2));
          LoadProgramCombos ();

@@ -18,7 +18,7 @@ using GeneXus.WebControls;
 using GeneXus.WebPanel;
 using GeneXus.Xml;
 namespace GeneXus.Programs {
-   public partial class AchievementRatingForm : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0007 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Handles the grid's Enter event in two passes. The first pass validates every row's
@@ -483,14 +483,14 @@ namespace GeneXus.Programs {
                   // receives the period value left by the one before. Reordering the calculate,
                   // update and save calls changes which period values the achievements are saved
                   // under.
-                  new CalculateStudentPeriod(context ).execute(  studentCode,  PersonPeriodId,  GroupCode,  A126EdACodMod,  ProgramContractCode, ref  A245EdAPeriod,  AV35Periodo,  AV59Obser1a,  AV60Obser2a,  AV61Obser3a,  AV14Fallas, out  AV58EdAValClv, out  GXt_decimal1) ;
+                  new ValueRangeCalculator(context ).execute( ref  studentCode, ref  PersonPeriodId, ref  GroupCode, ref  A126EdACodMod, ref  ProgramContractCode, ref  A245EdAPeriod, ref  AV35Periodo, ref  AV59Obser1a, ref  AV60Obser2a, ref  AV61Obser3a, ref  AV14Fallas, ref  AV58EdAValClv, ref  GXt_decimal1) ;
                   AssignAttri("", false, "A245EdAPeriod", StringUtil.LTrimStr( (decimal)(A245EdAPeriod), 5, 0));
                   AssignAttri("", false, "AV35Periodo", StringUtil.LTrimStr( (decimal)(AV35Periodo), 2, 0));
                   AssignAttri("", false, "AV60Obser2a", AV60Obser2a);
                   AssignAttri("", false, "AV58EdAValClv", AV58EdAValClv);
-                  // Runs before any achievement of the row is saved, so the saves see the period
-                  // values this call leaves in A245EdAPeriod and AV35Periodo.
-                  new UpdateStudentPeriod(context ).execute(  studentCode,  PersonPeriodId,  A126EdACodMod,  ProgramContractCode,  GroupCode, ref  A245EdAPeriod, ref  AV35Periodo) ;
+                  // Runs before any achievement of the row is saved: it marks the student's
+                  // achievements of the period 'Borrar', and each save below clears the mark.
+                  new LogAluDeletionMarker(context ).execute( ref  studentCode, ref  PersonPeriodId, ref  A126EdACodMod, ref  ProgramContractCode, ref  GroupCode, ref  A245EdAPeriod, ref  AV35Periodo) ;
                   AssignAttri("", false, "A245EdAPeriod", StringUtil.LTrimStr( (decimal)(A245EdAPeriod), 5, 0));
                   AssignAttri("", false, "AV35Periodo", StringUtil.LTrimStr( (decimal)(AV35Periodo), 2, 0));
                   while ( AV62Max <= 10 )
@@ -502,10 +502,9 @@ namespace GeneXus.Programs {
                      // range-checked there even though it is never saved here.
                      if ( (StringUtil.StrCmp(AV64logro, "")!=0) && (StringUtil.StrCmp(AV64logro, "AN")!=0) )
                      {
-                        // AV65valor is an out parameter of this call. The value
-                        // ComputeSelectedValue produced for this slot is replaced by what the save
-                        // returns.
-                        new SaveAchievementValue(context ).execute(  studentCode,  PersonPeriodId,  A126EdACodMod,  ProgramContractCode,  GroupCode, ref  A245EdAPeriod, ref  AV35Periodo,  AV64logro, out  AV65valor) ;
+                        // The slot's achievement and the value ComputeSelectedValue produced for
+                        // it are saved (LogAlu); the save hands both back unchanged.
+                        new LoaLogProcedure(context ).execute( ref  studentCode, ref  PersonPeriodId, ref  A126EdACodMod, ref  ProgramContractCode, ref  GroupCode, ref  A245EdAPeriod, ref  AV35Periodo, ref  AV64logro, ref  AV65valor) ;
                         AssignAttri("", false, "A245EdAPeriod", StringUtil.LTrimStr( (decimal)(A245EdAPeriod), 5, 0));
                         AssignAttri("", false, "AV35Periodo", StringUtil.LTrimStr( (decimal)(AV35Periodo), 2, 0));
                         AssignAttri("", false, "AV64logro", AV64logro);

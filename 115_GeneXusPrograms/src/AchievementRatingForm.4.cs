@@ -16,7 +16,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-   public partial class AchievementRatingForm : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0007 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Only refreshes GXKey from the site key. Nothing is written to the response here.

@@ -35,13 +35,13 @@ using System.Xml.Serialization;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs{
-	public partial class AchievementRatingForm : GXHttpHandler, IRequiresSessionState
+	public partial class wv0007 : GXHttpHandler, IRequiresSessionState
    {
 		/// <summary>
 		/// Entry point when the page is the main request: it builds its own context, loads the data
 		/// stores and sets the default theme.
 		/// </summary>
-		public AchievementRatingForm( )
+		public wv0007( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -54,7 +54,7 @@ namespace GeneXus.Programs{
 		/// Used when another object calls this page: it reuses the caller's context, so IsMain is
 		/// false and no data stores or theme are loaded here.
 		/// </summary>
-		public AchievementRatingForm( IGxContext context )
+		public wv0007( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;

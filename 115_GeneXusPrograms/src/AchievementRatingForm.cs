@@ -15,7 +15,7 @@ using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.XML;
 namespace GeneXus.Programs {
-	public partial class AchievementRatingForm : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0007 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void ProcessPostEvents( )
 		{

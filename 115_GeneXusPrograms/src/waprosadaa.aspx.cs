@@ -19,7 +19,7 @@ using System.Runtime.Serialization.Json;
 
 namespace GeneXus.Programs
 {
-   public partial class AchievementRatingForm : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0007 : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       protected void SendGridRow( )
       {
@@ -103,7 +103,7 @@ namespace GeneXus.Programs
          ROClassString = "Attribute";
          // The student code is right-trimmed and shown read-only. It has no focus or change
          // handlers.
-         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtAluCodAlu_Internalname,StringUtil.RTrim( A125AluCodAlu),"","","'',false,''","","","","",(String)edtAluCodAlu_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)0,(short)0,(String)"text",(String)"",(short)80,(String)"px",(short)17,(String)"px",(short)15,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)-1,(bool)true,(String)"",(String)"left",(bool)true,(String)""});
+         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtAluCodAlu_Internalname,StringUtil.RTrim( studentCode),"","","'',false,''","","","","",(String)edtAluCodAlu_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)0,(short)0,(String)"text",(String)"",(short)80,(String)"px",(short)17,(String)"px",(short)15,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)-1,(bool)true,(String)"",(String)"left",(bool)true,(String)""});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"\">") ;
@@ -112,7 +112,7 @@ namespace GeneXus.Programs
          ROClassString = "Attribute";
          // The full name is shown through the "@!" picture, which displays it in upper case.
          // Clicking it raises 'FOTO' with the row suffix, which opens that student's photo.
-         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtPerNomCom_Internalname,StringUtil.RTrim( A124PerNomCom),StringUtil.RTrim( context.localUtil.Format( A124PerNomCom, "@!")),"","'',false,'E\\'FOTO\\'."+GridRowIndex+"'","","","Visualizar fotografia del estudiante","",(String)edtPerNomCom_Jsonclick,(short)5,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)0,(short)0,(String)"text",(String)"",(short)240,(String)"px",(short)17,(String)"px",(short)40,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)-1,(bool)true,(String)"",(String)"left",(bool)true,(String)""});
+         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtPerNomCom_Internalname,StringUtil.RTrim( personFullName),StringUtil.RTrim( context.localUtil.Format( personFullName, "@!")),"","'',false,'E\\'FOTO\\'."+GridRowIndex+"'","","","Visualizar fotografia del estudiante","",(String)edtPerNomCom_Jsonclick,(short)5,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)0,(short)0,(String)"text",(String)"",(short)240,(String)"px",(short)17,(String)"px",(short)40,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)-1,(bool)true,(String)"",(String)"left",(bool)true,(String)""});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\" align=\"right\" style=\"\">") ;
@@ -142,12 +142,12 @@ namespace GeneXus.Programs
          {
             // The stored status goes through getValidValue so the rendered selection matches an
             // item in the list. This runs only when the list has at least one item.
-            AV18L1 = cmbavL1.getValidValue(AV18L1);
+            Achievement1 = cmbavL1.getValidValue(Achievement1);
          }
-         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL1,(String)cmbavL1_Internalname,StringUtil.RTrim( AV18L1),(short)1,(String)cmbavL1_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL1.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL1.Enabled!=0)&&(cmbavL1.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,53);\"" : " "),(String)"",(bool)true});
+         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL1,(String)cmbavL1_Internalname,StringUtil.RTrim( Achievement1),(short)1,(String)cmbavL1_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL1.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL1.Enabled!=0)&&(cmbavL1.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,53);\"" : " "),(String)"",(bool)true});
          // CurrentValue is set after the column is added and takes the same right-trimmed value
          // that was rendered.
-         cmbavL1.CurrentValue = StringUtil.RTrim( AV18L1);
+         cmbavL1.CurrentValue = StringUtil.RTrim( Achievement1);
          /* Subfile cell */
          AssignProp("", false, cmbavL1_Internalname, "Values", (String)(cmbavL1.ToJavascriptSource()), !bGXsfl_49_Refreshing);
          if ( Grilla1Container.GetWrapped() == 1 )
@@ -159,7 +159,7 @@ namespace GeneXus.Programs
          ROClassString = "Attribute";
          // Each grade is formatted with 6 positions and 2 decimals using "ZZ9.99", so 7.5 shows as
          // "7.50" and the largest value is 999.99. The client validates it as a decimal on change.
-         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV1_Internalname,StringUtil.LTrim( StringUtil.NToC( AV44v1, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( AV44v1, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV1_Enabled!=0)&&(edtavV1_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,54);\"" : " "),"'',false,''","","","","",(String)edtavV1_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV1_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
+         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV1_Internalname,StringUtil.LTrim( StringUtil.NToC( Value1, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( Value1, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV1_Enabled!=0)&&(edtavV1_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,54);\"" : " "),"'',false,''","","","","",(String)edtavV1_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV1_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\" align=\"\" style=\"\">") ;
@@ -171,10 +171,10 @@ namespace GeneXus.Programs
          // The description image is treated as a blob when both sources are empty or a local path
          // exists. It is not a blob only when the local path is empty and the _GXI reference is
          // filled. Example: Des1 = "" and Des1_GXI = "x.png" gives false.
-         AV57Des1_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV57Des1)) && String.IsNullOrEmpty(StringUtil.RTrim( AV82Des1_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV57Des1)));
+         AV57Des1_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( description1)) && String.IsNullOrEmpty(StringUtil.RTrim( description1Gxi)))||!String.IsNullOrEmpty(StringUtil.RTrim( description1)));
          // A non-empty local path wins and is turned into a relative URL. Otherwise the _GXI value
          // is used as it is, which may be empty.
-         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV57Des1)) ? AV82Des1_GXI : context.PathToRelativeUrl( AV57Des1));
+         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( description1)) ? description1Gxi : context.PathToRelativeUrl( description1));
          // Clicking the icon raises the event 'DES1' with the row suffix appended, for example
          // E'DES1'.0003, so the server knows which student's row was clicked.
          Grilla1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDes1_Internalname,(String)sImgUrl,(String)"",(String)"",(String)"",context.GetTheme( ),(short)-1,(short)1,(String)"",(String)"Ver descripcion logro",(short)0,(short)-1,(short)0,(String)"px",(short)0,(String)"px",(short)0,(short)0,(short)5,(String)edtavDes1_Jsonclick,"'',false,'E\\'DES1\\'."+GridRowIndex+"'",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"",(String)"",(String)TempTags,(String)"",(String)"",(short)1,(bool)AV57Des1_IsBlob,(bool)false,context.GetImageSrcSet( sImgUrl)});
@@ -192,10 +192,10 @@ namespace GeneXus.Programs
          cmbavL2.addItem("AN", "ANULAR", 0);
          if ( cmbavL2.ItemCount > 0 )
          {
-            AV20L2 = cmbavL2.getValidValue(AV20L2);
+            Achievement2 = cmbavL2.getValidValue(Achievement2);
          }
-         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL2,(String)cmbavL2_Internalname,StringUtil.RTrim( AV20L2),(short)1,(String)cmbavL2_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL2.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL2.Enabled!=0)&&(cmbavL2.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,56);\"" : " "),(String)"",(bool)true});
-         cmbavL2.CurrentValue = StringUtil.RTrim( AV20L2);
+         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL2,(String)cmbavL2_Internalname,StringUtil.RTrim( Achievement2),(short)1,(String)cmbavL2_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL2.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL2.Enabled!=0)&&(cmbavL2.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,56);\"" : " "),(String)"",(bool)true});
+         cmbavL2.CurrentValue = StringUtil.RTrim( Achievement2);
          /* Subfile cell */
          AssignProp("", false, cmbavL2_Internalname, "Values", (String)(cmbavL2.ToJavascriptSource()), !bGXsfl_49_Refreshing);
          if ( Grilla1Container.GetWrapped() == 1 )
@@ -206,7 +206,7 @@ namespace GeneXus.Programs
          TempTags = " " + ((edtavV2_Enabled!=0)&&(edtavV2_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 57,'',false,'"+GridRowIndex+"',49)\"" : " ");
          ROClassString = "Attribute";
          // Grade 2 uses the same ZZ9.99 format and client decimal check as grade 1.
-         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV2_Internalname,StringUtil.LTrim( StringUtil.NToC( AV46v2, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( AV46v2, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV2_Enabled!=0)&&(edtavV2_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,57);\"" : " "),"'',false,''","","","","",(String)edtavV2_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV2_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
+         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV2_Internalname,StringUtil.LTrim( StringUtil.NToC( Value2, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( Value2, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV2_Enabled!=0)&&(edtavV2_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,57);\"" : " "),"'',false,''","","","","",(String)edtavV2_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV2_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\" align=\"\" style=\"\">") ;
@@ -217,8 +217,8 @@ namespace GeneXus.Programs
          StyleString = "font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;";
          // The blob flag for description 2 follows the same rule as description 1, using its own
          // _GXI reference.
-         AV66Des2_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV66Des2)) && String.IsNullOrEmpty(StringUtil.RTrim( AV83Des2_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV66Des2)));
-         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV66Des2)) ? AV83Des2_GXI : context.PathToRelativeUrl( AV66Des2));
+         AV66Des2_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( description2)) && String.IsNullOrEmpty(StringUtil.RTrim( description2Gxi)))||!String.IsNullOrEmpty(StringUtil.RTrim( description2)));
+         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( description2)) ? description2Gxi : context.PathToRelativeUrl( description2));
          Grilla1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDes2_Internalname,(String)sImgUrl,(String)"",(String)"",(String)"",context.GetTheme( ),(short)-1,(short)1,(String)"",(String)"Ver descripcion logro",(short)0,(short)-1,(short)0,(String)"px",(short)0,(String)"px",(short)0,(short)0,(short)5,(String)edtavDes2_Jsonclick,"'',false,'E\\'DES2\\'."+GridRowIndex+"'",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"",(String)"",(String)TempTags,(String)"",(String)"",(short)1,(bool)AV66Des2_IsBlob,(bool)false,context.GetImageSrcSet( sImgUrl)});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
@@ -232,10 +232,10 @@ namespace GeneXus.Programs
          cmbavL3.addItem("AN", "ANULAR", 0);
          if ( cmbavL3.ItemCount > 0 )
          {
-            AV21L3 = cmbavL3.getValidValue(AV21L3);
+            Achievement3 = cmbavL3.getValidValue(Achievement3);
          }
-         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL3,(String)cmbavL3_Internalname,StringUtil.RTrim( AV21L3),(short)1,(String)cmbavL3_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL3.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL3.Enabled!=0)&&(cmbavL3.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,59);\"" : " "),(String)"",(bool)true});
-         cmbavL3.CurrentValue = StringUtil.RTrim( AV21L3);
+         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL3,(String)cmbavL3_Internalname,StringUtil.RTrim( Achievement3),(short)1,(String)cmbavL3_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL3.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL3.Enabled!=0)&&(cmbavL3.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,59);\"" : " "),(String)"",(bool)true});
+         cmbavL3.CurrentValue = StringUtil.RTrim( Achievement3);
          /* Subfile cell */
          AssignProp("", false, cmbavL3_Internalname, "Values", (String)(cmbavL3.ToJavascriptSource()), !bGXsfl_49_Refreshing);
          if ( Grilla1Container.GetWrapped() == 1 )
@@ -245,7 +245,7 @@ namespace GeneXus.Programs
          /* Subfile cell */
          TempTags = " " + ((edtavV3_Enabled!=0)&&(edtavV3_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 60,'',false,'"+GridRowIndex+"',49)\"" : " ");
          ROClassString = "Attribute";
-         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV3_Internalname,StringUtil.LTrim( StringUtil.NToC( AV47v3, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( AV47v3, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV3_Enabled!=0)&&(edtavV3_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,60);\"" : " "),"'',false,''","","","","",(String)edtavV3_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV3_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
+         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV3_Internalname,StringUtil.LTrim( StringUtil.NToC( Value3, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( Value3, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV3_Enabled!=0)&&(edtavV3_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,60);\"" : " "),"'',false,''","","","","",(String)edtavV3_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV3_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\" align=\"\" style=\"\">") ;
@@ -254,8 +254,8 @@ namespace GeneXus.Programs
          TempTags = " " + ((edtavDes3_Enabled!=0)&&(edtavDes3_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 61,'',false,'',49)\"" : " ");
          ClassString = "Image";
          StyleString = "font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;";
-         AV67Des3_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV67Des3)) && String.IsNullOrEmpty(StringUtil.RTrim( AV84Des3_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV67Des3)));
-         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV67Des3)) ? AV84Des3_GXI : context.PathToRelativeUrl( AV67Des3));
+         AV67Des3_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( description3)) && String.IsNullOrEmpty(StringUtil.RTrim( description3Gxi)))||!String.IsNullOrEmpty(StringUtil.RTrim( description3)));
+         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( description3)) ? description3Gxi : context.PathToRelativeUrl( description3));
          Grilla1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDes3_Internalname,(String)sImgUrl,(String)"",(String)"",(String)"",context.GetTheme( ),(short)-1,(short)1,(String)"",(String)"Ver descripcion logro",(short)0,(short)-1,(short)0,(String)"px",(short)0,(String)"px",(short)0,(short)0,(short)5,(String)edtavDes3_Jsonclick,"'',false,'E\\'DES3\\'."+GridRowIndex+"'",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"",(String)"",(String)TempTags,(String)"",(String)"",(short)1,(bool)AV67Des3_IsBlob,(bool)false,context.GetImageSrcSet( sImgUrl)});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
@@ -269,10 +269,10 @@ namespace GeneXus.Programs
          cmbavL4.addItem("AN", "ANULAR", 0);
          if ( cmbavL4.ItemCount > 0 )
          {
-            AV22L4 = cmbavL4.getValidValue(AV22L4);
+            Achievement4 = cmbavL4.getValidValue(Achievement4);
          }
-         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL4,(String)cmbavL4_Internalname,StringUtil.RTrim( AV22L4),(short)1,(String)cmbavL4_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL4.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL4.Enabled!=0)&&(cmbavL4.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,62);\"" : " "),(String)"",(bool)true});
-         cmbavL4.CurrentValue = StringUtil.RTrim( AV22L4);
+         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL4,(String)cmbavL4_Internalname,StringUtil.RTrim( Achievement4),(short)1,(String)cmbavL4_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL4.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL4.Enabled!=0)&&(cmbavL4.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,62);\"" : " "),(String)"",(bool)true});
+         cmbavL4.CurrentValue = StringUtil.RTrim( Achievement4);
          /* Subfile cell */
          AssignProp("", false, cmbavL4_Internalname, "Values", (String)(cmbavL4.ToJavascriptSource()), !bGXsfl_49_Refreshing);
          if ( Grilla1Container.GetWrapped() == 1 )
@@ -283,7 +283,7 @@ namespace GeneXus.Programs
          TempTags = " " + ((edtavV4_Enabled!=0)&&(edtavV4_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 63,'',false,'"+GridRowIndex+"',49)\"" : " ");
          ROClassString = "Attribute";
          // Grade 4 is rendered 46 px wide, while the other grades are 50 px.
-         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV4_Internalname,StringUtil.LTrim( StringUtil.NToC( AV48v4, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( AV48v4, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV4_Enabled!=0)&&(edtavV4_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,63);\"" : " "),"'',false,''","","","","",(String)edtavV4_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV4_Enabled,(short)1,(String)"text",(String)"",(short)46,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
+         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV4_Internalname,StringUtil.LTrim( StringUtil.NToC( Value4, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( Value4, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV4_Enabled!=0)&&(edtavV4_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,63);\"" : " "),"'',false,''","","","","",(String)edtavV4_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV4_Enabled,(short)1,(String)"text",(String)"",(short)46,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\" align=\"\" style=\"\">") ;
@@ -292,8 +292,8 @@ namespace GeneXus.Programs
          TempTags = " " + ((edtavDes4_Enabled!=0)&&(edtavDes4_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 64,'',false,'',49)\"" : " ");
          ClassString = "Image";
          StyleString = "font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;";
-         AV68Des4_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV68Des4)) && String.IsNullOrEmpty(StringUtil.RTrim( AV85Des4_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV68Des4)));
-         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV68Des4)) ? AV85Des4_GXI : context.PathToRelativeUrl( AV68Des4));
+         AV68Des4_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( description4)) && String.IsNullOrEmpty(StringUtil.RTrim( description4Gxi)))||!String.IsNullOrEmpty(StringUtil.RTrim( description4)));
+         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( description4)) ? description4Gxi : context.PathToRelativeUrl( description4));
          Grilla1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDes4_Internalname,(String)sImgUrl,(String)"",(String)"",(String)"",context.GetTheme( ),(short)-1,(short)1,(String)"",(String)"Ver descripcion logro",(short)0,(short)-1,(short)0,(String)"px",(short)0,(String)"px",(short)0,(short)0,(short)5,(String)edtavDes4_Jsonclick,"'',false,'E\\'DES4\\'."+GridRowIndex+"'",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"",(String)"",(String)TempTags,(String)"",(String)"",(short)1,(bool)AV68Des4_IsBlob,(bool)false,context.GetImageSrcSet( sImgUrl)});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
@@ -307,10 +307,10 @@ namespace GeneXus.Programs
          cmbavL5.addItem("AN", "ANULAR", 0);
          if ( cmbavL5.ItemCount > 0 )
          {
-            AV23L5 = cmbavL5.getValidValue(AV23L5);
+            Achievement5 = cmbavL5.getValidValue(Achievement5);
          }
-         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL5,(String)cmbavL5_Internalname,StringUtil.RTrim( AV23L5),(short)1,(String)cmbavL5_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL5.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL5.Enabled!=0)&&(cmbavL5.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,65);\"" : " "),(String)"",(bool)true});
-         cmbavL5.CurrentValue = StringUtil.RTrim( AV23L5);
+         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL5,(String)cmbavL5_Internalname,StringUtil.RTrim( Achievement5),(short)1,(String)cmbavL5_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL5.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL5.Enabled!=0)&&(cmbavL5.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,65);\"" : " "),(String)"",(bool)true});
+         cmbavL5.CurrentValue = StringUtil.RTrim( Achievement5);
          /* Subfile cell */
          AssignProp("", false, cmbavL5_Internalname, "Values", (String)(cmbavL5.ToJavascriptSource()), !bGXsfl_49_Refreshing);
          if ( Grilla1Container.GetWrapped() == 1 )
@@ -320,7 +320,7 @@ namespace GeneXus.Programs
          /* Subfile cell */
          TempTags = " " + ((edtavV5_Enabled!=0)&&(edtavV5_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 66,'',false,'"+GridRowIndex+"',49)\"" : " ");
          ROClassString = "Attribute";
-         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV5_Internalname,StringUtil.LTrim( StringUtil.NToC( AV49v5, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( AV49v5, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV5_Enabled!=0)&&(edtavV5_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,66);\"" : " "),"'',false,''","","","","",(String)edtavV5_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV5_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
+         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV5_Internalname,StringUtil.LTrim( StringUtil.NToC( Value5, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( Value5, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV5_Enabled!=0)&&(edtavV5_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,66);\"" : " "),"'',false,''","","","","",(String)edtavV5_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV5_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\" align=\"\" style=\"\">") ;
@@ -329,8 +329,8 @@ namespace GeneXus.Programs
          TempTags = " " + ((edtavDes5_Enabled!=0)&&(edtavDes5_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 67,'',false,'',49)\"" : " ");
          ClassString = "Image";
          StyleString = "font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;";
-         AV69Des5_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV69Des5)) && String.IsNullOrEmpty(StringUtil.RTrim( AV86Des5_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV69Des5)));
-         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV69Des5)) ? AV86Des5_GXI : context.PathToRelativeUrl( AV69Des5));
+         AV69Des5_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( description5)) && String.IsNullOrEmpty(StringUtil.RTrim( description5Gxi)))||!String.IsNullOrEmpty(StringUtil.RTrim( description5)));
+         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( description5)) ? description5Gxi : context.PathToRelativeUrl( description5));
          Grilla1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDes5_Internalname,(String)sImgUrl,(String)"",(String)"",(String)"",context.GetTheme( ),(short)-1,(short)1,(String)"",(String)"Ver descripcion logro",(short)0,(short)-1,(short)0,(String)"px",(short)0,(String)"px",(short)0,(short)0,(short)5,(String)edtavDes5_Jsonclick,"'',false,'E\\'DES5\\'."+GridRowIndex+"'",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"",(String)"",(String)TempTags,(String)"",(String)"",(short)1,(bool)AV69Des5_IsBlob,(bool)false,context.GetImageSrcSet( sImgUrl)});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
@@ -344,10 +344,10 @@ namespace GeneXus.Programs
          cmbavL6.addItem("AN", "ANULAR", 0);
          if ( cmbavL6.ItemCount > 0 )
          {
-            AV24L6 = cmbavL6.getValidValue(AV24L6);
+            Achievement6 = cmbavL6.getValidValue(Achievement6);
          }
-         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL6,(String)cmbavL6_Internalname,StringUtil.RTrim( AV24L6),(short)1,(String)cmbavL6_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL6.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL6.Enabled!=0)&&(cmbavL6.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,68);\"" : " "),(String)"",(bool)true});
-         cmbavL6.CurrentValue = StringUtil.RTrim( AV24L6);
+         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL6,(String)cmbavL6_Internalname,StringUtil.RTrim( Achievement6),(short)1,(String)cmbavL6_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL6.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL6.Enabled!=0)&&(cmbavL6.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,68);\"" : " "),(String)"",(bool)true});
+         cmbavL6.CurrentValue = StringUtil.RTrim( Achievement6);
          /* Subfile cell */
          AssignProp("", false, cmbavL6_Internalname, "Values", (String)(cmbavL6.ToJavascriptSource()), !bGXsfl_49_Refreshing);
          if ( Grilla1Container.GetWrapped() == 1 )
@@ -357,7 +357,7 @@ namespace GeneXus.Programs
          /* Subfile cell */
          TempTags = " " + ((edtavV6_Enabled!=0)&&(edtavV6_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 69,'',false,'"+GridRowIndex+"',49)\"" : " ");
          ROClassString = "Attribute";
-         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV6_Internalname,StringUtil.LTrim( StringUtil.NToC( AV50v6, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( AV50v6, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV6_Enabled!=0)&&(edtavV6_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,69);\"" : " "),"'',false,''","","","","",(String)edtavV6_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV6_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
+         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV6_Internalname,StringUtil.LTrim( StringUtil.NToC( Value6, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( Value6, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV6_Enabled!=0)&&(edtavV6_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,69);\"" : " "),"'',false,''","","","","",(String)edtavV6_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV6_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\" align=\"\" style=\"\">") ;
@@ -366,8 +366,8 @@ namespace GeneXus.Programs
          TempTags = " " + ((edtavDes6_Enabled!=0)&&(edtavDes6_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 70,'',false,'',49)\"" : " ");
          ClassString = "Image";
          StyleString = "font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;";
-         AV70Des6_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV70Des6)) && String.IsNullOrEmpty(StringUtil.RTrim( AV87Des6_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV70Des6)));
-         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV70Des6)) ? AV87Des6_GXI : context.PathToRelativeUrl( AV70Des6));
+         AV70Des6_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( description6)) && String.IsNullOrEmpty(StringUtil.RTrim( description6Gxi)))||!String.IsNullOrEmpty(StringUtil.RTrim( description6)));
+         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( description6)) ? description6Gxi : context.PathToRelativeUrl( description6));
          Grilla1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDes6_Internalname,(String)sImgUrl,(String)"",(String)"",(String)"",context.GetTheme( ),(short)-1,(short)1,(String)"",(String)"Ver descripcion logro",(short)0,(short)-1,(short)0,(String)"px",(short)0,(String)"px",(short)0,(short)0,(short)5,(String)edtavDes6_Jsonclick,"'',false,'E\\'DES6\\'."+GridRowIndex+"'",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"",(String)"",(String)TempTags,(String)"",(String)"",(short)1,(bool)AV70Des6_IsBlob,(bool)false,context.GetImageSrcSet( sImgUrl)});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
@@ -381,10 +381,10 @@ namespace GeneXus.Programs
          cmbavL7.addItem("AN", "ANULAR", 0);
          if ( cmbavL7.ItemCount > 0 )
          {
-            AV25L7 = cmbavL7.getValidValue(AV25L7);
+            Achievement7 = cmbavL7.getValidValue(Achievement7);
          }
-         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL7,(String)cmbavL7_Internalname,StringUtil.RTrim( AV25L7),(short)1,(String)cmbavL7_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL7.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL7.Enabled!=0)&&(cmbavL7.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,71);\"" : " "),(String)"",(bool)true});
-         cmbavL7.CurrentValue = StringUtil.RTrim( AV25L7);
+         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL7,(String)cmbavL7_Internalname,StringUtil.RTrim( Achievement7),(short)1,(String)cmbavL7_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL7.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL7.Enabled!=0)&&(cmbavL7.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,71);\"" : " "),(String)"",(bool)true});
+         cmbavL7.CurrentValue = StringUtil.RTrim( Achievement7);
          /* Subfile cell */
          AssignProp("", false, cmbavL7_Internalname, "Values", (String)(cmbavL7.ToJavascriptSource()), !bGXsfl_49_Refreshing);
          if ( Grilla1Container.GetWrapped() == 1 )
@@ -394,7 +394,7 @@ namespace GeneXus.Programs
          /* Subfile cell */
          TempTags = " " + ((edtavV7_Enabled!=0)&&(edtavV7_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 72,'',false,'"+GridRowIndex+"',49)\"" : " ");
          ROClassString = "Attribute";
-         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV7_Internalname,StringUtil.LTrim( StringUtil.NToC( AV51v7, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( AV51v7, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV7_Enabled!=0)&&(edtavV7_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,72);\"" : " "),"'',false,''","","","","",(String)edtavV7_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV7_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
+         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV7_Internalname,StringUtil.LTrim( StringUtil.NToC( Value7, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( Value7, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV7_Enabled!=0)&&(edtavV7_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,72);\"" : " "),"'',false,''","","","","",(String)edtavV7_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV7_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\" align=\"\" style=\"\">") ;
@@ -403,8 +403,8 @@ namespace GeneXus.Programs
          TempTags = " " + ((edtavDes7_Enabled!=0)&&(edtavDes7_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 73,'',false,'',49)\"" : " ");
          ClassString = "Image";
          StyleString = "font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;";
-         AV71Des7_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV71Des7)) && String.IsNullOrEmpty(StringUtil.RTrim( AV88Des7_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV71Des7)));
-         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV71Des7)) ? AV88Des7_GXI : context.PathToRelativeUrl( AV71Des7));
+         AV71Des7_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( description7)) && String.IsNullOrEmpty(StringUtil.RTrim( description7Gxi)))||!String.IsNullOrEmpty(StringUtil.RTrim( description7)));
+         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( description7)) ? description7Gxi : context.PathToRelativeUrl( description7));
          Grilla1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDes7_Internalname,(String)sImgUrl,(String)"",(String)"",(String)"",context.GetTheme( ),(short)-1,(short)1,(String)"",(String)"Ver descripcion logro",(short)0,(short)-1,(short)0,(String)"px",(short)0,(String)"px",(short)0,(short)0,(short)5,(String)edtavDes7_Jsonclick,"'',false,'E\\'DES7\\'."+GridRowIndex+"'",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"",(String)"",(String)TempTags,(String)"",(String)"",(short)1,(bool)AV71Des7_IsBlob,(bool)false,context.GetImageSrcSet( sImgUrl)});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
@@ -418,10 +418,10 @@ namespace GeneXus.Programs
          cmbavL8.addItem("AN", "ANULAR", 0);
          if ( cmbavL8.ItemCount > 0 )
          {
-            AV26L8 = cmbavL8.getValidValue(AV26L8);
+            Achievement8 = cmbavL8.getValidValue(Achievement8);
          }
-         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL8,(String)cmbavL8_Internalname,StringUtil.RTrim( AV26L8),(short)1,(String)cmbavL8_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL8.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL8.Enabled!=0)&&(cmbavL8.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,74);\"" : " "),(String)"",(bool)true});
-         cmbavL8.CurrentValue = StringUtil.RTrim( AV26L8);
+         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL8,(String)cmbavL8_Internalname,StringUtil.RTrim( Achievement8),(short)1,(String)cmbavL8_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL8.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL8.Enabled!=0)&&(cmbavL8.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,74);\"" : " "),(String)"",(bool)true});
+         cmbavL8.CurrentValue = StringUtil.RTrim( Achievement8);
          /* Subfile cell */
          AssignProp("", false, cmbavL8_Internalname, "Values", (String)(cmbavL8.ToJavascriptSource()), !bGXsfl_49_Refreshing);
          if ( Grilla1Container.GetWrapped() == 1 )
@@ -431,7 +431,7 @@ namespace GeneXus.Programs
          /* Subfile cell */
          TempTags = " " + ((edtavV8_Enabled!=0)&&(edtavV8_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 75,'',false,'"+GridRowIndex+"',49)\"" : " ");
          ROClassString = "Attribute";
-         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV8_Internalname,StringUtil.LTrim( StringUtil.NToC( AV52v8, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( AV52v8, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV8_Enabled!=0)&&(edtavV8_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,75);\"" : " "),"'',false,''","","","","",(String)edtavV8_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV8_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
+         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV8_Internalname,StringUtil.LTrim( StringUtil.NToC( Value8, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( Value8, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV8_Enabled!=0)&&(edtavV8_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,75);\"" : " "),"'',false,''","","","","",(String)edtavV8_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV8_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\" align=\"\" style=\"\">") ;
@@ -440,8 +440,8 @@ namespace GeneXus.Programs
          TempTags = " " + ((edtavDes8_Enabled!=0)&&(edtavDes8_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 76,'',false,'',49)\"" : " ");
          ClassString = "Image";
          StyleString = "font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;";
-         AV72Des8_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV72Des8)) && String.IsNullOrEmpty(StringUtil.RTrim( AV89Des8_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV72Des8)));
-         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV72Des8)) ? AV89Des8_GXI : context.PathToRelativeUrl( AV72Des8));
+         AV72Des8_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( description8)) && String.IsNullOrEmpty(StringUtil.RTrim( description8Gxi)))||!String.IsNullOrEmpty(StringUtil.RTrim( description8)));
+         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( description8)) ? description8Gxi : context.PathToRelativeUrl( description8));
          Grilla1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDes8_Internalname,(String)sImgUrl,(String)"",(String)"",(String)"",context.GetTheme( ),(short)-1,(short)1,(String)"",(String)"Ver descripcion logro",(short)0,(short)-1,(short)0,(String)"px",(short)0,(String)"px",(short)0,(short)0,(short)5,(String)edtavDes8_Jsonclick,"'',false,'E\\'DES8\\'."+GridRowIndex+"'",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"",(String)"",(String)TempTags,(String)"",(String)"",(short)1,(bool)AV72Des8_IsBlob,(bool)false,context.GetImageSrcSet( sImgUrl)});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
@@ -455,10 +455,10 @@ namespace GeneXus.Programs
          cmbavL9.addItem("AN", "ANULAR", 0);
          if ( cmbavL9.ItemCount > 0 )
          {
-            AV27L9 = cmbavL9.getValidValue(AV27L9);
+            Achievement9 = cmbavL9.getValidValue(Achievement9);
          }
-         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL9,(String)cmbavL9_Internalname,StringUtil.RTrim( AV27L9),(short)1,(String)cmbavL9_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL9.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL9.Enabled!=0)&&(cmbavL9.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,77);\"" : " "),(String)"",(bool)true});
-         cmbavL9.CurrentValue = StringUtil.RTrim( AV27L9);
+         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL9,(String)cmbavL9_Internalname,StringUtil.RTrim( Achievement9),(short)1,(String)cmbavL9_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL9.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL9.Enabled!=0)&&(cmbavL9.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,77);\"" : " "),(String)"",(bool)true});
+         cmbavL9.CurrentValue = StringUtil.RTrim( Achievement9);
          /* Subfile cell */
          AssignProp("", false, cmbavL9_Internalname, "Values", (String)(cmbavL9.ToJavascriptSource()), !bGXsfl_49_Refreshing);
          if ( Grilla1Container.GetWrapped() == 1 )
@@ -468,7 +468,7 @@ namespace GeneXus.Programs
          /* Subfile cell */
          TempTags = " " + ((edtavV9_Enabled!=0)&&(edtavV9_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 78,'',false,'"+GridRowIndex+"',49)\"" : " ");
          ROClassString = "Attribute";
-         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV9_Internalname,StringUtil.LTrim( StringUtil.NToC( AV53v9, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( AV53v9, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV9_Enabled!=0)&&(edtavV9_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,78);\"" : " "),"'',false,''","","","","",(String)edtavV9_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV9_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
+         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV9_Internalname,StringUtil.LTrim( StringUtil.NToC( Value9, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( Value9, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV9_Enabled!=0)&&(edtavV9_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,78);\"" : " "),"'',false,''","","","","",(String)edtavV9_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV9_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\" align=\"\" style=\"\">") ;
@@ -477,8 +477,8 @@ namespace GeneXus.Programs
          TempTags = " " + ((edtavDes9_Enabled!=0)&&(edtavDes9_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 79,'',false,'',49)\"" : " ");
          ClassString = "Image";
          StyleString = "font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;";
-         AV73Des9_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV73Des9)) && String.IsNullOrEmpty(StringUtil.RTrim( AV90Des9_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV73Des9)));
-         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV73Des9)) ? AV90Des9_GXI : context.PathToRelativeUrl( AV73Des9));
+         AV73Des9_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( description9)) && String.IsNullOrEmpty(StringUtil.RTrim( description9Gxi)))||!String.IsNullOrEmpty(StringUtil.RTrim( description9)));
+         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( description9)) ? description9Gxi : context.PathToRelativeUrl( description9));
          Grilla1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDes9_Internalname,(String)sImgUrl,(String)"",(String)"",(String)"",context.GetTheme( ),(short)-1,(short)1,(String)"",(String)"Ver descripcion logro",(short)0,(short)-1,(short)0,(String)"px",(short)0,(String)"px",(short)0,(short)0,(short)5,(String)edtavDes9_Jsonclick,"'',false,'E\\'DES9\\'."+GridRowIndex+"'",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"",(String)"",(String)TempTags,(String)"",(String)"",(short)1,(bool)AV73Des9_IsBlob,(bool)false,context.GetImageSrcSet( sImgUrl)});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
@@ -486,18 +486,17 @@ namespace GeneXus.Programs
          }
          /* Subfile cell */
          TempTags = " " + ((cmbavL10.Enabled!=0)&&(cmbavL10.Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 80,'',false,'"+GridRowIndex+"',49)\"" : " ");
-         // Status 10 is stored in AV19L10, which is numbered below the other statuses. The control
-         // name still ends in L10 with the row suffix.
+         // Status 10 is stored in Achievement10; the control name ends in L10 with the row suffix.
          GXCCtl = "vL10_" + GridRowIndex ;
          cmbavL10.Name = GXCCtl;
          cmbavL10.WebTags = "";
          cmbavL10.addItem("AN", "ANULAR", 0);
          if ( cmbavL10.ItemCount > 0 )
          {
-            AV19L10 = cmbavL10.getValidValue(AV19L10);
+            Achievement10 = cmbavL10.getValidValue(Achievement10);
          }
-         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL10,(String)cmbavL10_Internalname,StringUtil.RTrim( AV19L10),(short)1,(String)cmbavL10_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL10.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL10.Enabled!=0)&&(cmbavL10.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,80);\"" : " "),(String)"",(bool)true});
-         cmbavL10.CurrentValue = StringUtil.RTrim( AV19L10);
+         Grilla1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)cmbavL10,(String)cmbavL10_Internalname,StringUtil.RTrim( Achievement10),(short)1,(String)cmbavL10_Jsonclick,(short)0,"'',false,''",(String)"char",(String)"",(short)-1,(short)cmbavL10.Enabled,(short)1,(short)0,(short)0,(String)"px",(short)0,(String)"px",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)"Attribute",(String)"",(String)"",TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+((cmbavL10.Enabled!=0)&&(cmbavL10.Visible!=0) ? " onblur=\""+";gx.evt.onblur(this,80);\"" : " "),(String)"",(bool)true});
+         cmbavL10.CurrentValue = StringUtil.RTrim( Achievement10);
          /* Subfile cell */
          AssignProp("", false, cmbavL10_Internalname, "Values", (String)(cmbavL10.ToJavascriptSource()), !bGXsfl_49_Refreshing);
          if ( Grilla1Container.GetWrapped() == 1 )
@@ -507,9 +506,7 @@ namespace GeneXus.Programs
          /* Subfile cell */
          TempTags = " " + ((edtavV10_Enabled!=0)&&(edtavV10_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 81,'',false,'"+GridRowIndex+"',49)\"" : " ");
          ROClassString = "Attribute";
-         // Grade 10 is read from AV45v10, the variable numbered after AV44v1 rather than after
-         // AV53v9.
-         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV10_Internalname,StringUtil.LTrim( StringUtil.NToC( AV45v10, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( AV45v10, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV10_Enabled!=0)&&(edtavV10_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,81);\"" : " "),"'',false,''","","","","",(String)edtavV10_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV10_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
+         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtavV10_Internalname,StringUtil.LTrim( StringUtil.NToC( Value10, 6, 2, ",", "")),StringUtil.LTrim( context.localUtil.Format( Value10, "ZZ9.99")),TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onchange(this, event)\" "+((edtavV10_Enabled!=0)&&(edtavV10_Visible!=0) ? " onblur=\"gx.num.valid_decimal( this, '.',',','2');;gx.evt.onblur(this,81);\"" : " "),"'',false,''","","","","",(String)edtavV10_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)-1,(short)edtavV10_Enabled,(short)1,(String)"text",(String)"",(short)50,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"",(String)"right",(bool)false,(String)""});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\" align=\"\" style=\"\">") ;
@@ -518,10 +515,10 @@ namespace GeneXus.Programs
          TempTags = " " + ((edtavDes10_Enabled!=0)&&(edtavDes10_Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 82,'',false,'',49)\"" : " ");
          ClassString = "Image";
          StyleString = "font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;";
-         // The blob flag for description 10 uses AV91Des10_GXI as its reference, following the
+         // The blob flag for description 10 uses description10Gxi as its reference, following the
          // same rule as the others.
-         AV74Des10_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( AV74Des10)) && String.IsNullOrEmpty(StringUtil.RTrim( AV91Des10_GXI)))||!String.IsNullOrEmpty(StringUtil.RTrim( AV74Des10)));
-         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( AV74Des10)) ? AV91Des10_GXI : context.PathToRelativeUrl( AV74Des10));
+         AV74Des10_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( description10)) && String.IsNullOrEmpty(StringUtil.RTrim( description10Gxi)))||!String.IsNullOrEmpty(StringUtil.RTrim( description10)));
+         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( description10)) ? description10Gxi : context.PathToRelativeUrl( description10));
          Grilla1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavDes10_Internalname,(String)sImgUrl,(String)"",(String)"",(String)"",context.GetTheme( ),(short)-1,(short)1,(String)"",(String)"Ver descripcion logro",(short)0,(short)-1,(short)0,(String)"px",(short)0,(String)"px",(short)0,(short)0,(short)5,(String)edtavDes10_Jsonclick,"'',false,'E\\'DES10\\'."+GridRowIndex+"'",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"",(String)"",(String)TempTags,(String)"",(String)"",(short)1,(bool)AV74Des10_IsBlob,(bool)false,context.GetImageSrcSet( sImgUrl)});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
@@ -534,7 +531,7 @@ namespace GeneXus.Programs
          ROClassString = "Attribute";
          // The hidden consecutive number is formatted with "ZZZZZ9", up to 999999, and is not
          // left-trimmed in its display form.
-         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtPerConPer_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A122PerConPer), 6, 0, ",", "")),context.localUtil.Format( (decimal)(A122PerConPer), "ZZZZZ9"),"","'',false,''","","","","",(String)edtPerConPer_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)0,(short)0,(short)0,(String)"number",(String)"1",(short)0,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"Consec",(String)"right",(bool)false,(String)""});
+         Grilla1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtPerConPer_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(PersonPeriodId), 6, 0, ",", "")),context.localUtil.Format( (decimal)(PersonPeriodId), "ZZZZZ9"),"","'',false,''","","","","",(String)edtPerConPer_Jsonclick,(short)0,(String)"Attribute",(String)"font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",(String)ROClassString,(String)"",(String)"",(short)0,(short)0,(short)0,(String)"number",(String)"1",(short)0,(String)"px",(short)17,(String)"px",(short)6,(short)0,(short)0,(short)49,(short)1,(short)-1,(short)0,(bool)true,(String)"Consec",(String)"right",(bool)false,(String)""});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\"display:none;\">") ;
@@ -593,7 +590,7 @@ namespace GeneXus.Programs
          Grilla1Container.AddRow(Grilla1Row);
          // The security data is sent after AddRow and before the index moves on, so it still
          // refers to the row just added.
-         sendsecurityrow_492( ) ;
+         SendSecurityRow( ) ;
          // The row index wraps back to 1 only when this is the last page and the next index would
          // pass the records-per-page count; otherwise it just grows by one. With 10 records per
          // page on the last page, index 10 becomes 1; on any other page, 10 becomes 11.
