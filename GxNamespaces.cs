@@ -199,3 +199,5 @@ namespace GeneXus.Data.Tiers { }
 namespace GeneXus.Web.Services { }
 namespace GeneXus.WebServices.WsHelpers { }
 namespace GeneXus.Win { }
+namespace GeneXus.Servicios { }
+namespace GeneXus.Members { }

@@ -165,7 +165,7 @@ CREATE TABLE [DocIdentidad] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL
 -- by pro218; pro231b sums the payments per contract and service in TTmpPagC; the programs of a
 -- contract come from TTmpVent. It also reads PerAPr (PerAprTot added there), Alumno, Person,
 -- Admision, Regional and SerEco, and logs in LogTrn through pcarlog.
-CREATE TABLE [TmpPagos] ([TpaUsuCod] CHAR(20) NOT NULL, [TpaPerCon] INT NOT NULL, [TpaAnoCob] SMALLINT NOT NULL, [TpaMesCob] SMALLINT NOT NULL, [TpaNroCuo] INT NOT NULL, [TpaSerEco] INT NOT NULL, [TpaSerCon] INT NOT NULL, [TpaNomSer] CHAR(100) NULL, [TpaValCob] DECIMAL(11,2) NULL, [TpaValAbo] DECIMAL(11,2) NULL, [TpaNroDia] INT NULL, [TpaValInt] DECIMAL(11,2) NULL, [TpaFecGen] DATETIME NULL, [TpaFecUpa] DATETIME NULL, [TpaNombre] CHAR(50) NULL, [TpaSerCod] CHAR(12) NULL, [TpaFchVen] DATETIME NULL, [TpaAbono] DECIMAL(11,2) NULL, [TpaConTra] CHAR(20) NULL, [TpaFacNro] DECIMAL(10,0) NULL, PRIMARY KEY ([TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco], [TpaSerCon]));
+CREATE TABLE [TmpPagos] ([TpaUsuCod] CHAR(20) NOT NULL, [TpaPerCon] INT NOT NULL, [TpaAnoCob] SMALLINT NOT NULL, [TpaMesCob] SMALLINT NOT NULL, [TpaNroCuo] INT NOT NULL, [TpaSerEco] INT NOT NULL, [TpaSerCon] INT NOT NULL, [TpaNomSer] CHAR(100) NULL, [TpaValCob] DECIMAL(11,2) NULL, [TpaValAbo] DECIMAL(11,2) NULL, [TpaNroDia] INT NULL, [TpaValInt] DECIMAL(11,2) NULL, [TpaFecGen] DATETIME NULL, [TpaFecUpa] DATETIME NULL, [TpaNombre] CHAR(50) NULL, [TpaSerCod] CHAR(12) NULL, [TpaFchVen] DATETIME NULL, [TpaAbono] DECIMAL(11,2) NULL, [TpaConTra] CHAR(20) NULL, [TpaFacNro] DECIMAL(10,0) NULL, [TpaVlrNcc] DECIMAL(11,2) NULL, [TpaVlrAbo] DECIMAL(11,2) NULL, [TpaValDes] DECIMAL(11,2) NULL, PRIMARY KEY ([TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco], [TpaSerCon]));
 CREATE TABLE [TTmpPagC] ([TmpPcoUsu] CHAR(20) NOT NULL, [TmpPcoNpc] CHAR(10) NOT NULL, [TmpPcoCon] INT NOT NULL, [TmpPcoCos] INT NOT NULL, [TmpPcoPer] INT NULL, [TmpPcoVde] DECIMAL(15,2) NULL, [TmpPcoAbo] DECIMAL(15,2) NULL, PRIMARY KEY ([TmpPcoUsu], [TmpPcoNpc], [TmpPcoCon], [TmpPcoCos]));
 CREATE TABLE [TTmpVent] ([TmpUsuVta] CHAR(20) NOT NULL, [TmpPcVta] CHAR(10) NOT NULL, [TmpCodArt] CHAR(15) NOT NULL, [TmpConCor] INT NOT NULL, [TmpDesArt] VARCHAR(80) NULL, PRIMARY KEY ([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor]));
 
@@ -693,3 +693,11 @@ CREATE TABLE [IndAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, 
 -- InvAplLog and range InvPorMin..InvPorMax in place).
 CREATE TABLE [CfVaCt] ([CCnConCCn] INT NOT NULL, [CCnVlrMin] DECIMAL(6,2) NULL, [CCnVlrMax] DECIMAL(6,2) NULL, PRIMARY KEY ([CCnConCCn]));
 CREATE TABLE [InVaPg] ([PacCodPac] CHAR(8) NOT NULL, [InVCodVal] CHAR(2) NOT NULL, [InvPacFec] DATETIME NULL, PRIMARY KEY ([PacCodPac], [InVCodVal]));
+-- Part 134
+-- treglec (library readers): the reader RegLec, keyed by its code, with its user type (TipUsuB);
+-- its debt and payments are the sums of the fines and amounts paid of its loans (LibPed); a
+-- reader named by a loan (LibPed) or a receipt (RecBibio) can't be deleted.
+CREATE TABLE [RegLec] ([ReLLecCod] CHAR(15) NOT NULL, [ReLLecNom] CHAR(60) NULL, [ReLLecSan] SMALLINT NULL, [ReLLecOrg] CHAR(40) NULL, [ReLLecFch] DATETIME NULL, [ReLLecUlt] DATETIME NULL, [ReLLecBar] CHAR(20) NULL, [ReLNroPre] INT NULL, [ReLUbiFot] CHAR(80) NULL, [ReLEstado] INT NULL, [RelDirecc] VARCHAR(100) NULL, [RelEmail] VARCHAR(100) NULL, [RelTelefo] BIGINT NULL, [RelNivEdu] INT NULL, [UsBCodTip] CHAR(2) NULL, PRIMARY KEY ([ReLLecCod]));
+CREATE TABLE [TipUsuB] ([UsBCodTip] CHAR(2) NOT NULL, PRIMARY KEY ([UsBCodTip]));
+CREATE TABLE [LibPed] ([LPeNumSol] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, [LpeVlrMul] BIGINT NULL, [LpeTotAbo] INT NULL, PRIMARY KEY ([LPeNumSol]));
+CREATE TABLE [RecBibio] ([AboNumRec] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, PRIMARY KEY ([AboNumRec]));
