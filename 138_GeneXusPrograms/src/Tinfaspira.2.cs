@@ -1,7 +1,6 @@
 using System;
 using GeneXus;
 using GeneXus.Http;
-using GeneXus.Html;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.WebControls;

@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Data.Ado;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
@@ -10,7 +9,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Storage;
-using GeneXus.Storage.GFile;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using System;

@@ -14,7 +14,6 @@ namespace GeneXus.Programs {
 	using System.Web;
 	using System.Xml.Serialization;
 	using System.Web.SessionState;
-	using GeneXus.SOAPApi;
 
 
 	public partial class tinfaspira : GXDataArea, System.Web.SessionState.IRequiresSessionState

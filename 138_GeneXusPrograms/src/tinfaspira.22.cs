@@ -16,7 +16,6 @@ using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.WebServices;
-using GeneXus.WebServices.Security;
 using GeneXus.XML;
 using System;
 using System.Web;

@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
    /// every request read/write session access. Field names follow one scheme: Z holds the value the
    /// page was rendered with, A holds the current value, and n is the matching null flag.
    /// </summary>
-   public class tinfaspira : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class tinfaspira : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Runs once per request before the events. On a POST it rebuilds all state from the form:
