@@ -196,3 +196,4 @@ namespace GeneXus.Http.Client.RestHttpModel { }
 namespace GeneXus.WebSpecific { }
 namespace GeneXus.Data.NTier.ConnectionString { }
 namespace GeneXus.Data.Tiers { }
+namespace GeneXus.Data.Cursors { }

@@ -104,7 +104,7 @@ CREATE TABLE [SMPerfilComercial] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(10)
 CREATE TABLE [SMOficios] ([OfiCodCom] CHAR(4) NOT NULL, [OfiNomOfi] CHAR(20) NULL, PRIMARY KEY ([OfiCodCom]));
 
 -- part 010
-CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, [SisConFam] SMALLINT NULL, [SisEntity] CHAR(20) NULL, [SisTem010] SMALLINT NULL, [SisFchCie] DATETIME NULL, [SisDiaTra] SMALLINT NULL, [SisDiaSed] SMALLINT NULL, [SisHorPro] SMALLINT NULL, [SisTem001] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, [SisConFam] SMALLINT NULL, [SisEntity] CHAR(20) NULL, [SisTem010] SMALLINT NULL, [SisFchCie] DATETIME NULL, [SisDiaTra] SMALLINT NULL, [SisDiaSed] SMALLINT NULL, [SisHorPro] SMALLINT NULL, [SisTem001] SMALLINT NULL, [SisApiKey] VARCHAR(100) NULL, PRIMARY KEY ([SisCodSis]));
 CREATE TABLE [SAFPER] ([SafConPer] INT NOT NULL, [SafSerEco] INT NOT NULL, [SafValCon] DECIMAL(15,2) NULL, PRIMARY KEY ([SafConPer], [SafSerEco]));
 
 -- part 023
@@ -687,3 +687,10 @@ CREATE TABLE [ConMPer1] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [Me
 -- indicator scores (IndAlu); DesInd takes its descriptor score DesIndVlr and Indicador its
 -- description IndDesInd in place.
 CREATE TABLE [IndAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NOT NULL, [ValCodVca] DECIMAL(6,2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog], [IndCodInd]));
+
+-- Part 132
+-- obvevia (asks the payment gateway's JSON service about the tickets of the pending online
+-- payments and records each answer through pro550): the tickets the gateway gave a payment
+-- (Ticket: the payment's WePaRe number, a running number, the gateway's ticket and its time);
+-- CONSIS takes the gateway's API key SisApiKey in place.
+CREATE TABLE [Ticket] ([TicketInt] INT NOT NULL, [TicketAud] INT NOT NULL, [TicketID] VARCHAR(40) NOT NULL, [TickedFec] DATETIME NULL, PRIMARY KEY ([TicketInt], [TicketAud]));

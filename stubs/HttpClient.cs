@@ -44,6 +44,12 @@ namespace GeneXus.Http.Client
 			headers.Add(new KeyValuePair<string, string>(name, value ?? ""));
 		}
 
+		/// <summary>Adds the text to the body of the next request.</summary>
+		public void AddString(string text)
+		{
+			body += text ?? "";
+		}
+
 		/// <summary>The body of the next request (an XML writer opened on this client writes it).</summary>
 		internal void SetRequestBody(string text)
 		{

@@ -4,6 +4,12 @@
 // given (entity code, ticket, state, amount, bank, payment system) and answers a request for an
 // entity and ticket with the transaction's fields, in the order the program reads them; a
 // ticket it does not know under that entity gets the return code FAIL_TICKETIDNOTFOUND.
+// It answers the gateway's JSON service as well (app_express/api, as obvevia calls it):
+// getSessionToken gives a session token to an entity code with an API key (else ReturnCode
+// FAIL_INVALIDAPIKEY and no token), and getTransactionInformation answers, for a token it gave
+// that entity, the same fields as JSON members, a ticket it does not know with ReturnCode
+// FAIL_TICKETIDNOTFOUND and an empty TranState, and any other token with ReturnCode
+// FAIL_INVALIDSESSIONTOKEN and no fields.
 // The program reaches it through the setting HttpServiceStandIn (see HttpClient.cs); tests start
 // it in their own process, and web/bin/gatewaystandin.exe starts it from the command line.
 using System;
@@ -38,6 +44,8 @@ namespace StandIns
 
 		readonly List<Transaction> transactions = new List<Transaction>();
 		readonly List<string> received = new List<string>();
+		/// <summary>The session tokens given, with the entity each was given to.</summary>
+		readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
 		HttpListener listener;
 		Thread loop;
 
@@ -115,6 +123,13 @@ namespace StandIns
 
 		void Answer(HttpListenerContext c)
 		{
+			string path = c.Request.Url.AbsolutePath;
+			if (c.Request.HttpMethod == "POST" && (path.EndsWith("/app_express/api/getSessionToken", StringComparison.OrdinalIgnoreCase)
+				|| path.EndsWith("/app_express/api/getTransactionInformation", StringComparison.OrdinalIgnoreCase)))
+			{
+				AnswerJson(c, path.Substring(path.LastIndexOf('/') + 1));
+				return;
+			}
 			if (!c.Request.Url.AbsolutePath.EndsWith("/MPPServicesv3.asmx", StringComparison.OrdinalIgnoreCase) || c.Request.HttpMethod != "POST")
 			{
 				Send(c, 404, "text/plain", "Not found");
@@ -157,6 +172,66 @@ namespace StandIns
 				new XElement(ns + "TransCycle", t == null ? "" : "1"),
 				new XElement(ns + "PaymentSystem", t == null ? "" : t.PaymentSystem));
 			Send(c, 200, "text/xml; charset=utf-8", Envelope(new XElement(ns + "getTransactionInformationResponse", result)));
+		}
+
+		/// <summary>The JSON service: the request's members in, the answer's members out.</summary>
+		void AnswerJson(HttpListenerContext c, string operation)
+		{
+			string body;
+			using (var reader = new StreamReader(c.Request.InputStream, Encoding.UTF8))
+				body = reader.ReadToEnd();
+			var request = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+			foreach (var kv in GeneXus.Utils.JsonText.ParseObject(body) ?? new List<KeyValuePair<string, string>>())
+				request[kv.Key] = kv.Value;
+			Func<string, string> field = name => request.ContainsKey(name) ? request[name].Trim() : "";
+			string entity = field("EntityCode");
+			var answer = new List<KeyValuePair<string, string>>();
+			if (string.Equals(operation, "getSessionToken", StringComparison.OrdinalIgnoreCase))
+			{
+				if (entity.Length == 0 || field("ApiKey").Length == 0)
+					answer.Add(new KeyValuePair<string, string>("ReturnCode", "FAIL_INVALIDAPIKEY"));
+				else
+				{
+					string token = Guid.NewGuid().ToString("N");
+					lock (tokens)
+						tokens[token] = entity;
+					answer.Add(new KeyValuePair<string, string>("ReturnCode", "SUCCESS"));
+					answer.Add(new KeyValuePair<string, string>("SessionToken", token));
+					answer.Add(new KeyValuePair<string, string>("LifetimeSecs", "3600"));
+				}
+			}
+			else
+			{
+				string tokenEntity;
+				bool valid;
+				lock (tokens)
+					valid = tokens.TryGetValue(field("SessionToken"), out tokenEntity) && tokenEntity == entity;
+				long ticket;
+				long.TryParse(field("TicketId"), NumberStyles.Integer, CultureInfo.InvariantCulture, out ticket);
+				lock (received)
+					received.Add(entity + "/" + ticket);
+				if (!valid)
+					answer.Add(new KeyValuePair<string, string>("ReturnCode", "FAIL_INVALIDSESSIONTOKEN"));
+				else
+				{
+					Transaction t;
+					lock (transactions)
+						t = transactions.LastOrDefault(x => x.Entity == entity && x.Ticket == ticket);
+					answer.Add(new KeyValuePair<string, string>("ReturnCode", t == null ? "FAIL_TICKETIDNOTFOUND" : "SUCCESS"));
+					answer.Add(new KeyValuePair<string, string>("TicketId", ticket.ToString(CultureInfo.InvariantCulture)));
+					answer.Add(new KeyValuePair<string, string>("TranState", t == null ? "" : t.State));
+					if (t != null)
+					{
+						answer.Add(new KeyValuePair<string, string>("TrazabilityCode", (1000000 + ticket).ToString(CultureInfo.InvariantCulture)));
+						answer.Add(new KeyValuePair<string, string>("TransValue", t.Amount.ToString("0.00", CultureInfo.InvariantCulture)));
+						answer.Add(new KeyValuePair<string, string>("BankProcessDate", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)));
+						answer.Add(new KeyValuePair<string, string>("FiName", t.Bank));
+						answer.Add(new KeyValuePair<string, string>("PaymentSystem", t.PaymentSystem));
+					}
+				}
+			}
+			Send(c, 200, "application/json; charset=utf-8", "{" + string.Join(",", answer.Select(kv =>
+				GeneXus.Utils.JsonText.Quote(kv.Key) + ":" + GeneXus.Utils.JsonText.Quote(kv.Value))) + "}");
 		}
 
 		static string Envelope(XElement content)

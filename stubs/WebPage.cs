@@ -522,6 +522,19 @@ namespace GeneXus.Utils
 		}
 
 		public override string ToString() { return ToJSonString(); }
+
+		/// <summary>Takes the members of a JSON object in place of its own (a string's text, the JSON
+		/// text of an object or array); false, and no members, when the text is not a JSON object.</summary>
+		public bool FromJSonString(string json, object messages)
+		{
+			items.Clear();
+			var members = JsonText.ParseObject(json);
+			if (members == null)
+				return false;
+			foreach (var kv in members)
+				Add(kv.Key, kv.Value);
+			return true;
+		}
 	}
 
 	public class GxContentInfo { }

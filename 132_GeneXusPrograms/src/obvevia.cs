@@ -302,7 +302,7 @@ namespace GeneXus.Programs {
                {
                   GXt_int1 = 1;
                   GXt_char2 = "2";
-                  new OnlinePaymentProcessor(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
+                  new pro550(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
                }
             }
             pr_default.readNext(6);
@@ -314,7 +314,7 @@ namespace GeneXus.Programs {
          {
             GXt_int1 = 1;
             GXt_char2 = "2";
-            new OnlinePaymentProcessor(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
+            new pro550(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
          }
       }
 
@@ -337,37 +337,37 @@ namespace GeneXus.Programs {
          {
             GXt_int1 = 1;
             GXt_char2 = "2";
-            new OnlinePaymentProcessor(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
+            new pro550(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
          }
          else if ( StringUtil.StrCmp(AV37TranState, "FAILED") == 0 )
          {
             GXt_int1 = 3;
             GXt_char2 = "2";
-            new OnlinePaymentProcessor(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
+            new pro550(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
          }
          else if ( StringUtil.StrCmp(AV37TranState, "EXPIRED") == 0 )
          {
             GXt_int1 = 4;
             GXt_char2 = "2";
-            new OnlinePaymentProcessor(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
+            new pro550(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
          }
          else if ( StringUtil.StrCmp(AV37TranState, "OK") == 0 )
          {
             GXt_int1 = 2;
             GXt_char2 = "2";
-            new OnlinePaymentProcessor(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
+            new pro550(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
          }
          else if ( StringUtil.StrCmp(AV37TranState, "PENDING") == 0 )
          {
             GXt_int1 = 5;
             GXt_char2 = "2";
-            new OnlinePaymentProcessor(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
+            new pro550(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
          }
          else if ( StringUtil.StrCmp(AV37TranState, "FAIL_TICKETIDNOTFOUND") == 0 )
          {
             GXt_int1 = 1;
             GXt_char2 = "3";
-            new OnlinePaymentProcessor(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
+            new pro550(context ).execute( ref  GXt_int1, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char2, ref  AV33payment) ;
          }
          else
          {
@@ -375,7 +375,7 @@ namespace GeneXus.Programs {
             // on as pending (5).
             GXt_int3 = 5;
             GXt_char4 = "2";
-            new OnlinePaymentProcessor(context ).execute( ref  GXt_int3, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char4, ref  AV33payment) ;
+            new pro550(context ).execute( ref  GXt_int3, ref  AV20ticketid2, ref  AV9SisConFam, ref  AV28valor, ref  AV26ticketID, ref  AV30bank, ref  GXt_char4, ref  AV33payment) ;
          }
       }
 
