@@ -197,3 +197,5 @@ namespace GeneXus.WebSpecific { }
 namespace GeneXus.Data.NTier.ConnectionString { }
 namespace GeneXus.Data.Tiers { }
 namespace GeneXus.Data.Cursors { }
+namespace GeneXus.Servicios { }
+namespace GeneXus.Members { }
