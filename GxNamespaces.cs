@@ -199,5 +199,6 @@ namespace GeneXus.Data.Tiers { }
 namespace GeneXus.Web.Services { }
 namespace GeneXus.WebServices.WsHelpers { }
 namespace GeneXus.Win { }
+namespace GeneXus.Data.Cursors { }
 namespace GeneXus.Servicios { }
 namespace GeneXus.Members { }

@@ -104,7 +104,7 @@ CREATE TABLE [SMPerfilComercial] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(10)
 CREATE TABLE [SMOficios] ([OfiCodCom] CHAR(4) NOT NULL, [OfiNomOfi] CHAR(20) NULL, PRIMARY KEY ([OfiCodCom]));
 
 -- part 010
-CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, [SisConFam] SMALLINT NULL, [SisEntity] CHAR(20) NULL, [SisTem010] SMALLINT NULL, [SisFchCie] DATETIME NULL, [SisDiaTra] SMALLINT NULL, [SisDiaSed] SMALLINT NULL, [SisHorPro] SMALLINT NULL, [SisTem001] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, [SisConFam] SMALLINT NULL, [SisEntity] CHAR(20) NULL, [SisTem010] SMALLINT NULL, [SisFchCie] DATETIME NULL, [SisDiaTra] SMALLINT NULL, [SisDiaSed] SMALLINT NULL, [SisHorPro] SMALLINT NULL, [SisTem001] SMALLINT NULL, [SisApiKey] VARCHAR(100) NULL, PRIMARY KEY ([SisCodSis]));
 CREATE TABLE [SAFPER] ([SafConPer] INT NOT NULL, [SafSerEco] INT NOT NULL, [SafValCon] DECIMAL(15,2) NULL, PRIMARY KEY ([SafConPer], [SafSerEco]));
 
 -- part 023
@@ -693,6 +693,13 @@ CREATE TABLE [IndAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, 
 -- InvAplLog and range InvPorMin..InvPorMax in place).
 CREATE TABLE [CfVaCt] ([CCnConCCn] INT NOT NULL, [CCnVlrMin] DECIMAL(6,2) NULL, [CCnVlrMax] DECIMAL(6,2) NULL, PRIMARY KEY ([CCnConCCn]));
 CREATE TABLE [InVaPg] ([PacCodPac] CHAR(8) NOT NULL, [InVCodVal] CHAR(2) NOT NULL, [InvPacFec] DATETIME NULL, PRIMARY KEY ([PacCodPac], [InVCodVal]));
+
+-- Part 132
+-- obvevia (asks the payment gateway's JSON service about the tickets of the pending online
+-- payments and records each answer through pro550): the tickets the gateway gave a payment
+-- (Ticket: the payment's WePaRe number, a running number, the gateway's ticket and its time);
+-- CONSIS takes the gateway's API key SisApiKey in place.
+CREATE TABLE [Ticket] ([TicketInt] INT NOT NULL, [TicketAud] INT NOT NULL, [TicketID] VARCHAR(40) NOT NULL, [TickedFec] DATETIME NULL, PRIMARY KEY ([TicketInt], [TicketAud]));
 -- Part 134
 -- treglec (library readers): the reader RegLec, keyed by its code, with its user type (TipUsuB);
 -- its debt and payments are the sums of the fines and amounts paid of its loans (LibPed); a
