@@ -202,3 +202,7 @@ namespace GeneXus.Win { }
 namespace GeneXus.Data.Cursors { }
 namespace GeneXus.Servicios { }
 namespace GeneXus.Members { }
+namespace GeneXus.Mail.Store { }
+namespace GeneXus.Mail.Client { }
+namespace GeneXus.Mail.Session { }
+namespace GeneXus.MsgProvider { }

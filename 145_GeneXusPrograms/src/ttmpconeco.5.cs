@@ -7,11 +7,6 @@ using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-// Namespaces that TTmpConEco.4.cs imports and never uses (for GxNamespaces.cs with the others).
-namespace GeneXus.Mail.Store { }
-namespace GeneXus.Mail.Client { }
-namespace GeneXus.Mail.Session { }
-namespace GeneXus.MsgProvider { }
 namespace GeneXus.Programs {
    /// <summary>
    /// Written for this build: the members of ttmpconeco that no piece of the part holds (the
