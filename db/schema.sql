@@ -116,7 +116,7 @@ CREATE TABLE [Comision] ([ComSerEco] INT NOT NULL, [ComCargoV] SMALLINT NOT NULL
 -- part 002
 -- aalp009 (invoices of a date range to Excel); it also reads CONSIS, Alumno, Person,
 -- RegInst, PerAPr, ProAca, SerEco and TCobros.
-CREATE TABLE [FacRem] ([FacRemBro] INT NOT NULL, [FacRemSed] INT NOT NULL, [FacRemPer] INT NULL, [FacRemEst] SMALLINT NULL, [FacRemFec] DATETIME NOT NULL, [FacRemHor] DATETIME NULL, [FacRemUsu] CHAR(20) NULL, [FacRemInd] VARCHAR(1) NULL, PRIMARY KEY ([FacRemBro], [FacRemSed]));
+CREATE TABLE [FacRem] ([FacRemBro] INT NOT NULL, [FacRemSed] INT NOT NULL, [FacRemPer] INT NULL, [FacRemEst] SMALLINT NULL, [FacRemFec] DATETIME NOT NULL, [FacRemHor] DATETIME NULL, [FacRemUsu] CHAR(20) NULL, [FacRemInd] VARCHAR(1) NULL, [feFacTip] NCHAR(1) NULL, [feFacFac] BIGINT NULL, [feFacRad] INT NULL, [feFacEmi] SMALLINT NULL, PRIMARY KEY ([FacRemBro], [FacRemSed]));
 CREATE TABLE [RefCob] ([RefConCob] INT NOT NULL, [RefCobFch] DATETIME NOT NULL, [RefConPer] INT NOT NULL, [RefNroCuo] INT NOT NULL, [RefMesCob] SMALLINT NOT NULL, [RefAnoCob] SMALLINT NOT NULL, [RefEcoCon] INT NOT NULL, [RefConCor] INT NOT NULL, [RefValCob] DECIMAL(15,2) NULL, [RefFacNro] DECIMAL(10,0) NULL, [RefNivCob] CHAR(10) NULL, [RefValDes] DECIMAL(15,2) NULL, PRIMARY KEY ([RefConCob], [RefCobFch], [RefConPer], [RefNroCuo], [RefMesCob], [RefAnoCob], [RefEcoCon], [RefConCor]));
 
 -- part 003
@@ -188,7 +188,8 @@ CREATE TABLE [Clasific] ([ClaCodClas] CHAR(10) NOT NULL, [ClaDesCla] CHAR(40) NU
 -- emifac (electronic invoice emissions screen): one row a document (type, number, branch) with its
 -- issue date and time, filing number, error text, state, UBL file, authorization code (CUFE), QR
 -- text, status, last update and day.
-CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NULL, [EmiFacSed] INT NOT NULL, [EmiFacFec] DATETIME NULL, [EmiFacHor] DATETIME NULL, [EmaFacRad] BIGINT NULL, [EmiFacErr] NVARCHAR(300) NULL, [EmiFacEst] SMALLINT NULL, [EmiFacUbl] NVARCHAR(15) NULL, [EmiFacCuf] NVARCHAR(60) NULL, [EmiFacQR] NVARCHAR(300) NULL, [EmiFacSta] NCHAR(20) NULL, [EmiFacAct] DATETIME NULL, [EmiFacDia] INT NULL, PRIMARY KEY ([EmiFacTip], [EmiFacNro], [EmiFacSed]));
+CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NULL, [EmiFacSed] INT NOT NULL, [EmiFacFec] DATETIME NULL, [EmiFacHor] DATETIME NULL, [EmaFacRad] BIGINT NULL, [EmiFacErr] NVARCHAR(300) NULL, [EmiFacEst] SMALLINT NULL, [EmiFacUbl] NVARCHAR(15) NULL, [EmiFacCuf] NVARCHAR(60) NULL, [EmiFacQR] NVARCHAR(300) NULL, [EmiFacSta] NCHAR(20) NULL, [EmiFacAct] DATETIME NULL, [EmiFacDia] INT NULL, [EmiFacTransProc] SMALLINT NULL, PRIMARY KEY ([EmiFacTip], [EmiFacNro], [EmiFacSed]));
+CREATE TABLE [EmiHis] ([EmiHisTip] NCHAR(1) NOT NULL, [EmiHisFac] BIGINT NOT NULL, [EmiHisSed] INT NOT NULL, [EmiHisRad] BIGINT NOT NULL, [EmiHisFec] DATETIME NULL, [EmoHisErr] NVARCHAR(100) NULL, [EmiHisMsj] NCHAR(2) NULL, [EmiHisInt] NCHAR(20) NULL, PRIMARY KEY ([EmiHisTip], [EmiHisFac], [EmiHisSed], [EmiHisRad]));
 
 -- part 030
 CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, [PolNomSer] INT NULL, [PrvCodPrv] CHAR(13) NULL, [CexCuaCex] SMALLINT NULL, [CexValDis] DECIMAL(13,0) NULL, [CexValCex] DECIMAL(13,0) NULL, [CexIdOtTa] INT NULL, [CexIdOtTe] INT NULL, [ResConReg] INT NULL, PRIMARY KEY ([CexIdeCex]));

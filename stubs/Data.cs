@@ -327,6 +327,14 @@ namespace GeneXus.Data.NTier
 			BlockSize = blockSize;
 		}
 
+		/// <summary>A query of the form with a second flag after hold (the statement may be prepared
+		/// once); the flag changes nothing here.</summary>
+		public CursorDef(string name, string stmt, bool hold, bool prepared, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst)
+		{
+		}
+
 		/// <summary>A query whose helper gives no parameter list: the values passed go to the
 		/// statement's @names in the order they first appear (a name used twice takes one value).</summary>
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,

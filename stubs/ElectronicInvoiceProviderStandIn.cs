@@ -7,8 +7,13 @@
 // stand-in was given, its documento is Base64 text that starts with a CAB line, and its serie and
 // folio were not accepted before; otherwise it is refused with id 0: "01" Documento ya emitido,
 // "02" Credenciales invalidas, "03" Documento invalido. It keeps every request it received, with
-// the invoice text decoded. The program reaches it through the setting HttpServiceStandIn (see
-// HttpClient.cs); tests start it in their own process.
+// the invoice text decoded. It also answers the provider's query service (action
+// sii:B2BSITEbpCOLapl_BELVIDEX_ConsultaEmisionWS, request ConsultaEmisionRequest) with codigo,
+// descripcion, ubl, cufe, codigoQR and estatusDocumento in that order: "01" Documento emitido (with
+// a CUFE and QR text) for a transaction it accepted or was told is issued, "00" En proceso for one it
+// was told is in process, "02" Credenciales invalidas for another account, "04" Transaccion no
+// encontrada otherwise. The program reaches it through the setting HttpServiceStandIn (see
+// HttpClient.cs); tests start it in their own process, web/bin/invoicestandin.exe from the shell.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -35,12 +40,23 @@ namespace StandIns
 			public long Transaction;
 		}
 
+		/// <summary>A query received (ConsultaEmision) and the code answered.</summary>
+		public class Query
+		{
+			public string Path, TipoDocumento, Empresa, Cuenta, Usuario, IdTransaccion, Code;
+		}
+
 		const string Action = "sii:B2BSITEbpCOLapl_O2C_EmitirDocumentoWS";
+		const string QueryAction = "sii:B2BSITEbpCOLapl_BELVIDEX_ConsultaEmisionWS";
+		const string QueryRequest = "http://www.b2bsite.com.co.fe.consulta.request";
+		const string QueryResponse = "http://www.b2bsite.com.co.fe.consulta.response";
 		const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
 		const string Request = "http://www.b2bsite.com.co.fe.emision.request";
 		const string Response = "http://www.b2bsite.com.co.fe.emision.response";
 
 		readonly List<Document> received = new List<Document>();
+		readonly List<Query> queries = new List<Query>();
+		readonly HashSet<long> issued = new HashSet<long>(), inProcess = new HashSet<long>();
 		readonly string empresa, cuenta, usuario;
 		long nextTransaction;
 		HttpListener listener;
@@ -57,6 +73,16 @@ namespace StandIns
 
 		/// <summary>The requests received, in order.</summary>
 		public IList<Document> Received { get { lock (received) return received.ToList(); } }
+
+		/// <summary>The queries received, in order.</summary>
+		public IList<Query> Queries { get { lock (received) return queries.ToList(); } }
+
+		/// <summary>Marks a transaction sent before this stand-in started as issued (true) or in process.</summary>
+		public void Known(long transaction, bool isIssued)
+		{
+			lock (received)
+				(isIssued ? issued : inProcess).Add(transaction);
+		}
 
 		public string Url { get; private set; }
 
@@ -110,13 +136,20 @@ namespace StandIns
 			string body;
 			using (var reader = new StreamReader(c.Request.InputStream, Encoding.UTF8))
 				body = reader.ReadToEnd();
-			XElement call = null;
+			XElement call = null, query = null;
 			try
 			{
-				call = XDocument.Parse(body).Descendants(XName.Get("EmitirDocumentoRequest", Request)).FirstOrDefault();
+				var parsed = XDocument.Parse(body);
+				call = parsed.Descendants(XName.Get("EmitirDocumentoRequest", Request)).FirstOrDefault();
+				query = parsed.Descendants(XName.Get("ConsultaEmisionRequest", QueryRequest)).FirstOrDefault();
 			}
 			catch (System.Xml.XmlException)
 			{
+			}
+			if (c.Request.HttpMethod == "POST" && action == QueryAction && query != null)
+			{
+				AnswerQuery(c, query);
+				return;
 			}
 			if (c.Request.HttpMethod != "POST" || action != Action || call == null)
 			{
@@ -170,6 +203,58 @@ namespace StandIns
 				new XElement(ns + "codigoRespuesta", d.Code),
 				new XElement(ns + "descripcionRespuesta", description),
 				new XElement(ns + "idTransaccion", d.Transaction))));
+		}
+
+		void AnswerQuery(HttpListenerContext c, XElement call)
+		{
+			Func<string, string> field = name => (string)call.Elements().FirstOrDefault(e => e.Name.LocalName == name) ?? "";
+			var q = new Query
+			{
+				Path = c.Request.Url.AbsolutePath, TipoDocumento = field("tipoDocumento"), Empresa = field("empresa"),
+				Cuenta = field("cuenta"), Usuario = field("usuario"), IdTransaccion = field("idTransaccion")
+			};
+			long id;
+			bool known = long.TryParse(q.IdTransaccion, out id);
+			string description, ubl = "", cufe = "", status = "";
+			lock (received)
+			{
+				if (q.Empresa != empresa || q.Cuenta != cuenta || q.Usuario != usuario)
+				{
+					q.Code = "02";
+					description = "Credenciales invalidas";
+				}
+				else if (known && (issued.Contains(id) || received.Any(r => r.Code == "00" && r.Transaction == id)))
+				{
+					q.Code = "01";
+					description = "Documento emitido";
+					ubl = "UBL 2.1";
+					using (var sha = System.Security.Cryptography.SHA1.Create())
+						cufe = string.Concat(sha.ComputeHash(Encoding.UTF8.GetBytes(q.TipoDocumento + "|" + id)).Select(b => b.ToString("x2")));
+					status = "ACEPTADO";
+				}
+				else if (known && inProcess.Contains(id))
+				{
+					q.Code = "00";
+					description = "En proceso";
+					status = "EN PROCESO";
+				}
+				else
+				{
+					q.Code = "04";
+					description = "Transaccion no encontrada";
+				}
+				queries.Add(q);
+			}
+			XNamespace ns = QueryResponse;
+			var answer = new XElement(ns + "ConsultaEmisionResponse",
+				new XElement(ns + "codigo", q.Code),
+				new XElement(ns + "descripcion", description),
+				new XElement(ns + "ubl", ubl),
+				new XElement(ns + "cufe", cufe));
+			if (q.Code == "01")
+				answer.Add(new XElement(ns + "codigoQR", "NumDoc=" + q.TipoDocumento + id + " CUFE=" + cufe));
+			answer.Add(new XElement(ns + "estatusDocumento", status));
+			Send(c, 200, Envelope(answer));
 		}
 
 		static string Envelope(XElement content)

@@ -761,7 +761,7 @@ namespace GeneXus.Programs {
        new ParDef("EmiHisSed",GXType.Int32,6,0) ,
        new ParDef("EmiHisRad",GXType.Int64,18,0) ,
        new ParDef("EmiHisFec",GXType.DateTime,8,5) ,
-       new ParDef("EmiHisErr",GXType.NVarChar,100,0)
+       new ParDef("EmoHisErr",GXType.NVarChar,100,0)
        };
        Object[] prmP01089;
        prmP01089 = new Object[] {
@@ -786,7 +786,7 @@ namespace GeneXus.Programs {
           ,new CursorDef("P01085", "UPDATE EmiFac SET EmiFacSta=@AV22estatus, EmiFacQR=@AV21CodigoQR, EmiFacCuf=@AV20cufe, EmiFacUbl=@AV19ubl, EmiFacErr=@AV17CodigoR + '-' + @AV18DescripcionR  WHERE EmiFacTip = @AV9EmiFacTip AND EmiFacNro = @AV11EmiFacNro AND EmiFacSed = @AV28FacEleCod", GxErrorMask.GX_NOMASK,prmP01085)
           ,new CursorDef("P01086", "SELECT EmiFacSed, EmiFacNro, EmiFacTip, EmiFacErr, EmiFacUbl, EmiFacCuf, EmiFacQR, EmiFacSta, EmiFacEst, EmiFacAct, EmaFacRad FROM EmiFac WITH (UPDLOCK) WHERE EmiFacTip = @AV9EmiFacTip and EmiFacNro = @AV11EmiFacNro and EmiFacSed = @AV28FacEleCod ORDER BY EmiFacTip, EmiFacNro, EmiFacSed ",true, true, GxErrorMask.GX_NOMASK, false, this,prmP01086,1, GxCacheFrequency.OFF ,true,false )
           ,new CursorDef("P01087", "UPDATE EmiFac SET EmiFacErr=@EmiFacErr, EmiFacUbl=@EmiFacUbl, EmiFacCuf=@EmiFacCuf, EmiFacQR=@EmiFacQR, EmiFacSta=@EmiFacSta, EmiFacEst=@EmiFacEst, EmiFacAct=@EmiFacAct  WHERE EmiFacTip = @EmiFacTip and EmiFacNro = @EmiFacNro and EmiFacSed = @EmiFacSed", GxErrorMask.GX_NOMASK,prmP01087)
-          ,new CursorDef("P01088", "INSERT INTO EmiHis(EmiHisTip, EmiHisFac, EmiHisSed, EmiHisRad, EmiHisFec, EmiHisErr) VALUES(@EmiHisTip, @EmiHisFac, @EmiHisSed, @EmiHisRad, @EmiHisFec, @EmiHisErr)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKDUPKEY,prmP01088)
+          ,new CursorDef("P01088", "INSERT INTO EmiHis(EmiHisTip, EmiHisFac, EmiHisSed, EmiHisRad, EmiHisFec, EmoHisErr) VALUES(@EmiHisTip, @EmiHisFac, @EmiHisSed, @EmiHisRad, @EmiHisFec, @EmoHisErr)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKDUPKEY,prmP01088)
           ,new CursorDef("P01089", "UPDATE EmiHis SET EmiHisMsj=@AV17CodigoR, EmiHisInt=@AV18DescripcionR  WHERE EmiHisTip = @EmiHisTip AND EmiHisFac = @EmiHisFac AND EmiHisSed = @EmiHisSed AND EmiHisRad = @EmiHisRad", GxErrorMask.GX_NOMASK,prmP01089)
           ,new CursorDef("P010810", "UPDATE FacRem SET feFacEmi=1  WHERE feFacTip = 'F' and feFacFac = @AV11EmiFacNro and feFacRad = @AV28FacEleCod", GxErrorMask.GX_NOMASK,prmP010810)
         };
