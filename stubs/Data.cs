@@ -547,6 +547,13 @@ namespace GeneXus.Data.NTier
 		}
 	}
 
+	/// <summary>The cursor a helper's dynamic find method gives (getDynamicFindMethodCursor); a
+	/// query cursor like ForEachCursor.</summary>
+	public class DbCursor : ForEachCursor
+	{
+		public DbCursor(CursorDef def) : base(def) { }
+	}
+
 	public class UpdateCursor : Cursor
 	{
 		public UpdateCursor(CursorDef def) : base(def) { }

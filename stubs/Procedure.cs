@@ -21,6 +21,8 @@ namespace GeneXus.Procedure
 
 		public virtual void initialize() { }
 		public virtual void cleanup() { }
+		/// <summary>Frees what the procedure holds after its run; the generated ones hold nothing.</summary>
+		public virtual void release() { }
 
 		/// <summary>The end of a run. Connections and commits are the generated cleanup's work;
 		/// a command-line program's exit code stays as the run set it.</summary>
