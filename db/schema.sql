@@ -365,7 +365,7 @@ CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [Ch
 CREATE TABLE [Logros] ([LogCodLog] CHAR(15) NOT NULL, [LogCodSug] CHAR(15) NULL, [LogDesLog] VARCHAR(1000) NULL, [LogTitLog] VARCHAR(200) NULL, [LogProces] INT NULL, [LogExpect] VARCHAR(1000) NULL, [LogNroInd] SMALLINT NULL, [LogTipVal] SMALLINT NULL, [LogNumLog] CHAR(10) NULL, [LogNumAct] SMALLINT NULL, [LogUtiSug] SMALLINT NULL, [LogDesPer] SMALLINT NULL, [LogDesPor] DECIMAL(6,2) NULL, [LogCodMod] CHAR(12) NULL, [LogConPro] INT NULL, [LogSuPoIn] SMALLINT NOT NULL, [LogPorLog] DECIMAL(10,2) NULL, PRIMARY KEY ([LogCodLog]));
 CREATE TABLE [Logros1] ([LogCodLog] CHAR(15) NOT NULL, [LogIndCon] SMALLINT NOT NULL, [IndValDes] CHAR(2) NULL, [LogInPoPe] SMALLINT NULL, [IndCodInd] CHAR(15) NULL, PRIMARY KEY ([LogCodLog], [LogIndCon]));
 CREATE TABLE [IndLog] ([IndCodInd] CHAR(15) NOT NULL, [IndDesInd] VARCHAR(500) NOT NULL, [IndResInd] SMALLINT NULL, PRIMARY KEY ([IndCodInd]));
-CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, PRIMARY KEY ([InVCodVal]));
+CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, [InvAplLog] CHAR(1) NULL, [InvPorMin] DECIMAL(6,2) NULL, [InvPorMax] DECIMAL(6,2) NULL, PRIMARY KEY ([InVCodVal]));
 CREATE TABLE [LogPro] ([ProConPro] INT NOT NULL, [ProCodLog] CHAR(15) NOT NULL, [ProPerLog] SMALLINT NULL, [ProPorLog] DECIMAL(6,2) NULL, PRIMARY KEY ([ProConPro], [ProCodLog]));
 CREATE TABLE [ModGra1] ([MogCodMog] CHAR(12) NOT NULL, [MogCodLog] CHAR(15) NOT NULL, PRIMARY KEY ([MogCodMog], [MogCodLog]));
 CREATE TABLE [LogAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [LoAPorLog] DECIMAL(6,2) NULL, [InVCodVal] CHAR(2) NULL, [InvCoVaRe] CHAR(2) NULL, [InvCoVaAu] CHAR(2) NULL, [LoAVlrCtv] DECIMAL(6,2) NULL, [LoAConAlu] SMALLINT NULL, [LoASuPoIn] SMALLINT NULL, [InvLogCua] DECIMAL(6,2) NULL, [InvLogRec] DECIMAL(6,2) NULL, [LoADebFor] CHAR(15) NULL, [LoAVl1Cua] DECIMAL(6,2) NULL, [LoAVl2Cua] DECIMAL(6,2) NULL, [LoAVl3Cua] DECIMAL(6,2) NULL, [LoAVl4Cua] DECIMAL(6,2) NULL, [LoAVl5Cua] DECIMAL(6,2) NULL, [LoANo1Cua] CHAR(2) NULL, [LoANo2Cua] CHAR(2) NULL, [LoANo3Cua] CHAR(2) NULL, [LoANo4Cua] CHAR(2) NULL, [LoANo5Cua] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog]));
@@ -687,3 +687,21 @@ CREATE TABLE [ConMPer1] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [Me
 -- indicator scores (IndAlu); DesInd takes its descriptor score DesIndVlr and Indicador its
 -- description IndDesInd in place.
 CREATE TABLE [IndAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NOT NULL, [ValCodVca] DECIMAL(6,2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog], [IndCodInd]));
+-- Part 115
+-- wv0007 (rating of a group's achievements) and 368's ValueRangeLoader (the range of the values,
+-- CfVaCt) and LoaLogProcedure (the program's bands of values, InVaPg; IndVal takes their use
+-- InvAplLog and range InvPorMin..InvPorMax in place).
+CREATE TABLE [CfVaCt] ([CCnConCCn] INT NOT NULL, [CCnVlrMin] DECIMAL(6,2) NULL, [CCnVlrMax] DECIMAL(6,2) NULL, PRIMARY KEY ([CCnConCCn]));
+CREATE TABLE [InVaPg] ([PacCodPac] CHAR(8) NOT NULL, [InVCodVal] CHAR(2) NOT NULL, [InvPacFec] DATETIME NULL, PRIMARY KEY ([PacCodPac], [InVCodVal]));
+-- Part 134
+-- treglec (library readers): the reader RegLec, keyed by its code, with its user type (TipUsuB);
+-- its debt and payments are the sums of the fines and amounts paid of its loans (LibPed); a
+-- reader named by a loan (LibPed) or a receipt (RecBibio) can't be deleted.
+CREATE TABLE [RegLec] ([ReLLecCod] CHAR(15) NOT NULL, [ReLLecNom] CHAR(60) NULL, [ReLLecSan] SMALLINT NULL, [ReLLecOrg] CHAR(40) NULL, [ReLLecFch] DATETIME NULL, [ReLLecUlt] DATETIME NULL, [ReLLecBar] CHAR(20) NULL, [ReLNroPre] INT NULL, [ReLUbiFot] CHAR(80) NULL, [ReLEstado] INT NULL, [RelDirecc] VARCHAR(100) NULL, [RelEmail] VARCHAR(100) NULL, [RelTelefo] BIGINT NULL, [RelNivEdu] INT NULL, [UsBCodTip] CHAR(2) NULL, PRIMARY KEY ([ReLLecCod]));
+CREATE TABLE [TipUsuB] ([UsBCodTip] CHAR(2) NOT NULL, PRIMARY KEY ([UsBCodTip]));
+CREATE TABLE [LibPed] ([LPeNumSol] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, [LpeVlrMul] BIGINT NULL, [LpeTotAbo] INT NULL, PRIMARY KEY ([LPeNumSol]));
+CREATE TABLE [RecBibio] ([AboNumRec] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, PRIMARY KEY ([AboNumRec]));
+-- Part 125
+-- AdmissionSearchForm: the description of a service code ("ForAdm": SMART or CONINGLES), which
+-- chooses the screen of a new admission.
+CREATE TABLE [SERVIDOR] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL, PRIMARY KEY ([SerCodCon]));
