@@ -18,8 +18,8 @@ public class Part010Tests
 		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisUrlDoc], [SisPagCab]) VALUES (1, '" + dir + "', 'http://127.0.0.1/docs')");
 		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (7, 'Ana Ruiz', '1020')");
 		TestDb.Exec("INSERT INTO [ProAca] ([PacCodPac], [PacNomPac]) VALUES ('ING01', 'Inglés')");
-		TestDb.Exec("INSERT INTO [SAFPER] VALUES (7, 1, 50)");
-		TestDb.Exec("INSERT INTO [SAFPER] VALUES (7, 2, 25.5)");
+		TestDb.Exec("INSERT INTO [SAFPER] ([SafConPer], [SafSerEco], [SafValCon]) VALUES (7, 1, 50)");
+		TestDb.Exec("INSERT INTO [SAFPER] ([SafConPer], [SafSerEco], [SafValCon]) VALUES (7, 2, 25.5)");
 		TestDb.Exec("INSERT INTO [TmpConEc] ([TmpNroPc], [TmpWrkSta], [TmpCodAlu], [TmpConsec], [TmpCadMes2], [TmpValor10], [TmpValor11], [TmpValor1]) VALUES ('FACUNI', 'WS2', 'ING01', 7, 'Sede Norte', 1200.5, 100, 5501)");
 		// A person and program that are not there leave their cells empty.
 		TestDb.Exec("INSERT INTO [TmpConEc] ([TmpNroPc], [TmpWrkSta], [TmpCodAlu], [TmpConsec], [TmpCadMes2], [TmpValor10], [TmpValor1]) VALUES ('FACUNI', 'WS1', 'XXX', 8, 'Sede Sur', 900, 5502)");
