@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
     /// Inserts a single row into Logros from the fourteen arguments, then commits. It does not read
     /// or check for an existing row first.
     /// </summary>
-    public class LogDetailProcedure : GeneXus.Procedure.GXProcedure
+    public class pdsp022 : GeneXus.Procedure.GXProcedure
    {
       private short AV11LogDesPer;
       private short AV13LogUtiSug;
@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
       private short aP13_LogSuPoIn ;
       private IDataStoreProvider pr_default ;
 
-      public LogDetailProcedure( )
+      public pdsp022( )
       {
          context = new GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -82,7 +82,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public LogDetailProcedure( IGxContext context )
+      public pdsp022( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -181,8 +181,8 @@ namespace GeneXus.Programs {
                                  ref short aP12_LogTipVal ,
                                  ref short aP13_LogSuPoIn )
       {
-         LogDetailProcedure objLogDetailProcedure;
-         objLogDetailProcedure = new LogDetailProcedure();
+         pdsp022 objLogDetailProcedure;
+         objLogDetailProcedure = new pdsp022();
          objLogDetailProcedure.AV8LogCodLog = aP0_LogCodLog;
          objLogDetailProcedure.AV9LogConPro = aP1_LogConPro;
          objLogDetailProcedure.AV10LogCodMod = aP2_LogCodMod;
@@ -220,7 +220,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((LogDetailProcedure)stateInfo).executePrivate();
+            ((pdsp022)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

@@ -1,8 +1,8 @@
 using System;
 
 namespace GeneXus.Programs {
-   public class StudentTempUpdateProcedure : GeneXus.Procedure.GXProcedure {
-      public StudentTempUpdateProcedure( )
+   public class pdsp021 : GeneXus.Procedure.GXProcedure {
+      public pdsp021( )
       {
          context = new GeneXus.Application.GxContext( ) ;
          GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX") ;
       }
 
-      public StudentTempUpdateProcedure( GeneXus.Application.IGxContext context )
+      public pdsp021( GeneXus.Application.IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -69,8 +69,8 @@ namespace GeneXus.Programs {
                                  ref string aP5_Tmpcampo1 ,
                                  ref short aP6_tipo )
       {
-         StudentTempUpdateProcedure objStudentTempUpdateProcedure;
-         objStudentTempUpdateProcedure = new StudentTempUpdateProcedure();
+         pdsp021 objStudentTempUpdateProcedure;
+         objStudentTempUpdateProcedure = new pdsp021();
          objStudentTempUpdateProcedure.AV8usucod = aP0_usucod;
          objStudentTempUpdateProcedure.AV9pc = aP1_pc;
          objStudentTempUpdateProcedure.AV10TmpCodAlu = aP2_TmpCodAlu;
@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((StudentTempUpdateProcedure)stateInfo).executePrivate();
+            ((pdsp021)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
