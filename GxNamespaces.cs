@@ -196,8 +196,16 @@ namespace GeneXus.Http.Client.RestHttpModel { }
 namespace GeneXus.WebSpecific { }
 namespace GeneXus.Data.NTier.ConnectionString { }
 namespace GeneXus.Data.Tiers { }
+namespace GeneXus.Web.Services { }
+namespace GeneXus.WebServices.WsHelpers { }
+namespace GeneXus.Win { }
+namespace GeneXus.Data.Cursors { }
 namespace GeneXus.Servicios { }
 namespace GeneXus.Members { }
 namespace GeneXus.Mail.Notifica { }
 namespace GeneXus.WebServices.WSPSFClasses { }
 namespace PSFXMLProductionGenerator { }
+namespace GeneXus.Mail.Store { }
+namespace GeneXus.Mail.Client { }
+namespace GeneXus.Mail.Session { }
+namespace GeneXus.MsgProvider { }
