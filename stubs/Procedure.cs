@@ -21,6 +21,7 @@ namespace GeneXus.Procedure
 
 		public virtual void initialize() { }
 		public virtual void cleanup() { }
+		public virtual void release() { }
 
 		/// <summary>The end of a run. Connections and commits are the generated cleanup's work;
 		/// a command-line program's exit code stays as the run set it.</summary>

@@ -1,8 +1,10 @@
+using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.DataAccess;
 using GeneXus.Metadata;
+using GeneXus.Procedure;
 using GeneXus.Programs;
 using System;
 using System.Data;
