@@ -135,6 +135,9 @@ namespace GeneXus.Utils
 
 	public class NumberUtil
 	{
+		/// <summary>A division that gives 0 where the divisor is 0 (as the generated code divides).</summary>
+		public static decimal Div(decimal a, decimal b) { return b == 0 ? 0 : a / b; }
+
 		/// <summary>The number at the start of a text (blanks skipped); 0 when there is none.</summary>
 		public static decimal Val(string s, string decimalPoint)
 		{
@@ -597,6 +600,19 @@ namespace GeneXus.Utils
 
 		public string GetName() { return Path.GetFileName(source.Replace('\\', '/')); }
 		public bool Exists() { return source.Length > 0 && File.Exists(GetAbsoluteName()); }
+	}
+
+	/// <summary>Paths of the files that image and blob fields hold.</summary>
+	public class GXDbFile
+	{
+		/// <summary>The address of a file path as a URL: an address is kept, a path gets '/'
+		/// separators ("\\Imagenesweb\\x.gif" gives "/Imagenesweb/x.gif").</summary>
+		public static string PathToUrl(string path)
+		{
+			if (string.IsNullOrEmpty(path) || path.Contains("://"))
+				return path ?? "";
+			return path.Replace('\\', '/');
+		}
 	}
 }
 

@@ -317,6 +317,19 @@ namespace GeneXus.Http
 		}
 	}
 
+	/// <summary>A web component: a piece of screen that a screen holds (its controls named with
+	/// the component's prefix), or, where no screen holds it, served at its own URL as a page
+	/// (prefix ""). The first request of a component that was just created reads no post.</summary>
+	public abstract class GXWebComponent : GXHttpHandler
+	{
+		bool justCreated;
+
+		/// <summary>True on the request that created the component (it has no post of its own).</summary>
+		protected bool GetJustCreated() { return justCreated; }
+
+		public void setjustcreated() { justCreated = true; }
+	}
+
 	/// <summary>HTML output of the screens' controls.</summary>
 	public partial class GxWebStd
 	{
@@ -522,6 +535,19 @@ namespace GeneXus.Utils
 		}
 
 		public override string ToString() { return ToJSonString(); }
+
+		/// <summary>Takes the members of a JSON object in place of its own (a string's text, the JSON
+		/// text of an object or array); false, and no members, when the text is not a JSON object.</summary>
+		public bool FromJSonString(string json, object messages)
+		{
+			items.Clear();
+			var members = JsonText.ParseObject(json);
+			if (members == null)
+				return false;
+			foreach (var kv in members)
+				Add(kv.Key, kv.Value);
+			return true;
+		}
 	}
 
 	public class GxContentInfo { }
