@@ -286,10 +286,10 @@ CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypR
 -- (Almace) and an item (IteMae), with the warehouse's stock of the item in IteAlm, the persons who
 -- withdraw it and to whom it is assigned in Person (code PerCodPer and name PerNomCom) and the
 -- cost centre it leaves from in CenCos (part 024).
-CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, [MovIdeArt] CHAR(20) NULL, [MovUbiAct] INT NULL, [MovCeCoDe] DECIMAL(12,0) NULL, [MovUbiDes] INT NULL, [MovDePeCn] INT NULL, PRIMARY KEY ([MovConMov]));
+CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, [MovIdeArt] CHAR(20) NULL, [MovUbiAct] INT NULL, [MovCeCoDe] DECIMAL(12,0) NULL, [MovUbiDes] INT NULL, [MovDePeCn] INT NULL, [MovIteRec] INT NULL, [AiaNueLoc] CHAR(14) NULL, [MovNroPre] INT NULL, [MovTipSum] SMALLINT NULL, [PrvCodPrv] CHAR(13) NULL, [MovOrdCom] INT NULL, [MovNroFac] DECIMAL(12,0) NULL, [MovNroRem] INT NULL, [MovPreUni] DECIMAL(15,2) NULL, [MovPreTot] DECIMAL(15,2) NULL, [MovNroSal] INT NULL, [MovEsDeCn] INT NULL, [MovSalPre] INT NULL, [MovFchDev] DATETIME NULL, [MovVendiA] VARCHAR(100) NULL, [MovIdeVen] CHAR(20) NULL, [MovAlDeCn] INT NULL, PRIMARY KEY ([MovConMov]));
 CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [AlmNomAlm] CHAR(40) NULL, [AlmCreFia] DECIMAL(12,0) NULL, [AlmSedAlm] INT NULL, [AlmCodAdi] CHAR(10) NULL, [AlmUtiCod] SMALLINT NULL, [AlmAdmCon] INT NULL, [AlmRecCon] INT NULL, [AlmDesCon] INT NULL, PRIMARY KEY ([AlmConAlm]));
 CREATE TABLE [IteMae] ([AimConAim] INT NOT NULL, [AimCodAim] CHAR(15) NULL, [AimDesAim] VARCHAR(100) NULL, [AimUniMed] CHAR(10) NULL, [AimMonCom] CHAR(20) NULL, [AimEstAim] CHAR(1) NULL, [AimClaAim] SMALLINT NULL, [AimDesDet] VARCHAR(200) NULL, [AimTipPro] SMALLINT NULL, [AimTipAlm] INT NULL, [AimPaiOri] INT NULL, [AimCosMon] DECIMAL(10,0) NULL, [AimCicCon] INT NULL, [AimNroCon] SMALLINT NULL, [FamGruCon] INT NULL, [LinSubCod] CHAR(10) NULL, PRIMARY KEY ([AimConAim]));
-CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
+CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, [AiaVulAia] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
 
 -- part 039
 -- facele (electronic invoicing settings screen): one FacEle row a branch (part 022's table, with the
@@ -660,6 +660,11 @@ CREATE TABLE [Medicame] ([MedCodMed] CHAR(6) NOT NULL, [MedNomMed] CHAR(30) NULL
 -- pro654 (a stock entry line for a user's warehouse): TmpEntI1, keyed by user, computer and
 -- warehouse and article (as 156's procedures read and delete it); it reads IteMae and UniMed.
 CREATE TABLE [TmpEntI1] ([TmpUsuCod] CHAR(20) NOT NULL, [TmpUsuPc] CHAR(10) NOT NULL, [TmpEncAlm] INT NOT NULL, [TmpEntArt] CHAR(15) NOT NULL, [TmpEntDar] VARCHAR(100) NULL, [TmpEntUme] CHAR(5) NULL, [TmpEntCac] INT NULL, [TmpEntCan] INT NULL, [TmpEntPun] DECIMAL(15,2) NULL, [TmpConArt] INT NULL, PRIMARY KEY ([TmpUsuCod], [TmpUsuPc], [TmpEncAlm], [TmpEntArt]));
+-- Part 156
+-- pro656 (a user's stock entry saved): its header in TmpEntIn (movement type, date, time and
+-- warehouse, keyed like TmpEntI1); each line becomes a movement in Movimi (columns added in place)
+-- and updates the warehouse item's stock, average cost and last price (AiaVulAia) in IteAlm.
+CREATE TABLE [TmpEntIn] ([TmpUsuCod] CHAR(20) NOT NULL, [TmpUsuPc] CHAR(10) NOT NULL, [TmpEncAlm] INT NOT NULL, [TmpEntTmo] CHAR(2) NULL, [TmpEntFec] DATETIME NULL, [TmpEntHor] DATETIME NULL, PRIMARY KEY ([TmpUsuCod], [TmpUsuPc], [TmpEncAlm]));
 
 -- Part 108
 -- tvehiculo (vehicle screen): a vehicle (Vehiculo, its columns added in place in part 064's

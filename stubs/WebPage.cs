@@ -568,5 +568,32 @@ namespace GeneXus.Metadata
 			}
 			throw new TypeLoadException("No class " + className);
 		}
+
+		/// <summary>Creates <paramref name="ns"/>.<paramref name="className"/> with the constructor
+		/// arguments and calls its method with the argument array, matched by position; values the
+		/// method leaves in by-ref parameters are written back into the array.</summary>
+		public static void Execute(string assemblyName, string ns, string className, object[] ctorArgs, string methodName, object[] args)
+		{
+			object obj = GetInstance(assemblyName, ns + "." + className, ctorArgs);
+			int n = args == null ? 0 : args.Length;
+			foreach (MethodInfo m in obj.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
+			{
+				if (m.Name != methodName || m.GetParameters().Length != n)
+					continue;
+				ParameterInfo[] ps = m.GetParameters();
+				object[] call = new object[n];
+				for (int i = 0; i < n; i++)
+				{
+					Type t = ps[i].ParameterType.IsByRef ? ps[i].ParameterType.GetElementType() : ps[i].ParameterType;
+					call[i] = args[i] == null || t.IsInstanceOfType(args[i]) ? args[i] : Convert.ChangeType(args[i], t);
+				}
+				m.Invoke(obj, call);
+				for (int i = 0; i < n; i++)
+					if (ps[i].ParameterType.IsByRef)
+						args[i] = call[i];
+				return;
+			}
+			throw new MissingMethodException(ns + "." + className, methodName);
+		}
 	}
 }

@@ -7,8 +7,8 @@ using GeneXus.Utils;
 using System.Threading;
 using System.Web.UI;
 
-public class SaveEntryProcedure : GXProcedure {
-	public SaveEntryProcedure() {
+public class pro656 : GXProcedure {
+	public pro656() {
 		// Standalone use creates and owns a context. That is why cleanup closes its connections.
 		context = new GeneXus.Application.GxContext();
 		GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
@@ -21,7 +21,7 @@ public class SaveEntryProcedure : GXProcedure {
 	/// Shares the caller's context. IsMain stays false, so cleanup leaves the caller's connections
 	/// open.
 	/// </summary>
-	public SaveEntryProcedure( IGxContext context ) {
+	public pro656( IGxContext context ) {
 		this.context = context;
 		IsMain = false;
 		dsDefault = context.GetDataStore("Default");
@@ -55,8 +55,8 @@ public class SaveEntryProcedure : GXProcedure {
 							   int aP3_TmpEntOco ,
 							   long aP4_TmpEntNfa )
 	{
-		SaveEntryProcedure objSaveEntryProcedure;
-		objSaveEntryProcedure = new SaveEntryProcedure();
+		pro656 objSaveEntryProcedure;
+		objSaveEntryProcedure = new pro656();
 		objSaveEntryProcedure.AV9UsuCod = aP0_UsuCod;
 		objSaveEntryProcedure.AV12TmpEntPrv = aP1_TmpEntPrv;
 		objSaveEntryProcedure.AV13TmpEntRem = aP2_TmpEntRem;
@@ -75,7 +75,7 @@ public class SaveEntryProcedure : GXProcedure {
 	{
 		try
 		{
-			((SaveEntryProcedure)stateInfo).executePrivate();
+			((pro656)stateInfo).executePrivate();
 		}
 		catch ( Exception e )
 		{

@@ -6,6 +6,7 @@ using GeneXus.DataAccess;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
+using GeneXus.Utils;
 using System;
 using System.Data;
 using System.Data.SqlTypes;
