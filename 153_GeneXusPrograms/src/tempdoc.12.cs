@@ -7,6 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
    public partial class tempdoc : GXDataArea, IRequiresSessionState
