@@ -202,6 +202,9 @@ namespace GeneXus.Win { }
 namespace GeneXus.Data.Cursors { }
 namespace GeneXus.Servicios { }
 namespace GeneXus.Members { }
+namespace GeneXus.Mail.Notifica { }
+namespace GeneXus.WebServices.WSPSFClasses { }
+namespace PSFXMLProductionGenerator { }
 namespace GeneXus.Mail.Store { }
 namespace GeneXus.Mail.Client { }
 namespace GeneXus.Mail.Session { }
