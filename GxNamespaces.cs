@@ -209,3 +209,13 @@ namespace GeneXus.Mail.Store { }
 namespace GeneXus.Mail.Client { }
 namespace GeneXus.Mail.Session { }
 namespace GeneXus.MsgProvider { }
+namespace GeneXus.XtendedDataAccess { }
+namespace GeneXus.XtendedDataAccess.Subscriptions { }
+namespace GeneXus.XtendedDataAccess.Repositories { }
+namespace GeneXus.XtendedDataAccess.WSPackages { }
+namespace GeneXus.QueueRunning { }
+namespace GeneXus.I18n { }
+namespace GeneXus.Objects { }
+namespace GeneXus.Exceptions { }
+namespace GeneXus.Web.SessionHandling { }
+namespace GeneXus.Deploy.AzureCloudTemplate.Config { }

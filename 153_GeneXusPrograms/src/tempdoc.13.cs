@@ -5,17 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
-// Namespaces that tempdoc's pieces import and never use (for GxNamespaces.cs with the others).
-namespace GeneXus.XtendedDataAccess { }
-namespace GeneXus.XtendedDataAccess.Subscriptions { }
-namespace GeneXus.XtendedDataAccess.Repositories { }
-namespace GeneXus.XtendedDataAccess.WSPackages { }
-namespace GeneXus.QueueRunning { }
-namespace GeneXus.I18n { }
-namespace GeneXus.Objects { }
-namespace GeneXus.Exceptions { }
-namespace GeneXus.Web.SessionHandling { }
-namespace GeneXus.Deploy.AzureCloudTemplate.Config { }
 namespace GeneXus.Programs {
    /// <summary>
    /// Written for this build: the members of tempdoc (teaching employee transaction on Emplea)
