@@ -83,6 +83,7 @@ namespace GeneXus.Datastore { }
 namespace GeneXus.Expressions { }
 namespace GeneXus.Graphics { }
 namespace GeneXus.IO { }
+namespace GeneXus.IO.Html { }
 namespace GeneXus.Index { }
 namespace GeneXus.Link { }
 namespace GeneXus.Localization { }

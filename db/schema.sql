@@ -707,9 +707,12 @@ CREATE TABLE [Ticket] ([TicketInt] INT NOT NULL, [TicketAud] INT NOT NULL, [Tick
 -- reader named by a loan (LibPed) or a receipt (RecBibio) can't be deleted.
 CREATE TABLE [RegLec] ([ReLLecCod] CHAR(15) NOT NULL, [ReLLecNom] CHAR(60) NULL, [ReLLecSan] SMALLINT NULL, [ReLLecOrg] CHAR(40) NULL, [ReLLecFch] DATETIME NULL, [ReLLecUlt] DATETIME NULL, [ReLLecBar] CHAR(20) NULL, [ReLNroPre] INT NULL, [ReLUbiFot] CHAR(80) NULL, [ReLEstado] INT NULL, [RelDirecc] VARCHAR(100) NULL, [RelEmail] VARCHAR(100) NULL, [RelTelefo] BIGINT NULL, [RelNivEdu] INT NULL, [UsBCodTip] CHAR(2) NULL, PRIMARY KEY ([ReLLecCod]));
 CREATE TABLE [TipUsuB] ([UsBCodTip] CHAR(2) NOT NULL, PRIMARY KEY ([UsBCodTip]));
-CREATE TABLE [LibPed] ([LPeNumSol] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, [LpeVlrMul] BIGINT NULL, [LpeTotAbo] INT NULL, PRIMARY KEY ([LPeNumSol]));
+CREATE TABLE [LibPed] ([LPeNumSol] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, [LpeVlrMul] BIGINT NULL, [LpeTotAbo] INT NULL, [MrcTmpPrs] SMALLINT NULL, [LPeFchPre] DATETIME NULL, [LPeFchVen] DATETIME NULL, [LpeTipPre] CHAR(1) NULL, [LpeEstPre] CHAR(1) NULL, [MrcCodMrc] INT NULL, [MrcNumInv] CHAR(20) NULL, PRIMARY KEY ([LPeNumSol]));
 CREATE TABLE [RecBibio] ([AboNumRec] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, PRIMARY KEY ([AboNumRec]));
 -- Part 125
 -- AdmissionSearchForm: the description of a service code ("ForAdm": SMART or CONINGLES), which
 -- chooses the screen of a new admission.
 CREATE TABLE [SERVIDOR] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL, PRIMARY KEY ([SerCodCon]));
+CREATE TABLE [CtgMar] ([MrcCodMrc] INT NOT NULL, [MrcSigTop] CHAR(20) NULL, [MrcNomAut] CHAR(60) NULL, [MrcTitMat] CHAR(100) NULL, [MrcSerMat] CHAR(60) NULL, PRIMARY KEY ([MrcCodMrc]));
+CREATE TABLE [CtgMar1] ([MrcCodMrc] INT NOT NULL, [MrcNumInv] CHAR(20) NOT NULL, [MrcEstDis] SMALLINT NULL, [MrcBibExt] SMALLINT NULL, [MrcLugMrc] INT NULL, [MrcDisPre] SMALLINT NULL, [MrcSalMrc] SMALLINT NULL, [MrcDomMrc] SMALLINT NULL, [MrcInterb] SMALLINT NULL, [MrcPerEsp] SMALLINT NULL, PRIMARY KEY ([MrcCodMrc], [MrcNumInv]));
+CREATE TABLE [AboMulLec] ([AboNumRec] INT NOT NULL, [LPeNumSol] INT NOT NULL, PRIMARY KEY ([AboNumRec], [LPeNumSol]));
