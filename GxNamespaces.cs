@@ -220,3 +220,11 @@ namespace GeneXus.Objects { }
 namespace GeneXus.Exceptions { }
 namespace GeneXus.Web.SessionHandling { }
 namespace GeneXus.Deploy.AzureCloudTemplate.Config { }
+namespace ExternalObjects { }
+namespace GeneXus.Data.NTier.WSEventLog { }
+namespace GeneXus.HttpHandler { }
+namespace GeneXus.Mail.MailBuilder { }
+namespace GeneXus.ModelEngine { }
+namespace GeneXus.Sessions { }
+namespace GeneXus.Web.Security2 { }
+namespace GeneXus.WebServices.WSHelper { }

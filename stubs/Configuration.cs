@@ -30,6 +30,32 @@ namespace GeneXus.Configuration
 			args = rest.ToArray();
 		}
 
+		/// <summary>The setting's value; false (and "") when it is not set.</summary>
+		public static bool GetValueOf(string key, out string value)
+		{
+			value = GetValue(key);
+			bool found = value != null;
+			value = value ?? "";
+			return found;
+		}
+
+		/// <summary>A property of a language: date_fmt (the program's order, DMY), time_fmt (24),
+		/// decimal_point (".") and thousand_sep (","); a setting "Language-property" changes it.</summary>
+		public static string GetLanguageProperty(string language, string property)
+		{
+			string v = GetValue("Language-" + property);
+			if (v != null)
+				return v;
+			switch (property)
+			{
+				case "date_fmt": return "DMY";
+				case "time_fmt": return "24";
+				case "decimal_point": return ".";
+				case "thousand_sep": return ",";
+			}
+			return "";
+		}
+
 		public static string GetValue(string key)
 		{
 			string v;
@@ -81,5 +107,18 @@ namespace GX
 	public class GXRuntime
 	{
 		public static int ExitCode { get; set; }
+	}
+}
+
+namespace GeneXus.Configuration
+{
+	/// <summary>Preferences of the run: the time zone dates are stored in.</summary>
+	public static class Preferences
+	{
+		public enum StorageTimeZonePty { Undefined, UTC }
+
+		public static StorageTimeZonePty StorageTimezone { get; private set; }
+
+		public static void setStorageTimezonePty(StorageTimeZonePty value) { StorageTimezone = value; }
 	}
 }

@@ -37,7 +37,9 @@ namespace GeneXus.Data
 		SqliteTransaction transaction;
 		readonly GxSmartCacheProvider cache = new GxSmartCacheProvider();
 
-		public GxDataStore(string id) { Id = id; }
+		public GxDataStore(string id) { Id = id; Connection = new GxConnection(this); }
+
+		public GxConnection Connection { get; private set; }
 		public string Id { get; private set; }
 		public GxSmartCacheProvider SmartCacheProvider { get { return cache; } }
 
@@ -191,6 +193,9 @@ namespace GeneXus.Data.NTier
 		bool getBool(int id);
 		DateTime getGXDate(int id);
 		DateTime getGXDateTime(int id);
+		DateTime getGXDateTime(int id, bool hasMilliseconds);
+		DateTime getDateTime(int id);
+		Guid getGuid(int id);
 	}
 
 	/// <summary>The getters of IFieldGetter under the capitalized names that the newer cursor
@@ -219,6 +224,8 @@ namespace GeneXus.Data.NTier
 		void SetParameter(int id, bool value);
 		void SetParameter(int id, DateTime value);
 		void SetParameterDatetime(int id, DateTime value);
+		void SetParameterChar(int id, string value);
+		void SetParameter(int id, Guid value);
 	}
 
 	public interface IDataStoreHelper
@@ -250,6 +257,27 @@ namespace GeneXus.Data.NTier
 
 		public virtual void cursorDefinitions()
 		{
+		}
+
+		readonly List<CursorDef> defined = new List<CursorDef>();
+
+		/// <summary>A query definition that names this helper as its parent.</summary>
+		internal void Define(CursorDef d) { defined.Add(d); }
+
+		/// <summary>The cursors of a helper that builds no list of its own: one for each query
+		/// definition that named it as parent, in order.</summary>
+		public virtual ICursor[] getCursors()
+		{
+			var list = new List<ICursor>();
+			foreach (CursorDef d in defined)
+				list.Add(d.IsQuery ? (ICursor)new ForEachCursor(d) : new UpdateCursor(d));
+			return list.ToArray();
+		}
+
+		/// <summary>The name of the data store its cursors run on.</summary>
+		public virtual string getDataStoreName()
+		{
+			return "Default";
 		}
 
 		public virtual void getResults(int cursor, IFieldGetter rslt, Object[] buf)
@@ -343,6 +371,8 @@ namespace GeneXus.Data.NTier
 		{
 			Name = name; Statement = stmt; ErrMask = errMask; ParmDefs = parmDefs; IsQuery = true; Parent = parent;
 			BlockSize = blockSize;
+			if (parent is DataStoreHelperBase)
+				((DataStoreHelperBase)parent).Define(this);
 		}
 
 		/// <summary>A query of the form with a second flag after hold (the statement may be prepared
@@ -507,6 +537,8 @@ namespace GeneXus.Data.NTier
 		public void SetParameter(int id, bool value) { Set(id, value ? 1L : 0L); }
 		public void SetParameter(int id, DateTime value) { Set(id, SqlServerStandIn.DateText(value)); }
 		public void SetParameterDatetime(int id, DateTime value) { Set(id, SqlServerStandIn.DateText(value)); }
+		public void SetParameterChar(int id, string value) { SetParameter(id, value); }
+		public void SetParameter(int id, Guid value) { Set(id, value.ToString()); }
 
 		int lastRead;
 
@@ -547,6 +579,12 @@ namespace GeneXus.Data.NTier
 		public bool getBool(int id) { return getLong(id) != 0; }
 		public DateTime getGXDate(int id) { return getGXDateTime(id).Date; }
 		public DateTime getGXDateTime(int id) { return SqlServerStandIn.ReadDate(Value(id)); }
+		public DateTime getGXDateTime(int id, bool hasMilliseconds) { return getGXDateTime(id); }
+		public DateTime getDateTime(int id) { return getGXDateTime(id); }
+		public Guid getGuid(int id) { object v = Value(id); return v is DBNull || v == null ? Guid.Empty : new Guid(Convert.ToString(v, CultureInfo.InvariantCulture)); }
+
+		/// <summary>The status of a query cursor past its last row.</summary>
+		public const int EOF = 101;
 	}
 
 	public class ForEachCursor : Cursor

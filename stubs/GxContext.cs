@@ -2,6 +2,8 @@
 // the context a program runs in: its data stores and their commit and rollback, the error code,
 // messages, local formats, and for web programs the request, the response, cookies and session.
 using System;
+using GeneXus.Configuration;
+using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
@@ -36,6 +38,10 @@ namespace GeneXus.Application
 		void CloseConnections();
 		void SetDefaultTheme(string theme);
 		string GetTheme();
+		string GetLanguage();
+		string GetLanguageProperty(string property);
+		string GetCookie(string name);
+		short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure);
 		string PathToRelativeUrl(string path);
 		void SetSubmitInitialConfig(IGxContext context);
 		string GetMessage(string id, string language);
@@ -191,6 +197,54 @@ namespace GeneXus.Application
 
 		public void SetDefaultTheme(string theme) { this.theme = theme; }
 		public string GetTheme() { return theme; }
+
+		/// <summary>The program's language (setting "Language"; Spanish).</summary>
+		public string GetLanguage() { return Config.GetValue("Language") ?? "Spanish"; }
+
+		/// <summary>A property of the language: date_fmt (the program's order, DMY), time_fmt
+		/// (24 hours), decimal_point and thousand_sep.</summary>
+		public string GetLanguageProperty(string property) { return Config.GetLanguageProperty(GetLanguage(), property); }
+
+		/// <summary>Cookies of a context made without a request (set by the caller).</summary>
+		public System.Web.HttpCookieCollection localCookies { get; set; }
+
+		public string GetCookie(string name)
+		{
+			System.Web.HttpCookie c = HttpContext != null ? HttpContext.Request.Cookies[name] : (localCookies != null ? localCookies[name] : null);
+			if (c == null && HttpContext != null)
+				c = HttpContext.Response.Cookies.AllKeys.Contains(name) ? HttpContext.Response.Cookies[name] : null;
+			return c == null ? "" : c.Value ?? "";
+		}
+
+		/// <summary>Sets the cookie in the response (an expiry of 1/1/1 makes it last the session).</summary>
+		public short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure)
+		{
+			System.Web.HttpCookie c;
+			try
+			{
+				c = new System.Web.HttpCookie(name, value ?? "");
+			}
+			catch (ArgumentNullException)
+			{
+				// Outside a web server's application (no configuration to read) the cookie goes
+				// out as its header.
+				if (HttpContext != null)
+					HttpContext.Response.AppendHeader("Set-Cookie", name + "=" + (value ?? "") + "; path=" + (string.IsNullOrEmpty(path) ? "/" : path));
+				return 0;
+			}
+			if (!string.IsNullOrEmpty(path)) c.Path = path;
+			if (expires > new DateTime(1, 1, 1)) c.Expires = expires;
+			if (!string.IsNullOrEmpty(domain)) c.Domain = domain;
+			c.Secure = secure != 0;
+			if (HttpContext != null)
+				HttpContext.Response.Cookies.Set(c);
+			else
+			{
+				if (localCookies == null) localCookies = new System.Web.HttpCookieCollection();
+				localCookies.Set(c);
+			}
+			return 0;
+		}
 
 		/// <summary>A context for a submitted run takes over the caller's request settings.</summary>
 		public void SetSubmitInitialConfig(IGxContext context)

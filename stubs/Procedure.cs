@@ -30,6 +30,9 @@ namespace GeneXus.Procedure
 		{
 		}
 
+		/// <summary>Ends the run (as exitApplication).</summary>
+		protected void ExitApp() { exitApplication(); }
+
 		/// <summary>Sends the user on to another program when the run ends: the web program that
 		/// called this one redirects to it.</summary>
 		protected void CallWebObject(string url)

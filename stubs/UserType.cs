@@ -3,6 +3,7 @@
 // forms (<SDT>_RESTInterface, the data contracts a REST service reads and answers as JSON).
 using System;
 using System.Collections.Generic;
+using System.Collections;
 using System.Globalization;
 using System.Text;
 using System.Runtime.Serialization;
@@ -41,14 +42,14 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>The SDT as a JSON object: the members its ToJSON adds, in order (texts as JSON
-		/// strings, numbers and booleans as such, dates as yyyy-MM-ddTHH:mm:ss, SDTs as objects).
-		/// With includeNonInitialized false, the members never set are left out.</summary>
+		/// strings, numbers and booleans as such, dates as yyyy-MM-ddTHH:mm:ss, SDTs as objects,
+		/// collections as arrays). With includeNonInitialized false, the members never set are left out.</summary>
 		public string ToJSonString(bool includeState, bool includeNonInitialized)
 		{
 			jsonProperties.Clear();
 			ToJSON(includeState);
 			var b = new StringBuilder("{");
-			foreach (var kv in jsonProperties)
+			foreach (var kv in new List<KeyValuePair<string, object>>(jsonProperties))
 			{
 				if (!includeNonInitialized && !dirty.Contains(kv.Key))
 					continue;
@@ -58,22 +59,283 @@ namespace GeneXus.Utils
 				object v = kv.Value;
 				if (v is GxUserType)
 					b.Append(((GxUserType)v).ToJSonString(includeState, includeNonInitialized));
-				else if (v is bool)
-					b.Append((bool)v ? "true" : "false");
-				else if (v is DateTime)
-					b.Append(JsonText.Quote(((DateTime)v).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture)));
-				else if (v is IConvertible && !(v is string) && !(v is char))
-					b.Append(Convert.ToString(v, CultureInfo.InvariantCulture));
 				else
-					b.Append(JsonText.Quote(Convert.ToString(v, CultureInfo.InvariantCulture)));
+					b.Append(JsonText.Write(v));
 			}
 			return b.Append('}').ToString();
+		}
+
+		public string ToJSonString(bool includeState) { return ToJSonString(includeState, true); }
+		public string ToJSonString() { return ToJSonString(true, true); }
+
+		/// <summary>The member of a JSON or XML name: its property gxTpr_Name (case ignored).</summary>
+		System.Reflection.PropertyInfo Member(string name)
+		{
+			string mapped = JsonMap(name) ?? name;
+			return GetType().GetProperty("gxTpr_" + mapped.Replace(".", "_"), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase);
+		}
+
+		/// <summary>Takes the members of a JSON object: each member sets the SDT's member of that
+		/// name (texts, numbers, booleans, dates, SDTs and collections); names it has not are
+		/// skipped. False when the text is not a JSON object.</summary>
+		public bool FromJSonString(string s) { return FromJSonString(s, null); }
+		public bool FromJSonString(string s, object messages)
+		{
+			List<KeyValuePair<string, string>> members = JsonText.ParseObject(s ?? "");
+			if (members == null)
+				return false;
+			foreach (var kv in members)
+			{
+				var p = Member(kv.Key);
+				if (p == null || !p.CanRead)
+					continue;
+				Type t = p.PropertyType;
+				if (typeof(GxUserType).IsAssignableFrom(t) || typeof(IGxCollection).IsAssignableFrom(t))
+				{
+					object current = p.GetValue(this, null);
+					if (current == null && p.CanWrite)
+					{
+						current = JsonText.Create(t, context);
+						p.SetValue(this, current, null);
+					}
+					if (current is GxUserType)
+						((GxUserType)current).FromJSonString(kv.Value, messages);
+					else if (current != null)
+						t.GetMethod("FromJSonString", new[] { typeof(string), typeof(object) }).Invoke(current, new object[] { kv.Value, messages });
+					if (p.CanWrite)
+						p.SetValue(this, current, null);
+				}
+				else if (p.CanWrite)
+					p.SetValue(this, JsonText.Read(t, kv.Value, context), null);
+			}
+			return true;
+		}
+
+		/// <summary>A copy of the SDT with copies of its SDTs and collections.</summary>
+		public GxUserType Clone() { return CloneSdt(); }
+
+		internal GxUserType CloneSdt()
+		{
+			var copy = (GxUserType)JsonText.Create(GetType(), context);
+			copy.FromJSonString(ToJSonString(true, true));
+			foreach (string d in dirty)
+				copy.dirty.Add(d);
+			return copy;
+		}
+
+		/// <summary>The SDT as XML: an element name with one element a member (in ToJSON's order);
+		/// an SDT member as its elements, a collection's items each as an element "Item".</summary>
+		public string ToXml(bool includeHeader, bool includeState, string name, string ns)
+		{
+			var b = new StringBuilder();
+			if (includeHeader)
+				b.Append("<?xml version=\"1.0\" encoding=\"UTF-8\"?>");
+			b.Append('<').Append(name);
+			if (!string.IsNullOrEmpty(ns))
+				b.Append(" xmlns=\"").Append(ns).Append('"');
+			b.Append('>');
+			jsonProperties.Clear();
+			ToJSON(includeState);
+			foreach (var kv in new List<KeyValuePair<string, object>>(jsonProperties))
+				XmlValue(b, kv.Key, kv.Value, includeState);
+			return b.Append("</").Append(name).Append('>').ToString();
+		}
+
+		static void XmlValue(StringBuilder b, string name, object v, bool includeState)
+		{
+			if (v is GxUserType)
+				b.Append(((GxUserType)v).ToXml(false, includeState, name, ""));
+			else if (v is IEnumerable && !(v is string))
+			{
+				b.Append('<').Append(name).Append('>');
+				foreach (object item in (IEnumerable)v)
+					XmlValue(b, "Item", item, includeState);
+				b.Append("</").Append(name).Append('>');
+			}
+			else
+			{
+				string text = JsonText.Write(v);
+				if (text.StartsWith("\""))
+					text = JsonText.ParseValue(text);
+				b.Append('<').Append(name).Append('>').Append(System.Security.SecurityElement.Escape(text)).Append("</").Append(name).Append('>');
+			}
+		}
+
+		/// <summary>Takes the members of the XML that ToXml writes; false when it is not XML.</summary>
+		public bool FromXml(string xml, object messages, string name, string ns)
+		{
+			try
+			{
+				var doc = System.Xml.Linq.XElement.Parse(xml);
+				FromXmlElement(doc);
+				return true;
+			}
+			catch (System.Xml.XmlException) { return false; }
+		}
+
+		void FromXmlElement(System.Xml.Linq.XElement e)
+		{
+			foreach (var child in e.Elements())
+			{
+				var p = Member(child.Name.LocalName);
+				if (p == null || !p.CanRead)
+					continue;
+				Type t = p.PropertyType;
+				if (typeof(GxUserType).IsAssignableFrom(t))
+				{
+					var sdt = (GxUserType)p.GetValue(this, null);
+					sdt.FromXmlElement(child);
+				}
+				else if (typeof(IGxCollection).IsAssignableFrom(t))
+				{
+					var col = (IList)p.GetValue(this, null);
+					col.Clear();
+					Type item = t.IsGenericType ? t.GetGenericArguments()[0] : (t.BaseType.IsGenericType ? t.BaseType.GetGenericArguments()[0] : typeof(string));
+					foreach (var ie in child.Elements())
+					{
+						if (typeof(GxUserType).IsAssignableFrom(item))
+						{
+							var sdt = (GxUserType)JsonText.Create(item, context);
+							sdt.FromXmlElement(ie);
+							col.Add(sdt);
+						}
+						else
+							col.Add(JsonText.Read(item, JsonText.Quote(ie.Value), context));
+					}
+				}
+				else if (p.CanWrite)
+					p.SetValue(this, JsonText.Read(t, JsonText.Quote(child.Value), context), null);
+			}
 		}
 	}
 
 	/// <summary>JSON text: strings quoted, and a JSON object read into its members.</summary>
 	public static class JsonText
 	{
+		/// <summary>A value as JSON: texts quoted, numbers and booleans as such, dates as
+		/// yyyy-MM-ddTHH:mm:ss, SDTs as objects, collections as arrays.</summary>
+		public static string Write(object v)
+		{
+			if (v == null)
+				return "null";
+			if (v is GxUserType)
+				return ((GxUserType)v).ToJSonString(true, true);
+			if (v is bool)
+				return (bool)v ? "true" : "false";
+			if (v is DateTime)
+				return Quote(((DateTime)v).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture));
+			if (v is string || v is char || v is Guid)
+				return Quote(Convert.ToString(v, CultureInfo.InvariantCulture));
+			if (v is System.Collections.IEnumerable)
+			{
+				var b = new StringBuilder("[");
+				foreach (object item in (System.Collections.IEnumerable)v)
+					b.Append(b.Length > 1 ? "," : "").Append(Write(item));
+				return b.Append(']').ToString();
+			}
+			if (v is IConvertible)
+				return Convert.ToString(v, CultureInfo.InvariantCulture);
+			return Quote(v.ToString());
+		}
+
+		/// <summary>A new object of an SDT or collection type (with the context where it takes one).</summary>
+		public static object Create(Type t, IGxContext context)
+		{
+			if (typeof(GxUserType).IsAssignableFrom(t) && t.GetConstructor(new[] { typeof(IGxContext) }) != null)
+				return Activator.CreateInstance(t, context);
+			return Activator.CreateInstance(t, true);
+		}
+
+		/// <summary>A value of type t from its JSON text as ParseObject/ParseArray give it.</summary>
+		public static object Read(Type t, string text, IGxContext context)
+		{
+			text = text ?? "";
+			if (typeof(GxUserType).IsAssignableFrom(t))
+			{
+				var sdt = (GxUserType)Create(t, context);
+				sdt.FromJSonString(text, null);
+				return sdt;
+			}
+			if (t == typeof(string))
+				return text;
+			if (t == typeof(bool))
+				return text == "true" || text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase);
+			if (t == typeof(DateTime))
+			{
+				DateTime d;
+				return DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+			}
+			if (t == typeof(Guid))
+			{
+				Guid g;
+				return Guid.TryParse(text, out g) ? g : Guid.Empty;
+			}
+			if (t.IsPrimitive || t == typeof(decimal))
+			{
+				decimal d;
+				if (text == "true" || text == "false")
+					d = text == "true" ? 1 : 0;
+				else if (!decimal.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out d))
+					d = 0;
+				return Convert.ChangeType(d, t, CultureInfo.InvariantCulture);
+			}
+			return text;
+		}
+
+		/// <summary>The values of a JSON array in order (as ParseObject gives members' values); null
+		/// when the text is not a JSON array.</summary>
+		public static List<string> ParseArray(string text)
+		{
+			var o = ParseObject("{\"a\":" + (text ?? "") + "}");
+			if (o == null || o.Count != 1 || !(text ?? "").TrimStart().StartsWith("["))
+				return null;
+			string inner = o[0].Value.Trim();
+			var values = new List<string>();
+			var items = ParseObject("{" + SplitArray(inner) + "}");
+			if (items == null)
+				return null;
+			foreach (var kv in items)
+				values.Add(kv.Value);
+			return values;
+		}
+
+		/// <summary>The items of an array's text as members "0":..,"1":.. of an object's text.</summary>
+		static string SplitArray(string arr)
+		{
+			var b = new StringBuilder();
+			int i = 1, n = 0, depth = 0, start = 1;
+			bool quoted = false;
+			for (; i < arr.Length - 1; i++)
+			{
+				char c = arr[i];
+				if (quoted)
+				{
+					if (c == '\\') i++;
+					else if (c == '"') quoted = false;
+					continue;
+				}
+				if (c == '"') quoted = true;
+				else if (c == '{' || c == '[') depth++;
+				else if (c == '}' || c == ']') depth--;
+				else if (c == ',' && depth == 0)
+				{
+					b.Append(b.Length > 0 ? "," : "").Append('"').Append(n++).Append("\":").Append(arr.Substring(start, i - start));
+					start = i + 1;
+				}
+			}
+			string last = arr.Substring(start, Math.Max(0, arr.Length - 1 - start));
+			if (last.Trim().Length > 0)
+				b.Append(b.Length > 0 ? "," : "").Append('"').Append(n++).Append("\":").Append(last);
+			return b.ToString();
+		}
+
+		/// <summary>The text of a JSON string value.</summary>
+		public static string ParseValue(string quoted)
+		{
+			var o = ParseObject("{\"a\":" + quoted + "}");
+			return o == null ? quoted : o[0].Value;
+		}
+
 		public static string Quote(string s)
 		{
 			var b = new StringBuilder("\"");
@@ -220,5 +482,14 @@ namespace GeneXus.Utils
 		public GxGenericCollectionItem(T sdt) { Sdt = sdt; }
 
 		public GxUserType Sdt { get; set; }
+	}
+}
+
+namespace GeneXus.Utils
+{
+	/// <summary>An SDT that wraps an object of the runtime or of the program (external object).</summary>
+	public interface IGxExternalObject
+	{
+		object ExternalInstance { get; set; }
 	}
 }

@@ -27,6 +27,19 @@ namespace GeneXus.Utils
 		/// <summary>The length without trailing blanks, which character values carry as padding.</summary>
 		public static int Len(string s) { return (s ?? "").TrimEnd(' ').Length; }
 		public static string Upper(string s) { return (s ?? "").ToUpperInvariant(); }
+		public static string Lower(string s) { return (s ?? "").ToLowerInvariant(); }
+		public static string BoolToStr(bool b) { return b ? "true" : "false"; }
+		public static bool EndsWith(string s, string end) { return (s ?? "").EndsWith(end ?? "", StringComparison.Ordinal); }
+		public static bool StartsWith(string s, string start) { return (s ?? "").StartsWith(start ?? "", StringComparison.Ordinal); }
+		public static Guid StrToGuid(string s) { Guid g; return Guid.TryParse((s ?? "").Trim(), out g) ? g : Guid.Empty; }
+		/// <summary>The text with %1..%9 replaced by the values given.</summary>
+		public static string Format(string format, params string[] values)
+		{
+			string r = format ?? "";
+			for (int i = values.Length; i >= 1; i--)
+				r = r.Replace("%" + i, values[i - 1] ?? "");
+			return r;
+		}
 		public static string Space(int n) { return n > 0 ? new string(' ', n) : ""; }
 		/// <summary>The character of a code.</summary>
 		public static string Chr(int code) { return ((char)code).ToString(); }
@@ -36,6 +49,9 @@ namespace GeneXus.Utils
 		public static string Substring(string s, int start, int length)
 		{
 			s = s ?? "";
+			// A length of -1 takes the rest of the text.
+			if (length == -1)
+				length = Math.Max(0, s.Length - Math.Max(start, 1) + 1);
 			if (start < 1)
 			{
 				length += start - 1;
@@ -138,7 +154,8 @@ namespace GeneXus.Utils
 		/// <summary>A division that gives 0 where the divisor is 0 (as the generated code divides).</summary>
 		public static decimal Div(decimal a, decimal b) { return b == 0 ? 0 : a / b; }
 
-		/// <summary>The number at the start of a text (blanks skipped); 0 when there is none.</summary>
+		/// <summary>The number at the start of a text (blanks skipped, also between its digits, as
+		/// in a number padded on the left with zeros: "00      12" is 12); 0 when there is none.</summary>
 		public static decimal Val(string s, string decimalPoint)
 		{
 			s = (s ?? "").Trim();
@@ -152,6 +169,8 @@ namespace GeneXus.Utils
 			{
 				if (char.IsDigit(s[i]))
 					b.Append(s[i]);
+				else if (s[i] == ' ' && b.Length > 0 && i + 1 < s.Length && (char.IsDigit(s[i + 1]) || s[i + 1] == ' '))
+					continue;
 				else if (!seenPoint && string.CompareOrdinal(s, i, point, 0, point.Length) == 0)
 				{
 					seenPoint = true;
@@ -167,6 +186,8 @@ namespace GeneXus.Utils
 
 		/// <summary>The integer part; the callers pass it already cut to a whole number.</summary>
 		public static long Int(long value) { return value; }
+		/// <summary>The whole part of a number (toward zero).</summary>
+		public static long Int(decimal value) { return (long)decimal.Truncate(value); }
 
 		/// <summary>Cut to the given decimals, toward zero.</summary>
 		public static decimal Trunc(decimal value, int decimals)
@@ -181,6 +202,35 @@ namespace GeneXus.Utils
 
 	public class DateTimeUtil
 	{
+		/// <summary>The empty date.</summary>
+		public static DateTime NullDate() { return DateTime.MinValue; }
+		public static int Second(DateTime d) { return d.Second; }
+		public static int MilliSecond(DateTime d) { return d.Millisecond; }
+		/// <summary>Seconds from b to a.</summary>
+		public static long TDiff(DateTime a, DateTime b) { return (long)Math.Floor((a - b).TotalSeconds); }
+		/// <summary>The date format code (DToC/CToD) of a language's order: DMY 2, MDY 0, YMD 4.</summary>
+		public static int MapDateFormat(string order)
+		{
+			switch ((order ?? "").Trim().ToUpperInvariant()) { case "DMY": return 2; case "YMD": return 4; default: return 0; }
+		}
+		/// <summary>The date format code of TToC for a language's order: DMY 3, MDY 0, YMD 4.</summary>
+		public static int MapDateTimeFormat(string order)
+		{
+			switch ((order ?? "").Trim().ToUpperInvariant()) { case "DMY": return 3; case "YMD": return 4; default: return 0; }
+		}
+		/// <summary>A date from its ISO text (yyyy-MM-dd); the empty date otherwise.</summary>
+		public static DateTime CToD2(string s)
+		{
+			DateTime d;
+			return DateTime.TryParseExact((s ?? "").Trim(), "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+		}
+		/// <summary>A date and time from its ISO text (yyyy-MM-ddTHH:mm:ss); the empty date otherwise.</summary>
+		public static DateTime CToT2(string s)
+		{
+			DateTime d;
+			return DateTime.TryParse((s ?? "").Trim(), CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+		}
+		public static string TToC2(DateTime d) { return d.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture); }
 		static DateTime Now()
 		{
 			DateTime n = DateTime.Now;
@@ -435,6 +485,8 @@ namespace GeneXus.Utils
 
 	public class GXUtil
 	{
+		/// <summary>The text with its %XX escapes and '+' decoded (UTF-8).</summary>
+		public static string UrlDecode(string s) { return System.Web.HttpUtility.UrlDecode(s ?? ""); }
 		static readonly object logLock = new object();
 
 		static void Log(string text)
@@ -599,6 +651,12 @@ namespace GeneXus.Utils
 		}
 
 		public string GetName() { return Path.GetFileName(source.Replace('\\', '/')); }
+
+		/// <summary>This machine's folder separator.</summary>
+		public string Separator { get { return Path.DirectorySeparatorChar.ToString(); } }
+
+		/// <summary>The file's address as a file: URI.</summary>
+		public string GetURI() { return new Uri(GetAbsoluteName()).AbsoluteUri; }
 		public bool Exists() { return source.Length > 0 && File.Exists(GetAbsoluteName()); }
 	}
 

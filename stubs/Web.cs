@@ -169,10 +169,12 @@ namespace GeneXus.Http
 
 		public void ReleaseHandler(IHttpHandler handler) { }
 
-		/// <summary>The program's class, in the program's assembly (GeneXus.Programs).</summary>
+		/// <summary>The program's class, in the program's assembly (GeneXus.Programs); else the
+		/// query viewer's services' web procedure of that name (QueryViewer.Services).</summary>
 		static Type ProgramType(string name)
 		{
-			return Assembly.Load("GeneXus.Programs").GetType("GeneXus.Programs." + name, false, true);
+			Assembly a = Assembly.Load("GeneXus.Programs");
+			return a.GetType("GeneXus.Programs." + name, false, true) ?? a.GetType("QueryViewer.Services." + name, false, true);
 		}
 	}
 }
@@ -192,6 +194,31 @@ namespace GeneXus.Procedure
 
 namespace GeneXus.Http.Server
 {
+	/// <summary>The request of a web program: its posted and URL values and where it came to.</summary>
+	public class GxHttpRequest
+	{
+		readonly IGxContext context;
+
+		public GxHttpRequest(IGxContext context) { this.context = context; }
+
+		HttpRequest Request { get { return context.HttpContext == null ? null : context.HttpContext.Request; } }
+
+		/// <summary>The value of a posted form field, else of a URL parameter; "" when neither.</summary>
+		public string GetValue(string name)
+		{
+			if (Request == null)
+				return "";
+			return Request.Form[name] ?? Request.QueryString[name] ?? "";
+		}
+
+		public string ServerHost { get { return Request == null ? "" : Request.Url.Host; } }
+		public int ServerPort { get { return Request == null ? 0 : Request.Url.Port; } }
+		public short Secure { get { return (short)(Request != null && Request.IsSecureConnection ? 1 : 0); } }
+		/// <summary>The application's path ("/" for the root), ending in '/'.</summary>
+		public string ScriptPath { get { string p = Request == null ? "/" : Request.ApplicationPath ?? "/"; return p.EndsWith("/") ? p : p + "/"; } }
+		public string Referrer { get { return Request == null || Request.UrlReferrer == null ? "" : Request.UrlReferrer.ToString(); } }
+	}
+
 	/// <summary>The response of a web program.</summary>
 	public class GxHttpResponse
 	{
@@ -245,6 +272,21 @@ namespace GeneXus.Encryption
 			for (int i = 0; i < 16 && 2 * i + 1 < key.Length; i++)
 				k[i] = byte.Parse(key.Substring(2 * i, 2), NumberStyles.HexNumber);
 			return k;
+		}
+
+		/// <summary>The server's key (setting "ServerKey", else the site key).</summary>
+		public static string GetServerKey()
+		{
+			return Config.GetValue("ServerKey") ?? GetSiteKey();
+		}
+
+		/// <summary>A new random key (32 hex digits).</summary>
+		public static string GetEncryptionKey()
+		{
+			var b = new byte[16];
+			using (var r = RandomNumberGenerator.Create())
+				r.GetBytes(b);
+			return BitConverter.ToString(b).Replace("-", "");
 		}
 
 		public static string Encrypt64(string value, string key)

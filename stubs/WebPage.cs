@@ -519,6 +519,11 @@ namespace GeneXus.Utils
 				items.Add(new KeyValuePair<string, string>(name, value ?? ""));
 		}
 
+		/// <summary>Sets the name's value (as Add).</summary>
+		public void Set(string name, string value) { Add(name, value); }
+
+		public void Clear() { items.Clear(); }
+
 		/// <summary>The value of the name, "" when there is none.</summary>
 		public string Get(string name)
 		{

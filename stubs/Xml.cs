@@ -56,6 +56,46 @@ namespace GeneXus.XML
 			return 0;
 		}
 
+		/// <summary>What is written up to Close is kept as text (ResultingString).</summary>
+		public short OpenToString()
+		{
+			Close();
+			text = new StringWriter();
+			toString = true;
+			writer = new XmlTextWriter(text) { Namespaces = false };
+			return 0;
+		}
+
+		bool toString;
+		string resulting = "";
+
+		/// <summary>The text written since OpenToString (complete after Close).</summary>
+		public string ResultingString { get { if (writer != null) writer.Flush(); return text != null ? text.ToString() : resulting; } }
+
+		public short WriteStartDocument(string encoding, short standalone)
+		{
+			if (writer == null)
+				return 1;
+			writer.WriteRaw("<?xml version=\"1.0\" encoding=\"" + encoding + "\"?>");
+			return 0;
+		}
+
+		public short WriteAttribute(string name, string value)
+		{
+			if (writer == null)
+				return 1;
+			writer.WriteAttributeString(name, value ?? "");
+			return 0;
+		}
+
+		public short WriteText(string value)
+		{
+			if (writer == null)
+				return 1;
+			writer.WriteString(value ?? "");
+			return 0;
+		}
+
 		public short WriteRawText(string value)
 		{
 			if (writer == null)
@@ -96,6 +136,9 @@ namespace GeneXus.XML
 			writer.Close();
 			if (request != null)
 				request.SetRequestBody(text.ToString());
+			if (toString)
+				resulting = text.ToString();
+			toString = false;
 			writer = null;
 			request = null;
 			text = null;
@@ -106,20 +149,24 @@ namespace GeneXus.XML
 	public class GXXMLReader
 	{
 		// Node types: an element's start, its end, text beside other elements.
-		const int ElementType = 1, EndTagType = 2, TextType = 4;
+		const int ElementType = 1, EndTagType = 2, TextType = 4, CDataType = 32;
 
 		struct Node
 		{
 			public int Type;
 			public string Name;
 			public string Value;
+			public System.Xml.Linq.XElement Element;
 		}
 
 		readonly List<Node> nodes = new List<Node>();
 		int position = -1;
 
+		readonly string baseDirectory;
+
 		public GXXMLReader(string baseDirectory)
 		{
+			this.baseDirectory = baseDirectory;
 		}
 
 		/// <summary>The value of the current node: the text of an element that holds only text,
@@ -127,6 +174,80 @@ namespace GeneXus.XML
 		public string Value
 		{
 			get { return position >= 0 && position < nodes.Count ? nodes[position].Value : ""; }
+		}
+
+		/// <summary>Reads the document in the file (a relative name from the application's folder).</summary>
+		public short Open(string fileName)
+		{
+			string path = (fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar);
+			if (!Path.IsPathRooted(path) && !string.IsNullOrEmpty(baseDirectory))
+				path = Path.Combine(baseDirectory, path);
+			try
+			{
+				ErrCode = OpenFromString(File.ReadAllText(path));
+			}
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
+			{
+				nodes.Clear();
+				position = -1;
+				ErrCode = 1;
+			}
+			return ErrCode;
+		}
+
+		/// <summary>0 when the last Open read a document; 1 otherwise.</summary>
+		public short ErrCode { get; private set; }
+
+		/// <summary>The kind of validation asked for; documents are read without it (the schemas
+		/// given to AddSchema are kept and not applied).</summary>
+		public int ValidationType { get; set; }
+		readonly List<string> schemas = new List<string>();
+		public void AddSchema(string uri, string ns) { schemas.Add(uri); }
+
+		public string Name { get { return position >= 0 && position < nodes.Count ? nodes[position].Name : ""; } }
+		/// <summary>1 an element's start, 2 its end, 4 text.</summary>
+		public int NodeType { get { return position >= 0 && position < nodes.Count ? nodes[position].Type : 0; } }
+		/// <summary>1 when the current element holds no other element.</summary>
+		public short IsSimple { get { var e = Current; return (short)(e != null && !e.HasElements ? 1 : 0); } }
+
+		System.Xml.Linq.XElement Current { get { return position >= 0 && position < nodes.Count ? nodes[position].Element : null; } }
+
+		public string GetAttributeByName(string name)
+		{
+			var e = Current;
+			var a = e == null ? null : e.Attribute(name);
+			return a == null ? "" : a.Value;
+		}
+
+		public short ExistsAttribute(string name)
+		{
+			var e = Current;
+			return (short)(e != null && e.Attribute(name) != null ? 1 : 0);
+		}
+
+		/// <summary>The current element's XML, with what it holds; the reader moves past it.</summary>
+		public string ReadRawXML()
+		{
+			var e = Current;
+			if (e == null)
+				return "";
+			if (e.HasElements || nodes[position].Value == "" && position + 1 < nodes.Count && nodes[position + 1].Type != ElementType)
+			{
+				int depth = 0;
+				for (int i = position; i < nodes.Count; i++)
+				{
+					if (nodes[i].Type == ElementType && nodes[i].Element != null && (nodes[i].Element.HasElements || i + 1 < nodes.Count && nodes[i + 1].Type == EndTagType && nodes[i + 1].Name == nodes[i].Name))
+						depth++;
+					else if (nodes[i].Type == EndTagType)
+						depth--;
+					if (depth <= 0 && i > position)
+					{
+						position = i;
+						break;
+					}
+				}
+			}
+			return e.ToString(System.Xml.Linq.SaveOptions.DisableFormatting);
 		}
 
 		/// <summary>Reads the document in the text. A text that is no XML gives the nodes read
@@ -157,9 +278,11 @@ namespace GeneXus.XML
 									break;
 								}
 								string value = "";
+								bool cdata = false;
 								current = r.Read();
 								while (current && (r.NodeType == XmlNodeType.Text || r.NodeType == XmlNodeType.CDATA || r.NodeType == XmlNodeType.SignificantWhitespace))
 								{
+									cdata |= r.NodeType == XmlNodeType.CDATA;
 									value += r.Value;
 									current = r.Read();
 								}
@@ -173,7 +296,7 @@ namespace GeneXus.XML
 									// Mixed or element content: the text, if any, is a node of its own.
 									Add(ElementType, name, "");
 									if (value.Length > 0)
-										Add(TextType, "", value);
+										Add(cdata ? CDataType : TextType, "", value);
 								}
 								break;
 							case XmlNodeType.EndElement:
@@ -182,7 +305,7 @@ namespace GeneXus.XML
 								break;
 							case XmlNodeType.Text:
 							case XmlNodeType.CDATA:
-								Add(TextType, "", r.Value);
+								Add(r.NodeType == XmlNodeType.CDATA ? CDataType : TextType, "", r.Value);
 								current = r.Read();
 								break;
 							default:
@@ -195,9 +318,22 @@ namespace GeneXus.XML
 			catch (XmlException e)
 			{
 				GeneXus.Utils.GXUtil.WriteLogError("XML reader: " + e.Message);
-				return 1;
+				return ErrCode = 1;
 			}
-			return 0;
+			// Each element start node keeps its element (its attributes and XML), in document order.
+			try
+			{
+				var all = new List<System.Xml.Linq.XElement>(System.Xml.Linq.XDocument.Parse(xml).Descendants());
+				for (int i = 0, k = 0; i < nodes.Count && k < all.Count; i++)
+					if (nodes[i].Type == ElementType)
+					{
+						Node n = nodes[i];
+						n.Element = all[k++];
+						nodes[i] = n;
+					}
+			}
+			catch (XmlException) { }
+			return ErrCode = 0;
 		}
 
 		void Add(int type, string name, string value)

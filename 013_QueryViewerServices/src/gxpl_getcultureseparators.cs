@@ -1,6 +1,8 @@
 using System;
 using GeneXus.Data.ADO;
 using GeneXus.Utils;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
 using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;

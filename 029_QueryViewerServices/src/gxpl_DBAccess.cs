@@ -129,7 +129,7 @@ namespace QueryViewer.Services
 				
 				dataStoreProviderInstance.execute(0, privParmArray);
 				// Reads the value and null-flag slots for each row until the cursor reports EOF.
-				while (dataStoreProviderInstance.getStatus(0) != GeneXus.Data.NTier.ADO.Cursor.EOF)
+				while (dataStoreProviderInstance.getStatus(0) != GeneXus.Data.NTier.Cursor.EOF)
 				{
 					Sdtgxpl_Row row = new Sdtgxpl_Row();
 					idx = 0;
@@ -311,7 +311,7 @@ namespace QueryViewer.Services
 		private string privDBMS;
 		private string privDSName;
 		private string privSqlSentence;
-		private GeneXus.Data.NTier.ADO.CursorDef privCursorDef;
+		private GeneXus.Data.NTier.CursorDef privCursorDef;
 		private System.Collections.IList privGXTypes;
 		private bool privDateAsChar;
 		private IList privParameters;
@@ -331,7 +331,7 @@ namespace QueryViewer.Services
 			// The parameter binds must exist before the CursorDef is created, because they are
 			// passed to it.
 			privParmBinds = LoadParmBindArray();
-			privCursorDef = new GeneXus.Data.NTier.ADO.CursorDef("gxpl0001", privSqlSentence, false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, privParmBinds, 100, 0, false, false);
+			privCursorDef = new GeneXus.Data.NTier.CursorDef("gxpl0001", privSqlSentence, false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, privParmBinds, 100, 0, false, false);
 		}
 
 		#region IDataStoreHelper Members

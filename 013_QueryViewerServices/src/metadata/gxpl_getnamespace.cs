@@ -81,7 +81,7 @@ namespace QueryViewer.Services.metadata
       void executePrivate( )
       {
          GXt_char1 = AV11Generator;
-         new QueryViewer.Services.metadata.gxpl_getgenerator(context ).execute( out  GXt_char1) ;
+         new QueryViewer.Services.gxpl_getgenerator(context ).execute( out  GXt_char1) ;
          AV11Generator = GXt_char1;
          // Substitution happens only for "qviewer.services" under the Java generator or
          // "QueryViewer.Services" under CSharp; both name and generator comparisons are exact and

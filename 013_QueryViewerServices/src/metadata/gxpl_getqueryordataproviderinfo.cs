@@ -140,7 +140,7 @@ namespace QueryViewer.Services.metadata
          {
             AV17ErrId = -1;
             GXt_char1 = AV16ErrDsc;
-            new QueryViewer.Services.metadata.gxpl_getmessage(context ).execute( "NotAssigned", out  GXt_char1) ;
+            new QueryViewer.Services.gxpl_getmessage(context ).execute( "NotAssigned", out  GXt_char1) ;
             AV16ErrDsc = GXt_char1;
          }
          else
@@ -173,7 +173,7 @@ namespace QueryViewer.Services.metadata
             {
                AV17ErrId = -2;
                GXt_char1 = AV16ErrDsc;
-               new QueryViewer.Services.metadata.gxpl_getmessage(context ).execute( "NotFound", out  GXt_char1) ;
+               new QueryViewer.Services.gxpl_getmessage(context ).execute( "NotFound", out  GXt_char1) ;
                AV16ErrDsc = GXt_char1;
                // The message text uses "%1" as the placeholder for the requested object name.
                AV16ErrDsc = StringUtil.StringReplace( AV16ErrDsc, "%1", AV10ObjectName);

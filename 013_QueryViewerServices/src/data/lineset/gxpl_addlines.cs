@@ -112,7 +112,7 @@ namespace QueryViewer.Services.data.lineset
                   // Columns collection; the line must have at least TotGroups*TotColumnsPerGroup
                   // columns.
                   GXt_Sdtgxpl_Subtotal1 = ((Sdtgxpl_Subtotal)AV13LineSubtotal.gxTpr_Columns.Item(AV8ColumnNumber));
-                  new QueryViewer.Services.data.lineset.gxpl_addsubtotals(context ).execute(  AV19InfoItem.gxTpr_Aggregation,  ((Sdtgxpl_Subtotal)AV12Line_.gxTpr_Columns.Item(AV8ColumnNumber)), ref  GXt_Sdtgxpl_Subtotal1) ;
+                  new QueryViewer.Services.gxpl_addsubtotals(context ).execute(  AV19InfoItem.gxTpr_Aggregation,  ((Sdtgxpl_Subtotal)AV12Line_.gxTpr_Columns.Item(AV8ColumnNumber)), ref  GXt_Sdtgxpl_Subtotal1) ;
                }
                AV11i = (int)(AV11i+1) ;
             }

@@ -136,7 +136,7 @@ namespace QueryViewer.Services.data.lineset
 				AV13Header.gxTpr_Axes.Add(AV14HeaderAxis, 0);
 				// Deeper axes are hidden under a collapsed value, so the header stops at the first
 				// value that is not expanded.
-				if ( ! ( new QueryViewer.Services.gxpl_isexpandedvalueadv(context).executeUdp( AV17Recordset.gxTpr_Allfieldnames.GetString(AV14HeaderAxis.gxTpr_Fieldnameindex),  AV10ExpandCollapseInfoCol,  AV14HeaderAxis.gxTpr_Value)) )
+				if ( ! ( new QueryViewer.Services.data.lineset.gxpl_isexpandedvalueadv(context).executeUdp( AV17Recordset.gxTpr_Allfieldnames.GetString(AV14HeaderAxis.gxTpr_Fieldnameindex),  AV10ExpandCollapseInfoCol,  AV14HeaderAxis.gxTpr_Value)) )
 				{
 					if (true) break;
 				}

@@ -4,6 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Procedure;
 namespace QueryViewer.Services.data.lineset
 {
    /// <summary>
