@@ -196,3 +196,5 @@ namespace GeneXus.Http.Client.RestHttpModel { }
 namespace GeneXus.WebSpecific { }
 namespace GeneXus.Data.NTier.ConnectionString { }
 namespace GeneXus.Data.Tiers { }
+namespace GeneXus.Searcher { }
+namespace Genexus.Common { }

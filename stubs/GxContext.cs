@@ -47,6 +47,9 @@ namespace GeneXus.Application
 		GxFileIO FileIOInstance { get; }
 		short DeleteFile(string fileName);
 		string GetRequestMethod();
+		string GetCookie(string name);
+		short SetCookie(string name, string value, string path, DateTime expires, string domain, short secure);
+		void StatusMessage(string message);
 		string GetRequestQueryString();
 		bool isAjaxRequest();
 		bool isSpaRequest();
@@ -244,6 +247,47 @@ namespace GeneXus.Application
 		}
 
 		public string GetRequestMethod() { return HttpContext == null ? "" : HttpContext.Request.HttpMethod; }
+
+		/// <summary>A cookie of the request, or one set earlier in this response; "" when none. The
+		/// Cookie header is read as it came (HttpCookie would read the site's configuration); a
+		/// cookie set is also kept in the session, for a client that sends no cookies back.</summary>
+		public string GetCookie(string name)
+		{
+			if (HttpContext == null) return "";
+			var set = HttpContext.Items["GxSetCookies"] as Dictionary<string, string>;
+			if (set != null && set.ContainsKey(name)) return set[name];
+			foreach (string part in (HttpContext.Request.Headers["Cookie"] ?? "").Split(';'))
+			{
+				int eq = part.IndexOf('=');
+				if (eq > 0 && part.Substring(0, eq).Trim() == name)
+					return HttpUtility.UrlDecode(part.Substring(eq + 1).Trim());
+			}
+			// A client that sends no cookies (the tests' requests) keeps them in its session.
+			return HttpContext.Session == null ? "" : (HttpContext.Session["GxCookie:" + name] as string) ?? "";
+		}
+
+		/// <summary>Sets a cookie on the response with a Set-Cookie header (a session cookie when
+		/// expires is MinValue); 0 when set.</summary>
+		public short SetCookie(string name, string value, string path, DateTime expires, string domain, short secure)
+		{
+			if (HttpContext == null) return 1;
+			var set = HttpContext.Items["GxSetCookies"] as Dictionary<string, string>;
+			if (set == null) HttpContext.Items["GxSetCookies"] = set = new Dictionary<string, string>();
+			set[name] = value ?? "";
+			if (HttpContext.Session != null) HttpContext.Session["GxCookie:" + name] = value ?? "";
+			string h = name + "=" + HttpUtility.UrlEncode(value ?? "") + "; path=" + (string.IsNullOrEmpty(path) ? "/" : path);
+			if (expires != DateTime.MinValue) h += "; expires=" + expires.ToUniversalTime().ToString("R", CultureInfo.InvariantCulture);
+			if (!string.IsNullOrEmpty(domain)) h += "; domain=" + domain;
+			if (secure != 0) h += "; secure";
+			HttpContext.Response.AppendHeader("Set-Cookie", h + "; HttpOnly");
+			return 0;
+		}
+
+		/// <summary>A status-bar message: shown with the page's messages as a notice.</summary>
+		public void StatusMessage(string message)
+		{
+			if (GX_msglist != null) GX_msglist.addItem(message ?? "");
+		}
 
 		/// <summary>The query string as it came, without its leading "?".</summary>
 		public string GetRequestQueryString()

@@ -234,6 +234,22 @@ namespace GeneXus.Encryption
 			return Config.GetValue("SiteKey") ?? "";
 		}
 
+		/// <summary>The server's own key (setting "ServerKey"; the site key when unset), that
+		/// encrypts the session cookie's key.</summary>
+		public static string GetServerKey()
+		{
+			string k = Config.GetValue("ServerKey");
+			return string.IsNullOrEmpty(k) ? GetSiteKey() : k;
+		}
+
+		/// <summary>A new random key of 32 hex digits.</summary>
+		public static string GetEncryptionKey()
+		{
+			var b = new byte[16];
+			using (var r = RandomNumberGenerator.Create()) r.GetBytes(b);
+			return BitConverter.ToString(b).Replace("-", "");
+		}
+
 		/// <summary>A key of hex digits is read as its bytes; a key in other text (a pass phrase)
 		/// gives the first 16 bytes of its SHA-256 hash.</summary>
 		static byte[] KeyBytes(string key)

@@ -278,7 +278,7 @@ namespace GeneXus.Programs {
 			GXt_char3 = "";
 			// The general log entry is written on every save, in any mode, before the more
 			// detailed UPD-only entries below.
-			new pcarlognew(context ).execute( ref  GXt_char2, ref  Gx_mode, ref  AV7UsuCod, ref  AV33regafec, ref  GXt_char3) ;
+			new pcarlog(context ).execute( ref  GXt_char2, ref  Gx_mode, ref  AV7UsuCod, ref  AV33regafec, ref  GXt_char3) ;
 			// A string comparison is used because the family code is text; a change is pushed to
 			// the cash receipts by prep001.
 			if ( StringUtil.StrCmp(A165AluCodFam, O165AluCodFam) != 0 )
@@ -319,7 +319,7 @@ namespace GeneXus.Programs {
 				AV52LogError = "Modifica estado del alumno, Código: " + StringUtil.Trim( A125AluCodAlu) + " Nro. Documento: " + StringUtil.Trim( A141PerNumDoc) + " Antiguo: " + StringUtil.Trim( AV50Estado2) + " Nuevo: " + StringUtil.Trim( AV49Estado1);
 				GXt_char3 = "TAlumno";
 				GXt_char2 = "UPD";
-				new pcarlognew(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  AV7UsuCod, ref  AV51LogRegAfe, ref  AV52LogError) ;
+				new pcarlog(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  AV7UsuCod, ref  AV51LogRegAfe, ref  AV52LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A164AluNroMat, O164AluNroMat) != 0 ) )
@@ -328,7 +328,7 @@ namespace GeneXus.Programs {
 				AV52LogError = "Modifica nro. de matrícula, Código: " + StringUtil.Trim( A125AluCodAlu) + " Nro. Documento: " + StringUtil.Trim( A141PerNumDoc) + " Antiguo: " + StringUtil.Trim( O164AluNroMat) + " Nuevo: " + StringUtil.Trim( A164AluNroMat);
 				GXt_char3 = "TAlumno";
 				GXt_char2 = "UPD";
-				new pcarlognew(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  AV7UsuCod, ref  AV51LogRegAfe, ref  AV52LogError) ;
+				new pcarlog(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  AV7UsuCod, ref  AV51LogRegAfe, ref  AV52LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( A173AluConRes != O173AluConRes ) )
@@ -341,7 +341,7 @@ namespace GeneXus.Programs {
 				AV52LogError = "Modifica responsable económico, Código: " + StringUtil.Trim( A125AluCodAlu) + " Nro. Documento: " + StringUtil.Trim( A141PerNumDoc) + " Antiguo: " + StringUtil.Trim( AV53PerNumDoc2) + "-" + StringUtil.Trim( AV54PerNomCom2) + " Nuevo: " + StringUtil.Trim( AV55PerNumDoc1) + "-" + StringUtil.Trim( AV44PerNomCom1);
 				GXt_char3 = "TAlumno";
 				GXt_char2 = "UPD";
-				new pcarlognew(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  AV7UsuCod, ref  AV51LogRegAfe, ref  AV52LogError) ;
+				new pcarlog(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  AV7UsuCod, ref  AV51LogRegAfe, ref  AV52LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( A5373AluEmpAlu != O5373AluEmpAlu ) )
@@ -352,7 +352,7 @@ namespace GeneXus.Programs {
 				AV52LogError = "Modifica empresa, Código: " + StringUtil.Trim( A125AluCodAlu) + " Nro. Documento: " + StringUtil.Trim( A141PerNumDoc) + " Antiguo: " + StringUtil.Trim( AV58PerNumDoc4) + "-" + StringUtil.Trim( AV59PerNomCom4) + " Nuevo: " + StringUtil.Trim( AV56PerNumDoc3) + "-" + StringUtil.Trim( AV57PerNomCom3);
 				GXt_char3 = "TAlumno";
 				GXt_char2 = "UPD";
-				new pcarlognew(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  AV7UsuCod, ref  AV51LogRegAfe, ref  AV52LogError) ;
+				new pcarlog(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  AV7UsuCod, ref  AV51LogRegAfe, ref  AV52LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( A5402AluSedAlu != O5402AluSedAlu ) )
@@ -365,7 +365,7 @@ namespace GeneXus.Programs {
 				AV52LogError = "Cambio Sede Alumno, Código: " + StringUtil.Trim( A125AluCodAlu) + " Nro. Documento: " + StringUtil.Trim( A141PerNumDoc) + " Antigua: " + StringUtil.Trim( AV61RegNomReg2) + " Nueva: " + StringUtil.Trim( AV60RegNomReg1);
 				GXt_char3 = "TAlumno";
 				GXt_char2 = "UPD";
-				new pcarlognew(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  AV7UsuCod, ref  AV51LogRegAfe, ref  AV52LogError) ;
+				new pcarlog(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  AV7UsuCod, ref  AV51LogRegAfe, ref  AV52LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 			// These five values go back to the calling screen, and the metadata array must list

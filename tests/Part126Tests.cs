@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.SessionState;
+using Xunit;
+
+/// <summary>Part 126: talumno, the students screen (Alumno, keyed by student code and person), as
+/// the web app serves it: its link carries user, person, document, student code and mode; Confirmar
+/// inserts, updates or deletes the student, and the save logs its changes (pcarlog), carries the
+/// family code to the cash receipts (prep001) and marks the responsible (pro082/pro083).</summary>
+public class Part126Tests
+{
+	/// <summary>The fields the browser posts: inputs (checked boxes only), text areas and the
+	/// chosen option of each list; no button.</summary>
+	static Dictionary<string, string> Form(string html)
+	{
+		var f = new Dictionary<string, string>();
+		foreach (Match m in Regex.Matches(html, "<input ([^>]*)/?>"))
+		{
+			string a = m.Groups[1].Value;
+			string name = Attr(a, "name"), type = Attr(a, "type");
+			if (name != null && type != "submit" && !(type == "checkbox" && !a.Contains("checked")))
+				f[name] = Attr(a, "value") ?? "";
+		}
+		foreach (Match m in Regex.Matches(html, "<select [^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+		{
+			Match o = Regex.Match(m.Groups[2].Value, "<option [^>]*value=\"([^\"]*)\"[^>]*selected");
+			if (!o.Success) o = Regex.Match(m.Groups[2].Value, "<option [^>]*value=\"([^\"]*)\"");
+			f[m.Groups[1].Value] = o.Success ? HttpUtility.HtmlDecode(o.Groups[1].Value) : "";
+		}
+		return f;
+	}
+
+	static string Attr(string attrs, string name)
+	{
+		Match m = Regex.Match(attrs, "\\b" + name + "=\"([^\"]*)\"");
+		return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : null;
+	}
+
+	/// <summary>Opens the screen's link, then posts Confirmar with these fields changed.</summary>
+	static WebRequest Confirm(string link, Dictionary<string, string> changes)
+	{
+		var session = new SessionStateItemCollection();
+		WebRequest page = WebRequest.Run("/talumno.aspx?" + link, session);
+		Assert.Equal(200, page.Status);
+		Dictionary<string, string> f = Form(page.Body);
+		foreach (var kv in changes)
+			f[kv.Key] = kv.Value;
+		f["_EventName"] = "EENTER.";
+		return WebRequest.Run("/talumno.aspx?" + link, session, f);
+	}
+
+	/// <summary>Persons 7 (student), 8 and 11 (responsibles), 9 and 10 (parents); two states, two
+	/// campuses, and a cash receipt of person 7.</summary>
+	static void Setup()
+	{
+		TestDb.Fresh();
+		foreach (var p in new[] { "7, 'ANA PEREZ', '1001'", "8, 'LUIS PEREZ', '2001'", "9, 'MARIA GOMEZ', '2002'", "10, 'JUAN PEREZ', '2003'", "11, 'PEDRO RUIZ', '1002'" })
+			TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (" + p + ")");
+		TestDb.Exec("INSERT INTO [EstAlu] ([EsAConEsA], [EsADesEsA]) VALUES (1, 'Activo')");
+		TestDb.Exec("INSERT INTO [EstAlu] ([EsAConEsA], [EsADesEsA]) VALUES (2, 'Inactivo')");
+		TestDb.Exec("INSERT INTO [Regional] ([RegConReg], [RegNomReg]) VALUES (1, 'Sede Norte')");
+		TestDb.Exec("INSERT INTO [Regional] ([RegConReg], [RegNomReg]) VALUES (2, 'Sede Sur')");
+		TestDb.Exec("INSERT INTO [DcoCru] ([DCrNroDCr], [DCrTipDCr], [PerConPer], [DcrCodFam]) VALUES (1, 'RC', 7, 'F0')");
+	}
+
+	static string Text(WebRequest r) { return HttpUtility.HtmlDecode(r.Body); }
+
+	static string Str(string sql) { return Convert.ToString(TestDb.Scalar(sql)).Trim(); }
+
+	[Fact]
+	public void ConfirmInsertsAStudentThenAnUpdateIsLoggedAndCarried()
+	{
+		Setup();
+		Confirm("ADMON,7,1001,,INS", new Dictionary<string, string> {
+			{ "ALUCODALU", "A001" }, { "ALUNROMAT", "M1" }, { "ALUCODFAM", "F1" }, { "ALUCONRES", "8" },
+			{ "ALUCONMAD", "9" }, { "ALUCONPAD", "10" }, { "ALUSEDALU", "1" }, { "ALUTIPEST", "1" } });
+		Assert.Equal("M1", Str("SELECT [AluNroMat] FROM [Alumno] WHERE [AluCodAlu] = 'A001' AND [PerConPer] = 7"));
+		Assert.Equal("1", Str("SELECT [PerTipAlu] FROM [Person] WHERE [PerConPer] = 7"));
+		Assert.Equal("1", Str("SELECT [PerTipRes] FROM [Person] WHERE [PerConPer] = 8"));
+		Assert.Equal("Codigo Alumno:A001", Str("SELECT [LogRegAfe] FROM [LogTrn] WHERE [LogObjLog] = 'Alumno'"));
+
+		Confirm("ADMON,7,1001,A001,UPD", new Dictionary<string, string> {
+			{ "ALUCODFAM", "F2" }, { "ALUCONRES", "11" }, { "ALUTIPEST", "2" }, { "ALUSEDALU", "2" } });
+		Assert.Equal("2", Str("SELECT [AluTipEst] FROM [Alumno] WHERE [AluCodAlu] = 'A001'"));
+		Assert.Equal("F2", Str("SELECT [DcrCodFam] FROM [DcoCru] WHERE [DCrNroDCr] = 1"));
+		Assert.Equal("0", Str("SELECT [PerTipRes] FROM [Person] WHERE [PerConPer] = 8"));
+		Assert.Equal("1", Str("SELECT [PerTipRes] FROM [Person] WHERE [PerConPer] = 11"));
+		Assert.EndsWith("Antiguo: Activo Nuevo: Inactivo", Str("SELECT [LogError] FROM [LogTrn] WHERE [LogRegAfe] LIKE 'Modifica estado%'"));
+		Assert.EndsWith("Antiguo: 2001-LUIS PEREZ Nuevo: 1002-PEDRO RUIZ", Str("SELECT [LogError] FROM [LogTrn] WHERE [LogRegAfe] LIKE 'Modifica responsable%'"));
+		Assert.EndsWith("Antigua: Sede Norte Nueva: Sede Sur", Str("SELECT [LogError] FROM [LogTrn] WHERE [LogRegAfe] LIKE 'Cambio Sede%'"));
+	}
+
+	[Fact]
+	public void ATakenCodeOrADateBefore1753IsRefusedAndNothingIsWritten()
+	{
+		Setup();
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer]) VALUES ('A001', 7)");
+		Assert.Contains("Ya Existe el Código", Text(Confirm("ADMON,11,1002,,INS", new Dictionary<string, string> { { "ALUCODALU", "A001" } })));
+		Assert.Contains("Campo Fecha de Ingreso fuera de rango", Text(Confirm("ADMON,11,1002,,INS",
+			new Dictionary<string, string> { { "ALUCODALU", "A002" }, { "ALUFECING", "01/01/1700" } })));
+		Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [Alumno]")));
+	}
+
+	[Fact]
+	public void DeleteIsRefusedWhileObservationsNameTheStudent()
+	{
+		Setup();
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluTipEst]) VALUES ('A001', 7, 1)");
+		TestDb.Exec("INSERT INTO [ObsAlu] ([AluCodAlu], [PerConPer], [ObACodGru], [ObAPerAca], [ObAPerVal]) VALUES ('A001', 7, 'G1', 2026, 1)");
+		Assert.Contains("ObsAlu", Text(Confirm("ADMON,7,1001,A001,DLT", new Dictionary<string, string>())));
+		Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [Alumno]")));
+		TestDb.Exec("DELETE FROM [ObsAlu]");
+		Confirm("ADMON,7,1001,A001,DLT", new Dictionary<string, string>());
+		Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [Alumno]")));
+		Assert.Equal("0", Str("SELECT [PerTipAlu] FROM [Person] WHERE [PerConPer] = 7"));
+	}
+}
