@@ -198,3 +198,13 @@ namespace GeneXus.Data.NTier.ConnectionString { }
 namespace GeneXus.Data.Tiers { }
 namespace GeneXus.Searcher { }
 namespace Genexus.Common { }
+namespace GeneXus.Web.Services { }
+namespace GeneXus.WebServices.WsHelpers { }
+namespace GeneXus.Win { }
+namespace GeneXus.Data.Cursors { }
+namespace GeneXus.Servicios { }
+namespace GeneXus.Members { }
+namespace GeneXus.Mail.Store { }
+namespace GeneXus.Mail.Client { }
+namespace GeneXus.Mail.Session { }
+namespace GeneXus.MsgProvider { }
