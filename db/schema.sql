@@ -104,9 +104,7 @@ CREATE TABLE [SMPerfilComercial] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(10)
 CREATE TABLE [SMOficios] ([OfiCodCom] CHAR(4) NOT NULL, [OfiNomOfi] CHAR(20) NULL, PRIMARY KEY ([OfiCodCom]));
 
 -- part 010
-CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, [SisConFam] SMALLINT NULL, [SisEntity] CHAR(20) NULL, [SisTem010] SMALLINT NULL, [SisFchCie] DATETIME NULL, [SisDiaTra] SMALLINT NULL, [SisDiaSed] SMALLINT NULL, [SisHorPro] SMALLINT NULL, [SisTem001] SMALLINT NULL, [SisTipInt] SMALLINT NULL, [SisTem005] SMALLINT NULL, [SisTem007] SMALLINT NULL, [SisTem008] SMALLINT NULL, [SisTem009] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
-CREATE TABLE [SAFPER] ([SafConPer] INT NOT NULL, [SafSerEco] INT NOT NULL, [SafValCon] DECIMAL(15,2) NULL, PRIMARY KEY ([SafConPer], [SafSerEco]));
-CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, [SisConFam] SMALLINT NULL, [SisEntity] CHAR(20) NULL, [SisTem010] SMALLINT NULL, [SisFchCie] DATETIME NULL, [SisDiaTra] SMALLINT NULL, [SisDiaSed] SMALLINT NULL, [SisHorPro] SMALLINT NULL, [SisTem001] SMALLINT NULL, [SisApiKey] VARCHAR(100) NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [CONSIS] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(100) NULL, [SisPagCab] VARCHAR(100) NULL, [SisConFam] SMALLINT NULL, [SisEntity] CHAR(20) NULL, [SisTem010] SMALLINT NULL, [SisFchCie] DATETIME NULL, [SisDiaTra] SMALLINT NULL, [SisDiaSed] SMALLINT NULL, [SisHorPro] SMALLINT NULL, [SisTem001] SMALLINT NULL, [SisApiKey] VARCHAR(100) NULL, [SisTipInt] SMALLINT NULL, [SisTem005] SMALLINT NULL, [SisTem007] SMALLINT NULL, [SisTem008] SMALLINT NULL, [SisTem009] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
 CREATE TABLE [SAFPER] ([SafConPer] INT NOT NULL, [SafSerEco] INT NOT NULL, [SafValCon] DECIMAL(15,2) NULL, [SafFecDes] DATETIME NULL, [SafValTop] DECIMAL(15,2) NULL, [SafParcial] SMALLINT NULL, PRIMARY KEY ([SafConPer], [SafSerEco]));
 
 -- part 023
@@ -693,16 +691,6 @@ CREATE TABLE [ConMPer1] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [Me
 -- indicator scores (IndAlu); DesInd takes its descriptor score DesIndVlr and Indicador its
 -- description IndDesInd in place.
 CREATE TABLE [IndAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NOT NULL, [ValCodVca] DECIMAL(6,2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog], [IndCodInd]));
-
--- part 126 (talumno, students): the lists of student states (EstAlu), affiliation categories (CatAfi)
--- and income categories (CaIAlu); the rows that keep a student from being deleted (RecAlu
--- recommendations, ObsAlu observations, AnReAl repeated grades).
-CREATE TABLE [EstAlu] ([EsAConEsA] INT NOT NULL, [EsADesEsA] VARCHAR(40) NULL, PRIMARY KEY ([EsAConEsA]));
-CREATE TABLE [CatAfi] ([CatPerAfi] CHAR(1) NOT NULL, [CatDesAfi] VARCHAR(40) NULL, PRIMARY KEY ([CatPerAfi]));
-CREATE TABLE [CaIAlu] ([CaIConCaI] INT NOT NULL, [CaIDesCai] VARCHAR(40) NULL, PRIMARY KEY ([CaIConCaI]));
-CREATE TABLE [RecAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [RecCodGru] CHAR(10) NOT NULL, [RecPerAca] INT NOT NULL, [RecPerEva] SMALLINT NOT NULL, [RecNroCon] INT NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [RecCodGru], [RecPerAca], [RecPerEva], [RecNroCon]));
-CREATE TABLE [ObsAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [ObACodGru] CHAR(10) NOT NULL, [ObAPerAca] INT NOT NULL, [ObAPerVal] SMALLINT NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [ObACodGru], [ObAPerAca], [ObAPerVal]));
-CREATE TABLE [AnReAl] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [RepAluGra] CHAR(20) NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [RepAluGra]));
 -- Part 115
 -- wv0007 (rating of a group's achievements) and 368's ValueRangeLoader (the range of the values,
 -- CfVaCt) and LoaLogProcedure (the program's bands of values, InVaPg; IndVal takes their use
@@ -730,3 +718,13 @@ CREATE TABLE [RecBibio] ([AboNumRec] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, PR
 CREATE TABLE [SERVIDOR] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL, PRIMARY KEY ([SerCodCon]));
 CREATE TABLE [CobCue] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAdmCon] INT NOT NULL, [SerEcoCon] INT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobNroCuo] INT NOT NULL, [CobConCor] INT NOT NULL, [CobNivCob1] CHAR(1) NULL, [CobValCob] DECIMAL(11,2) NULL, [CobValAbo] DECIMAL(11,2) NULL, [CobFcUlPa] DATETIME NULL, [CobFacNro] BIGINT NULL, [CobFchVen] DATETIME NULL, [CobFchGen] DATETIME NULL, [CobUsuCod] CHAR(10) NULL, [ConConsec] INT NULL, [CobTipDes] INT NULL, [CobPorDes] DECIMAL(11,2) NULL, [CobValDes] DECIMAL(11,2) NULL, PRIMARY KEY ([PerAprCon], [PerAprAca], [PerAdmCon], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor]));
 CREATE TABLE [Per] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(15) NULL, [PerNomCom] CHAR(40) NULL, PRIMARY KEY ([PerConPer]));
+
+-- part 126 (talumno, students): the lists of student states (EstAlu), affiliation categories (CatAfi)
+-- and income categories (CaIAlu); the rows that keep a student from being deleted (RecAlu
+-- recommendations, ObsAlu observations, AnReAl repeated grades).
+CREATE TABLE [EstAlu] ([EsAConEsA] INT NOT NULL, [EsADesEsA] VARCHAR(40) NULL, PRIMARY KEY ([EsAConEsA]));
+CREATE TABLE [CatAfi] ([CatPerAfi] CHAR(1) NOT NULL, [CatDesAfi] VARCHAR(40) NULL, PRIMARY KEY ([CatPerAfi]));
+CREATE TABLE [CaIAlu] ([CaIConCaI] INT NOT NULL, [CaIDesCai] VARCHAR(40) NULL, PRIMARY KEY ([CaIConCaI]));
+CREATE TABLE [RecAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [RecCodGru] CHAR(10) NOT NULL, [RecPerAca] INT NOT NULL, [RecPerEva] SMALLINT NOT NULL, [RecNroCon] INT NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [RecCodGru], [RecPerAca], [RecPerEva], [RecNroCon]));
+CREATE TABLE [ObsAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [ObACodGru] CHAR(10) NOT NULL, [ObAPerAca] INT NOT NULL, [ObAPerVal] SMALLINT NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [ObACodGru], [ObAPerAca], [ObAPerVal]));
+CREATE TABLE [AnReAl] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [RepAluGra] CHAR(20) NOT NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [RepAluGra]));
