@@ -83,6 +83,7 @@ namespace GeneXus.Datastore { }
 namespace GeneXus.Expressions { }
 namespace GeneXus.Graphics { }
 namespace GeneXus.IO { }
+namespace GeneXus.IO.Html { }
 namespace GeneXus.Index { }
 namespace GeneXus.Link { }
 namespace GeneXus.Localization { }
@@ -211,3 +212,13 @@ namespace GeneXus.Mail.Store { }
 namespace GeneXus.Mail.Client { }
 namespace GeneXus.Mail.Session { }
 namespace GeneXus.MsgProvider { }
+namespace GeneXus.XtendedDataAccess { }
+namespace GeneXus.XtendedDataAccess.Subscriptions { }
+namespace GeneXus.XtendedDataAccess.Repositories { }
+namespace GeneXus.XtendedDataAccess.WSPackages { }
+namespace GeneXus.QueueRunning { }
+namespace GeneXus.I18n { }
+namespace GeneXus.Objects { }
+namespace GeneXus.Exceptions { }
+namespace GeneXus.Web.SessionHandling { }
+namespace GeneXus.Deploy.AzureCloudTemplate.Config { }

@@ -116,10 +116,8 @@ CREATE TABLE [Comision] ([ComSerEco] INT NOT NULL, [ComCargoV] SMALLINT NOT NULL
 -- part 002
 -- aalp009 (invoices of a date range to Excel); it also reads CONSIS, Alumno, Person,
 -- RegInst, PerAPr, ProAca, SerEco and TCobros.
-CREATE TABLE [FacRem] ([FacRemBro] INT NOT NULL, [FacRemSed] INT NOT NULL, [FacRemPer] INT NULL, [FacRemEst] SMALLINT NULL, [FacRemFec] DATETIME NOT NULL, [FacRemHor] DATETIME NULL, [FacRemUsu] CHAR(20) NULL, [FacRemInd] VARCHAR(1) NULL, PRIMARY KEY ([FacRemBro], [FacRemSed]));
-CREATE TABLE [RefCob] ([RefConCob] INT NOT NULL, [RefCobFch] DATETIME NOT NULL, [RefConPer] INT NOT NULL, [RefNroCuo] INT NOT NULL, [RefMesCob] SMALLINT NOT NULL, [RefAnoCob] SMALLINT NOT NULL, [RefEcoCon] INT NOT NULL, [RefConCor] INT NOT NULL, [RefValCob] DECIMAL(15,2) NULL, [RefFacNro] DECIMAL(10,0) NULL, [RefNivCob] CHAR(10) NULL, [RefValDes] DECIMAL(15,2) NULL, [RefNivCob1] CHAR(1) NULL, [RefAprCod] CHAR(10) NULL, [RefValAbo] DECIMAL(11,2) NULL, [RefFcUlPa] DATETIME NULL, [RefFchVen] DATETIME NULL, [RefFchGen] DATETIME NULL, [RefUsuCod] CHAR(10) NULL, [RefConCon] INT NULL, [RefTipDes] INT NULL, [RefPorDes] DECIMAL(11,2) NULL, PRIMARY KEY ([RefConCob], [RefCobFch], [RefConPer], [RefNroCuo], [RefMesCob], [RefAnoCob], [RefEcoCon], [RefConCor]));
 CREATE TABLE [FacRem] ([FacRemBro] INT NOT NULL, [FacRemSed] INT NOT NULL, [FacRemPer] INT NULL, [FacRemEst] SMALLINT NULL, [FacRemFec] DATETIME NOT NULL, [FacRemHor] DATETIME NULL, [FacRemUsu] CHAR(20) NULL, [FacRemInd] VARCHAR(1) NULL, [feFacTip] NCHAR(1) NULL, [feFacFac] BIGINT NULL, [feFacRad] INT NULL, [feFacEmi] SMALLINT NULL, PRIMARY KEY ([FacRemBro], [FacRemSed]));
-CREATE TABLE [RefCob] ([RefConCob] INT NOT NULL, [RefCobFch] DATETIME NOT NULL, [RefConPer] INT NOT NULL, [RefNroCuo] INT NOT NULL, [RefMesCob] SMALLINT NOT NULL, [RefAnoCob] SMALLINT NOT NULL, [RefEcoCon] INT NOT NULL, [RefConCor] INT NOT NULL, [RefValCob] DECIMAL(15,2) NULL, [RefFacNro] DECIMAL(10,0) NULL, [RefNivCob] CHAR(10) NULL, [RefValDes] DECIMAL(15,2) NULL, PRIMARY KEY ([RefConCob], [RefCobFch], [RefConPer], [RefNroCuo], [RefMesCob], [RefAnoCob], [RefEcoCon], [RefConCor]));
+CREATE TABLE [RefCob] ([RefConCob] INT NOT NULL, [RefCobFch] DATETIME NOT NULL, [RefConPer] INT NOT NULL, [RefNroCuo] INT NOT NULL, [RefMesCob] SMALLINT NOT NULL, [RefAnoCob] SMALLINT NOT NULL, [RefEcoCon] INT NOT NULL, [RefConCor] INT NOT NULL, [RefValCob] DECIMAL(15,2) NULL, [RefFacNro] DECIMAL(10,0) NULL, [RefNivCob] CHAR(10) NULL, [RefValDes] DECIMAL(15,2) NULL, [RefNivCob1] CHAR(1) NULL, [RefAprCod] CHAR(10) NULL, [RefValAbo] DECIMAL(11,2) NULL, [RefFcUlPa] DATETIME NULL, [RefFchVen] DATETIME NULL, [RefFchGen] DATETIME NULL, [RefUsuCod] CHAR(10) NULL, [RefConCon] INT NULL, [RefTipDes] INT NULL, [RefPorDes] DECIMAL(11,2) NULL, PRIMARY KEY ([RefConCob], [RefCobFch], [RefConPer], [RefNroCuo], [RefMesCob], [RefAnoCob], [RefEcoCon], [RefConCor]));
 
 -- part 003
 -- aalp031 (received payments report); it also reads CONSIS (part 010), Person, Alumno, RegInst,
@@ -148,8 +146,7 @@ CREATE TABLE [WePaDe] ([WebNroCon] INT NOT NULL, [WebPerCon] INT NOT NULL, [WebN
 -- admper (corporate personalized contracts): the academic program Pac its contract AdmPer names in
 -- AdmPerPac, and the instalments AdmCuo that refer to a contract (AdmPer, with the columns admper
 -- reads and writes, is with parts 004 and 015; the person of AdmPerPer and AdmDocPer is in Person).
-CREATE TABLE [Pac] ([PacCodPac] CHAR(8) NOT NULL, [PacNomPac] CHAR(50) NULL, [PacSerDoc] INT NULL, [PacSerTra] INT NULL, [PacCobHor] SMALLINT NULL, [PacNroHor] SMALLINT NULL, [PacLanIdi] INT NULL, [PacMesCie] SMALLINT NULL, [PacConSer] INT NULL, PRIMARY KEY ([PacCodPac]));
-CREATE TABLE [Pac] ([PacCodPac] CHAR(8) NOT NULL, [PacNomPac] CHAR(50) NULL, [PacSerDoc] INT NULL, [PacSerTra] INT NULL, [PacCobHor] SMALLINT NULL, [PacNroHor] SMALLINT NULL, [PacLanIdi] INT NULL, [PacMesCie] SMALLINT NULL, [PacConRec] INT NULL, PRIMARY KEY ([PacCodPac]));
+CREATE TABLE [Pac] ([PacCodPac] CHAR(8) NOT NULL, [PacNomPac] CHAR(50) NULL, [PacSerDoc] INT NULL, [PacSerTra] INT NULL, [PacCobHor] SMALLINT NULL, [PacNroHor] SMALLINT NULL, [PacLanIdi] INT NULL, [PacMesCie] SMALLINT NULL, [PacConSer] INT NULL, [PacConRec] INT NULL, PRIMARY KEY ([PacCodPac]));
 CREATE TABLE [AdmCuo] ([AdmPerCon] INT NOT NULL, [AdmPerPgrN] CHAR(20) NOT NULL, PRIMARY KEY ([AdmPerCon], [AdmPerPgrN]));
 
 -- part 016
@@ -290,10 +287,10 @@ CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypR
 -- (Almace) and an item (IteMae), with the warehouse's stock of the item in IteAlm, the persons who
 -- withdraw it and to whom it is assigned in Person (code PerCodPer and name PerNomCom) and the
 -- cost centre it leaves from in CenCos (part 024).
-CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, [MovIdeArt] CHAR(20) NULL, [MovUbiAct] INT NULL, [MovCeCoDe] DECIMAL(12,0) NULL, [MovUbiDes] INT NULL, [MovDePeCn] INT NULL, PRIMARY KEY ([MovConMov]));
+CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, [MovIdeArt] CHAR(20) NULL, [MovUbiAct] INT NULL, [MovCeCoDe] DECIMAL(12,0) NULL, [MovUbiDes] INT NULL, [MovDePeCn] INT NULL, [MovIteRec] INT NULL, [AiaNueLoc] CHAR(14) NULL, [MovNroPre] INT NULL, [MovTipSum] SMALLINT NULL, [PrvCodPrv] CHAR(13) NULL, [MovOrdCom] INT NULL, [MovNroFac] DECIMAL(12,0) NULL, [MovNroRem] INT NULL, [MovPreUni] DECIMAL(15,2) NULL, [MovPreTot] DECIMAL(15,2) NULL, [MovNroSal] INT NULL, [MovEsDeCn] INT NULL, [MovSalPre] INT NULL, [MovFchDev] DATETIME NULL, [MovVendiA] VARCHAR(100) NULL, [MovIdeVen] CHAR(20) NULL, [MovAlDeCn] INT NULL, PRIMARY KEY ([MovConMov]));
 CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [AlmNomAlm] CHAR(40) NULL, [AlmCreFia] DECIMAL(12,0) NULL, [AlmSedAlm] INT NULL, [AlmCodAdi] CHAR(10) NULL, [AlmUtiCod] SMALLINT NULL, [AlmAdmCon] INT NULL, [AlmRecCon] INT NULL, [AlmDesCon] INT NULL, PRIMARY KEY ([AlmConAlm]));
 CREATE TABLE [IteMae] ([AimConAim] INT NOT NULL, [AimCodAim] CHAR(15) NULL, [AimDesAim] VARCHAR(100) NULL, [AimUniMed] CHAR(10) NULL, [AimMonCom] CHAR(20) NULL, [AimEstAim] CHAR(1) NULL, [AimClaAim] SMALLINT NULL, [AimDesDet] VARCHAR(200) NULL, [AimTipPro] SMALLINT NULL, [AimTipAlm] INT NULL, [AimPaiOri] INT NULL, [AimCosMon] DECIMAL(10,0) NULL, [AimCicCon] INT NULL, [AimNroCon] SMALLINT NULL, [FamGruCon] INT NULL, [LinSubCod] CHAR(10) NULL, PRIMARY KEY ([AimConAim]));
-CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
+CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, [AiaVulAia] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
 
 -- part 039
 -- facele (electronic invoicing settings screen): one FacEle row a branch (part 022's table, with the
@@ -664,6 +661,11 @@ CREATE TABLE [Medicame] ([MedCodMed] CHAR(6) NOT NULL, [MedNomMed] CHAR(30) NULL
 -- pro654 (a stock entry line for a user's warehouse): TmpEntI1, keyed by user, computer and
 -- warehouse and article (as 156's procedures read and delete it); it reads IteMae and UniMed.
 CREATE TABLE [TmpEntI1] ([TmpUsuCod] CHAR(20) NOT NULL, [TmpUsuPc] CHAR(10) NOT NULL, [TmpEncAlm] INT NOT NULL, [TmpEntArt] CHAR(15) NOT NULL, [TmpEntDar] VARCHAR(100) NULL, [TmpEntUme] CHAR(5) NULL, [TmpEntCac] INT NULL, [TmpEntCan] INT NULL, [TmpEntPun] DECIMAL(15,2) NULL, [TmpConArt] INT NULL, PRIMARY KEY ([TmpUsuCod], [TmpUsuPc], [TmpEncAlm], [TmpEntArt]));
+-- Part 156
+-- pro656 (a user's stock entry saved): its header in TmpEntIn (movement type, date, time and
+-- warehouse, keyed like TmpEntI1); each line becomes a movement in Movimi (columns added in place)
+-- and updates the warehouse item's stock, average cost and last price (AiaVulAia) in IteAlm.
+CREATE TABLE [TmpEntIn] ([TmpUsuCod] CHAR(20) NOT NULL, [TmpUsuPc] CHAR(10) NOT NULL, [TmpEncAlm] INT NOT NULL, [TmpEntTmo] CHAR(2) NULL, [TmpEntFec] DATETIME NULL, [TmpEntHor] DATETIME NULL, PRIMARY KEY ([TmpUsuCod], [TmpUsuPc], [TmpEncAlm]));
 
 -- Part 108
 -- tvehiculo (vehicle screen): a vehicle (Vehiculo, its columns added in place in part 064's
@@ -710,12 +712,15 @@ CREATE TABLE [Ticket] ([TicketInt] INT NOT NULL, [TicketAud] INT NOT NULL, [Tick
 -- reader named by a loan (LibPed) or a receipt (RecBibio) can't be deleted.
 CREATE TABLE [RegLec] ([ReLLecCod] CHAR(15) NOT NULL, [ReLLecNom] CHAR(60) NULL, [ReLLecSan] SMALLINT NULL, [ReLLecOrg] CHAR(40) NULL, [ReLLecFch] DATETIME NULL, [ReLLecUlt] DATETIME NULL, [ReLLecBar] CHAR(20) NULL, [ReLNroPre] INT NULL, [ReLUbiFot] CHAR(80) NULL, [ReLEstado] INT NULL, [RelDirecc] VARCHAR(100) NULL, [RelEmail] VARCHAR(100) NULL, [RelTelefo] BIGINT NULL, [RelNivEdu] INT NULL, [UsBCodTip] CHAR(2) NULL, PRIMARY KEY ([ReLLecCod]));
 CREATE TABLE [TipUsuB] ([UsBCodTip] CHAR(2) NOT NULL, PRIMARY KEY ([UsBCodTip]));
-CREATE TABLE [LibPed] ([LPeNumSol] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, [LpeVlrMul] BIGINT NULL, [LpeTotAbo] INT NULL, PRIMARY KEY ([LPeNumSol]));
+CREATE TABLE [LibPed] ([LPeNumSol] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, [LpeVlrMul] BIGINT NULL, [LpeTotAbo] INT NULL, [MrcTmpPrs] SMALLINT NULL, [LPeFchPre] DATETIME NULL, [LPeFchVen] DATETIME NULL, [LpeTipPre] CHAR(1) NULL, [LpeEstPre] CHAR(1) NULL, [MrcCodMrc] INT NULL, [MrcNumInv] CHAR(20) NULL, PRIMARY KEY ([LPeNumSol]));
 CREATE TABLE [RecBibio] ([AboNumRec] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, PRIMARY KEY ([AboNumRec]));
 -- Part 125
 -- AdmissionSearchForm: the description of a service code ("ForAdm": SMART or CONINGLES), which
 -- chooses the screen of a new admission.
 CREATE TABLE [SERVIDOR] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL, PRIMARY KEY ([SerCodCon]));
+CREATE TABLE [CtgMar] ([MrcCodMrc] INT NOT NULL, [MrcSigTop] CHAR(20) NULL, [MrcNomAut] CHAR(60) NULL, [MrcTitMat] CHAR(100) NULL, [MrcSerMat] CHAR(60) NULL, PRIMARY KEY ([MrcCodMrc]));
+CREATE TABLE [CtgMar1] ([MrcCodMrc] INT NOT NULL, [MrcNumInv] CHAR(20) NOT NULL, [MrcEstDis] SMALLINT NULL, [MrcBibExt] SMALLINT NULL, [MrcLugMrc] INT NULL, [MrcDisPre] SMALLINT NULL, [MrcSalMrc] SMALLINT NULL, [MrcDomMrc] SMALLINT NULL, [MrcInterb] SMALLINT NULL, [MrcPerEsp] SMALLINT NULL, PRIMARY KEY ([MrcCodMrc], [MrcNumInv]));
+CREATE TABLE [AboMulLec] ([AboNumRec] INT NOT NULL, [LPeNumSol] INT NOT NULL, PRIMARY KEY ([AboNumRec], [LPeNumSol]));
 CREATE TABLE [CobCue] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAdmCon] INT NOT NULL, [SerEcoCon] INT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobNroCuo] INT NOT NULL, [CobConCor] INT NOT NULL, [CobNivCob1] CHAR(1) NULL, [CobValCob] DECIMAL(11,2) NULL, [CobValAbo] DECIMAL(11,2) NULL, [CobFcUlPa] DATETIME NULL, [CobFacNro] BIGINT NULL, [CobFchVen] DATETIME NULL, [CobFchGen] DATETIME NULL, [CobUsuCod] CHAR(10) NULL, [ConConsec] INT NULL, [CobTipDes] INT NULL, [CobPorDes] DECIMAL(11,2) NULL, [CobValDes] DECIMAL(11,2) NULL, PRIMARY KEY ([PerAprCon], [PerAprAca], [PerAdmCon], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor]));
 CREATE TABLE [Per] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(15) NULL, [PerNomCom] CHAR(40) NULL, PRIMARY KEY ([PerConPer]));
 

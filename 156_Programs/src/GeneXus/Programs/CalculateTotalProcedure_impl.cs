@@ -1,9 +1,12 @@
+using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.DataAccess;
 using GeneXus.Metadata;
+using GeneXus.Procedure;
 using GeneXus.Programs;
+using GeneXus.Utils;
 using System;
 using System.Data;
 using System.Data.SqlTypes;
