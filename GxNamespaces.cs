@@ -206,3 +206,4 @@ namespace GeneXus.Mail.Store { }
 namespace GeneXus.Mail.Client { }
 namespace GeneXus.Mail.Session { }
 namespace GeneXus.MsgProvider { }
+namespace GeneXus.Sort { }

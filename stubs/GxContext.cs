@@ -126,6 +126,9 @@ namespace GeneXus.Application
 		/// open), written in the page after its messages.</summary>
 		internal readonly List<string> EarlyHtml = new List<string>();
 
+		/// <summary>The methods of user controls called by the events ("container.method").</summary>
+		internal readonly List<string> UserControlCalls = new List<string>();
+
 		public GxContext()
 		{
 			handle = System.Threading.Interlocked.Increment(ref lastHandle);

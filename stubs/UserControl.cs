@@ -43,6 +43,10 @@ namespace GeneXus.WebControls
 				}
 				sb.Append(" data-").Append(p.Key.ToLowerInvariant()).Append("=\"").Append(HttpUtility.HtmlAttributeEncode(p.Value)).Append("\"");
 			}
+			var gx = context as GxContext;
+			string target = properties.Find(p => string.Equals(p.Key, "Target", System.StringComparison.OrdinalIgnoreCase)).Value;
+			if (gx != null && gx.UserControlCalls.Contains(containerName + ".OpenWindow") && !string.IsNullOrEmpty(target))
+				body += "<a class=\"gx-popup\" target=\"_blank\" href=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + HttpUtility.HtmlEncode(target) + "</a>";
 			sb.Append(">").Append(body).Append("</div>");
 			context.WriteHtmlText(sb.ToString());
 		}

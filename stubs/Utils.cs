@@ -14,6 +14,15 @@ namespace GeneXus.Utils
 {
 	public class StringUtil
 	{
+		/// <summary>A boolean as the client reads it: "true" or "false".</summary>
+		public static string BoolToStr(bool value) { return value ? "true" : "false"; }
+		/// <summary>True for "true", "1" or "-1" (any case, blanks ignored).</summary>
+		public static bool StrToBool(string value)
+		{
+			string v = (value ?? "").Trim();
+			return v.Equals("true", StringComparison.OrdinalIgnoreCase) || v == "1" || v == "-1";
+		}
+
 		/// <summary>Compares as character values do: trailing blanks do not count.</summary>
 		public static int StrCmp(string a, string b)
 		{
@@ -224,6 +233,12 @@ namespace GeneXus.Utils
 		public static string FormatDateTimeParm(DateTime d)
 		{
 			return d == DateTime.MinValue ? "" : d.ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>A date as a URL parameter: yyyy/MM/dd; "" for the empty date.</summary>
+		public static string FormatDateParm(DateTime d)
+		{
+			return d == DateTime.MinValue ? "" : d.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
 		}
 
 		public static DateTime Now(IGxContext context) { return Now(); }

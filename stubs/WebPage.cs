@@ -150,6 +150,15 @@ namespace GeneXus.Http
 			return plain.Length > 0 ? plain : parm;
 		}
 
+		/// <summary>A method of a user control called by an event: kept for the control's drawing
+		/// (InNewWindow's OpenWindow shows its Target as a link that opens a new window).</summary>
+		public void executeUsercontrolMethod(string cmpCtx, bool isStatic, string containerName, string methodName, string input, object[] parms)
+		{
+			var gx = context as GxContext;
+			if (gx != null)
+				gx.UserControlCalls.Add(containerName + "." + methodName);
+		}
+
 		protected void disableOutput() { outputEnabled = false; ((GxContext)context).Output = TextWriter.Null; }
 		protected void enableOutput()
 		{
@@ -567,6 +576,21 @@ namespace GeneXus.Metadata
 					return Activator.CreateInstance(t, args);
 			}
 			throw new TypeLoadException("No class " + className);
+		}
+
+		/// <summary>Runs a method of the named class (namespace.class), made with these constructor
+		/// arguments; values the method gives back through its reference parameters are left in
+		/// args.</summary>
+		public static void Execute(string assemblyName, string nspace, string className, object[] ctorArgs, string methodName, object[] args)
+		{
+			object o = GetInstance(assemblyName, nspace + "." + className, ctorArgs);
+			MethodInfo m = null;
+			foreach (MethodInfo x in o.GetType().GetMethods())
+				if (x.Name == methodName && x.GetParameters().Length == args.Length)
+					m = x;
+			if (m == null)
+				throw new MissingMethodException(className, methodName);
+			m.Invoke(o, args);
 		}
 	}
 }

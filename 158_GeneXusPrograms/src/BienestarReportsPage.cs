@@ -25,9 +25,9 @@ using GeneXus.WebServices;
 using GeneXus.Encryption;
 using GeneXus.XML;
 namespace GeneXus.Programs {
-   public class BienestarReportsPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public class bew002 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
-      public BienestarReportsPage( )
+      public bew002( )
       {
          context = new GeneXus.Application.GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public BienestarReportsPage( IGxContext context )
+      public bew002( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -2276,7 +2276,7 @@ namespace GeneXus.Programs {
          H00WI13_A5427TipPsiDes = new string[] {""} ;
          H00WI13_n5427TipPsiDes = new bool[] {false} ;
          ZV6RepCodRep = "";
-         pr_default = new DataStoreProvider(context, new BienestarReportsPage__default(),
+         pr_default = new DataStoreProvider(context, new bew002__default(),
             new Object[][] {
                 new Object[] {
                H00WI2_A5426TipPsiCod, H00WI2_A5427TipPsiDes, H00WI2_n5427TipPsiDes
@@ -2561,7 +2561,7 @@ namespace GeneXus.Programs {
       protected bool[] H00WI13_n5427TipPsiDes ;
    }
 
-   public class BienestarReportsPage__default : DataStoreHelperBase, IDataStoreHelper
+   public class bew002__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {

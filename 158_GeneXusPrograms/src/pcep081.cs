@@ -694,20 +694,20 @@ namespace GeneXus.Programs {
           new ParDef("@TmpNroPc",GXType.NChar,10,0) ,
           new ParDef("@TmpWrkSta",GXType.NChar,10,0) ,
           new ParDef("@TmpCodAlu",GXType.NChar,6,0) ,
-          new ParDef("@TmpNomAlu",GXType.NChar,30,0) ,
-          new ParDef("@TmpCadMes",GXType.NChar,30,0) ,
-          new ParDef("@TmpConsec",GXType.Int32,9,0) ,
-          new ParDef("@TmpMatGru",GXType.NChar,6,0)
+          new ParDef("@TmpNomAlu",GXType.NChar,30,0){Nullable=true} ,
+          new ParDef("@TmpCadMes",GXType.NChar,30,0){Nullable=true} ,
+          new ParDef("@TmpConsec",GXType.Int32,9,0){Nullable=true} ,
+          new ParDef("@TmpMatGru",GXType.NChar,6,0){Nullable=true}
           };
           Object[] prmP00O010;
           prmP00O010 = new Object[] {
           new ParDef("@TmpNroPc",GXType.NChar,10,0) ,
           new ParDef("@TmpWrkSta",GXType.NChar,10,0) ,
           new ParDef("@TmpCodAlu",GXType.NChar,6,0) ,
-          new ParDef("@TmpNomAlu",GXType.NChar,30,0) ,
-          new ParDef("@TmpCadMes",GXType.NChar,30,0) ,
-          new ParDef("@TmpConsec",GXType.Int32,9,0) ,
-          new ParDef("@TmpMatGru",GXType.NChar,6,0)
+          new ParDef("@TmpNomAlu",GXType.NChar,30,0){Nullable=true} ,
+          new ParDef("@TmpCadMes",GXType.NChar,30,0){Nullable=true} ,
+          new ParDef("@TmpConsec",GXType.Int32,9,0){Nullable=true} ,
+          new ParDef("@TmpMatGru",GXType.NChar,6,0){Nullable=true}
           };
           // The three enrolment queries are the same text. Their inner joins return a person only
           // if MatPerAca has the group and period and AsiPerCup has a row for that person and

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.SessionState;
+using GeneXus.Configuration;
+using GeneXus.Encryption;
+using Xunit;
+
+/// <summary>Part 158: bew002, the welfare reports panel, as the web app serves it: a period's click
+/// loads its dates and groups; Imprimir, allowed by paut000, has pcep081 list the group's students
+/// with a psychological (RBER013, pbep013) or medical (RBER014, pbep014) consultation in the
+/// school period into the user's TmpConEc rows, and opens the report (arber013/arber014).</summary>
+public class Part158Tests
+{
+	const string Key = "0123456789ABCDEF0123456789ABCDEF";
+
+	static string Link(string user)
+	{
+		string plain = "bew002.aspx" + user + ",7";
+		return "/bew002.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key);
+	}
+
+	static WebRequest Post(string link, string evt, params string[] nameValue)
+	{
+		WebRequest page = WebRequest.Run(link, new SessionStateItemCollection());
+		var f = new Dictionary<string, string>();
+		foreach (Match m in Regex.Matches(page.Body, "<input ([^>]*)/?>"))
+		{
+			Match name = Regex.Match(m.Groups[1].Value, "name=\"([^\"]*)\""), value = Regex.Match(m.Groups[1].Value, "value=\"([^\"]*)\"");
+			if (name.Success)
+				f[HttpUtility.HtmlDecode(name.Groups[1].Value)] = value.Success ? HttpUtility.HtmlDecode(value.Groups[1].Value) : "";
+		}
+		for (int i = 0; i < nameValue.Length; i += 2)
+			f[nameValue[i]] = nameValue[i + 1];
+		f["_EventName"] = evt;
+		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		return WebRequest.Run("/" + action, new SessionStateItemCollection(), f);
+	}
+
+	static WebRequest Print(string user, string report, string from = "15/01/2026")
+	{
+		return Post(Link(user), "E'IMPRIMIR'.", "vREPCODSUB", report == "RBER013" ? "22" : "23", "vREPCODREP", report, "vPEACODPEA", "20261", "vGRUPO", "6A", "vFECHAI", from, "vFECHAF", "30/06/2026");
+	}
+
+	static string Listed()
+	{
+		return Convert.ToString(TestDb.Scalar("SELECT group_concat(trim([TmpCodAlu]) || ':' || trim([TmpNomAlu]) || ':' || trim([TmpMatGru]), ',') FROM (SELECT * FROM [TmpConEc] WHERE [TmpWrkSta] = 'ADMON' ORDER BY [TmpCodAlu])"));
+	}
+
+	/// <summary>User ADMON may run RBER013 and RBER014; period 20261 is the active one; group 6A
+	/// has three students: 101 with a psychological consultation in the period and a medical one,
+	/// 102 with a psychological one before the period, 103 with a medical one.</summary>
+	static void Setup()
+	{
+		TestDb.Fresh();
+		Config.SetValue("SiteKey", Key);
+		foreach (string sql in new[] {
+			"INSERT INTO [Usuari] ([UsuCod], [UsuEst]) VALUES ('ADMON', 1)",
+			"INSERT INTO [Objeto] ([ObjCod], [ObjDsc]) VALUES ('RBER013', 'Consultas Psicologicas por Curso')",
+			"INSERT INTO [ObjUsu] ([UsuCod], [ObjCodAut]) VALUES ('ADMON', 'RBER013')",
+			"INSERT INTO [ObjUsu] ([UsuCod], [ObjCodAut]) VALUES ('ADMON', 'RBER014')",
+			"INSERT INTO [REPORTES_SUB] VALUES (22, 'Psicologia', '9')",
+			"INSERT INTO [REPORTES_REC] ([RepCodSub], [RepCodRep], [RepNomRec]) VALUES (22, 'RBER013', 'Consultas Psicologicas por Curso')",
+			"INSERT INTO [REPORTES_REC] ([RepCodSub], [RepCodRep], [RepNomRec]) VALUES (23, 'RBER014', 'Consultas Medicas por Curso')",
+			"INSERT INTO [Sistema] ([SisCodSis], [SiPerAct]) VALUES (1, 20261)",
+			"INSERT INTO [PERIODO_AC] VALUES (20261, '2026-01-15 00:00:00', '2026-06-30 00:00:00')",
+			"INSERT INTO [PROG_RECTORIAS_PERIODO_AC] VALUES (20261, 1, '6A')",
+			"INSERT INTO [PROG_RECTORIAS_PERIODO_AC] VALUES (20261, 1, '6B')",
+			"INSERT INTO [PerEsc] VALUES (20261, '2026-01-15 00:00:00', '2026-06-30 00:00:00')",
+			"INSERT INTO [MatPerAca] VALUES ('6A', 20261)",
+			"INSERT INTO [AsiCup] ([AsiCupNro], [PrPCodPrP], [MaGCodGru], [AsiPeACod]) VALUES (1, 1, '6A', 20261)",
+			"INSERT INTO [ConPsi] ([PsiConCon], [PerConPer], [PsiFchCon]) VALUES (1, 101, '2026-03-10 00:00:00')",
+			"INSERT INTO [ConPsi] ([PsiConCon], [PerConPer], [PsiFchCon]) VALUES (2, 102, '2025-12-01 00:00:00')",
+			"INSERT INTO [ConMPer] ([CoMPerNro], [PerConPer], [CoMPerFch]) VALUES (1, 101, '2026-02-01 00:00:00')",
+			"INSERT INTO [ConMPer] ([CoMPerNro], [PerConPer], [CoMPerFch]) VALUES (2, 103, '2026-04-04 00:00:00')" })
+			TestDb.Exec(sql);
+		foreach (var p in new[] { new[] { "101", "ANA PEREZ" }, new[] { "102", "LUIS GOMEZ" }, new[] { "103", "EVA RUIZ" } })
+		{
+			TestDb.Exec("INSERT INTO [AsiPerIns] VALUES ('6A', 20261, " + p[0] + ")");
+			TestDb.Exec("INSERT INTO [AsiPerCup] VALUES (20261, 1, " + p[0] + ", 1)");
+			TestDb.Exec("INSERT INTO [PerCon] VALUES (" + p[0] + ", '" + p[1] + "')");
+			TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [AluPerPer]) VALUES ('A" + p[0] + "', " + p[0] + ")");
+		}
+	}
+
+	[Fact]
+	public void APeriodsClickLoadsItsDatesAndGroups()
+	{
+		Setup();
+		WebRequest page = Post(Link("ADMON"), "EVPEACODPEA.CLICK.", "vREPCODSUB", "22", "vREPCODREP", "RBER013", "vPEACODPEA", "20261");
+		Assert.Equal(200, page.Status);
+		Assert.Contains("value=\"15/01/2026\"", page.Body);
+		Assert.Matches("<select id=\"vGRUPO\"[^>]*><option value=\"6A\" selected>6A *</option><option value=\"6B\">", page.Body);
+	}
+
+	[Fact]
+	public void ImprimirListsTheGroupsStudentsWithAConsultationAndOpensTheReport()
+	{
+		Setup();
+		WebRequest page = Print("ADMON", "RBER013");
+		Assert.Equal("A101:ANA PEREZ:6A", Listed());
+		string href = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<a class=\"gx-popup\"[^>]*href=\"([^\"]*)\"").Groups[1].Value);
+		string plain = Crypto.Decrypt64(href.Substring(href.IndexOf('?') + 1), Key);
+		Assert.Equal("arber013.aspxADMON,6A,20261,2026%2f01%2f15,2026%2f06%2f30", plain.Substring(0, plain.Length - 6));
+		// Another report replaces the user's rows.
+		Print("ADMON", "RBER014");
+		Assert.Equal("A101:ANA PEREZ:6A,A103:EVA RUIZ:6A", Listed());
+	}
+
+	[Fact]
+	public void AWrongDateAnUnallowedUserOrAnAlteredLinkRunNothing()
+	{
+		Setup();
+		WebRequest page = Print("ADMON", "RBER013", "31/02/2026");
+		Assert.Contains("fecha I", page.Body);
+		Assert.DoesNotContain("gx-popup", page.Body);
+		page = Print("ANA", "RBER013");
+		Assert.Contains("Acceso NO AUTORIZADO", page.Body);
+		Assert.DoesNotContain("gx-popup", page.Body);
+		Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT count(*) FROM [TmpConEc]")));
+		string link = Link("ADMON");
+		Assert.Equal(403, WebRequest.Run(link.Substring(0, link.Length - 2) + "xx", new SessionStateItemCollection()).Status);
+	}
+}
