@@ -212,6 +212,7 @@ namespace GeneXus.Mail.Store { }
 namespace GeneXus.Mail.Client { }
 namespace GeneXus.Mail.Session { }
 namespace GeneXus.MsgProvider { }
+namespace GeneXus.Sort { }
 namespace GeneXus.XtendedDataAccess { }
 namespace GeneXus.XtendedDataAccess.Subscriptions { }
 namespace GeneXus.XtendedDataAccess.Repositories { }

@@ -150,6 +150,15 @@ namespace GeneXus.Http
 			return plain.Length > 0 ? plain : parm;
 		}
 
+		/// <summary>A method of a user control called by an event: kept for the control's drawing
+		/// (InNewWindow's OpenWindow shows its Target as a link that opens a new window).</summary>
+		public void executeUsercontrolMethod(string cmpCtx, bool isStatic, string containerName, string methodName, string input, object[] parms)
+		{
+			var gx = context as GxContext;
+			if (gx != null)
+				gx.UserControlCalls.Add(containerName + "." + methodName);
+		}
+
 		protected void disableOutput() { outputEnabled = false; ((GxContext)context).Output = TextWriter.Null; }
 		protected void enableOutput()
 		{
