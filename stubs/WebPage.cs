@@ -70,19 +70,22 @@ namespace GeneXus.Http
 				return v;
 			if (context.HttpContext == null)
 				return "";
+			// Read without ASP.NET's request validation: hidden fields carry markup back (e.g. a
+			// report control's body), as the generator's runtime takes them.
+			System.Collections.Specialized.NameValueCollection form = context.HttpContext.Request.Unvalidated.Form;
 			// A grid line's delete mark (e.g. "nRcdDeleted_393_0002"): the client keeps it in step
 			// with the line's visible Eliminar cell ("vNRCDDELETED_393_0002"); done on the post instead.
 			if (name.StartsWith("nRcdDeleted_", StringComparison.Ordinal))
 			{
-				string cell = context.HttpContext.Request.Form["v" + name.ToUpperInvariant()];
+				string cell = form["v" + name.ToUpperInvariant()];
 				if (!string.IsNullOrEmpty(cell))
 					return cell;
 			}
-			string[] values = context.HttpContext.Request.Form.GetValues(name);
+			string[] values = form.GetValues(name);
 			// A grid line's modified flag: set when one of its cells changed (GXWebRow).
 			if (values == null || values[values.Length - 1] == "0")
 			{
-				string changed = GXWebRow.ChangedFlag(context.HttpContext.Request.Form, name);
+				string changed = GXWebRow.ChangedFlag(form, name);
 				if (changed != null)
 					return changed;
 			}
