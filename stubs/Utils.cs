@@ -36,14 +36,6 @@ namespace GeneXus.Utils
 		/// <summary>The length without trailing blanks, which character values carry as padding.</summary>
 		public static int Len(string s) { return (s ?? "").TrimEnd(' ').Length; }
 		public static string Upper(string s) { return (s ?? "").ToUpperInvariant(); }
-		/// <summary>A boolean as a hidden field carries it: "true" or "false".</summary>
-		public static string BoolToStr(bool b) { return b ? "true" : "false"; }
-		/// <summary>A boolean read back from its text: "true" (any case) or "1" is true, else false.</summary>
-		public static bool StrToBool(string s)
-		{
-			s = Trim(s);
-			return string.Equals(s, "true", StringComparison.OrdinalIgnoreCase) || s == "1";
-		}
 		public static string Space(int n) { return n > 0 ? new string(' ', n) : ""; }
 		/// <summary>The character of a code.</summary>
 		public static string Chr(int code) { return ((char)code).ToString(); }
