@@ -197,6 +197,8 @@ namespace GeneXus.Http.Client.RestHttpModel { }
 namespace GeneXus.WebSpecific { }
 namespace GeneXus.Data.NTier.ConnectionString { }
 namespace GeneXus.Data.Tiers { }
+namespace GeneXus.Searcher { }
+namespace Genexus.Common { }
 namespace GeneXus.Web.Services { }
 namespace GeneXus.WebServices.WsHelpers { }
 namespace GeneXus.Win { }
@@ -210,6 +212,7 @@ namespace GeneXus.Mail.Store { }
 namespace GeneXus.Mail.Client { }
 namespace GeneXus.Mail.Session { }
 namespace GeneXus.MsgProvider { }
+namespace GeneXus.Sort { }
 namespace GeneXus.XtendedDataAccess { }
 namespace GeneXus.XtendedDataAccess.Subscriptions { }
 namespace GeneXus.XtendedDataAccess.Repositories { }
