@@ -7,9 +7,9 @@ using GeneXus.Utils;
 using System;
 using System.Web;
 namespace GeneXus.Programs {
-   public class HelisaAlternateExport : GXProcedure
+   public class pro848c : GXProcedure
    {
-      public HelisaAlternateExport( )
+      public pro848c( )
       {
          context = new GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public HelisaAlternateExport( IGxContext context )
+      public pro848c( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -44,8 +44,8 @@ namespace GeneXus.Programs {
                                  DateTime aP1_fechaI ,
                                  DateTime aP2_fechaF )
       {
-         HelisaAlternateExport objHelisaAlternateExport;
-         objHelisaAlternateExport = new HelisaAlternateExport();
+         pro848c objHelisaAlternateExport;
+         objHelisaAlternateExport = new pro848c();
          objHelisaAlternateExport.AV52usucod = aP0_usucod;
          objHelisaAlternateExport.AV19fechaI = aP1_fechaI;
          objHelisaAlternateExport.AV20fechaF = aP2_fechaF;
@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((HelisaAlternateExport)stateInfo).executePrivate();
+            ((pro848c)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
@@ -140,7 +140,7 @@ namespace GeneXus.Programs {
          }
          pr_default.close(5);
          AV53Ubicacion = "MovimientosHelisa.csv";
-         new BatchJobLauncher(context ).execute(  AV52usucod,  "Generación de archivo Movimientos Helisa", out  AV51ProBatCon,  0) ;
+         new pro338a(context ).execute(  AV52usucod,  "Generación de archivo Movimientos Helisa", out  AV51ProBatCon,  0) ;
          AV55file = StringUtil.Trim( AV54SisUrlDoc) + "\\" + StringUtil.Trim( AV53Ubicacion);
          AV56res = (short)(context.FileExists(AV55file));
          if ( AV56res == 1 )
@@ -586,7 +586,7 @@ namespace GeneXus.Programs {
          AV62pos3 = (short)(AV60Pos-AV61pos1+1);
          AV63ProBatUrl = StringUtil.Trim( AV59SisPagCab) + "/" + StringUtil.Substring( AV55file, AV61pos1, AV62pos3);
          AV63ProBatUrl = StringUtil.StringReplace( AV63ProBatUrl, "\\", "");
-         new BatchUrlUpdateProcedure(context ).execute(  AV52usucod,  AV51ProBatCon,  AV63ProBatUrl) ;
+         new pro339(context ).execute(  AV52usucod,  AV51ProBatCon,  AV63ProBatUrl) ;
          this.cleanup();
       }
 

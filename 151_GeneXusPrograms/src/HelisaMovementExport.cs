@@ -262,7 +262,7 @@ namespace GeneXus.Programs{
          // Creates the batch-job entry before any line is written and returns its key in
          // AV51ProBatCon. The final link update needs that key. The entry exists even when no
          // record qualifies and the file ends up empty.
-         new BatchJobLauncher(context ).execute(  AV52usucod,  "Generación de archivo Movimientos Helisa", out  AV51ProBatCon,  0) ;
+         new pro338a(context ).execute(  AV52usucod,  "Generación de archivo Movimientos Helisa", out  AV51ProBatCon,  0) ;
          // Joins folder and name with a backslash. The link step at the end relies on that last
          // backslash to cut out the file name.
          AV55file = StringUtil.Trim( AV54SisUrlDoc) + "\\" + StringUtil.Trim( AV53Ubicacion);
@@ -818,7 +818,7 @@ namespace GeneXus.Programs{
          // "/MovimientosHelisa.csv".
          AV63ProBatUrl = StringUtil.StringReplace( AV63ProBatUrl, "\\", "");
          // Attaches the link to the batch-job entry created before the file was written.
-         new BatchUrlUpdateProcedure(context ).execute(  AV52usucod,  AV51ProBatCon,  AV63ProBatUrl) ;
+         new pro339(context ).execute(  AV52usucod,  AV51ProBatCon,  AV63ProBatUrl) ;
          cleanup();
       }
 
@@ -2712,14 +2712,14 @@ namespace GeneXus.Programs{
              ,new CursorDef("P011J4", "SELECT SerCodCon, SerDesExt FROM Servicios WHERE SerCodCon = 520 ORDER BY SerCodCon ", GxErrorMask.GX_NOMASK,prmP011J2)
              ,new CursorDef("P011J5", "SELECT SerCodCon, SerDesExt FROM Servicios WHERE SerCodCon = 510 ORDER BY SerCodCon ", GxErrorMask.GX_NOMASK,prmP011J2)
              ,new CursorDef("P011J6", "SELECT SerCodCon, SerDesExt FROM Servicios WHERE SerCodCon = 520 ORDER BY SerCodCon ", GxErrorMask.GX_NOMASK,prmP011J2)
-             ,new CursorDef("P011J7", "SELECT CobFchGen, CobFacNro, PerConPer, CobNroCuo, CobMesCob, CobAnoCob, SerEcoCon, CobConCor FROM Cobro WHERE CobFchGen >= ? and CobFchGen <= ? ORDER BY CobFchGen, CobFacNro DESC, CobFacCons, PerConPer, CobNroCuo ", GxErrorMask.GX_NOMASK,prmP011J7)
+             ,new CursorDef("P011J7", "SELECT CobFchGen, CobFacNro, PerConPer, CobNroCuo, CobMesCob, CobAnoCob, SerEcoCon, CobConCor FROM TCobros WHERE CobFchGen >= ? and CobFchGen <= ? ORDER BY CobFchGen, CobFacNro DESC, CobFacCons, PerConPer, CobNroCuo ", GxErrorMask.GX_NOMASK,prmP011J7)
              ,new CursorDef("P011J8", "SELECT SisPagCab, SisUrlDoc, Sistem012, SisCodSis FROM Sistemas WHERE SisCodSis = 1 ORDER BY SisCodSis ", GxErrorMask.GX_NOMASK,prmP011J8)
-             ,new CursorDef("P011J9", "SELECT CobFchGen, CobValCo2, CobValCob, CobNivCob, CobFacNro, CobAnoCob, CobMesCob, CobNroCuo, SerEcoCon, PerConPer, CobConCor FROM Cobro WHERE CobFchGen >= ? and CobFchGen <= ? ORDER BY CobFchGen, CobFacNro DESC, CobFacCons, PerConPer, CobNroCuo ", GxErrorMask.GX_NOMASK,prmP011J9)
-             ,new CursorDef("P011J10", "SELECT DCrTipDCr, DCrFchRec, DcrSitPag, DcrCodFam, PerConPer, DCrNroDCr, DCrVlrOtr, DCrVlrTCr, DCrVlrChe, DCrVlrEfe FROM DCr WHERE (DCrTipDCr = ( ?)) AND (DCrFchRec >= ? and DCrFchRec <= ?) ORDER BY DCrTipDCr DESC, DCrFchRec DESC, DCrNroDCr DESC ", GxErrorMask.GX_NOMASK,prmP011J10)
-             ,new CursorDef("P011J11", "SELECT DCrTipDCr, DCrFchRec, DcrSitPag, DcrCodFam, DcrSerCon, DCrIdeGir, DCrNomGir, PerConPer, DCrNroDCr, DCrVlrOtr, DCrVlrTCr, DCrVlrChe, DCrVlrEfe FROM DCr WHERE (DCrTipDCr = ( ?)) AND (DCrFchRec >= ? and DCrFchRec <= ?) ORDER BY DCrTipDCr DESC, DCrFchRec DESC, DCrNroDCr DESC ", GxErrorMask.GX_NOMASK,prmP011J11)
-             ,new CursorDef("P011J12", "SELECT DCrTipDCr, DCrFchRec, DcrSitPag, DcrCodFam, DCrObsDCr, PerConPer, DCrNroDCr, DCrVlrOtr, DCrVlrTCr, DCrVlrChe, DCrVlrEfe FROM DCr WHERE (DCrTipDCr = ( ?)) AND (DCrFchRec >= ? and DCrFchRec <= ?) ORDER BY DCrTipDCr DESC, DCrFchRec DESC, DCrNroDCr DESC ", GxErrorMask.GX_NOMASK,prmP011J12)
-             ,new CursorDef("P011J13", "SELECT DCrTipDCr, DCrFchRec, DcrSitPag, PerConPer, DCrNroDCr, DCrVlrOtr, DCrVlrTCr, DCrVlrChe, DCrVlrEfe FROM DCr WHERE (DCrTipDCr = ( ?)) AND (DCrFchRec >= ? and DCrFchRec <= ?) ORDER BY DCrTipDCr DESC, DCrFchRec DESC, DCrNroDCr DESC ", GxErrorMask.GX_NOMASK,prmP011J13)
-             ,new CursorDef("P011J14", "SELECT DCrTipDCr, DCrFchRec, DcrSitPag, DcrCodFam, PerConPer, DCrNroDCr, DCrVlrOtr, DCrVlrTCr, DCrVlrChe, DCrVlrEfe FROM DCr WHERE (DCrTipDCr = ( ?)) AND (DCrFchRec >= ? and DCrFchRec <= ?) ORDER BY DCrTipDCr DESC, DCrFchRec DESC, DCrNroDCr DESC ", GxErrorMask.GX_NOMASK,prmP011J14)
+             ,new CursorDef("P011J9", "SELECT CobFchGen, CobValCo2, CobValCob, CobNivCob, CobFacNro, CobAnoCob, CobMesCob, CobNroCuo, SerEcoCon, PerConPer, CobConCor FROM TCobros WHERE CobFchGen >= ? and CobFchGen <= ? ORDER BY CobFchGen, CobFacNro DESC, CobFacCons, PerConPer, CobNroCuo ", GxErrorMask.GX_NOMASK,prmP011J9)
+             ,new CursorDef("P011J10", "SELECT DCrTipDCr, DCrFchRec, DcrSitPag, DcrCodFam, PerConPer, DCrNroDCr, DCrVlrOtr, DCrVlrTCr, DCrVlrChe, DCrVlrEfe FROM DcoCru WHERE (DCrTipDCr = ( ?)) AND (DCrFchRec >= ? and DCrFchRec <= ?) ORDER BY DCrTipDCr DESC, DCrFchRec DESC, DCrNroDCr DESC ", GxErrorMask.GX_NOMASK,prmP011J10)
+             ,new CursorDef("P011J11", "SELECT DCrTipDCr, DCrFchRec, DcrSitPag, DcrCodFam, DcrSerCon, DCrIdeGir, DCrNomGir, PerConPer, DCrNroDCr, DCrVlrOtr, DCrVlrTCr, DCrVlrChe, DCrVlrEfe FROM DcoCru WHERE (DCrTipDCr = ( ?)) AND (DCrFchRec >= ? and DCrFchRec <= ?) ORDER BY DCrTipDCr DESC, DCrFchRec DESC, DCrNroDCr DESC ", GxErrorMask.GX_NOMASK,prmP011J11)
+             ,new CursorDef("P011J12", "SELECT DCrTipDCr, DCrFchRec, DcrSitPag, DcrCodFam, DCrObsDCr, PerConPer, DCrNroDCr, DCrVlrOtr, DCrVlrTCr, DCrVlrChe, DCrVlrEfe FROM DcoCru WHERE (DCrTipDCr = ( ?)) AND (DCrFchRec >= ? and DCrFchRec <= ?) ORDER BY DCrTipDCr DESC, DCrFchRec DESC, DCrNroDCr DESC ", GxErrorMask.GX_NOMASK,prmP011J12)
+             ,new CursorDef("P011J13", "SELECT DCrTipDCr, DCrFchRec, DcrSitPag, PerConPer, DCrNroDCr, DCrVlrOtr, DCrVlrTCr, DCrVlrChe, DCrVlrEfe FROM DcoCru WHERE (DCrTipDCr = ( ?)) AND (DCrFchRec >= ? and DCrFchRec <= ?) ORDER BY DCrTipDCr DESC, DCrFchRec DESC, DCrNroDCr DESC ", GxErrorMask.GX_NOMASK,prmP011J13)
+             ,new CursorDef("P011J14", "SELECT DCrTipDCr, DCrFchRec, DcrSitPag, DcrCodFam, PerConPer, DCrNroDCr, DCrVlrOtr, DCrVlrTCr, DCrVlrChe, DCrVlrEfe FROM DcoCru WHERE (DCrTipDCr = ( ?)) AND (DCrFchRec >= ? and DCrFchRec <= ?) ORDER BY DCrTipDCr DESC, DCrFchRec DESC, DCrNroDCr DESC ", GxErrorMask.GX_NOMASK,prmP011J14)
              ,new CursorDef("P011J15", "SELECT PagNrDoCr, PagTiDoCr, PerConPer, PagVlrAbo, PagCuoNro, PagAnoPag, PagMesPag, SerEcoCon FROM Pagos WHERE (PagNrDoCr = ( ?)) AND (PagTiDoCr = ( ?)) AND (PerConPer = ( ?)) ORDER BY PagNrDoCr, PagTiDoCr, PerConPer, PagCuoNro DESC, PagAnoPag DESC, PagMesPag DESC ", GxErrorMask.GX_NOMASK,prmP011J15)
              ,new CursorDef("P011J16", "SELECT PagNrDoCr, PagTiDoCr, PagVlrAbo, PagCuoNro, PerConPer, PagAnoPag, PagMesPag, SerEcoCon FROM Pagos WHERE (PagNrDoCr = ( ?)) AND (PagTiDoCr = ( ?)) ORDER BY PagAnoPag DESC, PagMesPag DESC, PagCuoNro DESC ", GxErrorMask.GX_NOMASK,prmP011J16)
              ,new CursorDef("P011J17", "SELECT PagNrDoCr, PagTiDoCr, PagVlrAbo, PagCuoNro, PerConPer, PagAnoPag, PagMesPag, SerEcoCon FROM Pagos WHERE (PagNrDoCr = ( ?)) AND (PagTiDoCr = ( ?)) ORDER BY PagAnoPag DESC, PagMesPag DESC, PagCuoNro DESC ", GxErrorMask.GX_NOMASK,prmP011J17)

@@ -12,13 +12,13 @@ namespace GeneXus.Programs {
    /// document number, and the file's download URL is attached to the batch job registered for the
    /// run.
    /// </summary>
-   public class ThirdPartyExport : GXProcedure
+   public class pro848bt : GXProcedure
    {
       /// <summary>
       /// Standalone entry. It owns its context, so IsMain is true and cleanup closes the
       /// connections.
       /// </summary>
-      public ThirdPartyExport( )
+      public pro848bt( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
       /// Called from another program. It shares the caller's context, so cleanup commits but leaves
       /// the connections open.
       /// </summary>
-      public ThirdPartyExport( IGxContext context )
+      public pro848bt( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -55,8 +55,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public void executeSubmit( string aP0_Usucod )
       {
-         ThirdPartyExport objThirdPartyExport;
-         objThirdPartyExport = new ThirdPartyExport();
+         pro848bt objThirdPartyExport;
+         objThirdPartyExport = new pro848bt();
          objThirdPartyExport.AV8Usucod = aP0_Usucod;
          objThirdPartyExport.context.SetSubmitInitialConfig(context);
          objThirdPartyExport.initialize();
@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((ThirdPartyExport)stateInfo).executePrivate();
+            ((pro848bt)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
@@ -106,7 +106,7 @@ namespace GeneXus.Programs {
          AV41fecha = DateTimeUtil.ServerDate( context, pr_default);
          // Registers the run as a batch job. AV11ProBatCon identifies the job when the download
          // URL is attached at the end.
-         new BatchJobLauncher(context ).execute(  AV8Usucod,  "Generación de archivo terceros Helisa", out  AV11ProBatCon,  0) ;
+         new pro338a(context ).execute(  AV8Usucod,  "Generación de archivo terceros Helisa", out  AV11ProBatCon,  0) ;
          // An empty document folder gives the relative path "\Terceros_Helisa.csv".
          AV12file = StringUtil.Trim( AV10SisUrlDoc) + "\\Terceros_Helisa.csv";
          // Any earlier export at the same path is deleted so this run's file holds only this run's
@@ -186,7 +186,7 @@ namespace GeneXus.Programs {
          AV36pos3 = (short)(AV34Pos-AV35pos1+1);
          AV16ProBatUrl = StringUtil.Trim( AV9SisPagCab) + "/" + StringUtil.Substring( AV12file, AV35pos1, AV36pos3);
          AV16ProBatUrl = StringUtil.StringReplace( AV16ProBatUrl, "\\", "");
-         new BatchUrlUpdateProcedure(context ).execute(  AV8Usucod,  AV11ProBatCon,  AV16ProBatUrl) ;
+         new pro339(context ).execute(  AV8Usucod,  AV11ProBatCon,  AV16ProBatUrl) ;
          cleanup();
       }
 
