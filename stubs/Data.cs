@@ -234,6 +234,24 @@ namespace GeneXus.Data.NTier
 	/// statement's parameter list.</summary>
 	public abstract class DataStoreHelperBase
 	{
+		/// <summary>The cursors of a helper that builds them once in cursorDefinitions.</summary>
+		protected CursorDef[] def;
+		bool first = true;
+
+		protected bool IsFirst()
+		{
+			return first;
+		}
+
+		protected void setFirst(bool value)
+		{
+			first = value;
+		}
+
+		public virtual void cursorDefinitions()
+		{
+		}
+
 		public virtual void getResults(int cursor, IFieldGetter rslt, Object[] buf)
 		{
 		}
@@ -325,6 +343,14 @@ namespace GeneXus.Data.NTier
 		{
 			Name = name; Statement = stmt; ErrMask = errMask; ParmDefs = parmDefs; IsQuery = true; Parent = parent;
 			BlockSize = blockSize;
+		}
+
+		/// <summary>A query of the form with a second flag after hold (the statement may be prepared
+		/// once); the flag changes nothing here.</summary>
+		public CursorDef(string name, string stmt, bool hold, bool prepared, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst)
+		{
 		}
 
 		/// <summary>A query whose helper gives no parameter list: the values passed go to the
@@ -545,6 +571,13 @@ namespace GeneXus.Data.NTier
 			}
 			Fetch();
 		}
+	}
+
+	/// <summary>The cursor a helper's dynamic find method gives (getDynamicFindMethodCursor); a
+	/// query cursor like ForEachCursor.</summary>
+	public class DbCursor : ForEachCursor
+	{
+		public DbCursor(CursorDef def) : base(def) { }
 	}
 
 	public class UpdateCursor : Cursor
