@@ -83,6 +83,7 @@ namespace GeneXus.Datastore { }
 namespace GeneXus.Expressions { }
 namespace GeneXus.Graphics { }
 namespace GeneXus.IO { }
+namespace GeneXus.IO.Html { }
 namespace GeneXus.Index { }
 namespace GeneXus.Link { }
 namespace GeneXus.Localization { }
@@ -196,6 +197,8 @@ namespace GeneXus.Http.Client.RestHttpModel { }
 namespace GeneXus.WebSpecific { }
 namespace GeneXus.Data.NTier.ConnectionString { }
 namespace GeneXus.Data.Tiers { }
+namespace GeneXus.Searcher { }
+namespace Genexus.Common { }
 namespace GeneXus.Web.Services { }
 namespace GeneXus.WebServices.WsHelpers { }
 namespace GeneXus.Win { }
@@ -209,3 +212,14 @@ namespace GeneXus.Mail.Store { }
 namespace GeneXus.Mail.Client { }
 namespace GeneXus.Mail.Session { }
 namespace GeneXus.MsgProvider { }
+namespace GeneXus.Sort { }
+namespace GeneXus.XtendedDataAccess { }
+namespace GeneXus.XtendedDataAccess.Subscriptions { }
+namespace GeneXus.XtendedDataAccess.Repositories { }
+namespace GeneXus.XtendedDataAccess.WSPackages { }
+namespace GeneXus.QueueRunning { }
+namespace GeneXus.I18n { }
+namespace GeneXus.Objects { }
+namespace GeneXus.Exceptions { }
+namespace GeneXus.Web.SessionHandling { }
+namespace GeneXus.Deploy.AzureCloudTemplate.Config { }

@@ -14,6 +14,15 @@ namespace GeneXus.Utils
 {
 	public class StringUtil
 	{
+		/// <summary>A boolean as the client reads it: "true" or "false".</summary>
+		public static string BoolToStr(bool value) { return value ? "true" : "false"; }
+		/// <summary>True for "true", "1" or "-1" (any case, blanks ignored).</summary>
+		public static bool StrToBool(string value)
+		{
+			string v = (value ?? "").Trim();
+			return v.Equals("true", StringComparison.OrdinalIgnoreCase) || v == "1" || v == "-1";
+		}
+
 		/// <summary>Compares as character values do: trailing blanks do not count.</summary>
 		public static int StrCmp(string a, string b)
 		{
@@ -27,6 +36,14 @@ namespace GeneXus.Utils
 		/// <summary>The length without trailing blanks, which character values carry as padding.</summary>
 		public static int Len(string s) { return (s ?? "").TrimEnd(' ').Length; }
 		public static string Upper(string s) { return (s ?? "").ToUpperInvariant(); }
+		/// <summary>A boolean as a hidden field carries it: "true" or "false".</summary>
+		public static string BoolToStr(bool b) { return b ? "true" : "false"; }
+		/// <summary>A boolean read back from its text: "true" (any case) or "1" is true, else false.</summary>
+		public static bool StrToBool(string s)
+		{
+			s = Trim(s);
+			return string.Equals(s, "true", StringComparison.OrdinalIgnoreCase) || s == "1";
+		}
 		public static string Space(int n) { return n > 0 ? new string(' ', n) : ""; }
 		/// <summary>The character of a code.</summary>
 		public static string Chr(int code) { return ((char)code).ToString(); }
@@ -224,6 +241,12 @@ namespace GeneXus.Utils
 		public static string FormatDateTimeParm(DateTime d)
 		{
 			return d == DateTime.MinValue ? "" : d.ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>A date as a URL parameter: yyyy/MM/dd; "" for the empty date.</summary>
+		public static string FormatDateParm(DateTime d)
+		{
+			return d == DateTime.MinValue ? "" : d.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
 		}
 
 		public static DateTime Now(IGxContext context) { return Now(); }
