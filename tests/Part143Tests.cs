@@ -30,7 +30,7 @@ public class Part143Tests
 
 	static void AreaChange(decimal value, int service)
 	{
-		new AdmissionAreaChange().execute("ANA", value, service, 3, 202601, new DateTime(2026, 2, 1), "ING");
+		new fip021().execute("ANA", value, service, 3, 202601, new DateTime(2026, 2, 1), "ING");
 	}
 
 	[Fact]

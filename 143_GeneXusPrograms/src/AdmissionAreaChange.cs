@@ -13,13 +13,13 @@ namespace GeneXus.Programs
    /// programme, then inserts an admission, a billing period and a quotation, and commits all three
    /// in cleanup.
    /// </summary>
-   public class AdmissionAreaChange : GXProcedure
+   public class fip021 : GXProcedure
    {
       /// <summary>
       /// Standalone entry: it builds its own context and data store, and IsMain makes cleanup close
       /// the connections.
       /// </summary>
-      public AdmissionAreaChange( )
+      public fip021( )
       {
          context = new GxContext();
          DataStoreUtil.LoadDataStores( context);
@@ -32,7 +32,7 @@ namespace GeneXus.Programs
       /// Used when called from another program: it shares the caller's context and leaves the
       /// connections open for the caller.
       /// </summary>
-      public AdmissionAreaChange( IGxContext context )
+      public fip021( IGxContext context )
       {
          this.context = context;
          IsMain = false ;
@@ -78,8 +78,8 @@ namespace GeneXus.Programs
                                  DateTime aP5_AdmPerFec ,
                                  string aP6_TraProAso )
       {
-         AdmissionAreaChange objAdmissionAreaChange;
-         objAdmissionAreaChange = new AdmissionAreaChange();
+         fip021 objAdmissionAreaChange;
+         objAdmissionAreaChange = new fip021();
          objAdmissionAreaChange.AV8Usucod = aP0_Usucod;
          objAdmissionAreaChange.AV9AdmPerVlr = aP1_AdmPerVlr;
          objAdmissionAreaChange.AV12AdmPerSer = aP2_AdmPerSer;
@@ -96,7 +96,7 @@ namespace GeneXus.Programs
       {
          try
          {
-            ((AdmissionAreaChange)stateInfo).executePrivate();
+            ((fip021)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

@@ -207,19 +207,19 @@ namespace GeneXus.Programs {
             AV75TraRepite = A6008TraRepite;
             // Both approvals at 2 set state 2. If they are not both 2, a 3 in either sets state 3.
             // Any other combination leaves TraEstTra as read, and P00V23 below writes that same
-            // value back. TransferStatusChanger is called before the row itself is updated.
+            // value back. fip014 is called before the row itself is updated.
             if ( ( AV9TraAprJur == 2 ) && ( AV10TraAprFin == 2 ) )
             {
                A5827TraEstTra = 2;
                // Clearing the null flag makes P00V23 write the state value instead of NULL.
                n5827TraEstTra = false;
-               new GeneXus.Programs.TransferStatusChanger(context ).execute(  AV11usucod,  A5825TraConTra,  2) ;
+               new GeneXus.Programs.fip014(context ).execute(  AV11usucod,  A5825TraConTra,  2) ;
             }
             else if ( ( AV9TraAprJur == 3 ) || ( AV10TraAprFin == 3 ) )
             {
                A5827TraEstTra = 3;
                n5827TraEstTra = false;
-               new GeneXus.Programs.TransferStatusChanger(context ).execute(  AV11usucod,  A5825TraConTra,  3) ;
+               new GeneXus.Programs.fip014(context ).execute(  AV11usucod,  A5825TraConTra,  3) ;
             }
             /* Using cursor P00V23 */
             pr_default.execute(1, new Object[] {n5827TraEstTra, A5827TraEstTra, A5825TraConTra});
@@ -504,13 +504,13 @@ namespace GeneXus.Programs {
 
       protected void RegisterProgramAssignment( )
       {
-         new GeneXus.Programs.PersonProgramRegistrar(context ).execute(  AV13TraPerTra,  AV66Programa) ;
+         new GeneXus.Programs.PensumSync(context ).execute(  AV13TraPerTra,  AV66Programa) ;
       }
 
       /// <summary>
       /// Charge for service TraSerPer priced per hour. The amount is TraNroHor times ConValSer: 3
       /// hours at 25000 gives 75000. The charge is inserted only when both hours and service are
-      /// above zero. AdmissionAreaChange is called in every case.
+      /// above zero. fip021 is called in every case.
       /// </summary>
       protected void CreateAdmissionCharge( )
       {
@@ -585,7 +585,7 @@ namespace GeneXus.Programs {
             }
             /* End Insert */
          }
-         new GeneXus.Programs.AdmissionAreaChange(context ).execute(  AV11usucod,  AV19CobValCob,  AV25TraSerPer,  AV26TraNroHor,  AV13TraPerTra,  AV31TraFecLim,  AV32TraProAso) ;
+         new GeneXus.Programs.fip021(context ).execute(  AV11usucod,  AV19CobValCob,  AV25TraSerPer,  AV26TraNroHor,  AV13TraPerTra,  AV31TraFecLim,  AV32TraProAso) ;
       }
 
       /// <summary>
@@ -1000,7 +1000,7 @@ namespace GeneXus.Programs {
          pr_default.close(22);
          dsDefault.SmartCacheProvider.SetUpdated("Alumno");
          /* End optimized group. */
-         new GeneXus.Programs.PersonProgramRegistrar(context ).execute(  AV35PerConPerB,  AV15TraProTra) ;
+         new GeneXus.Programs.PensumSync(context ).execute(  AV35PerConPerB,  AV15TraProTra) ;
          // Registration and enrollment use the old program TraProTra. The enrollment recorder
          // receives both the requesting person and the target person.
          new GeneXus.Programs.StudentEnrollmentRecorder(context ).execute(  AV13TraPerTra,  AV15TraProTra,  AV35PerConPerB) ;
