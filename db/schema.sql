@@ -290,7 +290,7 @@ CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypR
 CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, [MovIdeArt] CHAR(20) NULL, [MovUbiAct] INT NULL, [MovCeCoDe] DECIMAL(12,0) NULL, [MovUbiDes] INT NULL, [MovDePeCn] INT NULL, [MovIteRec] INT NULL, [AiaNueLoc] CHAR(14) NULL, [MovNroPre] INT NULL, [MovTipSum] SMALLINT NULL, [PrvCodPrv] CHAR(13) NULL, [MovOrdCom] INT NULL, [MovNroFac] DECIMAL(12,0) NULL, [MovNroRem] INT NULL, [MovPreUni] DECIMAL(15,2) NULL, [MovPreTot] DECIMAL(15,2) NULL, [MovNroSal] INT NULL, [MovEsDeCn] INT NULL, [MovSalPre] INT NULL, [MovFchDev] DATETIME NULL, [MovVendiA] VARCHAR(100) NULL, [MovIdeVen] CHAR(20) NULL, [MovAlDeCn] INT NULL, PRIMARY KEY ([MovConMov]));
 CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [AlmNomAlm] CHAR(40) NULL, [AlmCreFia] DECIMAL(12,0) NULL, [AlmSedAlm] INT NULL, [AlmCodAdi] CHAR(10) NULL, [AlmUtiCod] SMALLINT NULL, [AlmAdmCon] INT NULL, [AlmRecCon] INT NULL, [AlmDesCon] INT NULL, PRIMARY KEY ([AlmConAlm]));
 CREATE TABLE [IteMae] ([AimConAim] INT NOT NULL, [AimCodAim] CHAR(15) NULL, [AimDesAim] VARCHAR(100) NULL, [AimUniMed] CHAR(10) NULL, [AimMonCom] CHAR(20) NULL, [AimEstAim] CHAR(1) NULL, [AimClaAim] SMALLINT NULL, [AimDesDet] VARCHAR(200) NULL, [AimTipPro] SMALLINT NULL, [AimTipAlm] INT NULL, [AimPaiOri] INT NULL, [AimCosMon] DECIMAL(10,0) NULL, [AimCicCon] INT NULL, [AimNroCon] SMALLINT NULL, [FamGruCon] INT NULL, [LinSubCod] CHAR(10) NULL, PRIMARY KEY ([AimConAim]));
-CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, [AiaVulAia] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
+CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, [AiaVulAia] DECIMAL(15,2) NULL, [AiaLocIte] CHAR(14) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
 
 -- part 039
 -- facele (electronic invoicing settings screen): one FacEle row a branch (part 022's table, with the
@@ -723,6 +723,9 @@ CREATE TABLE [CtgMar1] ([MrcCodMrc] INT NOT NULL, [MrcNumInv] CHAR(20) NOT NULL,
 CREATE TABLE [AboMulLec] ([AboNumRec] INT NOT NULL, [LPeNumSol] INT NOT NULL, PRIMARY KEY ([AboNumRec], [LPeNumSol]));
 CREATE TABLE [CobCue] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAdmCon] INT NOT NULL, [SerEcoCon] INT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobNroCuo] INT NOT NULL, [CobConCor] INT NOT NULL, [CobNivCob1] CHAR(1) NULL, [CobValCob] DECIMAL(11,2) NULL, [CobValAbo] DECIMAL(11,2) NULL, [CobFcUlPa] DATETIME NULL, [CobFacNro] BIGINT NULL, [CobFchVen] DATETIME NULL, [CobFchGen] DATETIME NULL, [CobUsuCod] CHAR(10) NULL, [ConConsec] INT NULL, [CobTipDes] INT NULL, [CobPorDes] DECIMAL(11,2) NULL, [CobValDes] DECIMAL(11,2) NULL, PRIMARY KEY ([PerAprCon], [PerAprAca], [PerAdmCon], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor]));
 CREATE TABLE [Per] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(15) NULL, [PerNomCom] CHAR(40) NULL, PRIMARY KEY ([PerConPer]));
+-- Part 159
+-- tsalpre (loan issue of an item from a warehouse): the movement Movimi with the warehouse, item,
+-- stock and persons of 048's tsalcon; IteAlm takes the item's place AiaLocIte in place.
 
 -- part 143 (TransferProcessor)
 CREATE TABLE [Sistemas] ([SisCodSis] SMALLINT NOT NULL, [SisCobAdm] INT NULL, PRIMARY KEY ([SisCodSis]));
