@@ -728,7 +728,7 @@ CREATE TABLE [Per] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(15) NULL, [PerNom
 -- stock and persons of 048's tsalcon; IteAlm takes the item's place AiaLocIte in place.
 
 -- part 143 (TransferProcessor)
-CREATE TABLE [Sistemas] ([SisCodSis] SMALLINT NOT NULL, [SisCobAdm] INT NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [Sistemas] ([SisCodSis] SMALLINT NOT NULL, [SisCobAdm] INT NULL, [SisPagCab] VARCHAR(250) NULL, [SisUrlDoc] VARCHAR(255) NULL, [Sistem012] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
 CREATE TABLE [ServiciosEco] ([SerEcoCon] INT NOT NULL, [ConValSer] INT NULL, PRIMARY KEY ([SerEcoCon]));
 CREATE TABLE [PacPensum] ([PacCodPac] CHAR(10) NOT NULL, [PacConSer] INT NULL, PRIMARY KEY ([PacCodPac]));
 CREATE TABLE [TramSeg] ([TraConTra] INT NOT NULL, [TraSegCon] INT NOT NULL, [TraSegFec] DATETIME NULL, [TraSegUsu] CHAR(20) NULL, PRIMARY KEY ([TraConTra], [TraSegCon]));
@@ -759,7 +759,6 @@ CREATE TABLE [PerCon] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(30) NULL, PRIM
 -- Helisa exports (HelisaMovementExport, pro848c, pro848bt): export document types, the system row,
 -- students and persons, service accounts, cost centres and payment means.
 CREATE TABLE [Servicios] ([SerCodCon] INT NOT NULL, [SerDesExt] CHAR(15) NULL, PRIMARY KEY ([SerCodCon]));
-CREATE TABLE [Sistemas] ([SisCodSis] SMALLINT NOT NULL, [SisPagCab] VARCHAR(250) NULL, [SisUrlDoc] VARCHAR(255) NULL, [Sistem012] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
 CREATE TABLE [Alumnos] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [AluCodFam] CHAR(10) NULL, [AluConRes] INT NULL, PRIMARY KEY ([AluCodAlu]));
 CREATE TABLE [Personas] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(15) NULL, [PerNomCom] VARCHAR(100) NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(4) NULL, [PerMunNac] CHAR(4) NULL, [PerDepMun] CHAR(4) NULL, [PerPriApe] CHAR(20) NULL, [PerSegApe] CHAR(20) NULL, [PerSegNom] CHAR(20) NULL, [PerNombre] CHAR(20) NULL, [PerDirecc] VARCHAR(100) NULL, [PerTelefo] BIGINT NULL, [PerTelCel] CHAR(20) NULL, [PerTipDoc] INT NULL, [PerPagWeb] VARCHAR(100) NULL, [PerLugExp] CHAR(40) NULL, [PerSAPCon] SMALLINT NULL, [PerCodPos] CHAR(10) NULL, [PerDptRes] CHAR(4) NULL, [PerCiuRes] CHAR(4) NULL, [PerResFis] CHAR(7) NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [ServiciosEconomicos] ([SerEcoCon] INT NOT NULL, [SerCtaCar] CHAR(10) NULL, [SerCtaIng] CHAR(10) NULL, [SerCtaPas] CHAR(10) NULL, [CenCosCod] BIGINT NULL, [SubCosCod] INT NULL, [SerEcoNom] CHAR(60) NULL, [SerEstSer] CHAR(1) NULL, PRIMARY KEY ([SerEcoCon]));
