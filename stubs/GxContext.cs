@@ -40,8 +40,6 @@ namespace GeneXus.Application
 		string GetTheme();
 		string GetLanguage();
 		string GetLanguageProperty(string property);
-		string GetCookie(string name);
-		short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure);
 		string PathToRelativeUrl(string path);
 		void SetSubmitInitialConfig(IGxContext context);
 		string GetMessage(string id, string language);
@@ -211,46 +209,8 @@ namespace GeneXus.Application
 		/// (24 hours), decimal_point and thousand_sep.</summary>
 		public string GetLanguageProperty(string property) { return Config.GetLanguageProperty(GetLanguage(), property); }
 
-		/// <summary>Cookies of a context made without a request (set by the caller).</summary>
+		/// <summary>Cookies of a context made without a request (set by the caller; kept, not read).</summary>
 		public System.Web.HttpCookieCollection localCookies { get; set; }
-
-		public string GetCookie(string name)
-		{
-			System.Web.HttpCookie c = HttpContext != null ? HttpContext.Request.Cookies[name] : (localCookies != null ? localCookies[name] : null);
-			if (c == null && HttpContext != null)
-				c = HttpContext.Response.Cookies.AllKeys.Contains(name) ? HttpContext.Response.Cookies[name] : null;
-			return c == null ? "" : c.Value ?? "";
-		}
-
-		/// <summary>Sets the cookie in the response (an expiry of 1/1/1 makes it last the session).</summary>
-		public short SetCookie(string name, string value, string path, DateTime expires, string domain, int secure)
-		{
-			System.Web.HttpCookie c;
-			try
-			{
-				c = new System.Web.HttpCookie(name, value ?? "");
-			}
-			catch (ArgumentNullException)
-			{
-				// Outside a web server's application (no configuration to read) the cookie goes
-				// out as its header.
-				if (HttpContext != null)
-					HttpContext.Response.AppendHeader("Set-Cookie", name + "=" + (value ?? "") + "; path=" + (string.IsNullOrEmpty(path) ? "/" : path));
-				return 0;
-			}
-			if (!string.IsNullOrEmpty(path)) c.Path = path;
-			if (expires > new DateTime(1, 1, 1)) c.Expires = expires;
-			if (!string.IsNullOrEmpty(domain)) c.Domain = domain;
-			c.Secure = secure != 0;
-			if (HttpContext != null)
-				HttpContext.Response.Cookies.Set(c);
-			else
-			{
-				if (localCookies == null) localCookies = new System.Web.HttpCookieCollection();
-				localCookies.Set(c);
-			}
-			return 0;
-		}
 
 		/// <summary>A context for a submitted run takes over the caller's request settings.</summary>
 		public void SetSubmitInitialConfig(IGxContext context)

@@ -37,7 +37,6 @@ namespace GeneXus.Utils
 		public static int Len(string s) { return (s ?? "").TrimEnd(' ').Length; }
 		public static string Upper(string s) { return (s ?? "").ToUpperInvariant(); }
 		public static string Lower(string s) { return (s ?? "").ToLowerInvariant(); }
-		public static string BoolToStr(bool b) { return b ? "true" : "false"; }
 		public static bool EndsWith(string s, string end) { return (s ?? "").EndsWith(end ?? "", StringComparison.Ordinal); }
 		public static bool StartsWith(string s, string start) { return (s ?? "").StartsWith(start ?? "", StringComparison.Ordinal); }
 		public static Guid StrToGuid(string s) { Guid g; return Guid.TryParse((s ?? "").Trim(), out g) ? g : Guid.Empty; }

@@ -290,21 +290,6 @@ namespace GeneXus.Encryption
 			return k;
 		}
 
-		/// <summary>The server's key (setting "ServerKey", else the site key).</summary>
-		public static string GetServerKey()
-		{
-			return Config.GetValue("ServerKey") ?? GetSiteKey();
-		}
-
-		/// <summary>A new random key (32 hex digits).</summary>
-		public static string GetEncryptionKey()
-		{
-			var b = new byte[16];
-			using (var r = RandomNumberGenerator.Create())
-				r.GetBytes(b);
-			return BitConverter.ToString(b).Replace("-", "");
-		}
-
 		public static string Encrypt64(string value, string key)
 		{
 			using (var aes = Aes.Create())
