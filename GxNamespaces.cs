@@ -220,3 +220,7 @@ namespace GeneXus.Objects { }
 namespace GeneXus.Exceptions { }
 namespace GeneXus.Web.SessionHandling { }
 namespace GeneXus.Deploy.AzureCloudTemplate.Config { }
+namespace GeneXus.Message { }
+namespace GeneXus.Presentation { }
+namespace System.Web.Http { }
+namespace GeneXus.Utils.SdtMessages { }

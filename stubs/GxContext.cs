@@ -32,6 +32,9 @@ namespace GeneXus.Application
 		short wbGlbDoneStart { get; set; }
 		IGxDataStore GetDataStore(string id);
 		void CommitDataStores(string callerName, IDataStoreProvider dataStoreProvider);
+		void CommitDataStores();
+		/// <summary>A message of the run's progress, for the log.</summary>
+		void StatusMessage(string message);
 		void RollbackDataStores(string callerName, IDataStoreProvider dataStoreProvider);
 		void CloseConnections();
 		void SetDefaultTheme(string theme);
@@ -176,6 +179,10 @@ namespace GeneXus.Application
 			foreach (IGxDataStore ds in dataStores)
 				ds.Commit();
 		}
+
+		public void CommitDataStores() { CommitDataStores("", null); }
+
+		public void StatusMessage(string message) { GXUtil.WriteLogInfo(message); }
 
 		public void RollbackDataStores(string callerName, IDataStoreProvider dataStoreProvider)
 		{

@@ -3,7 +3,9 @@
 // address the code names (Host, Port, Secure): the request goes to the local stand-in named by
 // the setting "HttpServiceStandIn" (a base URL such as http://127.0.0.1:8282/), with the code's
 // path kept. With no such setting nothing is sent and the call ends as one with no network: no
-// answer (an empty text), and the failure written to the log.
+// answer (an empty text), and the failure written to the log. A proxy that the code names
+// (ProxyServerHost/ProxyServerPort) on this machine (127.0.0.1, localhost) takes the place of the
+// stand-in: the request goes to it with the URL's path kept; a proxy elsewhere is never called.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -32,6 +34,13 @@ namespace GeneXus.Http.Client
 		public int Port { get; set; }
 		/// <summary>1 for HTTPS.</summary>
 		public int Secure { get; set; }
+		/// <summary>Seconds to wait for an answer.</summary>
+		public int Timeout { get; set; }
+		/// <summary>The proxy the code names for its requests.</summary>
+		public string ProxyServerHost { get; set; }
+		public int ProxyServerPort { get; set; }
+		/// <summary>The HTTP status of the last answer; 0 when none came.</summary>
+		public short StatusCode { get; private set; }
 		/// <summary>A path put before the one each request names.</summary>
 		public string BaseURL { get; set; }
 		/// <summary>0 when the last request got an answer (whatever its status); 1 when none came.</summary>
@@ -66,12 +75,31 @@ namespace GeneXus.Http.Client
 		/// answer's text is then this client's ToString().</summary>
 		public void Execute(string method, string url)
 		{
-			string path = (url ?? "").Trim().TrimStart('/');
+			string path = (url ?? "").Trim();
+			Uri absolute;
+			if (Uri.TryCreate(path, UriKind.Absolute, out absolute) && (absolute.Scheme == "http" || absolute.Scheme == "https"))
+			{
+				// A full URL: its host is the outside server, which is never called; its path is kept.
+				Host = absolute.Host;
+				Secure = absolute.Scheme == "https" ? 1 : 0;
+				Port = absolute.IsDefaultPort ? 0 : absolute.Port;
+				path = absolute.PathAndQuery;
+			}
+			path = path.TrimStart('/');
 			string basePath = (BaseURL ?? "").Trim().Trim('/');
 			if (basePath.Length > 0)
 				path = basePath + "/" + path;
 			string standIn = Config.GetValue("HttpServiceStandIn");
+			string proxy = (ProxyServerHost ?? "").Trim();
+			if (proxy.Length > 0 && ProxyServerPort > 0)
+			{
+				if (proxy == "127.0.0.1" || string.Equals(proxy, "localhost", StringComparison.OrdinalIgnoreCase))
+					standIn = "http://" + proxy + ":" + ProxyServerPort + "/";
+				else
+					standIn = "";
+			}
 			response = "";
+			StatusCode = 0;
 			ErrCode = 0;
 			ErrDescription = "";
 			try
@@ -86,6 +114,8 @@ namespace GeneXus.Http.Client
 				var request = (HttpWebRequest)WebRequest.Create(standIn.TrimEnd('/') + "/" + path);
 				request.Method = string.IsNullOrEmpty(method) ? "GET" : method.ToUpperInvariant();
 				request.Proxy = null;
+				if (Timeout > 0)
+					request.Timeout = Timeout * 1000;
 				foreach (var h in headers)
 				{
 					if (string.Equals(h.Key, "Content-Type", StringComparison.OrdinalIgnoreCase))
@@ -110,6 +140,7 @@ namespace GeneXus.Http.Client
 					// An error status still has a body (a SOAP fault, an error page).
 					answer = (HttpWebResponse)e.Response;
 				}
+				StatusCode = (short)(int)answer.StatusCode;
 				using (answer)
 				using (var reader = new StreamReader(answer.GetResponseStream(), Encoding.UTF8, true))
 					response = reader.ReadToEnd();

@@ -27,6 +27,8 @@ namespace GeneXus.Utils
 		protected IGxContext context;
 		/// <summary>The procedure a service calls runs as main: its cleanup closes the connections.</summary>
 		protected bool RunAsMain = true;
+		/// <summary>The prefix of the permission a service would ask of a signed-in user.</summary>
+		protected string permissionPrefix = "";
 
 		public GxRestService()
 		{
@@ -40,6 +42,13 @@ namespace GeneXus.Utils
 		{
 			if (context.HttpContext != null)
 				context.HttpContext.Response.ContentType = "application/json";
+			return true;
+		}
+
+		/// <summary>Whether the caller may use the named object: the program has no sign-in
+		/// service (GAM), so every object is open.</summary>
+		protected bool IsAuthenticated(string synchronizer)
+		{
 			return true;
 		}
 

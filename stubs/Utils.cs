@@ -27,6 +27,36 @@ namespace GeneXus.Utils
 		/// <summary>The length without trailing blanks, which character values carry as padding.</summary>
 		public static int Len(string s) { return (s ?? "").TrimEnd(' ').Length; }
 		public static string Upper(string s) { return (s ?? "").ToUpperInvariant(); }
+		public static string Lower(string s) { return (s ?? "").ToLowerInvariant(); }
+		public static bool Contains(string s, string what) { return (s ?? "").Contains(what ?? ""); }
+		public static string BoolToStr(bool value) { return value ? "true" : "false"; }
+
+		/// <summary>The format with %1 .. %9 replaced by the parameters (the last ones first, so
+		/// that %1 does not take the start of %10-like text).</summary>
+		public static string Format(string format, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9)
+		{
+			string[] ps = { p1, p2, p3, p4, p5, p6, p7, p8, p9 };
+			var b = new StringBuilder();
+			string f = format ?? "";
+			for (int i = 0; i < f.Length; i++)
+			{
+				if (f[i] == '%' && i + 1 < f.Length && f[i + 1] >= '1' && f[i + 1] <= '9')
+				{
+					b.Append(ps[f[i + 1] - '1'] ?? "");
+					i++;
+				}
+				else
+					b.Append(f[i]);
+			}
+			return b.ToString();
+		}
+
+		/// <summary>The text escaped for a JSON string's content (no quotes around it).</summary>
+		public static string JSONEncode(string s)
+		{
+			string q = GeneXus.Utils.JsonText.Quote(s);
+			return q.Substring(1, q.Length - 2);
+		}
 		public static string Space(int n) { return n > 0 ? new string(' ', n) : ""; }
 		/// <summary>The character of a code.</summary>
 		public static string Chr(int code) { return ((char)code).ToString(); }
@@ -181,6 +211,19 @@ namespace GeneXus.Utils
 
 	public class DateTimeUtil
 	{
+		/// <summary>A date-time as the REST forms carry it: yyyy-MM-ddTHH:mm:ss, "" for the empty date.</summary>
+		public static string TToC2(DateTime d)
+		{
+			return d == DateTime.MinValue ? "" : d.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
+		}
+
+		/// <summary>The date-time of TToC2's text; the empty date for text that is not one.</summary>
+		public static DateTime CToT2(string s)
+		{
+			DateTime d;
+			return DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+		}
+
 		static DateTime Now()
 		{
 			DateTime n = DateTime.Now;
@@ -213,6 +256,10 @@ namespace GeneXus.Utils
 		/// <summary>Hour and minute of a time (0 for the empty date, which is midnight).</summary>
 		public static int Hour(DateTime d) { return d.Hour; }
 		public static int Minute(DateTime d) { return d.Minute; }
+		public static int Second(DateTime d) { return d.Second; }
+
+		/// <summary>The date-time of an XML/JSON text (yyyy-MM-ddTHH:mm:ss); the empty date for null or other text.</summary>
+		public static DateTime CToD2(string s) { return CToT2(s); }
 
 		/// <summary>Only the date, at midnight.</summary>
 		public static DateTime ResetTime(DateTime d) { return d.Date; }
@@ -452,7 +499,10 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>Waits the given seconds; 0 when done.</summary>
-		public static int Sleep(int seconds)
+		/// <summary>The text encoded for a URL's query.</summary>
+		public static string UrlEncode(string s) { return Uri.EscapeDataString(s ?? ""); }
+
+		public static short Sleep(int seconds)
 		{
 			if (seconds > 0)
 				System.Threading.Thread.Sleep(seconds * 1000);

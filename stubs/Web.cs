@@ -156,9 +156,17 @@ namespace GeneXus.Http
 			if (rest != null)
 			{
 				Type service = ProgramType(rest[0] + "_services");
+				string template = rest[1];
+				// rest/<module>/.../<name>: a service of a module of the core (GeneXus.Core.<module>. ... .<name>_services).
+				string[] parts = (rest[0] + "/" + rest[1]).Trim('/').Split('/');
+				for (int k = parts.Length; service == null && k > 1; k--)
+				{
+					service = Assembly.Load("GeneXus.Programs").GetType("GeneXus.Core." + string.Join(".", parts, 0, k) + "_services", false, true);
+					template = string.Join("/", parts, k, parts.Length - k);
+				}
 				if (service == null || !typeof(GxRestService).IsAssignableFrom(service))
 					throw new HttpException(404, "Not found: " + rest[0]);
-				return new GxRestHandler(service, rest[1]);
+				return new GxRestHandler(service, template);
 			}
 			string name = Path.GetFileNameWithoutExtension(context.Request.FilePath);
 			Type type = ProgramType(name);

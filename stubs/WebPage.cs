@@ -519,6 +519,37 @@ namespace GeneXus.Utils
 				items.Add(new KeyValuePair<string, string>(name, value ?? ""));
 		}
 
+		public void Set(string name, string value) { Add(name, value); }
+
+		public void Remove(string name) { items.RemoveAll(kv => kv.Key == name); }
+
+		public void Clear() { items.Clear(); }
+
+		public int Count { get { return items.Count; } }
+
+		int cursor;
+
+		/// <summary>The first name and value (an empty pair when there is none); Eof() then tells
+		/// whether the walk is past the end.</summary>
+		public GxKeyValuePair GetFirst()
+		{
+			cursor = 0;
+			return Current();
+		}
+
+		public GxKeyValuePair GetNext()
+		{
+			cursor++;
+			return Current();
+		}
+
+		public bool Eof() { return cursor >= items.Count; }
+
+		GxKeyValuePair Current()
+		{
+			return cursor < items.Count ? new GxKeyValuePair(items[cursor].Key, items[cursor].Value) : new GxKeyValuePair();
+		}
+
 		/// <summary>The value of the name, "" when there is none.</summary>
 		public string Get(string name)
 		{
@@ -555,6 +586,12 @@ namespace GeneXus.Utils
 
 namespace GeneXus.Metadata
 {
+	/// <summary>No class of the name was found.</summary>
+	public class GxClassLoaderException : Exception
+	{
+		public GxClassLoaderException(string message) : base(message) { }
+	}
+
 	public class ClassLoader
 	{
 		/// <summary>A new object of the named class, made with these constructor arguments.</summary>
@@ -567,6 +604,18 @@ namespace GeneXus.Metadata
 					return Activator.CreateInstance(t, args);
 			}
 			throw new TypeLoadException("No class " + className);
+		}
+
+		/// <summary>Execute for a web object named at run time: a class that is not there raises
+		/// GxClassLoaderException (the caller then sends the user to the object's page).</summary>
+		public static void WebExecute(string objName, string ns, string className, object[] ctorArgs, string methodName, object[] args)
+		{
+			bool found = false;
+			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+				found = found || a.GetType(ns + "." + className, false, true) != null;
+			if (!found)
+				throw new GxClassLoaderException("No class " + ns + "." + className);
+			Execute(objName, ns, className, ctorArgs, methodName, args);
 		}
 
 		/// <summary>Creates <paramref name="ns"/>.<paramref name="className"/> with the constructor

@@ -56,6 +56,15 @@ namespace GeneXus.XML
 			return 0;
 		}
 
+		/// <summary>The XML declaration with the encoding (standalone 0: not said).</summary>
+		public short WriteStartDocument(string encoding, int standalone)
+		{
+			if (writer == null)
+				return 1;
+			writer.WriteStartDocument();
+			return 0;
+		}
+
 		public short WriteRawText(string value)
 		{
 			if (writer == null)
@@ -118,8 +127,27 @@ namespace GeneXus.XML
 		readonly List<Node> nodes = new List<Node>();
 		int position = -1;
 
+		readonly string baseDirectory;
+
 		public GXXMLReader(string baseDirectory)
 		{
+			this.baseDirectory = baseDirectory;
+		}
+
+		/// <summary>Reads the document in the file (a relative name from the application's
+		/// folder). 0 when read; 1, and no nodes, when the file is missing or no XML.</summary>
+		public short Open(string fileName)
+		{
+			string path = (fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar);
+			if (!Path.IsPathRooted(path) && !string.IsNullOrEmpty(baseDirectory))
+				path = Path.Combine(baseDirectory, path);
+			if (!File.Exists(path))
+			{
+				nodes.Clear();
+				position = -1;
+				return 1;
+			}
+			return OpenFromString(File.ReadAllText(path, Encoding.UTF8));
 		}
 
 		/// <summary>The value of the current node: the text of an element that holds only text,

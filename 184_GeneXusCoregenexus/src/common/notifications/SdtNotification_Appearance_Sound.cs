@@ -94,41 +94,4 @@ namespace GeneXus.Core.genexus.common.notifications
 		}
 
 	}
-	/// <summary>
-	/// This wrapper declares no DataMember properties, so its REST form carries none of the sound
-	/// fields.
-	/// </summary>
-	[DataContract(Name = @"Notification.Appearance.Sound", Namespace = "GeneXus")]
-	public class SdtNotification_Appearance_Sound_RESTInterface : GxGenericCollectionItem<SdtNotification_Appearance_Sound>, System.Web.SessionState.IRequiresSessionState
-	{
-		public SdtNotification_Appearance_Sound_RESTInterface( ) : base()
-		{	
-		}
-
-		public SdtNotification_Appearance_Sound_RESTInterface( SdtNotification_Appearance_Sound psdt ) : base(psdt)
-		{	
-		}
-
-		public SdtNotification_Appearance_Sound sdt
-		{
-			get { 
-				return (SdtNotification_Appearance_Sound)Sdt;
-			}
-			set { 
-				Sdt = value;
-			}
-		}
-		
-		/// <summary>
-		/// Ensures the wrapped object exists before deserialization fills it.
-		/// </summary>
-		[OnDeserializing]
-		void checkSdt( StreamingContext ctx )
-		{
-			if ( sdt == null )
-			{
-				sdt = new SdtNotification_Appearance_Sound() ;
-			}
-		}
-	}
 }
