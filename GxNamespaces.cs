@@ -224,3 +224,6 @@ namespace GeneXus.Message { }
 namespace GeneXus.Presentation { }
 namespace System.Web.Http { }
 namespace GeneXus.Utils.SdtMessages { }
+namespace GeneXus.Application.Executer { }
+namespace GeneXus.Structure { }
+namespace GeneXus.Attributes { }

@@ -274,3 +274,40 @@ namespace GeneXus.Services
 		}
 	}
 }
+
+namespace GeneXus.Utils
+{
+	/// <summary>Marks an SDT member whose value is an uploaded file (an image, a blob) in its REST form.</summary>
+	[AttributeUsage(AttributeTargets.Property)]
+	public class GxUploadAttribute : Attribute
+	{
+	}
+}
+
+namespace GeneXus.Configuration
+{
+	/// <summary>The version of the SDTs' serialization that the program keeps compatibility with;
+	/// the SDTs name it by an alias and read nothing of it.</summary>
+	public static class SdtsCompatibilityVersionAccessor
+	{
+	}
+}
+
+namespace GeneXus.Utils
+{
+	public static class PathUtil
+	{
+		/// <summary>A file's path as the REST forms carry it: a path under the application's
+		/// folder relative to it, with '/' separators; a URL or any other path as it is.</summary>
+		public static string RelativePath(string path)
+		{
+			string p = path ?? "";
+			if (p.Contains("://"))
+				return p;
+			string root = AppDomain.CurrentDomain.BaseDirectory;
+			if (root.Length > 0 && p.StartsWith(root, StringComparison.Ordinal))
+				p = p.Substring(root.Length).TrimStart('/', '\\');
+			return p.Replace('\\', '/');
+		}
+	}
+}

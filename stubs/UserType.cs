@@ -71,6 +71,10 @@ namespace GeneXus.Utils
 
 		public string ToJSonString(bool includeState) { return ToJSonString(includeState, true); }
 
+		public string ToJSonString() { return ToJSonString(true, true); }
+
+		public bool FromJSonString(string json) { return FromJSonString(json, null); }
+
 		/// <summary>Takes the members of a JSON object: each member sets the SDT's member of that
 		/// name (its JSON name by JsonMap, else its XML name); members it does not have are
 		/// skipped. False when the text is not a JSON object.</summary>
@@ -304,6 +308,8 @@ namespace GeneXus.Utils
 				type.GetMethod("FromJSonString", new[] { typeof(string), typeof(object) }).Invoke(o, new object[] { text, null });
 				return o;
 			}
+			if (type.GetConstructor(new[] { typeof(string) }) != null)
+				return Activator.CreateInstance(type, new object[] { text });
 			if (string.IsNullOrEmpty(text))
 				return Activator.CreateInstance(type);
 			return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);

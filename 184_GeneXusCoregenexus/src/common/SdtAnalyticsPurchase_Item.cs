@@ -6,6 +6,7 @@ using System.Web.Services;
 using System.Xml.Schema;
 using System.Globalization;
 using System.Runtime.Serialization;
+using System.ServiceModel;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
