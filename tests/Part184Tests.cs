@@ -103,6 +103,40 @@ public class Part184Tests
 		}
 	}
 
+	[Fact]
+	public void DirectionsComeFromTheStandInNamedByTheSetting()
+	{
+		TestDb.Fresh();
+		using (var directions = new DirectionsServiceStandIn())
+		{
+			GeneXus.Configuration.Config.SetValue("HttpServiceStandIn", directions.Start(0));
+			try
+			{
+				var context = new GxContext();
+				var request = new GeneXus.Core.genexus.common.SdtDirectionsRequestParameters(context);
+				request.gxTpr_Sourcelocation = new Geospatial("POINT(-74.0721 4.711)");
+				request.gxTpr_Destinationlocation = new Geospatial("POINT(-74.0817 4.6097)");
+				request.gxTpr_Transporttype = "walking";
+				GXBaseCollection<GeneXus.Core.genexus.common.SdtRoute> routes; GXBaseCollection<SdtMessages_Message> messages;
+				new GeneXus.Core.genexus.common.googledirectionsservicerequest(context).execute(request, out routes, out messages);
+				Assert.Equal(0, messages.Count);
+				Assert.Equal(1, routes.Count);
+				Assert.Equal("walking", routes.Item(1).gxTpr_Transporttype);
+				Assert.InRange(routes.Item(1).gxTpr_Distance, 11000m, 11500m);
+				Assert.Equal("LINESTRING(-74.0721 4.711, -74.0817 4.6097)", routes.Item(1).gxTpr_Geoline.ToString());
+				// The same point twice: no route, and the service's status as the message.
+				request.gxTpr_Destinationlocation = new Geospatial("POINT(-74.0721 4.711)");
+				new GeneXus.Core.genexus.common.googledirectionsservicerequest(context).execute(request, out routes, out messages);
+				Assert.Equal(0, routes.Count);
+				Assert.Equal("ZERO_RESULTS", messages.Item(1).gxTpr_Id);
+			}
+			finally
+			{
+				GeneXus.Configuration.Config.SetValue("HttpServiceStandIn", "");
+			}
+		}
+	}
+
 	static SdtTestCase Recorded()
 	{
 		var testCase = new SdtTestCase(new GxContext());
