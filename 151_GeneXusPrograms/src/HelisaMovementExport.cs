@@ -262,7 +262,7 @@ namespace GeneXus.Programs{
          // Creates the batch-job entry before any line is written and returns its key in
          // AV51ProBatCon. The final link update needs that key. The entry exists even when no
          // record qualifies and the file ends up empty.
-         new BatchJobLauncher(context ).execute(  AV52usucod,  "Generación de archivo Movimientos Helisa", out  AV51ProBatCon,  0) ;
+         new pro338a(context ).execute(  AV52usucod,  "Generación de archivo Movimientos Helisa", out  AV51ProBatCon,  0) ;
          // Joins folder and name with a backslash. The link step at the end relies on that last
          // backslash to cut out the file name.
          AV55file = StringUtil.Trim( AV54SisUrlDoc) + "\\" + StringUtil.Trim( AV53Ubicacion);
@@ -818,7 +818,7 @@ namespace GeneXus.Programs{
          // "/MovimientosHelisa.csv".
          AV63ProBatUrl = StringUtil.StringReplace( AV63ProBatUrl, "\\", "");
          // Attaches the link to the batch-job entry created before the file was written.
-         new BatchUrlUpdateProcedure(context ).execute(  AV52usucod,  AV51ProBatCon,  AV63ProBatUrl) ;
+         new pro339(context ).execute(  AV52usucod,  AV51ProBatCon,  AV63ProBatUrl) ;
          cleanup();
       }
 
