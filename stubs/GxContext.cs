@@ -33,8 +33,6 @@ namespace GeneXus.Application
 		IGxDataStore GetDataStore(string id);
 		void CommitDataStores(string callerName, IDataStoreProvider dataStoreProvider);
 		void CommitDataStores();
-		/// <summary>A message of the run's progress, for the log.</summary>
-		void StatusMessage(string message);
 		void RollbackDataStores(string callerName, IDataStoreProvider dataStoreProvider);
 		void CloseConnections();
 		void SetDefaultTheme(string theme);
@@ -187,8 +185,6 @@ namespace GeneXus.Application
 		}
 
 		public void CommitDataStores() { CommitDataStores("", null); }
-
-		public void StatusMessage(string message) { GXUtil.WriteLogInfo(message); }
 
 		public void RollbackDataStores(string callerName, IDataStoreProvider dataStoreProvider)
 		{

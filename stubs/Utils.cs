@@ -38,10 +38,8 @@ namespace GeneXus.Utils
 		public static string Upper(string s) { return (s ?? "").ToUpperInvariant(); }
 		public static string Lower(string s) { return (s ?? "").ToLowerInvariant(); }
 		public static bool Contains(string s, string what) { return (s ?? "").Contains(what ?? ""); }
-		public static string BoolToStr(bool value) { return value ? "true" : "false"; }
 
-		/// <summary>The format with %1 .. %9 replaced by the parameters (the last ones first, so
-		/// that %1 does not take the start of %10-like text).</summary>
+		/// <summary>The format with %1 .. %9 replaced by the parameters.</summary>
 		public static string Format(string format, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9)
 		{
 			string[] ps = { p1, p2, p3, p4, p5, p6, p7, p8, p9 };
