@@ -231,3 +231,10 @@ namespace GeneXus.ModelEngine { }
 namespace GeneXus.Sessions { }
 namespace GeneXus.Web.Security2 { }
 namespace GeneXus.WebServices.WSHelper { }
+namespace GeneXus.Message { }
+namespace GeneXus.Presentation { }
+namespace System.Web.Http { }
+namespace GeneXus.Utils.SdtMessages { }
+namespace GeneXus.Application.Executer { }
+namespace GeneXus.Structure { }
+namespace GeneXus.Attributes { }

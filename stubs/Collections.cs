@@ -12,16 +12,22 @@ using GeneXus.Application;
 
 namespace GeneXus.Utils
 {
-	/// <summary>A collection as the code passes it untyped (IList, 0-based) to its external objects.</summary>
+	/// <summary>A collection as the code passes it untyped: to its external objects (IList,
+	/// 0-based), or as a business component's levels, whose items it reads as objects.</summary>
 	public interface IGxCollection : IList
 	{
 		/// <summary>The item at 1-based position idx.</summary>
 		object Item(int idx);
+		bool FromJSonString(string json, object messages);
+		string ToJSonString(bool includeState);
 	}
 
 	public class GxSimpleCollection<T> : List<T>, IGxCollection
 	{
 		public GxSimpleCollection() { }
+
+		/// <summary>The context the collection's new SDT items are made with.</summary>
+		protected IGxContext context;
 
 		/// <summary>Adds the item at 1-based position idx; 0 (or a position past the end) appends it.</summary>
 		public void Add(T item, int idx)
@@ -43,6 +49,7 @@ namespace GeneXus.Utils
 
 		object IGxCollection.Item(int idx) { return Item(idx); }
 
+		/// <summary>The item at 1-based position idx as text.</summary>
 		public string GetString(int idx) { return Convert.ToString(Item(idx), CultureInfo.InvariantCulture); }
 		public T GetNumeric(int idx) { return Item(idx); }
 		public DateTime GetDatetime(int idx) { return Convert.ToDateTime(Item(idx), CultureInfo.InvariantCulture); }
@@ -64,28 +71,54 @@ namespace GeneXus.Utils
 		{
 			Clear();
 			foreach (string v in values)
-				base.Add((T)JsonText.Read(typeof(T), v, null));
+				base.Add((T)JsonText.Read(typeof(T), v, context));
 		}
 
 		/// <summary>Removes the item at 1-based position idx.</summary>
 		public void RemoveItem(int idx) { RemoveAt(idx - 1); }
 
+		/// <summary>Sorts the items: plain values by value (ordinal for texts), SDTs by the member
+		/// whose XML name is <paramref name="key"/>.</summary>
+		public void Sort(string key)
+		{
+			if (string.IsNullOrEmpty(key) || !typeof(GxUserType).IsAssignableFrom(typeof(T)))
+			{
+				if (typeof(T) == typeof(string))
+					Sort((a, b) => string.CompareOrdinal(a as string, b as string));
+				else
+					Sort();
+				return;
+			}
+			var sorted = new List<T>(this);
+			Clear();
+			AddRange(System.Linq.Enumerable.OrderBy(sorted, x => GxUserType.MemberValue((GxUserType)(object)x, key), Comparer<object>.Create((a, b) =>
+				a is string || b is string ? string.CompareOrdinal(Convert.ToString(a), Convert.ToString(b)) : Comparer<object>.Default.Compare(a, b))));
+		}
+
+		/// <summary>A copy of the collection with copies of its SDT items.</summary>
 		public GxSimpleCollection<T> Clone()
 		{
-			var c = (GxSimpleCollection<T>)MemberwiseCloneList();
+			var c = (GxSimpleCollection<T>)Activator.CreateInstance(GetType(), true);
+			c.context = context;
+			foreach (T item in this)
+				((List<T>)c).Add(item is GxUserType ? (T)((GxUserType)(object)item).Clone() : item);
 			return c;
 		}
 
-		protected virtual object MemberwiseCloneList()
+		/// <summary>The items as a JSON array (SDTs as objects).</summary>
+		public string ToJSonString(bool includeState)
 		{
-			var c = (GxSimpleCollection<T>)Activator.CreateInstance(GetType(), true);
+			var b = new StringBuilder("[");
 			foreach (T item in this)
-				((List<T>)c).Add(item is GxUserType ? (T)(object)((GxUserType)(object)item).CloneSdt() : item);
-			return c;
+			{
+				if (b.Length > 1)
+					b.Append(',');
+				b.Append(JsonText.Value(item, includeState));
+			}
+			return b.Append(']').ToString();
 		}
 
 		public string ToJSonString() { return ToJSonString(true); }
-		public string ToJSonString(bool includeState) { return JsonText.Write(this); }
 
 		/// <summary>Takes the items of a JSON array in place of its own; false, and no items, when
 		/// the text is not a JSON array.</summary>
@@ -93,18 +126,18 @@ namespace GeneXus.Utils
 		public bool FromJSonString(string s, object messages)
 		{
 			Clear();
-			List<string> values = JsonText.ParseArray(s);
+			List<string> values = JsonText.ParseArray(s ?? "");
 			if (values == null)
 				return false;
 			foreach (string v in values)
-				base.Add((T)JsonText.Read(typeof(T), v, null));
+				base.Add((T)JsonText.Read(typeof(T), v, context));
 			return true;
 		}
 	}
 
 	public class GXBaseCollection<T> : GxSimpleCollection<T> where T : GxUserType
 	{
-		protected IGxContext context;
+		public GXBaseCollection() { }
 
 		/// <summary>A collection of the SDT named type, in XML namespace ns (they name its items' XML form).</summary>
 		public GXBaseCollection(IGxContext context, string type, string ns)
@@ -112,8 +145,6 @@ namespace GeneXus.Utils
 			this.context = context;
 			ItemName = type;
 		}
-
-		public GXBaseCollection() { }
 
 		internal string ItemName { get; private set; }
 
@@ -138,26 +169,5 @@ namespace GeneXus.Utils
 	{
 		public GXExternalCollection(IGxContext context, string type, string ns) { }
 		public GXExternalCollection() { }
-	}
-
-	/// <summary>An SDT collection in its REST form: the REST wrappers of its items.</summary>
-	public class GxGenericCollection<T> : List<T>
-	{
-		public GxGenericCollection() { }
-
-		/// <summary>The REST forms of a collection's SDTs, in order.</summary>
-		public GxGenericCollection(IEnumerable sdts)
-		{
-			foreach (object sdt in sdts)
-				Add((T)Activator.CreateInstance(typeof(T), sdt));
-		}
-
-		/// <summary>Puts the SDTs these REST forms wrap into the collection given, in place of its items.</summary>
-		public void LoadCollection(IList target)
-		{
-			target.Clear();
-			foreach (T item in this)
-				target.Add(typeof(T).GetProperty("Sdt").GetValue(item, null));
-		}
 	}
 }

@@ -34,6 +34,7 @@ namespace GeneXus.Application
 		short wbGlbDoneStart { get; set; }
 		IGxDataStore GetDataStore(string id);
 		void CommitDataStores(string callerName, IDataStoreProvider dataStoreProvider);
+		void CommitDataStores();
 		void RollbackDataStores(string callerName, IDataStoreProvider dataStoreProvider);
 		void CloseConnections();
 		void SetDefaultTheme(string theme);
@@ -186,6 +187,8 @@ namespace GeneXus.Application
 			foreach (IGxDataStore ds in dataStores)
 				ds.Commit();
 		}
+
+		public void CommitDataStores() { CommitDataStores("", null); }
 
 		public void RollbackDataStores(string callerName, IDataStoreProvider dataStoreProvider)
 		{

@@ -17,16 +17,6 @@ namespace GeneXus.Utils
 	}
 }
 
-namespace GeneXus.Utils
-{
-	/// <summary>A date and time as the REST forms write it (yyyy-MM-ddTHH:mm:ss).</summary>
-	public class GxDatetimeString
-	{
-		public GxDatetimeString(DateTime d) { value = d.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture); }
-		public string value { get; private set; }
-	}
-}
-
 namespace GeneXus.Data
 {
 	/// <summary>The connection of a data store, as a dynamic connection sets it: the user, password

@@ -6,7 +6,9 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Globalization;
 using System.Text;
+using System.Reflection;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 using GeneXus.Application;
 
 namespace GeneXus.Utils
@@ -33,6 +35,7 @@ namespace GeneXus.Utils
 		public virtual void ToJSON(bool includeState) { }
 
 		/// <summary>The members ToJSON added, by name and in order.</summary>
+		[XmlIgnore]
 		public IList<KeyValuePair<string, object>> JsonProperties { get { return jsonProperties; } }
 
 		public void AddObjectProperty(string name, object value, bool includeState)
@@ -60,7 +63,7 @@ namespace GeneXus.Utils
 				if (v is GxUserType)
 					b.Append(((GxUserType)v).ToJSonString(includeState, includeNonInitialized));
 				else
-					b.Append(JsonText.Write(v));
+					b.Append(JsonText.Value(v, includeState));
 			}
 			return b.Append('}').ToString();
 		}
@@ -68,25 +71,49 @@ namespace GeneXus.Utils
 		public string ToJSonString(bool includeState) { return ToJSonString(includeState, true); }
 		public string ToJSonString() { return ToJSonString(true, true); }
 
-		/// <summary>The member of a JSON or XML name: its property gxTpr_Name (case ignored).</summary>
-		System.Reflection.PropertyInfo Member(string name)
+		/// <summary>The SDT's member whose XML name is the name, else its property gxTpr_Name
+		/// (case ignored; a '.' of the name as '_').</summary>
+		static PropertyInfo Member(GxUserType sdt, string name)
 		{
-			string mapped = JsonMap(name) ?? name;
-			return GetType().GetProperty("gxTpr_" + mapped.Replace(".", "_"), System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase);
+			PropertyInfo byName = null;
+			string propertyName = "gxTpr_" + (name ?? "").Replace(".", "_");
+			foreach (PropertyInfo p in sdt.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			{
+				if (Attribute.IsDefined(p, typeof(XmlIgnoreAttribute)))
+					continue;
+				var e = (XmlElementAttribute)Attribute.GetCustomAttribute(p, typeof(XmlElementAttribute));
+				var a = (XmlArrayAttribute)Attribute.GetCustomAttribute(p, typeof(XmlArrayAttribute));
+				string xmlName = e != null ? e.ElementName : a != null ? a.ElementName : null;
+				if (string.Equals(xmlName, name, StringComparison.OrdinalIgnoreCase))
+					return p;
+				if (byName == null && string.Equals(p.Name, propertyName, StringComparison.OrdinalIgnoreCase))
+					byName = p;
+			}
+			return byName;
+		}
+
+		/// <summary>The member of a JSON name (as JsonMap maps it).</summary>
+		PropertyInfo JsonMember(string name) { return Member(this, JsonMap(name) ?? name); }
+
+		/// <summary>The value of the SDT's member of that XML name; null when it has none.</summary>
+		public static object MemberValue(GxUserType sdt, string name)
+		{
+			PropertyInfo p = Member(sdt, name);
+			return p == null ? null : p.GetValue(sdt, null);
 		}
 
 		/// <summary>Takes the members of a JSON object: each member sets the SDT's member of that
-		/// name (texts, numbers, booleans, dates, SDTs and collections); names it has not are
-		/// skipped. False when the text is not a JSON object.</summary>
+		/// name (its JSON name by JsonMap, else its XML name; texts, numbers, booleans, dates, SDTs
+		/// and collections); names it has not are skipped. False when the text is not a JSON object.</summary>
 		public bool FromJSonString(string s) { return FromJSonString(s, null); }
-		public bool FromJSonString(string s, object messages)
+		public virtual bool FromJSonString(string s, object messages)
 		{
 			List<KeyValuePair<string, string>> members = JsonText.ParseObject(s ?? "");
 			if (members == null)
 				return false;
 			foreach (var kv in members)
 			{
-				var p = Member(kv.Key);
+				var p = JsonMember(kv.Key);
 				if (p == null || !p.CanRead)
 					continue;
 				Type t = p.PropertyType;
@@ -111,10 +138,8 @@ namespace GeneXus.Utils
 			return true;
 		}
 
-		/// <summary>A copy of the SDT with copies of its SDTs and collections.</summary>
-		public GxUserType Clone() { return CloneSdt(); }
-
-		internal GxUserType CloneSdt()
+		/// <summary>A copy of the SDT (through its JSON form) with copies of its SDTs and collections.</summary>
+		public virtual object Clone()
 		{
 			var copy = (GxUserType)JsonText.Create(GetType(), context);
 			copy.FromJSonString(ToJSonString(true, true));
@@ -154,7 +179,7 @@ namespace GeneXus.Utils
 			}
 			else
 			{
-				string text = JsonText.Write(v);
+				string text = v == null ? "" : JsonText.Value(v, includeState);
 				if (text.StartsWith("\""))
 					text = JsonText.ParseValue(text);
 				b.Append('<').Append(name).Append('>').Append(System.Security.SecurityElement.Escape(text)).Append("</").Append(name).Append('>');
@@ -177,7 +202,7 @@ namespace GeneXus.Utils
 		{
 			foreach (var child in e.Elements())
 			{
-				var p = Member(child.Name.LocalName);
+				var p = JsonMember(child.Name.LocalName);
 				if (p == null || !p.CanRead)
 					continue;
 				Type t = p.PropertyType;
@@ -200,11 +225,11 @@ namespace GeneXus.Utils
 							col.Add(sdt);
 						}
 						else
-							col.Add(JsonText.Read(item, JsonText.Quote(ie.Value), context));
+							col.Add(JsonText.Read(item, ie.Value, context));
 					}
 				}
 				else if (p.CanWrite)
-					p.SetValue(this, JsonText.Read(t, JsonText.Quote(child.Value), context), null);
+					p.SetValue(this, JsonText.Read(t, child.Value, context), null);
 			}
 		}
 	}
@@ -212,30 +237,34 @@ namespace GeneXus.Utils
 	/// <summary>JSON text: strings quoted, and a JSON object read into its members.</summary>
 	public static class JsonText
 	{
-		/// <summary>A value as JSON: texts quoted, numbers and booleans as such, dates as
-		/// yyyy-MM-ddTHH:mm:ss, SDTs as objects, collections as arrays.</summary>
-		public static string Write(object v)
+		/// <summary>A value's JSON text: texts quoted, numbers and booleans as such, dates as
+		/// yyyy-MM-ddTHH:mm:ss, SDTs as objects, collections as arrays, null as null.</summary>
+		public static string Value(object v, bool includeState)
 		{
 			if (v == null)
 				return "null";
 			if (v is GxUserType)
-				return ((GxUserType)v).ToJSonString(true, true);
+				return ((GxUserType)v).ToJSonString(includeState, true);
 			if (v is bool)
 				return (bool)v ? "true" : "false";
 			if (v is DateTime)
 				return Quote(((DateTime)v).ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture));
-			if (v is string || v is char || v is Guid)
-				return Quote(Convert.ToString(v, CultureInfo.InvariantCulture));
-			if (v is System.Collections.IEnumerable)
-			{
-				var b = new StringBuilder("[");
-				foreach (object item in (System.Collections.IEnumerable)v)
-					b.Append(b.Length > 1 ? "," : "").Append(Write(item));
-				return b.Append(']').ToString();
-			}
-			if (v is IConvertible)
+			if (v is IConvertible && !(v is string) && !(v is char))
 				return Convert.ToString(v, CultureInfo.InvariantCulture);
-			return Quote(v.ToString());
+			if (!(v is string))
+			{
+				MethodInfo m = v.GetType().GetMethod("ToJSonString", new[] { typeof(bool) });
+				if (m != null)
+					return (string)m.Invoke(v, new object[] { includeState });
+				if (v is IEnumerable)
+				{
+					var b = new StringBuilder("[");
+					foreach (object item in (IEnumerable)v)
+						b.Append(b.Length > 1 ? "," : "").Append(Value(item, includeState));
+					return b.Append(']').ToString();
+				}
+			}
+			return Quote(Convert.ToString(v, CultureInfo.InvariantCulture));
 		}
 
 		/// <summary>A new object of an SDT or collection type (with the context where it takes one).</summary>
@@ -243,23 +272,28 @@ namespace GeneXus.Utils
 		{
 			if (typeof(GxUserType).IsAssignableFrom(t) && t.GetConstructor(new[] { typeof(IGxContext) }) != null)
 				return Activator.CreateInstance(t, context);
-			return Activator.CreateInstance(t, true);
+			object o = Activator.CreateInstance(t, true);
+			FieldInfo f = t.GetField("context", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.FlattenHierarchy);
+			if (f != null && f.FieldType == typeof(IGxContext))
+				f.SetValue(o, context);
+			return o;
 		}
 
-		/// <summary>A value of type t from its JSON text as ParseObject/ParseArray give it.</summary>
+		/// <summary>A value of type t from its JSON text as ParseObject/ParseArray give it (an SDT
+		/// or collection read from its JSON; a text that is no value of the type: its empty value).</summary>
 		public static object Read(Type t, string text, IGxContext context)
 		{
 			text = text ?? "";
-			if (typeof(GxUserType).IsAssignableFrom(t))
-			{
-				var sdt = (GxUserType)Create(t, context);
-				sdt.FromJSonString(text, null);
-				return sdt;
-			}
 			if (t == typeof(string))
 				return text;
+			if (typeof(GxUserType).IsAssignableFrom(t) || t.GetMethod("FromJSonString", new[] { typeof(string), typeof(object) }) != null)
+			{
+				object o = Create(t, context);
+				t.GetMethod("FromJSonString", new[] { typeof(string), typeof(object) }).Invoke(o, new object[] { text, null });
+				return o;
+			}
 			if (t == typeof(bool))
-				return text == "true" || text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase);
+				return text == "1" || text.Equals("true", StringComparison.OrdinalIgnoreCase);
 			if (t == typeof(DateTime))
 			{
 				DateTime d;
@@ -279,54 +313,45 @@ namespace GeneXus.Utils
 					d = 0;
 				return Convert.ChangeType(d, t, CultureInfo.InvariantCulture);
 			}
-			return text;
+			if (t.GetConstructor(new[] { typeof(string) }) != null)
+				return Activator.CreateInstance(t, new object[] { text });
+			if (text.Length == 0 && t.IsValueType)
+				return Activator.CreateInstance(t);
+			return Convert.ChangeType(text, t, CultureInfo.InvariantCulture);
 		}
 
-		/// <summary>The values of a JSON array in order (as ParseObject gives members' values); null
-		/// when the text is not a JSON array.</summary>
+		/// <summary>The items of a JSON array in order, each as ParseObject gives a member's value;
+		/// null when the text is not a JSON array.</summary>
 		public static List<string> ParseArray(string text)
 		{
-			var o = ParseObject("{\"a\":" + (text ?? "") + "}");
-			if (o == null || o.Count != 1 || !(text ?? "").TrimStart().StartsWith("["))
-				return null;
-			string inner = o[0].Value.Trim();
-			var values = new List<string>();
-			var items = ParseObject("{" + SplitArray(inner) + "}");
-			if (items == null)
-				return null;
-			foreach (var kv in items)
-				values.Add(kv.Value);
-			return values;
-		}
-
-		/// <summary>The items of an array's text as members "0":..,"1":.. of an object's text.</summary>
-		static string SplitArray(string arr)
-		{
-			var b = new StringBuilder();
-			int i = 1, n = 0, depth = 0, start = 1;
-			bool quoted = false;
-			for (; i < arr.Length - 1; i++)
+			try
 			{
-				char c = arr[i];
-				if (quoted)
+				int i = 0;
+				var items = new List<string>();
+				Space(text, ref i);
+				Expect(text, ref i, '[');
+				Space(text, ref i);
+				if (text[i] == ']')
+					i++;
+				else
 				{
-					if (c == '\\') i++;
-					else if (c == '"') quoted = false;
-					continue;
+					while (true)
+					{
+						Space(text, ref i);
+						items.Add(ReadValue(text, ref i));
+						Space(text, ref i);
+						if (text[i] == ',') { i++; continue; }
+						Expect(text, ref i, ']');
+						break;
+					}
 				}
-				if (c == '"') quoted = true;
-				else if (c == '{' || c == '[') depth++;
-				else if (c == '}' || c == ']') depth--;
-				else if (c == ',' && depth == 0)
-				{
-					b.Append(b.Length > 0 ? "," : "").Append('"').Append(n++).Append("\":").Append(arr.Substring(start, i - start));
-					start = i + 1;
-				}
+				Space(text, ref i);
+				return i == text.Length ? items : null;
 			}
-			string last = arr.Substring(start, Math.Max(0, arr.Length - 1 - start));
-			if (last.Trim().Length > 0)
-				b.Append(b.Length > 0 ? "," : "").Append('"').Append(n++).Append("\":").Append(last);
-			return b.ToString();
+			catch (FormatException) { return null; }
+			catch (IndexOutOfRangeException) { return null; }
+			catch (ArgumentOutOfRangeException) { return null; }
+			catch (NullReferenceException) { return null; }
 		}
 
 		/// <summary>The text of a JSON string value.</summary>
@@ -464,7 +489,7 @@ namespace GeneXus.Utils
 				while (depth > 0);
 				return t.Substring(start, i - start);
 			}
-			while (i < t.Length && t[i] != ',' && t[i] != '}' && !char.IsWhiteSpace(t[i]))
+			while (i < t.Length && t[i] != ',' && t[i] != '}' && t[i] != ']' && !char.IsWhiteSpace(t[i]))
 				i++;
 			string literal = t.Substring(start, i - start);
 			if (literal.Length == 0)
@@ -485,11 +510,3 @@ namespace GeneXus.Utils
 	}
 }
 
-namespace GeneXus.Utils
-{
-	/// <summary>An SDT that wraps an object of the runtime or of the program (external object).</summary>
-	public interface IGxExternalObject
-	{
-		object ExternalInstance { get; set; }
-	}
-}

@@ -40,13 +40,31 @@ namespace GeneXus.Utils
 		public static bool EndsWith(string s, string end) { return (s ?? "").EndsWith(end ?? "", StringComparison.Ordinal); }
 		public static bool StartsWith(string s, string start) { return (s ?? "").StartsWith(start ?? "", StringComparison.Ordinal); }
 		public static Guid StrToGuid(string s) { Guid g; return Guid.TryParse((s ?? "").Trim(), out g) ? g : Guid.Empty; }
-		/// <summary>The text with %1..%9 replaced by the values given.</summary>
-		public static string Format(string format, params string[] values)
+		public static bool Contains(string s, string what) { return (s ?? "").Contains(what ?? ""); }
+
+		/// <summary>The format with %1 .. %9 replaced by the values given (those not given: "").</summary>
+		public static string Format(string format, params string[] ps)
 		{
-			string r = format ?? "";
-			for (int i = values.Length; i >= 1; i--)
-				r = r.Replace("%" + i, values[i - 1] ?? "");
-			return r;
+			var b = new StringBuilder();
+			string f = format ?? "";
+			for (int i = 0; i < f.Length; i++)
+			{
+				if (f[i] == '%' && i + 1 < f.Length && f[i + 1] >= '1' && f[i + 1] <= '9')
+				{
+					b.Append(f[i + 1] - '1' < ps.Length ? ps[f[i + 1] - '1'] ?? "" : "");
+					i++;
+				}
+				else
+					b.Append(f[i]);
+			}
+			return b.ToString();
+		}
+
+		/// <summary>The text escaped for a JSON string's content (no quotes around it).</summary>
+		public static string JSONEncode(string s)
+		{
+			string q = GeneXus.Utils.JsonText.Quote(s);
+			return q.Substring(1, q.Length - 2);
 		}
 		public static string Space(int n) { return n > 0 ? new string(' ', n) : ""; }
 		/// <summary>The character of a code.</summary>
@@ -226,19 +244,19 @@ namespace GeneXus.Utils
 		{
 			switch ((order ?? "").Trim().ToUpperInvariant()) { case "DMY": return 3; case "YMD": return 4; default: return 0; }
 		}
-		/// <summary>A date from its ISO text (yyyy-MM-dd); the empty date otherwise.</summary>
-		public static DateTime CToD2(string s)
+		/// <summary>A date-time as the REST forms carry it: yyyy-MM-ddTHH:mm:ss, "" for the empty date.</summary>
+		public static string TToC2(DateTime d)
 		{
-			DateTime d;
-			return DateTime.TryParseExact((s ?? "").Trim(), "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
+			return d == DateTime.MinValue ? "" : d.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
 		}
-		/// <summary>A date and time from its ISO text (yyyy-MM-ddTHH:mm:ss); the empty date otherwise.</summary>
+
+		/// <summary>The date-time of TToC2's text (or an ISO date, yyyy-MM-dd); the empty date for text that is not one.</summary>
 		public static DateTime CToT2(string s)
 		{
 			DateTime d;
 			return DateTime.TryParse((s ?? "").Trim(), CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : DateTime.MinValue;
 		}
-		public static string TToC2(DateTime d) { return d.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture); }
+
 		static DateTime Now()
 		{
 			DateTime n = DateTime.Now;
@@ -271,6 +289,9 @@ namespace GeneXus.Utils
 		/// <summary>Hour and minute of a time (0 for the empty date, which is midnight).</summary>
 		public static int Hour(DateTime d) { return d.Hour; }
 		public static int Minute(DateTime d) { return d.Minute; }
+
+		/// <summary>The date-time of an XML/JSON text (yyyy-MM-ddTHH:mm:ss); the empty date for null or other text.</summary>
+		public static DateTime CToD2(string s) { return CToT2(s); }
 
 		/// <summary>Only the date, at midnight.</summary>
 		public static DateTime ResetTime(DateTime d) { return d.Date; }
@@ -517,8 +538,11 @@ namespace GeneXus.Utils
 			return ((red & 0xFF) << 16) | ((green & 0xFF) << 8) | (blue & 0xFF);
 		}
 
+		/// <summary>The text encoded for a URL's query.</summary>
+		public static string UrlEncode(string s) { return Uri.EscapeDataString(s ?? ""); }
+
 		/// <summary>Waits the given seconds; 0 when done.</summary>
-		public static int Sleep(int seconds)
+		public static short Sleep(int seconds)
 		{
 			if (seconds > 0)
 				System.Threading.Thread.Sleep(seconds * 1000);

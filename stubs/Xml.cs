@@ -72,7 +72,8 @@ namespace GeneXus.XML
 		/// <summary>The text written since OpenToString (complete after Close).</summary>
 		public string ResultingString { get { if (writer != null) writer.Flush(); return text != null ? text.ToString() : resulting; } }
 
-		public short WriteStartDocument(string encoding, short standalone)
+		/// <summary>The XML declaration with the encoding (standalone 0: not said).</summary>
+		public short WriteStartDocument(string encoding, int standalone)
 		{
 			if (writer == null)
 				return 1;
@@ -176,7 +177,8 @@ namespace GeneXus.XML
 			get { return position >= 0 && position < nodes.Count ? nodes[position].Value : ""; }
 		}
 
-		/// <summary>Reads the document in the file (a relative name from the application's folder).</summary>
+		/// <summary>Reads the document in the file (a relative name from the application's
+		/// folder). 0 when read; 1 when the file is missing (no nodes) or no XML (ErrCode tells it).</summary>
 		public short Open(string fileName)
 		{
 			string path = (fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar);
@@ -184,7 +186,7 @@ namespace GeneXus.XML
 				path = Path.Combine(baseDirectory, path);
 			try
 			{
-				ErrCode = OpenFromString(File.ReadAllText(path));
+				ErrCode = OpenFromString(File.ReadAllText(path, Encoding.UTF8));
 			}
 			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
 			{
