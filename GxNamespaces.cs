@@ -83,7 +83,9 @@ namespace GeneXus.Datastore { }
 namespace GeneXus.Expressions { }
 namespace GeneXus.Graphics { }
 namespace GeneXus.IO { }
-namespace GeneXus.IO.Html { }
+namespace libGeneXus.Processes { }
+namespace GeneXus.Segmentation { }
+namespace GeneXus.Http.GXValueUtil { }
 namespace GeneXus.Index { }
 namespace GeneXus.Link { }
 namespace GeneXus.Localization { }

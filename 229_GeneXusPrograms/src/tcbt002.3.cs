@@ -12,6 +12,7 @@ using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using System.Web;
 using System.Web.Security;
 using GeneXus.Web;

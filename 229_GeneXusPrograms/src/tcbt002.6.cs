@@ -1,3 +1,4 @@
+using GeneXus.WebControls;
 using System;
 using System.Xml.Serialization;
 using System.Web;

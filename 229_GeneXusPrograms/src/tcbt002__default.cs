@@ -4,13 +4,13 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
    /// Written for this build (no file of the project holds it): the statements of the material
-   /// request screen (tcbt001). A request LibPed is keyed by its number (LPeNumSol) and names a
+   /// request screen (tcbt002). A request LibPed is keyed by its number (LPeNumSol) and names a
    /// MARC record (CtgMar, by MrcCodMrc), one of its copies (CtgMar1, by MrcCodMrc and MrcNumInv)
    /// and a reader (RegLec); AboMulLec rows refer to a request. The cursor numbers are those
-   /// tcbt001 passes to pr_default (T00222 is cursor 0, T002221 cursor 19); each cursor reads the
-   /// columns of the buffers tcbt001 gives it, in that order.
+   /// tcbt002 passes to pr_default (T00232 is cursor 0, T002321 cursor 19); each cursor reads the
+   /// columns of the buffers tcbt002 gives it, in that order.
    /// </summary>
-   public class tcbt001__default : DataStoreHelperBase, IDataStoreHelper
+   public class tcbt002__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
@@ -44,58 +44,58 @@ namespace GeneXus.Programs {
       {
          if ( def == null )
          {
-            Object[] prmT00222;
-            prmT00222 = new Object[] {
+            Object[] prmT00232;
+            prmT00232 = new Object[] {
             new ParDef("@LPeNumSol",GXType.Int32,6,0)
             };
-            Object[] prmT00223;
-            prmT00223 = new Object[] {
+            Object[] prmT00233;
+            prmT00233 = new Object[] {
             new ParDef("@LPeNumSol",GXType.Int32,6,0)
             };
-            Object[] prmT00224;
-            prmT00224 = new Object[] {
+            Object[] prmT00234;
+            prmT00234 = new Object[] {
             new ParDef("@MrcCodMrc",GXType.Int32,6,0){Nullable=true}
             };
-            Object[] prmT00225;
-            prmT00225 = new Object[] {
+            Object[] prmT00235;
+            prmT00235 = new Object[] {
             new ParDef("@MrcCodMrc",GXType.Int32,6,0){Nullable=true},
             new ParDef("@MrcNumInv",GXType.NChar,20,0){Nullable=true}
             };
-            Object[] prmT00226;
-            prmT00226 = new Object[] {
+            Object[] prmT00236;
+            prmT00236 = new Object[] {
             new ParDef("@ReLLecCod",GXType.NChar,15,0){Nullable=true}
             };
-            Object[] prmT00227;
-            prmT00227 = new Object[] {
+            Object[] prmT00237;
+            prmT00237 = new Object[] {
             new ParDef("@LPeNumSol",GXType.Int32,6,0)
             };
-            Object[] prmT00228;
-            prmT00228 = new Object[] {
+            Object[] prmT00238;
+            prmT00238 = new Object[] {
             new ParDef("@MrcCodMrc",GXType.Int32,6,0){Nullable=true}
             };
-            Object[] prmT00229;
-            prmT00229 = new Object[] {
+            Object[] prmT00239;
+            prmT00239 = new Object[] {
             new ParDef("@MrcCodMrc",GXType.Int32,6,0){Nullable=true},
             new ParDef("@MrcNumInv",GXType.NChar,20,0){Nullable=true}
             };
-            Object[] prmT002210;
-            prmT002210 = new Object[] {
+            Object[] prmT002310;
+            prmT002310 = new Object[] {
             new ParDef("@ReLLecCod",GXType.NChar,15,0){Nullable=true}
             };
-            Object[] prmT002211;
-            prmT002211 = new Object[] {
+            Object[] prmT002311;
+            prmT002311 = new Object[] {
             new ParDef("@LPeNumSol",GXType.Int32,6,0)
             };
-            Object[] prmT002212;
-            prmT002212 = new Object[] {
+            Object[] prmT002312;
+            prmT002312 = new Object[] {
             new ParDef("@LPeNumSol",GXType.Int32,6,0)
             };
-            Object[] prmT002213;
-            prmT002213 = new Object[] {
+            Object[] prmT002313;
+            prmT002313 = new Object[] {
             new ParDef("@LPeNumSol",GXType.Int32,6,0)
             };
-            Object[] prmT002214;
-            prmT002214 = new Object[] {
+            Object[] prmT002314;
+            prmT002314 = new Object[] {
             new ParDef("@LPeNumSol",GXType.Int32,6,0),
             new ParDef("@MrcTmpPrs",GXType.Int16,3,0){Nullable=true},
             new ParDef("@LPeFchPre",GXType.DateTime,8,5){Nullable=true},
@@ -106,8 +106,8 @@ namespace GeneXus.Programs {
             new ParDef("@MrcNumInv",GXType.NChar,20,0){Nullable=true},
             new ParDef("@ReLLecCod",GXType.NChar,15,0){Nullable=true}
             };
-            Object[] prmT002215;
-            prmT002215 = new Object[] {
+            Object[] prmT002315;
+            prmT002315 = new Object[] {
             new ParDef("@MrcTmpPrs",GXType.Int16,3,0){Nullable=true},
             new ParDef("@LPeFchPre",GXType.DateTime,8,5){Nullable=true},
             new ParDef("@LPeFchVen",GXType.DateTime,8,5){Nullable=true},
@@ -118,52 +118,52 @@ namespace GeneXus.Programs {
             new ParDef("@ReLLecCod",GXType.NChar,15,0){Nullable=true},
             new ParDef("@LPeNumSol",GXType.Int32,6,0)
             };
-            Object[] prmT002216;
-            prmT002216 = new Object[] {
+            Object[] prmT002316;
+            prmT002316 = new Object[] {
             new ParDef("@LPeNumSol",GXType.Int32,6,0)
             };
-            Object[] prmT002217;
-            prmT002217 = new Object[] {
+            Object[] prmT002317;
+            prmT002317 = new Object[] {
             new ParDef("@MrcCodMrc",GXType.Int32,6,0){Nullable=true}
             };
-            Object[] prmT002218;
-            prmT002218 = new Object[] {
+            Object[] prmT002318;
+            prmT002318 = new Object[] {
             new ParDef("@MrcCodMrc",GXType.Int32,6,0){Nullable=true},
             new ParDef("@MrcNumInv",GXType.NChar,20,0){Nullable=true}
             };
-            Object[] prmT002219;
-            prmT002219 = new Object[] {
+            Object[] prmT002319;
+            prmT002319 = new Object[] {
             new ParDef("@ReLLecCod",GXType.NChar,15,0){Nullable=true}
             };
-            Object[] prmT002220;
-            prmT002220 = new Object[] {
+            Object[] prmT002320;
+            prmT002320 = new Object[] {
             new ParDef("@LPeNumSol",GXType.Int32,6,0)
             };
-            Object[] prmT002221;
-            prmT002221 = new Object[] {
+            Object[] prmT002321;
+            prmT002321 = new Object[] {
             
             };
             def= new CursorDef[] {
-                new CursorDef("T00222", "SELECT [LPeNumSol], [MrcTmpPrs], [LPeFchPre], [LPeFchVen], [LpeTipPre], [LpeEstPre], [MrcCodMrc], [MrcNumInv], [ReLLecCod] FROM [LibPed] WITH (UPDLOCK) WHERE [LPeNumSol] = @LPeNumSol ",true, GxErrorMask.GX_NOMASK, false, this,prmT00222,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00223", "SELECT [LPeNumSol], [MrcTmpPrs], [LPeFchPre], [LPeFchVen], [LpeTipPre], [LpeEstPre], [MrcCodMrc], [MrcNumInv], [ReLLecCod] FROM [LibPed] WITH (NOLOCK) WHERE [LPeNumSol] = @LPeNumSol ",true, GxErrorMask.GX_NOMASK, false, this,prmT00223,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00224", "SELECT [MrcSigTop], [MrcNomAut], [MrcTitMat], [MrcSerMat] FROM [CtgMar] WITH (NOLOCK) WHERE [MrcCodMrc] = @MrcCodMrc ",true, GxErrorMask.GX_NOMASK, false, this,prmT00224,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00225", "SELECT [MrcEstDis], [MrcBibExt], [MrcLugMrc], [MrcDisPre], [MrcSalMrc], [MrcDomMrc], [MrcInterb], [MrcPerEsp] FROM [CtgMar1] WITH (NOLOCK) WHERE [MrcCodMrc] = @MrcCodMrc AND [MrcNumInv] = @MrcNumInv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00225,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00226", "SELECT [ReLLecNom], [ReLLecSan] FROM [RegLec] WITH (NOLOCK) WHERE [ReLLecCod] = @ReLLecCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT00226,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00227", "SELECT TM1.[LPeNumSol], T2.[MrcSigTop], T2.[MrcNomAut], T2.[MrcTitMat], T2.[MrcSerMat], T3.[MrcEstDis], T3.[MrcBibExt], T3.[MrcLugMrc], T3.[MrcDisPre], T3.[MrcSalMrc], T3.[MrcDomMrc], T3.[MrcInterb], T3.[MrcPerEsp], TM1.[MrcTmpPrs], T4.[ReLLecNom], T4.[ReLLecSan], TM1.[LPeFchPre], TM1.[LPeFchVen], TM1.[LpeTipPre], TM1.[LpeEstPre], TM1.[MrcCodMrc], TM1.[MrcNumInv], TM1.[ReLLecCod] FROM ((([LibPed] TM1 WITH (NOLOCK) LEFT JOIN [CtgMar] T2 WITH (NOLOCK) ON T2.[MrcCodMrc] = TM1.[MrcCodMrc]) LEFT JOIN [CtgMar1] T3 WITH (NOLOCK) ON T3.[MrcCodMrc] = TM1.[MrcCodMrc] AND T3.[MrcNumInv] = TM1.[MrcNumInv]) LEFT JOIN [RegLec] T4 WITH (NOLOCK) ON T4.[ReLLecCod] = TM1.[ReLLecCod]) WHERE TM1.[LPeNumSol] = @LPeNumSol ORDER BY TM1.[LPeNumSol] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00227,100, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00228", "SELECT [MrcSigTop], [MrcNomAut], [MrcTitMat], [MrcSerMat] FROM [CtgMar] WITH (NOLOCK) WHERE [MrcCodMrc] = @MrcCodMrc ",true, GxErrorMask.GX_NOMASK, false, this,prmT00228,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00229", "SELECT [MrcEstDis], [MrcBibExt], [MrcLugMrc], [MrcDisPre], [MrcSalMrc], [MrcDomMrc], [MrcInterb], [MrcPerEsp] FROM [CtgMar1] WITH (NOLOCK) WHERE [MrcCodMrc] = @MrcCodMrc AND [MrcNumInv] = @MrcNumInv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00229,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T002210", "SELECT [ReLLecNom], [ReLLecSan] FROM [RegLec] WITH (NOLOCK) WHERE [ReLLecCod] = @ReLLecCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT002210,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T002211", "SELECT [LPeNumSol] FROM [LibPed] WITH (NOLOCK) WHERE [LPeNumSol] = @LPeNumSol ",true, GxErrorMask.GX_NOMASK, false, this,prmT002211,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T002212", "SELECT TOP 1 [LPeNumSol] FROM [LibPed] WITH (NOLOCK) WHERE ( [LPeNumSol] > @LPeNumSol) ORDER BY [LPeNumSol] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002212,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T002213", "SELECT TOP 1 [LPeNumSol] FROM [LibPed] WITH (NOLOCK) WHERE ( [LPeNumSol] < @LPeNumSol) ORDER BY [LPeNumSol] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT002213,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T002214", "INSERT INTO [LibPed]([LPeNumSol], [MrcTmpPrs], [LPeFchPre], [LPeFchVen], [LpeTipPre], [LpeEstPre], [MrcCodMrc], [MrcNumInv], [ReLLecCod]) VALUES(@LPeNumSol, @MrcTmpPrs, @LPeFchPre, @LPeFchVen, @LpeTipPre, @LpeEstPre, @MrcCodMrc, @MrcNumInv, @ReLLecCod)", GxErrorMask.GX_NOMASK,prmT002214)
-               ,new CursorDef("T002215", "UPDATE [LibPed] SET [MrcTmpPrs]=@MrcTmpPrs, [LPeFchPre]=@LPeFchPre, [LPeFchVen]=@LPeFchVen, [LpeTipPre]=@LpeTipPre, [LpeEstPre]=@LpeEstPre, [MrcCodMrc]=@MrcCodMrc, [MrcNumInv]=@MrcNumInv, [ReLLecCod]=@ReLLecCod  WHERE [LPeNumSol] = @LPeNumSol", GxErrorMask.GX_NOMASK,prmT002215)
-               ,new CursorDef("T002216", "DELETE FROM [LibPed]  WHERE [LPeNumSol] = @LPeNumSol", GxErrorMask.GX_NOMASK,prmT002216)
-               ,new CursorDef("T002217", "SELECT [MrcSigTop], [MrcNomAut], [MrcTitMat], [MrcSerMat] FROM [CtgMar] WITH (NOLOCK) WHERE [MrcCodMrc] = @MrcCodMrc ",true, GxErrorMask.GX_NOMASK, false, this,prmT002217,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T002218", "SELECT [MrcEstDis], [MrcBibExt], [MrcLugMrc], [MrcDisPre], [MrcSalMrc], [MrcDomMrc], [MrcInterb], [MrcPerEsp] FROM [CtgMar1] WITH (NOLOCK) WHERE [MrcCodMrc] = @MrcCodMrc AND [MrcNumInv] = @MrcNumInv ",true, GxErrorMask.GX_NOMASK, false, this,prmT002218,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T002219", "SELECT [ReLLecNom], [ReLLecSan] FROM [RegLec] WITH (NOLOCK) WHERE [ReLLecCod] = @ReLLecCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT002219,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T002220", "SELECT TOP 1 [AboNumRec], [LPeNumSol] FROM [AboMulLec] WITH (NOLOCK) WHERE [LPeNumSol] = @LPeNumSol ",true, GxErrorMask.GX_NOMASK, false, this,prmT002220,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T002221", "SELECT [LPeNumSol] FROM [LibPed] WITH (NOLOCK) ORDER BY [LPeNumSol] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002221,100, GxCacheFrequency.OFF ,true,false )
+                new CursorDef("T00232", "SELECT [LPeNumSol], [MrcTmpPrs], [LPeFchPre], [LPeFchVen], [LpeTipPre], [LpeEstPre], [MrcCodMrc], [MrcNumInv], [ReLLecCod] FROM [LibPed] WITH (UPDLOCK) WHERE [LPeNumSol] = @LPeNumSol ",true, GxErrorMask.GX_NOMASK, false, this,prmT00232,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00233", "SELECT [LPeNumSol], [MrcTmpPrs], [LPeFchPre], [LPeFchVen], [LpeTipPre], [LpeEstPre], [MrcCodMrc], [MrcNumInv], [ReLLecCod] FROM [LibPed] WITH (NOLOCK) WHERE [LPeNumSol] = @LPeNumSol ",true, GxErrorMask.GX_NOMASK, false, this,prmT00233,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00234", "SELECT [MrcSigTop], [MrcNomAut], [MrcTitMat], [MrcSerMat] FROM [CtgMar] WITH (NOLOCK) WHERE [MrcCodMrc] = @MrcCodMrc ",true, GxErrorMask.GX_NOMASK, false, this,prmT00234,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00235", "SELECT [MrcEstDis], [MrcBibExt], [MrcLugMrc], [MrcDisPre], [MrcSalMrc], [MrcDomMrc], [MrcInterb], [MrcPerEsp] FROM [CtgMar1] WITH (NOLOCK) WHERE [MrcCodMrc] = @MrcCodMrc AND [MrcNumInv] = @MrcNumInv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00235,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00236", "SELECT [ReLLecNom], [ReLLecSan] FROM [RegLec] WITH (NOLOCK) WHERE [ReLLecCod] = @ReLLecCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT00236,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00237", "SELECT TM1.[LPeNumSol], T2.[MrcSigTop], T2.[MrcNomAut], T2.[MrcTitMat], T2.[MrcSerMat], T3.[MrcEstDis], T3.[MrcBibExt], T3.[MrcLugMrc], T3.[MrcDisPre], T3.[MrcSalMrc], T3.[MrcDomMrc], T3.[MrcInterb], T3.[MrcPerEsp], TM1.[MrcTmpPrs], T4.[ReLLecNom], T4.[ReLLecSan], TM1.[LPeFchPre], TM1.[LPeFchVen], TM1.[LpeTipPre], TM1.[LpeEstPre], TM1.[MrcCodMrc], TM1.[MrcNumInv], TM1.[ReLLecCod] FROM ((([LibPed] TM1 WITH (NOLOCK) LEFT JOIN [CtgMar] T2 WITH (NOLOCK) ON T2.[MrcCodMrc] = TM1.[MrcCodMrc]) LEFT JOIN [CtgMar1] T3 WITH (NOLOCK) ON T3.[MrcCodMrc] = TM1.[MrcCodMrc] AND T3.[MrcNumInv] = TM1.[MrcNumInv]) LEFT JOIN [RegLec] T4 WITH (NOLOCK) ON T4.[ReLLecCod] = TM1.[ReLLecCod]) WHERE TM1.[LPeNumSol] = @LPeNumSol ORDER BY TM1.[LPeNumSol] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00237,100, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00238", "SELECT [MrcSigTop], [MrcNomAut], [MrcTitMat], [MrcSerMat] FROM [CtgMar] WITH (NOLOCK) WHERE [MrcCodMrc] = @MrcCodMrc ",true, GxErrorMask.GX_NOMASK, false, this,prmT00238,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00239", "SELECT [MrcEstDis], [MrcBibExt], [MrcLugMrc], [MrcDisPre], [MrcSalMrc], [MrcDomMrc], [MrcInterb], [MrcPerEsp] FROM [CtgMar1] WITH (NOLOCK) WHERE [MrcCodMrc] = @MrcCodMrc AND [MrcNumInv] = @MrcNumInv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00239,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T002310", "SELECT [ReLLecNom], [ReLLecSan] FROM [RegLec] WITH (NOLOCK) WHERE [ReLLecCod] = @ReLLecCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT002310,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T002311", "SELECT [LPeNumSol] FROM [LibPed] WITH (NOLOCK) WHERE [LPeNumSol] = @LPeNumSol ",true, GxErrorMask.GX_NOMASK, false, this,prmT002311,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T002312", "SELECT TOP 1 [LPeNumSol] FROM [LibPed] WITH (NOLOCK) WHERE ( [LPeNumSol] > @LPeNumSol) ORDER BY [LPeNumSol] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002312,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T002313", "SELECT TOP 1 [LPeNumSol] FROM [LibPed] WITH (NOLOCK) WHERE ( [LPeNumSol] < @LPeNumSol) ORDER BY [LPeNumSol] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT002313,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T002314", "INSERT INTO [LibPed]([LPeNumSol], [MrcTmpPrs], [LPeFchPre], [LPeFchVen], [LpeTipPre], [LpeEstPre], [MrcCodMrc], [MrcNumInv], [ReLLecCod]) VALUES(@LPeNumSol, @MrcTmpPrs, @LPeFchPre, @LPeFchVen, @LpeTipPre, @LpeEstPre, @MrcCodMrc, @MrcNumInv, @ReLLecCod)", GxErrorMask.GX_NOMASK,prmT002314)
+               ,new CursorDef("T002315", "UPDATE [LibPed] SET [MrcTmpPrs]=@MrcTmpPrs, [LPeFchPre]=@LPeFchPre, [LPeFchVen]=@LPeFchVen, [LpeTipPre]=@LpeTipPre, [LpeEstPre]=@LpeEstPre, [MrcCodMrc]=@MrcCodMrc, [MrcNumInv]=@MrcNumInv, [ReLLecCod]=@ReLLecCod  WHERE [LPeNumSol] = @LPeNumSol", GxErrorMask.GX_NOMASK,prmT002315)
+               ,new CursorDef("T002316", "DELETE FROM [LibPed]  WHERE [LPeNumSol] = @LPeNumSol", GxErrorMask.GX_NOMASK,prmT002316)
+               ,new CursorDef("T002317", "SELECT [MrcSigTop], [MrcNomAut], [MrcTitMat], [MrcSerMat] FROM [CtgMar] WITH (NOLOCK) WHERE [MrcCodMrc] = @MrcCodMrc ",true, GxErrorMask.GX_NOMASK, false, this,prmT002317,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T002318", "SELECT [MrcEstDis], [MrcBibExt], [MrcLugMrc], [MrcDisPre], [MrcSalMrc], [MrcDomMrc], [MrcInterb], [MrcPerEsp] FROM [CtgMar1] WITH (NOLOCK) WHERE [MrcCodMrc] = @MrcCodMrc AND [MrcNumInv] = @MrcNumInv ",true, GxErrorMask.GX_NOMASK, false, this,prmT002318,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T002319", "SELECT [ReLLecNom], [ReLLecSan] FROM [RegLec] WITH (NOLOCK) WHERE [ReLLecCod] = @ReLLecCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT002319,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T002320", "SELECT TOP 1 [AboNumRec], [LPeNumSol] FROM [AboMulLec] WITH (NOLOCK) WHERE [LPeNumSol] = @LPeNumSol ",true, GxErrorMask.GX_NOMASK, false, this,prmT002320,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T002321", "SELECT [LPeNumSol] FROM [LibPed] WITH (NOLOCK) ORDER BY [LPeNumSol] ",true, GxErrorMask.GX_NOMASK, false, this,prmT002321,100, GxCacheFrequency.OFF ,true,false )
             };
          }
       }

@@ -7,11 +7,11 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Written for this build: the members of tcbt001 that no piece of the part holds (the start of
+   /// Written for this build: the members of tcbt002 that no piece of the part holds (the start of
    /// a request and the read of the posted fields, the events and toolbar, insert, update and
    /// delete of LibPed, and the drawing of the form).
    /// </summary>
-   public partial class tcbt001 : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class tcbt002 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void standaloneStartup( )
       {
@@ -160,7 +160,7 @@ namespace GeneXus.Programs {
 
       protected void getEqualNoModal( )
       {
-         GetKey2274( ) ;
+         GetKey2374( ) ;
          if ( RcdFound74 == 0 )
          {
             Gx_mode = "INS";
@@ -177,17 +177,17 @@ namespace GeneXus.Programs {
       protected void move_next( )
       {
          RcdFound74 = 0;
-         /* Using cursor T002212 */
+         /* Using cursor T002312 */
          pr_default.execute(10, new Object[] {A1LPeNumSol});
          if ( (pr_default.getStatus(10) != 101) )
          {
-            while ( (pr_default.getStatus(10) != 101) && ( ( T002212_A1LPeNumSol[0] < A1LPeNumSol ) ) )
+            while ( (pr_default.getStatus(10) != 101) && ( ( T002312_A1LPeNumSol[0] < A1LPeNumSol ) ) )
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( ( T002212_A1LPeNumSol[0] > A1LPeNumSol ) ) )
+            if ( (pr_default.getStatus(10) != 101) && ( ( T002312_A1LPeNumSol[0] > A1LPeNumSol ) ) )
             {
-               A1LPeNumSol = T002212_A1LPeNumSol[0];
+               A1LPeNumSol = T002312_A1LPeNumSol[0];
                AssignAttri("", false, "A1LPeNumSol", StringUtil.LTrimStr( (decimal)(A1LPeNumSol), 6, 0));
                RcdFound74 = 1;
             }
@@ -198,17 +198,17 @@ namespace GeneXus.Programs {
       protected void move_previous( )
       {
          RcdFound74 = 0;
-         /* Using cursor T002213 */
+         /* Using cursor T002313 */
          pr_default.execute(11, new Object[] {A1LPeNumSol});
          if ( (pr_default.getStatus(11) != 101) )
          {
-            while ( (pr_default.getStatus(11) != 101) && ( ( T002213_A1LPeNumSol[0] > A1LPeNumSol ) ) )
+            while ( (pr_default.getStatus(11) != 101) && ( ( T002313_A1LPeNumSol[0] > A1LPeNumSol ) ) )
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( ( T002213_A1LPeNumSol[0] < A1LPeNumSol ) ) )
+            if ( (pr_default.getStatus(11) != 101) && ( ( T002313_A1LPeNumSol[0] < A1LPeNumSol ) ) )
             {
-               A1LPeNumSol = T002213_A1LPeNumSol[0];
+               A1LPeNumSol = T002313_A1LPeNumSol[0];
                AssignAttri("", false, "A1LPeNumSol", StringUtil.LTrimStr( (decimal)(A1LPeNumSol), 6, 0));
                RcdFound74 = 1;
             }
@@ -219,13 +219,13 @@ namespace GeneXus.Programs {
       protected void btn_enter( )
       {
          nKeyPressed = 1;
-         GetKey2274( ) ;
+         GetKey2374( ) ;
          if ( IsIns( ) )
          {
             /* Insert record */
             GX_FocusControl = edtLPeNumSol_Internalname;
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-            Insert2274( ) ;
+            Insert2374( ) ;
             if ( AnyError == 1 )
             {
                GX_FocusControl = "";
@@ -258,7 +258,7 @@ namespace GeneXus.Programs {
                   /* Update record */
                   Gx_mode = "UPD";
                   AssignAttri("", false, "Gx_mode", Gx_mode);
-                  Update2274( ) ;
+                  Update2374( ) ;
                   GX_FocusControl = edtLPeNumSol_Internalname;
                   AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                }
@@ -272,7 +272,7 @@ namespace GeneXus.Programs {
                   /* Insert record */
                   GX_FocusControl = edtLPeNumSol_Internalname;
                   AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-                  Insert2274( ) ;
+                  Insert2374( ) ;
                   if ( AnyError == 1 )
                   {
                      GX_FocusControl = "";
@@ -295,7 +295,7 @@ namespace GeneXus.Programs {
                      /* Insert record */
                      GX_FocusControl = edtLPeNumSol_Internalname;
                      AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-                     Insert2274( ) ;
+                     Insert2374( ) ;
                      if ( AnyError == 1 )
                      {
                         GX_FocusControl = "";
@@ -344,7 +344,7 @@ namespace GeneXus.Programs {
          nKeyPressed = 3;
          IsConfirmed = 0;
          AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
-         GetKey2274( ) ;
+         GetKey2374( ) ;
          if ( RcdFound74 == 1 )
          {
             if ( IsIns( ) )
@@ -404,14 +404,14 @@ namespace GeneXus.Programs {
          }
          pr_default.close(1);
          pr_default.close(0);
-         context.RollbackDataStores("tcbt001",pr_default);
+         context.RollbackDataStores("tcbt002",pr_default);
          GX_FocusControl = edtMrcCodMrc_Internalname;
          AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
       }
 
       protected void insert_Check( )
       {
-         CONFIRM_220( ) ;
+         CONFIRM_230( ) ;
          IsConfirmed = 0;
          AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
       }
@@ -450,7 +450,7 @@ namespace GeneXus.Programs {
          nKeyPressed = 2;
          IsConfirmed = 0;
          AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
-         ScanStart2274( ) ;
+         ScanStart2374( ) ;
          if ( RcdFound74 == 0 )
          {
             GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "", true);
@@ -462,7 +462,7 @@ namespace GeneXus.Programs {
          }
          GX_FocusControl = edtMrcCodMrc_Internalname;
          AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-         ScanEnd2274( ) ;
+         ScanEnd2374( ) ;
          getByPrimaryKey( ) ;
          standaloneNotModal( ) ;
          standaloneModal( ) ;
@@ -517,7 +517,7 @@ namespace GeneXus.Programs {
          nKeyPressed = 2;
          IsConfirmed = 0;
          AssignAttri("", false, "IsConfirmed", StringUtil.LTrimStr( (decimal)(IsConfirmed), 4, 0));
-         ScanStart2274( ) ;
+         ScanStart2374( ) ;
          if ( RcdFound74 == 0 )
          {
             GX_msglist.addItem(context.GetMessage( "GXM_norectobrow", ""), 0, "", true);
@@ -526,14 +526,14 @@ namespace GeneXus.Programs {
          {
             while ( RcdFound74 != 0 )
             {
-               ScanNext2274( ) ;
+               ScanNext2374( ) ;
             }
             Gx_mode = "UPD";
             AssignAttri("", false, "Gx_mode", Gx_mode);
          }
          GX_FocusControl = edtMrcCodMrc_Internalname;
          AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-         ScanEnd2274( ) ;
+         ScanEnd2374( ) ;
          getByPrimaryKey( ) ;
          standaloneNotModal( ) ;
          standaloneModal( ) ;
@@ -544,7 +544,7 @@ namespace GeneXus.Programs {
          getEqualNoModal( ) ;
       }
 
-      protected void DeferredUpdate2274( )
+      protected void DeferredUpdate2374( )
       {
       }
 
@@ -552,18 +552,18 @@ namespace GeneXus.Programs {
       {
          Gx_mode = "DLT";
          AssignAttri("", false, "Gx_mode", Gx_mode);
-         BeforeValidate2274( ) ;
+         BeforeValidate2374( ) ;
          if ( AnyError == 0 )
          {
-            CheckOptimisticConcurrency2274( ) ;
+            CheckOptimisticConcurrency2374( ) ;
          }
          if ( AnyError == 0 )
          {
-            OnDeleteControls2274( ) ;
-            AfterConfirm2274( ) ;
+            OnDeleteControls2374( ) ;
+            AfterConfirm2374( ) ;
             if ( AnyError == 0 )
             {
-               BeforeDelete2274( ) ;
+               BeforeDelete2374( ) ;
                if ( AnyError == 0 )
                {
                   pr_default.execute(14, new Object[] {A1LPeNumSol});
@@ -576,7 +576,7 @@ namespace GeneXus.Programs {
                         move_next( ) ;
                         if ( RcdFound74 == 0 )
                         {
-                           InitAll2274( ) ;
+                           InitAll2374( ) ;
                            Gx_mode = "INS";
                            AssignAttri("", false, "Gx_mode", Gx_mode);
                         }
@@ -587,7 +587,7 @@ namespace GeneXus.Programs {
                            AssignAttri("", false, "Gx_mode", Gx_mode);
                         }
                         GX_msglist.addItem(context.GetMessage( "GXM_sucdeleted", ""), "SuccessfullyDeleted", 0, "", true);
-                        ResetCaption220( ) ;
+                        ResetCaption230( ) ;
                      }
                   }
                   else
@@ -601,7 +601,7 @@ namespace GeneXus.Programs {
          sMode74 = Gx_mode;
          Gx_mode = "DLT";
          AssignAttri("", false, "Gx_mode", Gx_mode);
-         EndLevel2274( ) ;
+         EndLevel2374( ) ;
          Gx_mode = sMode74;
          AssignAttri("", false, "Gx_mode", Gx_mode);
       }
@@ -693,7 +693,7 @@ namespace GeneXus.Programs {
             if ( IsIns( )  )
             {
                /* Clear variables for new insertion. */
-               InitAll2274( ) ;
+               InitAll2374( ) ;
                standaloneNotModal( ) ;
                standaloneModal( ) ;
             }
@@ -730,7 +730,7 @@ namespace GeneXus.Programs {
             bttBtn_enter_Visible = 0;
             AssignProp("", false, bttBtn_enter_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Visible), 5, 0), true);
          }
-         DisableAttributes2274( ) ;
+         DisableAttributes2374( ) ;
       }
 
       protected void set_caption( )
@@ -748,25 +748,25 @@ namespace GeneXus.Programs {
          }
       }
 
-      protected void CONFIRM_220( )
+      protected void CONFIRM_230( )
       {
-         BeforeValidate2274( ) ;
+         BeforeValidate2374( ) ;
          if ( AnyError == 0 )
          {
             if ( IsDlt( ) )
             {
-               OnDeleteControls2274( ) ;
+               OnDeleteControls2374( ) ;
             }
             else
             {
-               CheckExtendedTable2274( ) ;
+               CheckExtendedTable2374( ) ;
                if ( AnyError == 0 )
                {
-                  ZM2274( 4) ;
-                  ZM2274( 5) ;
-                  ZM2274( 6) ;
+                  ZM2374( 4) ;
+                  ZM2374( 5) ;
+                  ZM2374( 6) ;
                }
-               CloseExtendedTableCursors2274( ) ;
+               CloseExtendedTableCursors2374( ) ;
             }
          }
          if ( AnyError == 0 )
@@ -776,29 +776,29 @@ namespace GeneXus.Programs {
          }
          if ( AnyError == 0 )
          {
-            ConfirmValues220( ) ;
+            ConfirmValues230( ) ;
          }
       }
 
-      protected void ResetCaption220( )
+      protected void ResetCaption230( )
       {
       }
 
 
-      protected void ZM2274( short GX_JID )
+      protected void ZM2374( short GX_JID )
       {
          if ( ( GX_JID == 3 ) || ( GX_JID == 0 ) )
          {
             if ( ! IsIns( ) )
             {
-               Z824MrcTmpPrs = T00223_A824MrcTmpPrs[0];
-               Z828LPeFchPre = T00223_A828LPeFchPre[0];
-               Z829LPeFchVen = T00223_A829LPeFchVen[0];
-               Z830LpeTipPre = T00223_A830LpeTipPre[0];
-               Z833LpeEstPre = T00223_A833LpeEstPre[0];
-               Z806MrcCodMrc = T00223_A806MrcCodMrc[0];
-               Z807MrcNumInv = T00223_A807MrcNumInv[0];
-               Z825ReLLecCod = T00223_A825ReLLecCod[0];
+               Z824MrcTmpPrs = T00233_A824MrcTmpPrs[0];
+               Z828LPeFchPre = T00233_A828LPeFchPre[0];
+               Z829LPeFchVen = T00233_A829LPeFchVen[0];
+               Z830LpeTipPre = T00233_A830LpeTipPre[0];
+               Z833LpeEstPre = T00233_A833LpeEstPre[0];
+               Z806MrcCodMrc = T00233_A806MrcCodMrc[0];
+               Z807MrcNumInv = T00233_A807MrcNumInv[0];
+               Z825ReLLecCod = T00233_A825ReLLecCod[0];
             }
             else
             {
@@ -847,11 +847,11 @@ namespace GeneXus.Programs {
          imgprompt_825_Link = "";
       }
 
-      protected void CheckOptimisticConcurrency2274( )
+      protected void CheckOptimisticConcurrency2374( )
       {
          if ( ! IsIns( ) )
          {
-            /* Using cursor T00222 */
+            /* Using cursor T00232 */
             pr_default.execute(0, new Object[] {A1LPeNumSol});
             if ( (pr_default.getStatus(0) == 103) )
             {
@@ -861,59 +861,59 @@ namespace GeneXus.Programs {
             else
             {
                Gx_longc = false;
-               if ( (pr_default.getStatus(0) == 101) || ( Z824MrcTmpPrs != T00222_A824MrcTmpPrs[0] ) || ( Z828LPeFchPre != T00222_A828LPeFchPre[0] ) || ( Z829LPeFchVen != T00222_A829LPeFchVen[0] ) || ( StringUtil.StrCmp(Z830LpeTipPre, T00222_A830LpeTipPre[0]) != 0 ) || ( StringUtil.StrCmp(Z833LpeEstPre, T00222_A833LpeEstPre[0]) != 0 ) )
+               if ( (pr_default.getStatus(0) == 101) || ( Z824MrcTmpPrs != T00232_A824MrcTmpPrs[0] ) || ( Z828LPeFchPre != T00232_A828LPeFchPre[0] ) || ( Z829LPeFchVen != T00232_A829LPeFchVen[0] ) || ( StringUtil.StrCmp(Z830LpeTipPre, T00232_A830LpeTipPre[0]) != 0 ) || ( StringUtil.StrCmp(Z833LpeEstPre, T00232_A833LpeEstPre[0]) != 0 ) )
                {
                   Gx_longc = true;
                }
-               if ( Gx_longc || ( Z806MrcCodMrc != T00222_A806MrcCodMrc[0] ) || ( StringUtil.StrCmp(Z807MrcNumInv, T00222_A807MrcNumInv[0]) != 0 ) || ( StringUtil.StrCmp(Z825ReLLecCod, T00222_A825ReLLecCod[0]) != 0 ) )
+               if ( Gx_longc || ( Z806MrcCodMrc != T00232_A806MrcCodMrc[0] ) || ( StringUtil.StrCmp(Z807MrcNumInv, T00232_A807MrcNumInv[0]) != 0 ) || ( StringUtil.StrCmp(Z825ReLLecCod, T00232_A825ReLLecCod[0]) != 0 ) )
                {
-                  if ( Z824MrcTmpPrs != T00222_A824MrcTmpPrs[0] )
+                  if ( Z824MrcTmpPrs != T00232_A824MrcTmpPrs[0] )
                   {
-                     GXUtil.WriteLog("tcbt001:[seudo value changed for attri]"+"MrcTmpPrs");
+                     GXUtil.WriteLog("tcbt002:[seudo value changed for attri]"+"MrcTmpPrs");
                      GXUtil.WriteLogRaw("Old: ",Z824MrcTmpPrs);
-                     GXUtil.WriteLogRaw("Current: ",T00222_A824MrcTmpPrs[0]);
+                     GXUtil.WriteLogRaw("Current: ",T00232_A824MrcTmpPrs[0]);
                   }
-                  if ( Z828LPeFchPre != T00222_A828LPeFchPre[0] )
+                  if ( Z828LPeFchPre != T00232_A828LPeFchPre[0] )
                   {
-                     GXUtil.WriteLog("tcbt001:[seudo value changed for attri]"+"LPeFchPre");
+                     GXUtil.WriteLog("tcbt002:[seudo value changed for attri]"+"LPeFchPre");
                      GXUtil.WriteLogRaw("Old: ",Z828LPeFchPre);
-                     GXUtil.WriteLogRaw("Current: ",T00222_A828LPeFchPre[0]);
+                     GXUtil.WriteLogRaw("Current: ",T00232_A828LPeFchPre[0]);
                   }
-                  if ( Z829LPeFchVen != T00222_A829LPeFchVen[0] )
+                  if ( Z829LPeFchVen != T00232_A829LPeFchVen[0] )
                   {
-                     GXUtil.WriteLog("tcbt001:[seudo value changed for attri]"+"LPeFchVen");
+                     GXUtil.WriteLog("tcbt002:[seudo value changed for attri]"+"LPeFchVen");
                      GXUtil.WriteLogRaw("Old: ",Z829LPeFchVen);
-                     GXUtil.WriteLogRaw("Current: ",T00222_A829LPeFchVen[0]);
+                     GXUtil.WriteLogRaw("Current: ",T00232_A829LPeFchVen[0]);
                   }
-                  if ( StringUtil.StrCmp(Z830LpeTipPre, T00222_A830LpeTipPre[0]) != 0 )
+                  if ( StringUtil.StrCmp(Z830LpeTipPre, T00232_A830LpeTipPre[0]) != 0 )
                   {
-                     GXUtil.WriteLog("tcbt001:[seudo value changed for attri]"+"LpeTipPre");
+                     GXUtil.WriteLog("tcbt002:[seudo value changed for attri]"+"LpeTipPre");
                      GXUtil.WriteLogRaw("Old: ",Z830LpeTipPre);
-                     GXUtil.WriteLogRaw("Current: ",T00222_A830LpeTipPre[0]);
+                     GXUtil.WriteLogRaw("Current: ",T00232_A830LpeTipPre[0]);
                   }
-                  if ( StringUtil.StrCmp(Z833LpeEstPre, T00222_A833LpeEstPre[0]) != 0 )
+                  if ( StringUtil.StrCmp(Z833LpeEstPre, T00232_A833LpeEstPre[0]) != 0 )
                   {
-                     GXUtil.WriteLog("tcbt001:[seudo value changed for attri]"+"LpeEstPre");
+                     GXUtil.WriteLog("tcbt002:[seudo value changed for attri]"+"LpeEstPre");
                      GXUtil.WriteLogRaw("Old: ",Z833LpeEstPre);
-                     GXUtil.WriteLogRaw("Current: ",T00222_A833LpeEstPre[0]);
+                     GXUtil.WriteLogRaw("Current: ",T00232_A833LpeEstPre[0]);
                   }
-                  if ( Z806MrcCodMrc != T00222_A806MrcCodMrc[0] )
+                  if ( Z806MrcCodMrc != T00232_A806MrcCodMrc[0] )
                   {
-                     GXUtil.WriteLog("tcbt001:[seudo value changed for attri]"+"MrcCodMrc");
+                     GXUtil.WriteLog("tcbt002:[seudo value changed for attri]"+"MrcCodMrc");
                      GXUtil.WriteLogRaw("Old: ",Z806MrcCodMrc);
-                     GXUtil.WriteLogRaw("Current: ",T00222_A806MrcCodMrc[0]);
+                     GXUtil.WriteLogRaw("Current: ",T00232_A806MrcCodMrc[0]);
                   }
-                  if ( StringUtil.StrCmp(Z807MrcNumInv, T00222_A807MrcNumInv[0]) != 0 )
+                  if ( StringUtil.StrCmp(Z807MrcNumInv, T00232_A807MrcNumInv[0]) != 0 )
                   {
-                     GXUtil.WriteLog("tcbt001:[seudo value changed for attri]"+"MrcNumInv");
+                     GXUtil.WriteLog("tcbt002:[seudo value changed for attri]"+"MrcNumInv");
                      GXUtil.WriteLogRaw("Old: ",Z807MrcNumInv);
-                     GXUtil.WriteLogRaw("Current: ",T00222_A807MrcNumInv[0]);
+                     GXUtil.WriteLogRaw("Current: ",T00232_A807MrcNumInv[0]);
                   }
-                  if ( StringUtil.StrCmp(Z825ReLLecCod, T00222_A825ReLLecCod[0]) != 0 )
+                  if ( StringUtil.StrCmp(Z825ReLLecCod, T00232_A825ReLLecCod[0]) != 0 )
                   {
-                     GXUtil.WriteLog("tcbt001:[seudo value changed for attri]"+"ReLLecCod");
+                     GXUtil.WriteLog("tcbt002:[seudo value changed for attri]"+"ReLLecCod");
                      GXUtil.WriteLogRaw("Old: ",Z825ReLLecCod);
-                     GXUtil.WriteLogRaw("Current: ",T00222_A825ReLLecCod[0]);
+                     GXUtil.WriteLogRaw("Current: ",T00232_A825ReLLecCod[0]);
                   }
                   GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"LibPed"}), "RecordWasChanged", 1, "");
                   AnyError = 1;
@@ -922,26 +922,26 @@ namespace GeneXus.Programs {
          }
       }
 
-      protected void Insert2274( )
+      protected void Insert2374( )
       {
-         BeforeValidate2274( ) ;
+         BeforeValidate2374( ) ;
          if ( AnyError == 0 )
          {
-            CheckExtendedTable2274( ) ;
+            CheckExtendedTable2374( ) ;
          }
          if ( AnyError == 0 )
          {
-            ZM2274( 0) ;
-            CheckOptimisticConcurrency2274( ) ;
+            ZM2374( 0) ;
+            CheckOptimisticConcurrency2374( ) ;
             if ( AnyError == 0 )
             {
-               AfterConfirm2274( ) ;
+               AfterConfirm2374( ) ;
                if ( AnyError == 0 )
                {
-                  BeforeInsert2274( ) ;
+                  BeforeInsert2374( ) ;
                   if ( AnyError == 0 )
                   {
-                     /* Using cursor T002214 */
+                     /* Using cursor T002314 */
                      pr_default.execute(12, new Object[] {A1LPeNumSol, n824MrcTmpPrs, A824MrcTmpPrs, n828LPeFchPre, A828LPeFchPre, n829LPeFchVen, A829LPeFchVen, n830LpeTipPre, A830LpeTipPre, n833LpeEstPre, A833LpeEstPre, n806MrcCodMrc, A806MrcCodMrc, n807MrcNumInv, A807MrcNumInv, n825ReLLecCod, A825ReLLecCod});
                      pr_default.close(12);
                      dsDefault.SmartCacheProvider.SetUpdated("LibPed");
@@ -955,7 +955,7 @@ namespace GeneXus.Programs {
                         if ( AnyError == 0 )
                         {
                            GX_msglist.addItem(context.GetMessage( "GXM_sucadded", ""), "SuccessfullyAdded", 0, "", true);
-                           ResetCaption220( ) ;
+                           ResetCaption230( ) ;
                         }
                      }
                   }
@@ -968,32 +968,32 @@ namespace GeneXus.Programs {
             }
             else
             {
-               Load2274( ) ;
+               Load2374( ) ;
             }
-            EndLevel2274( ) ;
+            EndLevel2374( ) ;
          }
-         CloseExtendedTableCursors2274( ) ;
+         CloseExtendedTableCursors2374( ) ;
       }
 
-      protected void Update2274( )
+      protected void Update2374( )
       {
-         BeforeValidate2274( ) ;
+         BeforeValidate2374( ) ;
          if ( AnyError == 0 )
          {
-            CheckExtendedTable2274( ) ;
+            CheckExtendedTable2374( ) ;
          }
          if ( AnyError == 0 )
          {
-            CheckOptimisticConcurrency2274( ) ;
+            CheckOptimisticConcurrency2374( ) ;
             if ( AnyError == 0 )
             {
-               AfterConfirm2274( ) ;
+               AfterConfirm2374( ) ;
                if ( AnyError == 0 )
                {
-                  BeforeUpdate2274( ) ;
+                  BeforeUpdate2374( ) ;
                   if ( AnyError == 0 )
                   {
-                     /* Using cursor T002215 */
+                     /* Using cursor T002315 */
                      pr_default.execute(13, new Object[] {n824MrcTmpPrs, A824MrcTmpPrs, n828LPeFchPre, A828LPeFchPre, n829LPeFchVen, A829LPeFchVen, n830LpeTipPre, A830LpeTipPre, n833LpeEstPre, A833LpeEstPre, n806MrcCodMrc, A806MrcCodMrc, n807MrcNumInv, A807MrcNumInv, n825ReLLecCod, A825ReLLecCod, A1LPeNumSol});
                      pr_default.close(13);
                      dsDefault.SmartCacheProvider.SetUpdated("LibPed");
@@ -1002,14 +1002,14 @@ namespace GeneXus.Programs {
                         GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"LibPed"}), "RecordIsLocked", 1, "");
                         AnyError = 1;
                      }
-                     DeferredUpdate2274( ) ;
+                     DeferredUpdate2374( ) ;
                      if ( AnyError == 0 )
                      {
                         if ( AnyError == 0 )
                         {
                            getByPrimaryKey( ) ;
                            GX_msglist.addItem(context.GetMessage( "GXM_sucupdated", ""), "SuccessfullyUpdated", 0, "", true);
-                           ResetCaption220( ) ;
+                           ResetCaption230( ) ;
                         }
                      }
                      else
@@ -1020,9 +1020,9 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            EndLevel2274( ) ;
+            EndLevel2374( ) ;
          }
-         CloseExtendedTableCursors2274( ) ;
+         CloseExtendedTableCursors2374( ) ;
       }
 
       protected void DrawControls( )
@@ -1035,23 +1035,23 @@ namespace GeneXus.Programs {
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 12,'',false,'',0)\"";
          ClassString = "BtnToolbar";
          StyleString = "";
-         GxWebStd.gx_button_ctrl( context, bttBtn_first_Internalname, "", "|<", bttBtn_first_Jsonclick, 5, "|<", "", StyleString, ClassString, bttBtn_first_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"EFIRST."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT001.htm");
+         GxWebStd.gx_button_ctrl( context, bttBtn_first_Internalname, "", "|<", bttBtn_first_Jsonclick, 5, "|<", "", StyleString, ClassString, bttBtn_first_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"EFIRST."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT002.htm");
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 13,'',false,'',0)\"";
          ClassString = "BtnToolbar";
          StyleString = "";
-         GxWebStd.gx_button_ctrl( context, bttBtn_previous_Internalname, "", "<", bttBtn_previous_Jsonclick, 5, "<", "", StyleString, ClassString, bttBtn_previous_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"EPREVIOUS."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT001.htm");
+         GxWebStd.gx_button_ctrl( context, bttBtn_previous_Internalname, "", "<", bttBtn_previous_Jsonclick, 5, "<", "", StyleString, ClassString, bttBtn_previous_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"EPREVIOUS."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT002.htm");
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 14,'',false,'',0)\"";
          ClassString = "BtnToolbar";
          StyleString = "";
-         GxWebStd.gx_button_ctrl( context, bttBtn_next_Internalname, "", ">", bttBtn_next_Jsonclick, 5, ">", "", StyleString, ClassString, bttBtn_next_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"ENEXT."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT001.htm");
+         GxWebStd.gx_button_ctrl( context, bttBtn_next_Internalname, "", ">", bttBtn_next_Jsonclick, 5, ">", "", StyleString, ClassString, bttBtn_next_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"ENEXT."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT002.htm");
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 15,'',false,'',0)\"";
          ClassString = "BtnToolbar";
          StyleString = "";
-         GxWebStd.gx_button_ctrl( context, bttBtn_last_Internalname, "", ">|", bttBtn_last_Jsonclick, 5, ">|", "", StyleString, ClassString, bttBtn_last_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"ELAST."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT001.htm");
+         GxWebStd.gx_button_ctrl( context, bttBtn_last_Internalname, "", ">|", bttBtn_last_Jsonclick, 5, ">|", "", StyleString, ClassString, bttBtn_last_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"ELAST."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT002.htm");
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 16,'',false,'',0)\"";
          ClassString = "BtnToolbar";
          StyleString = "";
-         GxWebStd.gx_button_ctrl( context, bttBtn_select_Internalname, "", "Seleccionar", bttBtn_select_Jsonclick, 5, "Seleccionar", "", StyleString, ClassString, bttBtn_select_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"ESELECT."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT001.htm");
+         GxWebStd.gx_button_ctrl( context, bttBtn_select_Internalname, "", "Seleccionar", bttBtn_select_Jsonclick, 5, "Seleccionar", "", StyleString, ClassString, bttBtn_select_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"ESELECT."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -1062,115 +1062,115 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Número Solicitud", "", "", lblTextblock1_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Número Solicitud", "", "", lblTextblock1_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 17,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtLPeNumSol_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1LPeNumSol), 6, 0, ",", "")), ((edtLPeNumSol_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A1LPeNumSol), "ZZZZZ9")) : context.localUtil.Format( (decimal)(A1LPeNumSol), "ZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,17);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtLPeNumSol_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtLPeNumSol_Enabled, 0, "number", "1", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtLPeNumSol_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1LPeNumSol), 6, 0, ",", "")), ((edtLPeNumSol_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A1LPeNumSol), "ZZZZZ9")) : context.localUtil.Format( (decimal)(A1LPeNumSol), "ZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,17);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtLPeNumSol_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtLPeNumSol_Enabled, 0, "number", "1", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT002.htm");
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 18,'',false,'',0)\"";
          ClassString = "BtnGet";
          StyleString = "";
-         GxWebStd.gx_button_ctrl( context, bttBtn_get_Internalname, "", "=>", bttBtn_get_Jsonclick, 5, "=>", "", StyleString, ClassString, bttBtn_get_Visible, bttBtn_get_Enabled, "standard", "'"+""+"'"+",false,"+"'"+"EGET."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT001.htm");
+         GxWebStd.gx_button_ctrl( context, bttBtn_get_Internalname, "", "=>", bttBtn_get_Jsonclick, 5, "=>", "", StyleString, ClassString, bttBtn_get_Visible, bttBtn_get_Enabled, "standard", "'"+""+"'"+",false,"+"'"+"EGET."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "Código MARC", "", "", lblTextblock2_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "Código MARC", "", "", lblTextblock2_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 19,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtMrcCodMrc_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A806MrcCodMrc), 6, 0, ",", "")), ((edtMrcCodMrc_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A806MrcCodMrc), "ZZZZZ9")) : context.localUtil.Format( (decimal)(A806MrcCodMrc), "ZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,19);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcCodMrc_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcCodMrc_Enabled, 0, "number", "1", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtMrcCodMrc_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A806MrcCodMrc), 6, 0, ",", "")), ((edtMrcCodMrc_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A806MrcCodMrc), "ZZZZZ9")) : context.localUtil.Format( (decimal)(A806MrcCodMrc), "ZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,19);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcCodMrc_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcCodMrc_Enabled, 0, "number", "1", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock3_Internalname, "Número Inventario", "", "", lblTextblock3_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock3_Internalname, "Número Inventario", "", "", lblTextblock3_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 20,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtMrcNumInv_Internalname, StringUtil.RTrim( A807MrcNumInv), StringUtil.RTrim( context.localUtil.Format( A807MrcNumInv, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,20);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcNumInv_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcNumInv_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtMrcNumInv_Internalname, StringUtil.RTrim( A807MrcNumInv), StringUtil.RTrim( context.localUtil.Format( A807MrcNumInv, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,20);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcNumInv_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcNumInv_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock4_Internalname, "Signatura Topográfica", "", "", lblTextblock4_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock4_Internalname, "Signatura Topográfica", "", "", lblTextblock4_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 21,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtMrcSigTop_Internalname, StringUtil.RTrim( A808MrcSigTop), StringUtil.RTrim( context.localUtil.Format( A808MrcSigTop, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,21);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcSigTop_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcSigTop_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtMrcSigTop_Internalname, StringUtil.RTrim( A808MrcSigTop), StringUtil.RTrim( context.localUtil.Format( A808MrcSigTop, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,21);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcSigTop_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcSigTop_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock5_Internalname, "Autor", "", "", lblTextblock5_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock5_Internalname, "Autor", "", "", lblTextblock5_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 22,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtMrcNomAut_Internalname, StringUtil.RTrim( A809MrcNomAut), StringUtil.RTrim( context.localUtil.Format( A809MrcNomAut, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,22);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtMrcNomAut_Enabled, 0, "text", "", 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtMrcNomAut_Internalname, StringUtil.RTrim( A809MrcNomAut), StringUtil.RTrim( context.localUtil.Format( A809MrcNomAut, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,22);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtMrcNomAut_Enabled, 0, "text", "", 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock6_Internalname, "Título", "", "", lblTextblock6_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock6_Internalname, "Título", "", "", lblTextblock6_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 23,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtMrcTitMat_Internalname, StringUtil.RTrim( A810MrcTitMat), StringUtil.RTrim( context.localUtil.Format( A810MrcTitMat, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,23);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtMrcTitMat_Enabled, 0, "text", "", 100, "chr", 1, "row", 100, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtMrcTitMat_Internalname, StringUtil.RTrim( A810MrcTitMat), StringUtil.RTrim( context.localUtil.Format( A810MrcTitMat, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,23);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtMrcTitMat_Enabled, 0, "text", "", 100, "chr", 1, "row", 100, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock7_Internalname, "Serie", "", "", lblTextblock7_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock7_Internalname, "Serie", "", "", lblTextblock7_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 24,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtMrcSerMat_Internalname, StringUtil.RTrim( A811MrcSerMat), StringUtil.RTrim( context.localUtil.Format( A811MrcSerMat, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,24);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtMrcSerMat_Enabled, 0, "text", "", 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtMrcSerMat_Internalname, StringUtil.RTrim( A811MrcSerMat), StringUtil.RTrim( context.localUtil.Format( A811MrcSerMat, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,24);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", "", 0, "Attribute", "", "", "", "", 1, edtMrcSerMat_Enabled, 0, "text", "", 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock8_Internalname, "Estado Disponibilidad", "", "", lblTextblock8_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock8_Internalname, "Estado Disponibilidad", "", "", lblTextblock8_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 25,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtMrcEstDis_Internalname, StringUtil.Str( (decimal)(A812MrcEstDis), 1, 0), context.localUtil.Format( (decimal)(A812MrcEstDis), "9"), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,25);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcEstDis_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcEstDis_Enabled, 0, "number", "1", 1, "chr", 1, "row", 1, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtMrcEstDis_Internalname, StringUtil.Str( (decimal)(A812MrcEstDis), 1, 0), context.localUtil.Format( (decimal)(A812MrcEstDis), "9"), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,25);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcEstDis_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcEstDis_Enabled, 0, "number", "1", 1, "chr", 1, "row", 1, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock9_Internalname, "Biblioteca Externa", "", "", lblTextblock9_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock9_Internalname, "Biblioteca Externa", "", "", lblTextblock9_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 26,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtMrcBibExt_Internalname, StringUtil.Str( (decimal)(A815MrcBibExt), 1, 0), context.localUtil.Format( (decimal)(A815MrcBibExt), "9"), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,26);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcBibExt_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcBibExt_Enabled, 0, "number", "1", 1, "chr", 1, "row", 1, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtMrcBibExt_Internalname, StringUtil.Str( (decimal)(A815MrcBibExt), 1, 0), context.localUtil.Format( (decimal)(A815MrcBibExt), "9"), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,26);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcBibExt_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcBibExt_Enabled, 0, "number", "1", 1, "chr", 1, "row", 1, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock10_Internalname, "Lugar", "", "", lblTextblock10_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock10_Internalname, "Lugar", "", "", lblTextblock10_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 27,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtMrcLugMrc_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A816MrcLugMrc), 6, 0, ",", "")), ((edtMrcLugMrc_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A816MrcLugMrc), "ZZZZZ9")) : context.localUtil.Format( (decimal)(A816MrcLugMrc), "ZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,27);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcLugMrc_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcLugMrc_Enabled, 0, "number", "1", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtMrcLugMrc_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A816MrcLugMrc), 8, 0, ",", "")), ((edtMrcLugMrc_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A816MrcLugMrc), "ZZZZZZZ9")) : context.localUtil.Format( (decimal)(A816MrcLugMrc), "ZZZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,27);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcLugMrc_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcLugMrc_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -1231,34 +1231,34 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock11_Internalname, "Tiempo Préstamo", "", "", lblTextblock11_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock11_Internalname, "Tiempo Préstamo", "", "", lblTextblock11_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 33,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtMrcTmpPrs_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A824MrcTmpPrs), 3, 0, ",", "")), ((edtMrcTmpPrs_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A824MrcTmpPrs), "ZZ9")) : context.localUtil.Format( (decimal)(A824MrcTmpPrs), "ZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,33);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcTmpPrs_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcTmpPrs_Enabled, 0, "number", "1", 3, "chr", 1, "row", 3, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtMrcTmpPrs_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A824MrcTmpPrs), 3, 0, ",", "")), ((edtMrcTmpPrs_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A824MrcTmpPrs), "ZZ9")) : context.localUtil.Format( (decimal)(A824MrcTmpPrs), "ZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,33);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcTmpPrs_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcTmpPrs_Enabled, 0, "number", "1", 3, "chr", 1, "row", 3, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock12_Internalname, "Lector", "", "", lblTextblock12_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock12_Internalname, "Lector", "", "", lblTextblock12_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 34,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtReLLecCod_Internalname, StringUtil.RTrim( A825ReLLecCod), StringUtil.RTrim( context.localUtil.Format( A825ReLLecCod, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,34);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtReLLecCod_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtReLLecCod_Enabled, 0, "text", "", 15, "chr", 1, "row", 15, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtReLLecCod_Internalname, StringUtil.RTrim( A825ReLLecCod), StringUtil.RTrim( context.localUtil.Format( A825ReLLecCod, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,34);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtReLLecCod_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtReLLecCod_Enabled, 0, "text", "", 15, "chr", 1, "row", 15, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock13_Internalname, "Nombre Lector", "", "", lblTextblock13_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock13_Internalname, "Nombre Lector", "", "", lblTextblock13_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 35,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtReLLecNom_Internalname, StringUtil.RTrim( A826ReLLecNom), StringUtil.RTrim( context.localUtil.Format( A826ReLLecNom, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,35);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtReLLecNom_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtReLLecNom_Enabled, 0, "text", "", 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtReLLecNom_Internalname, StringUtil.RTrim( A826ReLLecNom), StringUtil.RTrim( context.localUtil.Format( A826ReLLecNom, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,35);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtReLLecNom_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtReLLecNom_Enabled, 0, "text", "", 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -1275,49 +1275,49 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock14_Internalname, "Fecha de Préstamo", "", "", lblTextblock14_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock14_Internalname, "Fecha de Préstamo", "", "", lblTextblock14_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 37,'',false,'',0)\"";
          context.WriteHtmlText( "<div id=\""+edtLPeFchPre_Internalname+"_dp_container\" class=\"dp_container\" style=\"white-space:nowrap;display:inline;\">") ;
-         GxWebStd.gx_single_line_edit( context, edtLPeFchPre_Internalname, context.localUtil.TToC( A828LPeFchPre, 8, 5, 0, 3, "/", ":", " "), context.localUtil.Format( A828LPeFchPre, "99/99/99 99:99"), TempTags+" onchange=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);;gx.evt.onchange(this, event)\" "+" onblur=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);;gx.evt.onblur(this,37);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtLPeFchPre_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtLPeFchPre_Enabled, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtLPeFchPre_Internalname, context.localUtil.TToC( A828LPeFchPre, 8, 5, 0, 3, "/", ":", " "), context.localUtil.Format( A828LPeFchPre, "99/99/99 99:99"), TempTags+" onchange=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);;gx.evt.onchange(this, event)\" "+" onblur=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);;gx.evt.onblur(this,37);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtLPeFchPre_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtLPeFchPre_Enabled, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT002.htm");
          context.WriteHtmlTextNl( "</div>") ;
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock15_Internalname, "Fecha Vencimiento", "", "", lblTextblock15_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock15_Internalname, "Fecha Vencimiento", "", "", lblTextblock15_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 38,'',false,'',0)\"";
          context.WriteHtmlText( "<div id=\""+edtLPeFchVen_Internalname+"_dp_container\" class=\"dp_container\" style=\"white-space:nowrap;display:inline;\">") ;
-         GxWebStd.gx_single_line_edit( context, edtLPeFchVen_Internalname, context.localUtil.TToC( A829LPeFchVen, 8, 5, 0, 3, "/", ":", " "), context.localUtil.Format( A829LPeFchVen, "99/99/99 99:99"), TempTags+" onchange=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);;gx.evt.onchange(this, event)\" "+" onblur=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);;gx.evt.onblur(this,38);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtLPeFchVen_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtLPeFchVen_Enabled, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtLPeFchVen_Internalname, context.localUtil.TToC( A829LPeFchVen, 8, 5, 0, 3, "/", ":", " "), context.localUtil.Format( A829LPeFchVen, "99/99/99 99:99"), TempTags+" onchange=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);;gx.evt.onchange(this, event)\" "+" onblur=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);;gx.evt.onblur(this,38);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtLPeFchVen_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtLPeFchVen_Enabled, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TCBT002.htm");
          context.WriteHtmlTextNl( "</div>") ;
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock16_Internalname, "Tipo Préstamo", "", "", lblTextblock16_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock16_Internalname, "Tipo Préstamo", "", "", lblTextblock16_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 39,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtLpeTipPre_Internalname, StringUtil.RTrim( A830LpeTipPre), StringUtil.RTrim( context.localUtil.Format( A830LpeTipPre, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,39);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtLpeTipPre_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtLpeTipPre_Enabled, 0, "text", "", 1, "chr", 1, "row", 1, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT001.htm");
+         GxWebStd.gx_single_line_edit( context, edtLpeTipPre_Internalname, StringUtil.RTrim( A830LpeTipPre), StringUtil.RTrim( context.localUtil.Format( A830LpeTipPre, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,39);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtLpeTipPre_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtLpeTipPre_Enabled, 0, "text", "", 1, "chr", 1, "row", 1, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock17_Internalname, "Estado", "", "", lblTextblock17_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT001.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock17_Internalname, "Estado", "", "", lblTextblock17_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* ComboBox */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 40,'',false,'',0)\"";
-         GxWebStd.gx_combobox_ctrl1( context, cmbLpeEstPre, cmbLpeEstPre_Internalname, StringUtil.RTrim( A833LpeEstPre), 1, cmbLpeEstPre_Jsonclick, 0, "'"+""+"'"+",false,"+"'"+""+"'", "char", "", 1, cmbLpeEstPre.Enabled, 1, 0, 0, "px", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,40);\"", "", true, "HLP_TCBT001.htm");
+         GxWebStd.gx_combobox_ctrl1( context, cmbLpeEstPre, cmbLpeEstPre_Internalname, StringUtil.RTrim( A833LpeEstPre), 1, cmbLpeEstPre_Jsonclick, 0, "'"+""+"'"+",false,"+"'"+""+"'", "char", "", 1, cmbLpeEstPre.Enabled, 1, 0, 0, "px", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,40);\"", "", true, "HLP_TCBT002.htm");
          cmbLpeEstPre.CurrentValue = StringUtil.RTrim( A833LpeEstPre);
          AssignProp("", false, cmbLpeEstPre_Internalname, "Values", (String)(cmbLpeEstPre.ToJavascriptSource()), true);
          context.WriteHtmlText( "</td>") ;
@@ -1332,23 +1332,23 @@ namespace GeneXus.Programs {
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 41,'',false,'',0)\"";
          ClassString = "BtnEnter";
          StyleString = "";
-         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "", "Confirmar", bttBtn_enter_Jsonclick, 5, "Confirmar", "", StyleString, ClassString, bttBtn_enter_Visible, bttBtn_enter_Enabled, "standard", "'"+""+"'"+",false,"+"'"+"EENTER."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT001.htm");
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "", "Confirmar", bttBtn_enter_Jsonclick, 5, "Confirmar", "", StyleString, ClassString, bttBtn_enter_Visible, bttBtn_enter_Enabled, "standard", "'"+""+"'"+",false,"+"'"+"EENTER."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT002.htm");
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 42,'',false,'',0)\"";
          ClassString = "BtnCheck";
          StyleString = "";
-         GxWebStd.gx_button_ctrl( context, bttBtn_check_Internalname, "", "Verificar", bttBtn_check_Jsonclick, 5, "Verificar", "", StyleString, ClassString, bttBtn_check_Visible, bttBtn_check_Enabled, "standard", "'"+""+"'"+",false,"+"'"+"ECHECK."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT001.htm");
+         GxWebStd.gx_button_ctrl( context, bttBtn_check_Internalname, "", "Verificar", bttBtn_check_Jsonclick, 5, "Verificar", "", StyleString, ClassString, bttBtn_check_Visible, bttBtn_check_Enabled, "standard", "'"+""+"'"+",false,"+"'"+"ECHECK."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT002.htm");
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 43,'',false,'',0)\"";
          ClassString = "BtnCancel";
          StyleString = "";
-         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "", "Cancelar", bttBtn_cancel_Jsonclick, 1, "Cancelar", "", StyleString, ClassString, bttBtn_cancel_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"ECANCEL."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT001.htm");
+         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "", "Cancelar", bttBtn_cancel_Jsonclick, 1, "Cancelar", "", StyleString, ClassString, bttBtn_cancel_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"ECANCEL."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT002.htm");
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 44,'',false,'',0)\"";
          ClassString = "BtnDelete";
          StyleString = "";
-         GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "", "Eliminar", bttBtn_delete_Jsonclick, 5, "Eliminar", "", StyleString, ClassString, bttBtn_delete_Visible, bttBtn_delete_Enabled, "standard", "'"+""+"'"+",false,"+"'"+"EDELETE."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT001.htm");
+         GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "", "Eliminar", bttBtn_delete_Jsonclick, 5, "Eliminar", "", StyleString, ClassString, bttBtn_delete_Visible, bttBtn_delete_Enabled, "standard", "'"+""+"'"+",false,"+"'"+"EDELETE."+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT002.htm");
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 45,'',false,'',0)\"";
          ClassString = "BtnHelp";
          StyleString = "";
-         GxWebStd.gx_button_ctrl( context, bttBtn_help_Internalname, "", "Ayuda", bttBtn_help_Jsonclick, 3, "Ayuda", "", StyleString, ClassString, bttBtn_help_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+""+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT001.htm");
+         GxWebStd.gx_button_ctrl( context, bttBtn_help_Internalname, "", "Ayuda", bttBtn_help_Jsonclick, 3, "Ayuda", "", StyleString, ClassString, bttBtn_help_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+""+"'", TempTags, "", context.GetButtonType( ), "HLP_TCBT002.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "</tbody>") ;

@@ -5,10 +5,10 @@ using System.Web;
 using System.Web.SessionState;
 using Xunit;
 
-/// <summary>Part 152: tcbt001, the material request transaction (LibPed, keyed by request number),
+/// <summary>Part 229 (+152): tcbt002, the material request transaction (LibPed, keyed by request number),
 /// as the web app serves it: Confirmar inserts or updates, Eliminar deletes, the toolbar walks the
 /// requests, and a MARC record that does not exist is refused with nothing written.</summary>
-public class Part152Tests
+public class Part229Tests
 {
 	static Dictionary<string, string> Form(string html)
 	{
@@ -35,7 +35,7 @@ public class Part152Tests
 		for (int i = 0; i < pairs.Length; i += 2)
 			f[pairs[i]] = pairs[i + 1];
 		f["_EventName"] = evt;
-		return WebRequest.Run("/tcbt001.aspx", session, f);
+		return WebRequest.Run("/tcbt002.aspx", session, f);
 	}
 
 	static SessionStateItemCollection Setup()
@@ -56,7 +56,7 @@ public class Part152Tests
 	public void ConfirmInsertsThenUpdatesAndDeleteRemovesTheRequest()
 	{
 		var session = Setup();
-		WebRequest page = WebRequest.Run("/tcbt001.aspx", session);
+		WebRequest page = WebRequest.Run("/tcbt002.aspx", session);
 		Assert.Equal(200, page.Status);
 		WebRequest added = Post(page, session, "EENTER.", Request(1, "15", "15/03/26 10:00"));
 		Assert.Contains("Los datos se agregaron", Text(added));
@@ -78,7 +78,7 @@ public class Part152Tests
 	public void AnUnknownMarcRecordIsRefusedAndNothingIsWritten()
 	{
 		var session = Setup();
-		WebRequest page = WebRequest.Run("/tcbt001.aspx", session);
+		WebRequest page = WebRequest.Run("/tcbt002.aspx", session);
 		var fields = new List<string>(Request(4, "5", "05/03/26 10:00"));
 		fields[3] = "99";
 		WebRequest r = Post(page, session, "EENTER.", fields.ToArray());
@@ -90,7 +90,7 @@ public class Part152Tests
 	public void TheToolbarWalksTheRequestsInNumberOrder()
 	{
 		var session = Setup();
-		WebRequest page = WebRequest.Run("/tcbt001.aspx", session);
+		WebRequest page = WebRequest.Run("/tcbt002.aspx", session);
 		page = Post(page, session, "EENTER.", Request(5, "7", "08/03/26 10:00"));
 		page = Post(page, session, "EENTER.", Request(2, "7", "08/03/26 10:00"));
 		WebRequest first = Post(page, session, "EFIRST.");
