@@ -768,3 +768,4 @@ CREATE TABLE [MediosPago] ([MPgConMPg] INT NOT NULL, [MPgNrCuCo] CHAR(15) NULL, 
 -- TCobros and DcoCru, where pcep310/pcep311 and RecordUnmarkProcess mark them exported.
 CREATE VIEW [Cobro] AS SELECT * FROM [TCobros];
 CREATE VIEW [DCr] AS SELECT * FROM [DcoCru];
+CREATE TABLE [RefCom] ([PrvCodPrv] CHAR(13) NOT NULL, [PrvRecCon] INT NOT NULL, PRIMARY KEY ([PrvCodPrv], [PrvRecCon]));

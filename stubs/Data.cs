@@ -488,6 +488,46 @@ namespace GeneXus.Data.NTier
 		internal Object[] ActiveParmDefs { get; set; }
 
 		internal abstract void Execute(GxDataStore ds, string sql);
+		/// <summary>A query cursor (ForEachCursor under any of its names): its rows are read.</summary>
+		internal virtual bool ReadsRows { get { return false; } }
+
+		/// <summary>A query: reads its rows and stands on the first.</summary>
+		internal void Query(GxDataStore ds, string sql)
+		{
+			rows = new List<object[]>();
+			pos = 0;
+			using (var cmd = Command(ds, sql))
+			using (var reader = cmd.ExecuteReader())
+			{
+				while (reader.Read())
+				{
+					var row = new object[reader.FieldCount];
+					reader.GetValues(row);
+					rows.Add(row);
+				}
+			}
+			Fetch();
+		}
+
+		/// <summary>Status 0 when done; 1 when a key or unique value is already there (the
+		/// caller reports it); 101 when an update or delete found no row.</summary>
+		internal void Update(GxDataStore ds, string sql)
+		{
+			try
+			{
+				using (var cmd = Command(ds, sql))
+				{
+					int n = cmd.ExecuteNonQuery();
+					string verb = sql.TrimStart().Split(' ')[0].ToUpperInvariant();
+					Status = (n == 0 && (verb == "UPDATE" || verb == "DELETE")) ? 101 : 0;
+				}
+			}
+			catch (SqliteException e) when (e.ErrorCode == SQLiteErrorCode.Constraint &&
+				(e.Message.IndexOf("UNIQUE", StringComparison.OrdinalIgnoreCase) >= 0 || e.Message.IndexOf("PRIMARY KEY", StringComparison.OrdinalIgnoreCase) >= 0))
+			{
+				Status = 1;
+			}
+		}
 
 		internal void ClearParameters() { parms.Clear(); }
 
@@ -593,22 +633,8 @@ namespace GeneXus.Data.NTier
 		public ForEachCursor(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent, int blockSize, bool hasNestedCursor)
 			: base(new CursorDef(name, stmt, errMask, true)) { }
 
-		internal override void Execute(GxDataStore ds, string sql)
-		{
-			rows = new List<object[]>();
-			pos = 0;
-			using (var cmd = Command(ds, sql))
-			using (var reader = cmd.ExecuteReader())
-			{
-				while (reader.Read())
-				{
-					var row = new object[reader.FieldCount];
-					reader.GetValues(row);
-					rows.Add(row);
-				}
-			}
-			Fetch();
-		}
+		internal override void Execute(GxDataStore ds, string sql) { Query(ds, sql); }
+		internal override bool ReadsRows { get { return true; } }
 	}
 
 	/// <summary>The cursor a helper's dynamic find method gives (getDynamicFindMethodCursor); a
@@ -623,25 +649,7 @@ namespace GeneXus.Data.NTier
 		public UpdateCursor(CursorDef def) : base(def) { }
 		public UpdateCursor(string name, string stmt, GxErrorMask errMask) : base(new CursorDef(name, stmt, errMask, false)) { }
 
-		/// <summary>Status 0 when done; 1 when a key or unique value is already there (the
-		/// caller reports it); 101 when an update or delete found no row.</summary>
-		internal override void Execute(GxDataStore ds, string sql)
-		{
-			try
-			{
-				using (var cmd = Command(ds, sql))
-				{
-					int n = cmd.ExecuteNonQuery();
-					string verb = sql.TrimStart().Split(' ')[0].ToUpperInvariant();
-					Status = (n == 0 && (verb == "UPDATE" || verb == "DELETE")) ? 101 : 0;
-				}
-			}
-			catch (SqliteException e) when (e.ErrorCode == SQLiteErrorCode.Constraint &&
-				(e.Message.IndexOf("UNIQUE", StringComparison.OrdinalIgnoreCase) >= 0 || e.Message.IndexOf("PRIMARY KEY", StringComparison.OrdinalIgnoreCase) >= 0))
-			{
-				Status = 1;
-			}
-		}
+		internal override void Execute(GxDataStore ds, string sql) { Update(ds, sql); }
 	}
 
 	public interface IDataStoreProvider
@@ -715,7 +723,7 @@ namespace GeneXus.Data.NTier
 			helper.setParameters(cursor, c, parms);
 			var ds = (GxDataStore)context.GetDataStore("Default");
 			c.Execute(ds, sql);
-			if (c.Status == 0 && c is ForEachCursor)
+			if (c.Status == 0 && c.ReadsRows)
 				helper.getResults(cursor, c, buffers[cursor]);
 		}
 
@@ -732,6 +740,84 @@ namespace GeneXus.Data.NTier
 		public int getStatus(int cursor) { return At(cursor).Status; }
 
 		public void close(int cursor) { At(cursor).Close(); }
+	}
+}
+
+/// <summary>The cursors and their definitions where the generated code names them under NTier.ADO.</summary>
+namespace GeneXus.Data.NTier.ADO
+{
+	public class CursorDef : NTier.CursorDef
+	{
+		public CursorDef(string name, string stmt, GxErrorMask errMask, Object[] parmDefs) : base(name, stmt, errMask, parmDefs) { }
+		public CursorDef(string name, string stmt, Object[] parmDefs) : base(name, stmt, parmDefs) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
+		public CursorDef(string name, string stmt, bool hold, bool prepared, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, prepared, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, errMask, xmlRead, parent, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
+	}
+
+	public abstract class Cursor : NTier.Cursor
+	{
+		protected Cursor(NTier.CursorDef def) : base(def) { }
+	}
+
+	public class ForEachCursor : Cursor
+	{
+		public ForEachCursor(NTier.CursorDef def) : base(def) { }
+		internal override void Execute(GxDataStore ds, string sql) { Query(ds, sql); }
+		internal override bool ReadsRows { get { return true; } }
+	}
+
+	public class UpdateCursor : Cursor
+	{
+		public UpdateCursor(NTier.CursorDef def) : base(def) { }
+		internal override void Execute(GxDataStore ds, string sql) { Update(ds, sql); }
+	}
+}
+
+/// <summary>The cursors under their unqualified names, where the program's code (namespace
+/// GeneXus.Programs) imports both NTier and NTier.ADO: found there first, they fit both.</summary>
+namespace GeneXus.Programs
+{
+	public class CursorDef : GeneXus.Data.NTier.ADO.CursorDef
+	{
+		public CursorDef(string name, string stmt, GxErrorMask errMask, Object[] parmDefs) : base(name, stmt, errMask, parmDefs) { }
+		public CursorDef(string name, string stmt, Object[] parmDefs) : base(name, stmt, parmDefs) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
+		public CursorDef(string name, string stmt, bool hold, bool prepared, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, prepared, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, errMask, xmlRead, parent, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
+	}
+
+	public abstract class Cursor : GeneXus.Data.NTier.Cursor
+	{
+		protected Cursor(GeneXus.Data.NTier.CursorDef def) : base(def) { }
+	}
+
+	public class ForEachCursor : Cursor
+	{
+		public ForEachCursor(GeneXus.Data.NTier.CursorDef def) : base(def) { }
+		public ForEachCursor(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent, int blockSize, bool hasNestedCursor)
+			: base(new GeneXus.Data.NTier.CursorDef(name, stmt, errMask, true)) { }
+		internal override void Execute(GeneXus.Data.GxDataStore ds, string sql) { Query(ds, sql); }
+		internal override bool ReadsRows { get { return true; } }
+	}
+
+	public class UpdateCursor : Cursor
+	{
+		public UpdateCursor(GeneXus.Data.NTier.CursorDef def) : base(def) { }
+		public UpdateCursor(string name, string stmt, GxErrorMask errMask) : base(new GeneXus.Data.NTier.CursorDef(name, stmt, errMask, false)) { }
+		internal override void Execute(GeneXus.Data.GxDataStore ds, string sql) { Update(ds, sql); }
 	}
 }
 

@@ -6,6 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+namespace GeneXus.Programs;
 /// <summary>
 /// Reads every CfVaCt row ordered by CCnConCCn and keeps the min/max pair of the last row.
 /// </summary>
