@@ -92,6 +92,19 @@ public class Part126Tests
 		Assert.EndsWith("Antigua: Sede Norte Nueva: Sede Sur", Str("SELECT [LogError] FROM [LogTrn] WHERE [LogRegAfe] LIKE 'Cambio Sede%'"));
 	}
 
+	/// <summary>A new student's fields are typed in, each kept to its column's length; the
+	/// responsible's name, read from Person, is not.</summary>
+	[Fact]
+	public void NewStudentFieldsAreEnabledAndKeptToTheirColumnsLength()
+	{
+		Setup();
+		string body = WebRequest.Run("/talumno.aspx?ADMON,7,1001,,INS", new SessionStateItemCollection()).Body;
+		foreach (var input in new[] { "ALUNROMAT\" value=\"\" maxlength=\"10\"", "ALUCODFAM\" value=\"\" maxlength=\"20\"",
+			"ALUCODALU\" value=\"\" maxlength=\"15\"", "ALUCONRES\" value=\"0\" maxlength=\"6\"", "ALUEMAHOG\" value=\"\" maxlength=\"60\"" })
+			Assert.Contains("name=\"" + input + " class=\"Attribute\"/>", body);
+		Assert.Contains("name=\"ALUNOMRES\" value=\"\" maxlength=\"40\" class=\"Attribute\" readonly/>", body);
+	}
+
 	[Fact]
 	public void ATakenCodeOrADateBefore1753IsRefusedAndNothingIsWritten()
 	{
