@@ -167,7 +167,7 @@ CREATE TABLE [DocIdentidad] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL
 -- Admision, Regional and SerEco, and logs in LogTrn through pcarlog.
 CREATE TABLE [TmpPagos] ([TpaUsuCod] CHAR(20) NOT NULL, [TpaPerCon] INT NOT NULL, [TpaAnoCob] SMALLINT NOT NULL, [TpaMesCob] SMALLINT NOT NULL, [TpaNroCuo] INT NOT NULL, [TpaSerEco] INT NOT NULL, [TpaSerCon] INT NOT NULL, [TpaNomSer] CHAR(100) NULL, [TpaValCob] DECIMAL(11,2) NULL, [TpaValAbo] DECIMAL(11,2) NULL, [TpaNroDia] INT NULL, [TpaValInt] DECIMAL(11,2) NULL, [TpaFecGen] DATETIME NULL, [TpaFecUpa] DATETIME NULL, [TpaNombre] CHAR(50) NULL, [TpaSerCod] CHAR(12) NULL, [TpaFchVen] DATETIME NULL, [TpaAbono] DECIMAL(11,2) NULL, [TpaConTra] CHAR(20) NULL, [TpaFacNro] DECIMAL(10,0) NULL, [TpaVlrNcc] DECIMAL(11,2) NULL, [TpaVlrAbo] DECIMAL(11,2) NULL, [TpaValDes] DECIMAL(11,2) NULL, PRIMARY KEY ([TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco], [TpaSerCon]));
 CREATE TABLE [TTmpPagC] ([TmpPcoUsu] CHAR(20) NOT NULL, [TmpPcoNpc] CHAR(10) NOT NULL, [TmpPcoCon] INT NOT NULL, [TmpPcoCos] INT NOT NULL, [TmpPcoPer] INT NULL, [TmpPcoVde] DECIMAL(15,2) NULL, [TmpPcoAbo] DECIMAL(15,2) NULL, PRIMARY KEY ([TmpPcoUsu], [TmpPcoNpc], [TmpPcoCon], [TmpPcoCos]));
-CREATE TABLE [TTmpVent] ([TmpUsuVta] CHAR(20) NOT NULL, [TmpPcVta] CHAR(10) NOT NULL, [TmpCodArt] CHAR(15) NOT NULL, [TmpConCor] INT NOT NULL, [TmpDesArt] VARCHAR(80) NULL, PRIMARY KEY ([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor]));
+CREATE TABLE [TTmpVent] ([TmpUsuVta] CHAR(20) NOT NULL, [TmpPcVta] CHAR(10) NOT NULL, [TmpCodArt] CHAR(15) NOT NULL, [TmpConCor] INT NOT NULL, [TmpDesArt] VARCHAR(80) NULL, [TmpVlrUni] DECIMAL(15,2) NULL, [TmpCalVta] CHAR(20) NULL, PRIMARY KEY ([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor]));
 
 -- part 027
 -- enrollperson (REST service rest/enrollperson): enrols a person, checking the document type,
@@ -768,3 +768,9 @@ CREATE TABLE [MediosPago] ([MPgConMPg] INT NOT NULL, [MPgNrCuCo] CHAR(15) NULL, 
 -- TCobros and DcoCru, where pcep310/pcep311 and RecordUnmarkProcess mark them exported.
 CREATE VIEW [Cobro] AS SELECT * FROM [TCobros];
 CREATE VIEW [DCr] AS SELECT * FROM [DcoCru];
+
+-- Part 161
+-- enrollcorporative (a corporate enrolment: the responsible, company or person, and the group of
+-- students into Person and Alumno, their admissions into PerAPr and the instalments into TCobros;
+-- the responsible's programs gathered in TTmpVent, which takes TmpVlrUni and TmpCalVta in place).
+-- It checks TipDoc, Pais, Dptos, Ciudad and RegInst, and reads Pac, SerEco and TipDec.
