@@ -504,7 +504,7 @@ CREATE TABLE [CodFam] ([CoFConCoF] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMA
 CREATE TABLE [CitaDiar] ([PerConPer] INT NOT NULL, [CitDiaFec] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [CitDiaFec]));
 CREATE TABLE [AuxEmp] ([PerConPer] INT NOT NULL, [PerAuxNro] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerAuxNro]));
 CREATE TABLE [AntPer] ([PerConPer] INT NOT NULL, [AntPerNro] INT NOT NULL, [AntTipCod] CHAR(6) NOT NULL, [AntCodAnt] CHAR(6) NULL, [AntFchAnt] DATETIME NULL, [AntCarAnt] CHAR(200) NULL, PRIMARY KEY ([PerConPer], [AntPerNro]));
-CREATE TABLE [AluSer] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, PRIMARY KEY ([PerConPer], [SerEcoCon]));
+CREATE TABLE [AluSer] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [AlSPeriod] INT NULL, [AlSAluVal] INT NULL, [AlSSumDes] INT NULL, [AlSFactSN] SMALLINT NULL, [AlSFchAsi] DATETIME NULL, [AlSMagGru] CHAR(10) NULL, [SerNroDia] CHAR(10) NULL, [AlsUsuCaf] CHAR(20) NULL, [AlsFHorAct] DATETIME NULL, PRIMARY KEY ([PerConPer], [SerEcoCon]));
 -- Part 083
 -- aema001 (mails the class notices waiting in TMPPOBLA): each campus's mail server in REGISTRO,
 -- the notice's subject and body in ALERTASAUT, the group in MAELIC, its room in ESCENARIOS, its
@@ -768,3 +768,9 @@ CREATE TABLE [MediosPago] ([MPgConMPg] INT NOT NULL, [MPgNrCuCo] CHAR(15) NULL, 
 -- TCobros and DcoCru, where pcep310/pcep311 and RecordUnmarkProcess mark them exported.
 CREATE VIEW [Cobro] AS SELECT * FROM [TCobros];
 CREATE VIEW [DCr] AS SELECT * FROM [DcoCru];
+-- Part 162
+-- taluser (a person's economic service, AluSer, whose columns are given with its table above): the
+-- tables whose rows name a person's service and refuse its delete, with the columns its checks read
+-- (SAFPER, TCobros, SALFA and Pagos are above).
+CREATE TABLE [SerAlu] ([SrvAluCon] INT NOT NULL, [PerConPer] INT NULL, [SerEcoCon] INT NULL, PRIMARY KEY ([SrvAluCon]));
+CREATE TABLE [DeSeAl] ([SerEcoCon] INT NOT NULL, [PerConPer] INT NOT NULL, [TipDecCon] INT NOT NULL, PRIMARY KEY ([SerEcoCon], [PerConPer], [TipDecCon]));
