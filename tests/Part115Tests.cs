@@ -108,6 +108,19 @@ public class Part115Tests
 		Assert.Contains("Resuelve ecuaciones", Post(saved, session, "E'DES1'.0001").Body);
 	}
 
+	/// <summary>Only the first student has an AlVaNu row: the others show no absences, and Grabar
+	/// saves none for them.</summary>
+	[Fact]
+	public void AStudentWithNoAbsencesRowShowsAndSavesNone()
+	{
+		SessionStateItemCollection session = Setup();
+		WebRequest page = WebRequest.Run(Link(), session);
+		Dictionary<string, string> f = Form(page.Body);
+		Assert.Equal("2|0|0", f["vFALLAS_0001"] + "|" + f["vFALLAS_0002"] + "|" + f["vFALLAS_0003"]);
+		Post(page, session, "E'GRABAR'.");
+		Assert.Equal("A001:2;A002:0;A003:0", "" + TestDb.Scalar("SELECT group_concat(RTRIM([AluCodAlu]) || ':' || [EdAFalPer], ';') FROM (SELECT * FROM [AlVaNu] ORDER BY [AluCodAlu])"));
+	}
+
 	[Fact]
 	public void AValueOutOfTheRangeIsRefusedAndNothingIsSaved()
 	{

@@ -116,4 +116,34 @@ public class Part126Tests
 		Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [Alumno]")));
 		Assert.Equal("0", Str("SELECT [PerTipAlu] FROM [Person] WHERE [PerConPer] = 7"));
 	}
+
+	[Fact]
+	public void DeletingOneOfAPersonsStudentRowsKeepsThePersonAStudent()
+	{
+		Setup();
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer]) VALUES ('A001', 7)");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer]) VALUES ('A002', 7)");
+		TestDb.Exec("UPDATE [Person] SET [PerTipAlu] = 1 WHERE [PerConPer] = 7");
+		Confirm("ADMON,7,1001,A001,DLT", new Dictionary<string, string>());
+		Assert.Equal("A002", Str("SELECT group_concat([AluCodAlu]) FROM [Alumno]"));
+		Assert.Equal("1", Str("SELECT [PerTipAlu] FROM [Person] WHERE [PerConPer] = 7"));
+		Confirm("ADMON,7,1001,A002,DLT", new Dictionary<string, string>());
+		Assert.Equal("0", Str("SELECT [PerTipAlu] FROM [Person] WHERE [PerConPer] = 7"));
+	}
+
+	/// <summary>A changed state goes to every student row of the person's document (person 12
+	/// bears document 1001 too), not to another person's; a state that EstAlu lacks is stored as
+	/// none and carried nowhere.</summary>
+	[Fact]
+	public void AChangedStateIsCarriedToTheStudentRowsOfTheDocument()
+	{
+		Setup();
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (12, 'ANA PEREZ', '1001')");
+		foreach (var r in new[] { "'A001', 7", "'A002', 7", "'A003', 12", "'A004', 11" })
+			TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluTipEst]) VALUES (" + r + ", 1)");
+		Confirm("ADMON,7,1001,A001,UPD", new Dictionary<string, string> { { "ALUTIPEST", "2" } });
+		Assert.Equal("A001:2;A002:2;A003:2;A004:1", Str("SELECT group_concat(RTRIM([AluCodAlu]) || ':' || IFNULL([AluTipEst], ''), ';') FROM (SELECT * FROM [Alumno] ORDER BY [AluCodAlu])"));
+		Confirm("ADMON,7,1001,A002,UPD", new Dictionary<string, string> { { "ALUTIPEST", "5" } });
+		Assert.Equal("A001:2;A002:;A003:2;A004:1", Str("SELECT group_concat(RTRIM([AluCodAlu]) || ':' || IFNULL([AluTipEst], ''), ';') FROM (SELECT * FROM [Alumno] ORDER BY [AluCodAlu])"));
+	}
 }

@@ -381,10 +381,11 @@ namespace GeneXus.Programs {
             if (true) break;
          }
          pr_default.close(1);
-         // No remarks row was found. The three observation fields are set to empty for this
-         // student.
+         // No remarks row was found. The absences are set to 0 and the three observation fields
+         // to empty for this student.
          if ( ( loadLevel == 0 ) )
          {
+            AV14Fallas = 0;
             AV59Obser1a = "";
             AV60Obser2a = "";
             AssignAttri("", false, "AV60Obser2a", AV60Obser2a);

@@ -8,8 +8,9 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// Written for this build (no file of the project holds it), from talumno's after-confirm rule:
-   /// a changed student state is checked against the states of EstAlu; a state that is not there
-   /// comes back as 0, which talumno stores as no state.
+   /// a changed student state is checked against the states of EstAlu and carried to every student
+   /// row of the person with that document number (PerNumDoc); a state that is not there comes back
+   /// as 0, which talumno stores as no state, and is carried nowhere.
    /// </summary>
    public class pcip028 : GXProcedure
    {
@@ -52,6 +53,12 @@ namespace GeneXus.Programs
          {
             AV9AluTipEst = 0;
          }
+         else
+         {
+            /* Using cursor P000283 */
+            pr_default.execute(1, new Object[] {AV9AluTipEst, AV8PerNumDoc});
+            pr_default.close(1);
+         }
          pr_default.close(0);
          cleanup();
       }
@@ -81,6 +88,8 @@ namespace GeneXus.Programs
                new Object[] {
                P000282_EsAConEsA, P000282_nEsAConEsA
                }
+               ,               new Object[] {
+               }
             }
          );
          context.Gx_err = 0;
@@ -101,6 +110,7 @@ namespace GeneXus.Programs
          cursorDefinitions();
          return new Cursor[] {
           new ForEachCursor(def[0])
+         ,new UpdateCursor(def[1])
        };
       }
 
@@ -113,8 +123,14 @@ namespace GeneXus.Programs
             prmP000282 = new Object[] {
             new ParDef("@AV9AluTipEst",GXType.Int32,8,0)
             };
+            Object[] prmP000283;
+            prmP000283 = new Object[] {
+            new ParDef("@AV9AluTipEst",GXType.Int32,8,0) ,
+            new ParDef("@AV8PerNumDoc",GXType.NChar,15,0)
+            };
             def= new CursorDef[] {
                 new CursorDef("P000282", "SELECT TOP 1 [EsAConEsA] FROM [EstAlu] WITH (NOLOCK) WHERE [EsAConEsA] = @AV9AluTipEst ORDER BY [EsAConEsA] ",false, GxErrorMask.GX_NOMASK, false, this,prmP000282,1, GxCacheFrequency.OFF ,false,true )
+               ,new CursorDef("P000283", "UPDATE [Alumno] SET [AluTipEst]=@AV9AluTipEst  WHERE [PerConPer] IN (SELECT [PerConPer] FROM [Person] WHERE [PerNumDoc] = @AV8PerNumDoc)", GxErrorMask.GX_NOMASK,prmP000283)
             };
          }
       }

@@ -9,7 +9,8 @@ namespace GeneXus.Programs
    /// <summary>
    /// Written for this build (no file of the project holds it), from talumno's after-confirm rule:
    /// the person is marked a student (Person.PerTipAlu 1) when a student row is inserted or updated,
-   /// and unmarked (0) when it is deleted.
+   /// and unmarked (0) when its last student row is deleted (talumno calls it before the delete, so
+   /// the row being deleted is still counted).
    /// </summary>
    public class pthp009 : GXProcedure
    {
@@ -47,6 +48,13 @@ namespace GeneXus.Programs
       void executePrivate( )
       {
          AV10PerTipAlu = (short)((StringUtil.StrCmp(AV9Gx_mode, "DLT")==0) ? 0 : 1);
+         if ( AV10PerTipAlu == 0 )
+         {
+            /* Using cursor P000093 */
+            pr_default.execute(1, new Object[] {AV8PerConPer});
+            AV10PerTipAlu = (short)((P000093_AGGR1[0]>1) ? 1 : 0);
+            pr_default.close(1);
+         }
          /* Using cursor P000092 */
          pr_default.execute(0, new Object[] {AV10PerTipAlu, AV8PerConPer});
          pr_default.close(0);
@@ -72,9 +80,13 @@ namespace GeneXus.Programs
       {
 
 
+         P000093_AGGR1 = new int[1] ;
          pr_default = new DataStoreProvider(context, new pthp009__default(),
             new Object[][] {
                new Object[] {
+               }
+               ,               new Object[] {
+               P000093_AGGR1
                }
             }
          );
@@ -82,6 +94,7 @@ namespace GeneXus.Programs
       }
 
       private int AV8PerConPer ;
+      private int[] P000093_AGGR1 ;
       private string AV9Gx_mode ;
       private short AV10PerTipAlu ;
       private IGxDataStore dsDefault ;
@@ -95,6 +108,7 @@ namespace GeneXus.Programs
          cursorDefinitions();
          return new Cursor[] {
           new UpdateCursor(def[0])
+         ,new ForEachCursor(def[1])
        };
       }
 
@@ -108,8 +122,13 @@ namespace GeneXus.Programs
             new ParDef("@AV10PerTipAlu",GXType.Int16,4,0),
             new ParDef("@AV8PerConPer",GXType.Int32,8,0)
             };
+            Object[] prmP000093;
+            prmP000093 = new Object[] {
+            new ParDef("@AV8PerConPer",GXType.Int32,8,0)
+            };
             def= new CursorDef[] {
                 new CursorDef("P000092", "UPDATE [Person] SET [PerTipAlu]=@AV10PerTipAlu  WHERE [PerConPer] = @AV8PerConPer", GxErrorMask.GX_NOMASK,prmP000092)
+               ,new CursorDef("P000093", "SELECT COUNT(*) FROM [Alumno] WITH (NOLOCK) WHERE [PerConPer] = @AV8PerConPer ",false, GxErrorMask.GX_NOMASK, false, this,prmP000093,1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }
@@ -120,7 +139,9 @@ namespace GeneXus.Programs
       {
          switch ( cursor )
          {
-
+               case 1 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1) ;
+                  return;
          }
       }
 

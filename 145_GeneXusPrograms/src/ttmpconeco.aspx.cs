@@ -539,7 +539,6 @@ namespace GeneXus.Programs {
          // Z6073TmpObsAlu and ZZ6073TmpObsAlu are cleared here, apart from their groups, because
          // their declarations also sit apart. Leaving them out would leave them null.
          Z6073TmpObsAlu = "";
-         Z6073TmpObsAlu = "";
          ZZ6073TmpObsAlu = "";
          GXKey = "";
          PreviousTooltip = "";

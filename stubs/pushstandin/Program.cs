@@ -1,5 +1,5 @@
 // Stand-in for the push-notification service (see stubs/PushServiceStandIn.cs): serves on
-// 127.0.0.1 until the process is stopped, and prints each device and notification it receives.
+// 127.0.0.1 until the process is stopped, and prints only its address when it starts.
 using System;
 using System.Threading;
 using StandIns;
