@@ -100,6 +100,22 @@ public class Part144Tests
 		Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM [TTmpVent]"));
 	}
 
+	/// <summary>Once the program is refinanced, pro849 finds its RefCob rows (kept under the old
+	/// approval code A0001, as RefinanceContractProcedure writes them) and the page shows the
+	/// refinancing list and its button; before, neither shows.</summary>
+	[Fact]
+	public void ARefinancedProgramShowsItsRefinancings()
+	{
+		WebRequest page = Setup();
+		Assert.DoesNotContain("id=\"BUTTON3\"", page.Body);
+		page = Post(Post(page, "E'CALCULAR'.", "vTIPOD", "1", "vVDESCUENTO", "10", "vCUOTAS", "3", "vDIAFACT", "31/01/2026"), "E'CONFIRMAR'.");
+		Assert.Contains("<option value=\"1\">1-PRG01</option>", page.Body);
+		Assert.Contains("id=\"BUTTON3\"", page.Body);
+		string refinanced;
+		new GeneXus.Programs.pro849().execute("ADMON", 7, "PRG01", out refinanced);
+		Assert.Equal("S", refinanced);
+	}
+
 	/// <summary>A discount above 100 % is refused and no plan is worked out; 'Confirmar' before
 	/// 'Calcular' writes nothing.</summary>
 	[Fact]

@@ -6,7 +6,9 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Written here (quadetra calls it; no part holds it): "S" when the person's program has been
-   /// refinanced (a row of RefCob, as RefinanceContractProcedure writes them), else "N". The user
+   /// refinanced, else "N": a row of RefCob under an approval code the program's approval (PerAPr)
+   /// descends from, as RefinanceContractProcedure writes them (RefAprCod the replaced code, the
+   /// new approval's PerCodOri the first code, its later codes that code + "R" + n). The user
    /// code is received as the callers pass it.
    /// </summary>
    public class pro849 : GeneXus.Procedure.GXProcedure
@@ -98,7 +100,7 @@ namespace GeneXus.Programs {
       private int[] P08492_A6215RefConCob ;
    }
    /// <summary>
-   /// The refinancings (RefCob) of a person's program.
+   /// The refinancings (RefCob) of a person's program, found through its approval's codes.
    /// </summary>
    public class pro849__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -121,7 +123,7 @@ namespace GeneXus.Programs {
             new ParDef("AV10PenCodPro",GXType.NChar,10,0)
             };
             def= new CursorDef[] {
-                new CursorDef("P08492", "SELECT [RefConPer], [RefAprCod], [RefConCob] FROM [RefCob] WHERE ([RefConPer] = @AV9PerConPer) AND ([RefAprCod] = @AV10PenCodPro) ORDER BY [RefConCob]",false, GxErrorMask.GX_NOMASK, false, this,prmP08492,1, GxCacheFrequency.OFF ,false,true )
+                new CursorDef("P08492", "SELECT [RefConPer], [RefAprCod], [RefConCob] FROM [RefCob] WHERE ([RefConPer] = @AV9PerConPer) AND EXISTS (SELECT 1 FROM [PerAPr] WHERE ([PerAprCon] = @AV9PerConPer) AND ([PerAprAca] = @AV10PenCodPro) AND (([RefAprCod] = [PerCodOri]) OR ([RefAprCod] LIKE RTRIM([PerCodOri]) + 'R%'))) ORDER BY [RefConCob]",false, GxErrorMask.GX_NOMASK, false, this,prmP08492,1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }

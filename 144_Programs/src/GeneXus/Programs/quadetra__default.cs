@@ -8,9 +8,9 @@ namespace GeneXus.Programs {
    /// Written here: the statements of quadetra's cursors, in the order its pieces use them: the
    /// sites (Regional) of the two lists, the person's programs (TTmpVent), the user's charges of
    /// the program (TmpPagos), the approval (PerAPr), the student (Alumno), the person and the
-   /// guardian (Person), the admission's notes (Admision), the program's refinancings (RefCob, as
-   /// RefinanceContractProcedure writes them), the program's service (Pac) and its instalment
-   /// limit (SerEco).
+   /// guardian (Person), the admission's notes (Admision), the program's refinancings (RefCob rows
+   /// under the codes its approval descends from, as RefinanceContractProcedure writes them), the
+   /// program's service (Pac) and its instalment limit (SerEco).
    /// </summary>
    public class quadetra__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
                ,new CursorDef("H01547", "SELECT [PerConPer], [PerDirecc], [PerPagWeb], [PerTelCel] FROM [Person] WHERE [PerConPer] = @AV39PerConPer ORDER BY [PerConPer]",false, GxErrorMask.GX_NOMASK, false, this,prmH01547,1, GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("H01548", "SELECT [PerConPer], [PerNumDoc], [PerNomCom] FROM [Person] WHERE [PerConPer] = @AV5AluConRes ORDER BY [PerConPer]",false, GxErrorMask.GX_NOMASK, false, this,prmH01548,1, GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("H01549", "SELECT [AdmConCot], [AdmConse], [AdmObs1], [AdmObs2], [AdmObs3] FROM [Admision] WHERE ([AdmConse] = @AV59PerAprAdm) AND ([AdmConCot] = @AV58PerAprFac) ORDER BY [AdmConse], [AdmConCot]",false, GxErrorMask.GX_NOMASK, false, this,prmH01549,1, GxCacheFrequency.OFF ,false,true )
-               ,new CursorDef("H015410", "SELECT [RefConPer], [RefNivCob1] AS [RefNivCob], [RefConCor], [RefEcoCon], [RefAnoCob], [RefMesCob], [RefNroCuo], [RefCobFch], [RefConCob] FROM [RefCob] WHERE ([RefConPer] = @AV39PerConPer) AND ([RefAprCod] = @AV37PenCodPro) ORDER BY [RefConCob]",false, GxErrorMask.GX_NOMASK, false, this,prmH015410,100, GxCacheFrequency.OFF ,false,false )
+               ,new CursorDef("H015410", "SELECT [RefConPer], [RefNivCob1] AS [RefNivCob], [RefConCor], [RefEcoCon], [RefAnoCob], [RefMesCob], [RefNroCuo], [RefCobFch], [RefConCob] FROM [RefCob] WHERE ([RefConPer] = @AV39PerConPer) AND EXISTS (SELECT 1 FROM [PerAPr] WHERE ([PerAprCon] = @AV39PerConPer) AND ([PerAprAca] = @AV37PenCodPro) AND (([RefAprCod] = [PerCodOri]) OR ([RefAprCod] LIKE RTRIM([PerCodOri]) + 'R%'))) ORDER BY [RefConCob]",false, GxErrorMask.GX_NOMASK, false, this,prmH015410,100, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("H015411", "SELECT [PacCodPac], [PacConSer] FROM [Pac] WHERE [PacCodPac] = @AV37PenCodPro ORDER BY [PacCodPac]",false, GxErrorMask.GX_NOMASK, false, this,prmH015411,1, GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("H015412", "SELECT [SerEcoCon], [SerNroCuo] FROM [SerEco] WHERE [SerEcoCon] = @AV45SerEcoCon ORDER BY [SerEcoCon]",false, GxErrorMask.GX_NOMASK, false, this,prmH015412,1, GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("H015413", "SELECT [RegConReg], [RegNomReg] FROM [Regional] ORDER BY [RegNomReg]",false, GxErrorMask.GX_NOMASK, false, this,prmH015413,100, GxCacheFrequency.OFF ,false,false )
