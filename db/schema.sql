@@ -726,6 +726,11 @@ CREATE TABLE [Per] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(15) NULL, [PerNom
 -- Part 159
 -- tsalpre (loan issue of an item from a warehouse): the movement Movimi with the warehouse, item,
 -- stock and persons of 048's tsalcon; IteAlm takes the item's place AiaLocIte in place.
+-- Part 160
+-- tpostventas (post sales): a user's sale day PostVent (invoice number, total) with its invoice
+-- lines PostVen1 (cash, cheque, card and service values, approvals, service, buyer).
+CREATE TABLE [PostVent] ([VtaUsucod] CHAR(10) NOT NULL, [VtaFchVta] DATETIME NOT NULL, [VtaNroFac] INT NULL, [VtaTotVen] DECIMAL(15,2) NULL, PRIMARY KEY ([VtaUsucod], [VtaFchVta]));
+CREATE TABLE [PostVen1] ([VtaUsucod] CHAR(10) NOT NULL, [VtaFchVta] DATETIME NOT NULL, [VtaFacNro] INT NOT NULL, [VtaVlrEfe] DECIMAL(15,2) NULL, [VtaNroChe] CHAR(15) NULL, [VtaBanChe] SMALLINT NULL, [VtaNroCta] CHAR(20) NULL, [VtaVlrChe] DECIMAL(15,2) NULL, [VtaNroTar] CHAR(20) NULL, [VtaVlrTar] DECIMAL(15,2) NULL, [VtaVlrSer] DECIMAL(15,2) NULL, [VtaAprChe] CHAR(10) NULL, [VtaAprTar] CHAR(10) NULL, [VtaCodSer] INT NULL, [VtaNroDoc] CHAR(15) NULL, [VtaNomCom] CHAR(60) NULL, [VtaDirecc] CHAR(50) NULL, [VtaTelefo] BIGINT NULL, PRIMARY KEY ([VtaUsucod], [VtaFchVta], [VtaFacNro]));
 
 -- part 143 (TransferProcessor)
 CREATE TABLE [Sistemas] ([SisCodSis] SMALLINT NOT NULL, [SisCobAdm] INT NULL, [SisPagCab] VARCHAR(250) NULL, [SisUrlDoc] VARCHAR(255) NULL, [Sistem012] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));

@@ -85,9 +85,8 @@ namespace GeneXus.Programs {
             Gx_mode = sMode399;
             AssignAttri("", false, "Gx_mode", Gx_mode);
          }
-         // Outside display and delete modes the fields are disabled after a lookup. Only in those
-         // two modes do they keep their enabled state.
-         if ( ! ( IsDsp() || IsDlt() ) )
+         // In display and delete modes the fields are disabled after a lookup.
+         if ( IsDsp() || IsDlt() )
          {
             DisableAttributesBP399( ) ;
          }
