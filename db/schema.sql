@@ -167,7 +167,7 @@ CREATE TABLE [DocIdentidad] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL
 -- Admision, Regional and SerEco, and logs in LogTrn through pcarlog.
 CREATE TABLE [TmpPagos] ([TpaUsuCod] CHAR(20) NOT NULL, [TpaPerCon] INT NOT NULL, [TpaAnoCob] SMALLINT NOT NULL, [TpaMesCob] SMALLINT NOT NULL, [TpaNroCuo] INT NOT NULL, [TpaSerEco] INT NOT NULL, [TpaSerCon] INT NOT NULL, [TpaNomSer] CHAR(100) NULL, [TpaValCob] DECIMAL(11,2) NULL, [TpaValAbo] DECIMAL(11,2) NULL, [TpaNroDia] INT NULL, [TpaValInt] DECIMAL(11,2) NULL, [TpaFecGen] DATETIME NULL, [TpaFecUpa] DATETIME NULL, [TpaNombre] CHAR(50) NULL, [TpaSerCod] CHAR(12) NULL, [TpaFchVen] DATETIME NULL, [TpaAbono] DECIMAL(11,2) NULL, [TpaConTra] CHAR(20) NULL, [TpaFacNro] DECIMAL(10,0) NULL, [TpaVlrNcc] DECIMAL(11,2) NULL, [TpaVlrAbo] DECIMAL(11,2) NULL, [TpaValDes] DECIMAL(11,2) NULL, PRIMARY KEY ([TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco], [TpaSerCon]));
 CREATE TABLE [TTmpPagC] ([TmpPcoUsu] CHAR(20) NOT NULL, [TmpPcoNpc] CHAR(10) NOT NULL, [TmpPcoCon] INT NOT NULL, [TmpPcoCos] INT NOT NULL, [TmpPcoPer] INT NULL, [TmpPcoVde] DECIMAL(15,2) NULL, [TmpPcoAbo] DECIMAL(15,2) NULL, PRIMARY KEY ([TmpPcoUsu], [TmpPcoNpc], [TmpPcoCon], [TmpPcoCos]));
-CREATE TABLE [TTmpVent] ([TmpUsuVta] CHAR(20) NOT NULL, [TmpPcVta] CHAR(10) NOT NULL, [TmpCodArt] CHAR(15) NOT NULL, [TmpConCor] INT NOT NULL, [TmpDesArt] VARCHAR(80) NULL, PRIMARY KEY ([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor]));
+CREATE TABLE [TTmpVent] ([TmpUsuVta] CHAR(20) NOT NULL, [TmpPcVta] CHAR(10) NOT NULL, [TmpCodArt] CHAR(15) NOT NULL, [TmpConCor] INT NOT NULL, [TmpDesArt] VARCHAR(80) NULL, [TmpVlrUni] DECIMAL(15,2) NULL, [TmpCalVta] CHAR(20) NULL, PRIMARY KEY ([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor]));
 
 -- part 027
 -- enrollperson (REST service rest/enrollperson): enrols a person, checking the document type,
@@ -504,7 +504,7 @@ CREATE TABLE [CodFam] ([CoFConCoF] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMA
 CREATE TABLE [CitaDiar] ([PerConPer] INT NOT NULL, [CitDiaFec] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [CitDiaFec]));
 CREATE TABLE [AuxEmp] ([PerConPer] INT NOT NULL, [PerAuxNro] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerAuxNro]));
 CREATE TABLE [AntPer] ([PerConPer] INT NOT NULL, [AntPerNro] INT NOT NULL, [AntTipCod] CHAR(6) NOT NULL, [AntCodAnt] CHAR(6) NULL, [AntFchAnt] DATETIME NULL, [AntCarAnt] CHAR(200) NULL, PRIMARY KEY ([PerConPer], [AntPerNro]));
-CREATE TABLE [AluSer] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, PRIMARY KEY ([PerConPer], [SerEcoCon]));
+CREATE TABLE [AluSer] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [AlSPeriod] INT NULL, [AlSAluVal] INT NULL, [AlSSumDes] INT NULL, [AlSFactSN] SMALLINT NULL, [AlSFchAsi] DATETIME NULL, [AlSMagGru] CHAR(10) NULL, [SerNroDia] CHAR(10) NULL, [AlsUsuCaf] CHAR(20) NULL, [AlsFHorAct] DATETIME NULL, PRIMARY KEY ([PerConPer], [SerEcoCon]));
 -- Part 083
 -- aema001 (mails the class notices waiting in TMPPOBLA): each campus's mail server in REGISTRO,
 -- the notice's subject and body in ALERTASAUT, the group in MAELIC, its room in ESCENARIOS, its
@@ -773,3 +773,16 @@ CREATE TABLE [MediosPago] ([MPgConMPg] INT NOT NULL, [MPgNrCuCo] CHAR(15) NULL, 
 -- TCobros and DcoCru, where pcep310/pcep311 and RecordUnmarkProcess mark them exported.
 CREATE VIEW [Cobro] AS SELECT * FROM [TCobros];
 CREATE VIEW [DCr] AS SELECT * FROM [DcoCru];
+CREATE TABLE [RefCom] ([PrvCodPrv] CHAR(13) NOT NULL, [PrvRecCon] INT NOT NULL, PRIMARY KEY ([PrvCodPrv], [PrvRecCon]));
+
+-- Part 161
+-- enrollcorporative (a corporate enrolment: the responsible, company or person, and the group of
+-- students into Person and Alumno, their admissions into PerAPr and the instalments into TCobros;
+-- the responsible's programs gathered in TTmpVent, which takes TmpVlrUni and TmpCalVta in place).
+-- It checks TipDoc, Pais, Dptos, Ciudad and RegInst, and reads Pac, SerEco and TipDec.
+-- Part 162
+-- taluser (a person's economic service, AluSer, whose columns are given with its table above): the
+-- tables whose rows name a person's service and refuse its delete, with the columns its checks read
+-- (SAFPER, TCobros, SALFA and Pagos are above).
+CREATE TABLE [SerAlu] ([SrvAluCon] INT NOT NULL, [PerConPer] INT NULL, [SerEcoCon] INT NULL, PRIMARY KEY ([SrvAluCon]));
+CREATE TABLE [DeSeAl] ([SerEcoCon] INT NOT NULL, [PerConPer] INT NOT NULL, [TipDecCon] INT NOT NULL, PRIMARY KEY ([SerEcoCon], [PerConPer], [TipDecCon]));
