@@ -547,3 +547,4 @@ namespace WorkWithPlusDataModel { }
 namespace com.genexus.distributed { }
 namespace com.genexus.webpanels { }
 namespace wwpbaseobjects { }
+namespace GeneXus.Environment { }
