@@ -23,9 +23,19 @@ namespace GeneXus.Http
 
 		/// <summary>A control whose change or click raises an event (the client script's job in
 		/// the generator's pages) gets a small button beside it that posts the event.</summary>
-		internal static string EventButton(string evtName)
+		internal static string EventButton(string evtName, string ctrlName = null)
 		{
-			return evtName.Length == 0 ? "" : "<button type=\"submit\" name=\"_EventName\" value=\"" + Attr(evtName) + "\" class=\"gx-event\" title=\"" + Attr(evtName) + "\">&#8250;</button>";
+			return evtName.Length == 0 ? "" : "<button type=\"submit\" name=\"_EventName\" value=\"" + Attr(evtName) + "\" class=\"gx-event\" title=\"" + Attr(evtName) + "\">&#8250;</button>" + ClientEventControl(evtName, ctrlName);
+		}
+
+		/// <summary>The field that names the control of a client event ("e15wi1_client"): the page
+		/// then does on the post what the client does when that control changes (GXHttpHandler.cgiGet).</summary>
+		internal const string ClientEventField = "_EventControl_";
+
+		internal static string ClientEventControl(string evtName, string ctrlName)
+		{
+			return string.IsNullOrEmpty(ctrlName) || !evtName.EndsWith("_client", StringComparison.Ordinal) ? ""
+				: "<input type=\"hidden\" name=\"" + Attr(ClientEventField + evtName) + "\" value=\"" + Attr(ctrlName) + "\"/>";
 		}
 
 		/// <summary>The event a control posts, from its client arguments ("'',false,'EENTER.'"
@@ -70,7 +80,7 @@ namespace GeneXus.Http
 			string type = visible == 0 ? "hidden" : "text";
 			context.WriteHtmlText("<input type=\"" + type + "\" id=\"" + Attr(ctrlName) + "\" name=\"" + Attr(ctrlName) + "\" value=\"" + Attr(value) + "\""
 				+ (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "") + " class=\"" + Attr(cssClass) + "\"" + (enabled == 0 ? " readonly" : "") + "/>"
-				+ (visible == 0 ? "" : EventButton(EventOf(evt))));
+				+ (visible == 0 ? "" : EventButton(EventOf(evt), ctrlName)));
 		}
 
 		/// <summary>A list of values; a disabled list still posts its value.</summary>
@@ -84,7 +94,7 @@ namespace GeneXus.Http
 			var b = new StringBuilder("<select id=\"" + Attr(ctrlName) + "\" name=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\"" + (enabled == 0 ? " disabled" : "") + ">");
 			foreach (var item in combo.Items)
 				b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
-			context.WriteHtmlText(b.Append("</select>").Append(EventButton(EventOf(evt))).ToString());
+			context.WriteHtmlText(b.Append("</select>").Append(EventButton(EventOf(evt), ctrlName)).ToString());
 			if (enabled == 0)
 				GxWebStd.gx_hidden_field(context, ctrlName, value);
 		}
@@ -96,7 +106,7 @@ namespace GeneXus.Http
 			context.WriteHtmlText("<input type=\"checkbox\" id=\"" + Attr(ctrlName) + "\" name=\"" + Attr(ctrlName) + "\" value=\"" + Attr(on) + "\""
 				+ ((value ?? "").Trim() == on ? " checked" : "") + (enabled == 0 ? " disabled" : "") + (visible == 0 ? " style=\"display:none\"" : "") + " class=\"" + Attr(cssClass) + "\"/>"
 				+ (string.IsNullOrEmpty(caption) ? "" : "<label for=\"" + Attr(ctrlName) + "\">" + HttpUtility.HtmlEncode(caption) + "</label>")
-				+ (visible == 0 ? "" : EventButton(EventOf(jsonclick))));
+				+ (visible == 0 ? "" : EventButton(EventOf(jsonclick), ctrlName)));
 		}
 
 		public static void gx_html_textarea(IGxContext context, string ctrlName, string value, string link, string tags, int format, int visible, int enabled, int isRTL, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string roClass, string columnClass, string maxLength, int autoComplete, int isHtml, string placeholder, string tooltip, int gridId, bool validate, string domain, string evt, int onGrid, string helpPage)
@@ -117,7 +127,7 @@ namespace GeneXus.Http
 			string img = string.IsNullOrEmpty(url) ? HttpUtility.HtmlEncode(tooltip ?? "") : "<img src=\"" + Attr(url) + "\" alt=\"" + Attr(tooltip) + "\"/>";
 			string evtName = EventOf(evt);
 			if (evtName.Length > 0)
-				context.WriteHtmlText("<button type=\"submit\" id=\"" + Attr(ctrlName) + "\" name=\"_EventName\" value=\"" + Attr(evtName) + "\" class=\"" + Attr(cssClass) + "\" title=\"" + Attr(tooltip) + "\"" + (enabled == 0 ? " disabled" : "") + ">" + img + "</button>");
+				context.WriteHtmlText("<button type=\"submit\" id=\"" + Attr(ctrlName) + "\" name=\"_EventName\" value=\"" + Attr(evtName) + "\" class=\"" + Attr(cssClass) + "\" title=\"" + Attr(tooltip) + "\"" + (enabled == 0 ? " disabled" : "") + ">" + img + "</button>" + ClientEventControl(evtName, ctrlName));
 			else
 				context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + img + "</span>");
 		}
@@ -151,7 +161,7 @@ namespace GeneXus.Http
 			string evtName = EventOf(evt);
 			context.WriteHtmlText("<button type=\"" + (evtName.Length > 0 ? "submit" : "button") + "\" id=\"" + Attr(ctrlName) + "\" name=\"_EventName\" value=\"" + Attr(evtName) + "\" class=\"" + Attr(cssClass) + "\""
 				+ (string.IsNullOrEmpty(tooltip) ? "" : " title=\"" + Attr(tooltip) + "\"") + (string.IsNullOrEmpty(onClick) ? "" : " onclick=\"" + Attr(onClick) + "\"")
-				+ (enabled == 0 ? " disabled" : "") + ">" + HttpUtility.HtmlEncode(caption ?? "") + "</button>");
+				+ (enabled == 0 ? " disabled" : "") + ">" + HttpUtility.HtmlEncode(caption ?? "") + "</button>" + ClientEventControl(evtName, ctrlName));
 		}
 	}
 

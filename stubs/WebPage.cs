@@ -62,12 +62,53 @@ namespace GeneXus.Http
 
 		/// <summary>A posted value ("" when it was not posted); a value changed with
 		/// ChangePostValue is read as changed. A name posted more than once (a page's empty
-		/// "_EventName" field and the button pressed) reads as its last value that is not empty.</summary>
+		/// "_EventName" field and the button pressed) reads as its last value that is not empty;
+		/// a client event in "_EventName" is done as ClientEvent tells.</summary>
 		protected string cgiGet(string name)
 		{
 			string v;
 			if (postOverrides.TryGetValue(name, out v))
 				return v;
+			v = PostedValue(name);
+			if (name.EndsWith("_EventName", StringComparison.Ordinal) && v.EndsWith("_client", StringComparison.Ordinal))
+			{
+				postOverrides[name] = v;
+				v = postOverrides[name] = ClientEvent(v);
+			}
+			return v;
+		}
+
+		/// <summary>A client event ("e15wi1_client", which the generator's client script runs when
+		/// the control changes), read as the page reads its event after the posted values: the
+		/// dynamic lists reload from those values (dynload_actions), the control's validation
+		/// named in the page's event metadata runs (VALIDV_X for control vX, VALID_X for X), and
+		/// the page is handed the control's own server event, E&lt;CONTROL&gt;.CLICK., which its
+		/// dispatch runs where it has one. The control is named by the field beside the event's
+		/// button.</summary>
+		string ClientEvent(string evt)
+		{
+			string control = PostedValue(GxWebStd.ClientEventField + evt);
+			Run("dynload_actions");
+			if (control.Length == 0)
+				return evt;
+			eventMetadata.Clear();
+			InitializeDynEvents();
+			string key = control[0] == 'v' ? "VALIDV_" + control.Substring(1) : "VALID_" + control, meta;
+			if (eventMetadata.TryGetValue(key.ToUpperInvariant(), out meta))
+				Run(System.Text.RegularExpressions.Regex.Match(meta, "handler:'(\\w+)'").Groups[1].Value);
+			return "E" + control.ToUpperInvariant() + ".CLICK.";
+		}
+
+		/// <summary>Runs the page's method of that name that takes no parameters, where it has one.</summary>
+		void Run(string method)
+		{
+			MethodInfo m = GetType().GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null);
+			if (m != null)
+				m.Invoke(this, null);
+		}
+
+		string PostedValue(string name)
+		{
 			if (context.HttpContext == null)
 				return "";
 			// Read without ASP.NET's request validation: hidden fields carry markup back (e.g. a

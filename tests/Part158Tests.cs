@@ -85,6 +85,25 @@ public class Part158Tests
 	}
 
 	[Fact]
+	public void ChoosingAGroupAndPressingItsButtonListsItsReports()
+	{
+		Setup();
+		WebRequest page = Post(Link("ADMON"), "e15wi1_client", "vREPCODSUB", "22");
+		Assert.Matches("<select id=\"vREPCODREP\"[^>]*><option value=\"\" selected>\\(Ninguno\\)</option><option value=\"RBER013\">Consultas Psicologicas por Curso</option></select>", page.Body);
+	}
+
+	[Fact]
+	public void ChoosingAReportAndPressingItsButtonShowsItsFields()
+	{
+		Setup();
+		WebRequest page = Post(Link("ADMON"), "e16wi1_client", "vREPCODSUB", "22", "vREPCODREP", "RBER013");
+		Assert.Matches("<select id=\"vREPCODREP\"[^>]*>.*<option value=\"RBER013\" selected>", page.Body);
+		Assert.Contains("<select id=\"vPEACODPEA\"", page.Body);
+		Assert.Contains("<select id=\"vGRUPO\"", page.Body);
+		Assert.Contains("<input type=\"hidden\" id=\"vFECHAI\"", page.Body);
+	}
+
+	[Fact]
 	public void APeriodsClickLoadsItsDatesAndGroups()
 	{
 		Setup();

@@ -402,6 +402,12 @@ namespace GeneXus.Programs {
                            dynload_actions( ) ;
                            OnPeriodChangedEvent ();
                         }
+                        else if ( StringUtil.StrCmp(sEvt, "VREPCODREP.CLICK") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           ApplyReportFieldVisibility ();
+                        }
                         else if ( StringUtil.StrCmp(sEvt, "LOAD") == 0 )
                         {
                            context.wbHandled = 1;
