@@ -434,6 +434,8 @@ namespace GeneXus.WebControls
 						format++;
 					bool visible = p.Length <= format + 6 || Convert.ToInt32(p[format + 6], CultureInfo.InvariantCulture) != 0;
 					bool enabled = p.Length <= format + 7 || Convert.ToInt32(p[format + 7], CultureInfo.InvariantCulture) != 0;
+					// The column's length stands fifteen places after the format number.
+					int length = p.Length > format + 15 && (p[format + 15] is short || p[format + 15] is int) ? Convert.ToInt32(p[format + 15], CultureInfo.InvariantCulture) : 0;
 					b.Append(td);
 					string evt = p.Length > 4 ? GeneXus.Http.GxWebStd.EventOf(Convert.ToString(p[4], CultureInfo.InvariantCulture)) : "";
 					// An edit whose click raises the line's event is a button showing its value.
@@ -441,7 +443,7 @@ namespace GeneXus.WebControls
 						b.Append("<input type=\"hidden\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"/>"
 							+ "<button type=\"submit\" name=\"_EventName\" value=\"" + Attr(evt) + "\">" + HttpUtility.HtmlEncode(Convert.ToString(p[1], CultureInfo.InvariantCulture)) + "</button>");
 					else
-						b.Append("<input type=\"" + (visible ? "text" : "hidden") + "\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"" + (enabled ? "" : " readonly") + "/>");
+						b.Append("<input type=\"" + (visible ? "text" : "hidden") + "\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"" + (length > 0 && visible ? " maxlength=\"" + length + "\"" : "") + (enabled ? "" : " readonly") + "/>");
 					// A cell whose change marks its line modified (the client's data-gxoch1 action)
 					// goes with the flag it sets and the value it was sent with.
 					Match och = p.Length > 3 ? Regex.Match(Convert.ToString(p[3]) ?? "", "data-gxoch1=\"gx\\.fn\\.setControlValue\\('([^']*)',1\\);") : Match.Empty;
