@@ -4537,7 +4537,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_label_ctrl( context, lblTextblock62_Internalname, "Dirección empresa", "", "", lblTextblock62_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPerGruFam.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_single_line_edit( context, edtPerDirEmp_Internalname, StringUtil.RTrim( A2745PerDirEmp), StringUtil.RTrim( context.localUtil.Format( A2745PerDirEmp, "")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" ", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerDirEmp_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerDirEmp_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TPerGruFam.htm");
+         GxWebStd.gx_single_line_edit( context, edtPerDirEmp_Internalname, StringUtil.RTrim( A2745PerDirEmp), StringUtil.RTrim( context.localUtil.Format( A2745PerDirEmp, "")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" ", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerDirEmp_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerDirEmp_Enabled, 0, "text", "", 50, "chr", 1, "row", 50, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TPerGruFam.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -4767,7 +4767,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_label_ctrl( context, lblTextblock89_Internalname, "Ubicación de la foto", "", "", lblTextblock89_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPerGruFam.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_single_line_edit( context, edtPerUbiFot_Internalname, StringUtil.RTrim( A2669PerUbiFot), StringUtil.RTrim( context.localUtil.Format( A2669PerUbiFot, "")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" ", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerUbiFot_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerUbiFot_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TPerGruFam.htm");
+         GxWebStd.gx_single_line_edit( context, edtPerUbiFot_Internalname, StringUtil.RTrim( A2669PerUbiFot), StringUtil.RTrim( context.localUtil.Format( A2669PerUbiFot, "")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" ", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerUbiFot_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerUbiFot_Enabled, 0, "text", "", 80, "chr", 1, "row", 256, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TPerGruFam.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -4791,7 +4791,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_label_ctrl( context, lblTextblock92_Internalname, "Clave", "", "", lblTextblock92_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPerGruFam.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_single_line_edit( context, edtPerClave_Internalname, StringUtil.RTrim( A2772PerClave), StringUtil.RTrim( context.localUtil.Format( A2772PerClave, "")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" ", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerClave_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerClave_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TPerGruFam.htm");
+         GxWebStd.gx_single_line_edit( context, edtPerClave_Internalname, StringUtil.RTrim( A2772PerClave), StringUtil.RTrim( context.localUtil.Format( A2772PerClave, "")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" ", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerClave_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerClave_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TPerGruFam.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "</tbody>") ;
