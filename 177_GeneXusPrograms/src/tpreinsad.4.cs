@@ -5,6 +5,7 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class tpreinsad : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

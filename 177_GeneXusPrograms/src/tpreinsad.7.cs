@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System;
 
 namespace GeneXus.Programs
