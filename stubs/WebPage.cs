@@ -340,6 +340,28 @@ namespace GeneXus.Http
 		protected bool GetJustCreated() { return justCreated; }
 
 		public void setjustcreated() { justCreated = true; }
+
+		/// <summary>What the screen that holds the component calls: the names of the screen's
+		/// controls bound to its parameters, its restore from the post, its parameters with its
+		/// prefix, an event posted to it, and its start; each component does them itself.</summary>
+		public virtual void componentbind(Object[] obj) { }
+		public virtual void componentrestorestate(string sPPrefix, string sPSFPrefix) { }
+		public virtual void componentprepare(Object[] obj) { }
+		public virtual void componentprocess(string sPPrefix, string sPSFPrefix, string sCompEvt) { }
+		public virtual void componentstart() { }
+
+		/// <summary>False: a component is drawn by the screen that holds it (or served at its own
+		/// URL), never loaded by a URL that a client script builds, so its parameters are bound to
+		/// the screen's controls when the screen asks.</summary>
+		protected bool IsUrlCreated() { return false; }
+
+		/// <summary>The component's registration for a client script; the pages here have none
+		/// (as SendComponentObjects).</summary>
+		protected void AddComponentObject(string prefix, string name, bool justCreated) { }
+
+		/// <summary>The component's messages are shown by its own drawing while its list is the
+		/// context's; none are kept for a client script.</summary>
+		protected void SaveComponentMsgList(string prefix) { }
 	}
 
 	/// <summary>HTML output of the screens' controls.</summary>

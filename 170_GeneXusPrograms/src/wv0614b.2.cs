@@ -408,7 +408,7 @@ namespace GeneXus.Programs {
                      GXt_char2 = "INS";
                      // The first two arguments are passed by ref. Temporaries are used here so the
                      // literal values cannot be overwritten by the call.
-                     new pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV71UsuCod1, ref  AV73LogRegAfe, ref  AV72LogError) ;
+                     new pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV71UsuCod1, ref  AV73LogRegAfe, ref  AV72LogError) ;
                      AssignAttri(sPrefix, false, "AV71UsuCod1", AV71UsuCod1);
                      // Closes the component and returns to the caller with no parameters. Setting
                      // returnInSub stops any further processing in this event.
