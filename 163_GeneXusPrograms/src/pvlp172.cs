@@ -13,12 +13,12 @@ namespace GeneXus.Programs {
    /// rows. Every delete is committed on its own, so a failure partway leaves the earlier deletes
    /// committed.
    /// </summary>
-   public class ReportCleanup : GXProcedure {
+   public class pvlp172 : GXProcedure {
       /// <summary>
       /// A standalone run builds its own context and data stores. IsMain = true makes cleanup close
       /// the connections afterwards.
       /// </summary>
-      public ReportCleanup() {
+      public pvlp172() {
          context = new GeneXus.Application.GxContext();
          DataStoreUtil.LoadDataStores( context);
          dsDefault = context.GetDataStore("Default");
@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
       /// Shares the caller's context and connections. IsMain = false leaves closing them to the
       /// caller.
       /// </summary>
-      public ReportCleanup( IGxContext context ) {
+      public pvlp172( IGxContext context ) {
          this.context = context;
          IsMain = false;
          dsDefault = context.GetDataStore("Default");
@@ -71,14 +71,14 @@ namespace GeneXus.Programs {
       public void executeSubmit( ref String aP0_pc ,
                                  ref String aP1_Usucod )
       {
-         ReportCleanup objReportCleanup;
-         objReportCleanup = new ReportCleanup();
-         objReportCleanup.AV8pc = aP0_pc;
-         objReportCleanup.AV9Usucod = aP1_Usucod;
+         pvlp172 objpvlp172;
+         objpvlp172 = new pvlp172();
+         objpvlp172.AV8pc = aP0_pc;
+         objpvlp172.AV9Usucod = aP1_Usucod;
          // Copies the caller's context configuration into the new instance's own context.
-         objReportCleanup.context.SetSubmitInitialConfig(context);
-         objReportCleanup.initialize();
-         System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )), objReportCleanup);
+         objpvlp172.context.SetSubmitInitialConfig(context);
+         objpvlp172.initialize();
+         System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )), objpvlp172);
          // These values come from this instance, not from the queued one, so the caller never sees
          // the background run's results.
          aP0_pc=this.AV8pc;
@@ -93,7 +93,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((ReportCleanup)stateInfo).executePrivate();
+            ((pvlp172)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
@@ -221,7 +221,7 @@ namespace GeneXus.Programs {
          P006T8_A3857TmpWrkSta = new String[] {""} ;
          // There is one buffer slot per cursor, in cursor order. The delete cursors return
          // nothing, so their slots are empty.
-         pr_default = new DataStoreProvider(context, new ReportCleanup__default(),
+         pr_default = new DataStoreProvider(context, new pvlp172__default(),
             new Object[][] {
              new Object[] {
             P006T2_A3857TmpWrkSta, P006T2_A4457TmpNroPc, P006T2_A4473TmpCodAlu
@@ -275,7 +275,7 @@ namespace GeneXus.Programs {
       private String[] P006T8_A3857TmpWrkSta ;
    }
 
-   public class ReportCleanup__default : DataStoreHelperBase, IDataStoreHelper
+   public class pvlp172__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Even indexes are selects and odd indexes are the deletes that follow them. This order must
