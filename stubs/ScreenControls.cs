@@ -73,7 +73,8 @@ namespace GeneXus.Http
 				+ (visible == 0 ? "" : EventButton(EventOf(evt))));
 		}
 
-		/// <summary>A list of values; a disabled list still posts its value.</summary>
+		/// <summary>A list of values; a disabled list still posts the value it shows (the option
+		/// marked selected, else the first).</summary>
 		public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string ctrlName, string value, int format, string jsonclick, int cssIndex, string evt, string dataType, string tooltip, int visible, int enabled, int fontColor, int autoPostback, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string roClass, string columnClass, string tags, string ajaxEvent, bool autoSubmit, string helpPage)
 		{
 			if (visible == 0)
@@ -82,11 +83,17 @@ namespace GeneXus.Http
 				return;
 			}
 			var b = new StringBuilder("<select id=\"" + Attr(ctrlName) + "\" name=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\"" + (enabled == 0 ? " disabled" : "") + ">");
+			string shown = null, first = null;
 			foreach (var item in combo.Items)
-				b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
+			{
+				bool selected = StringUtil.StrCmp(item.Key, value) == 0;
+				first = first ?? StringUtil.RTrim(item.Key);
+				shown = shown ?? (selected ? StringUtil.RTrim(item.Key) : null);
+				b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (selected ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
+			}
 			context.WriteHtmlText(b.Append("</select>").Append(EventButton(EventOf(evt))).ToString());
 			if (enabled == 0)
-				GxWebStd.gx_hidden_field(context, ctrlName, value);
+				GxWebStd.gx_hidden_field(context, ctrlName, shown ?? first ?? value);
 		}
 
 		/// <summary>A check box posting the checked value when checked.</summary>
