@@ -367,6 +367,8 @@ CREATE TABLE [Logros] ([LogCodLog] CHAR(15) NOT NULL, [LogCodSug] CHAR(15) NULL,
 CREATE TABLE [Logros1] ([LogCodLog] CHAR(15) NOT NULL, [LogIndCon] SMALLINT NOT NULL, [IndValDes] CHAR(2) NULL, [LogInPoPe] SMALLINT NULL, [IndCodInd] CHAR(15) NULL, [LogIncCal] INT NULL, PRIMARY KEY ([LogCodLog], [LogIndCon]));
 CREATE TABLE [IndLog] ([IndCodInd] CHAR(15) NOT NULL, [IndDesInd] VARCHAR(500) NOT NULL, [IndResInd] SMALLINT NULL, PRIMARY KEY ([IndCodInd]));
 CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, [InvAplLog] CHAR(1) NULL, [InvPorMin] DECIMAL(6,2) NULL, [InvPorMax] DECIMAL(6,2) NULL, [InVIndApr] SMALLINT NULL, PRIMARY KEY ([InVCodVal]));
+CREATE TABLE [IndLog] ([IndCodInd] CHAR(15) NOT NULL, [IndDesInd] VARCHAR(500) NOT NULL, [IndResInd] SMALLINT NULL, [IndNumLog] CHAR(2) NULL, [IndConPro] INT NULL, [IndCodMod] CHAR(12) NULL, PRIMARY KEY ([IndCodInd]));
+CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, [InvAplLog] CHAR(1) NULL, [InvPorMin] DECIMAL(6,2) NULL, [InvPorMax] DECIMAL(6,2) NULL, PRIMARY KEY ([InVCodVal]));
 CREATE TABLE [LogPro] ([ProConPro] INT NOT NULL, [ProCodLog] CHAR(15) NOT NULL, [ProPerLog] SMALLINT NULL, [ProPorLog] DECIMAL(6,2) NULL, PRIMARY KEY ([ProConPro], [ProCodLog]));
 CREATE TABLE [ModGra1] ([MogCodMog] CHAR(12) NOT NULL, [MogCodLog] CHAR(15) NOT NULL, PRIMARY KEY ([MogCodMog], [MogCodLog]));
 CREATE TABLE [LogAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [LoAPorLog] DECIMAL(6,2) NULL, [InVCodVal] CHAR(2) NULL, [InvCoVaRe] CHAR(2) NULL, [InvCoVaAu] CHAR(2) NULL, [LoAVlrCtv] DECIMAL(6,2) NULL, [LoAConAlu] SMALLINT NULL, [LoASuPoIn] SMALLINT NULL, [InvLogCua] DECIMAL(6,2) NULL, [InvLogRec] DECIMAL(6,2) NULL, [LoADebFor] CHAR(15) NULL, [LoAVl1Cua] DECIMAL(6,2) NULL, [LoAVl2Cua] DECIMAL(6,2) NULL, [LoAVl3Cua] DECIMAL(6,2) NULL, [LoAVl4Cua] DECIMAL(6,2) NULL, [LoAVl5Cua] DECIMAL(6,2) NULL, [LoANo1Cua] CHAR(2) NULL, [LoANo2Cua] CHAR(2) NULL, [LoANo3Cua] CHAR(2) NULL, [LoANo4Cua] CHAR(2) NULL, [LoANo5Cua] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog]));
@@ -799,3 +801,10 @@ CREATE TABLE [Reporte] ([TmpCodUsu] CHAR(20) NOT NULL, [TmpWrkSta] CHAR(20) NOT 
 -- person's social stratum (Person) and the text of a student's observation (ObsAlu).
 CREATE TABLE [AreAca] ([ArACodAre] INT NOT NULL, [ArADesAre] CHAR(30) NULL, [ArAUsuCod] CHAR(20) NULL, PRIMARY KEY ([ArACodAre]));
 CREATE TABLE [ProPer] ([ProConPro] INT NOT NULL, [ProNroPer] SMALLINT NOT NULL, [ProPorVal] SMALLINT NULL, PRIMARY KEY ([ProConPro], [ProNroPer]));
+-- Part 171
+-- tindlog (the indicators of achievements, IndLog, given with its table above: its number
+-- IndNumLog, class IndConPro, a ProAsi row, and level IndCodMod, a ModGra row, added in place):
+-- the activities (ActInd) and evaluation acts (AcEvaIn) of an indicator, which with Logros1,
+-- IndAlu and DesInd refuse its delete, with the columns its checks read.
+CREATE TABLE [ActInd] ([IndCodInd] CHAR(15) NOT NULL, [AcCoActi] SMALLINT NOT NULL, PRIMARY KEY ([IndCodInd], [AcCoActi]));
+CREATE TABLE [AcEvaIn] ([IndCodInd] CHAR(15) NOT NULL, [ActCoAEva] CHAR(15) NOT NULL, PRIMARY KEY ([IndCodInd], [ActCoAEva]));
