@@ -1,4 +1,5 @@
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
 	public partial class tperalu : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {

@@ -253,8 +253,8 @@ namespace GeneXus.Programs
 		{
 			GXt_char2 = "";
 			// All arguments are passed by reference, so each is sent back to the client after the
-			// call in case pcarlognew changed it.
-			new pcarlognew(context ).execute( ref  AV45Pgmname, ref  Gx_mode, ref  AV7UsuCod, ref  AV29RegAfec, ref  GXt_char2) ;
+			// call in case pcarlog changed it.
+			new pcarlog(context ).execute( ref  AV45Pgmname, ref  Gx_mode, ref  AV7UsuCod, ref  AV29RegAfec, ref  GXt_char2) ;
 			AssignAttri("", false, "AV45Pgmname", AV45Pgmname);
 			AssignAttri("", false, "Gx_mode", Gx_mode);
 			AssignAttri("", false, "AV7UsuCod", AV7UsuCod);

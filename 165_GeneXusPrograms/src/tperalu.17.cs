@@ -53,8 +53,6 @@ namespace GeneXus.Programs {
          pr_default.close(33);
          pr_default.close(34);
       }
-
-      private IDataStoreProvider pr_default ;
    }
 
 }

@@ -10,6 +10,7 @@ using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.WebControls;
 using Jayrock.Json;
 using System;
 using System.Drawing.Drawing2D;

@@ -294,7 +294,7 @@ namespace GeneXus.Programs {
          GXt_char2 = "";
          // Every completed transaction is logged with the current mode and user, whether or not it
          // was an insert.
-         new pcarlognew(context ).execute( ref  GXt_char1, ref  Gx_mode, ref  AV7UsuCod, ref  AV29RegAfec, ref  GXt_char2) ;
+         new pcarlog(context ).execute( ref  GXt_char1, ref  Gx_mode, ref  AV7UsuCod, ref  AV29RegAfec, ref  GXt_char2) ;
          // Enrolment opens automatically only for a new person found by neither existence check;
          // its student code is cleared so enrolment creates a new one.
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( StringUtil.StrCmp(AV10Existe, "N") == 0 ) && ( StringUtil.StrCmp(AV32existe2, "N") == 0 ) )

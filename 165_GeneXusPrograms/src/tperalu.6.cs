@@ -16,10 +16,9 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void standaloneModal()
 		{
-			if (!IsUpd())
+			if (IsUpd())
 			{
-				// The document number and type are editable only in update mode; insert, delete
-				// and display all lock them, since !IsUpd() is true for every mode but update.
+				// The document number and type are locked in update mode; insert types them.
 				edtPerNumDoc_Enabled = 0;
 				// AssignProp sends the new Enabled value to the page; setting the field alone
 				// would leave the rendered control unchanged.
@@ -30,7 +29,7 @@ namespace GeneXus.Programs
 				edtPerNumDoc_Enabled = 1;
 				AssignProp("", false, edtPerNumDoc_Internalname, "Enabled", StringUtil.LTrimStr((decimal)edtPerNumDoc_Enabled, 5, 0), true);
 			}
-			if (!IsUpd())
+			if (IsUpd())
 			{
 				((GXWebControl)dynPerTipDoc).Enabled = 0;
 				AssignProp("", false, dynPerTipDoc_Internalname, "Enabled", StringUtil.LTrimStr((decimal)((GXWebControl)dynPerTipDoc).Enabled, 5, 0), true);
@@ -42,12 +41,12 @@ namespace GeneXus.Programs
 			}
 			// Repeats the lock above, so its outcome matches the earlier branch; it sets nothing
 			// new.
-			if (!IsUpd())
+			if (IsUpd())
 			{
 				edtPerNumDoc_Enabled = 0;
 				AssignProp("", false, edtPerNumDoc_Internalname, "Enabled", StringUtil.LTrimStr((decimal)edtPerNumDoc_Enabled, 5, 0), true);
 			}
-			if (!IsUpd())
+			if (IsUpd())
 			{
 				((GXWebControl)dynPerTipDoc).Enabled = 0;
 				AssignProp("", false, dynPerTipDoc_Internalname, "Enabled", StringUtil.LTrimStr((decimal)((GXWebControl)dynPerTipDoc).Enabled, 5, 0), true);

@@ -81,7 +81,7 @@ namespace GeneXus.Programs {
          GXt_char2 = "";
          // GXt_char2 is passed by ref as a scratch output and is never read afterwards. The other
          // ref arguments are re-published because the procedure may change them.
-         new pcarlognew(context ).execute( ref  AV45Pgmname, ref  Gx_mode, ref  AV7UsuCod, ref  AV29RegAfec, ref  GXt_char2) ;
+         new pcarlog(context ).execute( ref  AV45Pgmname, ref  Gx_mode, ref  AV7UsuCod, ref  AV29RegAfec, ref  GXt_char2) ;
          AssignAttri("", false, "AV45Pgmname", AV45Pgmname);
          AssignAttri("", false, "Gx_mode", Gx_mode);
          AssignAttri("", false, "AV7UsuCod", AV7UsuCod);

@@ -13,13 +13,13 @@ namespace GeneXus.Programs {
    /// document number. AV14x picks the mode: 1 reads, 2 copies to Person, any other value does
    /// nothing and returns an empty string.
    /// </summary>
-   public class PersonPhotoLookup : GXProcedure
+   public class pro014 : GXProcedure
    {
       /// <summary>
       /// Standalone entry point: builds its own context and data stores, and closes the connections
       /// in cleanup.
       /// </summary>
-      public PersonPhotoLookup( )
+      public pro014( )
       {
          context = new GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Nested entry point: shares the caller's context, so cleanup leaves connections open.
       /// </summary>
-      public PersonPhotoLookup( IGxContext context )
+      public pro014( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -76,8 +76,8 @@ namespace GeneXus.Programs {
                                  out string aP2_Foto ,
                                  ref short aP3_x )
       {
-         PersonPhotoLookup objPersonPhotoLookup;
-         objPersonPhotoLookup = new PersonPhotoLookup();
+         pro014 objPersonPhotoLookup;
+         objPersonPhotoLookup = new pro014();
          objPersonPhotoLookup.AV12UsuCod = aP0_UsuCod;
          objPersonPhotoLookup.AV11PerNumDoc = aP1_PerNumDoc;
          objPersonPhotoLookup.AV9Foto = "" ;
@@ -97,7 +97,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((PersonPhotoLookup)stateInfo).executePrivate();
+            ((pro014)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
