@@ -182,7 +182,7 @@ CREATE TABLE [Dptos] ([DptoCod] CHAR(2) NOT NULL, [DptoPai] INT NULL, [DptoNom] 
 -- classifications Clasific; it also reads Periodo (part 012) and writes TmpConEc (parts 005,
 -- 018, 010).
 CREATE TABLE [SAC] ([SacNroSac] INT NOT NULL, [SacEstSac] CHAR(1) NULL, [SacClasi] CHAR(10) NULL, [SactipTar] CHAR(1) NULL, [SacFecha] DATETIME NULL, [SacFEcHra] DATETIME NULL, [SacActua] DATETIME NULL, [SacCodCli] CHAR(20) NULL, [SacNomCli] CHAR(50) NULL, [SacDesSac] VARCHAR(MAX) NULL, [SacPriorid] CHAR(1) NULL, [SacVerPro] CHAR(10) NULL, [SacFecEnt] DATETIME NULL, [SacModulo] CHAR(10) NULL, [SacUltCon] INT NULL, [SacConCon] INT NULL, [SacAsunto] CHAR(100) NULL, [SacProDuc] CHAR(10) NULL, [SacConAta] INT NULL, [SacConDes] INT NULL, [SacNroHor] SMALLINT NULL, [SacTrmDia] DECIMAL(10,2) NULL, [SacValTot] DECIMAL(10,2) NULL, [SacConPer] INT NULL, PRIMARY KEY ([SacNroSac]));
-CREATE TABLE [Clasific] ([ClaCodClas] CHAR(10) NOT NULL, [ClaDesCla] CHAR(40) NULL, [ClaPerCon] INT NULL, PRIMARY KEY ([ClaCodClas]));
+CREATE TABLE [Clasific] ([ClaCodClas] CHAR(10) NOT NULL, [ClaDesCla] CHAR(40) NULL, [ClaPerCon] INT NULL, [ClaTipCla] CHAR(10) NULL, PRIMARY KEY ([ClaCodClas]));
 
 -- part 025
 -- emifac (electronic invoice emissions screen): one row a document (type, number, branch) with its
@@ -786,3 +786,9 @@ CREATE TABLE [RefCom] ([PrvCodPrv] CHAR(13) NOT NULL, [PrvRecCon] INT NOT NULL, 
 -- (SAFPER, TCobros, SALFA and Pagos are above).
 CREATE TABLE [SerAlu] ([SrvAluCon] INT NOT NULL, [PerConPer] INT NULL, [SerEcoCon] INT NULL, PRIMARY KEY ([SrvAluCon]));
 CREATE TABLE [DeSeAl] ([SerEcoCon] INT NOT NULL, [PerConPer] INT NOT NULL, [TipDecCon] INT NOT NULL, PRIMARY KEY ([SerEcoCon], [PerConPer], [TipDecCon]));
+
+-- Part 178
+-- atp002 (the SAC requests of a date range to ExportadorIncidentes<n>.xlsx): reads SAC and SAC1
+-- (parts 028, 044), the classification's type ClaTipCla (added to Clasific above) and the types
+-- TipCla, Person, Alumno, RegInst, Usuari and CONSIS; pobtser numbers the file (Serial DescRep).
+CREATE TABLE [TipCla] ([TipClaCod] CHAR(10) NOT NULL, [TipClaDes] CHAR(40) NULL, PRIMARY KEY ([TipClaCod]));

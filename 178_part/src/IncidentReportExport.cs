@@ -15,9 +15,9 @@ using GeneXus.Programs;
 /// with one header row and one row per incident. It then puts the file's path in session and calls
 /// adownload.aspx.
 /// </summary>
-public class IncidentReportExport : GXProcedure
+public class atp002 : GXProcedure
 {
-   public IncidentReportExport( )
+   public atp002( )
    {
       // The parameterless constructor builds its own context and marks the instance as main, so
       // cleanup closes that context's connections.
@@ -28,7 +28,7 @@ public class IncidentReportExport : GXProcedure
       context.SetDefaultTheme("GeneXusX");
    }
 
-   public IncidentReportExport( IGxContext context )
+   public atp002( IGxContext context )
    {
       // This constructor shares the caller's context; IsMain is false, so cleanup leaves the
       // caller's connections open.
@@ -64,8 +64,8 @@ public class IncidentReportExport : GXProcedure
                               DateTime aP1_FechaF ,
                               String aP2_usucod )
    {
-      IncidentReportExport objIncidentReportExport;
-      objIncidentReportExport = new IncidentReportExport();
+      atp002 objIncidentReportExport;
+      objIncidentReportExport = new atp002();
       objIncidentReportExport.AV19FechaI = aP0_FechaI;
       objIncidentReportExport.AV18FechaF = aP1_FechaF;
       objIncidentReportExport.AV65usucod = aP2_usucod;
@@ -82,7 +82,7 @@ public class IncidentReportExport : GXProcedure
    {
       try
       {
-         ((IncidentReportExport)stateInfo).executePrivate();
+         ((atp002)stateInfo).executePrivate();
       }
       catch ( Exception e )
       {
