@@ -101,7 +101,13 @@ namespace GeneXus.Http
 				shown = shown ?? (selected ? StringUtil.RTrim(item.Key) : null);
 				b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (selected ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
 			}
-			context.WriteHtmlText(b.Append("</select>").Append(EventButton(EventOf(evt), ctrlName)).ToString());
+			string change = EventOf(evt);
+			// A list with no event of its own whose change the page validates (e.g. one that
+			// reloads the lists depending on it) posts that change as its client event.
+			GXHttpHandler page = context.HttpContext == null ? null : context.HttpContext.Items[GXHttpHandler.PageItem] as GXHttpHandler;
+			if (change.Length == 0 && enabled != 0 && page != null && page.ValidatesOnChange(ctrlName))
+				change = ctrlName + "_client";
+			context.WriteHtmlText(b.Append("</select>").Append(EventButton(change, ctrlName)).ToString());
 			if (enabled == 0)
 				GxWebStd.gx_hidden_field(context, ctrlName, shown ?? first ?? value);
 		}

@@ -75,9 +75,13 @@ namespace GeneXus.Http
 
 		public bool IsReusable { get { return false; } }
 
+		/// <summary>The request's item holding the page being served.</summary>
+		internal const string PageItem = "GXPage";
+
 		public void ProcessRequest(HttpContext httpContext)
 		{
 			context.HttpContext = httpContext;
+			httpContext.Items[PageItem] = this;
 			webExecute();
 			if (context.nUserReturn == 1 && context.WebReturnParms != null && !context.WillRedirect())
 				ReturnToCaller(httpContext);

@@ -93,10 +93,30 @@ namespace GeneXus.Http
 				return evt;
 			eventMetadata.Clear();
 			InitializeDynEvents();
-			string key = control[0] == 'v' ? "VALIDV_" + control.Substring(1) : "VALID_" + control, meta;
-			if (eventMetadata.TryGetValue(key.ToUpperInvariant(), out meta))
-				Run(System.Text.RegularExpressions.Regex.Match(meta, "handler:'(\\w+)'").Groups[1].Value);
+			string handler = ValidationHandler(control);
+			if (handler != null)
+				Run(handler);
 			return "E" + control.ToUpperInvariant() + ".CLICK.";
+		}
+
+		/// <summary>The control's validation handler named in the page's event metadata (VALIDV_X
+		/// for control vX, VALID_X for X), where the page has that method; else null.</summary>
+		string ValidationHandler(string control)
+		{
+			string key = control[0] == 'v' ? "VALIDV_" + control.Substring(1) : "VALID_" + control, meta;
+			if (!eventMetadata.TryGetValue(key.ToUpperInvariant(), out meta))
+				return null;
+			string name = System.Text.RegularExpressions.Regex.Match(meta, "handler:'(\\w+)'").Groups[1].Value;
+			return GetType().GetMethod(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null) == null ? null : name;
+		}
+
+		/// <summary>True when the page validates the control on its change (the generator's client
+		/// calls the handler then): a list drawn without an event of its own posts that change.</summary>
+		internal bool ValidatesOnChange(string control)
+		{
+			if (eventMetadata.Count == 0)
+				InitializeDynEvents();
+			return control.Length > 0 && ValidationHandler(control) != null;
 		}
 
 		/// <summary>Runs the page's method of that name that takes no parameters, where it has one.</summary>

@@ -133,9 +133,10 @@ public class Part163Tests
 		WebRequest page = WebRequest.Run(Link("ADMON"), new SessionStateItemCollection());
 		Assert.Equal(200, page.Status);
 		Assert.Contains("<option value=\"10\" selected>Boletines</option><option value=\"11\">Valoraciones</option>", page.Body);
-		// Without the page's scripts, the chosen group's reports load when the form is posted.
 		Assert.Contains("<select id=\"vREPCODREP\" name=\"vREPCODREP\" class=\"Attribute\"></select>", page.Body);
-		page = Post(page, "EENTER.", "11", "");
+		// The group list's change, which the page validates (Validv_Repcodsub), posts with its ›.
+		Assert.Contains("value=\"vREPCODSUB_client\"", page.Body);
+		page = Post(page, "vREPCODSUB_client", "11", "");
 		Assert.Contains("<option value=\"11\" selected>Valoraciones</option>", page.Body);
 		Assert.Contains("<option value=\"VLR031\" selected>Valoracion del curso</option><option value=\"VLR022\">Valoracion por estudiante</option>", page.Body);
 	}

@@ -162,4 +162,18 @@ public class Part165Tests
 		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [Person]"));
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [LogTrn] WHERE [LogOpeLog] = 'DLT' AND [LogRegAfe] = 'Personas Consecutivo:4'"));
 	}
+
+	[Fact]
+	public void ChoosingAnotherDepartmentListsItsMunicipalities()
+	{
+		var session = Setup();
+		WebRequest page = WebRequest.Run(Link("ADMON", 0, "INS"), session);
+		Dictionary<string, string> f = Form(page.Body);
+		f["PERDEPNAC"] = "05";
+		f["_EventName"] = "PERDEPNAC_client";
+		page = WebRequest.Run(Action(page.Body), session, f);
+		Assert.Contains("<option value=\"088\"", page.Body);
+		Assert.DoesNotContain("<option value=\"001\"", page.Body);
+		Assert.Null(TestDb.Scalar("SELECT [PerConPer] FROM [Person]"));
+	}
 }
