@@ -138,7 +138,7 @@ namespace GeneXus.Programs {
 				A5691AdmNivAdm = (short)(NumberUtil.Val( cmbAdmNivAdm.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A5691AdmNivAdm), 4, 0))), "."));
 			}
 			/* ComboBox */
-			Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(SelectControl)(cmbAdmNivAdm),(String)cmbAdmNivAdm_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(A5691AdmNivAdm), 4, 0)),(short)1,(String)cmbAdmNivAdm_Jsonclick,(short)0,"'',false,''","int","",(short)-1,(int)cmbAdmNivAdm.Enabled,(short)1,(short)0,(short)0,"px",(short)0,"px","","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,266);\"","",(bool)true});
+			Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)(cmbAdmNivAdm),(String)cmbAdmNivAdm_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(A5691AdmNivAdm), 4, 0)),(short)1,(String)cmbAdmNivAdm_Jsonclick,(short)0,"'',false,''","int","",(short)-1,(int)cmbAdmNivAdm.Enabled,(short)1,(short)0,(short)0,"px",(short)0,"px","","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,266);\"","",(bool)true});
 			cmbAdmNivAdm.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A5691AdmNivAdm), 4, 0));
 			AssignProp("", false, cmbAdmNivAdm_Internalname, "Values", cmbAdmNivAdm.ToJavascriptSource(), !bGXsfl_265_Refreshing);
 			TempTags = " data-gxoch1=\"gx.fn.setControlValue('nIsMod_671_" + sGXsfl_265_idx + "',1);\" "+" onfocus=\"gx.evt.onfocus(this, 267,'',false,'" + sGXsfl_265_idx + "',265)\"";

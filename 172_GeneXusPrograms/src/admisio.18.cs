@@ -14,6 +14,7 @@ using GeneXus.Http.Client;
 using GeneXus.Search;
 using GeneXus.Encryption;
 using GeneXus.Programs;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	public partial class admisio : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{

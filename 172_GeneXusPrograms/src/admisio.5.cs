@@ -5,7 +5,7 @@ namespace GeneXus.Programs {
 protected void E13IW2( )
 {
 	// Runs only in update mode. Each changed field below writes its own log entry through
-	// pcarlognew, so one save can produce several entries in this order: document number, document
+	// pcarlog, so one save can produce several entries in this order: document number, document
 	// type, surnames, given names, sex, e-mail, mobile phone, supervisor. Each test compares the
 	// current value (A...) with the value held before the edit (O...).
 	if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 && StringUtil.StrCmp(A5277AdmNroDoc, O5277AdmNroDoc) != 0 )
@@ -23,7 +23,7 @@ protected void E13IW2( )
 		GXt_char2 = "UPD";
 		// The user code is also passed by ref. The two lines after the call push its current value
 		// back to the client.
-		new pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
+		new pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
 		AssignAttri("", false, "AV7usucod", AV7usucod);
 		// This renews the signed hash kept for the user code, so that the value sent back with the
 		// next request still matches its token.
@@ -43,7 +43,7 @@ protected void E13IW2( )
 		// the first call. Both are reset just before use, so the swap has no effect.
 		GXt_char2 = "Admisio";
 		GXt_char1 = "UPD";
-		new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
+		new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
 		AssignAttri("", false, "AV7usucod", AV7usucod);
 		GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7usucod, "@!")), context));
 	}
@@ -53,7 +53,7 @@ protected void E13IW2( )
 		AV26LogError = "Modifica Primer Apellido, Documento: " + StringUtil.Trim( O5277AdmNroDoc) + " Antiguo: " + StringUtil.Trim( O5279AdmPriApe) + " Nuevo: " + StringUtil.Trim( A5279AdmPriApe);
 		GXt_char2 = "Admisio";
 		GXt_char1 = "UPD";
-		new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
+		new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
 		AssignAttri("", false, "AV7usucod", AV7usucod);
 		GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7usucod, "@!")), context));
 	}
@@ -63,7 +63,7 @@ protected void E13IW2( )
 		AV26LogError = "Modifica Segundo Apellido, Documento: " + StringUtil.Trim( O5277AdmNroDoc) + " Antiguo: " + StringUtil.Trim( O5280AdmSegApe) + " Nuevo: " + StringUtil.Trim( A5280AdmSegApe);
 		GXt_char2 = "Admisio";
 		GXt_char1 = "UPD";
-		new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
+		new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
 		AssignAttri("", false, "AV7usucod", AV7usucod);
 		GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7usucod, "@!")), context));
 	}
@@ -73,7 +73,7 @@ protected void E13IW2( )
 		AV26LogError = "Modifica Primer Nombre, Documento: " + StringUtil.Trim( O5277AdmNroDoc) + " Antiguo: " + StringUtil.Trim( O5281AdmPriNom) + " Nuevo: " + StringUtil.Trim( A5281AdmPriNom);
 		GXt_char2 = "Admisio";
 		GXt_char1 = "UPD";
-		new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
+		new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
 		AssignAttri("", false, "AV7usucod", AV7usucod);
 		GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7usucod, "@!")), context));
 	}
@@ -83,7 +83,7 @@ protected void E13IW2( )
 		AV26LogError = "Modifica Segundo Nombre, Documento: " + StringUtil.Trim( O5277AdmNroDoc) + " Antiguo: " + StringUtil.Trim( O5282AdmSegNom) + " Nuevo: " + StringUtil.Trim( A5282AdmSegNom);
 		GXt_char2 = "Admisio";
 		GXt_char1 = "UPD";
-		new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
+		new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
 		AssignAttri("", false, "AV7usucod", AV7usucod);
 		GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7usucod, "@!")), context));
 	}
@@ -129,7 +129,7 @@ protected void E13IW2( )
 		AV26LogError = "Modifica Sexo, Documento: " + StringUtil.Trim( O5277AdmNroDoc) + " Antiguo: " + StringUtil.Trim( AV30Sexo2) + " Nuevo: " + StringUtil.Trim( AV29Sexo1);
 		GXt_char2 = "Admisio";
 		GXt_char1 = "UPD";
-		new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
+		new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
 		AssignAttri("", false, "AV7usucod", AV7usucod);
 		GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7usucod, "@!")), context));
 	}
@@ -139,7 +139,7 @@ protected void E13IW2( )
 		AV26LogError = "Modifica correo, Documento: " + StringUtil.Trim( O5277AdmNroDoc) + " Antiguo: " + StringUtil.Trim( O5286AdmCorEle) + " Nuevo: " + StringUtil.Trim( A5286AdmCorEle);
 		GXt_char2 = "Admisio";
 		GXt_char1 = "UPD";
-		new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
+		new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
 		AssignAttri("", false, "AV7usucod", AV7usucod);
 		GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7usucod, "@!")), context));
 	}
@@ -152,7 +152,7 @@ protected void E13IW2( )
 		AV26LogError = "Modifica celular, Documento: " + StringUtil.Trim( O5277AdmNroDoc) + " Antiguo: " + StringUtil.Trim( StringUtil.Str( (decimal)(O5292AdmTelAd1), 10, 0)) + " Nuevo: " + StringUtil.Trim( StringUtil.Str( (decimal)(A5292AdmTelAd1), 10, 0));
 		GXt_char2 = "Admisio";
 		GXt_char1 = "UPD";
-		new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
+		new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
 		AssignAttri("", false, "AV7usucod", AV7usucod);
 		GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7usucod, "@!")), context));
 	}
@@ -163,7 +163,7 @@ protected void E13IW2( )
 		AV26LogError = "Modifica jefe inmediato, Documento: " + StringUtil.Trim( O5277AdmNroDoc) + " Antiguo: " + StringUtil.Trim( O5695AdmHobAdm) + " Nuevo: " + StringUtil.Trim( A5695AdmHobAdm);
 		GXt_char2 = "Admisio";
 		GXt_char1 = "UPD";
-		new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
+		new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7usucod, ref  AV25LogRegAfe, ref  AV26LogError) ;
 		AssignAttri("", false, "AV7usucod", AV7usucod);
 		GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7usucod, "@!")), context));
 	}

@@ -2221,6 +2221,6 @@ namespace GeneXus.Programs {
         private int[] T00IW47_A237DocCodDoc;
         private string[] T00IW47_A442DocDesDoc;
         private bool[] T00IW47_n442DocDesDoc;
-        private GeneXus.Http.GXWebForm Form;
+        private GeneXus.WebControls.GXWebForm Form;
     }
 }
