@@ -73,7 +73,8 @@ namespace GeneXus.Http
 				+ (visible == 0 ? "" : EventButton(EventOf(evt))));
 		}
 
-		/// <summary>A list of values; a disabled list still posts its value.</summary>
+		/// <summary>A list of values; a disabled list still posts its value, the one it shows (as an
+		/// enabled one posts its first item when the value is none of its items).</summary>
 		public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string ctrlName, string value, int format, string jsonclick, int cssIndex, string evt, string dataType, string tooltip, int visible, int enabled, int fontColor, int autoPostback, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string roClass, string columnClass, string tags, string ajaxEvent, bool autoSubmit, string helpPage)
 		{
 			if (visible == 0)
@@ -86,7 +87,7 @@ namespace GeneXus.Http
 				b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
 			context.WriteHtmlText(b.Append("</select>").Append(EventButton(EventOf(evt))).ToString());
 			if (enabled == 0)
-				GxWebStd.gx_hidden_field(context, ctrlName, value);
+				GxWebStd.gx_hidden_field(context, ctrlName, combo.getValidValue(value));
 		}
 
 		/// <summary>A check box posting the checked value when checked.</summary>
