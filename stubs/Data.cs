@@ -111,7 +111,9 @@ namespace GeneXus.Data.NTier
 	{
 		Int16, Int32, UInt32, Int64, Number, Char, NChar, VarChar, Date, DateTime, Boolean, NVarChar, Decimal, Byte,
 		/// <summary>A date and time with fractions of a second (SQL Server's datetime2).</summary>
-		DateTime2
+		DateTime2,
+		/// <summary>Text of varying length, as the older parameter lists name it.</summary>
+		Character
 	}
 
 	/// <summary>The default of a nullable parameter in the older parameter lists.</summary>
@@ -153,6 +155,7 @@ namespace GeneXus.Data.NTier
 					case GXType.Char: return SqlDbType.Char;
 					case GXType.NChar: return SqlDbType.NChar;
 					case GXType.VarChar:
+					case GXType.Character:
 					case GXType.NVarChar: return SqlDbType.VarChar;
 					case GXType.Boolean: return SqlDbType.Bit;
 					default: return SqlDbType.DateTime;

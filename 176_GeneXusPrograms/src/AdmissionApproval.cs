@@ -13,13 +13,13 @@ namespace GeneXus.Programs
 	/// a payment date, and writes the approval and the log. It then closes the period and starts
 	/// installment billing.
 	/// </summary>
-	public class AdmissionApproval : GXProcedure
+	public class adp003av4 : GXProcedure
 	{
 		/// <summary>
 		/// This is the standalone entry. It builds its own context and data store and, being main,
 		/// closes the connections in cleanup.
 		/// </summary>
-		public AdmissionApproval( )
+		public adp003av4( )
 		{
 			context = new GxContext(  );
 			DataStoreUtil.LoadDataStores( context);
@@ -32,7 +32,7 @@ namespace GeneXus.Programs
 		/// This runs inside the caller's context. IsMain is false so that the caller's connections
 		/// stay open.
 		/// </summary>
-		public AdmissionApproval( IGxContext context )
+		public adp003av4( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -63,13 +63,13 @@ namespace GeneXus.Programs
 		public void executeSubmit( string aP0_usucod ,
 		                           int aP1_AdmPerCon )
 		{
-			AdmissionApproval objAdmissionApproval;
-			objAdmissionApproval = new AdmissionApproval();
-			objAdmissionApproval.AV46usucod = aP0_usucod;
-			objAdmissionApproval.AV51AdmPerCon = aP1_AdmPerCon;
-			objAdmissionApproval.context.SetSubmitInitialConfig(context);
-			objAdmissionApproval.initialize();
-			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objAdmissionApproval);
+			adp003av4 objadp003av4;
+			objadp003av4 = new adp003av4();
+			objadp003av4.AV46usucod = aP0_usucod;
+			objadp003av4.AV51AdmPerCon = aP1_AdmPerCon;
+			objadp003av4.context.SetSubmitInitialConfig(context);
+			objadp003av4.initialize();
+			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objadp003av4);
 		}
 
 		/// <summary>
@@ -80,7 +80,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((AdmissionApproval)stateInfo).executePrivate();
+				((adp003av4)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
@@ -267,7 +267,7 @@ namespace GeneXus.Programs
 			pr_default.close(2);
 			// Installment billing runs after the period is closed, on the same context, and before
 			// cleanup commits.
-			new AdmissionInstallmentBilling(context ).execute(  AV46usucod,  AV51AdmPerCon) ;
+			new adp005c(context ).execute(  AV46usucod,  AV51AdmPerCon) ;
 			cleanup();
 		}
 
@@ -515,7 +515,7 @@ namespace GeneXus.Programs
 				AV101HorasMes = 0;
 			}
 			// The schedule must run before the approval is written, because AV112FechaN goes into
-			// PerAprFli and UpdateAdmissionEndDate.
+			// PerAprFli and adp025.
 			ComputeInstallmentSchedule( );
 			if ( returnInSub )
 			{
@@ -554,8 +554,8 @@ namespace GeneXus.Programs
 			CheckUpdateStatus( 17);
 			// These run after the approval insert and use this applicant's final date and person
 			// key.
-			new UpdateAdmissionEndDate(context ).execute(  AV51AdmPerCon,  AV112FechaN) ;
-			new PersonCourseEnrollment(context ).execute(  AV31PerConPer,  AV96AdmPerPac) ;
+			new adp025(context ).execute(  AV51AdmPerCon,  AV112FechaN) ;
+			new PensumSync(context ).execute(  AV31PerConPer,  AV96AdmPerPac) ;
 			AV49PerNomCom = StringUtil.Trim( AV38PerPriApe)+" "+StringUtil.Trim( AV40PerSegApe)+" "+StringUtil.Trim( AV35PerNombre)+" "+StringUtil.Trim( AV41PerSegNom);
 			AV47RegAfec = "Aprobar cotización : "+StringUtil.Trim( AV36PerNumDoc);
 			AV48mensaje1 = "Aprobar cotización persona: "+StringUtil.Trim( AV36PerNumDoc)+" - "+StringUtil.Trim( AV49PerNomCom)+", Programa: "+StringUtil.Trim( AV16AdmProgra)+", consecutivo cotización: "+StringUtil.Trim( StringUtil.Str( (decimal)(AV11AdmConse), 10, 0))+" - "+StringUtil.Trim( StringUtil.Str( (decimal)(AV10AdmConCot), 10, 0));

@@ -19,14 +19,14 @@ namespace GeneXus.Programs
    /// one charge per positive installment. A positive discount adds a discount charge, a
    /// remittance, an invoice header and a credit note.
    /// </summary>
-   public class AdmissionInstallmentBilling : GXProcedure
+   public class adp005c : GXProcedure
    {
       private IGxDataStore dsDefault ;
       /// <summary>
       /// Standalone entry. It builds its own context and data stores and sets IsMain, so cleanup
       /// also closes the connections opened here.
       /// </summary>
-      public AdmissionInstallmentBilling( )
+      public adp005c( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -39,7 +39,7 @@ namespace GeneXus.Programs
       /// Nested entry. It shares the caller's context and leaves IsMain false, so cleanup commits
       /// but leaves the caller's connections open.
       /// </summary>
-      public AdmissionInstallmentBilling( IGxContext context )
+      public adp005c( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -71,8 +71,8 @@ namespace GeneXus.Programs
       public void executeSubmit( string aP0_usucod ,
                                  int aP1_AdmPerCon )
       {
-         AdmissionInstallmentBilling objadp005c;
-         objadp005c = new AdmissionInstallmentBilling();
+         adp005c objadp005c;
+         objadp005c = new adp005c();
          objadp005c.AV42usucod = aP0_usucod;
          objadp005c.AV107AdmPerCon = aP1_AdmPerCon;
          objadp005c.context.SetSubmitInitialConfig(context);
@@ -86,7 +86,7 @@ namespace GeneXus.Programs
       {
          try
          {
-            ((AdmissionInstallmentBilling)stateInfo).executePrivate();
+            ((adp005c)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
@@ -175,7 +175,7 @@ namespace GeneXus.Programs
             AV84Fecha16 = A5760AdmPerFc16;
             AV86Fecha17 = A5761AdmPerFc17;
             AV88Fecha18 = A5762AdmPerFc18;
-            // AV72AdmSede is passed to NextRegistrationNumber and stored on the hours row, the
+            // AV72AdmSede is passed to adp009 and stored on the hours row, the
             // remittance and the invoice header.
             AV72AdmSede = A6081AdmPerSed;
             AV79PerAprCod = A6088AdmConCor;
@@ -526,7 +526,7 @@ namespace GeneXus.Programs
             }
             // One number for the sede is drawn before the discount charge. The charge, the
             // remittance and the invoice header all share it, so the three rows can be matched.
-            new NextRegistrationNumber(context ).execute(  AV72AdmSede, out  AV81RegMatInm) ;
+            new adp009(context ).execute(  AV72AdmSede, out  AV81RegMatInm) ;
             // The discount charge falls due today, not on a plan date. Its month and year come
             // from the server date.
             AV22CobFchVen = DateTimeUtil.ServerDate( context, pr_default);
@@ -670,7 +670,7 @@ namespace GeneXus.Programs
             // Only installment 1 draws a new number. Installments 2 to 18 reuse AV81RegMatInm as
             // it stands: installment 1's number when it was charged, otherwise the discount's
             // number, otherwise the value left by an earlier program, or 0 on the first program.
-            new NextRegistrationNumber(context ).execute(  AV72AdmSede, out  AV81RegMatInm) ;
+            new adp009(context ).execute(  AV72AdmSede, out  AV81RegMatInm) ;
             // Each installment falls due on its plan date, and the stored month and year are taken
             // from that date. When the plan had no row, the date is the minimum date, which gives
             // month 1 and year 1.

@@ -23,9 +23,9 @@ namespace GeneXus.Programs {
 /// period, service, patient code, user, registration number, unique number, discount type and
 /// percentage.
 /// </summary>
-public class AdmissionInstallmentPoster : GXProcedure
+public class adp005b : GXProcedure
 {
-   public AdmissionInstallmentPoster( )
+   public adp005b( )
    {
       // Standalone use: the procedure creates its own context and loads the data stores. IsMain is
       // true, so cleanup also closes the connections.
@@ -36,7 +36,7 @@ public class AdmissionInstallmentPoster : GXProcedure
       context.SetDefaultTheme("GeneXusX");
    }
 
-   public AdmissionInstallmentPoster( IGxContext context )
+   public adp005b( IGxContext context )
    {
       // Shares the caller's context and data store. IsMain is false, so cleanup leaves the
       // connections open for the caller. The commit in cleanup still runs on this shared context.
@@ -74,21 +74,21 @@ public class AdmissionInstallmentPoster : GXProcedure
                               int aP1_AdmSede ,
                               int aP2_AdmPerCon )
    {
-      AdmissionInstallmentPoster objAdmissionInstallmentPoster;
-      objAdmissionInstallmentPoster = new AdmissionInstallmentPoster();
-      objAdmissionInstallmentPoster.AV42usucod = aP0_usucod;
-      objAdmissionInstallmentPoster.AV72AdmSede = aP1_AdmSede;
-      objAdmissionInstallmentPoster.AV107AdmPerCon = aP2_AdmPerCon;
-      objAdmissionInstallmentPoster.context.SetSubmitInitialConfig(context);
-      objAdmissionInstallmentPoster.initialize();
-      ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objAdmissionInstallmentPoster);
+      adp005b objadp005b;
+      objadp005b = new adp005b();
+      objadp005b.AV42usucod = aP0_usucod;
+      objadp005b.AV72AdmSede = aP1_AdmSede;
+      objadp005b.AV107AdmPerCon = aP2_AdmPerCon;
+      objadp005b.context.SetSubmitInitialConfig(context);
+      objadp005b.initialize();
+      ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objadp005b);
    }
 
    private void executePrivateCatch( object stateInfo )
    {
       try
       {
-         ((AdmissionInstallmentPoster)stateInfo).executePrivate();
+         ((adp005b)stateInfo).executePrivate();
       }
       catch ( Exception e )
       {
@@ -309,7 +309,7 @@ public class AdmissionInstallmentPoster : GXProcedure
          // The registration number is drawn only inside instalment 1. Instalments 2 to 18 reuse
          // AV81RegMatInm. When instalment 1 is zero or negative, no number is drawn and later rows
          // carry the field's current value, which is 0 on a fresh instance.
-         new NextRegistrationNumber(context ).execute(  AV72AdmSede, out  AV81RegMatInm) ;
+         new adp009(context ).execute(  AV72AdmSede, out  AV81RegMatInm) ;
          AV22CobFchVen = AV15Fecha1;
          // Month and year of the charge come from the instalment's due date, not from the current
          // date.

@@ -304,7 +304,7 @@ namespace GeneXus.Programs {
 			}
 			// AV18AdmSede is the branch of the last applicant read. It stays 0 when the quote has
 			// no applicants.
-			new AdmissionInstallmentPoster(context ).execute(  AV46usucod,  AV18AdmSede,  AV51AdmPerCon) ;
+			new adp005b(context ).execute(  AV46usucod,  AV18AdmSede,  AV51AdmPerCon) ;
 			cleanup();
 		}
 
@@ -713,7 +713,7 @@ namespace GeneXus.Programs {
 			pr_default.execute(18, new Object[] {n6063AdmFecFin, AV112FechaN, AV51AdmPerCon});
 			pr_default.close(18);
 			dsDefault.SmartCacheProvider.SetUpdated("AdmPer");
-			new PersonCourseEnrollment(context ).execute(  AV31PerConPer,  AV96AdmPerPac) ;
+			new PensumSync(context ).execute(  AV31PerConPer,  AV96AdmPerPac) ;
 			// Built the same way as the stored full name, for the log text only.
 			AV49PerNomCom = StringUtil.Trim( AV38PerPriApe)+" "+StringUtil.Trim( AV40PerSegApe)+" "+StringUtil.Trim( AV35PerNombre)+" "+StringUtil.Trim( AV41PerSegNom);
 			AV47RegAfec = "Aprobar cotización : "+StringUtil.Trim( AV36PerNumDoc);

@@ -11,12 +11,12 @@ namespace GeneXus.Programs {
    /// Moves an admission's end date later, never earlier. The stored value is read first and
    /// replaced only by a strictly later date.
    /// </summary>
-   public class UpdateAdmissionEndDate : GXProcedure
+   public class adp025 : GXProcedure
    {
       /// <summary>
       /// Creates its own context, so IsMain makes cleanup close the connections.
       /// </summary>
-      public UpdateAdmissionEndDate( )
+      public adp025( )
       {
          context = new GxContext();
          DataStoreUtil.LoadDataStores( context);
@@ -25,7 +25,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public UpdateAdmissionEndDate( IGxContext context )
+      public adp025( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -48,22 +48,22 @@ namespace GeneXus.Programs {
       public void executeSubmit( int aP0_AdmPerCon ,
                                  DateTime aP1_FechaN )
       {
-         UpdateAdmissionEndDate objUpdateAdmissionEndDate;
-         objUpdateAdmissionEndDate = new UpdateAdmissionEndDate();
-         objUpdateAdmissionEndDate.AV8AdmPerCon = aP0_AdmPerCon;
-         objUpdateAdmissionEndDate.AV9FechaN = aP1_FechaN;
-         objUpdateAdmissionEndDate.context.SetSubmitInitialConfig(context);
-         objUpdateAdmissionEndDate.initialize();
+         adp025 objadp025;
+         objadp025 = new adp025();
+         objadp025.AV8AdmPerCon = aP0_AdmPerCon;
+         objadp025.AV9FechaN = aP1_FechaN;
+         objadp025.context.SetSubmitInitialConfig(context);
+         objadp025.initialize();
          // Runs on a pool thread with a separate instance. Failures are logged under "Design" and
          // rethrown there.
-         ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objUpdateAdmissionEndDate);
+         ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objadp025);
       }
 
       private void executePrivateCatch( object stateInfo )
       {
          try
          {
-            ((UpdateAdmissionEndDate)stateInfo).executePrivate();
+            ((adp025)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
@@ -93,6 +93,7 @@ namespace GeneXus.Programs {
          // triggers the update.
          if ( ( AV9FechaN > AV10AdmFecFin ) )
          {
+            n6063AdmFecFin = false;
             /* Using cursor P00YH3 */
             pr_default.execute(1, new Object[] {n6063AdmFecFin, AV9FechaN, AV8AdmPerCon});
             pr_default.close(1);
