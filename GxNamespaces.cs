@@ -549,3 +549,4 @@ namespace com.genexus.webpanels { }
 namespace wwpbaseobjects { }
 namespace GeneXus.Environment { }
 namespace GeneXus.Procedures { }
+namespace GeneXus.Media { }
