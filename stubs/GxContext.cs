@@ -65,6 +65,7 @@ namespace GeneXus.Application
 		void AddJavascriptSource(string file, string query, bool userDefined, bool isInlined);
 		GxAjaxContext httpAjaxContext { get; }
 		string getJSONResponse();
+		string SendAdditionalJS();
 		void DispatchAjaxCommands();
 		void PushCurrentUrl();
 		string GetCallerUrl();
@@ -363,6 +364,10 @@ namespace GeneXus.Application
 		readonly GxAjaxContext ajax = new GxAjaxContext();
 		public GxAjaxContext httpAjaxContext { get { return ajax; } }
 		public string getJSONResponse() { return ajax.Values.ToJSonString(); }
+
+		/// <summary>The scripts an answer to a lookup (a gxLoad call) sends before its values. The
+		/// plain forms queue no scripts, so there are none.</summary>
+		public string SendAdditionalJS() { return ""; }
 
 		/// <summary>A pending redirect of an Ajax request goes to the client as a command.</summary>
 		public void DispatchAjaxCommands()

@@ -18,6 +18,7 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.WebSocket;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class perapr : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -10,6 +10,7 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
     public partial class perapr : GXDataArea , System.Web.SessionState.IRequiresSessionState
