@@ -196,7 +196,7 @@ namespace GeneXus.Programs {
 			// call rather than reused from an earlier call.
 			GXt_char1 = "Pensum";
 			GXt_char2 = "UPD";
-			new pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV15UsuCod, ref  AV11LogRegAfe, ref  AV12LogError) ;
+			new pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV15UsuCod, ref  AV11LogRegAfe, ref  AV12LogError) ;
 			// The user code is passed by ref, so it may change. It is published again and its
 			// signed hidden token is rebuilt so the value posted back still matches its hash.
 			AssignAttri("", false, "AV15UsuCod", AV15UsuCod);
@@ -243,7 +243,7 @@ namespace GeneXus.Programs {
 			AV12LogError = "Modifica estado de clase. Estudiante: " + StringUtil.Trim( StringUtil.Str( (decimal)(A5403PenConPer), 10, 0)) + " Nro. Documento: " + StringUtil.Trim( AV13PerNumDoc) + "-" + StringUtil.Trim( AV14PerNomCom) + ". Antiguo: " + StringUtil.Trim( AV20Estado1) + ", Nuevo: " + StringUtil.Trim( AV19Estado) + " Clase: " + StringUtil.Trim( AV10ProNomPro);
 			GXt_char2 = "Pensum";
 			GXt_char1 = "UPD";
-			new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV15UsuCod, ref  AV11LogRegAfe, ref  AV12LogError) ;
+			new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV15UsuCod, ref  AV11LogRegAfe, ref  AV12LogError) ;
 			AssignAttri("", false, "AV15UsuCod", AV15UsuCod);
 			GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV15UsuCod, "@!")), context));
 		}
@@ -256,7 +256,7 @@ namespace GeneXus.Programs {
 			AV12LogError = "Modifica fecha asignación de clase. Estudiante: " + StringUtil.Trim( StringUtil.Str( (decimal)(A5403PenConPer), 10, 0)) + " Nro. Documento: " + StringUtil.Trim( AV13PerNumDoc) + "-" + StringUtil.Trim( AV14PerNomCom) + ". Antiguo: " + context.localUtil.TToC( O5458PenAsiFec, 8, 5, 0, 3, "/", ":", " ") + ", Nuevo: " + context.localUtil.TToC( A5458PenAsiFec, 8, 5, 0, 3, "/", ":", " ") + " Clase: " + StringUtil.Trim( AV10ProNomPro);
 			GXt_char2 = "Pensum";
 			GXt_char1 = "UPD";
-			new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV15UsuCod, ref  AV11LogRegAfe, ref  AV12LogError) ;
+			new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV15UsuCod, ref  AV11LogRegAfe, ref  AV12LogError) ;
 			AssignAttri("", false, "AV15UsuCod", AV15UsuCod);
 			GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV15UsuCod, "@!")), context));
 		}
@@ -267,7 +267,7 @@ namespace GeneXus.Programs {
 			AV12LogError = "Modifica fecha de clase. Estudiante: " + StringUtil.Trim( StringUtil.Str( (decimal)(A5403PenConPer), 10, 0)) + " Nro. Documento: " + StringUtil.Trim( AV13PerNumDoc) + "-" + StringUtil.Trim( AV14PerNomCom) + ". Antiguo: " + context.localUtil.TToC( O5459PenTomFec, 8, 5, 0, 3, "/", ":", " ") + ", Nuevo: " + context.localUtil.TToC( A5459PenTomFec, 8, 5, 0, 3, "/", ":", " ") + " Clase: " + StringUtil.Trim( AV10ProNomPro);
 			GXt_char2 = "Pensum";
 			GXt_char1 = "UPD";
-			new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV15UsuCod, ref  AV11LogRegAfe, ref  AV12LogError) ;
+			new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV15UsuCod, ref  AV11LogRegAfe, ref  AV12LogError) ;
 			AssignAttri("", false, "AV15UsuCod", AV15UsuCod);
 			GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV15UsuCod, "@!")), context));
 		}

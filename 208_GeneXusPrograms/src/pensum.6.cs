@@ -27,6 +27,7 @@ using GxClasses.ConnectionGroups.Microsoft;
 using GxClasses.ConnectionGroups.Oracle;
 using GxClasses.Data;
 using GxClasses.Helpers;
+using GeneXus.WebControls;
 	namespace GeneXus.Programs
 	{
 		public partial class pensum : GXDataArea, System.Web.SessionState.IRequiresSessionState
