@@ -66,11 +66,13 @@ namespace GeneXus.Http
 			context.WriteHtmlText("<table id=\"" + Attr(ctrlId) + "\" class=\"" + Attr(cssClass) + "\"" + (string.IsNullOrEmpty(style) ? "" : " style=\"" + Attr(style) + "\"") + ">");
 		}
 
+		/// <summary>A caption; one whose click raises an event gets the button that posts it.</summary>
 		public static void gx_label_ctrl(IGxContext context, string ctrlName, string caption, string link, string target, string jsonclick, string evt, string style, string cssClass, int format, string tooltip, int visible, int enabled, int wrap, string helpPage)
 		{
 			if (visible == 0)
 				return;
-			context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + (format == 1 ? caption : HttpUtility.HtmlEncode(caption ?? "")) + "</span>");
+			context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + (format == 1 ? caption : HttpUtility.HtmlEncode(caption ?? "")) + "</span>"
+				+ EventButton(EventOf(evt), ctrlName));
 		}
 
 		/// <summary>An edit field. Read-only and invisible fields are still posted, so the screen

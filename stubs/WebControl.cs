@@ -1,17 +1,20 @@
 // Runtime replacement (stand-in for the generator's runtime library, which is not to be had):
 // the base of the screens' controls that the code reaches through a cast to GXWebControl: the
-// title a grid column of the control shows, and whether the control takes input.
+// title a grid column of the control shows, whether the control takes input and whether it shows.
 namespace GeneXus.WebControls
 {
 	public class GXWebControl
 	{
-		public GXWebControl() { Title = new GXWebControlTitle(); Enabled = 1; }
+		public GXWebControl() { Title = new GXWebControlTitle(); Enabled = 1; Visible = 1; }
 
 		/// <summary>The title of the control's grid column.</summary>
 		public GXWebControlTitle Title { get; private set; }
 
 		/// <summary>1 when the control takes input, 0 when it is read-only.</summary>
 		public int Enabled { get; set; }
+
+		/// <summary>1 when the control shows, 0 when it is hidden.</summary>
+		public int Visible { get; set; }
 	}
 
 	public class GXWebControlTitle

@@ -140,6 +140,17 @@ namespace GeneXus.Http
 
 		protected void ChangePostValue(string name, string value) { postOverrides[name] = value ?? ""; }
 
+		/// <summary>The web component of that name (GeneXus.Programs.&lt;name&gt;, in the screen's
+		/// own assembly), made with the screen's arguments; where the build holds no such
+		/// component, one that draws nothing.</summary>
+		protected GXWebComponent getWebComponent(Type type, string namespaceName, string componentName, Object[] args)
+		{
+			Type t = type.Assembly.GetType(namespaceName + "." + (componentName ?? "").Trim(), false, true);
+			if (t == null || !typeof(GXWebComponent).IsAssignableFrom(t))
+				return new GXNullWebComponent();
+			return (GXWebComponent)Activator.CreateInstance(t, args);
+		}
+
 		/// <summary>The name (without its extension) and the type (its extension) of the file
 		/// posted in an upload field; "" when no file was posted there.</summary>
 		protected string CGIGetFileName(string name)
@@ -381,6 +392,29 @@ namespace GeneXus.Http
 		protected bool GetJustCreated() { return justCreated; }
 
 		public void setjustcreated() { justCreated = true; }
+
+		/// <summary>The name its screen gives it.</summary>
+		public string Name { get; set; }
+
+		/// <summary>The component's parts as its screen runs them: made ready for the request,
+		/// given its prefix and parameters, bound to the screen's values, its state read back
+		/// from the post, started, handed its event, drawn at its place with its scripts. A
+		/// component class overrides those it has.</summary>
+		public virtual void ComponentInit() { }
+		public virtual void componentprepare(Object[] obj) { }
+		public virtual void componentbind(Object[] obj) { }
+		public virtual void componentrestorestate(string sPPrefix, string sPSFPrefix) { }
+		public virtual void componentstart() { }
+		public virtual void componentprocess(string sPPrefix, string sPSFPrefix, string sCompEvt) { }
+		public virtual void componentdraw() { }
+		public virtual void componentjscripts() { }
+	}
+
+	/// <summary>The component a screen holds where no component is chosen, or where the class
+	/// its screen names is not in the build: it draws nothing and does nothing.</summary>
+	public class GXNullWebComponent : GXWebComponent
+	{
+		public override void webExecute() { }
 	}
 
 	/// <summary>HTML output of the screens' controls.</summary>
@@ -490,7 +524,6 @@ namespace GeneXus.WebControls
 		public string Name { get; set; }
 		public string CurrentValue { get; set; }
 		public string WebTags { get; set; }
-		public int Visible { get; set; }
 		public int ItemCount { get { return items.Count; } }
 		public IList<KeyValuePair<string, string>> Items { get { return items; } }
 
@@ -533,7 +566,6 @@ namespace GeneXus.WebControls
 		public string Caption { get; set; }
 		public string WebTags { get; set; }
 		public string CheckedValue { get; set; }
-		public int Visible { get; set; }
 	}
 }
 

@@ -5,9 +5,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-   public class AdmissionLevelProcedure : GXProcedure
+   public class adp018 : GXProcedure
    {
-      public AdmissionLevelProcedure( )
+      public adp018( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public AdmissionLevelProcedure( IGxContext context )
+      public adp018( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -43,8 +43,8 @@ namespace GeneXus.Programs {
       public void executeSubmit( int aP0_AdmConse ,
                                  string aP1_PreDocPre )
       {
-         AdmissionLevelProcedure objAdmissionLevelProcedure;
-         objAdmissionLevelProcedure = new AdmissionLevelProcedure();
+         adp018 objAdmissionLevelProcedure;
+         objAdmissionLevelProcedure = new adp018();
          objAdmissionLevelProcedure.AV8AdmConse = aP0_AdmConse;
          objAdmissionLevelProcedure.AV9PreDocPre = aP1_PreDocPre;
          objAdmissionLevelProcedure.context.SetSubmitInitialConfig(context);
@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((AdmissionLevelProcedure)stateInfo).executePrivate();
+            ((adp018)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

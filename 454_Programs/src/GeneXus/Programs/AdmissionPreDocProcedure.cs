@@ -9,9 +9,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-	public class AdmissionPreDocProcedure : GXProcedure
+	public class adp013 : GXProcedure
 	{
-		public AdmissionPreDocProcedure( )
+		public adp013( )
 		{
 			context = new GeneXus.Application.GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
@@ -20,7 +20,7 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public AdmissionPreDocProcedure( IGxContext context )
+		public adp013( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false ;
@@ -51,8 +51,8 @@ namespace GeneXus.Programs
 		public void executeSubmit( ref int aP0_AdmConse ,
 					   ref String aP1_PreDocPre )
 		{
-			AdmissionPreDocProcedure procedure ;
-			procedure = new AdmissionPreDocProcedure();
+			adp013 procedure ;
+			procedure = new adp013();
 			procedure.AV8AdmConse = aP0_AdmConse;
 			procedure.AV9PreDocPre = aP1_PreDocPre;
 			procedure.context.SetSubmitInitialConfig(context);
@@ -68,7 +68,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((AdmissionPreDocProcedure)stateInfo).executePrivate();
+				((adp013)stateInfo).executePrivate();
 			}
 			catch ( Exception e)
 			{

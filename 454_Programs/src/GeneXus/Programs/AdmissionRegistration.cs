@@ -22,13 +22,13 @@ namespace GeneXus.Programs {
 	/// Registers one admission applicant in two inserts: a person and guardian row in Admisio and a
 	/// tuition quote row in AdmisioL. Both rows are committed together in cleanup.
 	/// </summary>
-	public class AdmissionRegistration : GXProcedure
+	public class adp002a : GXProcedure
    {
       /// <summary>
       /// Standalone entry point. It creates its own context, loads the data stores and takes
       /// Default. IsMain makes cleanup close the connections this context opens.
       /// </summary>
-      public AdmissionRegistration( )
+      public adp002a( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
       /// Used when called from another program. It shares the caller's context and connections, and
       /// IsMain false keeps cleanup from closing them.
       /// </summary>
-      public AdmissionRegistration( IGxContext context )
+      public adp002a( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -387,8 +387,8 @@ namespace GeneXus.Programs {
                                  short aP104_AdmPerCor ,
                                  string aP105_AdmEmpEmp )
       {
-         AdmissionRegistration objAdmissionRegistration;
-         objAdmissionRegistration = new AdmissionRegistration();
+         adp002a objAdmissionRegistration;
+         objAdmissionRegistration = new adp002a();
          objAdmissionRegistration.AV55usucod = aP0_usucod;
          objAdmissionRegistration.AV43PerNumDoc = aP1_PerNumDoc;
          objAdmissionRegistration.AV50PerTipDoc = aP2_PerTipDoc;
@@ -516,7 +516,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((AdmissionRegistration)stateInfo).executePrivate();
+            ((adp002a)stateInfo).executePrivate();
          }
          catch ( Exception ex )
          {

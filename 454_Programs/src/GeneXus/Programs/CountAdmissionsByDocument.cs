@@ -11,9 +11,9 @@ namespace GeneXus.Programs {
    /// Sums, over every admission matching the number and document, the count of rows for that
    /// admission's sequence and the given patient.
    /// </summary>
-   public class CountAdmissionsByDocument : GXProcedure
+   public class pro631 : GXProcedure
    {
-      public CountAdmissionsByDocument( )
+      public pro631( )
       {
          context = new GxContext();
          DataStoreUtil.LoadDataStores( context);
@@ -22,7 +22,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public CountAdmissionsByDocument( IGxContext context )
+      public pro631( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -63,8 +63,8 @@ namespace GeneXus.Programs {
                                  string aP2_PacCodPac ,
                                  out short aP3_Contar )
       {
-         CountAdmissionsByDocument objCountAdmissionsByDocument;
-         objCountAdmissionsByDocument = new CountAdmissionsByDocument();
+         pro631 objCountAdmissionsByDocument;
+         objCountAdmissionsByDocument = new pro631();
          objCountAdmissionsByDocument.AV8AdmNroCor = aP0_AdmNroCor;
          objCountAdmissionsByDocument.AV10AdmNroDoc = aP1_AdmNroDoc;
          objCountAdmissionsByDocument.AV12PacCodPac = aP2_PacCodPac;
@@ -81,7 +81,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((CountAdmissionsByDocument)stateInfo).executePrivate();
+            ((pro631)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

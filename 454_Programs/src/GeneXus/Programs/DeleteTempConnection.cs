@@ -11,9 +11,9 @@ namespace GeneXus.Programs {
    /// Deletes the temporary connection rows for a machine number, workstation and user code, then
    /// commits.
    /// </summary>
-   public class DeleteTempConnection : GXProcedure
+   public class adp015 : GXProcedure
    {
-      public DeleteTempConnection( )
+      public adp015( )
       {
          context = new GxContext();
          DataStoreUtil.LoadDataStores( context);
@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
       /// Shares the caller's context. IsMain false leaves the connections open for the caller after
       /// cleanup.
       /// </summary>
-      public DeleteTempConnection( IGxContext context )
+      public adp015( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -63,8 +63,8 @@ namespace GeneXus.Programs {
                                  ref string aP1_TmpWrkSta ,
                                  ref string aP2_TmpCodAlu )
       {
-         DeleteTempConnection objDeleteTempConnection;
-         objDeleteTempConnection = new DeleteTempConnection();
+         adp015 objDeleteTempConnection;
+         objDeleteTempConnection = new adp015();
          objDeleteTempConnection.A4457TmpNroPc = aP0_TmpNroPc;
          objDeleteTempConnection.A3857TmpWrkSta = aP1_TmpWrkSta;
          objDeleteTempConnection.A4473TmpCodAlu = aP2_TmpCodAlu;
@@ -80,7 +80,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((DeleteTempConnection)stateInfo).executePrivate();
+            ((adp015)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
 					AV146AdmConse1 = A5275AdmConse;
 					// These two procedures run in this order for every matching row, before the
 					// child component is refreshed, so the component sees whatever they produce.
-					new AdmissionLevelProcedure(context ).execute( AV146AdmConse1, AV41PreDocPre) ;
+					new adp018(context ).execute( AV146AdmConse1, AV41PreDocPre) ;
 					new AdmissionRecordSyncer(context ).execute( AV146AdmConse1, AV41PreDocPre) ;
 					// The ADM004 component is created only when a different component, or none, is
 					// loaded. This avoids rebuilding it on every row or lookup. The name
