@@ -85,7 +85,8 @@ namespace GeneXus.Http
 				+ (visible == 0 ? "" : EventButton(EventOf(evt), ctrlName)));
 		}
 
-		/// <summary>A list of values; a disabled list still posts its value.</summary>
+		/// <summary>A list of values; a disabled list still posts the value it shows (the option
+		/// marked selected, else the first).</summary>
 		public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string ctrlName, string value, int format, string jsonclick, int cssIndex, string evt, string dataType, string tooltip, int visible, int enabled, int fontColor, int autoPostback, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string roClass, string columnClass, string tags, string ajaxEvent, bool autoSubmit, string helpPage)
 		{
 			if (visible == 0)
@@ -94,11 +95,23 @@ namespace GeneXus.Http
 				return;
 			}
 			var b = new StringBuilder("<select id=\"" + Attr(ctrlName) + "\" name=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\"" + (enabled == 0 ? " disabled" : "") + ">");
+			string shown = null, first = null;
 			foreach (var item in combo.Items)
-				b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (StringUtil.StrCmp(item.Key, value) == 0 ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
-			context.WriteHtmlText(b.Append("</select>").Append(EventButton(EventOf(evt), ctrlName)).ToString());
+			{
+				bool selected = StringUtil.StrCmp(item.Key, value) == 0;
+				first = first ?? StringUtil.RTrim(item.Key);
+				shown = shown ?? (selected ? StringUtil.RTrim(item.Key) : null);
+				b.Append("<option value=\"" + Attr(StringUtil.RTrim(item.Key)) + "\"" + (selected ? " selected" : "") + ">" + HttpUtility.HtmlEncode(item.Value ?? "") + "</option>");
+			}
+			string change = EventOf(evt);
+			// A list with no event of its own whose change the page validates (e.g. one that
+			// reloads the lists depending on it) posts that change as its client event.
+			GXHttpHandler page = context.HttpContext == null ? null : context.HttpContext.Items[GXHttpHandler.PageItem] as GXHttpHandler;
+			if (change.Length == 0 && enabled != 0 && page != null && page.ValidatesOnChange(ctrlName))
+				change = ctrlName + "_client";
+			context.WriteHtmlText(b.Append("</select>").Append(EventButton(change, ctrlName)).ToString());
 			if (enabled == 0)
-				GxWebStd.gx_hidden_field(context, ctrlName, value);
+				GxWebStd.gx_hidden_field(context, ctrlName, shown ?? first ?? value);
 		}
 
 		/// <summary>A check box posting the checked value when checked.</summary>
@@ -436,6 +449,8 @@ namespace GeneXus.WebControls
 						format++;
 					bool visible = p.Length <= format + 6 || Convert.ToInt32(p[format + 6], CultureInfo.InvariantCulture) != 0;
 					bool enabled = p.Length <= format + 7 || Convert.ToInt32(p[format + 7], CultureInfo.InvariantCulture) != 0;
+					// The column's length stands fifteen places after the format number.
+					int length = p.Length > format + 15 && (p[format + 15] is short || p[format + 15] is int) ? Convert.ToInt32(p[format + 15], CultureInfo.InvariantCulture) : 0;
 					b.Append(td);
 					string evt = p.Length > 4 ? GeneXus.Http.GxWebStd.EventOf(Convert.ToString(p[4], CultureInfo.InvariantCulture)) : "";
 					// An edit whose click raises the line's event is a button showing its value.
@@ -443,7 +458,7 @@ namespace GeneXus.WebControls
 						b.Append("<input type=\"hidden\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"/>"
 							+ "<button type=\"submit\" name=\"_EventName\" value=\"" + Attr(evt) + "\">" + HttpUtility.HtmlEncode(Convert.ToString(p[1], CultureInfo.InvariantCulture)) + "</button>");
 					else
-						b.Append("<input type=\"" + (visible ? "text" : "hidden") + "\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"" + (enabled ? "" : " readonly") + "/>");
+						b.Append("<input type=\"" + (visible ? "text" : "hidden") + "\" id=\"" + Attr(p[0]) + "\" name=\"" + Attr(p[0]) + "\" value=\"" + Attr(p[1]) + "\"" + (length > 0 && visible ? " maxlength=\"" + length + "\"" : "") + (enabled ? "" : " readonly") + "/>");
 					// A cell whose change marks its line modified (the client's data-gxoch1 action)
 					// goes with the flag it sets and the value it was sent with.
 					Match och = p.Length > 3 ? Regex.Match(Convert.ToString(p[3]) ?? "", "data-gxoch1=\"gx\\.fn\\.setControlValue\\('([^']*)',1\\);") : Match.Empty;

@@ -93,10 +93,30 @@ namespace GeneXus.Http
 				return evt;
 			eventMetadata.Clear();
 			InitializeDynEvents();
-			string key = control[0] == 'v' ? "VALIDV_" + control.Substring(1) : "VALID_" + control, meta;
-			if (eventMetadata.TryGetValue(key.ToUpperInvariant(), out meta))
-				Run(System.Text.RegularExpressions.Regex.Match(meta, "handler:'(\\w+)'").Groups[1].Value);
+			string handler = ValidationHandler(control);
+			if (handler != null)
+				Run(handler);
 			return "E" + control.ToUpperInvariant() + ".CLICK.";
+		}
+
+		/// <summary>The control's validation handler named in the page's event metadata (VALIDV_X
+		/// for control vX, VALID_X for X), where the page has that method; else null.</summary>
+		string ValidationHandler(string control)
+		{
+			string key = control[0] == 'v' ? "VALIDV_" + control.Substring(1) : "VALID_" + control, meta;
+			if (!eventMetadata.TryGetValue(key.ToUpperInvariant(), out meta))
+				return null;
+			string name = System.Text.RegularExpressions.Regex.Match(meta, "handler:'(\\w+)'").Groups[1].Value;
+			return GetType().GetMethod(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Type.EmptyTypes, null) == null ? null : name;
+		}
+
+		/// <summary>True when the page validates the control on its change (the generator's client
+		/// calls the handler then): a list drawn without an event of its own posts that change.</summary>
+		internal bool ValidatesOnChange(string control)
+		{
+			if (eventMetadata.Count == 0)
+				InitializeDynEvents();
+			return control.Length > 0 && ValidationHandler(control) != null;
 		}
 
 		/// <summary>Runs the page's method of that name that takes no parameters, where it has one.</summary>
@@ -396,18 +416,33 @@ namespace GeneXus.Http
 		/// <summary>The name its screen gives it.</summary>
 		public string Name { get; set; }
 
-		/// <summary>The component's parts as its screen runs them: made ready for the request,
-		/// given its prefix and parameters, bound to the screen's values, its state read back
-		/// from the post, started, handed its event, drawn at its place with its scripts. A
-		/// component class overrides those it has.</summary>
+		/// <summary>Made ready for the request, and drawn at its place with its scripts, by the
+		/// screen that holds it; a component class overrides those it has.</summary>
 		public virtual void ComponentInit() { }
-		public virtual void componentprepare(Object[] obj) { }
-		public virtual void componentbind(Object[] obj) { }
-		public virtual void componentrestorestate(string sPPrefix, string sPSFPrefix) { }
-		public virtual void componentstart() { }
-		public virtual void componentprocess(string sPPrefix, string sPSFPrefix, string sCompEvt) { }
 		public virtual void componentdraw() { }
 		public virtual void componentjscripts() { }
+
+		/// <summary>What the screen that holds the component calls: the names of the screen's
+		/// controls bound to its parameters, its restore from the post, its parameters with its
+		/// prefix, an event posted to it, and its start; each component does them itself.</summary>
+		public virtual void componentbind(Object[] obj) { }
+		public virtual void componentrestorestate(string sPPrefix, string sPSFPrefix) { }
+		public virtual void componentprepare(Object[] obj) { }
+		public virtual void componentprocess(string sPPrefix, string sPSFPrefix, string sCompEvt) { }
+		public virtual void componentstart() { }
+
+		/// <summary>False: a component is drawn by the screen that holds it (or served at its own
+		/// URL), never loaded by a URL that a client script builds, so its parameters are bound to
+		/// the screen's controls when the screen asks.</summary>
+		protected bool IsUrlCreated() { return false; }
+
+		/// <summary>The component's registration for a client script; the pages here have none
+		/// (as SendComponentObjects).</summary>
+		protected void AddComponentObject(string prefix, string name, bool justCreated) { }
+
+		/// <summary>The component's messages are shown by its own drawing while its list is the
+		/// context's; none are kept for a client script.</summary>
+		protected void SaveComponentMsgList(string prefix) { }
 	}
 
 	/// <summary>The component a screen holds where no component is chosen, or where the class
