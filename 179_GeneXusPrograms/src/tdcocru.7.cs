@@ -3,6 +3,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using System;
 using System.Web;
 using System.Web.UI;
