@@ -11,7 +11,8 @@ using GeneXus.Http;
 using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Web.SessionState;
-public partial class InstallmentSchedule : GXDataArea , System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class fin020 : GXDataArea , System.Web.SessionState.IRequiresSessionState
 {
    public override string GetSelfLink() {
       GXKey = Crypto.GetSiteKey();
@@ -37,8 +38,8 @@ public partial class InstallmentSchedule : GXDataArea , System.Web.SessionState.
 
    protected void WB13J0( )
    {
-      // Output is held back on a full page request until the page is ready to render it.
-      if ( ! context.isAjaxRequest( ) )
+      // Output is held back on an Ajax request, whose answer is the JSON of the values.
+      if ( context.isAjaxRequest( ) )
       {
          disableOutput();
       }
@@ -561,4 +562,5 @@ public partial class InstallmentSchedule : GXDataArea , System.Web.SessionState.
       /* End function initialize_formulas */
    }
 
+}
 }

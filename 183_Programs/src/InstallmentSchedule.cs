@@ -19,7 +19,8 @@ using GeneXus.WebControls;
 using GeneXus.WC;
 using GeneXus.XML;
 
-public partial class InstallmentSchedule : GXDataArea, System.Web.SessionState.IRequiresSessionState {
+namespace GeneXus.Programs {
+public partial class fin020 : GXDataArea, System.Web.SessionState.IRequiresSessionState {
 
       /// <summary>
       /// Builds up to six due dates from the billing day AV19DiaFact, then splits AV18Total across
@@ -454,4 +455,5 @@ public partial class InstallmentSchedule : GXDataArea, System.Web.SessionState.I
             wb_table3_9_13J2( false) ;
          }
       }
+}
 }

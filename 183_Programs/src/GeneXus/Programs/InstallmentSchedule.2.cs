@@ -9,7 +9,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-   public partial class InstallmentSchedule : GXDataArea, IRequiresSessionState
+   public partial class fin020 : GXDataArea, IRequiresSessionState
    {
       private string[] H013J5_A5405PenCodMod ;
 
@@ -144,7 +144,7 @@ namespace GeneXus.Programs {
 
       protected void OnCalculateLevelOne( )
       {
-         new TrainingTotalsProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  1, out  AV12TmpValorT, out  AV15NroNiveles,  1) ;
+         new TuitionCalculationProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  1, out  AV12TmpValorT, out  AV15NroNiveles,  1) ;
          AssignAttri("", false, "AV12TmpValorT", StringUtil.LTrimStr( AV12TmpValorT, 14, 2));
          AssignAttri("", false, "AV15NroNiveles", StringUtil.LTrimStr( (decimal)(AV15NroNiveles), 4, 0));
          // Total is level value plus materials minus discount. For example, 1000.00 + 150.00 − 100
@@ -161,7 +161,7 @@ namespace GeneXus.Programs {
 
       protected void OnCalculateLevelTwo( )
       {
-         new TrainingTotalsProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  2, out  AV12TmpValorT, out  AV15NroNiveles,  1) ;
+         new TuitionCalculationProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  2, out  AV12TmpValorT, out  AV15NroNiveles,  1) ;
          AssignAttri("", false, "AV12TmpValorT", StringUtil.LTrimStr( AV12TmpValorT, 14, 2));
          AssignAttri("", false, "AV15NroNiveles", StringUtil.LTrimStr( (decimal)(AV15NroNiveles), 4, 0));
          AV18Total = AV12TmpValorT + AV16TraValMat - TrainingDiscount;
@@ -178,13 +178,13 @@ namespace GeneXus.Programs {
          {
             // The fourth argument picks level 1 or level 2 according to Ok2Checked. The last
             // argument is 2 here, while OnCalculateLevelOne and OnCalculateLevelTwo pass 1.
-            new TrainingTotalsProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  1, out  AV12TmpValorT, out  AV15NroNiveles,  2) ;
+            new TuitionCalculationProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  1, out  AV12TmpValorT, out  AV15NroNiveles,  2) ;
             AssignAttri("", false, "AV12TmpValorT", StringUtil.LTrimStr( AV12TmpValorT, 14, 2));
             AssignAttri("", false, "AV15NroNiveles", StringUtil.LTrimStr( (decimal)(AV15NroNiveles), 4, 0));
          }
          else
          {
-            new TrainingTotalsProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  2, out  AV12TmpValorT, out  AV15NroNiveles,  2) ;
+            new TuitionCalculationProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  2, out  AV12TmpValorT, out  AV15NroNiveles,  2) ;
             AssignAttri("", false, "AV12TmpValorT", StringUtil.LTrimStr( AV12TmpValorT, 14, 2));
             AssignAttri("", false, "AV15NroNiveles", StringUtil.LTrimStr( (decimal)(AV15NroNiveles), 4, 0));
          }
@@ -200,15 +200,15 @@ namespace GeneXus.Programs {
 
       protected void OnCheckExistence( )
       {
-         // Ok3Checked picks the mode, 1 or 2, passed to ExistenceCheckProcedure.
+         // Ok3Checked picks the mode, 1 or 2, passed to TramiteEnrollmentCheckProcedure.
          if ( Ok3Checked == 1 )
          {
-            new ExistenceCheckProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  1, out  AV17ExisteN) ;
+            new TramiteEnrollmentCheckProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  1, out  AV17ExisteN) ;
             AssignAttri("", false, "AV17ExisteN", AV17ExisteN);
          }
          else
          {
-            new ExistenceCheckProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  2, out  AV17ExisteN) ;
+            new TramiteEnrollmentCheckProcedure(context ).execute(  A4457TmpNroPc,  A3857TmpWrkSta,  A4473TmpCodAlu,  2, out  AV17ExisteN) ;
             AssignAttri("", false, "AV17ExisteN", AV17ExisteN);
          }
       }

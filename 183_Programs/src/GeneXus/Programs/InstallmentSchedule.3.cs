@@ -28,7 +28,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.CompilerServices;
 namespace GeneXus.Programs
 {
-   public partial class InstallmentSchedule : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class fin020 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Builds the per-row checkboxes and the page-level controls. The row checkbox names get

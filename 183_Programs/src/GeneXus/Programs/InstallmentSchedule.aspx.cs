@@ -14,7 +14,7 @@ using GeneXus.Web;
 using GeneXus.Http;
 namespace GeneXus.Programs
 {
-   public partial class InstallmentSchedule : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class fin020 : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Runs the start step, then on a POST reads every posted field back into its variable. Each

@@ -22,7 +22,7 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs
 {
-   public partial class InstallmentSchedule : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class fin020 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Loads every temporary row belonging to the creating user into Grid1 and renders it, then
