@@ -550,3 +550,4 @@ namespace wwpbaseobjects { }
 namespace GeneXus.Environment { }
 namespace GeneXus.Procedures { }
 namespace GeneXus.Media { }
+namespace GeneXus.Validation { }
