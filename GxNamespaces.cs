@@ -548,3 +548,4 @@ namespace com.genexus.distributed { }
 namespace com.genexus.webpanels { }
 namespace wwpbaseobjects { }
 namespace GeneXus.Environment { }
+namespace GeneXus.Server.ABM { }

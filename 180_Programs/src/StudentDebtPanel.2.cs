@@ -16,7 +16,9 @@ using System.Web;
 using GeneXus.Programs;
 using GeneXus.XML;
 
-public partial class StudentDebtPanel : GXHttpHandler , IRequiresSessionState
+namespace GeneXus.Programs;
+
+public partial class wv0267c : GXHttpHandler , IRequiresSessionState
 {
 
 	/// <summary>
@@ -26,11 +28,11 @@ public partial class StudentDebtPanel : GXHttpHandler , IRequiresSessionState
 	/// </summary>
 	public override void initialize( )
 	{
-		WcpUserCode = "" ;
+		wcpOAV51UsuCod = "" ;
 		// DateTime.MinValue is the "no date" value for every date field in this method.
 		wcpOAV23FchDefault = DateTime.MinValue;
-		WcpStudentCode = "" ;
-		WcpPersonFullName = "" ;
+		wcpOAV6AluCodAlu = "" ;
+		wcpOAV40PerNomCom = "" ;
 		gxfirstwebparm = "" ;
 		gxfirstwebparm_bkp = "" ;
 		AV37PenCodPro = "" ;
@@ -144,56 +146,56 @@ public partial class StudentDebtPanel : GXHttpHandler , IRequiresSessionState
 		H014Y4_n5126TpaValCob = new bool[] {false} ;
 		// These buffers belong to the H014Y4 group and keep their place in its column list. Moving
 		// one changes which column it receives.
-		PaymentTypeLastUpdate = new DateTime[] {DateTime.MinValue} ;
+		H014Y4_A5131TpaFecUpa = new DateTime[] {DateTime.MinValue} ;
 		H014Y4_n5131TpaFecUpa = new bool[] {false} ;
-		PaymentTypeCollectionMonth = new short[1] ;
-		PaymentTypeCollectionYear = new short[1] ;
-		PaymentTypeServiceName = new string[] {""} ;
+		H014Y4_A5122TpaMesCob = new short[1] ;
+		H014Y4_A5121TpaAnoCob = new short[1] ;
+		H014Y4_A5125TpaNomSer = new string[] {""} ;
 		H014Y4_n5125TpaNomSer = new bool[] {false} ;
-		PaymentTypeServiceCode = new string[] {""} ;
+		H014Y4_A5133TpaSerCod = new string[] {""} ;
 		H014Y4_n5133TpaSerCod = new bool[] {false} ;
-		PaymentTypeContractCode = new string[] {""} ;
+		H014Y4_A5584TpaConTra = new string[] {""} ;
 		H014Y4_n5584TpaConTra = new bool[] {false} ;
-		PaymentTypeUserCode = new string[] {""} ;
-		PaymentTypeInstallmentNumber = new int[1] ;
-		PaymentTypeEconomicService = new int[1] ;
-		PaymentTypePersonContract = new int[1] ;
-		PaymentTypeInvoiceNumber = new long[1] ;
+		H014Y4_A5119TpaUsuCod = new string[] {""} ;
+		H014Y4_A5123TpaNroCuo = new int[1] ;
+		H014Y4_A5124TpaSerEco = new int[1] ;
+		H014Y4_A5120TpaPerCon = new int[1] ;
+		H014Y4_A6076TpaFacNro = new long[1] ;
 		H014Y4_n6076TpaFacNro = new bool[] {false} ;
-		PaymentTypeServiceContract = new int[1] ;
+		H014Y4_A6202TpaSerCon = new int[1] ;
 		H014Y5_AGRID1_nRecordCount = new long[1] ;
-		ApprovalAcademicYear = new string[] {""} ;
-		ApprovalContract = new int[1] ;
-		ApprovalInvoiceNumber = new long[1] ;
+		H014Y6_A5531PerAprAca = new string[] {""} ;
+		H014Y6_A5530PerAprCon = new int[1] ;
+		H014Y6_A5590PerAprFac = new long[1] ;
 		H014Y6_n5590PerAprFac = new bool[] {false} ;
-		ApprovalCode = new string[] {""} ;
-		ApprovalAdmission = new int[1] ;
+		H014Y6_A5532PerAprCod = new string[] {""} ;
+		H014Y6_A5794PerAprAdm = new int[1] ;
 		H014Y6_n5794PerAprAdm = new bool[] {false} ;
-		ApprovalFlightDate = new DateTime[] {DateTime.MinValue} ;
+		H014Y6_A5802PerAprFli = new DateTime[] {DateTime.MinValue} ;
 		H014Y6_n5802PerAprFli = new bool[] {false} ;
-		ApprovalTotal = new decimal[1] ;
+		H014Y6_A5591PerAprTot = new decimal[1] ;
 		H014Y6_n5591PerAprTot = new bool[] {false} ;
-		ApprovalHeadquarters = new int[1] ;
+		H014Y6_A5589PerAprSed = new int[1] ;
 		H014Y6_n5589PerAprSed = new bool[] {false} ;
-		ApprovalInstallment = new short[1] ;
+		H014Y6_A6078PerAprCuo = new short[1] ;
 		H014Y6_n6078PerAprCuo = new bool[] {false} ;
-		ApprovalAdmissionContract = new int[1] ;
+		H014Y6_A6064PerAdmCon = new int[1] ;
 		H014Y6_n6064PerAdmCon = new bool[] {false} ;
-		PersonContractNumber = new int[1] ;
+		H014Y7_A122PerConPer = new int[1] ;
 		H014Y7_A221PerDirecc = new string[] {""} ;
 		H014Y7_n221PerDirecc = new bool[] {false} ;
 		H014Y7_A2663PerPagWeb = new string[] {""} ;
 		H014Y7_n2663PerPagWeb = new bool[] {false} ;
-		PersonCellPhone = new string[] {""} ;
+		H014Y7_A2754PerTelCel = new string[] {""} ;
 		H014Y7_n2754PerTelCel = new bool[] {false} ;
 		H014Y7_A220PerTelefo = new long[1] ;
 		H014Y7_n220PerTelefo = new bool[] {false} ;
 		H014Y7_A141PerNumDoc = new string[] {""} ;
 		H014Y7_n141PerNumDoc = new bool[] {false} ;
-		AdmissionContract = new int[1] ;
-		AdmissionInstallment = new short[1] ;
+		H014Y8_A5728AdmPerCon = new int[1] ;
+		H014Y8_A5743AdmPerIns = new short[1] ;
 		H014Y8_n5743AdmPerIns = new bool[] {false} ;
-		AdmissionDiscount = new int[1] ;
+		H014Y8_A5954AdmPerDes = new int[1] ;
 		H014Y8_n5954AdmPerDes = new bool[] {false} ;
 		H014Y8_A6061AdmHorDoc = new string[] {""} ;
 		H014Y8_n6061AdmHorDoc = new bool[] {false} ;
@@ -214,22 +216,22 @@ public partial class StudentDebtPanel : GXHttpHandler , IRequiresSessionState
 				}
 				, new Object[] {
 				H014Y4_A5135TpaAbono, H014Y4_n5135TpaAbono, H014Y4_A5132TpaNombre, H014Y4_n5132TpaNombre, H014Y4_A5129TpaValInt, H014Y4_n5129TpaValInt, H014Y4_A5127TpaValAbo, H014Y4_n5127TpaValAbo, H014Y4_A5126TpaValCob, H014Y4_n5126TpaValCob,
-				PaymentTypeLastUpdate, H014Y4_n5131TpaFecUpa, PaymentTypeCollectionMonth, PaymentTypeCollectionYear, PaymentTypeServiceName, H014Y4_n5125TpaNomSer, PaymentTypeServiceCode, H014Y4_n5133TpaSerCod, PaymentTypeContractCode, H014Y4_n5584TpaConTra,
-				PaymentTypeUserCode, PaymentTypeInstallmentNumber, PaymentTypeEconomicService, PaymentTypePersonContract, PaymentTypeInvoiceNumber, H014Y4_n6076TpaFacNro, PaymentTypeServiceContract
+				H014Y4_A5131TpaFecUpa, H014Y4_n5131TpaFecUpa, H014Y4_A5122TpaMesCob, H014Y4_A5121TpaAnoCob, H014Y4_A5125TpaNomSer, H014Y4_n5125TpaNomSer, H014Y4_A5133TpaSerCod, H014Y4_n5133TpaSerCod, H014Y4_A5584TpaConTra, H014Y4_n5584TpaConTra,
+				H014Y4_A5119TpaUsuCod, H014Y4_A5123TpaNroCuo, H014Y4_A5124TpaSerEco, H014Y4_A5120TpaPerCon, H014Y4_A6076TpaFacNro, H014Y4_n6076TpaFacNro, H014Y4_A6202TpaSerCon
 				}
 				, new Object[] {
 				H014Y5_AGRID1_nRecordCount
 				}
 				, new Object[] {
-				ApprovalAcademicYear, ApprovalContract, ApprovalInvoiceNumber, H014Y6_n5590PerAprFac, ApprovalCode, ApprovalAdmission, H014Y6_n5794PerAprAdm, ApprovalFlightDate, H014Y6_n5802PerAprFli, ApprovalTotal,
-				H014Y6_n5591PerAprTot, ApprovalHeadquarters, H014Y6_n5589PerAprSed, ApprovalInstallment, H014Y6_n6078PerAprCuo, ApprovalAdmissionContract, H014Y6_n6064PerAdmCon
+				H014Y6_A5531PerAprAca, H014Y6_A5530PerAprCon, H014Y6_A5590PerAprFac, H014Y6_n5590PerAprFac, H014Y6_A5532PerAprCod, H014Y6_A5794PerAprAdm, H014Y6_n5794PerAprAdm, H014Y6_A5802PerAprFli, H014Y6_n5802PerAprFli, H014Y6_A5591PerAprTot,
+				H014Y6_n5591PerAprTot, H014Y6_A5589PerAprSed, H014Y6_n5589PerAprSed, H014Y6_A6078PerAprCuo, H014Y6_n6078PerAprCuo, H014Y6_A6064PerAdmCon, H014Y6_n6064PerAdmCon
 				}
 				, new Object[] {
-				PersonContractNumber, H014Y7_A221PerDirecc, H014Y7_n221PerDirecc, H014Y7_A2663PerPagWeb, H014Y7_n2663PerPagWeb, PersonCellPhone, H014Y7_n2754PerTelCel, H014Y7_A220PerTelefo, H014Y7_n220PerTelefo, H014Y7_A141PerNumDoc,
+				H014Y7_A122PerConPer, H014Y7_A221PerDirecc, H014Y7_n221PerDirecc, H014Y7_A2663PerPagWeb, H014Y7_n2663PerPagWeb, H014Y7_A2754PerTelCel, H014Y7_n2754PerTelCel, H014Y7_A220PerTelefo, H014Y7_n220PerTelefo, H014Y7_A141PerNumDoc,
 				H014Y7_n141PerNumDoc
 				}
 				, new Object[] {
-				AdmissionContract, AdmissionInstallment, H014Y8_n5743AdmPerIns, AdmissionDiscount, H014Y8_n5954AdmPerDes, H014Y8_A6061AdmHorDoc, H014Y8_n6061AdmHorDoc
+				H014Y8_A5728AdmPerCon, H014Y8_A5743AdmPerIns, H014Y8_n5743AdmPerIns, H014Y8_A5954AdmPerDes, H014Y8_n5954AdmPerDes, H014Y8_A6061AdmHorDoc, H014Y8_n6061AdmHorDoc
 				}
 				, new Object[] {
 				H014Y9_A1530TipDecCon, H014Y9_A1574TipDecDes, H014Y9_n1574TipDecDes

@@ -27,13 +27,15 @@ using System.Web.DynamicData;
 using System.Web.Security;
 using System.Xml.Serialization;
 
-public partial class StudentDebtPanel : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs;
+
+public partial class wv0267c : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
 	/// <summary>
 	/// Standalone entry: builds its own context, loads the data stores and sets the theme, so the
 	/// handler can serve a request by itself. IsMain true marks it as the top-level page.
 	/// </summary>
-	public StudentDebtPanel( )
+	public wv0267c( )
 	{
 		context = new GeneXus.Application.GxContext();
 		DataStoreUtil.LoadDataStores( context);
@@ -46,7 +48,7 @@ public partial class StudentDebtPanel : GeneXus.Http.GXHttpHandler, System.Web.S
 	/// Embedded entry: reuses the caller's context and its already loaded data stores. It neither
 	/// reloads stores nor sets a theme, and IsMain false marks it as hosted.
 	/// </summary>
-	public StudentDebtPanel( GeneXus.Application.IGxContext context )
+	public wv0267c( GeneXus.Application.IGxContext context )
 	{
 		this.context = context;
 		IsMain = false;
@@ -69,11 +71,11 @@ public partial class StudentDebtPanel : GeneXus.Http.GXHttpHandler, System.Web.S
 						 int aP4_PerConPer ,
 						 short aP5_tipo )
 	{
-		this.UserCode = aP0_UsuCod;
+		this.AV51UsuCod = aP0_UsuCod;
 		this.AV23FchDefault = aP1_FchDefault;
-		this.StudentCode = aP2_AluCodAlu;
-		this.PersonFullName = aP3_PerNomCom;
-		this.PersonConceptId = aP4_PerConPer;
+		this.AV6AluCodAlu = aP2_AluCodAlu;
+		this.AV40PerNomCom = aP3_PerNomCom;
+		this.AV39PerConPer = aP4_PerConPer;
 		this.AV49tipo = aP5_tipo;
 		executePrivate();
 	}
@@ -131,20 +133,20 @@ public partial class StudentDebtPanel : GeneXus.Http.GXHttpHandler, System.Web.S
 			// and echoed back before the call is validated.
 			if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxCallCrl_vPENCODPRO") == 0 )
 			{
-				PersonConceptId = (int)(NumberUtil.Val( GetNextPar( ), "."));
+				AV39PerConPer = (int)(NumberUtil.Val( GetNextPar( ), "."));
 				// Sent as text with up to 6 integer digits and no decimals, left-trimmed, so 42
 				// becomes "42".
-				AssignAttri("", false, "AV39PerConPer", StringUtil.LTrimStr( (decimal)(PersonConceptId), 6, 0));
+				AssignAttri("", false, "AV39PerConPer", StringUtil.LTrimStr( (decimal)(AV39PerConPer), 6, 0));
 				// The hidden signed token is built from the "ZZZZZ9" format of the same value, so
 				// the id and its hash always travel together.
-				GxWebStd.gx_hidden_field( context, "gxhash_vPERCONPER", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(PersonConceptId), "ZZZZZ9"), context));
+				GxWebStd.gx_hidden_field( context, "gxhash_vPERCONPER", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV39PerConPer), "ZZZZZ9"), context));
 				setAjaxCallMode();
 				if ( ! IsValidAjaxCall( true) )
 				{
 					GxWebError = 1;
 					return  ;
 				}
-				GXDLVvPENCODPRO14Y2( PersonConceptId) ;
+				GXDLVvPENCODPRO14Y2( AV39PerConPer) ;
 				return  ;
 			}
 			// Event mode is set only for this kind of event call. The full-event variant below
@@ -214,7 +216,7 @@ public partial class StudentDebtPanel : GeneXus.Http.GXHttpHandler, System.Web.S
 				{
 					subGrid1_Rows = (int)(NumberUtil.Val( GetNextPar( ), "."));
 					AV37PenCodPro = GetNextPar( );
-					UserCode = GetNextPar( );
+					AV51UsuCod = GetNextPar( );
 					edtTpaSerCod_Titleformat = (short)(NumberUtil.Val( GetNextPar( ), "."));
 					edtTpaSerCod_Title = GetNextPar( );
 					edtTpaNomSer_Titleformat = (short)(NumberUtil.Val( GetNextPar( ), "."));
@@ -231,7 +233,7 @@ public partial class StudentDebtPanel : GeneXus.Http.GXHttpHandler, System.Web.S
 					((GXWebControl)cmbTpaMesCob).Title.Text = GetNextPar( );
 					edtTpaFecUpa_Titleformat = (short)(NumberUtil.Val( GetNextPar( ), "."));
 					edtTpaFecUpa_Title = GetNextPar( );
-					PersonConceptId = (int)(NumberUtil.Val( GetNextPar( ), "."));
+					AV39PerConPer = (int)(NumberUtil.Val( GetNextPar( ), "."));
 					AV38PerAprCod = GetNextPar( );
 					AV58PerAprFac = (long)(NumberUtil.Val( GetNextPar( ), "."));
 					AV59PerAprAdm = (int)(NumberUtil.Val( GetNextPar( ), "."));
@@ -275,8 +277,8 @@ public partial class StudentDebtPanel : GeneXus.Http.GXHttpHandler, System.Web.S
 					A6061AdmHorDoc = GetNextPar( );
 					n6061AdmHorDoc = false;
 					AV76AdmPerDes = (int)(NumberUtil.Val( GetNextPar( ), "."));
-					StudentCode = GetNextPar( );
-					PersonFullName = GetNextPar( );
+					AV6AluCodAlu = GetNextPar( );
+					AV40PerNomCom = GetNextPar( );
 					setAjaxCallMode();
 					if ( ! IsValidAjaxCall( true) )
 					{
@@ -285,7 +287,7 @@ public partial class StudentDebtPanel : GeneXus.Http.GXHttpHandler, System.Web.S
 					}
 					// The refresh receives every value read above, in the same order, so this
 					// argument list and the reading order must change together.
-					gxgrGrid1_refresh( subGrid1_Rows, AV37PenCodPro, UserCode, PersonConceptId, AV38PerAprCod, AV58PerAprFac, AV59PerAprAdm, A5530PerAprCon, A6064PerAdmCon, A5590PerAprFac, A5532PerAprCod, A5794PerAprAdm, A5802PerAprFli, A5591PerAprTot, A5589PerAprSed, A6078PerAprCuo, A122PerConPer, A221PerDirecc, A2663PerPagWeb, A2754PerTelCel, A220PerTelefo, A141PerNumDoc, A5728AdmPerCon, A5743AdmPerIns, A5954AdmPerDes, A6061AdmHorDoc, AV76AdmPerDes, StudentCode, PersonFullName) ;
+					gxgrGrid1_refresh( subGrid1_Rows, AV37PenCodPro, AV51UsuCod, AV39PerConPer, AV38PerAprCod, AV58PerAprFac, AV59PerAprAdm, A5530PerAprCon, A6064PerAdmCon, A5590PerAprFac, A5532PerAprCod, A5794PerAprAdm, A5802PerAprFli, A5591PerAprTot, A5589PerAprSed, A6078PerAprCuo, A122PerConPer, A221PerDirecc, A2663PerPagWeb, A2754PerTelCel, A220PerTelefo, A141PerNumDoc, A5728AdmPerCon, A5743AdmPerIns, A5954AdmPerDes, A6061AdmHorDoc, AV76AdmPerDes, AV6AluCodAlu, AV40PerNomCom) ;
 					// The site key is loaded before the integrity hashes are written and again
 					// afterwards, so the JSON response is produced with that key in place.
 					GXKey = Crypto.GetSiteKey( );
@@ -358,7 +360,7 @@ public partial class StudentDebtPanel : GeneXus.Http.GXHttpHandler, System.Web.S
 	private short subGrid1_Collapsed ;
 	private short nGXWrapped ;
 	private short subGrid1_Backstyle ;
-	private int PersonConceptId ;
+	private int AV39PerConPer ;
 	private int wcpOAV39PerConPer ;
 	/// <summary>
 	/// Row count sent by the client for the new-row call.
@@ -431,7 +433,7 @@ public partial class StudentDebtPanel : GeneXus.Http.GXHttpHandler, System.Web.S
 	private long GRID1_nCurrentRecord ;
 	private long GRID1_nRecordCount ;
 	private long AV75PerTelefo ;
-	private long InvoiceNumber ;
+	private long AV69TpaFacNro ;
 	private decimal A5591PerAprTot ;
 	private decimal A5126TpaValCob ;
 	private decimal A5127TpaValAbo ;
@@ -439,19 +441,19 @@ public partial class StudentDebtPanel : GeneXus.Http.GXHttpHandler, System.Web.S
 	private decimal AV44SaldoCobro ;
 	private decimal AV50TpaAbono ;
 	private decimal A5135TpaAbono ;
-	private decimal PersonApprovedTotal ;
+	private decimal AV64PerAprTot ;
 	private decimal AV65Pagos ;
 	private decimal AV67Restante ;
 	private decimal AV66SaldoF ;
 	private decimal AV16Deuda ;
 	private decimal AV53VAnular ;
 	private decimal AV43Saldo ;
-	private string UserCode ;
-	private string StudentCode ;
-	private string PersonFullName ;
-	private string WcpUserCode ;
-	private string WcpStudentCode ;
-	private string WcpPersonFullName ;
+	private string AV51UsuCod ;
+	private string AV6AluCodAlu ;
+	private string AV40PerNomCom ;
+	private string wcpOAV51UsuCod ;
+	private string wcpOAV6AluCodAlu ;
+	private string wcpOAV40PerNomCom ;
 	private string edtTpaSerCod_Title ;
 	private string edtTpaNomSer_Title ;
 	private string edtavTpaabono_Title ;
@@ -711,56 +713,56 @@ public partial class StudentDebtPanel : GeneXus.Http.GXHttpHandler, System.Web.S
 	private bool[] H014Y4_n5127TpaValAbo ;
 	private decimal[] H014Y4_A5126TpaValCob ;
 	private bool[] H014Y4_n5126TpaValCob ;
-	private DateTime[] PaymentTypeLastUpdate ;
+	private DateTime[] H014Y4_A5131TpaFecUpa ;
 	private bool[] H014Y4_n5131TpaFecUpa ;
-	private short[] PaymentTypeCollectionMonth ;
-	private short[] PaymentTypeCollectionYear ;
-	private string[] PaymentTypeServiceName ;
+	private short[] H014Y4_A5122TpaMesCob ;
+	private short[] H014Y4_A5121TpaAnoCob ;
+	private string[] H014Y4_A5125TpaNomSer ;
 	private bool[] H014Y4_n5125TpaNomSer ;
-	private string[] PaymentTypeServiceCode ;
+	private string[] H014Y4_A5133TpaSerCod ;
 	private bool[] H014Y4_n5133TpaSerCod ;
-	private string[] PaymentTypeContractCode ;
+	private string[] H014Y4_A5584TpaConTra ;
 	private bool[] H014Y4_n5584TpaConTra ;
-	private string[] PaymentTypeUserCode ;
-	private int[] PaymentTypeInstallmentNumber ;
-	private int[] PaymentTypeEconomicService ;
-	private int[] PaymentTypePersonContract ;
-	private long[] PaymentTypeInvoiceNumber ;
+	private string[] H014Y4_A5119TpaUsuCod ;
+	private int[] H014Y4_A5123TpaNroCuo ;
+	private int[] H014Y4_A5124TpaSerEco ;
+	private int[] H014Y4_A5120TpaPerCon ;
+	private long[] H014Y4_A6076TpaFacNro ;
 	private bool[] H014Y4_n6076TpaFacNro ;
-	private int[] PaymentTypeServiceContract ;
+	private int[] H014Y4_A6202TpaSerCon ;
 	private long[] H014Y5_AGRID1_nRecordCount ;
-	private string[] ApprovalAcademicYear ;
-	private int[] ApprovalContract ;
-	private long[] ApprovalInvoiceNumber ;
+	private string[] H014Y6_A5531PerAprAca ;
+	private int[] H014Y6_A5530PerAprCon ;
+	private long[] H014Y6_A5590PerAprFac ;
 	private bool[] H014Y6_n5590PerAprFac ;
-	private string[] ApprovalCode ;
-	private int[] ApprovalAdmission ;
+	private string[] H014Y6_A5532PerAprCod ;
+	private int[] H014Y6_A5794PerAprAdm ;
 	private bool[] H014Y6_n5794PerAprAdm ;
-	private DateTime[] ApprovalFlightDate ;
+	private DateTime[] H014Y6_A5802PerAprFli ;
 	private bool[] H014Y6_n5802PerAprFli ;
-	private decimal[] ApprovalTotal ;
+	private decimal[] H014Y6_A5591PerAprTot ;
 	private bool[] H014Y6_n5591PerAprTot ;
-	private int[] ApprovalHeadquarters ;
+	private int[] H014Y6_A5589PerAprSed ;
 	private bool[] H014Y6_n5589PerAprSed ;
-	private short[] ApprovalInstallment ;
+	private short[] H014Y6_A6078PerAprCuo ;
 	private bool[] H014Y6_n6078PerAprCuo ;
-	private int[] ApprovalAdmissionContract ;
+	private int[] H014Y6_A6064PerAdmCon ;
 	private bool[] H014Y6_n6064PerAdmCon ;
-	private int[] PersonContractNumber ;
+	private int[] H014Y7_A122PerConPer ;
 	private string[] H014Y7_A221PerDirecc ;
 	private bool[] H014Y7_n221PerDirecc ;
 	private string[] H014Y7_A2663PerPagWeb ;
 	private bool[] H014Y7_n2663PerPagWeb ;
-	private string[] PersonCellPhone ;
+	private string[] H014Y7_A2754PerTelCel ;
 	private bool[] H014Y7_n2754PerTelCel ;
 	private long[] H014Y7_A220PerTelefo ;
 	private bool[] H014Y7_n220PerTelefo ;
 	private string[] H014Y7_A141PerNumDoc ;
 	private bool[] H014Y7_n141PerNumDoc ;
-	private int[] AdmissionContract ;
-	private short[] AdmissionInstallment ;
+	private int[] H014Y8_A5728AdmPerCon ;
+	private short[] H014Y8_A5743AdmPerIns ;
 	private bool[] H014Y8_n5743AdmPerIns ;
-	private int[] AdmissionDiscount ;
+	private int[] H014Y8_A5954AdmPerDes ;
 	private bool[] H014Y8_n5954AdmPerDes ;
 	private string[] H014Y8_A6061AdmHorDoc ;
 	private bool[] H014Y8_n6061AdmHorDoc ;

@@ -10,8 +10,8 @@ namespace GeneXus.Programs {
 	/// Read-only. Sums the outstanding balance (TpaValCob - TpaValAbo) + TpaValInt over a
 	/// customer's TmpPagos rows and counts those rows, optionally only for one TpaSerCon.
 	/// </summary>
-	public class DebtCalculator : GeneXus.Procedure.GXProcedure {
-		public DebtCalculator( ) {
+	public class pro229b : GeneXus.Procedure.GXProcedure {
+		public pro229b( ) {
 			context = new GeneXus.Application.GxContext();
 			DataStoreUtil.LoadDataStores( context);
 			dsDefault = context.GetDataStore("Default");
@@ -19,7 +19,7 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public DebtCalculator( IGxContext context ) {
+		public pro229b( IGxContext context ) {
 			this.context = context;
 			IsMain = false;
 			dsDefault = context.GetDataStore("Default");
@@ -67,8 +67,8 @@ namespace GeneXus.Programs {
 								   out decimal aP2_Deuda ,
 								   out int aP3_contar )
 		{
-			DebtCalculator objDebtCalculator;
-			objDebtCalculator = new DebtCalculator();
+			pro229b objDebtCalculator;
+			objDebtCalculator = new pro229b();
 			objDebtCalculator.AV9usucod = aP0_usucod;
 			objDebtCalculator.AV11PenCodPro = aP1_PenCodPro;
 			objDebtCalculator.AV8Deuda = 0 ;
@@ -84,7 +84,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((DebtCalculator)stateInfo).executePrivate();
+				((pro229b)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Cache;
 using GeneXus.Data;
+using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;

@@ -366,7 +366,7 @@ namespace GeneXus.Programs
 						GXt_char3 = "";
 						// The log entry is written before the cancellation runs, so a failure in
 						// the later calls still leaves an "ANU" record behind.
-						new GeneXus.Programs.pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV51UsuCod, ref  AV31LogRegAfe, ref  GXt_char3) ;
+						new GeneXus.Programs.pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV51UsuCod, ref  AV31LogRegAfe, ref  GXt_char3) ;
 						new GeneXus.Programs.pcep068(context ).execute( ref  A5120TpaPerCon, ref  A5124TpaSerEco, ref  A5123TpaNroCuo, ref  A5122TpaMesCob, ref  A5121TpaAnoCob) ;
 						new GeneXus.Programs.pro218(context ).execute(  AV51UsuCod) ;
 						new GeneXus.Programs.pro219e(context ).execute(  AV51UsuCod,  AV39PerConPer) ;
