@@ -548,4 +548,6 @@ namespace com.genexus.distributed { }
 namespace com.genexus.webpanels { }
 namespace wwpbaseobjects { }
 namespace GeneXus.Environment { }
+namespace GeneXus.Procedures { }
+namespace GeneXus.Media { }
 namespace GeneXus.Server.ABM { }
