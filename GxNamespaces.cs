@@ -551,3 +551,4 @@ namespace GeneXus.Environment { }
 namespace GeneXus.Procedures { }
 namespace GeneXus.Media { }
 namespace GeneXus.Validation { }
+namespace GeneXus.Server.ABM { }
