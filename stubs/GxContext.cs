@@ -133,6 +133,8 @@ namespace GeneXus.Application
 		/// <summary>What a page's events show before its document has begun (the programs they
 		/// open), written in the page after its messages.</summary>
 		internal readonly List<string> EarlyHtml = new List<string>();
+		/// <summary>How many of the messages the master page has already shown above the screen.</summary>
+		internal int MessagesShown;
 
 		/// <summary>The methods of user controls called by the events ("container.method").</summary>
 		internal readonly List<string> UserControlCalls = new List<string>();

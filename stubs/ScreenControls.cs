@@ -151,14 +151,18 @@ namespace GeneXus.Http
 		/// followed by the programs its events opened for the user (as the master page shows them).</summary>
 		public static void gx_msg_list(IGxContext context, string ctrlName, int displayMode, string style, string cssClass, string prefix, string inMasterPage)
 		{
-			if (context.GX_msglist.ItemCount > 0)
+			// Those the master page already showed above the screen are not shown again.
+			var gx = context as GxContext;
+			int shown = gx == null ? 0 : gx.MessagesShown;
+			if (context.GX_msglist.ItemCount > shown)
 			{
 				var b = new StringBuilder("<div class=\"ErrorViewer\">");
+				int i = 0;
 				foreach (string m in context.GX_msglist.Items)
-					b.Append("<div class=\"gx-message\">" + HttpUtility.HtmlEncode(m) + "</div>");
+					if (i++ >= shown)
+						b.Append("<div class=\"gx-message\">" + HttpUtility.HtmlEncode(m) + "</div>");
 				context.WriteHtmlText(b.Append("</div>").ToString());
 			}
-			var gx = context as GxContext;
 			if (gx != null)
 			{
 				foreach (string h in gx.EarlyHtml)

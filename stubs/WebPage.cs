@@ -384,6 +384,7 @@ namespace GeneXus.Http
 			var early = page as GxContext;
 			if (early != null)
 			{
+				early.MessagesShown = page.GX_msglist.ItemCount;
 				foreach (string h in early.EarlyHtml)
 					page.WriteHtmlTextNl(h);
 				early.EarlyHtml.Clear();
