@@ -20,7 +20,8 @@ using System.Xml.Serialization;
 using GeneXus.WebControls;
 using GeneXus.Reorg;
 using GeneXus.Http.Server;
-public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class fin015 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
    /// <summary>
    /// Checks that the hidden values of row sGXChecksfl_idx in grid 424 still match the hash
@@ -230,4 +231,5 @@ public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionSt
       GXVvPERTIPDOC2_html12B2( ) ;
       GXVvPERDEPNAC_html12B2( ) ;
    }
+}
 }

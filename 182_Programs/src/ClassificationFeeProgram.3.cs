@@ -11,7 +11,8 @@ using GeneXus.WebControls;
 using System;
 using System.Web;
 using System.Data.SqlTypes;
-public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class fin015 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
 	/// <summary>
 	/// This runs at page start-up. It loads dependent dropdowns and, on a POST, copies every posted
@@ -1313,4 +1314,5 @@ public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionSt
             dynload_actions( ) ;
          }
       }
+}
 }

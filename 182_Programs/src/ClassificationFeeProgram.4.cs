@@ -15,7 +15,8 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using Model;
-public partial class ClassificationFeeProgram : GXDataArea, IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class fin015 : GXDataArea, IRequiresSessionState
 {
    /// <summary>
    /// Loads the stored request for transactionContractId into the form. It copies every saved
@@ -421,7 +422,7 @@ public partial class ClassificationFeeProgram : GXDataArea, IRequiresSessionStat
          // Type 6 derives the period end date and a day count from the person id read above. The
          // call depends on transactionPersonId already holding the stored value, so it has to stay
          // after the loop.
-         new PeriodEndDateCalculator(context ).execute(  transactionPersonId, out  AV39UFecha, out  AV40Dias) ;
+         new LastClassDateCalculator(context ).execute(  transactionPersonId, out  AV39UFecha, out  AV40Dias) ;
          AssignAttri("", false, "AV39UFecha", AV39UFecha);
          AssignAttri("", false, "AV40Dias", StringUtil.LTrimStr( (decimal)(AV40Dias), 4, 0));
       }
@@ -464,4 +465,5 @@ public partial class ClassificationFeeProgram : GXDataArea, IRequiresSessionStat
       if (returnInSub) return;
    }
 
+}
 }

@@ -16,7 +16,8 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier.RDAC;
 using GeneXus.Data.NTier.ANDROID;
 
-public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class fin015 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
    protected void CreateTransaction( )
    {
@@ -91,9 +92,9 @@ public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionSt
          }
          else if ( transactionType == 5 )
          {
-            // Only type 5 gets the contract id back as an out argument. It is then republished to
-            // the page so the new contract number is shown.
-            new fip008d(context ).execute(  transactionCreatedBy,  transactionType,  transactionDate,  transactionStatus,  transactionPersonId,  transactionProgramCode,  transactionObservation,  transactionTime, out  transactionContractId,  AV41Sede,  0, "",  new decimal(0),  transactionStartDate,  0,  0,  0,  0,  TraDeadline, "",  internalTransferType,  AV120RenunciaH,  AV122RepetirH,  AV123CanjearPor,  AV81HorasTomadas,  AV157test5,  AV100VClases,  AV151TraValMat3,  AV152TotalRen) ;
+            // Only type 5 passes the request number by reference. It is then republished to the
+            // page.
+            new fip008d(context ).execute(  transactionCreatedBy,  transactionType,  transactionDate,  transactionStatus,  transactionPersonId,  transactionProgramCode,  transactionObservation,  transactionTime, ref  transactionContractId,  AV41Sede,  0, "",  new decimal(0),  transactionStartDate,  0,  0,  0,  0,  TraDeadline, "",  internalTransferType,  AV120RenunciaH,  AV122RepetirH,  AV123CanjearPor,  AV81HorasTomadas,  AV157test5,  AV100VClases,  AV151TraValMat3,  AV152TotalRen) ;
             AssignAttri("", false, "AV28TraConTra", StringUtil.LTrimStr( (decimal)(transactionContractId), 6, 0));
          }
          else if ( transactionType == 6 )
@@ -194,7 +195,7 @@ public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionSt
       /* 'INICIALIZAR' Routine */
       GXt_decimal1 = (decimal)(AV13Deuda);
       GXt_decimal2 = (decimal)(AV55Deudat);
-      new fip009(context ).execute(  transactionPersonId,  transactionProgramCode, out  GXt_decimal1, out  AV45Cobrado, out  GXt_decimal2) ;
+      new TramiteDebtCalculator(context ).execute(  transactionPersonId,  transactionProgramCode, out  GXt_decimal1, out  AV45Cobrado, out  GXt_decimal2) ;
       AV13Deuda = Convert.ToInt64(GXt_decimal1);
       AV55Deudat = Convert.ToInt64(GXt_decimal2);
       AssignAttri("", false, "AV13Deuda", StringUtil.LTrimStr( (decimal)(AV13Deuda), 14, 0));
@@ -300,7 +301,7 @@ public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionSt
       AssignAttri("", false, "AV15Htomadas", StringUtil.LTrimStr( AV15Htomadas, 6, 2));
       AV14HDisponibles = 0;
       AssignAttri("", false, "AV14HDisponibles", StringUtil.LTrimStr( AV14HDisponibles, 6, 2));
-      new PatientBalanceProcedure(context ).execute(  transactionPersonId,  transactionProgramCode, out  packageHourCount, out  AV15Htomadas, out  AV14HDisponibles) ;
+      new pro709(context ).execute(  transactionPersonId,  transactionProgramCode, out  packageHourCount, out  AV15Htomadas, out  AV14HDisponibles) ;
       AssignAttri("", false, "AV16PacNroHor", StringUtil.LTrimStr( (decimal)(packageHourCount), 4, 0));
       AssignAttri("", false, "AV15Htomadas", StringUtil.LTrimStr( AV15Htomadas, 6, 2));
       AssignAttri("", false, "AV14HDisponibles", StringUtil.LTrimStr( AV14HDisponibles, 6, 2));
@@ -338,4 +339,5 @@ public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionSt
       }
       pr_default.close(18);
    }
+}
 }

@@ -15,7 +15,8 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 
-public partial class ClassificationFeeProgram : GXDataArea, IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class fin015 : GXDataArea, IRequiresSessionState
 {
 	protected void ComputeInstallments( )
 	{
@@ -609,4 +610,5 @@ public partial class ClassificationFeeProgram : GXDataArea, IRequiresSessionStat
 			wb_table10_403_12B2( false) ;
 		}
 	}
+}
 }

@@ -14,7 +14,8 @@ using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Storage;
-public partial class ClassificationFeeProgram : GXDataArea, IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class fin015 : GXDataArea, IRequiresSessionState
 {
    /// <summary>
    /// Renders the fee-detail block as one HTML table with six rows of label/field pairs. When wbgen
@@ -223,4 +224,5 @@ public partial class ClassificationFeeProgram : GXDataArea, IRequiresSessionStat
          wb_table8_345_12B2e( false) ;
       }
    }
+}
 }

@@ -1,7 +1,8 @@
 using GeneXus.Http;
 using GeneXus.Utils;
 
-public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionState.IRequiresSessionState {
+namespace GeneXus.Programs {
+public partial class fin015 : GXDataArea, System.Web.SessionState.IRequiresSessionState {
     #region Validations
     public void Validv_Idioma() {
         // Every control is reread first so server fields match what the browser currently shows.
@@ -69,4 +70,5 @@ public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionSt
     protected override bool IsSpaSupported() {
         return false;
     }
+}
 }

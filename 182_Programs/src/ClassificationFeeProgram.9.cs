@@ -20,7 +20,8 @@ using GeneXus.XML;
 using System.Web.SessionState;
 using System.Data.Common;
 
-public partial class ClassificationFeeProgram : GeneXus.Http.GXDataArea
+namespace GeneXus.Programs {
+public partial class fin015 : GeneXus.Http.GXDataArea
    , System.Web.SessionState.IRequiresSessionState
 {
    /// <summary>
@@ -41,4 +42,5 @@ public partial class ClassificationFeeProgram : GeneXus.Http.GXDataArea
    protected void CloseOpenCursors( )
    {
    }
+}
 }

@@ -26,7 +26,8 @@ using GeneXus.WebServices;
 using GeneXus.XML;
 using GeneXus.XMLSerializer;
 
-public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class fin015 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
 	#region Non Abstract MainCode
 
@@ -394,4 +395,5 @@ public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionSt
 	}
 
 	#endregion
+}
 }

@@ -18,7 +18,7 @@ using GeneXus.WebPanels;
 using GeneXus.Encryption;
 namespace GeneXus.Programs
 {
-	public partial class ClassificationFeeProgram : GXDataArea , System.Web.SessionState.IRequiresSessionState
+	public partial class fin015 : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Shows the form table for the current transactionType. It only sets tables to visible and

@@ -14,7 +14,7 @@ using System.Web;
 using System.Web.UI;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
-   public partial class ClassificationFeeProgram : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class fin015 : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Writes one HTML table of the quote form with the hourly rate, extra costs, language,

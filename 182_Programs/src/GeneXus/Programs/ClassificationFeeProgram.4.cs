@@ -2,7 +2,7 @@ using GeneXus.Utils;
 using System;
 namespace GeneXus.Programs
 {
-   public partial class ClassificationFeeProgram : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class fin015 : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
          /// <summary>
          /// Names each control, fills the option lists, then coerces each bound variable to a value

@@ -23,7 +23,7 @@ namespace GeneXus.Programs
 	/// <summary>
 	/// Modificar Tramite
 	/// </summary>
-	public partial class ClassificationFeeProgram : GXDataArea , System.Web.SessionState.IRequiresSessionState
+	public partial class fin015 : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
 		#region Init default properties
 

@@ -14,7 +14,7 @@ using GeneXus.WebPanel;
 using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs {
-	public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class fin015 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Resets every field of the page to its empty state, binds the fetch buffers to the data

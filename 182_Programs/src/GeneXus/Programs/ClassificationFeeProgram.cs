@@ -13,7 +13,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier.Debugger;
 
 namespace GeneXus.Programs {
-   public partial class ClassificationFeeProgram : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class fin015 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Runs the Start user event before anything else on the page, which loads the related

@@ -15,13 +15,13 @@ namespace GeneXus.Programs {
    /// Procedure that writes one row of the Tramites table in a single UPDATE. Every listed column
    /// is overwritten, so a caller that wants to keep a field must pass its current value.
    /// </summary>
-   public class TramiteUpdateProcedure : GXProcedure
+   public class fip008d : GXProcedure
    {
       /// <summary>
       /// Standalone entry: creates and owns its own context, so cleanup also closes the connections
       /// it opened.
       /// </summary>
-      public TramiteUpdateProcedure( )
+      public fip008d( )
       {
          context = new GxContext(  );
          DataStoreUtil.LoadDataStores( context);
@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
       /// Shares the caller's context and data store, so IsMain is false and cleanup leaves the
       /// caller's connections open.
       /// </summary>
-      public TramiteUpdateProcedure( IGxContext context )
+      public fip008d( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -46,8 +46,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Runs the update synchronously on the calling thread. The out value is assigned only after
-      /// executePrivate and cleanup have returned.
+      /// Runs the update synchronously on the calling thread, on the request whose number
+      /// aP8_TraConTra holds.
       /// </summary>
       public void execute( String aP0_TraUsuCre ,
                            short aP1_TraTipTra ,
@@ -57,7 +57,7 @@ namespace GeneXus.Programs {
                            String aP5_TraProTra ,
                            String aP6_TraObsTra ,
                            DateTime aP7_TraHorTra ,
-                           out int aP8_TraConTra ,
+                           ref int aP8_TraConTra ,
                            int aP9_TraNueSed ,
                            int aP10_TraNueIdi ,
                            String aP11_TraNuePro ,
@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
          this.AV15TraProTra = aP5_TraProTra;
          this.AV16TraObsTra = aP6_TraObsTra;
          this.AV10TraHorTra = aP7_TraHorTra;
-         this.AV8TraConTra = 0 ;
+         this.AV8TraConTra = aP8_TraConTra ;
          this.AV17TraNueSed = aP9_TraNueSed;
          this.AV19TraNueIdi = aP10_TraNueIdi;
          this.AV20TraNuePro = aP11_TraNuePro;
@@ -125,7 +125,7 @@ namespace GeneXus.Programs {
                                  String aP5_TraProTra ,
                                  String aP6_TraObsTra ,
                                  DateTime aP7_TraHorTra ,
-                                 out int aP8_TraConTra ,
+                                 ref int aP8_TraConTra ,
                                  int aP9_TraNueSed ,
                                  int aP10_TraNueIdi ,
                                  String aP11_TraNuePro ,
@@ -147,10 +147,10 @@ namespace GeneXus.Programs {
                                  int aP27_TraValMat ,
                                  decimal aP28_TraTotPag )
       {
-         TramiteUpdateProcedure objTramiteUpdateProcedure;
+         fip008d objTramiteUpdateProcedure;
          // A separate instance carries the arguments to the worker thread, so the queued run does
          // not share fields with this object.
-         objTramiteUpdateProcedure = new TramiteUpdateProcedure();
+         objTramiteUpdateProcedure = new fip008d();
          objTramiteUpdateProcedure.AV9TraUsuCre = aP0_TraUsuCre;
          objTramiteUpdateProcedure.AV11TraTipTra = aP1_TraTipTra;
          objTramiteUpdateProcedure.AV12TraFecTra = aP2_TraFecTra;
@@ -159,7 +159,7 @@ namespace GeneXus.Programs {
          objTramiteUpdateProcedure.AV15TraProTra = aP5_TraProTra;
          objTramiteUpdateProcedure.AV16TraObsTra = aP6_TraObsTra;
          objTramiteUpdateProcedure.AV10TraHorTra = aP7_TraHorTra;
-         objTramiteUpdateProcedure.AV8TraConTra = 0 ;
+         objTramiteUpdateProcedure.AV8TraConTra = aP8_TraConTra ;
          objTramiteUpdateProcedure.AV17TraNueSed = aP9_TraNueSed;
          objTramiteUpdateProcedure.AV19TraNueIdi = aP10_TraNueIdi;
          objTramiteUpdateProcedure.AV20TraNuePro = aP11_TraNuePro;
@@ -199,7 +199,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((TramiteUpdateProcedure)stateInfo).executePrivate();
+            ((fip008d)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

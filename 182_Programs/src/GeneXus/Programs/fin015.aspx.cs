@@ -12,7 +12,7 @@ using System.Web.SessionState;
 
 namespace GeneXus.Programs
 {
-   public partial class ClassificationFeeProgram : GXDataArea, IRequiresSessionState
+   public partial class fin015 : GXDataArea, IRequiresSessionState
    {
       /// <summary>
       /// Registers each field check on the page under its event name, with the server handler to
