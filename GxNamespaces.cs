@@ -550,3 +550,5 @@ namespace wwpbaseobjects { }
 namespace GeneXus.Environment { }
 namespace GeneXus.Procedures { }
 namespace GeneXus.Media { }
+namespace GeneXus.Validation { }
+namespace GeneXus.Server.ABM { }

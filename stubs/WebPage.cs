@@ -160,6 +160,17 @@ namespace GeneXus.Http
 
 		protected void ChangePostValue(string name, string value) { postOverrides[name] = value ?? ""; }
 
+		/// <summary>The web component of that name (GeneXus.Programs.&lt;name&gt;, in the screen's
+		/// own assembly), made with the screen's arguments; where the build holds no such
+		/// component, one that draws nothing.</summary>
+		protected GXWebComponent getWebComponent(Type type, string namespaceName, string componentName, Object[] args)
+		{
+			Type t = type.Assembly.GetType(namespaceName + "." + (componentName ?? "").Trim(), false, true);
+			if (t == null || !typeof(GXWebComponent).IsAssignableFrom(t))
+				return new GXNullWebComponent();
+			return (GXWebComponent)Activator.CreateInstance(t, args);
+		}
+
 		/// <summary>The name (without its extension) and the type (its extension) of the file
 		/// posted in an upload field; "" when no file was posted there.</summary>
 		protected string CGIGetFileName(string name)
@@ -373,6 +384,7 @@ namespace GeneXus.Http
 			var early = page as GxContext;
 			if (early != null)
 			{
+				early.MessagesShown = page.GX_msglist.ItemCount;
 				foreach (string h in early.EarlyHtml)
 					page.WriteHtmlTextNl(h);
 				early.EarlyHtml.Clear();
@@ -402,6 +414,15 @@ namespace GeneXus.Http
 
 		public void setjustcreated() { justCreated = true; }
 
+		/// <summary>The name its screen gives it.</summary>
+		public string Name { get; set; }
+
+		/// <summary>Made ready for the request, and drawn at its place with its scripts, by the
+		/// screen that holds it; a component class overrides those it has.</summary>
+		public virtual void ComponentInit() { }
+		public virtual void componentdraw() { }
+		public virtual void componentjscripts() { }
+
 		/// <summary>What the screen that holds the component calls: the names of the screen's
 		/// controls bound to its parameters, its restore from the post, its parameters with its
 		/// prefix, an event posted to it, and its start; each component does them itself.</summary>
@@ -423,6 +444,13 @@ namespace GeneXus.Http
 		/// <summary>The component's messages are shown by its own drawing while its list is the
 		/// context's; none are kept for a client script.</summary>
 		protected void SaveComponentMsgList(string prefix) { }
+	}
+
+	/// <summary>The component a screen holds where no component is chosen, or where the class
+	/// its screen names is not in the build: it draws nothing and does nothing.</summary>
+	public class GXNullWebComponent : GXWebComponent
+	{
+		public override void webExecute() { }
 	}
 
 	/// <summary>HTML output of the screens' controls.</summary>
@@ -532,7 +560,6 @@ namespace GeneXus.WebControls
 		public string Name { get; set; }
 		public string CurrentValue { get; set; }
 		public string WebTags { get; set; }
-		public int Visible { get; set; }
 		public int ItemCount { get { return items.Count; } }
 		public IList<KeyValuePair<string, string>> Items { get { return items; } }
 
@@ -575,7 +602,6 @@ namespace GeneXus.WebControls
 		public string Caption { get; set; }
 		public string WebTags { get; set; }
 		public string CheckedValue { get; set; }
-		public int Visible { get; set; }
 	}
 }
 
