@@ -129,7 +129,7 @@ namespace GeneXus.Programs
 			AV12RegAfec = "Empresa juridica:" + StringUtil.Trim( StringUtil.Str( (decimal)(A122PerConPer), 10, 0)) ;
 			GXt_char1 = "Personas" ;
 			GXt_char2 = "" ;
-			new pcarlognew(context ).execute( ref  GXt_char1, ref  Gx_mode, ref  AV11UsuCod, ref  AV12RegAfec, ref  GXt_char2) ;
+			new pcarlog(context ).execute( ref  GXt_char1, ref  Gx_mode, ref  AV11UsuCod, ref  AV12RegAfec, ref  GXt_char2) ;
 			// The user code, the key and the mode go back to the caller; the two arrays must keep
 			// the same order, since the second names the values in the first.
 			context.setWebReturnParms(new Object[] {(string)AV11UsuCod,(int)AV7PerConPer,(string)Gx_mode});
