@@ -552,3 +552,4 @@ namespace GeneXus.Procedures { }
 namespace GeneXus.Media { }
 namespace GeneXus.Validation { }
 namespace GeneXus.Server.ABM { }
+namespace GeneXus.Handlers { }

@@ -248,6 +248,8 @@ namespace GeneXus.Http.Server
 				Response.AppendHeader(name, value);
 		}
 
+		public void AddHeader(string name, string value) { AppendHeader(name, value); }
+
 		/// <summary>Sends a file; a relative name is taken from the application's folder, and the
 		/// name's '\' separators are this machine's.</summary>
 		public void AddFile(string fileName)

@@ -126,24 +126,24 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Delete is disabled whenever the form is not in insert mode. The three checks are the same,
-      /// so each control follows the same rule.
+      /// Delete is disabled in insert mode, as there is no stored row to delete yet. The three
+      /// checks are the same, so each control follows the same rule.
       /// </summary>
       protected void disable_std_buttons( )
       {
-         if ( ! IsIns( ) )
+         if ( IsIns( ) )
          {
             /* Bitmap variable */
             imgBtn_delete2_Enabled = 0;
             AssignProp("", false, imgBtn_delete2_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_Enabled), 5, 0), true);
          }
-         if ( ! IsIns( ) )
+         if ( IsIns( ) )
          {
             /* Bitmap variable */
             imgBtn_delete2_separator_Enabled = 0;
             AssignProp("", false, imgBtn_delete2_separator_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(imgBtn_delete2_separator_Enabled), 5, 0), true);
          }
-         if ( ! IsIns( ) )
+         if ( IsIns( ) )
          {
             /* Button variable */
             bttBtn_delete_Enabled = 0;

@@ -7,6 +7,7 @@ using GeneXus.Utils;
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	public partial class refcob : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
@@ -353,6 +354,7 @@ namespace GeneXus.Programs {
 			// 0xFFFFFF sets the form background to white.
 			Form.Backcolor = (int)(0xFFFFFF);
 			Form.Caption = "Refinanciación de Cobros";
+			bttBtn_delete_Enabled = 1 ;
 			bttBtn_delete_Visible = 1 ;
 			bttBtn_cancel_Visible = 1 ;
 			bttBtn_enter_Visible = 1 ;
