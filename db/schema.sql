@@ -839,3 +839,9 @@ CREATE TABLE [CotApro] ([CotAdmCon] INT NOT NULL, [CotConCot] INT NOT NULL, [Cot
 -- are above): pro326 reads the evaluation of the class's program type (TipoPrograma, which 467's
 -- PensumApprovalUpdater and 483's PensumEvaluationProcedure read too).
 CREATE TABLE [TipoPrograma] ([TipProCod] SMALLINT NOT NULL, [TipProEva] SMALLINT NULL, PRIMARY KEY ([TipProCod]));
+
+-- Part 211
+-- placla (the screen "Plan de Clase"): PlaCla, a class planned for a course, module, group, term
+-- and period, numbered by pro079 one past the last. No file gives the lengths of its texts
+-- (2000 taken); 386's pro078 copies its rows.
+CREATE TABLE [PlaCla] ([PClaConPro] INT NOT NULL, [PClaCodMod] CHAR(12) NOT NULL, [PClaCodGru] CHAR(10) NOT NULL, [PClaCodPea] INT NOT NULL, [PClaPerEva] SMALLINT NOT NULL, [PClaNroCla] INT NOT NULL, [PClaFecCla] DATETIME NULL, [PClaHorCla] SMALLINT NULL, [PClaFecRea] DATETIME NULL, [PClaTemCla] VARCHAR(2000) NULL, [PClaMotCla] VARCHAR(2000) NULL, [PClaActPri] VARCHAR(2000) NULL, [PClaNovus] VARCHAR(2000) NULL, [PClaPraCla] VARCHAR(2000) NULL, [PClaRepFin] VARCHAR(2000) NULL, [PClaMatCla] VARCHAR(2000) NULL, [PClaActAdi] VARCHAR(2000) NULL, [PClaActEva] VARCHAR(2000) NULL, [PClaObsCla] VARCHAR(2000) NULL, PRIMARY KEY ([PClaConPro], [PClaCodMod], [PClaCodGru], [PClaCodPea], [PClaPerEva], [PClaNroCla]));

@@ -8,6 +8,7 @@ namespace GeneXus.Programs
 	using GeneXus.Encryption;
 	using GeneXus.Application;
 	using GeneXus.Procedure;
+	using GeneXus.WebControls;
 
 	public partial class placla : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
