@@ -464,7 +464,7 @@ CREATE TABLE [TmpAfiSa] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT
 CREATE TABLE [ReAdEs] ([EscConEsc] INT NOT NULL, [EscReACon] INT NOT NULL, [EscReARCn] INT NULL, PRIMARY KEY ([EscConEsc], [EscReACon]));
 CREATE TABLE [ProMan] ([EscConEsc] INT NOT NULL, [ManConMan] INT NOT NULL, [ManEmpCon] INT NULL, [ManConCon] INT NULL, PRIMARY KEY ([EscConEsc], [ManConMan]));
 CREATE TABLE [PerEve] ([PerEveCon] INT NOT NULL, [PerFchEve] DATETIME NOT NULL, [PerGruSer] INT NOT NULL, [PerCodInv] CHAR(20) NOT NULL, [PerSerGru] INT NOT NULL, PRIMARY KEY ([PerEveCon], [PerFchEve], [PerGruSer], [PerCodInv], [PerSerGru]));
-CREATE TABLE [Escena] ([EscConEsc] INT NOT NULL, [EscResCon] INT NULL, PRIMARY KEY ([EscConEsc]));
+CREATE TABLE [Escena] ([EscConEsc] INT NOT NULL, [EscResCon] INT NULL, [EscSedUbi] INT NULL, [EscCodigo] CHAR(10) NULL, [EscNomEsc] CHAR(50) NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [ConExtDo] ([PrvCodPrv] CHAR(13) NOT NULL, [ConDocExt] INT NOT NULL, [ConExtDoc] INT NULL, PRIMARY KEY ([PrvCodPrv], [ConDocExt]));
 CREATE TABLE [DaAdAl] ([DAAConPer] INT NOT NULL, PRIMARY KEY ([DAAConPer]));
 CREATE TABLE [RegIns] ([ResConReg] INT NOT NULL, [RegCodSec] INT NULL, [RegCodRec] INT NULL, [ResNomEst] VARCHAR(60) NULL, [ResDirEst] CHAR(50) NULL, [ResTelEst] CHAR(20) NULL, [ResZopEst] CHAR(10) NULL, [RegDirCor] CHAR(50) NULL, [RegCodDan] BIGINT NULL, [RegNumNit] BIGINT NULL, [RegResEst] VARCHAR(200) NULL, [RegDirOfi] CHAR(50) NULL, [RegTelOfi] CHAR(20) NULL, [RegZopOfi] CHAR(10) NULL, [RegFchNom] DATETIME NULL, [RegTelRec] CHAR(20) NULL, [RegFcNSec] DATETIME NULL, [RegTelSec] CHAR(20) NULL, [RegPazSal] CHAR(100) NULL, [RegMinDef] CHAR(100) NULL, [RegInsEdu] CHAR(100) NULL, [RegPerJur] CHAR(100) NULL, [RegMatPen] CHAR(100) NULL, [RegPerFun] CHAR(100) NULL, [RegInsPei] CHAR(100) NULL, [RegVerDer] SMALLINT NULL, [RegFchCie] DATETIME NULL, [RegContra] VARCHAR(MAX) NULL, [RegConCuo] SMALLINT NULL, [RegPagare] VARCHAR(MAX) NULL, [RegLicenci] CHAR(20) NULL, [RegNomEst2] VARCHAR(60) NULL, [RegEmaIns] CHAR(100) NULL, [RegDepCiu] CHAR(2) NULL, [RegCodCiu] CHAR(3) NULL, [ResCodDep] CHAR(2) NULL, [RegEscudo] VARCHAR(2048) NULL, [ResNomRec] VARCHAR(60) NULL, PRIMARY KEY ([ResConReg]));
@@ -833,3 +833,10 @@ CREATE TABLE [CotApro] ([CotAdmCon] INT NOT NULL, [CotConCot] INT NOT NULL, [Cot
 -- tdcocru (crossing documents screen) reads and writes DcoCru (parts 004, 015, with DcrCasCob,
 -- DcrEnvDia and DcrConDcr added there), checks the person in Person and lists the payment states
 -- of MPGENE; fac020 reads a credit note's invoice (DcrNroFac) and its site's prefix in FacEle.
+
+-- Part 217
+-- DeleteScheduleSlot reads the venue's site, code and name in Escena (columns added there) and the
+-- site's name in RegInst; DeleteScheduleSlots reads them in TEscuela and TRegistro. Both delete
+-- from TDisEsFi (part 012) and log to LogTrn through pcarlog.
+CREATE TABLE [TEscuela] ([EscConEsc] INT NOT NULL, [EscSedUbi] INT NULL, [EscCodigo] CHAR(20) NULL, PRIMARY KEY ([EscConEsc]));
+CREATE TABLE [TRegistro] ([RegConReg] INT NOT NULL, [RegNomReg] CHAR(100) NULL, PRIMARY KEY ([RegConReg]));

@@ -238,11 +238,17 @@ namespace GeneXus.Data.NTier
 		void setParameters(int cursor, IFieldSetter stmt, Object[] parms);
 	}
 
+	/// <summary>The properties a cursor helper gives of itself (getBaseProperties answers the
+	/// helper).</summary>
+	public abstract class DataStoreBaseProperties
+	{
+	}
+
 	/// <summary>The base of the cursor helpers. A helper of the older form overrides only the
 	/// members its cursors need; one whose statements name their parameters with ParDef may leave
 	/// setParameters to this base: each value is bound by its ParDef's type, in the order of the
 	/// statement's parameter list.</summary>
-	public abstract class DataStoreHelperBase
+	public abstract class DataStoreHelperBase : DataStoreBaseProperties
 	{
 		/// <summary>The cursors of a helper that builds them once in cursorDefinitions.</summary>
 		protected CursorDef[] def;

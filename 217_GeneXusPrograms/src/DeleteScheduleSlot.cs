@@ -119,7 +119,7 @@ namespace GeneXus.Programs
 			// registration refresh is skipped. A blank name stays blank.
 			if ( AV12RegConReg > 0 )
 			{
-				new VenueRegistrationUpdater(context ).execute(  AV12RegConReg) ;
+				new pro502d(context ).execute(  AV12RegConReg) ;
 			}
 			/* Execute user subroutine: ResolveDayName */
 			ResolveDayName ();

@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
          // id was found.
          if ( AV13RegConReg > 0 )
          {
-            new VenueRegistrationUpdater(context ).execute(  AV13RegConReg) ;
+            new pro502d(context ).execute(  AV13RegConReg) ;
          }
          cleanup();
       }
