@@ -834,6 +834,12 @@ CREATE TABLE [CotApro] ([CotAdmCon] INT NOT NULL, [CotConCot] INT NOT NULL, [Cot
 -- DcrEnvDia and DcrConDcr added there), checks the person in Person and lists the payment states
 -- of MPGENE; fac020 reads a credit note's invoice (DcrNroFac) and its site's prefix in FacEle.
 
+-- Part 208
+-- pensum (a class of a student's curriculum; Pensum, Person, RegInst, ProAsi, Alumno and Alertas
+-- are above): pro326 reads the evaluation of the class's program type (TipoPrograma, which 467's
+-- PensumApprovalUpdater and 483's PensumEvaluationProcedure read too).
+CREATE TABLE [TipoPrograma] ([TipProCod] SMALLINT NOT NULL, [TipProEva] SMALLINT NULL, PRIMARY KEY ([TipProCod]));
+
 -- Part 217
 -- DeleteScheduleSlot reads the venue's site, code and name in Escena (columns added there) and the
 -- site's name in RegInst; DeleteScheduleSlots reads them in TEscuela and TRegistro. Both delete
