@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
                cleanup();
                return;
             }
-            AV19LogRegAfe = "Elimina toda franja horaria: " + StringUtil.Trim( StringUtil.Str( (decimal)(A321EscConEsc), 10, 0)) + StringUtil.Trim( StringUtil.Str( (decimal)(AV12EscConEsc), 10, 0)) + "-" + StringUtil.Trim( AV18EscCodigo) + "-" + StringUtil.Trim( AV11EscNomEsc);
+            AV19LogRegAfe = "Elimina toda franja horaria: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV12EscConEsc), 10, 0)) + "-" + StringUtil.Trim( AV18EscCodigo) + "-" + StringUtil.Trim( AV11EscNomEsc);
             AV10mensaje1 = "Elimina toda la franja horaria: " + StringUtil.Trim( AV11EscNomEsc) + " de la sede: " + StringUtil.Trim( AV14RegNomReg) + " Dia: " + StringUtil.Trim( AV17TDia) + " Hora Inicial: " + context.localUtil.TToC( A5526DFiFhoIni, 0, 5, 0, 3, "/", ":", " ") + " Hora final: " + context.localUtil.TToC( A5527DFiFhoFin, 0, 5, 0, 3, "/", ":", " ");
             // pcarlog takes every argument by ref, so the literal category and action are first
             // copied into fields.
