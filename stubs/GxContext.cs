@@ -137,6 +137,37 @@ namespace GeneXus.Application
 		/// <summary>The methods of user controls called by the events ("container.method").</summary>
 		internal readonly List<string> UserControlCalls = new List<string>();
 
+		/// <summary>A text editor drawn without its script (GXUserControl) is a text area holding
+		/// the value of the field it is bound to, which the page sends later (a hidden field of the
+		/// same name): the page's output is held from the text area on, and that field, when sent,
+		/// fills and closes the text area in its place instead.</summary>
+		string heldField, heldClose;
+		TextWriter heldOutput;
+		StringWriter heldBuffer;
+
+		internal void HoldOutputForField(string field, string close)
+		{
+			heldField = field;
+			heldClose = close;
+			heldOutput = Output;
+			Output = heldBuffer = new StringWriter();
+		}
+
+		/// <summary>Writes the held text area with the field's value and the output held after it;
+		/// false when no output is held for that field (null: for any).</summary>
+		internal bool ReleaseHeldOutput(string field, string value)
+		{
+			if (heldField == null || (field != null && field != heldField))
+				return false;
+			heldOutput.Write(HttpUtility.HtmlEncode(value ?? "") + heldClose + heldBuffer.ToString());
+			if (Output == heldBuffer)
+				Output = heldOutput;
+			heldField = null;
+			heldBuffer = null;
+			heldOutput = null;
+			return true;
+		}
+
 		public GxContext()
 		{
 			handle = System.Threading.Interlocked.Increment(ref lastHandle);

@@ -66,11 +66,13 @@ namespace GeneXus.Http
 			context.WriteHtmlText("<table id=\"" + Attr(ctrlId) + "\" class=\"" + Attr(cssClass) + "\"" + (string.IsNullOrEmpty(style) ? "" : " style=\"" + Attr(style) + "\"") + ">");
 		}
 
-		public static void gx_label_ctrl(IGxContext context, string ctrlName, string caption, string link, string target, string jsonclick, string evt, string style, string cssClass, int format, string tooltip, int visible, int enabled, int wrap, string helpPage)
+		/// <summary>A label; its caption is HTML when the last number says so (a static text of
+		/// HTML format, e.g. a file upload field).</summary>
+		public static void gx_label_ctrl(IGxContext context, string ctrlName, string caption, string link, string target, string jsonclick, string evt, string style, string cssClass, int format, string tooltip, int visible, int enabled, int htmlFormat, string helpPage)
 		{
 			if (visible == 0)
 				return;
-			context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + (format == 1 ? caption : HttpUtility.HtmlEncode(caption ?? "")) + "</span>");
+			context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + (format == 1 || htmlFormat == 1 ? caption : HttpUtility.HtmlEncode(caption ?? "")) + "</span>");
 		}
 
 		/// <summary>An edit field. Read-only and invisible fields are still posted, so the screen

@@ -2,7 +2,8 @@
 // a user-defined control of a screen (e.g. the report control of a web panel). Its client script
 // is not to be had either, so the control is drawn as its container: a div whose data
 // attributes carry the properties set or sent to it, holding the HTML of its body property
-// (PageBodyHtmlSource, the text the report control shows) as its content.
+// (PageBodyHtmlSource, the text the report control shows) as its content. The HTML text editor
+// is a text area holding the field it is bound to.
 using System.Collections.Generic;
 using System.Text;
 using System.Web;
@@ -44,6 +45,21 @@ namespace GeneXus.WebControls
 				sb.Append(" data-").Append(p.Key.ToLowerInvariant()).Append("=\"").Append(HttpUtility.HtmlAttributeEncode(p.Value)).Append("\"");
 			}
 			var gx = context as GxContext;
+			// The HTML text editor (fckeditor) is bound to the field of its own name, which the page
+			// sends after drawing it: drawn as a text area that the field fills (GxContext
+			// HoldOutputForField), read-only while the page disables the control; one the page hides
+			// is not drawn, and the field goes as sent.
+			GeneXus.Http.GXHttpHandler page = context.HttpContext == null ? null : context.HttpContext.Items[GeneXus.Http.GXHttpHandler.PageItem] as GeneXus.Http.GXHttpHandler;
+			if (controlType == "fckeditor" && gx != null && (page == null || page.AssignedProperty(internalName, "Visible") != "false"))
+			{
+				string width = properties.Find(p => p.Key == "Width").Value, height = properties.Find(p => p.Key == "Height").Value;
+				sb.Append("><textarea name=\"").Append(HttpUtility.HtmlAttributeEncode(internalName)).Append("\" style=\"width:")
+				  .Append(HttpUtility.HtmlAttributeEncode(width ?? "")).Append("px;height:").Append(HttpUtility.HtmlAttributeEncode(height ?? "")).Append("px\"")
+				  .Append(page != null && page.AssignedProperty(internalName, "Enabled") == "false" ? " readonly" : "").Append(">");
+				context.WriteHtmlText(sb.ToString());
+				gx.HoldOutputForField(internalName, "</textarea></div>");
+				return;
+			}
 			string target = properties.Find(p => string.Equals(p.Key, "Target", System.StringComparison.OrdinalIgnoreCase)).Value;
 			if (gx != null && gx.UserControlCalls.Contains(containerName + ".OpenWindow") && !string.IsNullOrEmpty(target))
 				body += "<a class=\"gx-popup\" target=\"_blank\" href=\"" + HttpUtility.HtmlAttributeEncode(target) + "\">" + HttpUtility.HtmlEncode(target) + "</a>";

@@ -213,7 +213,8 @@ namespace GeneXus.Http.Server
 
 		public GxHttpRequest(IGxContext context) { this.context = context; }
 
-		HttpRequest Request { get { return context.HttpContext == null ? null : context.HttpContext.Request; } }
+		/// <summary>The request itself (e.g. its posted files), null outside a web request.</summary>
+		public HttpRequest Request { get { return context.HttpContext == null ? null : context.HttpContext.Request; } }
 
 		/// <summary>The value of a posted form field, else of a URL parameter; "" when neither.</summary>
 		public string GetValue(string name)

@@ -182,6 +182,13 @@ namespace GeneXus.Http
 			assigned[prefix + control + "." + property] = value ?? "";
 		}
 
+		/// <summary>The value last assigned to a control's property (AssignProp), null when none was.</summary>
+		internal string AssignedProperty(string control, string property)
+		{
+			string v;
+			return assigned.TryGetValue(control + "." + property, out v) ? v : null;
+		}
+
 		protected void setEventMetadata(string eventName, string metadata)
 		{
 			string old;
@@ -244,7 +251,11 @@ namespace GeneXus.Http
 
 		/// <summary>The parameter at that position, null when fewer were passed.</summary>
 		protected object getParm(Object[] obj, int index) { return obj != null && index >= 0 && index < obj.Length ? obj[index] : null; }
-		protected void flushBuffer() { ((GxContext)context).Output.Flush(); }
+		protected void flushBuffer()
+		{
+			((GxContext)context).ReleaseHeldOutput(null, "");
+			((GxContext)context).Output.Flush();
+		}
 		protected void ValidateSpaRequest() { }
 		protected string GetCacheInvalidationToken() { return "1"; }
 
@@ -439,6 +450,8 @@ namespace GeneXus.Http
 			// One sent before the document has begun waits for the form (the last value of a
 			// name counts).
 			var gx = context as GxContext;
+			if (gx != null && gx.ReleaseHeldOutput(name, value))
+				return;
 			if (gx != null && !gx.DocumentStarted)
 			{
 				gx.EarlyHiddens.RemoveAll(h => h.Key == name);

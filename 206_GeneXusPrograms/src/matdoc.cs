@@ -784,6 +784,13 @@ namespace GeneXus.Programs {
                            btn_enter( ) ;
                         }
                      }
+                     else if ( StringUtil.StrCmp(sEvt, "MATDOCTIP.CLICK") == 0 )
+                     {
+                        context.wbHandled = 1;
+                        dynload_actions( ) ;
+                        /* Execute user subroutine: S122 */
+                        S122 ();
+                     }
                   }
                }
                context.wbHandled = 1;
