@@ -549,3 +549,6 @@ namespace com.genexus.webpanels { }
 namespace wwpbaseobjects { }
 namespace GeneXus.Environment { }
 namespace GeneXus.Procedures { }
+namespace GeneXus.Media { }
+namespace GeneXus.Validation { }
+namespace GeneXus.Server.ABM { }

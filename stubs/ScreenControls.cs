@@ -66,13 +66,15 @@ namespace GeneXus.Http
 			context.WriteHtmlText("<table id=\"" + Attr(ctrlId) + "\" class=\"" + Attr(cssClass) + "\"" + (string.IsNullOrEmpty(style) ? "" : " style=\"" + Attr(style) + "\"") + ">");
 		}
 
-		/// <summary>A label; its caption is HTML when the last number says so (a static text of
-		/// HTML format, e.g. a file upload field).</summary>
+		/// <summary>A caption; one whose click raises an event gets the button that posts it. The
+		/// caption is HTML when the last number says so (a static text of HTML format, e.g. a file
+		/// upload field).</summary>
 		public static void gx_label_ctrl(IGxContext context, string ctrlName, string caption, string link, string target, string jsonclick, string evt, string style, string cssClass, int format, string tooltip, int visible, int enabled, int htmlFormat, string helpPage)
 		{
 			if (visible == 0)
 				return;
-			context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + (format == 1 || htmlFormat == 1 ? caption : HttpUtility.HtmlEncode(caption ?? "")) + "</span>");
+			context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + (format == 1 || htmlFormat == 1 ? caption : HttpUtility.HtmlEncode(caption ?? "")) + "</span>"
+				+ EventButton(EventOf(evt), ctrlName));
 		}
 
 		/// <summary>An edit field. Read-only and invisible fields are still posted, so the screen
@@ -151,14 +153,18 @@ namespace GeneXus.Http
 		/// followed by the programs its events opened for the user (as the master page shows them).</summary>
 		public static void gx_msg_list(IGxContext context, string ctrlName, int displayMode, string style, string cssClass, string prefix, string inMasterPage)
 		{
-			if (context.GX_msglist.ItemCount > 0)
+			// Those the master page already showed above the screen are not shown again.
+			var gx = context as GxContext;
+			int shown = gx == null ? 0 : gx.MessagesShown;
+			if (context.GX_msglist.ItemCount > shown)
 			{
 				var b = new StringBuilder("<div class=\"ErrorViewer\">");
+				int i = 0;
 				foreach (string m in context.GX_msglist.Items)
-					b.Append("<div class=\"gx-message\">" + HttpUtility.HtmlEncode(m) + "</div>");
+					if (i++ >= shown)
+						b.Append("<div class=\"gx-message\">" + HttpUtility.HtmlEncode(m) + "</div>");
 				context.WriteHtmlText(b.Append("</div>").ToString());
 			}
-			var gx = context as GxContext;
 			if (gx != null)
 			{
 				foreach (string h in gx.EarlyHtml)
