@@ -17,7 +17,7 @@ CREATE TABLE [Modulo] ([ModCodMod] CHAR(10) NOT NULL, [ModDesMod] CHAR(25) NULL,
 CREATE TABLE [Grupo] ([GruCodGru] CHAR(10) NOT NULL, [GruDesGru] CHAR(30) NULL, PRIMARY KEY ([GruCodGru]));
 CREATE TABLE [Deposito] ([DepCodDep] CHAR(20) NOT NULL, [DepModDep] CHAR(20) NOT NULL, [DepNomDep] CHAR(50) NOT NULL, PRIMARY KEY ([DepCodDep]));
 CREATE TABLE [RepSubMe] ([RepCodMod] CHAR(10) NOT NULL, [RepCodSub] SMALLINT NOT NULL, [RepNomSub] CHAR(50) NULL, PRIMARY KEY ([RepCodSub]));
-CREATE TABLE [RepSubM1] ([RepCodSub] SMALLINT NOT NULL, [RepCodRep] CHAR(10) NOT NULL, [RepNomRec] CHAR(50) NULL, PRIMARY KEY ([RepCodSub], [RepCodRep]));
+CREATE TABLE [RepSubM1] ([RepCodSub] SMALLINT NOT NULL, [RepCodRep] CHAR(10) NOT NULL, [RepNomRec] CHAR(50) NULL, [RepTipRep] CHAR(10) NULL, [RepUbiPer] CHAR(200) NULL, [RepRutPer] SMALLINT NULL, [RepCatPer] CHAR(100) NULL, [RepUbiArc] CHAR(200) NULL, [RepFilAno] SMALLINT NULL, [RepFilMes] SMALLINT NULL, [RepFilFcI] SMALLINT NULL, [RepFilFcF] SMALLINT NULL, [RepFilPer] SMALLINT NULL, [RepFilAgr] SMALLINT NULL, [RepFilSPa] SMALLINT NULL, [RepFilSal] SMALLINT NULL, [RepFilVal] SMALLINT NULL, PRIMARY KEY ([RepCodSub], [RepCodRep]));
 CREATE TABLE [EstCar] ([EstCarCod] SMALLINT NOT NULL, [EstCarDes] CHAR(50) NULL, PRIMARY KEY ([EstCarCod]));
 CREATE TABLE [FacEle] ([FacEleCod] INT NOT NULL, [FacElePre] CHAR(10) NULL, [FacEleSuf] BIGINT NULL, [FacEleNit] BIGINT NULL, [FacEleDve] SMALLINT NULL, [FacElePai] INT NULL, [FacEleDep] CHAR(2) NULL, [FacEleCiu] CHAR(3) NULL, [FacEleNco] CHAR(100) NULL, [FacEleDir] CHAR(100) NULL, [FacEleEma] CHAR(100) NULL, [FacEleToj] SMALLINT NULL, [FacEleCit] CHAR(10) NULL, [FacEleRfi] CHAR(20) NULL, [FacEleRef] CHAR(20) NULL, [FacEleCop] CHAR(10) NULL, [FacEleEmp] CHAR(40) NULL, [FacEleCta] CHAR(40) NULL, [FacEleUsu] CHAR(40) NULL, [FacEleIp] CHAR(100) NULL, [FacElePue] INT NULL, [FacEleEp1] CHAR(200) NULL, [FacEleEp2] CHAR(200) NULL, [FacVerFac] SMALLINT NULL, [FacPruPro] SMALLINT NULL, [FacForPag] CHAR(10) NULL, [FacEleRaz] CHAR(100) NULL, [FacTelCon] BIGINT NULL, [FacEleNcc] CHAR(10) NULL, [FacEleNdd] CHAR(10) NULL, [FacEleHtp] SMALLINT NULL, [FacResEle] CHAR(20) NULL, [FacTexUno] VARCHAR(500) NULL, [FacResNcc] CHAR(20) NULL, [FacTexDos] VARCHAR(500) NULL, [FacResNdd] CHAR(20) NULL, [FacRegFi2] CHAR(40) NULL, PRIMARY KEY ([FacEleCod]));
 CREATE TABLE [IdeTri] ([IdeTriCod] CHAR(10) NOT NULL, [IdeTriNom] CHAR(50) NULL, [IdeTriDes] CHAR(100) NULL, PRIMARY KEY ([IdeTriCod]));
@@ -833,3 +833,7 @@ CREATE TABLE [CotApro] ([CotAdmCon] INT NOT NULL, [CotConCot] INT NOT NULL, [Cot
 -- tdcocru (crossing documents screen) reads and writes DcoCru (parts 004, 015, with DcrCasCob,
 -- DcrEnvDia and DcrConDcr added there), checks the person in Person and lists the payment states
 -- of MPGENE; fac020 reads a credit note's invoice (DcrNroFac) and its site's prefix in FacEle.
+
+-- part 216
+-- repsubme: the reports a submenu's rows may name (its rows' RepCodRep must be here).
+CREATE TABLE [TReport] ([RepCodRep] CHAR(10) NOT NULL, PRIMARY KEY ([RepCodRep]));

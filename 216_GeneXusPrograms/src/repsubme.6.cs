@@ -2,6 +2,7 @@ namespace GeneXus.Programs {
 	using System;
 	using GeneXus.Http;
 	using GeneXus.Utils;
+	using GeneXus.WebControls;
 
 	/// <summary>
 	/// Rep Sub Me

@@ -13,6 +13,7 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using GeneXus.WebControls;
+using GeneXus.Http;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
