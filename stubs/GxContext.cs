@@ -65,6 +65,7 @@ namespace GeneXus.Application
 		void AddJavascriptSource(string file, string query, bool userDefined, bool isInlined);
 		GxAjaxContext httpAjaxContext { get; }
 		string getJSONResponse();
+		string SendAdditionalJS();
 		void DispatchAjaxCommands();
 		void PushCurrentUrl();
 		string GetCallerUrl();
@@ -138,6 +139,37 @@ namespace GeneXus.Application
 
 		/// <summary>The methods of user controls called by the events ("container.method").</summary>
 		internal readonly List<string> UserControlCalls = new List<string>();
+
+		/// <summary>A text editor drawn without its script (GXUserControl) is a text area holding
+		/// the value of the field it is bound to, which the page sends later (a hidden field of the
+		/// same name): the page's output is held from the text area on, and that field, when sent,
+		/// fills and closes the text area in its place instead.</summary>
+		string heldField, heldClose;
+		TextWriter heldOutput;
+		StringWriter heldBuffer;
+
+		internal void HoldOutputForField(string field, string close)
+		{
+			heldField = field;
+			heldClose = close;
+			heldOutput = Output;
+			Output = heldBuffer = new StringWriter();
+		}
+
+		/// <summary>Writes the held text area with the field's value and the output held after it;
+		/// false when no output is held for that field (null: for any).</summary>
+		internal bool ReleaseHeldOutput(string field, string value)
+		{
+			if (heldField == null || (field != null && field != heldField))
+				return false;
+			heldOutput.Write(HttpUtility.HtmlEncode(value ?? "") + heldClose + heldBuffer.ToString());
+			if (Output == heldBuffer)
+				Output = heldOutput;
+			heldField = null;
+			heldBuffer = null;
+			heldOutput = null;
+			return true;
+		}
 
 		public GxContext()
 		{
@@ -365,6 +397,10 @@ namespace GeneXus.Application
 		readonly GxAjaxContext ajax = new GxAjaxContext();
 		public GxAjaxContext httpAjaxContext { get { return ajax; } }
 		public string getJSONResponse() { return ajax.Values.ToJSonString(); }
+
+		/// <summary>The scripts an answer to a lookup (a gxLoad call) sends before its values. The
+		/// plain forms queue no scripts, so there are none.</summary>
+		public string SendAdditionalJS() { return ""; }
 
 		/// <summary>A pending redirect of an Ajax request goes to the client as a command.</summary>
 		public void DispatchAjaxCommands()

@@ -66,12 +66,14 @@ namespace GeneXus.Http
 			context.WriteHtmlText("<table id=\"" + Attr(ctrlId) + "\" class=\"" + Attr(cssClass) + "\"" + (string.IsNullOrEmpty(style) ? "" : " style=\"" + Attr(style) + "\"") + ">");
 		}
 
-		/// <summary>A caption; one whose click raises an event gets the button that posts it.</summary>
-		public static void gx_label_ctrl(IGxContext context, string ctrlName, string caption, string link, string target, string jsonclick, string evt, string style, string cssClass, int format, string tooltip, int visible, int enabled, int wrap, string helpPage)
+		/// <summary>A caption; one whose click raises an event gets the button that posts it. The
+		/// caption is HTML when the last number says so (a static text of HTML format, e.g. a file
+		/// upload field).</summary>
+		public static void gx_label_ctrl(IGxContext context, string ctrlName, string caption, string link, string target, string jsonclick, string evt, string style, string cssClass, int format, string tooltip, int visible, int enabled, int htmlFormat, string helpPage)
 		{
 			if (visible == 0)
 				return;
-			context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + (format == 1 ? caption : HttpUtility.HtmlEncode(caption ?? "")) + "</span>"
+			context.WriteHtmlText("<span id=\"" + Attr(ctrlName) + "\" class=\"" + Attr(cssClass) + "\">" + (format == 1 || htmlFormat == 1 ? caption : HttpUtility.HtmlEncode(caption ?? "")) + "</span>"
 				+ EventButton(EventOf(evt), ctrlName));
 		}
 
