@@ -856,3 +856,13 @@ CREATE TABLE [TRegistro] ([RegConReg] INT NOT NULL, [RegNomReg] CHAR(100) NULL, 
 -- and period, numbered by pro079 one past the last. No file gives the lengths of its texts
 -- (2000 taken); 386's pro078 copies its rows.
 CREATE TABLE [PlaCla] ([PClaConPro] INT NOT NULL, [PClaCodMod] CHAR(12) NOT NULL, [PClaCodGru] CHAR(10) NOT NULL, [PClaCodPea] INT NOT NULL, [PClaPerEva] SMALLINT NOT NULL, [PClaNroCla] INT NOT NULL, [PClaFecCla] DATETIME NULL, [PClaHorCla] SMALLINT NULL, [PClaFecRea] DATETIME NULL, [PClaTemCla] VARCHAR(2000) NULL, [PClaMotCla] VARCHAR(2000) NULL, [PClaActPri] VARCHAR(2000) NULL, [PClaNovus] VARCHAR(2000) NULL, [PClaPraCla] VARCHAR(2000) NULL, [PClaRepFin] VARCHAR(2000) NULL, [PClaMatCla] VARCHAR(2000) NULL, [PClaActAdi] VARCHAR(2000) NULL, [PClaActEva] VARCHAR(2000) NULL, [PClaObsCla] VARCHAR(2000) NULL, PRIMARY KEY ([PClaConPro], [PClaCodMod], [PClaCodGru], [PClaCodPea], [PClaPerEva], [PClaNroCla]));
+
+-- Part 218
+-- sisseg (the screen "Sistema seguimiento" on SisSeg, a follow-up with its dates, hours and
+-- frequency); pro020 expands it into dated occurrences in SisSegCo and pro025 clears them; the
+-- screen refuses to delete one with occurrences or attached files (SisSegAr) and lists the
+-- departments of AreEmp. No file gives the lengths of the texts (taken here).
+CREATE TABLE [AreEmp] ([AreEmpCod] CHAR(10) NOT NULL, [AreEmpNom] CHAR(100) NULL, PRIMARY KEY ([AreEmpCod]));
+CREATE TABLE [SisSeg] ([SegCodSeg] INT NOT NULL, [SegUsuCod] CHAR(20) NULL, [SegDepSeg] CHAR(10) NULL, [SegFecPro] DATETIME NULL, [SegFecFin] DATETIME NULL, [SegDesSeg] CHAR(100) NULL, [SegObjSeg] VARCHAR(2000) NULL, [SegPubSeg] CHAR(100) NULL, [SegFecRea] DATETIME NULL, [SegFreSeg] SMALLINT NULL, [SegFecIni] DATETIME NULL, [SegHorIni] CHAR(2) NULL, [SegMinIni] CHAR(2) NULL, [SegHorFin] CHAR(2) NULL, [SegMinFin] CHAR(2) NULL, [SegActSeg] SMALLINT NULL, [SegActCum] SMALLINT NULL, [SegResSeg] VARCHAR(2000) NULL, [SegCosAct] DECIMAL(12,2) NULL, [SegRecSeg] VARCHAR(2000) NULL, [SegEvaSeg] VARCHAR(2000) NULL, [SegObsSeg] VARCHAR(2000) NULL, [SegDiaSeg] SMALLINT NULL, PRIMARY KEY ([SegCodSeg]));
+CREATE TABLE [SisSegCo] ([SegCodSeg] INT NOT NULL, [SegNroSeg] INT NOT NULL, [SegCodDep] CHAR(10) NULL, [SegFeInSe] DATETIME NULL, [SegFeFiSe] DATETIME NULL, PRIMARY KEY ([SegCodSeg], [SegNroSeg]));
+CREATE TABLE [SisSegAr] ([SegCodSeg] INT NOT NULL, [SegConSeg] INT NOT NULL, PRIMARY KEY ([SegCodSeg], [SegConSeg]));

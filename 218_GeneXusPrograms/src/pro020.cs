@@ -10,12 +10,12 @@ namespace GeneXus.Programs {
 	/// single slot, 2 gives weekly slots, 3 gives one slot per month. Nothing is written for any
 	/// other frequency, so an unknown code only commits an empty unit of work.
 	/// </summary>
-	public class SegmentScheduleProcedure : GXProcedure {
+	public class pro020 : GXProcedure {
 		/// <summary>
 		/// This constructor owns its context, so cleanup also closes the connections (IsMain is
 		/// true).
 		/// </summary>
-		public SegmentScheduleProcedure( )
+		public pro020( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
 		/// This constructor shares the caller's context. Cleanup commits on it but leaves its
 		/// connections open.
 		/// </summary>
-		public SegmentScheduleProcedure( IGxContext context )
+		public pro020( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -59,12 +59,12 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public void executeSubmit( ref int aP0_SegCodSeg )
 		{
-			SegmentScheduleProcedure objSegmentScheduleProcedure;
-			objSegmentScheduleProcedure = new SegmentScheduleProcedure();
-			objSegmentScheduleProcedure.AV21SegCodSeg = aP0_SegCodSeg;
-			objSegmentScheduleProcedure.context.SetSubmitInitialConfig(context);
-			objSegmentScheduleProcedure.initialize();
-			System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objSegmentScheduleProcedure);
+			pro020 objpro020;
+			objpro020 = new pro020();
+			objpro020.AV21SegCodSeg = aP0_SegCodSeg;
+			objpro020.context.SetSubmitInitialConfig(context);
+			objpro020.initialize();
+			System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objpro020);
 			aP0_SegCodSeg=this.AV21SegCodSeg;
 		}
 
@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((SegmentScheduleProcedure)stateInfo).executePrivate();
+				((pro020)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
