@@ -203,29 +203,43 @@ namespace GeneXus.Programs {
    }
 
    /// <summary>
-   /// Resets the form defaults on each pass. Both times start at 07:00 with the date part removed.
-   /// Both dates start at the server date, and the movement stamp at the server's current date and
-   /// time.
+   /// The defaults of a new absence: both times start at 07:00 with the date part removed, both
+   /// dates at the server date, and the movement stamp at the server's current date and time.
    /// </summary>
    protected void standaloneModal( )
    {
       edtAusConAus_Enabled = 0;
       AssignProp("", false, edtAusConAus_Internalname, "Enabled", StringUtil.LTrimStr(edtAusConAus_Enabled, 5, 0), true);
-      A643AusHora1 = DateTimeUtil.ResetDate(context.localUtil.CToT( "07:00", 2));
-      n643AusHora1 = false;
-      AssignAttri("", false, "A643AusHora1", context.localUtil.TToC( A643AusHora1, 0, 5, 0, 3, "/", ":", " "));
-      A644AusHora2 = DateTimeUtil.ResetDate(context.localUtil.CToT( "07:00", 2));
-      n644AusHora2 = false;
-      AssignAttri("", false, "A644AusHora2", context.localUtil.TToC( A644AusHora2, 0, 5, 0, 3, "/", ":", " "));
-      A642AusFecFin = DateTimeUtil.ServerDate( context, pr_default);
-      n642AusFecFin = false;
-      AssignAttri("", false, "A642AusFecFin", context.localUtil.Format(A642AusFecFin, "99/99/99"));
-      A641AusFecIni = DateTimeUtil.ServerDate( context, pr_default);
-      n641AusFecIni = false;
-      AssignAttri("", false, "A641AusFecIni", context.localUtil.Format(A641AusFecIni, "99/99/99"));
-      A648AUsFecMov = DateTimeUtil.ServerNow( context, pr_default);
-      n648AUsFecMov = false;
-      AssignAttri("", false, "A648AUsFecMov", context.localUtil.TToC( A648AUsFecMov, 8, 5, 0, 3, "/", ":", " "));
+      if ( IsIns( )  && (DateTime.MinValue==A643AusHora1) && ( Gx_BScreen == 0 ) )
+      {
+         A643AusHora1 = DateTimeUtil.ResetDate(context.localUtil.CToT( "07:00", 2));
+         n643AusHora1 = false;
+         AssignAttri("", false, "A643AusHora1", context.localUtil.TToC( A643AusHora1, 0, 5, 0, 3, "/", ":", " "));
+      }
+      if ( IsIns( )  && (DateTime.MinValue==A644AusHora2) && ( Gx_BScreen == 0 ) )
+      {
+         A644AusHora2 = DateTimeUtil.ResetDate(context.localUtil.CToT( "07:00", 2));
+         n644AusHora2 = false;
+         AssignAttri("", false, "A644AusHora2", context.localUtil.TToC( A644AusHora2, 0, 5, 0, 3, "/", ":", " "));
+      }
+      if ( IsIns( )  && (DateTime.MinValue==A642AusFecFin) && ( Gx_BScreen == 0 ) )
+      {
+         A642AusFecFin = DateTimeUtil.ServerDate( context, pr_default);
+         n642AusFecFin = false;
+         AssignAttri("", false, "A642AusFecFin", context.localUtil.Format(A642AusFecFin, "99/99/99"));
+      }
+      if ( IsIns( )  && (DateTime.MinValue==A641AusFecIni) && ( Gx_BScreen == 0 ) )
+      {
+         A641AusFecIni = DateTimeUtil.ServerDate( context, pr_default);
+         n641AusFecIni = false;
+         AssignAttri("", false, "A641AusFecIni", context.localUtil.Format(A641AusFecIni, "99/99/99"));
+      }
+      if ( IsIns( )  && (DateTime.MinValue==A648AUsFecMov) && ( Gx_BScreen == 0 ) )
+      {
+         A648AUsFecMov = DateTimeUtil.ServerNow( context, pr_default);
+         n648AUsFecMov = false;
+         AssignAttri("", false, "A648AUsFecMov", context.localUtil.TToC( A648AUsFecMov, 8, 5, 0, 3, "/", ":", " "));
+      }
       // On update or delete the key cannot be edited and is taken from the value the caller passed
       // in.
       if ( IsUpd() || IsDlt() )
