@@ -506,8 +506,8 @@ namespace GeneXus.Programs {
          sMode49 = Gx_mode;
          Gx_mode = "DSP";
          AssignAttri("", false, "Gx_mode", Gx_mode);
-         // With no row found, the modal defaults (times, dates, movement timestamp) still run in
-         // display mode, so the empty form shows them.
+         // With no row found, the modal rules run in display mode, so the new record's defaults
+         // (times, dates, movement stamp) are not set and the cleared form stays empty.
          standaloneModal( ) ;
          Gx_mode = sMode49;
          AssignAttri("", false, "Gx_mode", Gx_mode);
