@@ -15,7 +15,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Storage;
-using ProcessMain = GeneXus.Programs.ProcessMainCgi;
 namespace GeneXus.Programs
 {
 	public partial class tadmopcion : GXDataArea , System.Web.SessionState.IRequiresSessionState
