@@ -6,6 +6,7 @@ using System.Web.UI;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    public partial class talupro : GXDataArea, System.Web.SessionState.IRequiresSessionState {
