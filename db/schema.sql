@@ -503,7 +503,7 @@ CREATE TABLE [ComPer] ([PerConPer] INT NOT NULL, [PerConCom] INT NOT NULL, PRIMA
 CREATE TABLE [CodFam] ([CoFConCoF] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([CoFConCoF], [PerConPer]));
 CREATE TABLE [CitaDiar] ([PerConPer] INT NOT NULL, [CitDiaFec] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [CitDiaFec]));
 CREATE TABLE [AuxEmp] ([PerConPer] INT NOT NULL, [PerAuxNro] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerAuxNro]));
-CREATE TABLE [AntPer] ([PerConPer] INT NOT NULL, [AntPerNro] INT NOT NULL, [AntTipCod] CHAR(6) NOT NULL, [AntCodAnt] CHAR(6) NULL, [AntFchAnt] DATETIME NULL, [AntCarAnt] CHAR(200) NULL, PRIMARY KEY ([PerConPer], [AntPerNro]));
+CREATE TABLE [AntPer] ([PerConPer] INT NOT NULL, [AntPerNro] INT NOT NULL, [AntTipCod] CHAR(6) NULL, [AntCodAnt] CHAR(6) NULL, [AntFchAnt] DATETIME NULL, [AntCarAnt] CHAR(200) NULL, PRIMARY KEY ([PerConPer], [AntPerNro]));
 CREATE TABLE [AluSer] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [AlSPeriod] INT NULL, [AlSAluVal] INT NULL, [AlSSumDes] INT NULL, [AlSFactSN] SMALLINT NULL, [AlSFchAsi] DATETIME NULL, [AlSMagGru] CHAR(10) NULL, [SerNroDia] CHAR(10) NULL, [AlsUsuCaf] CHAR(20) NULL, [AlsFHorAct] DATETIME NULL, PRIMARY KEY ([PerConPer], [SerEcoCon]));
 -- Part 083
 -- aema001 (mails the class notices waiting in TMPPOBLA): each campus's mail server in REGISTRO,

@@ -5,7 +5,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GxWebStd;
 using GeneXus.Programs;
 using System.Web;
 using System.Web.UI;
