@@ -499,7 +499,7 @@ namespace GeneXus.Programs {
             n366AsiEstMat = (bool)((0==A366AsiEstMat) ? true : false);
             // The site key and the forbidden-hidden list are rebuilt on every post. They must
             // describe the same values that were hashed when the page was rendered, or every
-            // changed-key post will fail the check.
+            // checked post will fail the check.
             GXKey = Crypto.GetSiteKey( );
             forbiddenHiddens = new GXProperties();
             // The salt name is part of the hashed text. Changing it invalidates hashes on pages
@@ -510,10 +510,10 @@ namespace GeneXus.Programs {
             // the hash.
             forbiddenHiddens.Add("AsiPerVen", context.localUtil.Format( (decimal)(A5217AsiPerVen), "ZZZZZ9"));
             hsh = cgiGet( "hsh");
-            // The security check runs only when the posted key (seat number, programme code, group
-            // code) differs from the key the page was rendered with and the mode is not insert. On
-            // a new record the key is expected to change, so no hash is compared there.
-            if ( ( ( A335AsiCupNro != Z335AsiCupNro ) || ( A336PrPCodPrP != Z336PrPCodPrP ) || ( StringUtil.StrCmp(A337MaGCodGru, Z337MaGCodGru) != 0 ) ) && ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+            // The security check runs when the posted key (seat number, programme code, group
+            // code) is the key the page was rendered with, or in insert mode; a changed key loads
+            // another record, which the hash does not cover.
+            if ( ( ( A335AsiCupNro == Z335AsiCupNro ) && ( A336PrPCodPrP == Z336PrPCodPrP ) && ( StringUtil.StrCmp(A337MaGCodGru, Z337MaGCodGru) == 0 ) ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
             {
                // The hash covers a fixed salt plus the formatted AsiPerVen value and is compared
                // under the site key. If it does not match, the request ends here with a 403 and
@@ -564,8 +564,7 @@ namespace GeneXus.Programs {
             }
             else
             {
-               // Any GET that is not a viewer request opens an empty record in insert mode, so the
-               // key hash is not checked on the first post.
+               // Any GET that is not a viewer request opens an empty record in insert mode.
                Gx_mode = "INS";
                AssignAttri("", false, "Gx_mode", Gx_mode);
                standaloneModal( ) ;

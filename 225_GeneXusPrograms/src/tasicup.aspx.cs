@@ -12,6 +12,7 @@ using System.Xml.Serialization;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class tasicup : GXDataArea , System.Web.SessionState.IRequiresSessionState
