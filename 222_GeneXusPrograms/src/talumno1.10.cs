@@ -14,6 +14,7 @@ using GeneXus.Charts;
 using GeneXus.Web;
 using GeneXus.Utils;
 using GeneXus.Programs;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class talumno1 : GXDataArea, IRequiresSessionState
    {

@@ -20,7 +20,6 @@ using GeneXus.Http.Server;
 using GeneXus.Links;
 using GeneXus.Metadata;
 using GeneXus.Programs;
-using GeneXus.Programs.talumno1__default;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
