@@ -553,3 +553,4 @@ namespace GeneXus.Media { }
 namespace GeneXus.Validation { }
 namespace GeneXus.Server.ABM { }
 namespace GeneXus.Handlers { }
+namespace GeneXus.Html { }

@@ -128,7 +128,7 @@ CREATE TABLE [Pagossaf] ([SafTiDoCr] CHAR(2) NOT NULL, [SafNrDoCr] INT NOT NULL,
 -- aexpesc (the campus's room slots of a weekday to an .xlsx file). It also reads Escenario (EscCodigo,
 -- EscNomEsc added there), DemandaCupo (RegConReg, DFiHorCla, DFiFhoFin added there) and
 -- DemandaEspecial of part 012, and Serial of part 107.
-CREATE TABLE [Sistema] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(200) NULL, [SisPagCab] VARCHAR(200) NULL, [SisStmp] CHAR(100) NULL, [SisLogin] CHAR(50) NULL, [SisPasswo] CHAR(25) NULL, [SisUsuEma] CHAR(50) NULL, [SisVerSer] SMALLINT NULL, [SisEncTar] SMALLINT NULL, [SisPorSis] INT NULL, [SisConFam] SMALLINT NULL, [SisFchDft] SMALLINT NULL, [SisEmaRet] CHAR(50) NULL, [SiPerAct] INT NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [Sistema] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(200) NULL, [SisPagCab] VARCHAR(200) NULL, [SisStmp] CHAR(100) NULL, [SisLogin] CHAR(50) NULL, [SisPasswo] CHAR(25) NULL, [SisUsuEma] CHAR(50) NULL, [SisVerSer] SMALLINT NULL, [SisEncTar] SMALLINT NULL, [SisPorSis] INT NULL, [SisConFam] SMALLINT NULL, [SisFchDft] SMALLINT NULL, [SisEmaRet] CHAR(50) NULL, [SiPerAct] INT NULL, [SisPagDef] CHAR(100) NULL, PRIMARY KEY ([SisCodSis]));
 CREATE TABLE [HorariosSede] ([HorSedCon] INT NOT NULL, [HorSedDia] SMALLINT NOT NULL, [HorSedCla] SMALLINT NOT NULL, [RegConReg] INT NULL, [HorSedHIn] DATETIME NULL, [HorSedHFi] DATETIME NULL, [HorSedIdi] SMALLINT NULL, PRIMARY KEY ([HorSedCon], [HorSedDia], [HorSedCla]));
 CREATE TABLE [EscenarioConfig] ([EscConEsc] INT NOT NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [DemandaFranja] ([EscConEsc] INT NOT NULL, [DFiDiaSem] SMALLINT NOT NULL, [DFiFhoIni] DATETIME NOT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([EscConEsc], [DFiDiaSem], [DFiFhoIni]));
@@ -498,7 +498,7 @@ CREATE TABLE [DiPeIn] ([PerConPer] INT NOT NULL, [DPIDiaDPI] SMALLINT NOT NULL, 
 CREATE TABLE [CrPeEm] ([PerConPer] INT NOT NULL, [CepConCor] INT NOT NULL, PRIMARY KEY ([PerConPer], [CepConCor]));
 CREATE TABLE [CorPer] ([PerConPer] INT NOT NULL, [PerConCor] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerConCor]));
 CREATE TABLE [CoPeEm] ([PerConPer] INT NOT NULL, [CpeCodCom] CHAR(20) NOT NULL, PRIMARY KEY ([PerConPer], [CpeCodCom]));
-CREATE TABLE [ConMPer] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [CoMPerFch] DATETIME NULL, PRIMARY KEY ([CoMPerNro], [PerConPer]));
+CREATE TABLE [ConMPer] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [CoMPerFch] DATETIME NULL, [CoMPerpro] CHAR(6) NULL, [CoMAtePer] CHAR(60) NULL, [CoMTraPer] VARCHAR(500) NULL, [CoMCuiEnf] VARCHAR(500) NULL, [CoMHraCom] CHAR(8) NULL, [CoMDiaNos] VARCHAR(500) NULL, [CoMDiagNos] VARCHAR(500) NULL, [CoMPubInt] SMALLINT NULL, [CoMUsuReg] CHAR(20) NULL, [CoMFecSis] DATETIME NULL, PRIMARY KEY ([CoMPerNro], [PerConPer]));
 CREATE TABLE [ComPer] ([PerConPer] INT NOT NULL, [PerConCom] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerConCom]));
 CREATE TABLE [CodFam] ([CoFConCoF] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([CoFConCoF], [PerConPer]));
 CREATE TABLE [CitaDiar] ([PerConPer] INT NOT NULL, [CitDiaFec] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [CitDiaFec]));
@@ -868,3 +868,11 @@ CREATE TABLE [SisSegCo] ([SegCodSeg] INT NOT NULL, [SegNroSeg] INT NOT NULL, [Se
 CREATE TABLE [SisSegAr] ([SegCodSeg] INT NOT NULL, [SegConSeg] INT NOT NULL, PRIMARY KEY ([SegCodSeg], [SegConSeg]));
 CREATE TABLE [AdmOpcion] ([AdmOpcNum] INT NOT NULL, [AdmOpcCon] SMALLINT NULL, [AdmOpcAut] SMALLINT NULL, [AdmOpcBlo] SMALLINT NULL, [AdmOpcAlu] INT NULL, [AdmOpcCam] SMALLINT NULL, [AdmOpcIre] SMALLINT NULL, [PaiConPai] INT NULL, [DptoCod] CHAR(2) NULL, [CiuCod] CHAR(3) NULL, [BarCod] CHAR(3) NULL, PRIMARY KEY ([AdmOpcNum]));
 CREATE TABLE [AutCoo] ([AuCConsec] INT NOT NULL, [AuCTipAuC] CHAR(10) NULL, [AuCIdePer] DECIMAL(17,0) NULL, [AuCTipIde] INT NULL, [AuCCodGru] CHAR(10) NULL, [AuCUsuCod] CHAR(20) NULL, [AuCFecAuC] DATETIME NULL, [AuCTarAuC] INT NULL, [AuCVlrRec] INT NULL, [AuCTipEdu] CHAR(10) NULL, [AuCNomCon] CHAR(40) NULL, [AuCConCon] INT NULL, [AuCDscCon] DECIMAL(5,2) NULL, [AuCObsAuC] VARCHAR(2000) NULL, [AuCEstAut] CHAR(10) NULL, [AuCUsuMod] CHAR(20) NULL, [AuCFchMod] DATETIME NULL, [AuCPeriod] INT NULL, PRIMARY KEY ([AuCConsec]));
+
+-- Part 233
+-- tconmper (the screen "Consulta por Persona": a person's infirmary consultation in ConMPer, its
+-- medicines in ConMPer1 from Medicame) takes its reason from the list of MotCon (298's table,
+-- the lengths of its tmotcon__default); ConMPer's other columns are added in place (no file
+-- gives the lengths of its texts: taken here). 307's pro698 (the parents' notice) reads the site
+-- address SisPagDef of Sistema, added in place.
+CREATE TABLE [MotCon] ([MotConCod] CHAR(6) NOT NULL, [MotConDes] CHAR(50) NULL, PRIMARY KEY ([MotConCod]));

@@ -419,6 +419,9 @@ namespace GeneXus.Utils
 		/// <summary>A date and time in the program's own order (day, month, year).</summary>
 		public DateTime CToT(string s) { return CToT(s, 2); }
 
+		/// <summary>The time of day now, as hh:mm:ss (24 hours).</summary>
+		public string Time() { return DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture); }
+
 		/// <summary>A date and time as a URL parameter carries it: year, month, day, then the
 		/// time ("2024-05-31T10:30:00", "2024/05/31 10:30"); the empty date when it is blank or
 		/// no date.</summary>

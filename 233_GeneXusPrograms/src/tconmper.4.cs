@@ -536,13 +536,13 @@ namespace GeneXus.Programs
 			/* After Confirm Rules */
 			GXt_char1 = "";
 			GXt_char2 = "";
-			new pcarlog(context ).execute( ref  AV13Pgmname, ref  Gx_mode, ref  AV9UsuCod, out  GXt_char1, out  GXt_char2) ;
+			new pcarlog(context ).execute( ref  AV13Pgmname, ref  Gx_mode, ref  AV9UsuCod, ref  GXt_char1, ref  GXt_char2) ;
 			if ( IsIns( ) )
 			{
 				// Numbering uses the document type "ConMed". The returned number overwrites any
 				// key typed by the user, and it is only requested on insert.
 				GXt_char2 = "ConMed";
-				new pautonumdoc(context ).execute( ref  GXt_char2, out  A1157CoMPerNro) ;
+				new pautonumdoc(context ).execute( ref  GXt_char2, ref  A1157CoMPerNro) ;
 				AssignAttri("", false, "A1157CoMPerNro", StringUtil.LTrimStr( (decimal)(A1157CoMPerNro), 6, 0));
 			}
 		}

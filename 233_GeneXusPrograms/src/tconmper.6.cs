@@ -9,6 +9,7 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using System.Web.SessionState;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
     public partial class tconmper : GeneXus.Http.GXDataArea
                             , System.Web.SessionState.IRequiresSessionState

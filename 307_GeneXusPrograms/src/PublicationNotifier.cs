@@ -19,13 +19,13 @@ using GeneXus.Http.Server;
 using GeneXus.Mail;
 namespace GeneXus.Programs
 {
-	public class PublicationNotifier : GXProcedure
+	public class pro698 : GXProcedure
 	{
 		/// <summary>
 		/// Standalone use: this creates its own context and data stores and marks itself as main,
 		/// so cleanup closes the connections.
 		/// </summary>
-		public PublicationNotifier( )
+		public pro698( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -38,7 +38,7 @@ namespace GeneXus.Programs
 		/// Called from another procedure: this shares the caller's context and is not main, so
 		/// cleanup leaves the caller's connections open.
 		/// </summary>
-		public PublicationNotifier( IGxContext context )
+		public pro698( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -78,8 +78,8 @@ namespace GeneXus.Programs
 								   ref string aP1_Asunto1 ,
 								   ref string aP2_Descripcion1 )
 		{
-			PublicationNotifier objPublicationNotifier;
-			objPublicationNotifier = new PublicationNotifier();
+			pro698 objPublicationNotifier;
+			objPublicationNotifier = new pro698();
 			objPublicationNotifier.AV16PerConPer = aP0_PerConPer;
 			objPublicationNotifier.AV28Asunto1 = aP1_Asunto1;
 			objPublicationNotifier.AV29Descripcion1 = aP2_Descripcion1;
@@ -100,7 +100,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((PublicationNotifier)stateInfo).executePrivate();
+				((pro698)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
