@@ -21,8 +21,7 @@ namespace GeneXus.Programs {
          nKeyPressed = 1;
          // GetKey1D53 sets RcdFound53, which the branches below rely on.
          GetKey1D53( ) ;
-         // When the mode is not insert, the record is still saved as a new entry.
-         if ( ! ( IsIns( )  ) )
+         if ( IsIns( )  )
          {
             GX_FocusControl = edtPerAuxNro_Internalname;
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);

@@ -6,6 +6,7 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using System;
 using GeneXus.Programs;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class tauxemp : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

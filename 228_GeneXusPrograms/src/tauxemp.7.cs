@@ -1,0 +1,202 @@
+using System;
+using GeneXus.Utils;
+using GeneXus.Http;
+namespace GeneXus.Programs {
+   public partial class tauxemp : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   {
+      /// <summary>
+      /// The drawing of the form, which no piece of tauxemp holds: the fields with the internal
+      /// names of init_default_properties, in that order, and the buttons. No file gives the
+      /// labels' texts: a field takes its attribute's name, a date the name the code's own messages
+      /// give it; TEXTBLOCK4, TEXTBLOCK22 and TEXTBLOCK23, which stand before other labels, have
+      /// no text of their own and are not drawn.
+      /// </summary>
+      protected void DrawControls( )
+      {
+         sStyleString = "";
+         GxWebStd.gx_table_start( context, tblTable1_Internalname, tblTable1_Internalname, "", "Table", 0, "", "", 1, 2, sStyleString, "", "", 0);
+         context.WriteHtmlText( "<tbody>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         sStyleString = "";
+         GxWebStd.gx_table_start( context, tblTable2_Internalname, tblTable2_Internalname, "", "Table", 0, "", "", 1, 2, sStyleString, "", "", 0);
+         context.WriteHtmlText( "<tbody>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock2_Internalname, "PerAuxNro", "", "", lblTextblock2_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_single_line_edit( context, edtPerAuxNro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A693PerAuxNro), 6, 0, ",", "")), ((edtPerAuxNro_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A693PerAuxNro), "ZZZZZ9")) : context.localUtil.Format( (decimal)(A693PerAuxNro), "ZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerAuxNro_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerAuxNro_Enabled, 0, "number", "1", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TAuxEmp.htm");
+         GxWebStd.gx_single_line_edit( context, edtPerConPer_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A122PerConPer), 6, 0, ",", "")), ((edtPerConPer_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A122PerConPer), "ZZZZZ9")) : context.localUtil.Format( (decimal)(A122PerConPer), "ZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerConPer_Jsonclick, 0, "Attribute", "", "", "", "", edtPerConPer_Visible, edtPerConPer_Enabled, 0, "number", "1", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock3_Internalname, "PerNumDoc", "", "", lblTextblock3_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_single_line_edit( context, edtPerNumDoc_Internalname, StringUtil.RTrim( A141PerNumDoc), StringUtil.RTrim( context.localUtil.Format( A141PerNumDoc, "")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerNumDoc_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerNumDoc_Enabled, 0, "text", "", 15, "chr", 1, "row", 15, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TAuxEmp.htm");
+         GxWebStd.gx_single_line_edit( context, edtPerNomCom_Internalname, StringUtil.RTrim( A124PerNomCom), StringUtil.RTrim( context.localUtil.Format( A124PerNomCom, "@!")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerNomCom_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerNomCom_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock5_Internalname, "PerTipAux", "", "", lblTextblock5_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         TempTags = "";
+         GxWebStd.gx_combobox_ctrl1( context, cmbPerTipAux, cmbPerTipAux_Internalname, StringUtil.RTrim( A694PerTipAux), 1, cmbPerTipAux_Jsonclick, 0, "'"+""+"'"+",false,"+"'"+""+"'", "char", "", 1, cmbPerTipAux.Enabled, 1, 0, 0, "px", 0, "", "", "Attribute", "", "", TempTags, "", true, "HLP_TAuxEmp.htm");
+         cmbPerTipAux.CurrentValue = StringUtil.RTrim( A694PerTipAux);
+         AssignProp("", false, cmbPerTipAux_Internalname, "Values", (String)(cmbPerTipAux.ToJavascriptSource()), true);
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock6_Internalname, "Fecha de solicitud", "", "", lblTextblock6_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_single_line_edit( context, edtPerFchDhu_Internalname, context.localUtil.Format(A695PerFchDhu, "99/99/99"), context.localUtil.Format( A695PerFchDhu, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerFchDhu_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerFchDhu_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock10_Internalname, "PerAuxSem", "", "", lblTextblock10_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_single_line_edit( context, edtPerAuxSem_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A699PerAuxSem), 2, 0, ",", "")), ((edtPerAuxSem_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A699PerAuxSem), "Z9")) : context.localUtil.Format( (decimal)(A699PerAuxSem), "Z9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerAuxSem_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerAuxSem_Enabled, 0, "number", "1", 2, "chr", 1, "row", 2, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TAuxEmp.htm");
+         TempTags = "";
+         GxWebStd.gx_combobox_ctrl1( context, cmbPerAuxTPe, cmbPerAuxTPe_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A711PerAuxTPe), 1, 0)), 1, cmbPerAuxTPe_Jsonclick, 0, "'"+""+"'"+",false,"+"'"+""+"'", "int", "", 1, cmbPerAuxTPe.Enabled, 1, 0, 0, "px", 0, "", "", "Attribute", "", "", TempTags, "", true, "HLP_TAuxEmp.htm");
+         cmbPerAuxTPe.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A711PerAuxTPe), 1, 0));
+         AssignProp("", false, cmbPerAuxTPe_Internalname, "Values", (String)(cmbPerAuxTPe.ToJavascriptSource()), true);
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock11_Internalname, "PerAuxVal", "", "", lblTextblock11_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_single_line_edit( context, edtPerAuxVal_Internalname, StringUtil.LTrim( StringUtil.NToC( A700PerAuxVal, 12, 2, ",", "")), ((edtPerAuxVal_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A700PerAuxVal, "ZZZZZZZZ9.99")) : context.localUtil.Format( A700PerAuxVal, "ZZZZZZZZ9.99")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerAuxVal_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerAuxVal_Enabled, 0, "number", "1", 12, "chr", 1, "row", 12, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock20_Internalname, "PerAuxMem", "", "", lblTextblock20_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_single_line_edit( context, edtPerAuxMem_Internalname, StringUtil.RTrim( A708PerAuxMem), StringUtil.RTrim( context.localUtil.Format( A708PerAuxMem, "")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerAuxMem_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerAuxMem_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock19_Internalname, "PerAuxMOb", "", "", lblTextblock19_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_single_line_edit( context, edtPerAuxMOb_Internalname, A709PerAuxMOb, context.localUtil.Format( A709PerAuxMOb, ""), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerAuxMOb_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerAuxMOb_Enabled, 0, "text", "", 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock12_Internalname, "Fecha Respuesta", "", "", lblTextblock12_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_single_line_edit( context, edtPerAuxRes_Internalname, context.localUtil.Format(A701PerAuxRes, "99/99/99"), context.localUtil.Format( A701PerAuxRes, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerAuxRes_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerAuxRes_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock13_Internalname, "Fecha Giro de Cheque", "", "", lblTextblock13_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_single_line_edit( context, edtPerGirChe_Internalname, context.localUtil.Format(A702PerGirChe, "99/99/99"), context.localUtil.Format( A702PerGirChe, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerGirChe_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerGirChe_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock14_Internalname, "PerNroGir", "", "", lblTextblock14_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_single_line_edit( context, edtPerNroGir_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A703PerNroGir), 10, 0, ",", "")), ((edtPerNroGir_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A703PerNroGir), "ZZZZZZZZZ9")) : context.localUtil.Format( (decimal)(A703PerNroGir), "ZZZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerNroGir_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerNroGir_Enabled, 0, "number", "1", 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock15_Internalname, "PerMesGir", "", "", lblTextblock15_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         TempTags = "";
+         GxWebStd.gx_combobox_ctrl1( context, cmbPerMesGir, cmbPerMesGir_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A704PerMesGir), 2, 0)), 1, cmbPerMesGir_Jsonclick, 0, "'"+""+"'"+",false,"+"'"+""+"'", "int", "", 1, cmbPerMesGir.Enabled, 1, 0, 0, "px", 0, "", "", "Attribute", "", "", TempTags, "", true, "HLP_TAuxEmp.htm");
+         cmbPerMesGir.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A704PerMesGir), 2, 0));
+         AssignProp("", false, cmbPerMesGir_Internalname, "Values", (String)(cmbPerMesGir.ToJavascriptSource()), true);
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock16_Internalname, "PerAnoGir", "", "", lblTextblock16_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_single_line_edit( context, edtPerAnoGir_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A705PerAnoGir), 4, 0, ",", "")), ((edtPerAnoGir_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A705PerAnoGir), "ZZZ9")) : context.localUtil.Format( (decimal)(A705PerAnoGir), "ZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerAnoGir_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerAnoGir_Enabled, 0, "number", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock17_Internalname, "PerNroLib", "", "", lblTextblock17_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_single_line_edit( context, edtPerNroLib_Internalname, StringUtil.RTrim( A706PerNroLib), StringUtil.RTrim( context.localUtil.Format( A706PerNroLib, "")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerNroLib_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerNroLib_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock18_Internalname, "PerAuxOto", "", "", lblTextblock18_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_single_line_edit( context, edtPerAuxOto_Internalname, StringUtil.LTrim( StringUtil.NToC( A707PerAuxOto, 12, 2, ",", "")), ((edtPerAuxOto_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A707PerAuxOto, "ZZZZZZZZ9.99")) : context.localUtil.Format( A707PerAuxOto, "ZZZZZZZZ9.99")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerAuxOto_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerAuxOto_Enabled, 0, "number", "1", 12, "chr", 1, "row", 12, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock21_Internalname, "PerAuxOGe", "", "", lblTextblock21_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         ClassString = "Attribute";
+         StyleString = "";
+         GxWebStd.gx_html_textarea( context, edtPerAuxOGe_Internalname, A710PerAuxOGe, "", "", 0, 1, edtPerAuxOGe_Enabled, 0, 80, "chr", 4, "row", StyleString, ClassString, "", "", "2000", 1, 0, "", "", -1, true, "", "'"+""+"'"+",false,"+"'"+""+"'", 0, "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "</tbody>") ;
+         /* End of table */
+         context.WriteHtmlText( "</table>") ;
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         TempTags = "";
+         ClassString = "BtnEnter";
+         StyleString = "";
+         GxWebStd.gx_button_ctrl( context, bttBtn_enter_Internalname, "", "Confirmar", bttBtn_enter_Jsonclick, 5, "Confirmar", "", StyleString, ClassString, bttBtn_enter_Visible, bttBtn_enter_Enabled, "standard", "'"+""+"'"+",false,"+"'"+"EENTER."+"'", TempTags, "", context.GetButtonType( ), "HLP_TAuxEmp.htm");
+         TempTags = "";
+         ClassString = "BtnEnter";
+         StyleString = "";
+         GxWebStd.gx_button_ctrl( context, bttBtn_check_Internalname, "", "Verificar", bttBtn_check_Jsonclick, 5, "Verificar", "", StyleString, ClassString, bttBtn_check_Visible, bttBtn_check_Enabled, "standard", "'"+""+"'"+",false,"+"'"+"ECHECK."+"'", TempTags, "", context.GetButtonType( ), "HLP_TAuxEmp.htm");
+         TempTags = "";
+         ClassString = "BtnEnter";
+         StyleString = "";
+         GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "", "Cancelar", bttBtn_cancel_Jsonclick, 5, "Cancelar", "", StyleString, ClassString, bttBtn_cancel_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"ECANCEL."+"'", TempTags, "", context.GetButtonType( ), "HLP_TAuxEmp.htm");
+         TempTags = "";
+         ClassString = "BtnEnter";
+         StyleString = "";
+         GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "", "Eliminar", bttBtn_delete_Jsonclick, 5, "Eliminar", "", StyleString, ClassString, bttBtn_delete_Visible, bttBtn_delete_Enabled, "standard", "'"+""+"'"+",false,"+"'"+"EDELETE."+"'", TempTags, "", context.GetButtonType( ), "HLP_TAuxEmp.htm");
+         TempTags = "";
+         ClassString = "BtnHelp";
+         StyleString = "";
+         GxWebStd.gx_button_ctrl( context, bttBtn_help_Internalname, "", "Ayuda", bttBtn_help_Jsonclick, 5, "Ayuda", "", StyleString, ClassString, bttBtn_help_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"EHELP."+"'", TempTags, "", context.GetButtonType( ), "HLP_TAuxEmp.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "</tbody>") ;
+         /* End of table */
+         context.WriteHtmlText( "</table>") ;
+      }
+
+   }
+
+}
