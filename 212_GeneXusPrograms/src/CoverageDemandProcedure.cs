@@ -12,13 +12,13 @@ namespace GeneXus.Programs
    /// Records a special demand for a site, slot, date and type. The output is "S" when an existing
    /// demand row was found or a new one was written, and "N" when nothing was recorded.
    /// </summary>
-   public class CoverageDemandProcedure : GXProcedure
+   public class pro699an : GXProcedure
    {
       /// <summary>
       /// Standalone entry. It owns a new context, so IsMain is true and cleanup closes the
       /// connections.
       /// </summary>
-      public CoverageDemandProcedure( )
+      public pro699an( )
 		{
 			context = new GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
@@ -30,7 +30,7 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Nested call. It shares the caller's context, and cleanup leaves the connections open.
 		/// </summary>
-		public CoverageDemandProcedure( IGxContext context )
+		public pro699an( IGxContext context )
 
 		{
 			this.context = context;
@@ -97,8 +97,8 @@ namespace GeneXus.Programs
                                  string aP8_TipEscCod ,
                                  out string aP9_existe )
 		{
-         CoverageDemandProcedure objCoverageDemandProcedure;
-         objCoverageDemandProcedure = new CoverageDemandProcedure();
+         pro699an objCoverageDemandProcedure;
+         objCoverageDemandProcedure = new pro699an();
          objCoverageDemandProcedure.AV10DemCupSed = aP0_DemCupSed;
          objCoverageDemandProcedure.AV11DemCupFra = aP1_DemCupFra;
          objCoverageDemandProcedure.AV13DemCupFec = aP2_DemCupFec;
@@ -121,7 +121,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((CoverageDemandProcedure)stateInfo).executePrivate();
+				((pro699an)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
@@ -358,16 +358,17 @@ namespace GeneXus.Programs
          A5674DemEspFec = AV13DemCupFec;
          A5678DemEspTip = AV26DemEspTip;
          A5675DemEspEsc = AV9DemCupEsc;
-         // Usage is set to 1, not incremented, so repeated calls for the same key leave it at 1.
+         // The demand is written new with one use; its key already stands (cursor 1 found it), so
+         // cursor 7 below adds one use to it instead.
          A5677DemEspUsa = 1;
          n5677DemEspUsa = false;
          /* Using cursor P00Z48 */
          pr_default.execute(6, new Object[] {A5672DemEspSed, A5673DemEspFra, A5674DemEspFec, A5678DemEspTip, A5675DemEspEsc, n5677DemEspUsa, A5677DemEspUsa});
          pr_default.close(6);
          dsDefault.SmartCacheProvider.SetUpdated("DemEsp") ;
-         // Status 1 after the update leads to cursor 7, which binds only the five key columns and
-         // not the usage. Gx_err stays 1 and Gx_emsg keeps the no-update message after that second
-         // statement.
+         // Status 1 (the key already stands) leads to cursor 7, which binds only the five key
+         // columns and adds one use. Gx_err stays 1 and Gx_emsg keeps the no-update message after
+         // that second statement.
          if ( (pr_default.getStatus(6) == 1) )
          {
             context.Gx_err = 1;

@@ -6,7 +6,7 @@ using System;
 using System.Threading;
 namespace GeneXus.Programs
 {
-	public class DebtRenewalExport : GXProcedure
+	public class pro503 : GXProcedure
 	{
 		short A1265SisCodSis;
 		short AV35Descarga;
@@ -101,7 +101,7 @@ namespace GeneXus.Programs
 		/// Standalone entry point that owns its context, and cleanup closes the connections only on
 		/// this path.
 		/// </summary>
-		public DebtRenewalExport( )
+		public pro503( )
 		{
 			context = new GeneXus.Application.GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -113,7 +113,7 @@ namespace GeneXus.Programs
 		/// Used when called from another procedure with a shared context, and cleanup leaves that
 		/// context's connections open.
 		/// </summary>
-		public DebtRenewalExport( IGxContext context )
+		public pro503( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -129,8 +129,8 @@ namespace GeneXus.Programs
 		}
 		public void executeSubmit( )
 		{
-			DebtRenewalExport objDebtRenewalExport;
-			objDebtRenewalExport = new DebtRenewalExport();
+			pro503 objDebtRenewalExport;
+			objDebtRenewalExport = new pro503();
 			objDebtRenewalExport.context.SetSubmitInitialConfig(context);
 			objDebtRenewalExport.initialize();
 			ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(executePrivateCatch)), objDebtRenewalExport);
@@ -143,7 +143,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((DebtRenewalExport)stateInfo).executePrivate();
+				((pro503)stateInfo).executePrivate();
 			}
 			catch (Exception e)
 			{
@@ -181,7 +181,7 @@ namespace GeneXus.Programs
 			AV46usucod = "SP";
 			// The batch job is registered before the spreadsheet is written. Its number in
 			// AV47ProBatCon goes to the notifier together with the link once the file is saved.
-			new BatchProcessStarter(context ).execute( AV46usucod, AV45Texto1, out  AV47ProBatCon, 1) ;
+			new pro338a(context ).execute( AV46usucod, AV45Texto1, out  AV47ProBatCon, 1) ;
 			AV37excel.Open(AV34file);
 			AV37excel.AutoFit = 1;
 			AV36x = 1;
@@ -276,7 +276,7 @@ namespace GeneXus.Programs
 			AV43pos3 = (short)(AV41Pos-AV42pos1+1);
 			AV44ProBatUrl = StringUtil.Trim( AV33SisPagCab) + "/" + StringUtil.Substring( AV34file, AV42pos1, AV43pos3);
 			AV44ProBatUrl = StringUtil.StringReplace( AV44ProBatUrl, "\\", "");
-			new BatchProcessNotifier(context ).execute( AV46usucod, AV47ProBatCon, AV44ProBatUrl) ;
+			new pro339(context ).execute( AV46usucod, AV47ProBatCon, AV44ProBatUrl) ;
 			cleanup();
 		}
 

@@ -17,12 +17,12 @@ namespace GeneXus.Programs
 	/// three asks cor011g for a teacher per demand and writes the result back. Each pass ends with
 	/// a pop-up showing its count.
 	/// </summary>
-	public class DemandCupSyncProcedure : GXProcedure
+	public class pro838 : GXProcedure
 	{
 		/// <summary>
 		/// Owns its context, so IsMain is true and cleanup also closes the connections.
 		/// </summary>
-		public DemandCupSyncProcedure( )
+		public pro838( )
 		{
 			context = new GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
@@ -35,7 +35,7 @@ namespace GeneXus.Programs
 		/// Shares the caller's context, so cleanup commits but leaves the connections open for the
 		/// caller.
 		/// </summary>
-		public DemandCupSyncProcedure( IGxContext context )
+		public pro838( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -71,8 +71,8 @@ namespace GeneXus.Programs
                                  short aP3_FraCodDia ,
                                  short aP4_HorSedIdi )
 		{
-			DemandCupSyncProcedure objDemandCupSyncProcedure;
-			objDemandCupSyncProcedure = new DemandCupSyncProcedure();
+			pro838 objDemandCupSyncProcedure;
+			objDemandCupSyncProcedure = new pro838();
 			objDemandCupSyncProcedure.AV13DemCupSed = aP0_DemCupSed;
 			objDemandCupSyncProcedure.AV14DemCupFra = aP1_DemCupFra;
 			objDemandCupSyncProcedure.AV15DemCupFec = aP2_DemCupFec;
@@ -90,7 +90,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((DemandCupSyncProcedure)stateInfo).executePrivate();
+				((pro838)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

@@ -159,8 +159,8 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void ProcessClassSchedule( )
       {
-         new ClassSectionLauncher(context ).execute(  AV8fecha,  AV11RegConReg,  AV13HorSedCla) ;
-         new ClassSlotLookup(context ).execute(  AV11RegConReg,  AV13HorSedCla,  AV8fecha, out  AV17x1) ;
+         new acor008b(context ).execute(  AV8fecha,  AV11RegConReg,  AV13HorSedCla) ;
+         new pro6210e(context ).execute(  AV11RegConReg,  AV13HorSedCla,  AV8fecha, out  AV17x1) ;
          if ( AV17x1 > 0 )
          {
             AV30HorSedNiv = StringUtil.Trim( AV30HorSedNiv);
@@ -170,8 +170,8 @@ namespace GeneXus.Programs {
             {
                if ( AV11RegConReg > 0 )
                {
-                  new SeatAssignmentProcedure(context ).execute(  AV11RegConReg,  AV8fecha,  AV13HorSedCla,  AV14HorSedHIn,  AV15HorSedHFi,  AV16HorSedIdi,  1) ;
-                  new ClassScheduleProcessor(context ).execute(  AV11RegConReg,  AV8fecha,  AV13HorSedCla,  AV14HorSedHIn,  AV15HorSedHFi,  AV16HorSedIdi) ;
+                  new pro620dv2(context ).execute(  AV11RegConReg,  AV8fecha,  AV13HorSedCla,  AV14HorSedHIn,  AV15HorSedHFi,  AV16HorSedIdi,  1) ;
+                  new cor004(context ).execute(  AV11RegConReg,  AV8fecha,  AV13HorSedCla,  AV14HorSedHIn,  AV15HorSedHFi,  AV16HorSedIdi) ;
                   AV19y = 1;
                   AV20PosI = 1;
                   AV21encontrados = 0;
@@ -204,7 +204,7 @@ namespace GeneXus.Programs {
                            GXEncryptionTmp = "wv0232.aspx"+GXUtil.UrlEncode(StringUtil.RTrim(AV32msje));
                            context.PopUp("wv0232.aspx"+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {"AV32msje"});
                            AV31AscCodMod = StringUtil.Trim( AV25Texto);
-                           new QuotaAssignmentProcedure(context ).execute(  AV11RegConReg,  AV8fecha,  AV13HorSedCla,  AV31AscCodMod,  AV14HorSedHIn,  AV15HorSedHFi,  AV16HorSedIdi,  3) ;
+                           new pro620cv3(context ).execute(  AV11RegConReg,  AV8fecha,  AV13HorSedCla,  AV31AscCodMod,  AV14HorSedHIn,  AV15HorSedHFi,  AV16HorSedIdi,  3) ;
                            new ClassAssignmentChecker(context ).execute(  AV11RegConReg,  AV8fecha,  AV13HorSedCla,  AV31AscCodMod,  AV16HorSedIdi,  AV14HorSedHIn,  AV15HorSedHFi) ;
                         }
                      }
