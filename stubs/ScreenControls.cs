@@ -274,6 +274,10 @@ namespace GeneXus.Application
 				http.Response.Output.Write(b.Append(']').ToString());
 		}
 
+		/// <summary>Ends the lines' part of an answer to a request for new grid lines whose caller
+		/// then writes the grid itself (its lines with it): the lines sent are not written twice.</summary>
+		public void ajax_rspEndCmp() { sentRows.Clear(); }
+
 		/// <summary>The grid's lines have been sent: no line is being sent.</summary>
 		public void ajax_sending_grid_row(object container) { SendingRow = container as GXWebRow; }
 
