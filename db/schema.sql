@@ -36,7 +36,7 @@ CREATE TABLE [AsigCla] ([AscConPer] INT NOT NULL, [AscFecCla] DATETIME NOT NULL,
 CREATE TABLE [ProAsi] ([ProConPro] INT NOT NULL, [ProUsoExc] CHAR(80) NULL, [ProTipPro] SMALLINT NULL, [ProIntTot] DECIMAL(8,2) NULL, [ProTipFor] SMALLINT NULL, [ProExcHor] SMALLINT NULL, [ProNomPro] CHAR(60) NULL, [ProImpPro] DECIMAL(8,2) NULL, [ProCodPro] CHAR(12) NULL, [ProCoPrLo] CHAR(5) NULL, [ProFreSem] SMALLINT NULL, [ProAreAca] INT NULL, [ProResPro] CHAR(20) NULL, [ProMaxAlm] SMALLINT NULL, [ProIntSem] DECIMAL(5,2) NULL, PRIMARY KEY ([ProConPro]));
 CREATE TABLE [Escenario] ([EscConEsc] INT NOT NULL, [EscDisPon] SMALLINT NULL, [EscSedUbi] INT NULL, [EscCodIdi] INT NULL, [EscCapGrl] SMALLINT NULL, [EscTipEsc] CHAR(10) NULL, [EscCodigo] CHAR(19) NULL, [EscNomEsc] VARCHAR(100) NULL, [EscDescri] CHAR(40) NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [TDisEsFi] ([EscConEsc] INT NOT NULL, [DFiDiaSem] SMALLINT NOT NULL, [DFiFhoIni] DATETIME NOT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([EscConEsc], [DFiDiaSem], [DFiFhoIni]));
-CREATE TABLE [DemandaCupo] ([DemCupSed] INT NOT NULL, [DemCupFra] INT NOT NULL, [DemCupFec] DATETIME NOT NULL, [DemCupMod] CHAR(12) NOT NULL, [DemCupEsc] INT NOT NULL, [DemCupDoc] INT NULL, [DemCupUsa] SMALLINT NULL, [DemCupTot] SMALLINT NULL, [DesCupEst] SMALLINT NULL, [RegConReg] INT NULL, [DFiHorCla] SMALLINT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc]));
+CREATE TABLE [DemandaCupo] ([DemCupSed] INT NOT NULL, [DemCupFra] INT NOT NULL, [DemCupFec] DATETIME NOT NULL, [DemCupMod] CHAR(12) NOT NULL, [DemCupEsc] INT NOT NULL, [DemCupDoc] INT NULL, [DemCupUsa] SMALLINT NULL, [DemCupTot] SMALLINT NULL, [DesCupEst] SMALLINT NULL, [RegConReg] INT NULL, [DFiHorCla] SMALLINT NULL, [DFiFhoFin] DATETIME NULL, [DemCupEst] SMALLINT NULL, PRIMARY KEY ([DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc]));
 CREATE TABLE [DemandaEspecial] ([DemEspSed] INT NOT NULL, [DemEspFra] INT NOT NULL, [DemEspFec] DATETIME NOT NULL, [DemEspTip] INT NOT NULL, [DemEspEsc] INT NOT NULL, [DemEspDoc] INT NULL, [DemEspUsa] SMALLINT NULL, [DemEspTot] SMALLINT NULL, [DemEspEst] SMALLINT NULL, PRIMARY KEY ([DemEspSed], [DemEspFra], [DemEspFec], [DemEspTip], [DemEspEsc]));
 CREATE TABLE [OcuGen] ([OcuGenSed] INT NOT NULL, [OcuGenFec] DATETIME NOT NULL, [OcuGenBlo] SMALLINT NOT NULL, [OcuGenHor] CHAR(20) NULL, [OcuGenTes] SMALLINT NULL, [OcuGenTeo] SMALLINT NULL, PRIMARY KEY ([OcuGenSed], [OcuGenFec], [OcuGenBlo]));
 CREATE TABLE [UsoEscen] ([UsoEscFec] DATETIME NOT NULL, [UsoEscSed] INT NOT NULL, [UsoEscEsc] INT NOT NULL, [UsoEscTot] INT NULL, [UsuEscCap] INT NULL, PRIMARY KEY ([UsoEscFec], [UsoEscSed], [UsoEscEsc]));
@@ -372,7 +372,7 @@ CREATE TABLE [ModGra1] ([MogCodMog] CHAR(12) NOT NULL, [MogCodLog] CHAR(15) NOT 
 CREATE TABLE [LogAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [LoAPorLog] DECIMAL(6,2) NULL, [InVCodVal] CHAR(2) NULL, [InvCoVaRe] CHAR(2) NULL, [InvCoVaAu] CHAR(2) NULL, [LoAVlrCtv] DECIMAL(6,2) NULL, [LoAConAlu] SMALLINT NULL, [LoASuPoIn] SMALLINT NULL, [InvLogCua] DECIMAL(6,2) NULL, [InvLogRec] DECIMAL(6,2) NULL, [LoADebFor] CHAR(15) NULL, [LoAVl1Cua] DECIMAL(6,2) NULL, [LoAVl2Cua] DECIMAL(6,2) NULL, [LoAVl3Cua] DECIMAL(6,2) NULL, [LoAVl4Cua] DECIMAL(6,2) NULL, [LoAVl5Cua] DECIMAL(6,2) NULL, [LoANo1Cua] CHAR(2) NULL, [LoANo2Cua] CHAR(2) NULL, [LoANo3Cua] CHAR(2) NULL, [LoANo4Cua] CHAR(2) NULL, [LoANo5Cua] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog]));
 CREATE TABLE [DesInd] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NULL, [DesIndCod] CHAR(15) NOT NULL, [DesIndVlr] DECIMAL(6,2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [LoAPeriod], [LoAPerVal], [LoACodLog], [DesIndCod]));
 CREATE TABLE [Logros2] ([LogCodLog] CHAR(15) NOT NULL, [LogAcrCon] SMALLINT NOT NULL, PRIMARY KEY ([LogCodLog], [LogAcrCon]));
-CREATE TABLE [ActLog] ([LogCodLog] CHAR(15) NOT NULL, [AcCodActi] SMALLINT NOT NULL, PRIMARY KEY ([LogCodLog], [AcCodActi]));
+CREATE TABLE [ActLog] ([LogCodLog] CHAR(15) NOT NULL, [AcCodActi] SMALLINT NOT NULL, [AcDesActi] VARCHAR(100) NULL, [AcCantCla] SMALLINT NULL, [AcFecActi] DATETIME NULL, [AcObsActi] VARCHAR(1024) NULL, PRIMARY KEY ([LogCodLog], [AcCodActi]));
 CREATE TABLE [ActEva] ([ActCodAEva] CHAR(15) NOT NULL, [LogCodLog] CHAR(15) NULL, PRIMARY KEY ([ActCodAEva]));
 -- Part 057
 -- wv0474i (modify a personalized contract by hours) changes a period of AdmPer (part 006) with
@@ -502,7 +502,7 @@ CREATE TABLE [ConMPer] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [CoM
 CREATE TABLE [ComPer] ([PerConPer] INT NOT NULL, [PerConCom] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerConCom]));
 CREATE TABLE [CodFam] ([CoFConCoF] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([CoFConCoF], [PerConPer]));
 CREATE TABLE [CitaDiar] ([PerConPer] INT NOT NULL, [CitDiaFec] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [CitDiaFec]));
-CREATE TABLE [AuxEmp] ([PerConPer] INT NOT NULL, [PerAuxNro] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerAuxNro]));
+CREATE TABLE [AuxEmp] ([PerConPer] INT NOT NULL, [PerAuxNro] INT NOT NULL, [PerTipAux] CHAR(1) NULL, [PerFchDhu] DATETIME NULL, [PerAuxCla] CHAR(20) NULL, [PerAuxIns] CHAR(40) NULL, [PerAuxCar] CHAR(40) NULL, [PerAuxSem] SMALLINT NULL, [PerAuxVal] DECIMAL(12,2) NULL, [PerAuxRes] DATETIME NULL, [PerGirChe] DATETIME NULL, [PerNroGir] DECIMAL(10,0) NULL, [PerMesGir] SMALLINT NULL, [PerAnoGir] SMALLINT NULL, [PerNroLib] CHAR(20) NULL, [PerAuxOto] DECIMAL(12,2) NULL, [PerAuxMem] CHAR(20) NULL, [PerAuxMOb] VARCHAR(100) NULL, [PerAuxOGe] VARCHAR(2000) NULL, [PerAuxTPe] SMALLINT NULL, PRIMARY KEY ([PerConPer], [PerAuxNro]));
 CREATE TABLE [AntPer] ([PerConPer] INT NOT NULL, [AntPerNro] INT NOT NULL, [AntTipCod] CHAR(6) NULL, [AntCodAnt] CHAR(6) NULL, [AntFchAnt] DATETIME NULL, [AntCarAnt] CHAR(200) NULL, PRIMARY KEY ([PerConPer], [AntPerNro]));
 CREATE TABLE [AluSer] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [AlSPeriod] INT NULL, [AlSAluVal] INT NULL, [AlSSumDes] INT NULL, [AlSFactSN] SMALLINT NULL, [AlSFchAsi] DATETIME NULL, [AlSMagGru] CHAR(10) NULL, [SerNroDia] CHAR(10) NULL, [AlsUsuCaf] CHAR(20) NULL, [AlsFHorAct] DATETIME NULL, PRIMARY KEY ([PerConPer], [SerEcoCon]));
 -- Part 083
@@ -868,6 +868,17 @@ CREATE TABLE [SisSegCo] ([SegCodSeg] INT NOT NULL, [SegNroSeg] INT NOT NULL, [Se
 CREATE TABLE [SisSegAr] ([SegCodSeg] INT NOT NULL, [SegConSeg] INT NOT NULL, PRIMARY KEY ([SegCodSeg], [SegConSeg]));
 CREATE TABLE [AdmOpcion] ([AdmOpcNum] INT NOT NULL, [AdmOpcCon] SMALLINT NULL, [AdmOpcAut] SMALLINT NULL, [AdmOpcBlo] SMALLINT NULL, [AdmOpcAlu] INT NULL, [AdmOpcCam] SMALLINT NULL, [AdmOpcIre] SMALLINT NULL, [PaiConPai] INT NULL, [DptoCod] CHAR(2) NULL, [CiuCod] CHAR(3) NULL, [BarCod] CHAR(3) NULL, PRIMARY KEY ([AdmOpcNum]));
 CREATE TABLE [AutCoo] ([AuCConsec] INT NOT NULL, [AuCTipAuC] CHAR(10) NULL, [AuCIdePer] DECIMAL(17,0) NULL, [AuCTipIde] INT NULL, [AuCCodGru] CHAR(10) NULL, [AuCUsuCod] CHAR(20) NULL, [AuCFecAuC] DATETIME NULL, [AuCTarAuC] INT NULL, [AuCVlrRec] INT NULL, [AuCTipEdu] CHAR(10) NULL, [AuCNomCon] CHAR(40) NULL, [AuCConCon] INT NULL, [AuCDscCon] DECIMAL(5,2) NULL, [AuCObsAuC] VARCHAR(2000) NULL, [AuCEstAut] CHAR(10) NULL, [AuCUsuMod] CHAR(20) NULL, [AuCFchMod] DATETIME NULL, [AuCPeriod] INT NULL, PRIMARY KEY ([AuCConsec]));
+
+-- Part 212
+-- pro838 copies a slot's demands (DemandaCupo) into TDemCup, marks them in DemandaCupo.DemCupEst
+-- and gives each its slot's teacher through cor011g.
+CREATE TABLE [TDemCup] ([TemCupSed] INT NOT NULL, [TemCupFra] INT NOT NULL, [TemCupFec] DATETIME NOT NULL, [TemCupMod] CHAR(12) NOT NULL, [TemCupEsc] INT NOT NULL, [TemCupDoc] INT NOT NULL, PRIMARY KEY ([TemCupSed], [TemCupFra], [TemCupFec], [TemCupMod], [TemCupEsc], [TemCupDoc]));
+-- Part 220
+-- tactlog (transaction "Actividades Logros"): an activity of an achievement in ActLog (part 053;
+-- its description, number of classes, date and observations added there) with its materials in
+-- ActLog1; the materials themselves in TMATERIAL (MatNomMat shown beside each line).
+CREATE TABLE [ActLog1] ([LogCodLog] CHAR(15) NOT NULL, [AcCodActi] SMALLINT NOT NULL, [MatCodMat] INT NOT NULL, [MatCanMat] SMALLINT NULL, PRIMARY KEY ([LogCodLog], [AcCodActi], [MatCodMat]));
+CREATE TABLE [TMATERIAL] ([MatCodMat] INT NOT NULL, [MatNomMat] VARCHAR(100) NULL, PRIMARY KEY ([MatCodMat]));
 
 -- Part 233
 -- tconmper (the screen "Consulta por Persona": a person's infirmary consultation in ConMPer, its
