@@ -868,3 +868,12 @@ CREATE TABLE [SisSegCo] ([SegCodSeg] INT NOT NULL, [SegNroSeg] INT NOT NULL, [Se
 CREATE TABLE [SisSegAr] ([SegCodSeg] INT NOT NULL, [SegConSeg] INT NOT NULL, PRIMARY KEY ([SegCodSeg], [SegConSeg]));
 CREATE TABLE [AdmOpcion] ([AdmOpcNum] INT NOT NULL, [AdmOpcCon] SMALLINT NULL, [AdmOpcAut] SMALLINT NULL, [AdmOpcBlo] SMALLINT NULL, [AdmOpcAlu] INT NULL, [AdmOpcCam] SMALLINT NULL, [AdmOpcIre] SMALLINT NULL, [PaiConPai] INT NULL, [DptoCod] CHAR(2) NULL, [CiuCod] CHAR(3) NULL, [BarCod] CHAR(3) NULL, PRIMARY KEY ([AdmOpcNum]));
 CREATE TABLE [AutCoo] ([AuCConsec] INT NOT NULL, [AuCTipAuC] CHAR(10) NULL, [AuCIdePer] DECIMAL(17,0) NULL, [AuCTipIde] INT NULL, [AuCCodGru] CHAR(10) NULL, [AuCUsuCod] CHAR(20) NULL, [AuCFecAuC] DATETIME NULL, [AuCTarAuC] INT NULL, [AuCVlrRec] INT NULL, [AuCTipEdu] CHAR(10) NULL, [AuCNomCon] CHAR(40) NULL, [AuCConCon] INT NULL, [AuCDscCon] DECIMAL(5,2) NULL, [AuCObsAuC] VARCHAR(2000) NULL, [AuCEstAut] CHAR(10) NULL, [AuCUsuMod] CHAR(20) NULL, [AuCFchMod] DATETIME NULL, [AuCPeriod] INT NULL, PRIMARY KEY ([AuCConsec]));
+
+-- Part 230
+-- tclases (transaction "Clases"): a class of Clases, by its five-part key (ClaConPro, ClaCodGru,
+-- ClaCodPea, ClaClaNro, ClaNroCla), with its materials in ClasesLe; a material's code and name
+-- (ActCodMat, ActDesMat) are those of TMATERIAL (MatCodMat, MatNomMat). No file gives the lengths
+-- of the texts (taken here).
+CREATE TABLE [Clases] ([ClaConPro] INT NOT NULL, [ClaCodGru] CHAR(10) NOT NULL, [ClaCodPea] INT NOT NULL, [ClaClaNro] INT NOT NULL, [ClaNroCla] INT NOT NULL, [ClaFecPro] DATETIME NULL, [ClaDesAct] VARCHAR(2000) NULL, [ClaDesEvi] VARCHAR(2000) NULL, [ClaAgePro] SMALLINT NULL, [ClaAgePtr] VARCHAR(100) NULL, [ClaReaCla] SMALLINT NULL, [ClaRepCla] SMALLINT NULL, [ClaFecRep] DATETIME NULL, PRIMARY KEY ([ClaConPro], [ClaCodGru], [ClaCodPea], [ClaClaNro], [ClaNroCla]));
+CREATE TABLE [ClasesLe] ([ClaConPro] INT NOT NULL, [ClaCodGru] CHAR(10) NOT NULL, [ClaCodPea] INT NOT NULL, [ClaClaNro] INT NOT NULL, [ClaNroCla] INT NOT NULL, [ActCodMat] INT NOT NULL, [ActCanMat] SMALLINT NULL, PRIMARY KEY ([ClaConPro], [ClaCodGru], [ClaCodPea], [ClaClaNro], [ClaNroCla], [ActCodMat]));
+CREATE TABLE [TMATERIAL] ([MatCodMat] INT NOT NULL, [MatNomMat] VARCHAR(100) NULL, PRIMARY KEY ([MatCodMat]));
