@@ -813,9 +813,15 @@ namespace GeneXus.Programs {
          standaloneModal( ) ;
       }
 
+      /// <summary>
+      /// Select: loads the class whose key is typed (or opens a new one with that key) and sets the
+      /// buttons for the mode it takes, as the Get button does.
+      /// </summary>
       protected void btn_select( )
       {
          getEqualNoModal( ) ;
+         standaloneNotModal( ) ;
+         standaloneModal( ) ;
       }
 
       /// <summary>

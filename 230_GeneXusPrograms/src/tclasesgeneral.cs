@@ -475,8 +475,8 @@ public partial class tclases : GXDataArea, IRequiresSessionState
          Gx_mode = sMode92;
          AssignAttri("", false, "Gx_mode", Gx_mode);
       }
-      // Fields are left enabled only in display or delete mode.
-      if ( ! ( IsDsp() || IsDlt() ) )
+      // The line's fields are disabled in display or delete mode.
+      if ( IsDsp() || IsDlt() )
       {
          DisableAttributes2L92( ) ;
       }
