@@ -10,6 +10,7 @@ using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Reorg;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    public partial class tcoenex : GXDataArea, System.Web.SessionState.IRequiresSessionState

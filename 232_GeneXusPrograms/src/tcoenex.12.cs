@@ -13,6 +13,7 @@ using GeneXus.XML;
 using GeneXus.Web.Notifications;
 using System.Security.Claims;
 using GeneXus.Application;
+using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.WebControls;
 using GeneXus.Encryption;

@@ -5,6 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Http;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
 public partial class tcoenex : GXDataArea , System.Web.SessionState.IRequiresSessionState
 {

@@ -19,7 +19,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
-using Model = GeneXus.Application.Model;
 namespace GeneXus.Programs {
    public partial class tcoenex : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

@@ -22,8 +22,6 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using Jayrock.Json;
-using Jayrock.Json.Conversion;
-using GxEncryptionKey = GeneXus.Utils.GxCryptoHash;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class tcoenex : GXDataArea , System.Web.SessionState.IRequiresSessionState
