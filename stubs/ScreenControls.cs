@@ -261,6 +261,16 @@ namespace GeneXus.Application
 				sentRows.Add(row);
 		}
 
+		/// <summary>Ends the answer to a request for new grid lines with the data given (the grid's
+		/// lines as its container's JSON).</summary>
+		public void ajax_response_data(string data)
+		{
+			sentRows.Clear();
+			HttpContext http = HttpContext.Current;
+			if (http != null)
+				http.Response.Output.Write(data ?? "");
+		}
+
 		/// <summary>Ends the answer to a request for new grid lines: the values of the lines sent,
 		/// as a JSON array of arrays.</summary>
 		public void ajax_rspEnd()
