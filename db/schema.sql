@@ -804,7 +804,7 @@ CREATE TABLE [ProPer] ([ProConPro] INT NOT NULL, [ProNroPer] SMALLINT NOT NULL, 
 -- IndNumLog, class IndConPro, a ProAsi row, and level IndCodMod, a ModGra row, added in place):
 -- the activities (ActInd) and evaluation acts (AcEvaIn) of an indicator, which with Logros1,
 -- IndAlu and DesInd refuse its delete, with the columns its checks read.
-CREATE TABLE [ActInd] ([IndCodInd] CHAR(15) NOT NULL, [AcCoActi] SMALLINT NOT NULL, PRIMARY KEY ([IndCodInd], [AcCoActi]));
+CREATE TABLE [ActInd] ([IndCodInd] CHAR(15) NOT NULL, [AcCoActi] SMALLINT NOT NULL, [AcDeActi] VARCHAR(100) NULL, [AcCanCla] SMALLINT NULL, [AcFeActi] DATETIME NULL, [AcObActi] VARCHAR(1024) NULL, PRIMARY KEY ([IndCodInd], [AcCoActi]));
 CREATE TABLE [AcEvaIn] ([IndCodInd] CHAR(15) NOT NULL, [ActCoAEva] CHAR(15) NOT NULL, PRIMARY KEY ([IndCodInd], [ActCoAEva]));
 
 -- Part 178
@@ -866,3 +866,10 @@ CREATE TABLE [AreEmp] ([AreEmpCod] CHAR(10) NOT NULL, [AreEmpNom] CHAR(100) NULL
 CREATE TABLE [SisSeg] ([SegCodSeg] INT NOT NULL, [SegUsuCod] CHAR(20) NULL, [SegDepSeg] CHAR(10) NULL, [SegFecPro] DATETIME NULL, [SegFecFin] DATETIME NULL, [SegDesSeg] CHAR(100) NULL, [SegObjSeg] VARCHAR(2000) NULL, [SegPubSeg] CHAR(100) NULL, [SegFecRea] DATETIME NULL, [SegFreSeg] SMALLINT NULL, [SegFecIni] DATETIME NULL, [SegHorIni] CHAR(2) NULL, [SegMinIni] CHAR(2) NULL, [SegHorFin] CHAR(2) NULL, [SegMinFin] CHAR(2) NULL, [SegActSeg] SMALLINT NULL, [SegActCum] SMALLINT NULL, [SegResSeg] VARCHAR(2000) NULL, [SegCosAct] DECIMAL(12,2) NULL, [SegRecSeg] VARCHAR(2000) NULL, [SegEvaSeg] VARCHAR(2000) NULL, [SegObsSeg] VARCHAR(2000) NULL, [SegDiaSeg] SMALLINT NULL, PRIMARY KEY ([SegCodSeg]));
 CREATE TABLE [SisSegCo] ([SegCodSeg] INT NOT NULL, [SegNroSeg] INT NOT NULL, [SegCodDep] CHAR(10) NULL, [SegFeInSe] DATETIME NULL, [SegFeFiSe] DATETIME NULL, PRIMARY KEY ([SegCodSeg], [SegNroSeg]));
 CREATE TABLE [SisSegAr] ([SegCodSeg] INT NOT NULL, [SegConSeg] INT NOT NULL, PRIMARY KEY ([SegCodSeg], [SegConSeg]));
+
+-- Part 219
+-- tactind (transaction "Actividades Indicadores"): an activity of an indicator in ActInd (part 171;
+-- its description, number of classes, date and observations added there) with its materials in
+-- ActInd1; the materials themselves in TMATERIAL, as the screen's statements name it.
+CREATE TABLE [ActInd1] ([IndCodInd] CHAR(15) NOT NULL, [AcCoActi] SMALLINT NOT NULL, [MatCodMat] INT NOT NULL, [MatCaMat] SMALLINT NULL, PRIMARY KEY ([IndCodInd], [AcCoActi], [MatCodMat]));
+CREATE TABLE [TMATERIAL] ([MatCodMat] INT NOT NULL, [MatNomMat] VARCHAR(100) NULL, PRIMARY KEY ([MatCodMat]));

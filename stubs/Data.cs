@@ -386,6 +386,13 @@ namespace GeneXus.Data.NTier
 
 		/// <summary>A query of the form with a second flag after hold (the statement may be prepared
 		/// once); the flag changes nothing here.</summary>
+		/// <summary>A query of a helper whose definitions leave out the xmlRead flag (tactind__default).</summary>
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, IDataStoreHelper parent,
+			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: this(name, stmt, hold, errMask, false, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst)
+		{
+		}
+
 		public CursorDef(string name, string stmt, bool hold, bool prepared, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst)
@@ -762,6 +769,9 @@ namespace GeneXus.Data.NTier.ADO
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, IDataStoreHelper parent,
+			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, errMask, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
 		public CursorDef(string name, string stmt, bool hold, bool prepared, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, prepared, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
@@ -800,6 +810,9 @@ namespace GeneXus.Programs
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, IDataStoreHelper parent,
+			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, errMask, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
 		public CursorDef(string name, string stmt, bool hold, bool prepared, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, prepared, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
