@@ -804,7 +804,7 @@ CREATE TABLE [ProPer] ([ProConPro] INT NOT NULL, [ProNroPer] SMALLINT NOT NULL, 
 -- IndNumLog, class IndConPro, a ProAsi row, and level IndCodMod, a ModGra row, added in place):
 -- the activities (ActInd) and evaluation acts (AcEvaIn) of an indicator, which with Logros1,
 -- IndAlu and DesInd refuse its delete, with the columns its checks read.
-CREATE TABLE [ActInd] ([IndCodInd] CHAR(15) NOT NULL, [AcCoActi] SMALLINT NOT NULL, [AcDeActi] VARCHAR(100) NULL, [AcCanCla] SMALLINT NULL, [AcFeActi] DATETIME NULL, [AcObActi] VARCHAR(1024) NULL, PRIMARY KEY ([IndCodInd], [AcCoActi]));
+CREATE TABLE [ActInd] ([IndCodInd] CHAR(15) NOT NULL, [AcCoActi] SMALLINT NOT NULL, PRIMARY KEY ([IndCodInd], [AcCoActi]));
 CREATE TABLE [AcEvaIn] ([IndCodInd] CHAR(15) NOT NULL, [ActCoAEva] CHAR(15) NOT NULL, PRIMARY KEY ([IndCodInd], [ActCoAEva]));
 
 -- Part 178
@@ -868,11 +868,13 @@ CREATE TABLE [SisSegCo] ([SegCodSeg] INT NOT NULL, [SegNroSeg] INT NOT NULL, [Se
 CREATE TABLE [SisSegAr] ([SegCodSeg] INT NOT NULL, [SegConSeg] INT NOT NULL, PRIMARY KEY ([SegCodSeg], [SegConSeg]));
 
 -- Part 219
--- tactind (transaction "Actividades Indicadores"): an activity of an indicator in ActInd (part 171;
--- its description, number of classes, date and observations added there) with its materials in
--- ActInd1; the materials themselves in TMATERIAL, as the screen's statements name it.
-CREATE TABLE [ActInd1] ([IndCodInd] CHAR(15) NOT NULL, [AcCoActi] SMALLINT NOT NULL, [MatCodMat] INT NOT NULL, [MatCaMat] SMALLINT NULL, PRIMARY KEY ([IndCodInd], [AcCoActi], [MatCodMat]));
-CREATE TABLE [TMATERIAL] ([MatCodMat] INT NOT NULL, [MatNomMat] VARCHAR(100) NULL, PRIMARY KEY ([MatCodMat]));
+-- tactind (transaction "Actividades Indicadores") keeps an activity of an indicator and its
+-- materials in one table, TACTIND, as its statements name it: the activity's own row (its
+-- description, number of classes, date and observations) has material 0, each material line the
+-- material's code (a TMATERIAL row, below with part 220) and a quantity. The indicators are
+-- 171's IndLog, read as TINDLOGROS.
+CREATE TABLE [TACTIND] ([IndCodInd] CHAR(15) NOT NULL, [AcCoActi] SMALLINT NOT NULL, [MatCodMat] INT NOT NULL DEFAULT 0, [MatCaMat] SMALLINT NULL, [AcDeActi] VARCHAR(100) NULL, [AcCanCla] SMALLINT NULL, [AcFeActi] DATETIME NULL, [AcObActi] VARCHAR(1024) NULL, PRIMARY KEY ([IndCodInd], [AcCoActi], [MatCodMat]));
+CREATE VIEW [TINDLOGROS] AS SELECT [IndCodInd] FROM [IndLog];
 
 CREATE TABLE [AdmOpcion] ([AdmOpcNum] INT NOT NULL, [AdmOpcCon] SMALLINT NULL, [AdmOpcAut] SMALLINT NULL, [AdmOpcBlo] SMALLINT NULL, [AdmOpcAlu] INT NULL, [AdmOpcCam] SMALLINT NULL, [AdmOpcIre] SMALLINT NULL, [PaiConPai] INT NULL, [DptoCod] CHAR(2) NULL, [CiuCod] CHAR(3) NULL, [BarCod] CHAR(3) NULL, PRIMARY KEY ([AdmOpcNum]));
 CREATE TABLE [AutCoo] ([AuCConsec] INT NOT NULL, [AuCTipAuC] CHAR(10) NULL, [AuCIdePer] DECIMAL(17,0) NULL, [AuCTipIde] INT NULL, [AuCCodGru] CHAR(10) NULL, [AuCUsuCod] CHAR(20) NULL, [AuCFecAuC] DATETIME NULL, [AuCTarAuC] INT NULL, [AuCVlrRec] INT NULL, [AuCTipEdu] CHAR(10) NULL, [AuCNomCon] CHAR(40) NULL, [AuCConCon] INT NULL, [AuCDscCon] DECIMAL(5,2) NULL, [AuCObsAuC] VARCHAR(2000) NULL, [AuCEstAut] CHAR(10) NULL, [AuCUsuMod] CHAR(20) NULL, [AuCFchMod] DATETIME NULL, [AuCPeriod] INT NULL, PRIMARY KEY ([AuCConsec]));
@@ -884,6 +886,7 @@ CREATE TABLE [TDemCup] ([TemCupSed] INT NOT NULL, [TemCupFra] INT NOT NULL, [Tem
 -- Part 220
 -- tactlog (transaction "Actividades Logros"): an activity of an achievement in ActLog (part 053;
 -- its description, number of classes, date and observations added there) with its materials in
--- ActLog1; the materials themselves in TMATERIAL (MatNomMat shown beside each line).
+-- ActLog1; the materials themselves in TMATERIAL (MatNomMat shown beside each line; MatCaMat is
+-- written by 219's tactind when a material line is changed).
 CREATE TABLE [ActLog1] ([LogCodLog] CHAR(15) NOT NULL, [AcCodActi] SMALLINT NOT NULL, [MatCodMat] INT NOT NULL, [MatCanMat] SMALLINT NULL, PRIMARY KEY ([LogCodLog], [AcCodActi], [MatCodMat]));
-CREATE TABLE [TMATERIAL] ([MatCodMat] INT NOT NULL, [MatNomMat] VARCHAR(100) NULL, PRIMARY KEY ([MatCodMat]));
+CREATE TABLE [TMATERIAL] ([MatCodMat] INT NOT NULL, [MatNomMat] VARCHAR(100) NULL, [MatCaMat] SMALLINT NULL, PRIMARY KEY ([MatCodMat]));

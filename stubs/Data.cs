@@ -384,8 +384,6 @@ namespace GeneXus.Data.NTier
 				((DataStoreHelperBase)parent).Define(this);
 		}
 
-		/// <summary>A query of the form with a second flag after hold (the statement may be prepared
-		/// once); the flag changes nothing here.</summary>
 		/// <summary>A query of a helper whose definitions leave out the xmlRead flag (tactind__default).</summary>
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
@@ -393,6 +391,8 @@ namespace GeneXus.Data.NTier
 		{
 		}
 
+		/// <summary>A query of the form with a second flag after hold (the statement may be prepared
+		/// once); the flag changes nothing here.</summary>
 		public CursorDef(string name, string stmt, bool hold, bool prepared, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst)

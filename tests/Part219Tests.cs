@@ -6,10 +6,10 @@ using System.Web.SessionState;
 using Xunit;
 
 /// <summary>Part 219: tactind, the transaction "Actividades Indicadores" (an activity of an
-/// indicator in ActInd, with the grid of its materials in ActInd1), as the web app serves it: the
-/// form opens for a new activity, the materials typed into the grid go with it, and an indicator
-/// missing from IndLog or a material missing from TMATERIAL is refused with the rule's
-/// message.</summary>
+/// indicator and the grid of its materials, all rows of TACTIND), as the web app serves it: the
+/// form opens for a new activity, the materials typed into the grid go with it as its given
+/// statements write them, and an indicator missing from TINDLOGROS (IndLog) or a material missing
+/// from TMATERIAL is refused with the rule's message.</summary>
 public class Part219Tests
 {
 	/// <summary>The fields the browser posts: the inputs (the first of a name); no button.</summary>
@@ -55,7 +55,7 @@ public class Part219Tests
 
 	static string Text(WebRequest r) { return HttpUtility.HtmlDecode(r.Body); }
 	static long Count(string sql) { return Convert.ToInt64(TestDb.Scalar(sql)); }
-	static long Quantity(int material) { return Convert.ToInt64(TestDb.Scalar("SELECT [MatCaMat] FROM [ActInd1] WHERE [IndCodInd] = 'IND1' AND [AcCoActi] = 1 AND [MatCodMat] = " + material)); }
+	static long Lines() { return Count("SELECT COUNT(*) FROM [TACTIND] WHERE [MatCodMat] <> 0"); }
 
 	static Dictionary<string, string> NewActivity()
 	{
@@ -75,28 +75,30 @@ public class Part219Tests
 		Assert.Matches("id=\"ACDEACTI\"[^>]* maxlength=\"100\"", page.Body);
 		WebRequest r = Post(page, session, "EENTER.", NewActivity());
 		Assert.Contains("Los datos se agregaron", Text(r));
-		Assert.Equal("Lectura guiada", Convert.ToString(TestDb.Scalar("SELECT [AcDeActi] FROM [ActInd] WHERE [IndCodInd] = 'IND1' AND [AcCoActi] = 1")));
-		Assert.Equal(5L, Quantity(20));
+		// The activity's own row has material 0; the lines' insert (T000520) leaves the quantity out.
+		Assert.Equal("Lectura guiada", Convert.ToString(TestDb.Scalar("SELECT [AcDeActi] FROM [TACTIND] WHERE [IndCodInd] = 'IND1' AND [AcCoActi] = 1 AND [MatCodMat] = 0")));
+		Assert.Equal(2L, Lines());
+		Assert.Null(TestDb.Scalar("SELECT [MatCaMat] FROM [TACTIND] WHERE [MatCodMat] = 20"));
 
-		// Seleccionar loads it with its materials' names; a quantity changes, a line marked
-		// Eliminar goes, a new line joins.
+		// Seleccionar loads it with its materials' names; a changed quantity goes to the material's
+		// row of TMATERIAL (T000521), a line marked Eliminar stays (no statement deletes one line),
+		// a new line joins.
 		r = Post(WebRequest.Run("/tactind.aspx", session), session, "ESELECT.", new Dictionary<string, string> { { "INDCODIND", "IND1" }, { "ACCOACTI", "1" } });
 		Assert.Equal("UPD", Form(r.Body)["Mode"]);
+		Assert.Equal("Lectura guiada", Form(r.Body)["ACDEACTI"]);
 		Assert.Equal("CUADERNO", Form(r.Body)["MATNOMMAT_0002"]);
 		Assert.Matches("id=\"MATCODMAT_0001\"[^>]* readonly", r.Body);
 		r = Post(r, session, "EENTER.", new Dictionary<string, string> {
-			{ "ACOBACTI", "Grupo B" }, { "MATCAMAT_0001", "4" }, { "vNRCDDELETED_6_0002", "1" }, { "MATCODMAT_0003", "30" }, { "MATCAMAT_0003", "1" } });
+			{ "ACOBACTI", "Grupo B" }, { "MATCAMAT_0001", "4" }, { "nIsMod_6_0001", "1" }, { "vNRCDDELETED_6_0002", "1" }, { "MATCODMAT_0003", "30" }, { "MATCAMAT_0003", "1" } });
 		Assert.Contains("Los datos se modificaron", Text(r));
-		Assert.Equal("Grupo B", Convert.ToString(TestDb.Scalar("SELECT [AcObActi] FROM [ActInd]")));
-		Assert.Equal(4L, Quantity(10));
-		Assert.Equal(1L, Quantity(30));
-		Assert.Equal(2L, Count("SELECT COUNT(*) FROM [ActInd1]"));
+		Assert.Equal("Grupo B", Convert.ToString(TestDb.Scalar("SELECT [AcObActi] FROM [TACTIND] WHERE [MatCodMat] = 0")));
+		Assert.Equal(4L, Convert.ToInt64(TestDb.Scalar("SELECT [MatCaMat] FROM [TMATERIAL] WHERE [MatCodMat] = 10")));
+		Assert.Equal(3L, Lines());
 
-		// Eliminar removes the activity with its materials.
+		// Eliminar removes the activity with its materials (T000515: every row of the activity).
 		r = Post(r, session, "EDELETE.");
 		Assert.Contains("Los datos se eliminaron", Text(r));
-		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [ActInd]"));
-		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [ActInd1]"));
+		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [TACTIND]"));
 	}
 
 	[Fact]
@@ -107,8 +109,7 @@ public class Part219Tests
 		f["INDCODIND"] = "IND9";
 		WebRequest r = Post(WebRequest.Run("/tactind.aspx", session), session, "EENTER.", f);
 		Assert.Contains("No existe 'Ind. Logros'.", Text(r));
-		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [ActInd]"));
-		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [ActInd1]"));
+		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [TACTIND]"));
 	}
 
 	[Fact]
@@ -119,8 +120,7 @@ public class Part219Tests
 		f["MATCODMAT_0002"] = "99";
 		WebRequest r = Post(WebRequest.Run("/tactind.aspx", session), session, "EENTER.", f);
 		Assert.Contains("No existe 'Material_ Actividad'.", Text(r));
-		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [ActInd]"));
-		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [ActInd1]"));
+		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [TACTIND]"));
 		Assert.Equal("99", Form(r.Body)["MATCODMAT_0002"]);
 	}
 }

@@ -11,10 +11,10 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The members of the screen "Actividades Indicadores" that tactind.cs does not hold: the start of
    /// a request (the posted values or the viewer link, the mode), the dispatch of the form's buttons
-   /// and the activity's level: a row of ActInd (key IndCodInd, an indicator of IndLog, and
-   /// AcCoActi; its description, number of classes, date and observations) with its insert, update,
-   /// delete and the check of a change by another user, and the browsing buttons. Its materials
-   /// (ActInd1) are in tactind.3.cs.
+   /// and the activity's level: its own row of TACTIND (key IndCodInd, an indicator of TINDLOGROS,
+   /// and AcCoActi, material 0; its description, number of classes, date and observations) with its
+   /// insert, update, delete and the check of a change by another user, and the browsing buttons.
+   /// Its materials (the activity's other rows of TACTIND) are in tactind.3.cs.
    /// </summary>
    public partial class tactind : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
@@ -536,7 +536,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// The activity's original (Z) values: JID 2 or 0 takes the compared fields from the row read
-      /// by getByPrimaryKey (T00056) outside insert mode and from the form in insert mode; JID -2
+      /// by getByPrimaryKey (T00058) outside insert mode and from the form in insert mode; JID -2
       /// takes every field after a load.
       /// </summary>
       protected void ZM055( short GX_JID )
@@ -545,10 +545,10 @@ namespace GeneXus.Programs {
          {
             if ( ! IsIns( ) )
             {
-               Z22AcDeActi = T00056_A22AcDeActi[0];
-               Z23AcCanCla = T00056_A23AcCanCla[0];
-               Z24AcFeActi = T00056_A24AcFeActi[0];
-               Z25AcObActi = T00056_A25AcObActi[0];
+               Z22AcDeActi = T00058_A22AcDeActi[0];
+               Z23AcCanCla = T00058_A23AcCanCla[0];
+               Z24AcFeActi = T00058_A24AcFeActi[0];
+               Z25AcObActi = T00058_A25AcObActi[0];
             }
             else
             {
@@ -652,7 +652,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The indicator must stand in IndLog; the activity's date, when given, is not before 1753.
+      /// The indicator must stand in TINDLOGROS; the activity's date, when given, is not before 1753.
       /// </summary>
       protected void CheckExtendedTable055( )
       {
@@ -704,31 +704,32 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Reads the activity of A4IndCodInd and A21AcCoActi into the form; with no such activity the
-      /// other fields are cleared and the key typed stays, ready for an insert.
+      /// other fields are cleared and the key typed stays, ready for an insert. T00058 reads it:
+      /// T00056, given for this step, filters with a FILTER clause that no server runs.
       /// </summary>
       protected void getByPrimaryKey( )
       {
-         /* Using cursor T00056 */
-         pr_default.execute(4, new Object[] {A21AcCoActi, A4IndCodInd});
-         if ( (pr_default.getStatus(4) != 101) )
+         /* Using cursor T00058 */
+         pr_default.execute(6, new Object[] {A4IndCodInd, A21AcCoActi});
+         if ( (pr_default.getStatus(6) != 101) )
          {
             ZM055( 2) ;
             RcdFound5 = 1;
-            A21AcCoActi = T00056_A21AcCoActi[0];
+            A21AcCoActi = T00058_A21AcCoActi[0];
             AssignAttri("", false, "A21AcCoActi", StringUtil.LTrimStr( (decimal)(A21AcCoActi), 3, 0));
-            A22AcDeActi = T00056_A22AcDeActi[0];
-            n22AcDeActi = T00056_n22AcDeActi[0];
+            A22AcDeActi = T00058_A22AcDeActi[0];
+            n22AcDeActi = T00058_n22AcDeActi[0];
             AssignAttri("", false, "A22AcDeActi", A22AcDeActi);
-            A23AcCanCla = T00056_A23AcCanCla[0];
-            n23AcCanCla = T00056_n23AcCanCla[0];
+            A23AcCanCla = T00058_A23AcCanCla[0];
+            n23AcCanCla = T00058_n23AcCanCla[0];
             AssignAttri("", false, "A23AcCanCla", StringUtil.LTrimStr( (decimal)(A23AcCanCla), 2, 0));
-            A24AcFeActi = T00056_A24AcFeActi[0];
-            n24AcFeActi = T00056_n24AcFeActi[0];
+            A24AcFeActi = T00058_A24AcFeActi[0];
+            n24AcFeActi = T00058_n24AcFeActi[0];
             AssignAttri("", false, "A24AcFeActi", context.localUtil.Format(A24AcFeActi, "99/99/99"));
-            A25AcObActi = T00056_A25AcObActi[0];
-            n25AcObActi = T00056_n25AcObActi[0];
+            A25AcObActi = T00058_A25AcObActi[0];
+            n25AcObActi = T00058_n25AcObActi[0];
             AssignAttri("", false, "A25AcObActi", A25AcObActi);
-            A4IndCodInd = T00056_A4IndCodInd[0];
+            A4IndCodInd = T00058_A4IndCodInd[0];
             AssignAttri("", false, "A4IndCodInd", A4IndCodInd);
             Z4IndCodInd = A4IndCodInd;
             Z21AcCoActi = A21AcCoActi;
@@ -756,7 +757,7 @@ namespace GeneXus.Programs {
             Gx_mode = sMode5;
             AssignAttri("", false, "Gx_mode", Gx_mode);
          }
-         pr_default.close(4);
+         pr_default.close(6);
       }
 
       protected void getEqualNoModal( )
@@ -776,53 +777,48 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The activity after the one shown, in the order of indicator and activity code.
+      /// The activity after the one shown among the indicator's (T000511 reads the indicator's rows
+      /// in the order of activity code; the rows of the activity shown are passed over).
       /// </summary>
       protected void move_next( )
       {
          RcdFound5 = 0;
          /* Using cursor T000511 */
-         pr_default.execute(9, new Object[] {A4IndCodInd, A21AcCoActi});
+         pr_default.execute(9, new Object[] {A4IndCodInd});
+         while ( (pr_default.getStatus(9) != 101) && ( T000511_A21AcCoActi[0] <= A21AcCoActi ) )
+         {
+            pr_default.readNext(9);
+         }
          if ( (pr_default.getStatus(9) != 101) )
          {
-            while ( (pr_default.getStatus(9) != 101) && ( ( StringUtil.StrCmp(T000511_A4IndCodInd[0], A4IndCodInd) < 0 ) || ( StringUtil.StrCmp(T000511_A4IndCodInd[0], A4IndCodInd) == 0 ) && ( T000511_A21AcCoActi[0] < A21AcCoActi ) ) )
-            {
-               pr_default.readNext(9);
-            }
-            if ( (pr_default.getStatus(9) != 101) && ( ( StringUtil.StrCmp(T000511_A4IndCodInd[0], A4IndCodInd) > 0 ) || ( StringUtil.StrCmp(T000511_A4IndCodInd[0], A4IndCodInd) == 0 ) && ( T000511_A21AcCoActi[0] > A21AcCoActi ) ) )
-            {
-               A4IndCodInd = T000511_A4IndCodInd[0];
-               AssignAttri("", false, "A4IndCodInd", A4IndCodInd);
-               A21AcCoActi = T000511_A21AcCoActi[0];
-               AssignAttri("", false, "A21AcCoActi", StringUtil.LTrimStr( (decimal)(A21AcCoActi), 3, 0));
-               RcdFound5 = 1;
-            }
+            A21AcCoActi = T000511_A21AcCoActi[0];
+            AssignAttri("", false, "A21AcCoActi", StringUtil.LTrimStr( (decimal)(A21AcCoActi), 3, 0));
+            RcdFound5 = 1;
          }
          pr_default.close(9);
       }
 
       /// <summary>
-      /// The activity before the one shown, in the order of indicator and activity code.
+      /// The activity before the one shown among the indicator's: T000512 reads the indicator's rows
+      /// in the order of activity code, and the last one before the activity shown is taken.
       /// </summary>
       protected void move_previous( )
       {
+         short nPrevAcCoActi ;
          RcdFound5 = 0;
+         nPrevAcCoActi = 0;
          /* Using cursor T000512 */
-         pr_default.execute(10, new Object[] {A4IndCodInd, A21AcCoActi});
-         if ( (pr_default.getStatus(10) != 101) )
+         pr_default.execute(10, new Object[] {A4IndCodInd});
+         while ( (pr_default.getStatus(10) != 101) && ( T000512_A21AcCoActi[0] < A21AcCoActi ) )
          {
-            while ( (pr_default.getStatus(10) != 101) && ( ( StringUtil.StrCmp(T000512_A4IndCodInd[0], A4IndCodInd) > 0 ) || ( StringUtil.StrCmp(T000512_A4IndCodInd[0], A4IndCodInd) == 0 ) && ( T000512_A21AcCoActi[0] > A21AcCoActi ) ) )
-            {
-               pr_default.readNext(10);
-            }
-            if ( (pr_default.getStatus(10) != 101) && ( ( StringUtil.StrCmp(T000512_A4IndCodInd[0], A4IndCodInd) < 0 ) || ( StringUtil.StrCmp(T000512_A4IndCodInd[0], A4IndCodInd) == 0 ) && ( T000512_A21AcCoActi[0] < A21AcCoActi ) ) )
-            {
-               A4IndCodInd = T000512_A4IndCodInd[0];
-               AssignAttri("", false, "A4IndCodInd", A4IndCodInd);
-               A21AcCoActi = T000512_A21AcCoActi[0];
-               AssignAttri("", false, "A21AcCoActi", StringUtil.LTrimStr( (decimal)(A21AcCoActi), 3, 0));
-               RcdFound5 = 1;
-            }
+            nPrevAcCoActi = T000512_A21AcCoActi[0];
+            RcdFound5 = 1;
+            pr_default.readNext(10);
+         }
+         if ( RcdFound5 == 1 )
+         {
+            A21AcCoActi = nPrevAcCoActi;
+            AssignAttri("", false, "A21AcCoActi", StringUtil.LTrimStr( (decimal)(A21AcCoActi), 3, 0));
          }
          pr_default.close(10);
       }
@@ -874,7 +870,7 @@ namespace GeneXus.Programs {
                      /* Using cursor T000513 */
                      pr_default.execute(11, new Object[] {A21AcCoActi, A4IndCodInd, n22AcDeActi, A22AcDeActi, n23AcCanCla, A23AcCanCla, n24AcFeActi, A24AcFeActi, n25AcObActi, A25AcObActi});
                      pr_default.close(11);
-                     dsDefault.SmartCacheProvider.SetUpdated("ActInd");
+                     dsDefault.SmartCacheProvider.SetUpdated("TACTIND");
                      if ( (pr_default.getStatus(11) == 1) )
                      {
                         GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
@@ -928,7 +924,7 @@ namespace GeneXus.Programs {
                      /* Using cursor T000514 */
                      pr_default.execute(12, new Object[] {n22AcDeActi, A22AcDeActi, n23AcCanCla, A23AcCanCla, n24AcFeActi, A24AcFeActi, n25AcObActi, A25AcObActi, A21AcCoActi, A4IndCodInd});
                      pr_default.close(12);
-                     dsDefault.SmartCacheProvider.SetUpdated("ActInd");
+                     dsDefault.SmartCacheProvider.SetUpdated("TACTIND");
                      if ( (pr_default.getStatus(12) == 103) )
                      {
                         GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"TACTIND"}), "RecordIsLocked", 1, "");
@@ -965,8 +961,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Deletes the activity shown with its materials; afterwards the next activity, if any, is
-      /// shown.
+      /// Deletes the activity shown with its materials (T000515 deletes every row of the activity in
+      /// TACTIND, its own and its materials'); afterwards the next activity of the indicator, if any,
+      /// is shown.
       /// </summary>
       protected void delete( )
       {
@@ -1000,7 +997,7 @@ namespace GeneXus.Programs {
                      /* Using cursor T000515 */
                      pr_default.execute(13, new Object[] {A21AcCoActi, A4IndCodInd});
                      pr_default.close(13);
-                     dsDefault.SmartCacheProvider.SetUpdated("ActInd");
+                     dsDefault.SmartCacheProvider.SetUpdated("TACTIND");
                      if ( AnyError == 0 )
                      {
                         move_next( ) ;
@@ -1064,7 +1061,7 @@ namespace GeneXus.Programs {
          }
          if ( AnyError == 0 )
          {
-            pr_default.close(4);
+            pr_default.close(6);
             pr_default.close(1);
             pr_default.close(0);
             context.CommitDataStores("tactind",pr_default);
@@ -1076,7 +1073,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            pr_default.close(4);
+            pr_default.close(6);
             pr_default.close(1);
             pr_default.close(0);
             context.RollbackDataStores("tactind",pr_default);
@@ -1381,7 +1378,7 @@ namespace GeneXus.Programs {
             }
          }
          /* Close cursors */
-         pr_default.close(4);
+         pr_default.close(6);
          pr_default.close(1);
          pr_default.close(0);
          context.RollbackDataStores("tactind",pr_default);

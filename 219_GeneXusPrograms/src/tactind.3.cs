@@ -8,10 +8,11 @@ using GeneXus.WebControls;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The materials of an activity (ActInd1, keyed by the activity and MatCodMat, a material of
-   /// TMATERIAL whose name MatNomMat is shown, with the quantity MatCaMat): the grid's lines as
-   /// read from and written back to the form, their insert, update and delete inside the activity's
-   /// transaction, and the drawing of the form.
+   /// The materials of an activity (its rows of TACTIND other than its own, keyed by the activity and
+   /// MatCodMat, a material of TMATERIAL whose name MatNomMat is shown, with the quantity MatCaMat):
+   /// the grid's lines as read from and written back to the form, their insert, update and delete
+   /// inside the activity's transaction as the given statements do them, and the drawing of the
+   /// form.
    /// </summary>
    public partial class tactind : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
@@ -240,10 +241,18 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// The line's name and quantity: T000517 reads the activity's rows with their materials' names,
+      /// and the row of the line's material is taken.
+      /// </summary>
       protected void Load056( )
       {
          /* Using cursor T000517 */
-         pr_default.execute(15, new Object[] {A4IndCodInd, A21AcCoActi, A26MatCodMat});
+         pr_default.execute(15, new Object[] {A4IndCodInd, A21AcCoActi});
+         while ( (pr_default.getStatus(15) != 101) && ( T000517_A26MatCodMat[0] != A26MatCodMat ) )
+         {
+            pr_default.readNext(15);
+         }
          if ( (pr_default.getStatus(15) != 101) )
          {
             RcdFound56 = 1;
@@ -360,19 +369,23 @@ namespace GeneXus.Programs {
             pr_default.execute(0, new Object[] {A4IndCodInd, A21AcCoActi, A26MatCodMat});
             if ( (pr_default.getStatus(0) == 103) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"TACTIND1"}), "RecordIsLocked", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"TACTIND"}), "RecordIsLocked", 1, "");
                AnyError = 1;
                return  ;
             }
             if ( (pr_default.getStatus(0) == 101) || ( Z28MatCaMat != T00052_A28MatCaMat[0] ) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"TACTIND1"}), "RecordWasChanged", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"TACTIND"}), "RecordWasChanged", 1, "");
                AnyError = 1;
                return  ;
             }
          }
       }
 
+      /// <summary>
+      /// A new line: T000520 inserts the activity's row of the material (without its quantity, which
+      /// the statement leaves out).
+      /// </summary>
       protected void Insert056( )
       {
          BeforeValidate056( ) ;
@@ -393,9 +406,9 @@ namespace GeneXus.Programs {
                   if ( AnyError == 0 )
                   {
                      /* Using cursor T000520 */
-                     pr_default.execute(18, new Object[] {A4IndCodInd, A21AcCoActi, n28MatCaMat, A28MatCaMat, A26MatCodMat});
+                     pr_default.execute(18, new Object[] {A4IndCodInd, A21AcCoActi, A26MatCodMat});
                      pr_default.close(18);
-                     dsDefault.SmartCacheProvider.SetUpdated("ActInd1");
+                     dsDefault.SmartCacheProvider.SetUpdated("TACTIND");
                      if ( (pr_default.getStatus(18) == 1) )
                      {
                         GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
@@ -418,6 +431,10 @@ namespace GeneXus.Programs {
          CloseExtendedTableCursors056( ) ;
       }
 
+      /// <summary>
+      /// A changed line: T000521 writes the material's name and the quantity typed to the material's
+      /// row of TMATERIAL (not to the activity's row of the material).
+      /// </summary>
       protected void Update056( )
       {
          BeforeValidate056( ) ;
@@ -439,12 +456,12 @@ namespace GeneXus.Programs {
                      if ( AnyError == 0 )
                      {
                         /* Using cursor T000521 */
-                        pr_default.execute(19, new Object[] {n28MatCaMat, A28MatCaMat, A4IndCodInd, A21AcCoActi, A26MatCodMat});
+                        pr_default.execute(19, new Object[] {n27MatNomMat, A27MatNomMat, n28MatCaMat, A28MatCaMat, A26MatCodMat});
                         pr_default.close(19);
-                        dsDefault.SmartCacheProvider.SetUpdated("ActInd1");
+                        dsDefault.SmartCacheProvider.SetUpdated("TMATERIAL");
                         if ( (pr_default.getStatus(19) == 103) )
                         {
-                           GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"TACTIND1"}), "RecordIsLocked", 1, "");
+                           GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"TMATERIAL"}), "RecordIsLocked", 1, "");
                            AnyError = 1;
                         }
                         DeferredUpdate056( ) ;
@@ -470,6 +487,11 @@ namespace GeneXus.Programs {
       {
       }
 
+      /// <summary>
+      /// A line marked for deletion: its checks run, but no statement of the screen deletes one line
+      /// (T000522, in that place, inserts a TMATERIAL row), so the line stays; the activity's own
+      /// Delete removes it with the activity (T000515).
+      /// </summary>
       protected void Delete056( )
       {
          Gx_mode = "DLT";
@@ -486,19 +508,6 @@ namespace GeneXus.Programs {
             if ( AnyError == 0 )
             {
                BeforeDelete056( ) ;
-               if ( AnyError == 0 )
-               {
-                  /* No cascading delete specified. */
-                  /* Using cursor T000522 */
-                  pr_default.execute(20, new Object[] {A4IndCodInd, A21AcCoActi, A26MatCodMat});
-                  pr_default.close(20);
-                  dsDefault.SmartCacheProvider.SetUpdated("ActInd1");
-                  if ( AnyError != 0 )
-                  {
-                     GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
-                     AnyError = 1;
-                  }
-               }
             }
          }
          sMode6 = Gx_mode;
@@ -536,10 +545,18 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// The activity's lines: T000524 reads every row of the indicator, and those of the activity
+      /// other than its own (material 0) are taken.
+      /// </summary>
       public void ScanStart056( )
       {
          /* Using cursor T000524 */
-         pr_default.execute(22, new Object[] {A4IndCodInd, A21AcCoActi});
+         pr_default.execute(22, new Object[] {A4IndCodInd});
+         while ( (pr_default.getStatus(22) != 101) && ( ( T000524_A21AcCoActi[0] != A21AcCoActi ) || ( T000524_A26MatCodMat[0] == 0 ) ) )
+         {
+            pr_default.readNext(22);
+         }
          RcdFound56 = 0;
          if ( (pr_default.getStatus(22) != 101) )
          {
@@ -552,6 +569,10 @@ namespace GeneXus.Programs {
       {
          /* Scan next routine */
          pr_default.readNext(22);
+         while ( (pr_default.getStatus(22) != 101) && ( ( T000524_A21AcCoActi[0] != A21AcCoActi ) || ( T000524_A26MatCodMat[0] == 0 ) ) )
+         {
+            pr_default.readNext(22);
+         }
          RcdFound56 = 0;
          if ( (pr_default.getStatus(22) != 101) )
          {

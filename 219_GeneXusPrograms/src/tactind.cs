@@ -973,13 +973,11 @@ namespace GeneXus.Programs {
           };
           Object[] prmT000511;
           prmT000511 = new Object[] {
-          new ParDef("@IndCodInd",GXType.NChar,4,0) ,
-          new ParDef("@AcCoActi",GXType.Int16,3,0)
+          new ParDef("@IndCodInd",GXType.NChar,4,0)
           };
           Object[] prmT000512;
           prmT000512 = new Object[] {
-          new ParDef("@IndCodInd",GXType.NChar,4,0) ,
-          new ParDef("@AcCoActi",GXType.Int16,3,0)
+          new ParDef("@IndCodInd",GXType.NChar,4,0)
           };
           // AcCoActi comes before IndCodInd here because the INSERT column list starts with
           // AcCoActi.
@@ -1022,21 +1020,19 @@ namespace GeneXus.Programs {
           prmT000520 = new Object[] {
           new ParDef("@IndCodInd",GXType.NChar,4,0) ,
           new ParDef("@AcCoActi",GXType.Int16,3,0) ,
-          new ParDef("@MatCaMat",GXType.Int16,2,0){Nullable=true} ,
           new ParDef("@MatCodMat",GXType.Int32,7,0)
           };
           Object[] prmT000521;
           prmT000521 = new Object[] {
+          new ParDef("@MatNomMat",GXType.VarChar,100,0){Nullable=true} ,
           new ParDef("@MatCaMat",GXType.Int16,2,0){Nullable=true} ,
-          new ParDef("@IndCodInd",GXType.NChar,4,0) ,
-          new ParDef("@AcCoActi",GXType.Int16,3,0) ,
           new ParDef("@MatCodMat",GXType.Int32,7,0)
           };
           Object[] prmT000522;
           prmT000522 = new Object[] {
-          new ParDef("@IndCodInd",GXType.NChar,4,0) ,
-          new ParDef("@AcCoActi",GXType.Int16,3,0) ,
-          new ParDef("@MatCodMat",GXType.Int32,7,0)
+          new ParDef("@MatCodMat",GXType.Int32,7,0) ,
+          new ParDef("@MatNomMat",GXType.VarChar,100,0){Nullable=true} ,
+          new ParDef("@MatCaMat",GXType.Int16,2,0){Nullable=true}
           };
           Object[] prmT000516;
           prmT000516 = new Object[] {
@@ -1044,8 +1040,7 @@ namespace GeneXus.Programs {
           Object[] prmT000517;
           prmT000517 = new Object[] {
           new ParDef("@IndCodInd",GXType.NChar,4,0) ,
-          new ParDef("@AcCoActi",GXType.Int16,3,0) ,
-          new ParDef("@MatCodMat",GXType.Int32,7,0)
+          new ParDef("@AcCoActi",GXType.Int16,3,0)
           };
           Object[] prmT000523;
           prmT000523 = new Object[] {
@@ -1053,8 +1048,7 @@ namespace GeneXus.Programs {
           };
           Object[] prmT000524;
           prmT000524 = new Object[] {
-          new ParDef("@IndCodInd",GXType.NChar,4,0) ,
-          new ParDef("@AcCoActi",GXType.Int16,3,0)
+          new ParDef("@IndCodInd",GXType.NChar,4,0)
           };
           Object[] prmT000525;
           prmT000525 = new Object[] {
@@ -1063,30 +1057,30 @@ namespace GeneXus.Programs {
           // Cursor numbers used with pr_default are positions in this array, e.g. 21 is T000523
           // and 23 is T000525; inserting an entry shifts every later number.
           def= new CursorDef[] {
-              new CursorDef("T00052", "SELECT [IndCodInd], [AcCoActi], [MatCaMat], [MatCodMat] FROM [ActInd1] WITH (UPDLOCK) WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi AND [MatCodMat] = @MatCodMat ORDER BY [IndCodInd], [AcCoActi], [MatCodMat]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN,@MatCodMat UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00052,1, GxCacheFrequency.OFF ,true,true )
-             ,new CursorDef("T00053", "SELECT [IndCodInd], [AcCoActi], [MatCaMat], [MatCodMat] FROM [ActInd1] WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi AND [MatCodMat] = @MatCodMat ORDER BY [IndCodInd], [AcCoActi], [MatCodMat]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN,@MatCodMat UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00053,1, GxCacheFrequency.OFF ,true,true )
+              new CursorDef("T00052", "SELECT [IndCodInd], [AcCoActi], [MatCaMat], [MatCodMat] FROM [TACTIND] WITH (UPDLOCK) WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi AND [MatCodMat] = @MatCodMat ORDER BY [IndCodInd], [AcCoActi], [MatCodMat]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN,@MatCodMat UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00052,1, GxCacheFrequency.OFF ,true,true )
+             ,new CursorDef("T00053", "SELECT [IndCodInd], [AcCoActi], [MatCaMat], [MatCodMat] FROM [TACTIND] WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi AND [MatCodMat] = @MatCodMat ORDER BY [IndCodInd], [AcCoActi], [MatCodMat]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN,@MatCodMat UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00053,1, GxCacheFrequency.OFF ,true,true )
              ,new CursorDef("T00054", "SELECT [MatNomMat] FROM [TMATERIAL] WHERE [MatCodMat] = @MatCodMat ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00054,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T00055", "SELECT [AcCoActi], [AcDeActi], [AcCanCla], [AcFeActi], [AcObActi], [IndCodInd] FROM [ActInd] WITH (UPDLOCK) WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi ORDER BY [IndCodInd], [AcCoActi]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00055,1, GxCacheFrequency.OFF ,true,true )
-             ,new CursorDef("T00056", "SELECT [AcCoActi], [AcDeActi], [AcCanCla], [AcFeActi], [AcObActi], [IndCodInd] FROM [ActInd] WHERE [AcCoActi] = @AcCoActi AND [IndCodInd] = @IndCodInd ORDER BY [IndCodInd], [AcCoActi] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00056,11, GxCacheFrequency.OFF ,false,false )
-             ,new CursorDef("T00057", "SELECT [IndCodInd] FROM [IndLog] WHERE [IndCodInd] = @IndCodInd ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00057,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T00058", "SELECT [AcCoActi], [AcDeActi], [AcCanCla], [AcFeActi], [AcObActi], [IndCodInd] FROM [ActInd] WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi ORDER BY [IndCodInd], [AcCoActi]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00058,1, GxCacheFrequency.OFF ,true,true )
-             ,new CursorDef("T00059", "SELECT [IndCodInd] FROM [IndLog] WHERE [IndCodInd] = @IndCodInd ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00059,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T000510", "SELECT [IndCodInd], [AcCoActi] FROM [ActInd] WITH (UPDLOCK) WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi ORDER BY [IndCodInd], [AcCoActi]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000510,1, GxCacheFrequency.OFF ,true,true )
-             ,new CursorDef("T000511", "SELECT TOP 1 [IndCodInd], [AcCoActi] FROM [ActInd] WHERE ( [IndCodInd] > @IndCodInd or [IndCodInd] = @IndCodInd and [AcCoActi] > @AcCoActi) ORDER BY [IndCodInd], [AcCoActi]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000511,2, GxCacheFrequency.OFF ,false,false )
-             ,new CursorDef("T000512", "SELECT TOP 1 [IndCodInd], [AcCoActi] FROM [ActInd] WHERE ( [IndCodInd] < @IndCodInd or [IndCodInd] = @IndCodInd and [AcCoActi] < @AcCoActi) ORDER BY [IndCodInd] DESC, [AcCoActi] DESC  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000512,2, GxCacheFrequency.OFF ,false,false )
-             ,new CursorDef("T000513", "INSERT INTO [ActInd]([AcCoActi], [IndCodInd], [AcDeActi], [AcCanCla], [AcFeActi], [AcObActi]) VALUES(@AcCoActi, @IndCodInd, @AcDeActi, @AcCanCla, @AcFeActi, @AcObActi)", GxErrorMask.GX_NOMASK, prmT000513)
-             ,new CursorDef("T000514", "UPDATE [ActInd] SET [AcDeActi]=@AcDeActi, [AcCanCla]=@AcCanCla, [AcFeActi]=@AcFeActi, [AcObActi]=@AcObActi  WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi", GxErrorMask.GX_NOMASK, prmT000514)
-             ,new CursorDef("T000515", "DELETE FROM [ActInd]  WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi", GxErrorMask.GX_NOMASK, prmT000515)
-             ,new CursorDef("T000516", "SELECT [IndCodInd], [AcCoActi] FROM [ActInd] ORDER BY [IndCodInd], [AcCoActi] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000516,100, GxCacheFrequency.OFF ,false,false )
-             ,new CursorDef("T000517", "SELECT T1.[IndCodInd], T1.[AcCoActi], T2.[MatNomMat], T1.[MatCaMat], T1.[MatCodMat] FROM ([ActInd1] T1 WITH (NOLOCK) LEFT JOIN [TMATERIAL] T2 WITH (NOLOCK) ON T2.[MatCodMat] = T1.[MatCodMat]) WHERE T1.[IndCodInd] = @IndCodInd and T1.[AcCoActi] = @AcCoActi and T1.[MatCodMat] = @MatCodMat ORDER BY T1.[IndCodInd], T1.[AcCoActi], T1.[MatCodMat]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN,@MatCodMat UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000517,7, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T00055", "SELECT [AcCoActi], [AcDeActi], [AcCanCla], [AcFeActi], [AcObActi], [IndCodInd] FROM [TACTIND] WITH (UPDLOCK) WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi ORDER BY [IndCodInd], [AcCoActi]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00055,1, GxCacheFrequency.OFF ,true,true )
+             ,new CursorDef("T00056", "SELECT [AcCoActi], [AcDeActi], [AcCanCla], [AcFeActi], [AcObActi], [IndCodInd] FROM [TACTIND] WHERE [AcCoActi] = @AcCoActi FILTER ([IndCodInd] = @IndCodInd)  ORDER BY [AcCoActi], [IndCodInd] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00056,11, GxCacheFrequency.OFF ,false,false )
+             ,new CursorDef("T00057", "SELECT [IndCodInd] FROM [TINDLOGROS] WHERE [IndCodInd] = @IndCodInd ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00057,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T00058", "SELECT [AcCoActi], [AcDeActi], [AcCanCla], [AcFeActi], [AcObActi], [IndCodInd] FROM [TACTIND] WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi ORDER BY [IndCodInd], [AcCoActi]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00058,1, GxCacheFrequency.OFF ,true,true )
+             ,new CursorDef("T00059", "SELECT [IndCodInd] FROM [TINDLOGROS] WHERE [IndCodInd] = @IndCodInd ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT00059,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T000510", "SELECT [IndCodInd], [AcCoActi] FROM [TACTIND] WITH (UPDLOCK) WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi ORDER BY [IndCodInd], [AcCoActi]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000510,1, GxCacheFrequency.OFF ,true,true )
+             ,new CursorDef("T000511", "SELECT [IndCodInd], [AcCoActi] FROM [TACTIND] WHERE [IndCodInd] = @IndCodInd ORDER BY [IndCodInd], [AcCoActi]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000511,2, GxCacheFrequency.OFF ,false,false )
+             ,new CursorDef("T000512", "SELECT [IndCodInd], [AcCoActi] FROM [TACTIND] WHERE [IndCodInd] = @IndCodInd ORDER BY [IndCodInd], [AcCoActi]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000512,2, GxCacheFrequency.OFF ,false,false )
+             ,new CursorDef("T000513", "INSERT INTO [TACTIND]([AcCoActi], [IndCodInd], [AcDeActi], [AcCanCla], [AcFeActi], [AcObActi]) VALUES(@AcCoActi, @IndCodInd, @AcDeActi, @AcCanCla, @AcFeActi, @AcObActi)", GxErrorMask.GX_NOMASK, prmT000513)
+             ,new CursorDef("T000514", "UPDATE [TACTIND] SET [AcDeActi]=@AcDeActi, [AcCanCla]=@AcCanCla, [AcFeActi]=@AcFeActi, [AcObActi]=@AcObActi  WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi", GxErrorMask.GX_NOMASK, prmT000514)
+             ,new CursorDef("T000515", "DELETE FROM [TACTIND]  WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi", GxErrorMask.GX_NOMASK, prmT000515)
+             ,new CursorDef("T000516", "SELECT [IndCodInd], [AcCoActi] FROM [TACTIND] ORDER BY [IndCodInd], [AcCoActi]  OPTION (OPTIMIZE FOR (1 ROWS))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000516,1, GxCacheFrequency.OFF ,false,false )
+             ,new CursorDef("T000517", "SELECT T1.[IndCodInd], T1.[AcCoActi], T2.[MatNomMat], T1.[MatCaMat], T1.[MatCodMat] FROM ([TACTIND] T1 WITH (NOLOCK) LEFT JOIN [TMATERIAL] T2 WITH (NOLOCK) ON T2.[MatCodMat] = T1.[MatCodMat]) WHERE T1.[IndCodInd] = @IndCodInd and T1.[AcCoActi] = @AcCoActi ORDER BY T1.[IndCodInd], T1.[AcCoActi], T1.[MatCodMat]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000517,7, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("T000518", "SELECT [MatNomMat] FROM [TMATERIAL] WHERE [MatCodMat] = @MatCodMat ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000518,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T000519", "SELECT [IndCodInd], [AcCoActi], [MatCodMat] FROM [ActInd1] WITH (UPDLOCK) WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi AND [MatCodMat] = @MatCodMat ORDER BY [IndCodInd], [AcCoActi], [MatCodMat]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN,@MatCodMat UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000519,1, GxCacheFrequency.OFF ,true,true )
-             ,new CursorDef("T000520", "INSERT INTO [ActInd1]([IndCodInd], [AcCoActi], [MatCaMat], [MatCodMat]) VALUES(@IndCodInd, @AcCoActi, @MatCaMat, @MatCodMat)", GxErrorMask.GX_NOMASK, prmT000520)
-             ,new CursorDef("T000521", "UPDATE [ActInd1] SET [MatCaMat]=@MatCaMat  WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi AND [MatCodMat] = @MatCodMat", GxErrorMask.GX_NOMASK, prmT000521)
-             ,new CursorDef("T000522", "DELETE FROM [ActInd1]  WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi AND [MatCodMat] = @MatCodMat", GxErrorMask.GX_NOMASK, prmT000522)
+             ,new CursorDef("T000519", "SELECT [IndCodInd], [AcCoActi], [MatCodMat] FROM [TACTIND] WITH (UPDLOCK) WHERE [IndCodInd] = @IndCodInd AND [AcCoActi] = @AcCoActi AND [MatCodMat] = @MatCodMat ORDER BY [IndCodInd], [AcCoActi], [MatCodMat]  OPTION (OPTIMIZE FOR (@IndCodInd UNKNOWN,@AcCoActi UNKNOWN,@MatCodMat UNKNOWN))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000519,1, GxCacheFrequency.OFF ,true,true )
+             ,new CursorDef("T000520", "INSERT INTO [TACTIND]([IndCodInd], [AcCoActi], [MatCodMat]) VALUES(@IndCodInd, @AcCoActi, @MatCodMat)", GxErrorMask.GX_NOMASK, prmT000520)
+             ,new CursorDef("T000521", "UPDATE [TMATERIAL] SET [MatNomMat]=@MatNomMat, [MatCaMat]=@MatCaMat  WHERE [MatCodMat] = @MatCodMat", GxErrorMask.GX_NOMASK, prmT000521)
+             ,new CursorDef("T000522", "INSERT INTO [TMATERIAL]([MatCodMat], [MatNomMat], [MatCaMat]) VALUES(@MatCodMat, @MatNomMat, @MatCaMat)", GxErrorMask.GX_NOMASK, prmT000522)
              ,new CursorDef("T000523", "SELECT [MatNomMat] FROM [TMATERIAL] WHERE [MatCodMat] = @MatCodMat ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000523,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("T000524", "SELECT [IndCodInd], [AcCoActi], [MatCodMat] FROM [ActInd1] WHERE [IndCodInd] = @IndCodInd and [AcCoActi] = @AcCoActi ORDER BY [IndCodInd], [AcCoActi], [MatCodMat] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000524,100, GxCacheFrequency.OFF ,false,false )
-             ,new CursorDef("T000525", "SELECT [IndCodInd] FROM [IndLog] WHERE [IndCodInd] = @IndCodInd ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000525,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("T000524", "SELECT [IndCodInd], [AcCoActi], [MatCodMat] FROM [TACTIND] WHERE [IndCodInd] = @IndCodInd ORDER BY [IndCodInd]  OPTION (OPTIMIZE FOR (1 ROWS))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000524,1, GxCacheFrequency.OFF ,false,false )
+             ,new CursorDef("T000525", "SELECT [IndCodInd] FROM [TINDLOGROS] WHERE [IndCodInd] = @IndCodInd ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, this,prmT000525,1, GxCacheFrequency.OFF ,true,false )
           };
        }
     }

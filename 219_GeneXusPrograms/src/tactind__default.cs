@@ -5,9 +5,9 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    /// <summary>
    /// The readers of tactind's statements (tactind.cs): each cursor's columns into the buffers that
-   /// tactind.initialize hands the data store, in the order of its SELECT list. The activity is a row
-   /// of ActInd (key IndCodInd, AcCoActi), its materials rows of ActInd1, the indicator a row of
-   /// IndLog and the material a row of TMATERIAL.
+   /// tactind.initialize hands the data store, in the order of its SELECT list. The activity and its
+   /// materials are rows of TACTIND (key IndCodInd, AcCoActi, MatCodMat; the activity's own row has
+   /// material 0), the indicator a row of TINDLOGROS and the material a row of TMATERIAL.
    /// </summary>
    public partial class tactind__default : DataStoreHelperBase, IDataStoreHelper
    {
