@@ -47,6 +47,9 @@ namespace GeneXus.Utils
 		/// <summary>The item at 1-based position idx.</summary>
 		public T Item(int idx) { return this[idx - 1]; }
 
+		/// <summary>The item a loop over the collection (a grid's line) is at.</summary>
+		public object CurrentItem { get; set; }
+
 		object IGxCollection.Item(int idx) { return Item(idx); }
 
 		/// <summary>The item at 1-based position idx as text.</summary>

@@ -93,6 +93,8 @@ namespace GeneXus.Application
 	public partial class GxAjaxContext
 	{
 		readonly GeneXus.Utils.GXProperties values = new GeneXus.Utils.GXProperties();
+		readonly IGxContext context;
+		public GxAjaxContext(IGxContext context) { this.context = context; }
 		public GeneXus.Utils.GXProperties Values { get { return values; } }
 		public string getJSONContainerResponse(object container) { return container == null ? "{}" : container.ToString(); }
 
@@ -106,6 +108,15 @@ namespace GeneXus.Application
 			foreach (var kv in sdt.JsonProperties)
 				members.Add(kv.Key, kv.Value is DateTime ? ((DateTime)kv.Value).ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) : Convert.ToString(kv.Value, System.Globalization.CultureInfo.InvariantCulture));
 			values.Add(prefix + name, members.ToJSonString());
+		}
+
+		/// <summary>An SDT the page keeps between its requests: a hidden field of the form holding
+		/// its JSON, which the page reads back with ajax_req_read_hidden_sdt.</summary>
+		public void ajax_rsp_assign_hidden_sdt(string name, object sdt)
+		{
+			var user = sdt as GeneXus.Utils.GxUserType;
+			var col = sdt as GeneXus.Utils.IGxCollection;
+			GeneXus.Http.GxWebStd.gx_hidden_field(context, name, user != null ? user.ToJSonString(false) : col != null ? col.ToJSonString(false) : "");
 		}
 	}
 
@@ -394,9 +405,9 @@ namespace GeneXus.Application
 			set { output = value; }
 		}
 
-		readonly GxAjaxContext ajax = new GxAjaxContext();
-		public GxAjaxContext httpAjaxContext { get { return ajax; } }
-		public string getJSONResponse() { return ajax.Values.ToJSonString(); }
+		GxAjaxContext ajax;
+		public GxAjaxContext httpAjaxContext { get { return ajax ?? (ajax = new GxAjaxContext(this)); } }
+		public string getJSONResponse() { return httpAjaxContext.Values.ToJSonString(); }
 
 		/// <summary>The scripts an answer to a lookup (a gxLoad call) sends before its values. The
 		/// plain forms queue no scripts, so there are none.</summary>

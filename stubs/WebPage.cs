@@ -78,6 +78,19 @@ namespace GeneXus.Http
 			return v;
 		}
 
+		/// <summary>An SDT the page kept in a hidden field (ajax_rsp_assign_hidden_sdt) takes the
+		/// values posted back; nothing changes when the field was not posted.</summary>
+		protected void ajax_req_read_hidden_sdt(string json, object sdt)
+		{
+			if (string.IsNullOrEmpty(json))
+				return;
+			var user = sdt as GxUserType;
+			if (user != null)
+				user.FromJSonString(json, null);
+			else if (sdt is IGxCollection)
+				((IGxCollection)sdt).FromJSonString(json, null);
+		}
+
 		/// <summary>A client event ("e15wi1_client", which the generator's client script runs when
 		/// the control changes), read as the page reads its event after the posted values: the
 		/// dynamic lists reload from those values (dynload_actions), the control's validation

@@ -1,12 +1,17 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.SessionState;
 using GeneXus.Data;
 using GeneXus.Programs;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using Xunit;
 
-/// <summary>Part 212: the procedures no built program calls, run through execute.
+/// <summary>Part 212: prueba, a test page whose Button1 runs gengruposcopy, as the web app serves
+/// it; the procedures no built program calls, run through execute.
 /// gengruposcopy builds the groups of campus 27's slot 7 on 24/01/2025 as agengrupos does;
 /// pro699an records a special demand, giving a new one a room and the slot's teacher
 /// (SemFraDocumentProcedure); pro838 copies a slot's demands to TDemCup, marks them and gives each
@@ -25,8 +30,9 @@ public class Part212Tests
 
 	static string Text(string sql) { return Convert.ToString(TestDb.Scalar(sql) ?? "").Trim(); }
 
-	[Fact]
-	public void GengruposcopySeatsTheStudentsOfCampus27sSlotInTheirModulesGroup()
+	/// <summary>Campus 27's slot 7 on 24/01/2025: students 1001 and 1002 in module B, 1003 in
+	/// module A, module B's demand for room 50.</summary>
+	static void Campus27Slot()
 	{
 		TestDb.Fresh();
 		string day = D(Day);
@@ -41,6 +47,12 @@ public class Part212Tests
 		TestDb.Exec("INSERT INTO [DemandaCupo] ([DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc], [DemCupDoc], [DemCupUsa], [DemCupTot]) VALUES (27, 7, " + day + ", 'B', 50, 900, 2, 20)");
 		TestDb.Exec("INSERT INTO [Escenario] ([EscConEsc], [EscDisPon], [EscSedUbi], [EscCodIdi], [EscCapGrl], [EscTipEsc]) VALUES (50, 1, 27, 1, 20, '')");
 		TestDb.Exec("INSERT INTO [Periodo] VALUES (3, " + D(DateTime.Today.AddDays(-30)) + ", " + D(DateTime.Today.AddDays(30)) + ")");
+	}
+
+	[Fact]
+	public void GengruposcopySeatsTheStudentsOfCampus27sSlotInTheirModulesGroup()
+	{
+		Campus27Slot();
 
 		new gengruposcopy().execute();
 
@@ -52,6 +64,53 @@ public class Part212Tests
 		Assert.Equal(b, Text("SELECT [AscGruAsi] FROM [AsigCla] WHERE [AscConPer] = 1002"));
 		Assert.Equal("", Text("SELECT [AscGruAsi] FROM [AsigCla] WHERE [AscConPer] = 1003"));
 		Assert.Equal(1, Num("SELECT [DesCupEst] FROM [DemandaCupo] WHERE [DemCupMod] = 'B'"));
+	}
+
+	/// <summary>prueba as the web app serves it: its form's fields as the page drew them, some
+	/// changed, posted with the event.</summary>
+	static WebRequest PostPrueba(string evt, params string[] nameValue)
+	{
+		WebRequest page = WebRequest.Run("/prueba.aspx", new SessionStateItemCollection());
+		var f = new Dictionary<string, string>();
+		foreach (Match m in Regex.Matches(page.Body, "<input ([^>]*)/?>"))
+		{
+			Match name = Regex.Match(m.Groups[1].Value, "name=\"([^\"]*)\""), value = Regex.Match(m.Groups[1].Value, "value=\"([^\"]*)\"");
+			if (name.Success)
+				f[HttpUtility.HtmlDecode(name.Groups[1].Value)] = value.Success ? HttpUtility.HtmlDecode(value.Groups[1].Value) : "";
+		}
+		for (int i = 0; i < nameValue.Length; i += 2)
+			f[nameValue[i]] = nameValue[i + 1];
+		f["_EventName"] = evt;
+		return WebRequest.Run("/prueba.aspx", new SessionStateItemCollection(), f);
+	}
+
+	[Fact]
+	public void PruebasButton1RunsGengruposcopyAndTheGridKeepsThePostedInstalments()
+	{
+		Campus27Slot();
+		string entrada = "{\"CodigoEntrada\":1,\"SDTCuotas\":[{\"CuotaNumero\":1,\"FechaCuota\":\"20250201\",\"ValorCuota\":100},{\"CuotaNumero\":2,\"FechaCuota\":\"20250301\",\"ValorCuota\":100}]}";
+
+		WebRequest r = PostPrueba("E'BUTTON1'.", "Sdtentrada", entrada, "nRC_GXsfl_323", "2", "CTLVALORCUOTA_0002", "250");
+
+		Assert.Equal(200, r.Status);
+		string b = Text("SELECT [MaGCodGru] FROM [MatGru] WHERE [EscConEsc] = 50");
+		Assert.NotEqual("", b);
+		Assert.Equal(b, Text("SELECT [AscGruAsi] FROM [AsigCla] WHERE [AscConPer] = 1001"));
+		// The instalments come back as the grid's lines, the second with the value typed in it.
+		Assert.Equal("2", r.Hidden("nRC_GXsfl_323"));
+		Assert.Equal("250", r.Hidden("CTLVALORCUOTA_0002"));
+	}
+
+	[Fact]
+	public void PruebaRefusesADateThatIsNoneAndRunsNothing()
+	{
+		Campus27Slot();
+
+		WebRequest r = PostPrueba("E'BUTTON1'.", "vFECHA1", "31/02/2025");
+
+		Assert.Contains("fecha1: la fecha no es v", HttpUtility.HtmlDecode(r.Body));
+		Assert.Equal(0, Num("SELECT COUNT(*) FROM [MatGru]"));
+		Assert.Equal("", Text("SELECT [AscGruAsi] FROM [AsigCla] WHERE [AscConPer] = 1001"));
 	}
 
 	/// <summary>Room 60 of campus 1 (language 1, type LAB) open on Fridays 06:00-22:00, and teacher

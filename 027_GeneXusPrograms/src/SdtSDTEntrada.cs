@@ -9,7 +9,7 @@ namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Enrolment request of a person: a code and description of the request, the student, the
-	/// guardian and the financial data.
+	/// guardian, the financial data and the instalments.
 	/// </summary>
 	[XmlRoot(ElementName="SDTEntrada")]
 	[XmlType(TypeName = "SDTEntrada" , Namespace = "" )]
@@ -61,6 +61,10 @@ namespace GeneXus.Programs
 			if (gxTv_SdtSDTEntrada_Sdtfinanciero != null)
 			{
 				AddObjectProperty("SDTFinanciero", gxTv_SdtSDTEntrada_Sdtfinanciero, false);
+			}
+			if (gxTv_SdtSDTEntrada_Sdtcuotas != null)
+			{
+				AddObjectProperty("SDTCuotas", gxTv_SdtSDTEntrada_Sdtcuotas, false);
 			}
 			return;
 		}
@@ -151,6 +155,27 @@ namespace GeneXus.Programs
 			}
 		}
 
+		/// <summary>
+		/// The instalments; created empty on first read.
+		/// </summary>
+		[XmlArray(ElementName="SDTCuotas" )]
+		[XmlArrayItemAttribute(ElementName="SDTFechaCuotas" , IsNullable=false )]
+		[SoapElement(ElementName="SDTCuotas" )]
+		public GXBaseCollection<SdtSDTFechaCuotas> gxTpr_Sdtcuotas
+		{
+			get {
+				if ( gxTv_SdtSDTEntrada_Sdtcuotas == null )
+				{
+					gxTv_SdtSDTEntrada_Sdtcuotas = new GXBaseCollection<SdtSDTFechaCuotas>( context, "SDTFechaCuotas", "");
+				}
+				return gxTv_SdtSDTEntrada_Sdtcuotas ;
+			}
+			set {
+				gxTv_SdtSDTEntrada_Sdtcuotas = value;
+				SetDirty("Sdtcuotas");
+			}
+		}
+
 		public void initialize()
 		{
 			gxTv_SdtSDTEntrada_Descripcionentrada = "";
@@ -162,6 +187,7 @@ namespace GeneXus.Programs
 		protected SdtSDTEntrada_Sdtestudiante gxTv_SdtSDTEntrada_Sdtestudiante=null;
 		protected SdtSDTEntrada_Sdtresponsable gxTv_SdtSDTEntrada_Sdtresponsable=null;
 		protected SdtSDTEntrada_Sdtfinanciero gxTv_SdtSDTEntrada_Sdtfinanciero=null;
+		protected GXBaseCollection<SdtSDTFechaCuotas> gxTv_SdtSDTEntrada_Sdtcuotas=null;
 	}
 
 	/// <summary>

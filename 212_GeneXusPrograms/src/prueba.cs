@@ -431,7 +431,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Handler that runs group generation with the current context. It passes no page values and
-      /// does not look at wbErr, so it runs even when validation failed.
+      /// does not look at wbErr itself; EVTKY2 runs it only when the posted fields read well.
       /// </summary>
       protected void E11KY2( )
       {
