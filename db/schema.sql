@@ -192,7 +192,7 @@ CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NUL
 CREATE TABLE [EmiHis] ([EmiHisTip] NCHAR(1) NOT NULL, [EmiHisFac] BIGINT NOT NULL, [EmiHisSed] INT NOT NULL, [EmiHisRad] BIGINT NOT NULL, [EmiHisFec] DATETIME NULL, [EmoHisErr] NVARCHAR(100) NULL, [EmiHisMsj] NCHAR(2) NULL, [EmiHisInt] NCHAR(20) NULL, PRIMARY KEY ([EmiHisTip], [EmiHisFac], [EmiHisSed], [EmiHisRad]));
 
 -- part 030
-CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, [PolNomSer] INT NULL, [PrvCodPrv] CHAR(13) NULL, [CexCuaCex] SMALLINT NULL, [CexValDis] DECIMAL(13,0) NULL, [CexValCex] DECIMAL(13,0) NULL, [CexIdOtTa] INT NULL, [CexIdOtTe] INT NULL, [ResConReg] INT NULL, PRIMARY KEY ([CexIdeCex]));
+CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, [PolNomSer] INT NULL, [PrvCodPrv] CHAR(13) NULL, [CexCuaCex] SMALLINT NULL, [CexValDis] DECIMAL(13,0) NULL, [CexValCex] DECIMAL(13,0) NULL, [CexIdOtTa] INT NULL, [CexIdOtTe] INT NULL, [ResConReg] INT NULL, [CexIdePct] INT NULL, [CexTipCon] SMALLINT NULL, [CexTipMon] SMALLINT NULL, [CexFchIni] DATETIME NULL, [CexFchFin] DATETIME NULL, [CexImpTim] INT NULL, [CexGenImp] SMALLINT NULL, [CexPrPgCm] SMALLINT NULL, [CexExPgCm] SMALLINT NULL, [CexPrPgCl] SMALLINT NULL, [CexExPgCl] SMALLINT NULL, [CexAplCze] SMALLINT NULL, [cexPlzEje] SMALLINT NULL, [CexValPrp] SMALLINT NULL, [CexLugEje] CHAR(60) NULL, [CexForPag] VARCHAR(200) NULL, [CexFrePag] SMALLINT NULL, [CexObvFrc] VARCHAR(200) NULL, [CexAntCex] DECIMAL(14,2) NULL, [CexObvAnt] VARCHAR(200) NULL, [CexOblPts] VARCHAR(500) NULL, [CexCodEsp] VARCHAR(500) NULL, [CexCarFis] SMALLINT NULL, [CexPoRtFn] DECIMAL(4,2) NULL, [CexPoReIv] DECIMAL(4,2) NULL, [CexPorIva] DECIMAL(4,2) NULL, [CexOtrImp] CHAR(30) NULL, [CexOtrPor] DECIMAL(4,2) NULL, [CexIdRlTa] CHAR(15) NULL, [CexNmRlTa] CHAR(40) NULL, [CexFchEst] DATETIME NULL, [CexEstCex] CHAR(1) NULL, [CexNumPro] INT NULL, [CexTipDoc] SMALLINT NULL, [CexMetCo1] SMALLINT NULL, [CexMetCo2] SMALLINT NULL, [CexMetCo3] SMALLINT NULL, [CexFecLeg] DATETIME NULL, [CexCenCos] SMALLINT NULL, [CexResCon] CHAR(40) NULL, [CexDigChe] SMALLINT NULL, [CexContra] SMALLINT NULL, [CexCobSer] SMALLINT NULL, [CexModCon] SMALLINT NULL, [CexRhuHor] DECIMAL(5,1) NULL, [CexRhuGru] INT NULL, [CexRhuAlu] INT NULL, [CexSeeHor] DECIMAL(5,1) NULL, [CexSeeGru] INT NULL, [CexSeeAlu] INT NULL, [CexPprHor] DECIMAL(5,1) NULL, [CexPprGru] INT NULL, [CexPprAlu] INT NULL, [CexDiPrHo] DECIMAL(5,1) NULL, [CexDiEfHo] DECIMAL(5,1) NULL, [CexDiRhHo] DECIMAL(5,1) NULL, [CexDiPrGr] INT NULL, [CexDiEfGr] INT NULL, [CexDiRhGr] INT NULL, [CexDiPrAl] INT NULL, [CexDiRfAl] INT NULL, [CexDiRhA1] INT NULL, [CexValImt] DECIMAL(11,2) NULL, [SerCodSev] INT NULL, PRIMARY KEY ([CexIdeCex]));
 
 -- Part 033 (through 302)
 -- tnotdeb2 (debit notes screen) reads and writes DcoCru (parts 004, 015: every column it uses is
@@ -258,7 +258,7 @@ CREATE TABLE [TypPub] ([TypPubCon] INT NOT NULL, [TypPubCod] CHAR(1) NULL, [TypP
 CREATE TABLE [NatCts] ([NatCtsCon] INT NOT NULL, [NatCtsCod] CHAR(1) NULL, [NatCtsDes] CHAR(50) NULL, PRIMARY KEY ([NatCtsCon]));
 CREATE TABLE [CntPub] ([CntPubCon] INT NOT NULL, [CntPubCod] CHAR(4) NULL, [CntPubDes] CHAR(40) NULL, PRIMARY KEY ([CntPubCon]));
 CREATE TABLE [LngCod] ([LngCodCon] INT NOT NULL, [LngCodCod] CHAR(3) NULL, [LngCodDes] CHAR(30) NULL, PRIMARY KEY ([LngCodCon]));
-CREATE TABLE [CodTag] ([CTgConCTg] INT NOT NULL, [CtgIndCTg] CHAR(2) NULL, [CTgNomCtg] CHAR(60) NULL, [CtgSInCTg] CHAR(2) NULL, [CtgSubFil] CHAR(2) NULL, [CTgTagCTg] CHAR(3) NULL, PRIMARY KEY ([CTgConCTg]));
+CREATE TABLE [CodTag] ([CTgConCTg] INT NOT NULL, [CtgIndCTg] CHAR(2) NULL, [CTgNomCtg] CHAR(60) NULL, [CtgSInCTg] CHAR(2) NULL, [CtgSubFil] CHAR(2) NULL, [CTgTagCTg] CHAR(3) NULL, [CtgBusAva] SMALLINT NULL, PRIMARY KEY ([CTgConCTg]));
 CREATE TABLE [CodTag1] ([CTgConCTg] INT NOT NULL, [CtgRecCon] INT NOT NULL, PRIMARY KEY ([CTgConCTg], [CtgRecCon]));
 CREATE TABLE [LnkRec] ([LnkRecCon] INT NOT NULL, [LnkRecCod] CHAR(1) NULL, [LnkRecDes] CHAR(40) NULL, PRIMARY KEY ([LnkRecCon]));
 CREATE TABLE [TipCob] ([PovTipCob] CHAR(1) NOT NULL, [PovNomCob] CHAR(30) NULL, PRIMARY KEY ([PovTipCob]));
@@ -372,7 +372,7 @@ CREATE TABLE [ModGra1] ([MogCodMog] CHAR(12) NOT NULL, [MogCodLog] CHAR(15) NOT 
 CREATE TABLE [LogAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [LoAPorLog] DECIMAL(6,2) NULL, [InVCodVal] CHAR(2) NULL, [InvCoVaRe] CHAR(2) NULL, [InvCoVaAu] CHAR(2) NULL, [LoAVlrCtv] DECIMAL(6,2) NULL, [LoAConAlu] SMALLINT NULL, [LoASuPoIn] SMALLINT NULL, [InvLogCua] DECIMAL(6,2) NULL, [InvLogRec] DECIMAL(6,2) NULL, [LoADebFor] CHAR(15) NULL, [LoAVl1Cua] DECIMAL(6,2) NULL, [LoAVl2Cua] DECIMAL(6,2) NULL, [LoAVl3Cua] DECIMAL(6,2) NULL, [LoAVl4Cua] DECIMAL(6,2) NULL, [LoAVl5Cua] DECIMAL(6,2) NULL, [LoANo1Cua] CHAR(2) NULL, [LoANo2Cua] CHAR(2) NULL, [LoANo3Cua] CHAR(2) NULL, [LoANo4Cua] CHAR(2) NULL, [LoANo5Cua] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog]));
 CREATE TABLE [DesInd] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NULL, [DesIndCod] CHAR(15) NOT NULL, [DesIndVlr] DECIMAL(6,2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [LoAPeriod], [LoAPerVal], [LoACodLog], [DesIndCod]));
 CREATE TABLE [Logros2] ([LogCodLog] CHAR(15) NOT NULL, [LogAcrCon] SMALLINT NOT NULL, PRIMARY KEY ([LogCodLog], [LogAcrCon]));
-CREATE TABLE [ActLog] ([LogCodLog] CHAR(15) NOT NULL, [AcCodActi] SMALLINT NOT NULL, PRIMARY KEY ([LogCodLog], [AcCodActi]));
+CREATE TABLE [ActLog] ([LogCodLog] CHAR(15) NOT NULL, [AcCodActi] SMALLINT NOT NULL, [AcDesActi] VARCHAR(100) NULL, [AcCantCla] SMALLINT NULL, [AcFecActi] DATETIME NULL, [AcObsActi] VARCHAR(1024) NULL, PRIMARY KEY ([LogCodLog], [AcCodActi]));
 CREATE TABLE [ActEva] ([ActCodAEva] CHAR(15) NOT NULL, [LogCodLog] CHAR(15) NULL, PRIMARY KEY ([ActCodAEva]));
 -- Part 057
 -- wv0474i (modify a personalized contract by hours) changes a period of AdmPer (part 006) with
@@ -502,7 +502,7 @@ CREATE TABLE [ConMPer] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [CoM
 CREATE TABLE [ComPer] ([PerConPer] INT NOT NULL, [PerConCom] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerConCom]));
 CREATE TABLE [CodFam] ([CoFConCoF] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([CoFConCoF], [PerConPer]));
 CREATE TABLE [CitaDiar] ([PerConPer] INT NOT NULL, [CitDiaFec] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [CitDiaFec]));
-CREATE TABLE [AuxEmp] ([PerConPer] INT NOT NULL, [PerAuxNro] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerAuxNro]));
+CREATE TABLE [AuxEmp] ([PerConPer] INT NOT NULL, [PerAuxNro] INT NOT NULL, [PerTipAux] CHAR(1) NULL, [PerFchDhu] DATETIME NULL, [PerAuxCla] CHAR(20) NULL, [PerAuxIns] CHAR(40) NULL, [PerAuxCar] CHAR(40) NULL, [PerAuxSem] SMALLINT NULL, [PerAuxVal] DECIMAL(12,2) NULL, [PerAuxRes] DATETIME NULL, [PerGirChe] DATETIME NULL, [PerNroGir] DECIMAL(10,0) NULL, [PerMesGir] SMALLINT NULL, [PerAnoGir] SMALLINT NULL, [PerNroLib] CHAR(20) NULL, [PerAuxOto] DECIMAL(12,2) NULL, [PerAuxMem] CHAR(20) NULL, [PerAuxMOb] VARCHAR(100) NULL, [PerAuxOGe] VARCHAR(2000) NULL, [PerAuxTPe] SMALLINT NULL, PRIMARY KEY ([PerConPer], [PerAuxNro]));
 CREATE TABLE [AntPer] ([PerConPer] INT NOT NULL, [AntPerNro] INT NOT NULL, [AntTipCod] CHAR(6) NULL, [AntCodAnt] CHAR(6) NULL, [AntFchAnt] DATETIME NULL, [AntCarAnt] CHAR(200) NULL, PRIMARY KEY ([PerConPer], [AntPerNro]));
 CREATE TABLE [AluSer] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [AlSPeriod] INT NULL, [AlSAluVal] INT NULL, [AlSSumDes] INT NULL, [AlSFactSN] SMALLINT NULL, [AlSFchAsi] DATETIME NULL, [AlSMagGru] CHAR(10) NULL, [SerNroDia] CHAR(10) NULL, [AlsUsuCaf] CHAR(20) NULL, [AlsFHorAct] DATETIME NULL, PRIMARY KEY ([PerConPer], [SerEcoCon]));
 -- Part 083
@@ -873,3 +873,23 @@ CREATE TABLE [AutCoo] ([AuCConsec] INT NOT NULL, [AuCTipAuC] CHAR(10) NULL, [AuC
 -- pro838 copies a slot's demands (DemandaCupo) into TDemCup, marks them in DemandaCupo.DemCupEst
 -- and gives each its slot's teacher through cor011g.
 CREATE TABLE [TDemCup] ([TemCupSed] INT NOT NULL, [TemCupFra] INT NOT NULL, [TemCupFec] DATETIME NOT NULL, [TemCupMod] CHAR(12) NOT NULL, [TemCupEsc] INT NOT NULL, [TemCupDoc] INT NOT NULL, PRIMARY KEY ([TemCupSed], [TemCupFra], [TemCupFec], [TemCupMod], [TemCupEsc], [TemCupDoc]));
+-- Part 220
+-- tactlog (transaction "Actividades Logros"): an activity of an achievement in ActLog (part 053;
+-- its description, number of classes, date and observations added there) with its materials in
+-- ActLog1; the materials themselves in TMATERIAL (MatNomMat shown beside each line).
+CREATE TABLE [ActLog1] ([LogCodLog] CHAR(15) NOT NULL, [AcCodActi] SMALLINT NOT NULL, [MatCodMat] INT NOT NULL, [MatCanMat] SMALLINT NULL, PRIMARY KEY ([LogCodLog], [AcCodActi], [MatCodMat]));
+CREATE TABLE [TMATERIAL] ([MatCodMat] INT NOT NULL, [MatNomMat] VARCHAR(100) NULL, PRIMARY KEY ([MatCodMat]));
+
+-- Part 230
+-- tclases (transaction "Clases"): a class of Clases, by its five-part key (ClaConPro, ClaCodGru,
+-- ClaCodPea, ClaClaNro, ClaNroCla), with its materials in ClasesLe; a material's code and name
+-- (ActCodMat, ActDesMat) are those of TMATERIAL (MatCodMat, MatNomMat; part 220). No file gives
+-- the lengths of the texts (taken here).
+CREATE TABLE [Clases] ([ClaConPro] INT NOT NULL, [ClaCodGru] CHAR(10) NOT NULL, [ClaCodPea] INT NOT NULL, [ClaClaNro] INT NOT NULL, [ClaNroCla] INT NOT NULL, [ClaFecPro] DATETIME NULL, [ClaDesAct] VARCHAR(2000) NULL, [ClaDesEvi] VARCHAR(2000) NULL, [ClaAgePro] SMALLINT NULL, [ClaAgePtr] VARCHAR(100) NULL, [ClaReaCla] SMALLINT NULL, [ClaRepCla] SMALLINT NULL, [ClaFecRep] DATETIME NULL, PRIMARY KEY ([ClaConPro], [ClaCodGru], [ClaCodPea], [ClaClaNro], [ClaNroCla]));
+CREATE TABLE [ClasesLe] ([ClaConPro] INT NOT NULL, [ClaCodGru] CHAR(10) NOT NULL, [ClaCodPea] INT NOT NULL, [ClaClaNro] INT NOT NULL, [ClaNroCla] INT NOT NULL, [ActCodMat] INT NOT NULL, [ActCanMat] SMALLINT NULL, PRIMARY KEY ([ClaConPro], [ClaCodGru], [ClaCodPea], [ClaClaNro], [ClaNroCla], [ActCodMat]));
+-- Part 232
+-- tcoenex (the screen "Contratos Entidades Externas"): the contract's columns are added to
+-- CoEnEx in place (part 030's line). The service it names (SerCodSev with its description
+-- SerDesSer, 'Servicios' in its message) stands in a table no file names: 151's Servicios is keyed
+-- by SerCodCon, so it is SerSev here. No file gives the lengths of the texts (taken here).
+CREATE TABLE [SerSev] ([SerCodSev] INT NOT NULL, [SerDesSer] VARCHAR(60) NULL, PRIMARY KEY ([SerCodSev]));

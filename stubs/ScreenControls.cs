@@ -261,6 +261,16 @@ namespace GeneXus.Application
 				sentRows.Add(row);
 		}
 
+		/// <summary>Ends the answer to a request for new grid lines with the data given (the grid's
+		/// lines as its container's JSON).</summary>
+		public void ajax_response_data(string data)
+		{
+			sentRows.Clear();
+			HttpContext http = HttpContext.Current;
+			if (http != null)
+				http.Response.Output.Write(data ?? "");
+		}
+
 		/// <summary>Ends the answer to a request for new grid lines: the values of the lines sent,
 		/// as a JSON array of arrays.</summary>
 		public void ajax_rspEnd()
@@ -273,6 +283,10 @@ namespace GeneXus.Application
 			if (http != null)
 				http.Response.Output.Write(b.Append(']').ToString());
 		}
+
+		/// <summary>Ends the lines' part of an answer to a request for new grid lines whose caller
+		/// then writes the grid itself (its lines with it): the lines sent are not written twice.</summary>
+		public void ajax_rspEndCmp() { sentRows.Clear(); }
 
 		/// <summary>The grid's lines have been sent: no line is being sent.</summary>
 		public void ajax_sending_grid_row(object container) { SendingRow = container as GXWebRow; }
