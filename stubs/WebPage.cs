@@ -26,6 +26,12 @@ namespace GeneXus.Http
 
 		/// <summary>A screen called from another program, in that program's context.</summary>
 		protected GXDataArea(IGxContext context) { this.context = context; }
+
+		/// <summary>The screen's start (reads the post, sets the mode, handles its event) and the
+		/// part of it that reads the post, for screens that override them; the screen calls them
+		/// from its own UserMain.</summary>
+		protected virtual void standaloneStartup() { }
+		protected virtual void standaloneStartupServer() { }
 	}
 
 	/// <summary>What the web programs share, screens and web panels alike: the post, the values

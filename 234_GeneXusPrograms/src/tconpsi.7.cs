@@ -7,6 +7,7 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Mime;
+using GeneXus.Utils;
 using GeneXus.Interop;
 using GeneXus.Printer;
 using GeneXus.Data.NTier;

@@ -7,6 +7,7 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class tconpsi : GXDataArea, System.Web.SessionState.IRequiresSessionState
