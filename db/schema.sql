@@ -496,7 +496,7 @@ CREATE TABLE [DocPer] ([PerConPer] INT NOT NULL, [DocPerCon] INT NOT NULL, PRIMA
 CREATE TABLE [DirTra] ([PerConPer] INT NOT NULL, [PerRecTra] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerRecTra]));
 CREATE TABLE [DiPeIn] ([PerConPer] INT NOT NULL, [DPIDiaDPI] SMALLINT NOT NULL, [DPIHorIni] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [DPIDiaDPI], [DPIHorIni]));
 CREATE TABLE [CrPeEm] ([PerConPer] INT NOT NULL, [CepConCor] INT NOT NULL, PRIMARY KEY ([PerConPer], [CepConCor]));
-CREATE TABLE [CorPer] ([PerConPer] INT NOT NULL, [PerConCor] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerConCor]));
+CREATE TABLE [CorPer] ([PerConPer] INT NOT NULL, [PerConCor] INT NOT NULL, [PerTipCor] INT NULL, [PerDirCor] VARCHAR(100) NULL, [PerBarCor] CHAR(40) NULL, [PerEdiCor] CHAR(40) NULL, [PerAptCor] CHAR(10) NULL, [PerZonPos] CHAR(10) NULL, [DptoCod] CHAR(2) NULL, [CiuCod] CHAR(3) NULL, [PeCConPai] INT NULL, PRIMARY KEY ([PerConPer], [PerConCor]));
 CREATE TABLE [CoPeEm] ([PerConPer] INT NOT NULL, [CpeCodCom] CHAR(20) NOT NULL, PRIMARY KEY ([PerConPer], [CpeCodCom]));
 CREATE TABLE [ConMPer] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [CoMPerFch] DATETIME NULL, PRIMARY KEY ([CoMPerNro], [PerConPer]));
 CREATE TABLE [ComPer] ([PerConPer] INT NOT NULL, [PerConCom] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerConCom]));

@@ -424,7 +424,7 @@ namespace GeneXus.Programs {
             GXt_int1 = A1410PerConCor;
             GXt_char3 = "CorPer";
             GXt_char2 = "Cor.Personas";
-            new pobtser(context ).execute(  GXt_char3, ref  GXt_char2, out  GXt_int1) ;
+            new pobtser(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  GXt_int1) ;
             A1410PerConCor = GXt_int1;
             AssignAttri("", false, "A1410PerConCor", StringUtil.LTrimStr( (decimal)(A1410PerConCor), 6, 0));
          }
@@ -441,7 +441,7 @@ namespace GeneXus.Programs {
       {
          GXt_char3 = "";
          GXt_char2 = "";
-         new pcarlog(context ).execute( ref  AV10Pgmname, ref  Gx_mode, ref  AV7UsuCod, out  GXt_char3, out  GXt_char2) ;
+         new pcarlog(context ).execute( ref  AV10Pgmname, ref  Gx_mode, ref  AV7UsuCod, ref  GXt_char3, ref  GXt_char2) ;
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( AV10Pgmname)) + "\",\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( Gx_mode)) + "\",\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( AV7UsuCod)) + "\"") ;

@@ -15,6 +15,7 @@ using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Http;
 using GeneXus.Http.Server;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class tcorper : GXDataArea, System.Web.SessionState.IRequiresSessionState

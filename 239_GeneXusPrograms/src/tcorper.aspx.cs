@@ -25,10 +25,8 @@ using GeneXus.Metadata;
 using GeneXus.Encryption;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using Microsoft.Extensions.DependencyInjection;
 using GeneXus.WebServices;
 using GeneXus.Programs;
-using GeneXus.Programs.tcorperpage;
 namespace GeneXus.Programs {
    public partial class tcorper : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
