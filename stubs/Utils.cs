@@ -16,6 +16,8 @@ namespace GeneXus.Utils
 	{
 		/// <summary>A boolean as the client reads it: "true" or "false".</summary>
 		public static string BoolToStr(bool value) { return value ? "true" : "false"; }
+		/// <summary>An integer as text, with no blanks (403 gives "403").</summary>
+		public static string IntToStr(long value) { return value.ToString(System.Globalization.CultureInfo.InvariantCulture); }
 		/// <summary>True for "true", "1" or "-1" (any case, blanks ignored).</summary>
 		public static bool StrToBool(string value)
 		{

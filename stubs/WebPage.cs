@@ -556,11 +556,10 @@ namespace GeneXus.WebControls
 		public int Textcolor { get; set; }
 	}
 
-	public class GXMeta
+	/// <summary>The page's meta tags: a list of names and contents (a screen adds them through
+	/// the list control it casts the form's Meta to).</summary>
+	public class GXMeta : GXWebListControl
 	{
-		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
-		public IList<KeyValuePair<string, string>> Items { get { return items; } }
-		public void addItem(string name, string content, int type) { items.Add(new KeyValuePair<string, string>(name, content)); }
 	}
 
 	/// <summary>A list control: values with their descriptions, and the value chosen.</summary>

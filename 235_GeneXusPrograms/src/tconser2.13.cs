@@ -2,6 +2,7 @@ using GeneXus.Application;
 using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 using GeneXus.Db;
 using GeneXus.Storage;
 using GeneXus.Encryption;
