@@ -192,7 +192,7 @@ CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NUL
 CREATE TABLE [EmiHis] ([EmiHisTip] NCHAR(1) NOT NULL, [EmiHisFac] BIGINT NOT NULL, [EmiHisSed] INT NOT NULL, [EmiHisRad] BIGINT NOT NULL, [EmiHisFec] DATETIME NULL, [EmoHisErr] NVARCHAR(100) NULL, [EmiHisMsj] NCHAR(2) NULL, [EmiHisInt] NCHAR(20) NULL, PRIMARY KEY ([EmiHisTip], [EmiHisFac], [EmiHisSed], [EmiHisRad]));
 
 -- part 030
-CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, [PolNomSer] INT NULL, [PrvCodPrv] CHAR(13) NULL, [CexCuaCex] SMALLINT NULL, [CexValDis] DECIMAL(13,0) NULL, [CexValCex] DECIMAL(13,0) NULL, [CexIdOtTa] INT NULL, [CexIdOtTe] INT NULL, [ResConReg] INT NULL, PRIMARY KEY ([CexIdeCex]));
+CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, [PolNomSer] INT NULL, [PrvCodPrv] CHAR(13) NULL, [CexCuaCex] SMALLINT NULL, [CexValDis] DECIMAL(13,0) NULL, [CexValCex] DECIMAL(13,0) NULL, [CexIdOtTa] INT NULL, [CexIdOtTe] INT NULL, [ResConReg] INT NULL, [CexIdePct] INT NULL, [CexTipCon] SMALLINT NULL, [CexTipMon] SMALLINT NULL, [CexFchIni] DATETIME NULL, [CexFchFin] DATETIME NULL, [CexImpTim] INT NULL, [CexGenImp] SMALLINT NULL, [CexPrPgCm] SMALLINT NULL, [CexExPgCm] SMALLINT NULL, [CexPrPgCl] SMALLINT NULL, [CexExPgCl] SMALLINT NULL, [CexAplCze] SMALLINT NULL, [cexPlzEje] SMALLINT NULL, [CexValPrp] SMALLINT NULL, [CexLugEje] CHAR(60) NULL, [CexForPag] VARCHAR(200) NULL, [CexFrePag] SMALLINT NULL, [CexObvFrc] VARCHAR(200) NULL, [CexAntCex] DECIMAL(14,2) NULL, [CexObvAnt] VARCHAR(200) NULL, [CexOblPts] VARCHAR(500) NULL, [CexCodEsp] VARCHAR(500) NULL, [CexCarFis] SMALLINT NULL, [CexPoRtFn] DECIMAL(4,2) NULL, [CexPoReIv] DECIMAL(4,2) NULL, [CexPorIva] DECIMAL(4,2) NULL, [CexOtrImp] CHAR(30) NULL, [CexOtrPor] DECIMAL(4,2) NULL, [CexIdRlTa] CHAR(15) NULL, [CexNmRlTa] CHAR(40) NULL, [CexFchEst] DATETIME NULL, [CexEstCex] CHAR(1) NULL, [CexNumPro] INT NULL, [CexTipDoc] SMALLINT NULL, [CexMetCo1] SMALLINT NULL, [CexMetCo2] SMALLINT NULL, [CexMetCo3] SMALLINT NULL, [CexFecLeg] DATETIME NULL, [CexCenCos] SMALLINT NULL, [CexResCon] CHAR(40) NULL, [CexDigChe] SMALLINT NULL, [CexContra] SMALLINT NULL, [CexCobSer] SMALLINT NULL, [CexModCon] SMALLINT NULL, [CexRhuHor] DECIMAL(5,1) NULL, [CexRhuGru] INT NULL, [CexRhuAlu] INT NULL, [CexSeeHor] DECIMAL(5,1) NULL, [CexSeeGru] INT NULL, [CexSeeAlu] INT NULL, [CexPprHor] DECIMAL(5,1) NULL, [CexPprGru] INT NULL, [CexPprAlu] INT NULL, [CexDiPrHo] DECIMAL(5,1) NULL, [CexDiEfHo] DECIMAL(5,1) NULL, [CexDiRhHo] DECIMAL(5,1) NULL, [CexDiPrGr] INT NULL, [CexDiEfGr] INT NULL, [CexDiRhGr] INT NULL, [CexDiPrAl] INT NULL, [CexDiRfAl] INT NULL, [CexDiRhA1] INT NULL, [CexValImt] DECIMAL(11,2) NULL, [SerCodSev] INT NULL, PRIMARY KEY ([CexIdeCex]));
 
 -- Part 033 (through 302)
 -- tnotdeb2 (debit notes screen) reads and writes DcoCru (parts 004, 015: every column it uses is
@@ -258,7 +258,7 @@ CREATE TABLE [TypPub] ([TypPubCon] INT NOT NULL, [TypPubCod] CHAR(1) NULL, [TypP
 CREATE TABLE [NatCts] ([NatCtsCon] INT NOT NULL, [NatCtsCod] CHAR(1) NULL, [NatCtsDes] CHAR(50) NULL, PRIMARY KEY ([NatCtsCon]));
 CREATE TABLE [CntPub] ([CntPubCon] INT NOT NULL, [CntPubCod] CHAR(4) NULL, [CntPubDes] CHAR(40) NULL, PRIMARY KEY ([CntPubCon]));
 CREATE TABLE [LngCod] ([LngCodCon] INT NOT NULL, [LngCodCod] CHAR(3) NULL, [LngCodDes] CHAR(30) NULL, PRIMARY KEY ([LngCodCon]));
-CREATE TABLE [CodTag] ([CTgConCTg] INT NOT NULL, [CtgIndCTg] CHAR(2) NULL, [CTgNomCtg] CHAR(60) NULL, [CtgSInCTg] CHAR(2) NULL, [CtgSubFil] CHAR(2) NULL, [CTgTagCTg] CHAR(3) NULL, PRIMARY KEY ([CTgConCTg]));
+CREATE TABLE [CodTag] ([CTgConCTg] INT NOT NULL, [CtgIndCTg] CHAR(2) NULL, [CTgNomCtg] CHAR(60) NULL, [CtgSInCTg] CHAR(2) NULL, [CtgSubFil] CHAR(2) NULL, [CTgTagCTg] CHAR(3) NULL, [CtgBusAva] SMALLINT NULL, PRIMARY KEY ([CTgConCTg]));
 CREATE TABLE [CodTag1] ([CTgConCTg] INT NOT NULL, [CtgRecCon] INT NOT NULL, PRIMARY KEY ([CTgConCTg], [CtgRecCon]));
 CREATE TABLE [LnkRec] ([LnkRecCon] INT NOT NULL, [LnkRecCod] CHAR(1) NULL, [LnkRecDes] CHAR(40) NULL, PRIMARY KEY ([LnkRecCon]));
 CREATE TABLE [TipCob] ([PovTipCob] CHAR(1) NOT NULL, [PovNomCob] CHAR(30) NULL, PRIMARY KEY ([PovTipCob]));
@@ -866,6 +866,16 @@ CREATE TABLE [AreEmp] ([AreEmpCod] CHAR(10) NOT NULL, [AreEmpNom] CHAR(100) NULL
 CREATE TABLE [SisSeg] ([SegCodSeg] INT NOT NULL, [SegUsuCod] CHAR(20) NULL, [SegDepSeg] CHAR(10) NULL, [SegFecPro] DATETIME NULL, [SegFecFin] DATETIME NULL, [SegDesSeg] CHAR(100) NULL, [SegObjSeg] VARCHAR(2000) NULL, [SegPubSeg] CHAR(100) NULL, [SegFecRea] DATETIME NULL, [SegFreSeg] SMALLINT NULL, [SegFecIni] DATETIME NULL, [SegHorIni] CHAR(2) NULL, [SegMinIni] CHAR(2) NULL, [SegHorFin] CHAR(2) NULL, [SegMinFin] CHAR(2) NULL, [SegActSeg] SMALLINT NULL, [SegActCum] SMALLINT NULL, [SegResSeg] VARCHAR(2000) NULL, [SegCosAct] DECIMAL(12,2) NULL, [SegRecSeg] VARCHAR(2000) NULL, [SegEvaSeg] VARCHAR(2000) NULL, [SegObsSeg] VARCHAR(2000) NULL, [SegDiaSeg] SMALLINT NULL, PRIMARY KEY ([SegCodSeg]));
 CREATE TABLE [SisSegCo] ([SegCodSeg] INT NOT NULL, [SegNroSeg] INT NOT NULL, [SegCodDep] CHAR(10) NULL, [SegFeInSe] DATETIME NULL, [SegFeFiSe] DATETIME NULL, PRIMARY KEY ([SegCodSeg], [SegNroSeg]));
 CREATE TABLE [SisSegAr] ([SegCodSeg] INT NOT NULL, [SegConSeg] INT NOT NULL, PRIMARY KEY ([SegCodSeg], [SegConSeg]));
+
+-- Part 219
+-- tactind (transaction "Actividades Indicadores") keeps an activity of an indicator and its
+-- materials in one table, TACTIND, as its statements name it: the activity's own row (its
+-- description, number of classes, date and observations) has material 0, each material line the
+-- material's code (a TMATERIAL row, below with part 220) and a quantity. The indicators are
+-- 171's IndLog, read as TINDLOGROS.
+CREATE TABLE [TACTIND] ([IndCodInd] CHAR(15) NOT NULL, [AcCoActi] SMALLINT NOT NULL, [MatCodMat] INT NOT NULL DEFAULT 0, [MatCaMat] SMALLINT NULL, [AcDeActi] VARCHAR(100) NULL, [AcCanCla] SMALLINT NULL, [AcFeActi] DATETIME NULL, [AcObActi] VARCHAR(1024) NULL, PRIMARY KEY ([IndCodInd], [AcCoActi], [MatCodMat]));
+CREATE VIEW [TINDLOGROS] AS SELECT [IndCodInd] FROM [IndLog];
+
 CREATE TABLE [AdmOpcion] ([AdmOpcNum] INT NOT NULL, [AdmOpcCon] SMALLINT NULL, [AdmOpcAut] SMALLINT NULL, [AdmOpcBlo] SMALLINT NULL, [AdmOpcAlu] INT NULL, [AdmOpcCam] SMALLINT NULL, [AdmOpcIre] SMALLINT NULL, [PaiConPai] INT NULL, [DptoCod] CHAR(2) NULL, [CiuCod] CHAR(3) NULL, [BarCod] CHAR(3) NULL, PRIMARY KEY ([AdmOpcNum]));
 CREATE TABLE [AutCoo] ([AuCConsec] INT NOT NULL, [AuCTipAuC] CHAR(10) NULL, [AuCIdePer] DECIMAL(17,0) NULL, [AuCTipIde] INT NULL, [AuCCodGru] CHAR(10) NULL, [AuCUsuCod] CHAR(20) NULL, [AuCFecAuC] DATETIME NULL, [AuCTarAuC] INT NULL, [AuCVlrRec] INT NULL, [AuCTipEdu] CHAR(10) NULL, [AuCNomCon] CHAR(40) NULL, [AuCConCon] INT NULL, [AuCDscCon] DECIMAL(5,2) NULL, [AuCObsAuC] VARCHAR(2000) NULL, [AuCEstAut] CHAR(10) NULL, [AuCUsuMod] CHAR(20) NULL, [AuCFchMod] DATETIME NULL, [AuCPeriod] INT NULL, PRIMARY KEY ([AuCConsec]));
 
@@ -876,9 +886,24 @@ CREATE TABLE [TDemCup] ([TemCupSed] INT NOT NULL, [TemCupFra] INT NOT NULL, [Tem
 -- Part 220
 -- tactlog (transaction "Actividades Logros"): an activity of an achievement in ActLog (part 053;
 -- its description, number of classes, date and observations added there) with its materials in
--- ActLog1; the materials themselves in TMATERIAL (MatNomMat shown beside each line).
+-- ActLog1; the materials themselves in TMATERIAL (MatNomMat shown beside each line; MatCaMat is
+-- written by 219's tactind when a material line is changed).
 CREATE TABLE [ActLog1] ([LogCodLog] CHAR(15) NOT NULL, [AcCodActi] SMALLINT NOT NULL, [MatCodMat] INT NOT NULL, [MatCanMat] SMALLINT NULL, PRIMARY KEY ([LogCodLog], [AcCodActi], [MatCodMat]));
-CREATE TABLE [TMATERIAL] ([MatCodMat] INT NOT NULL, [MatNomMat] VARCHAR(100) NULL, PRIMARY KEY ([MatCodMat]));
+CREATE TABLE [TMATERIAL] ([MatCodMat] INT NOT NULL, [MatNomMat] VARCHAR(100) NULL, [MatCaMat] SMALLINT NULL, PRIMARY KEY ([MatCodMat]));
+
+-- Part 230
+-- tclases (transaction "Clases"): a class of Clases, by its five-part key (ClaConPro, ClaCodGru,
+-- ClaCodPea, ClaClaNro, ClaNroCla), with its materials in ClasesLe; a material's code and name
+-- (ActCodMat, ActDesMat) are those of TMATERIAL (MatCodMat, MatNomMat; part 220). No file gives
+-- the lengths of the texts (taken here).
+CREATE TABLE [Clases] ([ClaConPro] INT NOT NULL, [ClaCodGru] CHAR(10) NOT NULL, [ClaCodPea] INT NOT NULL, [ClaClaNro] INT NOT NULL, [ClaNroCla] INT NOT NULL, [ClaFecPro] DATETIME NULL, [ClaDesAct] VARCHAR(2000) NULL, [ClaDesEvi] VARCHAR(2000) NULL, [ClaAgePro] SMALLINT NULL, [ClaAgePtr] VARCHAR(100) NULL, [ClaReaCla] SMALLINT NULL, [ClaRepCla] SMALLINT NULL, [ClaFecRep] DATETIME NULL, PRIMARY KEY ([ClaConPro], [ClaCodGru], [ClaCodPea], [ClaClaNro], [ClaNroCla]));
+CREATE TABLE [ClasesLe] ([ClaConPro] INT NOT NULL, [ClaCodGru] CHAR(10) NOT NULL, [ClaCodPea] INT NOT NULL, [ClaClaNro] INT NOT NULL, [ClaNroCla] INT NOT NULL, [ActCodMat] INT NOT NULL, [ActCanMat] SMALLINT NULL, PRIMARY KEY ([ClaConPro], [ClaCodGru], [ClaCodPea], [ClaClaNro], [ClaNroCla], [ActCodMat]));
+-- Part 232
+-- tcoenex (the screen "Contratos Entidades Externas"): the contract's columns are added to
+-- CoEnEx in place (part 030's line). The service it names (SerCodSev with its description
+-- SerDesSer, 'Servicios' in its message) stands in a table no file names: 151's Servicios is keyed
+-- by SerCodCon, so it is SerSev here. No file gives the lengths of the texts (taken here).
+CREATE TABLE [SerSev] ([SerCodSev] INT NOT NULL, [SerDesSer] VARCHAR(60) NULL, PRIMARY KEY ([SerCodSev]));
 
 -- Part 235
 -- tconser2 (changes the financial services of a group): SerEco (part 105) with its SerRepCri,
