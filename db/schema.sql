@@ -893,3 +893,7 @@ CREATE TABLE [ClasesLe] ([ClaConPro] INT NOT NULL, [ClaCodGru] CHAR(10) NOT NULL
 -- SerDesSer, 'Servicios' in its message) stands in a table no file names: 151's Servicios is keyed
 -- by SerCodCon, so it is SerSev here. No file gives the lengths of the texts (taken here).
 CREATE TABLE [SerSev] ([SerCodSev] INT NOT NULL, [SerDesSer] VARCHAR(60) NULL, PRIMARY KEY ([SerCodSev]));
+-- Part 238
+-- tconven (the screen "Convenios"): the agreements of Conven. No file gives the lengths of the
+-- texts (taken here; the name's 40 as AutCoo's AuCNomCon, the agreement's name there).
+CREATE TABLE [Conven] ([ConConCov] INT NOT NULL, [ConEstCon] CHAR(1) NULL, [ConNitCon] CHAR(20) NULL, [ConNomCov] VARCHAR(40) NULL, [ConAplTar] CHAR(1) NULL, [ConTarCov] INT NULL, [ConDscCov] DECIMAL(5,2) NULL, [ConDscSN] CHAR(1) NULL, [ConPoReEm] SMALLINT NULL, [ConPoReSN] CHAR(1) NULL, [ConSerCov] INT NULL, [ConSerSN] CHAR(1) NULL, [ConTipPro] INT NULL, [ConTiPrSN] CHAR(1) NULL, [ConParent] SMALLINT NULL, [ConParSN] CHAR(1) NULL, [ConNroCup] SMALLINT NULL, [ConNrCuSN] CHAR(1) NULL, [ConValLim] INT NULL, [ConVaLiSN] CHAR(1) NULL, PRIMARY KEY ([ConConCov]));

@@ -175,6 +175,15 @@ namespace GeneXus.Utils
 		}
 	}
 
+	/// <summary>Decimal numbers as the screens check a typed number against its picture's range.</summary>
+	public class DecimalUtil
+	{
+		public static decimal ZeroDec() { return 0m; }
+
+		/// <summary>The number a text holds, read as NumberUtil.Val reads it.</summary>
+		public static decimal Val(string s, string decimalPoint) { return NumberUtil.Val(s, decimalPoint); }
+	}
+
 	public class NumberUtil
 	{
 		/// <summary>A division that gives 0 where the divisor is 0 (as the generated code divides).</summary>

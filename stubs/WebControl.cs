@@ -15,6 +15,10 @@ namespace GeneXus.WebControls
 
 		/// <summary>1 when the control shows, 0 when it is hidden.</summary>
 		public int Visible { get; set; }
+
+		/// <summary>The control's values as JSON for the client: a list control gives its items
+		/// and the chosen one; a control without items has none.</summary>
+		public virtual string ToJavascriptSource() { return "{}"; }
 	}
 
 	public class GXWebControlTitle

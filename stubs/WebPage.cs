@@ -588,7 +588,7 @@ namespace GeneXus.WebControls
 		public void removeAllItems() { items.Clear(); }
 
 		/// <summary>The items and the chosen value, as JSON for the client.</summary>
-		public string ToJavascriptSource()
+		public override string ToJavascriptSource()
 		{
 			var b = new StringBuilder("{\"s\":\"" + GXUtil.EncodeJSConstant(CurrentValue) + "\",\"v\":[");
 			for (int i = 0; i < items.Count; i++)
