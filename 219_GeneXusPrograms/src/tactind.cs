@@ -370,7 +370,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Closes every select cursor that this file executes by number; the update cursors 11-13 and
-      /// 17-19 hold no reader to close.
+      /// 18-20 hold no reader to close.
       /// </summary>
       protected void CloseOpenCursors( )
       {
@@ -884,12 +884,12 @@ namespace GeneXus.Programs {
       private string[] T000525_A4IndCodInd ;
    }
 
-   public class tactind__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class tactind__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         // The cursor kinds must line up with def: positions 11-13 and 17-19 are INSERT, UPDATE or
+         // The cursor kinds must line up with def: positions 11-13 and 18-20 are INSERT, UPDATE or
          // DELETE statements and use UpdateCursor, all others are selects.
          return new Cursor[] {
           new ForEachCursor(def[0])
@@ -909,10 +909,10 @@ namespace GeneXus.Programs {
          ,new ForEachCursor(def[14])
          ,new ForEachCursor(def[15])
          ,new ForEachCursor(def[16])
-         ,new UpdateCursor(def[17])
+         ,new ForEachCursor(def[17])
          ,new UpdateCursor(def[18])
          ,new UpdateCursor(def[19])
-         ,new ForEachCursor(def[20])
+         ,new UpdateCursor(def[20])
          ,new ForEachCursor(def[21])
          ,new ForEachCursor(def[22])
          ,new ForEachCursor(def[23])
@@ -946,8 +946,7 @@ namespace GeneXus.Programs {
           Object[] prmT00055;
           prmT00055 = new Object[] {
           new ParDef("@IndCodInd",GXType.NChar,4,0) ,
-          new ParDef("@AcCoActi",GXType.Int16,3,0) ,
-          new ParDef("@MatCodMat",GXType.Int32,7,0)
+          new ParDef("@AcCoActi",GXType.Int16,3,0)
           };
           Object[] prmT00056;
           prmT00056 = new Object[] {
@@ -1014,7 +1013,8 @@ namespace GeneXus.Programs {
           Object[] prmT000519;
           prmT000519 = new Object[] {
           new ParDef("@IndCodInd",GXType.NChar,4,0) ,
-          new ParDef("@AcCoActi",GXType.Int16,3,0)
+          new ParDef("@AcCoActi",GXType.Int16,3,0) ,
+          new ParDef("@MatCodMat",GXType.Int32,7,0)
           };
           Object[] prmT000520;
           prmT000520 = new Object[] {
@@ -1024,6 +1024,8 @@ namespace GeneXus.Programs {
           };
           Object[] prmT000521;
           prmT000521 = new Object[] {
+          new ParDef("@MatNomMat",GXType.VarChar,100,0){Nullable=true} ,
+          new ParDef("@MatCaMat",GXType.Int16,2,0){Nullable=true} ,
           new ParDef("@MatCodMat",GXType.Int32,7,0)
           };
           Object[] prmT000522;
@@ -1034,11 +1036,11 @@ namespace GeneXus.Programs {
           };
           Object[] prmT000516;
           prmT000516 = new Object[] {
-          new ParDef("@IndCodInd",GXType.NChar,4,0)
           };
           Object[] prmT000517;
           prmT000517 = new Object[] {
-          new ParDef("@IndCodInd",GXType.NChar,4,0)
+          new ParDef("@IndCodInd",GXType.NChar,4,0) ,
+          new ParDef("@AcCoActi",GXType.Int16,3,0)
           };
           Object[] prmT000523;
           prmT000523 = new Object[] {
