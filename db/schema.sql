@@ -477,7 +477,7 @@ CREATE TABLE [Pasajero] ([TraCupNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY
 CREATE TABLE [OftPer] ([PeOConExa] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PeOConExa]));
 CREATE TABLE [FicDen] ([DenFchNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([DenFchNro]));
 CREATE TABLE [ExaFis] ([ExaFisNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([ExaFisNro]));
-CREATE TABLE [DesEspec] ([DesEspNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([DesEspNro]));
+CREATE TABLE [DesEspec] ([DesEspNro] INT NOT NULL, [PerConPer] INT NULL, [DesFchIni] DATETIME NULL, [DesFchFin] DATETIME NULL, [DesPerAut] CHAR(40) NULL, [DesEspObs] VARCHAR(200) NULL, [TraCodRut] CHAR(10) NULL, [ParConPar] CHAR(10) NULL, PRIMARY KEY ([DesEspNro]));
 CREATE TABLE [AsiParqu] ([PaqCodCup] CHAR(20) NOT NULL, [PaqCodPaq] CHAR(20) NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PaqCodCup], [PaqCodPaq]));
 CREATE TABLE [Antropom] ([AtrNroAtr] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([AtrNroAtr]));
 CREATE TABLE [TDiPeEs] ([PerConPer] INT NOT NULL, [DdiFecEsp] DATETIME NOT NULL, [DdiHorINi] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [DdiFecEsp], [DdiHorINi]));
@@ -672,7 +672,7 @@ CREATE TABLE [TmpEntIn] ([TmpUsuCod] CHAR(20) NOT NULL, [TmpUsuPc] CHAR(10) NOT 
 -- section) may name its transport supplier ProveedoresTransporte; a route (Ruta) naming a vehicle
 -- keeps it from being deleted, as policies (Polizas) and maintenance sheets (FichaMan) do.
 CREATE TABLE [ProveedoresTransporte] ([PrvCodTra] CHAR(13) NOT NULL, [PrvNomTra] CHAR(60) NULL, PRIMARY KEY ([PrvCodTra]));
-CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, PRIMARY KEY ([TraCodRut]));
+CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, [PeaCodPea] INT NULL, [TraCodRec] CHAR(5) NULL, PRIMARY KEY ([TraCodRut]));
 
 -- Part 136
 -- prpp006 (family accounts or students holding an active coupon of a period, into the user's
@@ -912,3 +912,11 @@ CREATE TABLE [SerSev] ([SerCodSev] INT NOT NULL, [SerDesSer] VARCHAR(60) NULL, P
 -- gives the lengths of its texts: taken here). 307's pro698 (the parents' notice) reads the site
 -- address SisPagDef of Sistema, added in place.
 CREATE TABLE [MotCon] ([MotConCod] CHAR(6) NOT NULL, [MotConDes] CHAR(50) NULL, PRIMARY KEY ([MotConCod]));
+
+-- Part 243
+-- tdesespeciales (the screen "Desplazamientos Especiales": a person's special trip in DesEspec,
+-- on a route of Ruta to a stop of Paradero, at the stop's time on that route in Ruta1); DesEspec's
+-- and Ruta's other columns are added in place. No file gives the lengths of the texts (taken
+-- here; Ruta's and Recorrid's codes as they stand).
+CREATE TABLE [Paradero] ([ParConPar] CHAR(10) NOT NULL, [ParAbrPar] CHAR(20) NULL, PRIMARY KEY ([ParConPar]));
+CREATE TABLE [Ruta1] ([TraCodRut] CHAR(10) NOT NULL, [ParConPar] CHAR(10) NOT NULL, [TraHraPar] DATETIME NULL, PRIMARY KEY ([TraCodRut], [ParConPar]));

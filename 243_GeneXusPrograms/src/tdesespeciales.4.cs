@@ -5,6 +5,7 @@ namespace GeneXus.Programs
 	using GeneXus.Http;
 	using GeneXus.Data.NTier;
 	using GeneXus.Utils;
+	using GeneXus.WebControls;
 	using System.Web;
 	using System.Web.SessionState;
 	using System.Web.UI;
