@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Http;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
@@ -422,7 +423,7 @@ namespace GeneXus.Programs {
          n1700DocSolNom = T004Z21_n1700DocSolNom[0];
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
-         AddString( "\"" + GXutil.EncodeJSConstant( StringUtil.RTrim( A1700DocSolNom)) + "\"") ;
+         AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A1700DocSolNom)) + "\"") ;
          AddString( "]") ;
          if ( (pr_default.getStatus(19) != 101) )
          {
