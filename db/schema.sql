@@ -548,7 +548,12 @@ CREATE TABLE [Aspiran2] ([AptConAsp] INT NOT NULL, [AptAcaAno] SMALLINT NOT NULL
 CREATE TABLE [Aspiran3] ([AptConAsp] INT NOT NULL, [AptConMov] SMALLINT NOT NULL, [AptTipMov] SMALLINT NULL, [AptConOpe] INT NULL, [AptMonOpe] DECIMAL(12,2) NULL, PRIMARY KEY ([AptConAsp], [AptConMov]));
 CREATE TABLE [Aspiran4] ([AptConAsp] INT NOT NULL, [AptRefPer] SMALLINT NOT NULL, [AptRefNom] VARCHAR(60) NULL, [AptRefDir] VARCHAR(60) NULL, [AptRefEmp] VARCHAR(60) NULL, [AptRefTel] BIGINT NULL, PRIMARY KEY ([AptConAsp], [AptRefPer]));
 CREATE TABLE [EjePruAdm] ([AptConAsp] INT NOT NULL, [PruAdmCod] CHAR(10) NOT NULL, PRIMARY KEY ([AptConAsp], [PruAdmCod]));
-CREATE TABLE [DocPorAsp] ([AptConAsp] INT NOT NULL, [DocProAca] CHAR(8) NULL, [DocPrModu] CHAR(12) NULL);
+CREATE TABLE [DocPorAsp] ([AptConAsp] INT NOT NULL, [DocProAca] CHAR(8) NOT NULL, [DocPrModu] CHAR(12) NOT NULL, PRIMARY KEY ([AptConAsp], [DocProAca], [DocPrModu]));
+-- Documents per applicant (tdocporasp): DocPorAsp's lines DocPorA1 (a requested document, delivered flag, valid-until date, notes); the documents DocSolAsp, the documents asked of a program and module DocProAca, the modules DocModu.
+CREATE TABLE [DocPorA1] ([AptConAsp] INT NOT NULL, [DocProAca] CHAR(8) NOT NULL, [DocPrModu] CHAR(12) NOT NULL, [DocSolCod] CHAR(3) NOT NULL, [DocAspEnt] SMALLINT NULL, [DocAspVal] DATETIME NULL, [DocAspObs] CHAR(200) NULL, PRIMARY KEY ([AptConAsp], [DocProAca], [DocPrModu], [DocSolCod]));
+CREATE TABLE [DocSolAsp] ([DocSolCod] CHAR(3) NOT NULL, [DocSolNom] CHAR(60) NULL, PRIMARY KEY ([DocSolCod]));
+CREATE TABLE [DocProAca] ([DocProAca] CHAR(8) NOT NULL, [DocPrModu] CHAR(12) NOT NULL, [DocSolCod] CHAR(3) NOT NULL, PRIMARY KEY ([DocProAca], [DocPrModu], [DocSolCod]));
+CREATE TABLE [DocModu] ([DocPrModu] CHAR(12) NOT NULL, PRIMARY KEY ([DocPrModu]));
 -- Part 093
 CREATE TABLE [TAluRep] ([PerConPer] INT NOT NULL, [AluCodAlu] CHAR(15) NOT NULL, PRIMARY KEY ([PerConPer], [AluCodAlu]));
 CREATE TABLE [TPerCon] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(25) NULL, PRIMARY KEY ([PerConPer]));

@@ -265,8 +265,6 @@ namespace GeneXus.Programs {
 
       protected void standaloneNotModal( )
       {
-         imgprompt_403_Link = ((StringUtil.StrCmp(Gx_mode, "DSP")==0) ? "" : "javascript:gx.popup.openPrompt('gx00l0.aspx',[{Ctrl:gx.dom.el('APTCONASP'), id:'APTCONASP',IOType:'out',isKey:true}],null,'', false,true);");
-         imgprompt_1698_Link = ((StringUtil.StrCmp(Gx_mode, "DSP")==0) ? "" : "javascript:gx.popup.openPrompt('gx04w0.aspx',[{Ctrl:gx.dom.el('DOCPRMODU'), id:'DOCPRMODU',IOType:'out',isKey:true,isLastKey:true}],null,'', false,true);");
       }
 
       protected void standaloneModal( )

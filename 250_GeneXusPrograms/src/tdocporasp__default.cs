@@ -254,6 +254,118 @@ namespace GeneXus.Programs {
 			}
 		}
 
+		public void setParameters( int cursor ,
+										IFieldSetter stmt ,
+										Object[] parms )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+					case 1 :
+					case 18 :
+					case 21 :
+					case 24 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (string)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						stmt.SetParameter(4, (string)parms[3]);
+						return;
+					case 2 :
+					case 7 :
+					case 10 :
+					case 19 :
+					case 25 :
+					case 27 :
+					case 28 :
+						stmt.SetParameter(1, (string)parms[0]);
+						return;
+					case 3 :
+					case 20 :
+						stmt.SetParameter(1, (string)parms[0]);
+						stmt.SetParameter(2, (string)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 4 :
+					case 5 :
+					case 8 :
+					case 11 :
+					case 12 :
+					case 13 :
+					case 14 :
+					case 15 :
+					case 26 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (string)parms[1]);
+						stmt.SetParameter(3, (string)parms[2]);
+						return;
+					case 6 :
+					case 9 :
+					case 16 :
+						stmt.SetParameter(1, (int)parms[0]);
+						return;
+					case 22 :
+						stmt.SetParameter(1, (int)parms[0]);
+						if ( (bool)parms[1] )
+						{
+							stmt.setNull( 2 , SqlDbType.SmallInt );
+						}
+						else
+						{
+							stmt.SetParameter(2, (short)parms[2]);
+						}
+						if ( (bool)parms[3] )
+						{
+							stmt.setNull( 3 , SqlDbType.DateTime );
+						}
+						else
+						{
+							stmt.SetParameterDatetime(3, (DateTime)parms[4]);
+						}
+						if ( (bool)parms[5] )
+						{
+							stmt.setNull( 4 , SqlDbType.Char );
+						}
+						else
+						{
+							stmt.SetParameter(4, (string)parms[6]);
+						}
+						stmt.SetParameter(5, (string)parms[7]);
+						stmt.SetParameter(6, (string)parms[8]);
+						stmt.SetParameter(7, (string)parms[9]);
+						return;
+					case 23 :
+						if ( (bool)parms[0] )
+						{
+							stmt.setNull( 1 , SqlDbType.SmallInt );
+						}
+						else
+						{
+							stmt.SetParameter(1, (short)parms[1]);
+						}
+						if ( (bool)parms[2] )
+						{
+							stmt.setNull( 2 , SqlDbType.DateTime );
+						}
+						else
+						{
+							stmt.SetParameterDatetime(2, (DateTime)parms[3]);
+						}
+						if ( (bool)parms[4] )
+						{
+							stmt.setNull( 3 , SqlDbType.Char );
+						}
+						else
+						{
+							stmt.SetParameter(3, (string)parms[5]);
+						}
+						stmt.SetParameter(4, (int)parms[6]);
+						stmt.SetParameter(5, (string)parms[7]);
+						stmt.SetParameter(6, (string)parms[8]);
+						stmt.SetParameter(7, (string)parms[9]);
+						return;
+			}
+		}
+
 		public void getResults( int cursor ,
 										IFieldGetter rslt ,
 										Object[] buf )
