@@ -927,3 +927,11 @@ CREATE TABLE [Conven] ([ConConCov] INT NOT NULL, [ConEstCon] CHAR(1) NULL, [ConN
 -- here; Ruta's and Recorrid's codes as they stand).
 CREATE TABLE [Paradero] ([ParConPar] CHAR(10) NOT NULL, [ParAbrPar] CHAR(20) NULL, PRIMARY KEY ([ParConPar]));
 CREATE TABLE [Ruta1] ([TraCodRut] CHAR(10) NOT NULL, [ParConPar] CHAR(10) NOT NULL, [TraHraPar] DATETIME NULL, PRIMARY KEY ([TraCodRut], [ParConPar]));
+
+-- Part 253
+-- tejeencins (the screen "Ejecuta/Encuesta/Instructos": a run of a survey of Encuesta for a
+-- teacher's group of EstGru, keyed by run number and survey, in EjeEncIns). No file names the
+-- table or gives the lengths of EjeInsRes and EjeInsPac (taken here: the table after the screen,
+-- EjeInsPac as long as a program code); Encuesta's name and kind as 256's tencaplpro reads them.
+CREATE TABLE [Encuesta] ([EncCod] CHAR(8) NOT NULL, [EncNom] CHAR(60) NULL, [EncApl] SMALLINT NULL, PRIMARY KEY ([EncCod]));
+CREATE TABLE [EjeEncIns] ([EjeInsNum] INT NOT NULL, [EncCod] CHAR(8) NOT NULL, [EjeInsFec] DATETIME NULL, [EjeInsRes] CHAR(20) NULL, [EjeInsVre] DECIMAL(5,2) NULL, [EjeInsRse] INT NULL, [EjeInsRat] INT NULL, [EjeInsPac] CHAR(8) NULL, [EjeInsSer] INT NULL, [EsGCodGru] CHAR(10) NULL, [EsGCodMod] CHAR(12) NULL, [EsGConPro] INT NULL, [EsGPerAca] INT NULL, PRIMARY KEY ([EjeInsNum], [EncCod]));

@@ -6,6 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Web;
+using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Data.NTier;

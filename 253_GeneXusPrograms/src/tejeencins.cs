@@ -9,6 +9,7 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class tejeencins : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
