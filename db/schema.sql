@@ -718,7 +718,7 @@ CREATE TABLE [RecBibio] ([AboNumRec] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, PR
 -- AdmissionSearchForm: the description of a service code ("ForAdm": SMART or CONINGLES), which
 -- chooses the screen of a new admission.
 CREATE TABLE [SERVIDOR] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL, [SerDesExt] CHAR(40) NULL, PRIMARY KEY ([SerCodCon]));
-CREATE TABLE [CtgMar] ([MrcCodMrc] INT NOT NULL, [MrcSigTop] CHAR(20) NULL, [MrcNomAut] CHAR(60) NULL, [MrcTitMat] CHAR(100) NULL, [MrcSerMat] CHAR(60) NULL, PRIMARY KEY ([MrcCodMrc]));
+CREATE TABLE [CtgMar] ([MrcCodMrc] INT NOT NULL, [MrcSigTop] CHAR(20) NULL, [MrcNomAut] CHAR(60) NULL, [MrcTitMat] CHAR(100) NULL, [MrcSerMat] CHAR(60) NULL, [MrcLeaDer] CHAR(24) NULL, [MrcConLea] INT NULL, [MrcTypRec1] CHAR(1) NULL, [MrcDatCon] INT NULL, [MrcFixDat] CHAR(40) NULL, [MrcUltTag] SMALLINT NULL, PRIMARY KEY ([MrcCodMrc]));
 CREATE TABLE [CtgMar1] ([MrcCodMrc] INT NOT NULL, [MrcNumInv] CHAR(20) NOT NULL, [MrcEstDis] SMALLINT NULL, [MrcBibExt] SMALLINT NULL, [MrcLugMrc] INT NULL, [MrcDisPre] SMALLINT NULL, [MrcSalMrc] SMALLINT NULL, [MrcDomMrc] SMALLINT NULL, [MrcInterb] SMALLINT NULL, [MrcPerEsp] SMALLINT NULL, PRIMARY KEY ([MrcCodMrc], [MrcNumInv]));
 CREATE TABLE [AboMulLec] ([AboNumRec] INT NOT NULL, [LPeNumSol] INT NOT NULL, PRIMARY KEY ([AboNumRec], [LPeNumSol]));
 CREATE TABLE [CobCue] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAdmCon] INT NOT NULL, [SerEcoCon] INT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobNroCuo] INT NOT NULL, [CobConCor] INT NOT NULL, [CobNivCob1] CHAR(1) NULL, [CobValCob] DECIMAL(11,2) NULL, [CobValAbo] DECIMAL(11,2) NULL, [CobFcUlPa] DATETIME NULL, [CobFacNro] BIGINT NULL, [CobFchVen] DATETIME NULL, [CobFchGen] DATETIME NULL, [CobUsuCod] CHAR(10) NULL, [ConConsec] INT NULL, [CobTipDes] INT NULL, [CobPorDes] DECIMAL(11,2) NULL, [CobValDes] DECIMAL(11,2) NULL, PRIMARY KEY ([PerAprCon], [PerAprAca], [PerAdmCon], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor]));
@@ -912,3 +912,12 @@ CREATE TABLE [SerSev] ([SerCodSev] INT NOT NULL, [SerDesSer] VARCHAR(60) NULL, P
 -- gives the lengths of its texts: taken here). 307's pro698 (the parents' notice) reads the site
 -- address SisPagDef of Sistema, added in place.
 CREATE TABLE [MotCon] ([MotConCod] CHAR(6) NOT NULL, [MotConDes] CHAR(50) NULL, PRIMARY KEY ([MotConCod]));
+-- 242's tctgmar2 (the catalogue record screen): its record in CtgMar (leader, record type, fixed
+-- data and last tag added in place; no file gives the lengths of its texts: the leader and fixed
+-- data take the catalogue format's 24 and 40 characters), its tag lines in CtgMar2 (lengths from
+-- 241's tctgmar1 grid cells), and the tables its delete looks at (TmpCon, ReBib, CntDis: no file
+-- names them; names taken from their columns' prefixes).
+CREATE TABLE [CtgMar2] ([MrcCodMrc] INT NOT NULL, [MrcTagCTg] CHAR(3) NOT NULL, [MrcConCTg] INT NOT NULL, [MrcIndUno] CHAR(1) NULL, [MrcIndDos] CHAR(1) NULL, [MrcSubFil] CHAR(2) NULL, [MrcInform] CHAR(240) NULL, [MrcInfmin] CHAR(240) NULL, [MrcNroCtg] INT NULL, PRIMARY KEY ([MrcCodMrc], [MrcTagCTg], [MrcConCTg]));
+CREATE TABLE [TmpCon] ([TmpConCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([TmpConCon]));
+CREATE TABLE [ReBib] ([ReBNroCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([ReBNroCon]));
+CREATE TABLE [CntDis] ([CntDisCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([CntDisCon]));

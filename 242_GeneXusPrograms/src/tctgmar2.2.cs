@@ -15,6 +15,7 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Mail;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs
 {
