@@ -54,7 +54,7 @@ CREATE TABLE [SemFra] ([SemFchDia] DATETIME NOT NULL, [SemCodSed] INT NOT NULL, 
 CREATE TABLE [Convenio] ([PerConPer] INT NOT NULL, [MadModAdm] VARCHAR(20) NOT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([PerConPer], [MadModAdm]));
 
 -- part 090
-CREATE TABLE [ConPsi] ([PsiConCon] INT NOT NULL, [PerConPer] INT NOT NULL, [PsiFchUac] DATETIME NULL, [PsiConEst] CHAR(10) NULL, [PsiFchCon] DATETIME NULL, [PsiFchRem] DATETIME NULL, [PsiNomPsi] CHAR(50) NULL, [PsiRemPor] CHAR(25) NULL, [PsiRemExt] SMALLINT NULL, [PsiProPsi] VARCHAR(MAX) NULL, [PsiDiaPro] VARCHAR(MAX) NULL, [PsiTipCon] CHAR(4) NULL, PRIMARY KEY ([PsiConCon], [PerConPer]));
+CREATE TABLE [ConPsi] ([PsiConCon] INT NOT NULL, [PerConPer] INT NOT NULL, [PsiFchUac] DATETIME NULL, [PsiConEst] CHAR(10) NULL, [PsiFchCon] DATETIME NULL, [PsiFchRem] DATETIME NULL, [PsiNomPsi] CHAR(50) NULL, [PsiRemPor] CHAR(25) NULL, [PsiRemExt] SMALLINT NULL, [PsiProPsi] VARCHAR(MAX) NULL, [PsiDiaPro] VARCHAR(MAX) NULL, [PsiTipCon] CHAR(4) NULL, [PsiPsiPro] CHAR(50) NULL, [PsiRemFon] SMALLINT NULL, [PsiRemTer] SMALLINT NULL, [PsiRemPsi] SMALLINT NULL, [PsiRemApo] SMALLINT NULL, [PsiRemOtr] SMALLINT NULL, [PsiRemSin] SMALLINT NULL, PRIMARY KEY ([PsiConCon], [PerConPer]));
 CREATE TABLE [ConPsi1] ([PsiConCon] INT NOT NULL, [PerConPer] INT NOT NULL, [PsiCodPru] CHAR(10) NOT NULL, [PsiResUlt] VARCHAR(MAX) NULL, PRIMARY KEY ([PsiConCon], [PerConPer], [PsiCodPru]));
 CREATE TABLE [PruPsic] ([PsiCodPru] CHAR(10) NOT NULL, [PsiDesPru] CHAR(50) NULL, PRIMARY KEY ([PsiCodPru]));
 CREATE TABLE [TraPsi] ([PsiConTra] INT NOT NULL, [PsiConCon] INT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PsiConTra]));
@@ -72,7 +72,7 @@ CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT 
 -- part 011
 CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, [CiuNom] CHAR(40) NULL, [CiuExp] CHAR(4) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
 CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, [FacPerCon] INT NULL, [FacNroCuo] SMALLINT NULL, [FacMesCob] SMALLINT NULL, [FacAnoCob] SMALLINT NULL, [FacFecImp] DATETIME NULL, [FacEstFac] SMALLINT NULL, [FecCodAlu] CHAR(15) NULL, [FacValCo2] DECIMAL(11,2) NULL, [FacValFav] DECIMAL(11,2) NULL, [FacValDes] DECIMAL(11,2) NULL, [FacDesTip] INT NULL, [FacFecVen] DATETIME NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
-CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, [SerEcoCod] CHAR(20) NULL, [ConValSer] INT NULL, [ConExcEve] SMALLINT NULL, [SerrecPer] INT NULL, [SerCtaIng] CHAR(20) NULL, [SerCtaCar] CHAR(20) NULL, [SerCtaPas] CHAR(20) NULL, [SerPerAca] INT NULL, [SerPerPag] SMALLINT NULL, [ConAnoTar] SMALLINT NULL, [ConPeAnTa] SMALLINT NULL, [ConCarFij] SMALLINT NULL, [ConVlCaFi] INT NULL, [ConGeInFc] SMALLINT NULL, [ConPoCaEx] DECIMAL(5,2) NULL, [ConObsDes] VARCHAR(MAX) NULL, [ConIntMor] SMALLINT NULL, [SerIntMor] DECIMAL(5,2) NULL, [SerTipInt] CHAR(1) NULL, [ConNoInRe] SMALLINT NULL, [ConValPfc] SMALLINT NULL, [ConCanExt] SMALLINT NULL, [ConCanCuo] SMALLINT NULL, [ConPorCfi] DECIMAL(5,2) NULL, [ConFchOpo] DATETIME NULL, [ConPrFcEx] DATETIME NULL, [ConPoRePr] SMALLINT NULL, [ConVlRePr] INT NULL, [ConSeFcEx] DATETIME NULL, [ConPoReSe] SMALLINT NULL, [ConVlReSe] INT NULL, [ConFchExt] INT NULL, [ConNumCuo] SMALLINT NULL, [ConTasInt] DECIMAL(5,2) NULL, [ConCuoIni] DECIMAL(12,2) NULL, [ConMrDiIt] DECIMAL(6,3) NULL, [ConMrMsIt] DECIMAL(5,2) NULL, [ConCtaCtp] CHAR(20) NULL, [ConGeInMd] SMALLINT NULL, [SerCtaBec] CHAR(20) NULL, [SerIntDms] SMALLINT NULL, [SerPorIdm] DECIMAL(5,2) NULL, [SerGieFdP] SMALLINT NULL, [ConSegFij] INT NULL, [ConPagInt] SMALLINT NULL, [ConTreFij] INT NULL, [ConCuaFij] INT NULL, [ConCinFij] INT NULL, [ConProYec] CHAR(20) NULL, [SerEstUno] CHAR(20) NULL, [SerEstDos] CHAR(20) NULL, [SerEstTre] CHAR(20) NULL, [ConValFdo] INT NULL, [ConNroDia] SMALLINT NULL, [ConEntDad] CHAR(20) NULL, [ConSerCio] CHAR(20) NULL, [SerIntCar] CHAR(20) NULL, [SerIntPas] CHAR(20) NULL, [SerIntIng] CHAR(20) NULL, [SerNroCuo] SMALLINT NULL, [SerCodPSC] CHAR(20) NULL, [GruSerCon] INT NULL, [CenCosCod] BIGINT NULL, [SubCosCod] INT NULL, [AteCodAte] CHAR(20) NULL, [SerRepCri] SMALLINT NULL, PRIMARY KEY ([SerEcoCon]));
+CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, [SerEcoCod] CHAR(20) NULL, [ConValSer] INT NULL, [ConExcEve] SMALLINT NULL, [SerrecPer] INT NULL, [SerCtaIng] CHAR(20) NULL, [SerCtaCar] CHAR(20) NULL, [SerCtaPas] CHAR(20) NULL, [SerPerAca] INT NULL, [SerPerPag] SMALLINT NULL, [ConAnoTar] SMALLINT NULL, [ConPeAnTa] SMALLINT NULL, [ConCarFij] SMALLINT NULL, [ConVlCaFi] INT NULL, [ConGeInFc] SMALLINT NULL, [ConPoCaEx] DECIMAL(5,2) NULL, [ConObsDes] VARCHAR(MAX) NULL, [ConIntMor] SMALLINT NULL, [SerIntMor] DECIMAL(5,2) NULL, [SerTipInt] CHAR(1) NULL, [ConNoInRe] SMALLINT NULL, [ConValPfc] SMALLINT NULL, [ConCanExt] SMALLINT NULL, [ConCanCuo] SMALLINT NULL, [ConPorCfi] DECIMAL(5,2) NULL, [ConFchOpo] DATETIME NULL, [ConPrFcEx] DATETIME NULL, [ConPoRePr] SMALLINT NULL, [ConVlRePr] INT NULL, [ConSeFcEx] DATETIME NULL, [ConPoReSe] SMALLINT NULL, [ConVlReSe] INT NULL, [ConFchExt] INT NULL, [ConNumCuo] SMALLINT NULL, [ConTasInt] DECIMAL(5,2) NULL, [ConCuoIni] DECIMAL(12,2) NULL, [ConMrDiIt] DECIMAL(6,3) NULL, [ConMrMsIt] DECIMAL(5,2) NULL, [ConCtaCtp] CHAR(20) NULL, [ConGeInMd] SMALLINT NULL, [SerCtaBec] CHAR(20) NULL, [SerIntDms] SMALLINT NULL, [SerPorIdm] DECIMAL(5,2) NULL, [SerGieFdP] SMALLINT NULL, [ConSegFij] INT NULL, [ConPagInt] SMALLINT NULL, [ConTreFij] INT NULL, [ConCuaFij] INT NULL, [ConCinFij] INT NULL, [ConProYec] CHAR(20) NULL, [SerEstUno] CHAR(20) NULL, [SerEstDos] CHAR(20) NULL, [SerEstTre] CHAR(20) NULL, [ConValFdo] INT NULL, [ConNroDia] SMALLINT NULL, [ConEntDad] CHAR(20) NULL, [ConSerCio] CHAR(20) NULL, [SerIntCar] CHAR(20) NULL, [SerIntPas] CHAR(20) NULL, [SerIntIng] CHAR(20) NULL, [SerNroCuo] SMALLINT NULL, [SerCodPSC] CHAR(20) NULL, [SerRepCri] SMALLINT NULL, [GruSerCon] INT NULL, [CenCosCod] BIGINT NULL, [SubCosCod] INT NULL, [AteCodAte] CHAR(20) NULL, PRIMARY KEY ([SerEcoCon]));
 
 -- part 018
 CREATE TABLE [MPGENE] ([MPgCodMPg] CHAR(10) NOT NULL, [MPgConMPg] INT NOT NULL, [MPgDesMPg] CHAR(50) NULL, PRIMARY KEY ([MPgCodMPg], [MPgConMPg]));
@@ -128,7 +128,7 @@ CREATE TABLE [Pagossaf] ([SafTiDoCr] CHAR(2) NOT NULL, [SafNrDoCr] INT NOT NULL,
 -- aexpesc (the campus's room slots of a weekday to an .xlsx file). It also reads Escenario (EscCodigo,
 -- EscNomEsc added there), DemandaCupo (RegConReg, DFiHorCla, DFiFhoFin added there) and
 -- DemandaEspecial of part 012, and Serial of part 107.
-CREATE TABLE [Sistema] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(200) NULL, [SisPagCab] VARCHAR(200) NULL, [SisStmp] CHAR(100) NULL, [SisLogin] CHAR(50) NULL, [SisPasswo] CHAR(25) NULL, [SisUsuEma] CHAR(50) NULL, [SisVerSer] SMALLINT NULL, [SisEncTar] SMALLINT NULL, [SisPorSis] INT NULL, [SisConFam] SMALLINT NULL, [SisFchDft] SMALLINT NULL, [SisEmaRet] CHAR(50) NULL, [SiPerAct] INT NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [Sistema] ([SisCodSis] SMALLINT NOT NULL, [SisUrlDoc] VARCHAR(200) NULL, [SisPagCab] VARCHAR(200) NULL, [SisStmp] CHAR(100) NULL, [SisLogin] CHAR(50) NULL, [SisPasswo] CHAR(25) NULL, [SisUsuEma] CHAR(50) NULL, [SisVerSer] SMALLINT NULL, [SisEncTar] SMALLINT NULL, [SisPorSis] INT NULL, [SisConFam] SMALLINT NULL, [SisFchDft] SMALLINT NULL, [SisEmaRet] CHAR(50) NULL, [SiPerAct] INT NULL, [SisPagDef] CHAR(100) NULL, PRIMARY KEY ([SisCodSis]));
 CREATE TABLE [HorariosSede] ([HorSedCon] INT NOT NULL, [HorSedDia] SMALLINT NOT NULL, [HorSedCla] SMALLINT NOT NULL, [RegConReg] INT NULL, [HorSedHIn] DATETIME NULL, [HorSedHFi] DATETIME NULL, [HorSedIdi] SMALLINT NULL, PRIMARY KEY ([HorSedCon], [HorSedDia], [HorSedCla]));
 CREATE TABLE [EscenarioConfig] ([EscConEsc] INT NOT NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [DemandaFranja] ([EscConEsc] INT NOT NULL, [DFiDiaSem] SMALLINT NOT NULL, [DFiFhoIni] DATETIME NOT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([EscConEsc], [DFiDiaSem], [DFiFhoIni]));
@@ -192,7 +192,7 @@ CREATE TABLE [EmiFac] ([EmiFacTip] NCHAR(1) NOT NULL, [EmiFacNro] BIGINT NOT NUL
 CREATE TABLE [EmiHis] ([EmiHisTip] NCHAR(1) NOT NULL, [EmiHisFac] BIGINT NOT NULL, [EmiHisSed] INT NOT NULL, [EmiHisRad] BIGINT NOT NULL, [EmiHisFec] DATETIME NULL, [EmoHisErr] NVARCHAR(100) NULL, [EmiHisMsj] NCHAR(2) NULL, [EmiHisInt] NCHAR(20) NULL, PRIMARY KEY ([EmiHisTip], [EmiHisFac], [EmiHisSed], [EmiHisRad]));
 
 -- part 030
-CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, [PolNomSer] INT NULL, [PrvCodPrv] CHAR(13) NULL, [CexCuaCex] SMALLINT NULL, [CexValDis] DECIMAL(13,0) NULL, [CexValCex] DECIMAL(13,0) NULL, [CexIdOtTa] INT NULL, [CexIdOtTe] INT NULL, [ResConReg] INT NULL, PRIMARY KEY ([CexIdeCex]));
+CREATE TABLE [CoEnEx] ([CexIdeCex] NVARCHAR(10) NOT NULL, [CexObjCnt] NVARCHAR(10) NULL, [PolNomSer] INT NULL, [PrvCodPrv] CHAR(13) NULL, [CexCuaCex] SMALLINT NULL, [CexValDis] DECIMAL(13,0) NULL, [CexValCex] DECIMAL(13,0) NULL, [CexIdOtTa] INT NULL, [CexIdOtTe] INT NULL, [ResConReg] INT NULL, [CexIdePct] INT NULL, [CexTipCon] SMALLINT NULL, [CexTipMon] SMALLINT NULL, [CexFchIni] DATETIME NULL, [CexFchFin] DATETIME NULL, [CexImpTim] INT NULL, [CexGenImp] SMALLINT NULL, [CexPrPgCm] SMALLINT NULL, [CexExPgCm] SMALLINT NULL, [CexPrPgCl] SMALLINT NULL, [CexExPgCl] SMALLINT NULL, [CexAplCze] SMALLINT NULL, [cexPlzEje] SMALLINT NULL, [CexValPrp] SMALLINT NULL, [CexLugEje] CHAR(60) NULL, [CexForPag] VARCHAR(200) NULL, [CexFrePag] SMALLINT NULL, [CexObvFrc] VARCHAR(200) NULL, [CexAntCex] DECIMAL(14,2) NULL, [CexObvAnt] VARCHAR(200) NULL, [CexOblPts] VARCHAR(500) NULL, [CexCodEsp] VARCHAR(500) NULL, [CexCarFis] SMALLINT NULL, [CexPoRtFn] DECIMAL(4,2) NULL, [CexPoReIv] DECIMAL(4,2) NULL, [CexPorIva] DECIMAL(4,2) NULL, [CexOtrImp] CHAR(30) NULL, [CexOtrPor] DECIMAL(4,2) NULL, [CexIdRlTa] CHAR(15) NULL, [CexNmRlTa] CHAR(40) NULL, [CexFchEst] DATETIME NULL, [CexEstCex] CHAR(1) NULL, [CexNumPro] INT NULL, [CexTipDoc] SMALLINT NULL, [CexMetCo1] SMALLINT NULL, [CexMetCo2] SMALLINT NULL, [CexMetCo3] SMALLINT NULL, [CexFecLeg] DATETIME NULL, [CexCenCos] SMALLINT NULL, [CexResCon] CHAR(40) NULL, [CexDigChe] SMALLINT NULL, [CexContra] SMALLINT NULL, [CexCobSer] SMALLINT NULL, [CexModCon] SMALLINT NULL, [CexRhuHor] DECIMAL(5,1) NULL, [CexRhuGru] INT NULL, [CexRhuAlu] INT NULL, [CexSeeHor] DECIMAL(5,1) NULL, [CexSeeGru] INT NULL, [CexSeeAlu] INT NULL, [CexPprHor] DECIMAL(5,1) NULL, [CexPprGru] INT NULL, [CexPprAlu] INT NULL, [CexDiPrHo] DECIMAL(5,1) NULL, [CexDiEfHo] DECIMAL(5,1) NULL, [CexDiRhHo] DECIMAL(5,1) NULL, [CexDiPrGr] INT NULL, [CexDiEfGr] INT NULL, [CexDiRhGr] INT NULL, [CexDiPrAl] INT NULL, [CexDiRfAl] INT NULL, [CexDiRhA1] INT NULL, [CexValImt] DECIMAL(11,2) NULL, [SerCodSev] INT NULL, PRIMARY KEY ([CexIdeCex]));
 
 -- Part 033 (through 302)
 -- tnotdeb2 (debit notes screen) reads and writes DcoCru (parts 004, 015: every column it uses is
@@ -258,7 +258,7 @@ CREATE TABLE [TypPub] ([TypPubCon] INT NOT NULL, [TypPubCod] CHAR(1) NULL, [TypP
 CREATE TABLE [NatCts] ([NatCtsCon] INT NOT NULL, [NatCtsCod] CHAR(1) NULL, [NatCtsDes] CHAR(50) NULL, PRIMARY KEY ([NatCtsCon]));
 CREATE TABLE [CntPub] ([CntPubCon] INT NOT NULL, [CntPubCod] CHAR(4) NULL, [CntPubDes] CHAR(40) NULL, PRIMARY KEY ([CntPubCon]));
 CREATE TABLE [LngCod] ([LngCodCon] INT NOT NULL, [LngCodCod] CHAR(3) NULL, [LngCodDes] CHAR(30) NULL, PRIMARY KEY ([LngCodCon]));
-CREATE TABLE [CodTag] ([CTgConCTg] INT NOT NULL, [CtgIndCTg] CHAR(2) NULL, [CTgNomCtg] CHAR(60) NULL, [CtgSInCTg] CHAR(2) NULL, [CtgSubFil] CHAR(2) NULL, [CTgTagCTg] CHAR(3) NULL, PRIMARY KEY ([CTgConCTg]));
+CREATE TABLE [CodTag] ([CTgConCTg] INT NOT NULL, [CtgIndCTg] CHAR(2) NULL, [CTgNomCtg] CHAR(60) NULL, [CtgSInCTg] CHAR(2) NULL, [CtgSubFil] CHAR(2) NULL, [CTgTagCTg] CHAR(3) NULL, [CtgBusAva] SMALLINT NULL, PRIMARY KEY ([CTgConCTg]));
 CREATE TABLE [CodTag1] ([CTgConCTg] INT NOT NULL, [CtgRecCon] INT NOT NULL, PRIMARY KEY ([CTgConCTg], [CtgRecCon]));
 CREATE TABLE [LnkRec] ([LnkRecCon] INT NOT NULL, [LnkRecCod] CHAR(1) NULL, [LnkRecDes] CHAR(40) NULL, PRIMARY KEY ([LnkRecCon]));
 CREATE TABLE [TipCob] ([PovTipCob] CHAR(1) NOT NULL, [PovNomCob] CHAR(30) NULL, PRIMARY KEY ([PovTipCob]));
@@ -477,7 +477,7 @@ CREATE TABLE [Pasajero] ([TraCupNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY
 CREATE TABLE [OftPer] ([PeOConExa] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PeOConExa]));
 CREATE TABLE [FicDen] ([DenFchNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([DenFchNro]));
 CREATE TABLE [ExaFis] ([ExaFisNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([ExaFisNro]));
-CREATE TABLE [DesEspec] ([DesEspNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([DesEspNro]));
+CREATE TABLE [DesEspec] ([DesEspNro] INT NOT NULL, [PerConPer] INT NULL, [DesFchIni] DATETIME NULL, [DesFchFin] DATETIME NULL, [DesPerAut] CHAR(40) NULL, [DesEspObs] VARCHAR(200) NULL, [TraCodRut] CHAR(10) NULL, [ParConPar] CHAR(10) NULL, PRIMARY KEY ([DesEspNro]));
 CREATE TABLE [AsiParqu] ([PaqCodCup] CHAR(20) NOT NULL, [PaqCodPaq] CHAR(20) NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PaqCodCup], [PaqCodPaq]));
 CREATE TABLE [Antropom] ([AtrNroAtr] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([AtrNroAtr]));
 CREATE TABLE [TDiPeEs] ([PerConPer] INT NOT NULL, [DdiFecEsp] DATETIME NOT NULL, [DdiHorINi] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [DdiFecEsp], [DdiHorINi]));
@@ -496,9 +496,9 @@ CREATE TABLE [DocPer] ([PerConPer] INT NOT NULL, [DocPerCon] INT NOT NULL, PRIMA
 CREATE TABLE [DirTra] ([PerConPer] INT NOT NULL, [PerRecTra] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerRecTra]));
 CREATE TABLE [DiPeIn] ([PerConPer] INT NOT NULL, [DPIDiaDPI] SMALLINT NOT NULL, [DPIHorIni] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [DPIDiaDPI], [DPIHorIni]));
 CREATE TABLE [CrPeEm] ([PerConPer] INT NOT NULL, [CepConCor] INT NOT NULL, PRIMARY KEY ([PerConPer], [CepConCor]));
-CREATE TABLE [CorPer] ([PerConPer] INT NOT NULL, [PerConCor] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerConCor]));
+CREATE TABLE [CorPer] ([PerConPer] INT NOT NULL, [PerConCor] INT NOT NULL, [PerTipCor] INT NULL, [PerDirCor] VARCHAR(100) NULL, [PerBarCor] CHAR(40) NULL, [PerEdiCor] CHAR(40) NULL, [PerAptCor] CHAR(10) NULL, [PerZonPos] CHAR(10) NULL, [DptoCod] CHAR(2) NULL, [CiuCod] CHAR(3) NULL, [PeCConPai] INT NULL, PRIMARY KEY ([PerConPer], [PerConCor]));
 CREATE TABLE [CoPeEm] ([PerConPer] INT NOT NULL, [CpeCodCom] CHAR(20) NOT NULL, PRIMARY KEY ([PerConPer], [CpeCodCom]));
-CREATE TABLE [ConMPer] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [CoMPerFch] DATETIME NULL, PRIMARY KEY ([CoMPerNro], [PerConPer]));
+CREATE TABLE [ConMPer] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [CoMPerFch] DATETIME NULL, [CoMPerpro] CHAR(6) NULL, [CoMAtePer] CHAR(60) NULL, [CoMTraPer] VARCHAR(500) NULL, [CoMCuiEnf] VARCHAR(500) NULL, [CoMHraCom] CHAR(8) NULL, [CoMDiaNos] VARCHAR(500) NULL, [CoMDiagNos] VARCHAR(500) NULL, [CoMPubInt] SMALLINT NULL, [CoMUsuReg] CHAR(20) NULL, [CoMFecSis] DATETIME NULL, PRIMARY KEY ([CoMPerNro], [PerConPer]));
 CREATE TABLE [ComPer] ([PerConPer] INT NOT NULL, [PerConCom] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerConCom]));
 CREATE TABLE [CodFam] ([CoFConCoF] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([CoFConCoF], [PerConPer]));
 CREATE TABLE [CitaDiar] ([PerConPer] INT NOT NULL, [CitDiaFec] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [CitDiaFec]));
@@ -672,7 +672,7 @@ CREATE TABLE [TmpEntIn] ([TmpUsuCod] CHAR(20) NOT NULL, [TmpUsuPc] CHAR(10) NOT 
 -- section) may name its transport supplier ProveedoresTransporte; a route (Ruta) naming a vehicle
 -- keeps it from being deleted, as policies (Polizas) and maintenance sheets (FichaMan) do.
 CREATE TABLE [ProveedoresTransporte] ([PrvCodTra] CHAR(13) NOT NULL, [PrvNomTra] CHAR(60) NULL, PRIMARY KEY ([PrvCodTra]));
-CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, PRIMARY KEY ([TraCodRut]));
+CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, [PeaCodPea] INT NULL, [TraCodRec] CHAR(5) NULL, PRIMARY KEY ([TraCodRut]));
 
 -- Part 136
 -- prpp006 (family accounts or students holding an active coupon of a period, into the user's
@@ -718,7 +718,7 @@ CREATE TABLE [RecBibio] ([AboNumRec] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, PR
 -- AdmissionSearchForm: the description of a service code ("ForAdm": SMART or CONINGLES), which
 -- chooses the screen of a new admission.
 CREATE TABLE [SERVIDOR] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL, [SerDesExt] CHAR(40) NULL, PRIMARY KEY ([SerCodCon]));
-CREATE TABLE [CtgMar] ([MrcCodMrc] INT NOT NULL, [MrcSigTop] CHAR(20) NULL, [MrcNomAut] CHAR(60) NULL, [MrcTitMat] CHAR(100) NULL, [MrcSerMat] CHAR(60) NULL, PRIMARY KEY ([MrcCodMrc]));
+CREATE TABLE [CtgMar] ([MrcCodMrc] INT NOT NULL, [MrcSigTop] CHAR(20) NULL, [MrcNomAut] CHAR(60) NULL, [MrcTitMat] CHAR(100) NULL, [MrcSerMat] CHAR(60) NULL, [MrcLeaDer] CHAR(24) NULL, [MrcConLea] INT NULL, [MrcTypRec1] CHAR(1) NULL, [MrcDatCon] INT NULL, [MrcFixDat] CHAR(40) NULL, [MrcUltTag] SMALLINT NULL, PRIMARY KEY ([MrcCodMrc]));
 CREATE TABLE [CtgMar1] ([MrcCodMrc] INT NOT NULL, [MrcNumInv] CHAR(20) NOT NULL, [MrcEstDis] SMALLINT NULL, [MrcBibExt] SMALLINT NULL, [MrcLugMrc] INT NULL, [MrcDisPre] SMALLINT NULL, [MrcSalMrc] SMALLINT NULL, [MrcDomMrc] SMALLINT NULL, [MrcInterb] SMALLINT NULL, [MrcPerEsp] SMALLINT NULL, PRIMARY KEY ([MrcCodMrc], [MrcNumInv]));
 CREATE TABLE [AboMulLec] ([AboNumRec] INT NOT NULL, [LPeNumSol] INT NOT NULL, PRIMARY KEY ([AboNumRec], [LPeNumSol]));
 CREATE TABLE [CobCue] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAdmCon] INT NOT NULL, [SerEcoCon] INT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobNroCuo] INT NOT NULL, [CobConCor] INT NOT NULL, [CobNivCob1] CHAR(1) NULL, [CobValCob] DECIMAL(11,2) NULL, [CobValAbo] DECIMAL(11,2) NULL, [CobFcUlPa] DATETIME NULL, [CobFacNro] BIGINT NULL, [CobFchVen] DATETIME NULL, [CobFchGen] DATETIME NULL, [CobUsuCod] CHAR(10) NULL, [ConConsec] INT NULL, [CobTipDes] INT NULL, [CobPorDes] DECIMAL(11,2) NULL, [CobValDes] DECIMAL(11,2) NULL, PRIMARY KEY ([PerAprCon], [PerAprAca], [PerAdmCon], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor]));
@@ -866,6 +866,16 @@ CREATE TABLE [AreEmp] ([AreEmpCod] CHAR(10) NOT NULL, [AreEmpNom] CHAR(100) NULL
 CREATE TABLE [SisSeg] ([SegCodSeg] INT NOT NULL, [SegUsuCod] CHAR(20) NULL, [SegDepSeg] CHAR(10) NULL, [SegFecPro] DATETIME NULL, [SegFecFin] DATETIME NULL, [SegDesSeg] CHAR(100) NULL, [SegObjSeg] VARCHAR(2000) NULL, [SegPubSeg] CHAR(100) NULL, [SegFecRea] DATETIME NULL, [SegFreSeg] SMALLINT NULL, [SegFecIni] DATETIME NULL, [SegHorIni] CHAR(2) NULL, [SegMinIni] CHAR(2) NULL, [SegHorFin] CHAR(2) NULL, [SegMinFin] CHAR(2) NULL, [SegActSeg] SMALLINT NULL, [SegActCum] SMALLINT NULL, [SegResSeg] VARCHAR(2000) NULL, [SegCosAct] DECIMAL(12,2) NULL, [SegRecSeg] VARCHAR(2000) NULL, [SegEvaSeg] VARCHAR(2000) NULL, [SegObsSeg] VARCHAR(2000) NULL, [SegDiaSeg] SMALLINT NULL, PRIMARY KEY ([SegCodSeg]));
 CREATE TABLE [SisSegCo] ([SegCodSeg] INT NOT NULL, [SegNroSeg] INT NOT NULL, [SegCodDep] CHAR(10) NULL, [SegFeInSe] DATETIME NULL, [SegFeFiSe] DATETIME NULL, PRIMARY KEY ([SegCodSeg], [SegNroSeg]));
 CREATE TABLE [SisSegAr] ([SegCodSeg] INT NOT NULL, [SegConSeg] INT NOT NULL, PRIMARY KEY ([SegCodSeg], [SegConSeg]));
+
+-- Part 219
+-- tactind (transaction "Actividades Indicadores") keeps an activity of an indicator and its
+-- materials in one table, TACTIND, as its statements name it: the activity's own row (its
+-- description, number of classes, date and observations) has material 0, each material line the
+-- material's code (a TMATERIAL row, below with part 220) and a quantity. The indicators are
+-- 171's IndLog, read as TINDLOGROS.
+CREATE TABLE [TACTIND] ([IndCodInd] CHAR(15) NOT NULL, [AcCoActi] SMALLINT NOT NULL, [MatCodMat] INT NOT NULL DEFAULT 0, [MatCaMat] SMALLINT NULL, [AcDeActi] VARCHAR(100) NULL, [AcCanCla] SMALLINT NULL, [AcFeActi] DATETIME NULL, [AcObActi] VARCHAR(1024) NULL, PRIMARY KEY ([IndCodInd], [AcCoActi], [MatCodMat]));
+CREATE VIEW [TINDLOGROS] AS SELECT [IndCodInd] FROM [IndLog];
+
 CREATE TABLE [AdmOpcion] ([AdmOpcNum] INT NOT NULL, [AdmOpcCon] SMALLINT NULL, [AdmOpcAut] SMALLINT NULL, [AdmOpcBlo] SMALLINT NULL, [AdmOpcAlu] INT NULL, [AdmOpcCam] SMALLINT NULL, [AdmOpcIre] SMALLINT NULL, [PaiConPai] INT NULL, [DptoCod] CHAR(2) NULL, [CiuCod] CHAR(3) NULL, [BarCod] CHAR(3) NULL, PRIMARY KEY ([AdmOpcNum]));
 CREATE TABLE [AutCoo] ([AuCConsec] INT NOT NULL, [AuCTipAuC] CHAR(10) NULL, [AuCIdePer] DECIMAL(17,0) NULL, [AuCTipIde] INT NULL, [AuCCodGru] CHAR(10) NULL, [AuCUsuCod] CHAR(20) NULL, [AuCFecAuC] DATETIME NULL, [AuCTarAuC] INT NULL, [AuCVlrRec] INT NULL, [AuCTipEdu] CHAR(10) NULL, [AuCNomCon] CHAR(40) NULL, [AuCConCon] INT NULL, [AuCDscCon] DECIMAL(5,2) NULL, [AuCObsAuC] VARCHAR(2000) NULL, [AuCEstAut] CHAR(10) NULL, [AuCUsuMod] CHAR(20) NULL, [AuCFchMod] DATETIME NULL, [AuCPeriod] INT NULL, PRIMARY KEY ([AuCConsec]));
 
@@ -876,9 +886,10 @@ CREATE TABLE [TDemCup] ([TemCupSed] INT NOT NULL, [TemCupFra] INT NOT NULL, [Tem
 -- Part 220
 -- tactlog (transaction "Actividades Logros"): an activity of an achievement in ActLog (part 053;
 -- its description, number of classes, date and observations added there) with its materials in
--- ActLog1; the materials themselves in TMATERIAL (MatNomMat shown beside each line).
+-- ActLog1; the materials themselves in TMATERIAL (MatNomMat shown beside each line; MatCaMat is
+-- written by 219's tactind when a material line is changed).
 CREATE TABLE [ActLog1] ([LogCodLog] CHAR(15) NOT NULL, [AcCodActi] SMALLINT NOT NULL, [MatCodMat] INT NOT NULL, [MatCanMat] SMALLINT NULL, PRIMARY KEY ([LogCodLog], [AcCodActi], [MatCodMat]));
-CREATE TABLE [TMATERIAL] ([MatCodMat] INT NOT NULL, [MatNomMat] VARCHAR(100) NULL, PRIMARY KEY ([MatCodMat]));
+CREATE TABLE [TMATERIAL] ([MatCodMat] INT NOT NULL, [MatNomMat] VARCHAR(100) NULL, [MatCaMat] SMALLINT NULL, PRIMARY KEY ([MatCodMat]));
 
 -- Part 230
 -- tclases (transaction "Clases"): a class of Clases, by its five-part key (ClaConPro, ClaCodGru,
@@ -887,3 +898,43 @@ CREATE TABLE [TMATERIAL] ([MatCodMat] INT NOT NULL, [MatNomMat] VARCHAR(100) NUL
 -- the lengths of the texts (taken here).
 CREATE TABLE [Clases] ([ClaConPro] INT NOT NULL, [ClaCodGru] CHAR(10) NOT NULL, [ClaCodPea] INT NOT NULL, [ClaClaNro] INT NOT NULL, [ClaNroCla] INT NOT NULL, [ClaFecPro] DATETIME NULL, [ClaDesAct] VARCHAR(2000) NULL, [ClaDesEvi] VARCHAR(2000) NULL, [ClaAgePro] SMALLINT NULL, [ClaAgePtr] VARCHAR(100) NULL, [ClaReaCla] SMALLINT NULL, [ClaRepCla] SMALLINT NULL, [ClaFecRep] DATETIME NULL, PRIMARY KEY ([ClaConPro], [ClaCodGru], [ClaCodPea], [ClaClaNro], [ClaNroCla]));
 CREATE TABLE [ClasesLe] ([ClaConPro] INT NOT NULL, [ClaCodGru] CHAR(10) NOT NULL, [ClaCodPea] INT NOT NULL, [ClaClaNro] INT NOT NULL, [ClaNroCla] INT NOT NULL, [ActCodMat] INT NOT NULL, [ActCanMat] SMALLINT NULL, PRIMARY KEY ([ClaConPro], [ClaCodGru], [ClaCodPea], [ClaClaNro], [ClaNroCla], [ActCodMat]));
+-- Part 232
+-- tcoenex (the screen "Contratos Entidades Externas"): the contract's columns are added to
+-- CoEnEx in place (part 030's line). The service it names (SerCodSev with its description
+-- SerDesSer, 'Servicios' in its message) stands in a table no file names: 151's Servicios is keyed
+-- by SerCodCon, so it is SerSev here. No file gives the lengths of the texts (taken here).
+CREATE TABLE [SerSev] ([SerCodSev] INT NOT NULL, [SerDesSer] VARCHAR(60) NULL, PRIMARY KEY ([SerCodSev]));
+
+-- Part 233
+-- tconmper (the screen "Consulta por Persona": a person's infirmary consultation in ConMPer, its
+-- medicines in ConMPer1 from Medicame) takes its reason from the list of MotCon (298's table,
+-- the lengths of its tmotcon__default); ConMPer's other columns are added in place (no file
+-- gives the lengths of its texts: taken here). 307's pro698 (the parents' notice) reads the site
+-- address SisPagDef of Sistema, added in place.
+CREATE TABLE [MotCon] ([MotConCod] CHAR(6) NOT NULL, [MotConDes] CHAR(50) NULL, PRIMARY KEY ([MotConCod]));
+-- Part 235
+-- tconser2 (changes the financial services of a group): SerEco (part 105) with its SerRepCri,
+-- and the areas AreTes with their description AteDesAte (the area list shows it), added there.
+-- Part 238
+-- tconven (the screen "Convenios"): the agreements of Conven. No file gives the lengths of the
+-- texts (taken here; the name's 40 as AutCoo's AuCNomCon, the agreement's name there).
+CREATE TABLE [Conven] ([ConConCov] INT NOT NULL, [ConEstCon] CHAR(1) NULL, [ConNitCon] CHAR(20) NULL, [ConNomCov] VARCHAR(40) NULL, [ConAplTar] CHAR(1) NULL, [ConTarCov] INT NULL, [ConDscCov] DECIMAL(5,2) NULL, [ConDscSN] CHAR(1) NULL, [ConPoReEm] SMALLINT NULL, [ConPoReSN] CHAR(1) NULL, [ConSerCov] INT NULL, [ConSerSN] CHAR(1) NULL, [ConTipPro] INT NULL, [ConTiPrSN] CHAR(1) NULL, [ConParent] SMALLINT NULL, [ConParSN] CHAR(1) NULL, [ConNroCup] SMALLINT NULL, [ConNrCuSN] CHAR(1) NULL, [ConValLim] INT NULL, [ConVaLiSN] CHAR(1) NULL, PRIMARY KEY ([ConConCov]));
+
+-- Part 243
+-- tdesespeciales (the screen "Desplazamientos Especiales": a person's special trip in DesEspec,
+-- on a route of Ruta to a stop of Paradero, at the stop's time on that route in Ruta1); DesEspec's
+-- and Ruta's other columns are added in place. No file gives the lengths of the texts (taken
+-- here; Ruta's and Recorrid's codes as they stand).
+CREATE TABLE [Paradero] ([ParConPar] CHAR(10) NOT NULL, [ParAbrPar] CHAR(20) NULL, PRIMARY KEY ([ParConPar]));
+CREATE TABLE [Ruta1] ([TraCodRut] CHAR(10) NOT NULL, [ParConPar] CHAR(10) NOT NULL, [TraHraPar] DATETIME NULL, PRIMARY KEY ([TraCodRut], [ParConPar]));
+
+-- Part 242
+-- tctgmar2 (the catalogue record screen): its record in CtgMar (leader, record type, fixed
+-- data and last tag added in place; no file gives the lengths of its texts: the leader and fixed
+-- data take the catalogue format's 24 and 40 characters), its tag lines in CtgMar2 (lengths from
+-- 241's tctgmar1 grid cells), and the tables its delete looks at (TmpCon, ReBib, CntDis: no file
+-- names them; names taken from their columns' prefixes).
+CREATE TABLE [CtgMar2] ([MrcCodMrc] INT NOT NULL, [MrcTagCTg] CHAR(3) NOT NULL, [MrcConCTg] INT NOT NULL, [MrcIndUno] CHAR(1) NULL, [MrcIndDos] CHAR(1) NULL, [MrcSubFil] CHAR(2) NULL, [MrcInform] CHAR(240) NULL, [MrcInfmin] CHAR(240) NULL, [MrcNroCtg] INT NULL, PRIMARY KEY ([MrcCodMrc], [MrcTagCTg], [MrcConCTg]));
+CREATE TABLE [TmpCon] ([TmpConCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([TmpConCon]));
+CREATE TABLE [ReBib] ([ReBNroCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([ReBNroCon]));
+CREATE TABLE [CntDis] ([CntDisCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([CntDisCon]));
