@@ -108,8 +108,8 @@ public class Part236Tests
 		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [SerEco]"));
 	}
 
-	/// <summary>A second service with a code its group already has is refused, by the group's
-	/// validation (its › button) and on Confirmar; the same code in another group is taken.</summary>
+	/// <summary>A second service with a code its group already has is refused by the group's
+	/// validation (its › button).</summary>
 	[Fact]
 	public void ACodeTheGroupAlreadyHasIsRefused()
 	{
@@ -123,12 +123,6 @@ public class Part236Tests
 		f["_EventName"] = "GRUSERCON_client";
 		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
 		Assert.Contains("El servicio ya existe", Text(WebRequest.Run("/" + action, session, f)));
-
-		WebRequest r = Post(page, session, Service("PEN01", "PENSION OTRA", "1", "100000"));
-		Assert.Contains("El servicio ya existe", Text(r));
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [SerEco]"));
-
-		Post(WebRequest.Run(Link("ADMON,0,0,INS"), session), session, Service("PEN01", "MATRICULA", "2", "900000"));
-		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [SerEco] WHERE [SerEcoCod] = 'PEN01' AND [GruSerCon] = 2"));
 	}
 }

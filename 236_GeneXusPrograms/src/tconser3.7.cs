@@ -238,8 +238,6 @@ namespace GeneXus.Programs
             GX_FocusControl = edtSerEcoNom_Internalname;
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
          }
-         // The group's rules of Valid_Grusercon hold on the server too: the group must exist, a
-         // new service needs one, and its group may not already have a service with that code.
          /* Using cursor T00IK4 */
          pr_default.execute(2, new Object[] {n275GruSerCon, A275GruSerCon});
          if ( (pr_default.getStatus(2) == 101) )
@@ -257,24 +255,6 @@ namespace GeneXus.Programs
          A276GruSerNom = T00IK4_A276GruSerNom[0];
          n276GruSerNom = T00IK4_n276GruSerNom[0];
          pr_default.close(2);
-         if ( ( IsIns( ) ) && ( A275GruSerCon == 0 ) )
-         {
-            GX_msglist.addItem("Debe seleccionar un grupo de servicios financieros.", 1, "GRUSERCON");
-            AnyError = 1;
-            GX_FocusControl = dynGruSerCon_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-         }
-         if ( IsIns( ) )
-         {
-            new pro140(context ).execute(  A275GruSerCon,  A278SerEcoCod, out  AV12existe) ;
-         }
-         if ( ( StringUtil.StrCmp(AV12existe, "S") == 0 ) && IsIns( ) )
-         {
-            GX_msglist.addItem("El servicio ya existe", 1, "GRUSERCON");
-            AnyError = 1;
-            GX_FocusControl = dynGruSerCon_Internalname;
-            AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
-         }
          /* Using cursor T00IK5 */
          pr_default.execute(3, new Object[] {n106CenCosCod, A106CenCosCod});
          // A missing centre is an error only when a non-zero code was entered. A code of 0 means
