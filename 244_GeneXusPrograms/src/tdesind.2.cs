@@ -3,6 +3,7 @@ using System.Web;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs
 {
