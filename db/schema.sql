@@ -72,7 +72,7 @@ CREATE TABLE [TmpConEc] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT 
 -- part 011
 CREATE TABLE [Ciudad] ([DptoCod] CHAR(2) NOT NULL, [CiuCod] CHAR(3) NOT NULL, [CiuImpIca] DECIMAL(7,2) NULL, [CiuNom] CHAR(40) NULL, [CiuExp] CHAR(4) NULL, PRIMARY KEY ([DptoCod], [CiuCod]));
 CREATE TABLE [TFacGen] ([FacNroFac] INT NOT NULL, [FacCodSed] INT NOT NULL, [FacSerCon] INT NOT NULL, [FacValCob] DECIMAL(19,2) NULL, [FacPerCon] INT NULL, [FacNroCuo] SMALLINT NULL, [FacMesCob] SMALLINT NULL, [FacAnoCob] SMALLINT NULL, [FacFecImp] DATETIME NULL, [FacEstFac] SMALLINT NULL, [FecCodAlu] CHAR(15) NULL, [FacValCo2] DECIMAL(11,2) NULL, [FacValFav] DECIMAL(11,2) NULL, [FacValDes] DECIMAL(11,2) NULL, [FacDesTip] INT NULL, [FacFecVen] DATETIME NULL, PRIMARY KEY ([FacNroFac], [FacCodSed], [FacSerCon]));
-CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, [SerEcoCod] CHAR(20) NULL, [ConValSer] INT NULL, [ConExcEve] SMALLINT NULL, [SerrecPer] INT NULL, [SerCtaIng] CHAR(20) NULL, [SerCtaCar] CHAR(20) NULL, [SerCtaPas] CHAR(20) NULL, [SerPerAca] INT NULL, [SerPerPag] SMALLINT NULL, [ConAnoTar] SMALLINT NULL, [ConPeAnTa] SMALLINT NULL, [ConCarFij] SMALLINT NULL, [ConVlCaFi] INT NULL, [ConGeInFc] SMALLINT NULL, [ConPoCaEx] DECIMAL(5,2) NULL, [ConObsDes] VARCHAR(MAX) NULL, [ConIntMor] SMALLINT NULL, [SerIntMor] DECIMAL(5,2) NULL, [SerTipInt] CHAR(1) NULL, [ConNoInRe] SMALLINT NULL, [ConValPfc] SMALLINT NULL, [ConCanExt] SMALLINT NULL, [ConCanCuo] SMALLINT NULL, [ConPorCfi] DECIMAL(5,2) NULL, [ConFchOpo] DATETIME NULL, [ConPrFcEx] DATETIME NULL, [ConPoRePr] SMALLINT NULL, [ConVlRePr] INT NULL, [ConSeFcEx] DATETIME NULL, [ConPoReSe] SMALLINT NULL, [ConVlReSe] INT NULL, [ConFchExt] INT NULL, [ConNumCuo] SMALLINT NULL, [ConTasInt] DECIMAL(5,2) NULL, [ConCuoIni] DECIMAL(12,2) NULL, [ConMrDiIt] DECIMAL(6,3) NULL, [ConMrMsIt] DECIMAL(5,2) NULL, [ConCtaCtp] CHAR(20) NULL, [ConGeInMd] SMALLINT NULL, [SerCtaBec] CHAR(20) NULL, [SerIntDms] SMALLINT NULL, [SerPorIdm] DECIMAL(5,2) NULL, [SerGieFdP] SMALLINT NULL, [ConSegFij] INT NULL, [ConPagInt] SMALLINT NULL, [ConTreFij] INT NULL, [ConCuaFij] INT NULL, [ConCinFij] INT NULL, [ConProYec] CHAR(20) NULL, [SerEstUno] CHAR(20) NULL, [SerEstDos] CHAR(20) NULL, [SerEstTre] CHAR(20) NULL, [ConValFdo] INT NULL, [ConNroDia] SMALLINT NULL, [ConEntDad] CHAR(20) NULL, [ConSerCio] CHAR(20) NULL, [SerIntCar] CHAR(20) NULL, [SerIntPas] CHAR(20) NULL, [SerIntIng] CHAR(20) NULL, [SerNroCuo] SMALLINT NULL, [SerCodPSC] CHAR(20) NULL, [GruSerCon] INT NULL, [CenCosCod] BIGINT NULL, [SubCosCod] INT NULL, [AteCodAte] CHAR(20) NULL, PRIMARY KEY ([SerEcoCon]));
+CREATE TABLE [SerEco] ([SerEcoCon] INT NOT NULL, [SerImpRet] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(100) NULL, [SerEcoCod] CHAR(20) NULL, [ConValSer] INT NULL, [ConExcEve] SMALLINT NULL, [SerrecPer] INT NULL, [SerCtaIng] CHAR(20) NULL, [SerCtaCar] CHAR(20) NULL, [SerCtaPas] CHAR(20) NULL, [SerPerAca] INT NULL, [SerPerPag] SMALLINT NULL, [ConAnoTar] SMALLINT NULL, [ConPeAnTa] SMALLINT NULL, [ConCarFij] SMALLINT NULL, [ConVlCaFi] INT NULL, [ConGeInFc] SMALLINT NULL, [ConPoCaEx] DECIMAL(5,2) NULL, [ConObsDes] VARCHAR(MAX) NULL, [ConIntMor] SMALLINT NULL, [SerIntMor] DECIMAL(5,2) NULL, [SerTipInt] CHAR(1) NULL, [ConNoInRe] SMALLINT NULL, [ConValPfc] SMALLINT NULL, [ConCanExt] SMALLINT NULL, [ConCanCuo] SMALLINT NULL, [ConPorCfi] DECIMAL(5,2) NULL, [ConFchOpo] DATETIME NULL, [ConPrFcEx] DATETIME NULL, [ConPoRePr] SMALLINT NULL, [ConVlRePr] INT NULL, [ConSeFcEx] DATETIME NULL, [ConPoReSe] SMALLINT NULL, [ConVlReSe] INT NULL, [ConFchExt] INT NULL, [ConNumCuo] SMALLINT NULL, [ConTasInt] DECIMAL(5,2) NULL, [ConCuoIni] DECIMAL(12,2) NULL, [ConMrDiIt] DECIMAL(6,3) NULL, [ConMrMsIt] DECIMAL(5,2) NULL, [ConCtaCtp] CHAR(20) NULL, [ConGeInMd] SMALLINT NULL, [SerCtaBec] CHAR(20) NULL, [SerIntDms] SMALLINT NULL, [SerPorIdm] DECIMAL(5,2) NULL, [SerGieFdP] SMALLINT NULL, [ConSegFij] INT NULL, [ConPagInt] SMALLINT NULL, [ConTreFij] INT NULL, [ConCuaFij] INT NULL, [ConCinFij] INT NULL, [ConProYec] CHAR(20) NULL, [SerEstUno] CHAR(20) NULL, [SerEstDos] CHAR(20) NULL, [SerEstTre] CHAR(20) NULL, [ConValFdo] INT NULL, [ConNroDia] SMALLINT NULL, [ConEntDad] CHAR(20) NULL, [ConSerCio] CHAR(20) NULL, [SerIntCar] CHAR(20) NULL, [SerIntPas] CHAR(20) NULL, [SerIntIng] CHAR(20) NULL, [SerNroCuo] SMALLINT NULL, [SerCodPSC] CHAR(20) NULL, [SerRepCri] SMALLINT NULL, [GruSerCon] INT NULL, [CenCosCod] BIGINT NULL, [SubCosCod] INT NULL, [AteCodAte] CHAR(20) NULL, PRIMARY KEY ([SerEcoCon]));
 
 -- part 018
 CREATE TABLE [MPGENE] ([MPgCodMPg] CHAR(10) NOT NULL, [MPgConMPg] INT NOT NULL, [MPgDesMPg] CHAR(50) NULL, PRIMARY KEY ([MPgCodMPg], [MPgConMPg]));
@@ -477,7 +477,7 @@ CREATE TABLE [Pasajero] ([TraCupNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY
 CREATE TABLE [OftPer] ([PeOConExa] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PeOConExa]));
 CREATE TABLE [FicDen] ([DenFchNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([DenFchNro]));
 CREATE TABLE [ExaFis] ([ExaFisNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([ExaFisNro]));
-CREATE TABLE [DesEspec] ([DesEspNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([DesEspNro]));
+CREATE TABLE [DesEspec] ([DesEspNro] INT NOT NULL, [PerConPer] INT NULL, [DesFchIni] DATETIME NULL, [DesFchFin] DATETIME NULL, [DesPerAut] CHAR(40) NULL, [DesEspObs] VARCHAR(200) NULL, [TraCodRut] CHAR(10) NULL, [ParConPar] CHAR(10) NULL, PRIMARY KEY ([DesEspNro]));
 CREATE TABLE [AsiParqu] ([PaqCodCup] CHAR(20) NOT NULL, [PaqCodPaq] CHAR(20) NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PaqCodCup], [PaqCodPaq]));
 CREATE TABLE [Antropom] ([AtrNroAtr] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([AtrNroAtr]));
 CREATE TABLE [TDiPeEs] ([PerConPer] INT NOT NULL, [DdiFecEsp] DATETIME NOT NULL, [DdiHorINi] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [DdiFecEsp], [DdiHorINi]));
@@ -496,7 +496,7 @@ CREATE TABLE [DocPer] ([PerConPer] INT NOT NULL, [DocPerCon] INT NOT NULL, PRIMA
 CREATE TABLE [DirTra] ([PerConPer] INT NOT NULL, [PerRecTra] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerRecTra]));
 CREATE TABLE [DiPeIn] ([PerConPer] INT NOT NULL, [DPIDiaDPI] SMALLINT NOT NULL, [DPIHorIni] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [DPIDiaDPI], [DPIHorIni]));
 CREATE TABLE [CrPeEm] ([PerConPer] INT NOT NULL, [CepConCor] INT NOT NULL, PRIMARY KEY ([PerConPer], [CepConCor]));
-CREATE TABLE [CorPer] ([PerConPer] INT NOT NULL, [PerConCor] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerConCor]));
+CREATE TABLE [CorPer] ([PerConPer] INT NOT NULL, [PerConCor] INT NOT NULL, [PerTipCor] INT NULL, [PerDirCor] VARCHAR(100) NULL, [PerBarCor] CHAR(40) NULL, [PerEdiCor] CHAR(40) NULL, [PerAptCor] CHAR(10) NULL, [PerZonPos] CHAR(10) NULL, [DptoCod] CHAR(2) NULL, [CiuCod] CHAR(3) NULL, [PeCConPai] INT NULL, PRIMARY KEY ([PerConPer], [PerConCor]));
 CREATE TABLE [CoPeEm] ([PerConPer] INT NOT NULL, [CpeCodCom] CHAR(20) NOT NULL, PRIMARY KEY ([PerConPer], [CpeCodCom]));
 CREATE TABLE [ConMPer] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [CoMPerFch] DATETIME NULL, [CoMPerpro] CHAR(6) NULL, [CoMAtePer] CHAR(60) NULL, [CoMTraPer] VARCHAR(500) NULL, [CoMCuiEnf] VARCHAR(500) NULL, [CoMHraCom] CHAR(8) NULL, [CoMDiaNos] VARCHAR(500) NULL, [CoMDiagNos] VARCHAR(500) NULL, [CoMPubInt] SMALLINT NULL, [CoMUsuReg] CHAR(20) NULL, [CoMFecSis] DATETIME NULL, PRIMARY KEY ([CoMPerNro], [PerConPer]));
 CREATE TABLE [ComPer] ([PerConPer] INT NOT NULL, [PerConCom] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerConCom]));
@@ -627,7 +627,7 @@ CREATE TABLE [Tparam] ([TpaUsuCod] NCHAR(20) NOT NULL, [TpaSerCon] INT NOT NULL,
 CREATE TABLE [ConSer] ([SerEcoCon] INT NOT NULL, [ConFchCon] SMALLINT NOT NULL, [ConFchFc1] DATETIME NULL, [ConFchFc2] DATETIME NULL, [ConFchFc3] DATETIME NULL, PRIMARY KEY ([SerEcoCon], [ConFchCon]));
 CREATE TABLE [GruSer] ([GruSerCon] INT NOT NULL, [GruSerCod] CHAR(20) NULL, [GruSerNom] CHAR(40) NULL, PRIMARY KEY ([GruSerCon]));
 CREATE TABLE [SubCos] ([SubCosCod] INT NOT NULL, [SubCosNom] CHAR(40) NULL, PRIMARY KEY ([SubCosCod]));
-CREATE TABLE [AreTes] ([AteCodAte] CHAR(20) NOT NULL, PRIMARY KEY ([AteCodAte]));
+CREATE TABLE [AreTes] ([AteCodAte] CHAR(20) NOT NULL, [AteDesAte] CHAR(40) NULL, PRIMARY KEY ([AteCodAte]));
 CREATE TABLE [EveSer] ([EveConSer] INT NOT NULL, [SerEcoCon] INT NULL, PRIMARY KEY ([EveConSer]));
 CREATE TABLE [TarGra] ([MogCodMog] CHAR(12) NOT NULL, [SerEcoCon] INT NOT NULL, PRIMARY KEY ([MogCodMog], [SerEcoCon]));
 CREATE TABLE [SerXGrupo] ([SerEcoCon] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [PeaCodPea] INT NOT NULL, PRIMARY KEY ([SerEcoCon], [MaGCodGru], [PeaCodPea]));
@@ -672,7 +672,7 @@ CREATE TABLE [TmpEntIn] ([TmpUsuCod] CHAR(20) NOT NULL, [TmpUsuPc] CHAR(10) NOT 
 -- section) may name its transport supplier ProveedoresTransporte; a route (Ruta) naming a vehicle
 -- keeps it from being deleted, as policies (Polizas) and maintenance sheets (FichaMan) do.
 CREATE TABLE [ProveedoresTransporte] ([PrvCodTra] CHAR(13) NOT NULL, [PrvNomTra] CHAR(60) NULL, PRIMARY KEY ([PrvCodTra]));
-CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, PRIMARY KEY ([TraCodRut]));
+CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, [PeaCodPea] INT NULL, [TraCodRec] CHAR(5) NULL, PRIMARY KEY ([TraCodRut]));
 
 -- Part 136
 -- prpp006 (family accounts or students holding an active coupon of a period, into the user's
@@ -718,7 +718,7 @@ CREATE TABLE [RecBibio] ([AboNumRec] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, PR
 -- AdmissionSearchForm: the description of a service code ("ForAdm": SMART or CONINGLES), which
 -- chooses the screen of a new admission.
 CREATE TABLE [SERVIDOR] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL, [SerDesExt] CHAR(40) NULL, PRIMARY KEY ([SerCodCon]));
-CREATE TABLE [CtgMar] ([MrcCodMrc] INT NOT NULL, [MrcSigTop] CHAR(20) NULL, [MrcNomAut] CHAR(60) NULL, [MrcTitMat] CHAR(100) NULL, [MrcSerMat] CHAR(60) NULL, PRIMARY KEY ([MrcCodMrc]));
+CREATE TABLE [CtgMar] ([MrcCodMrc] INT NOT NULL, [MrcSigTop] CHAR(20) NULL, [MrcNomAut] CHAR(60) NULL, [MrcTitMat] CHAR(100) NULL, [MrcSerMat] CHAR(60) NULL, [MrcLeaDer] CHAR(24) NULL, [MrcConLea] INT NULL, [MrcTypRec1] CHAR(1) NULL, [MrcDatCon] INT NULL, [MrcFixDat] CHAR(40) NULL, [MrcUltTag] SMALLINT NULL, PRIMARY KEY ([MrcCodMrc]));
 CREATE TABLE [CtgMar1] ([MrcCodMrc] INT NOT NULL, [MrcNumInv] CHAR(20) NOT NULL, [MrcEstDis] SMALLINT NULL, [MrcBibExt] SMALLINT NULL, [MrcLugMrc] INT NULL, [MrcDisPre] SMALLINT NULL, [MrcSalMrc] SMALLINT NULL, [MrcDomMrc] SMALLINT NULL, [MrcInterb] SMALLINT NULL, [MrcPerEsp] SMALLINT NULL, PRIMARY KEY ([MrcCodMrc], [MrcNumInv]));
 CREATE TABLE [AboMulLec] ([AboNumRec] INT NOT NULL, [LPeNumSol] INT NOT NULL, PRIMARY KEY ([AboNumRec], [LPeNumSol]));
 CREATE TABLE [CobCue] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAdmCon] INT NOT NULL, [SerEcoCon] INT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobNroCuo] INT NOT NULL, [CobConCor] INT NOT NULL, [CobNivCob1] CHAR(1) NULL, [CobValCob] DECIMAL(11,2) NULL, [CobValAbo] DECIMAL(11,2) NULL, [CobFcUlPa] DATETIME NULL, [CobFacNro] BIGINT NULL, [CobFchVen] DATETIME NULL, [CobFchGen] DATETIME NULL, [CobUsuCod] CHAR(10) NULL, [ConConsec] INT NULL, [CobTipDes] INT NULL, [CobPorDes] DECIMAL(11,2) NULL, [CobValDes] DECIMAL(11,2) NULL, PRIMARY KEY ([PerAprCon], [PerAprAca], [PerAdmCon], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor]));
@@ -912,3 +912,29 @@ CREATE TABLE [SerSev] ([SerCodSev] INT NOT NULL, [SerDesSer] VARCHAR(60) NULL, P
 -- gives the lengths of its texts: taken here). 307's pro698 (the parents' notice) reads the site
 -- address SisPagDef of Sistema, added in place.
 CREATE TABLE [MotCon] ([MotConCod] CHAR(6) NOT NULL, [MotConDes] CHAR(50) NULL, PRIMARY KEY ([MotConCod]));
+-- Part 235
+-- tconser2 (changes the financial services of a group): SerEco (part 105) with its SerRepCri,
+-- and the areas AreTes with their description AteDesAte (the area list shows it), added there.
+-- Part 238
+-- tconven (the screen "Convenios"): the agreements of Conven. No file gives the lengths of the
+-- texts (taken here; the name's 40 as AutCoo's AuCNomCon, the agreement's name there).
+CREATE TABLE [Conven] ([ConConCov] INT NOT NULL, [ConEstCon] CHAR(1) NULL, [ConNitCon] CHAR(20) NULL, [ConNomCov] VARCHAR(40) NULL, [ConAplTar] CHAR(1) NULL, [ConTarCov] INT NULL, [ConDscCov] DECIMAL(5,2) NULL, [ConDscSN] CHAR(1) NULL, [ConPoReEm] SMALLINT NULL, [ConPoReSN] CHAR(1) NULL, [ConSerCov] INT NULL, [ConSerSN] CHAR(1) NULL, [ConTipPro] INT NULL, [ConTiPrSN] CHAR(1) NULL, [ConParent] SMALLINT NULL, [ConParSN] CHAR(1) NULL, [ConNroCup] SMALLINT NULL, [ConNrCuSN] CHAR(1) NULL, [ConValLim] INT NULL, [ConVaLiSN] CHAR(1) NULL, PRIMARY KEY ([ConConCov]));
+
+-- Part 243
+-- tdesespeciales (the screen "Desplazamientos Especiales": a person's special trip in DesEspec,
+-- on a route of Ruta to a stop of Paradero, at the stop's time on that route in Ruta1); DesEspec's
+-- and Ruta's other columns are added in place. No file gives the lengths of the texts (taken
+-- here; Ruta's and Recorrid's codes as they stand).
+CREATE TABLE [Paradero] ([ParConPar] CHAR(10) NOT NULL, [ParAbrPar] CHAR(20) NULL, PRIMARY KEY ([ParConPar]));
+CREATE TABLE [Ruta1] ([TraCodRut] CHAR(10) NOT NULL, [ParConPar] CHAR(10) NOT NULL, [TraHraPar] DATETIME NULL, PRIMARY KEY ([TraCodRut], [ParConPar]));
+
+-- Part 242
+-- tctgmar2 (the catalogue record screen): its record in CtgMar (leader, record type, fixed
+-- data and last tag added in place; no file gives the lengths of its texts: the leader and fixed
+-- data take the catalogue format's 24 and 40 characters), its tag lines in CtgMar2 (lengths from
+-- 241's tctgmar1 grid cells), and the tables its delete looks at (TmpCon, ReBib, CntDis: no file
+-- names them; names taken from their columns' prefixes).
+CREATE TABLE [CtgMar2] ([MrcCodMrc] INT NOT NULL, [MrcTagCTg] CHAR(3) NOT NULL, [MrcConCTg] INT NOT NULL, [MrcIndUno] CHAR(1) NULL, [MrcIndDos] CHAR(1) NULL, [MrcSubFil] CHAR(2) NULL, [MrcInform] CHAR(240) NULL, [MrcInfmin] CHAR(240) NULL, [MrcNroCtg] INT NULL, PRIMARY KEY ([MrcCodMrc], [MrcTagCTg], [MrcConCTg]));
+CREATE TABLE [TmpCon] ([TmpConCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([TmpConCon]));
+CREATE TABLE [ReBib] ([ReBNroCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([ReBNroCon]));
+CREATE TABLE [CntDis] ([CntDisCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([CntDisCon]));
