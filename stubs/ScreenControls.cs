@@ -81,7 +81,7 @@ namespace GeneXus.Http
 		/// reads back what it sent.</summary>
 		public static void gx_single_line_edit(IGxContext context, string ctrlName, string value, string formattedValue, string tags, string evt, string link, string linkTarget, string tooltip, string placeholder, string jsonclick, int format, string cssClass, string style, string roClass, string columnClass, string columnHeaderClass, int visible, int enabled, int isPassword, string inputType, string step, int width, string widthUnit, int height, string heightUnit, int maxLength, int autoComplete, int isHtml, int gridId, int onGrid, int isRTL, int autoFill, bool validate, string domain, string align, bool autoTrim, string ajaxEvent, string helpPage)
 		{
-			string type = visible == 0 ? "hidden" : "text";
+			string type = visible == 0 ? "hidden" : (isPassword == 1 ? "password" : "text");
 			context.WriteHtmlText("<input type=\"" + type + "\" id=\"" + Attr(ctrlName) + "\" name=\"" + Attr(ctrlName) + "\" value=\"" + Attr(value) + "\""
 				+ (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "") + " class=\"" + Attr(cssClass) + "\"" + (enabled == 0 ? " readonly" : "") + "/>"
 				+ (visible == 0 ? "" : EventButton(EventOf(evt), ctrlName)));

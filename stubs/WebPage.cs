@@ -443,6 +443,11 @@ namespace GeneXus.Http
 		public virtual void componentprocess(string sPPrefix, string sPSFPrefix, string sCompEvt) { }
 		public virtual void componentstart() { }
 
+		/// <summary>The component's styles, which the screen that holds it asks for; and the
+		/// posted value of one of its controls by name ("&x" for a variable), for that screen.</summary>
+		public virtual void componentthemes() { }
+		public virtual string getstring(string sGXControl) { return ""; }
+
 		/// <summary>False: a component is drawn by the screen that holds it (or served at its own
 		/// URL), never loaded by a URL that a client script builds, so its parameters are bound to
 		/// the screen's controls when the screen asks.</summary>

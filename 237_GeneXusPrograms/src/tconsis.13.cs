@@ -1,4 +1,5 @@
 using GeneXus.Application;
+using GeneXus.WebControls;
 using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

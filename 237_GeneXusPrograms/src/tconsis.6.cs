@@ -1,6 +1,7 @@
 using System;
+using GeneXus.Utils;
 namespace GeneXus.Programs {
-   public class tconsis : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState {
+   public partial class tconsis : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState {
       /// <summary>
       /// Inserts the CONSIS row only after validation, the extended-table checks, the concurrency
       /// check, confirmation and BeforeInsert3H126 all pass. Any step that sets AnyError skips the
