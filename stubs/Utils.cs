@@ -16,6 +16,8 @@ namespace GeneXus.Utils
 	{
 		/// <summary>A boolean as the client reads it: "true" or "false".</summary>
 		public static string BoolToStr(bool value) { return value ? "true" : "false"; }
+		/// <summary>An integer as text, with no blanks (403 gives "403").</summary>
+		public static string IntToStr(long value) { return value.ToString(System.Globalization.CultureInfo.InvariantCulture); }
 		/// <summary>True for "true", "1" or "-1" (any case, blanks ignored).</summary>
 		public static bool StrToBool(string value)
 		{
@@ -173,6 +175,15 @@ namespace GeneXus.Utils
 				return new string('*', length);
 			return s.PadLeft(length);
 		}
+	}
+
+	/// <summary>Decimal numbers as the screens check a typed number against its picture's range.</summary>
+	public class DecimalUtil
+	{
+		public static decimal ZeroDec() { return 0m; }
+
+		/// <summary>The number a text holds, read as NumberUtil.Val reads it.</summary>
+		public static decimal Val(string s, string decimalPoint) { return NumberUtil.Val(s, decimalPoint); }
 	}
 
 	public class NumberUtil
@@ -418,6 +429,9 @@ namespace GeneXus.Utils
 
 		/// <summary>A date and time in the program's own order (day, month, year).</summary>
 		public DateTime CToT(string s) { return CToT(s, 2); }
+
+		/// <summary>The time of day now, as hh:mm:ss (24 hours).</summary>
+		public string Time() { return DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture); }
 
 		/// <summary>A date and time as a URL parameter carries it: year, month, day, then the
 		/// time ("2024-05-31T10:30:00", "2024/05/31 10:30"); the empty date when it is blank or

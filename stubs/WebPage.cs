@@ -26,6 +26,12 @@ namespace GeneXus.Http
 
 		/// <summary>A screen called from another program, in that program's context.</summary>
 		protected GXDataArea(IGxContext context) { this.context = context; }
+
+		/// <summary>The screen's start (reads the post, sets the mode, handles its event) and the
+		/// part of it that reads the post, for screens that override them; the screen calls them
+		/// from its own UserMain.</summary>
+		protected virtual void standaloneStartup() { }
+		protected virtual void standaloneStartupServer() { }
 	}
 
 	/// <summary>What the web programs share, screens and web panels alike: the post, the values
@@ -574,11 +580,10 @@ namespace GeneXus.WebControls
 		public int Textcolor { get; set; }
 	}
 
-	public class GXMeta
+	/// <summary>The page's meta tags: a list of names and contents (a screen adds them through
+	/// the list control it casts the form's Meta to).</summary>
+	public class GXMeta : GXWebListControl
 	{
-		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
-		public IList<KeyValuePair<string, string>> Items { get { return items; } }
-		public void addItem(string name, string content, int type) { items.Add(new KeyValuePair<string, string>(name, content)); }
 	}
 
 	/// <summary>A list control: values with their descriptions, and the value chosen.</summary>
@@ -606,7 +611,7 @@ namespace GeneXus.WebControls
 		public void removeAllItems() { items.Clear(); }
 
 		/// <summary>The items and the chosen value, as JSON for the client.</summary>
-		public string ToJavascriptSource()
+		public override string ToJavascriptSource()
 		{
 			var b = new StringBuilder("{\"s\":\"" + GXUtil.EncodeJSConstant(CurrentValue) + "\",\"v\":[");
 			for (int i = 0; i < items.Count; i++)
