@@ -1021,8 +1021,13 @@ namespace GeneXus.Programs {
 			}
 			if ( AnyError != 0 )
 			{
+				Gx_mode = "UPD";
+				AssignAttri("", false, "Gx_mode", Gx_mode);
 			}
-			getByPrimaryKey( ) ;
+			else
+			{
+				getByPrimaryKey( ) ;
+			}
 			CloseOpenCursors();
 		}
 
