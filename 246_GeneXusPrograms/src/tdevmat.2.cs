@@ -23,54 +23,6 @@ using System.Xml.Serialization;
 namespace GeneXus.Programs {
    public partial class tdevmat : GXDataArea, IRequiresSessionState
    {
-      private short GxWebError ;
-      private short initialized ;
-      private short A819MrcDisPre ;
-      private short A820MrcSalMrc ;
-      private short A821MrcDomMrc ;
-      private short A822MrcInterb ;
-      private short A823MrcPerEsp ;
-      private short A827ReLLecSan ;
-      private int A806MrcCodMrc ;
-      private string gxfirstwebparm ;
-      private string gxfirstwebparm_bkp ;
-      private string A807MrcNumInv ;
-      private string A825ReLLecCod ;
-      private string A1604SaPCodSaP ;
-      private string GXKey ;
-      private string GX_FocusControl ;
-      private string edtLPeNumSol_Internalname ;
-      private string A1599LpeGenMul ;
-      private string A833LpeEstPre ;
-      private bool entryPointCalled ;
-      /// <summary>
-      /// Each n-flag pairs with the attribute of the same number. False means that attribute holds
-      /// a value rather than null.
-      /// </summary>
-      private bool n806MrcCodMrc ;
-      private bool n807MrcNumInv ;
-      private bool n825ReLLecCod ;
-      private bool n1604SaPCodSaP ;
-      private bool toggleJsOutput ;
-      private bool wbErr ;
-      private bool n819MrcDisPre ;
-      private bool n820MrcSalMrc ;
-      private bool n821MrcDomMrc ;
-      private bool n822MrcInterb ;
-      private bool n823MrcPerEsp ;
-      private bool n827ReLLecSan ;
-      private bool n1599LpeGenMul ;
-      private bool n833LpeEstPre ;
-      private IGxDataStore dsDefault ;
-      private GXCheckbox chkMrcDisPre ;
-      private GXCheckbox chkMrcSalMrc ;
-      private GXCheckbox chkMrcDomMrc ;
-      private GXCheckbox chkMrcInterb ;
-      private GXCheckbox chkMrcPerEsp ;
-      private GXCheckbox chkReLLecSan ;
-      private GXCheckbox chkLpeGenMul ;
-      private GXCombobox cmbLpeEstPre ;
-      private GXWebForm Form ;
       protected void INITTRN( )
       {
          initialize_properties( ) ;

@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
          PreviousCaption = "";
          // A fresh form object for each instance. Nothing here reuses a form from an earlier
          // request.
-         Form = new GeneXus.Http.GXWebForm();
+         Form = new GeneXus.WebControls.GXWebForm();
          GX_FocusControl = "";
          A1599LpeGenMul = "";
          A833LpeEstPre = "";

@@ -12,6 +12,7 @@ using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.XMLSerialize;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Data.Encryption;
 using Newtonsoft.Json;
 namespace GeneXus.Programs
