@@ -554,3 +554,4 @@ namespace GeneXus.Validation { }
 namespace GeneXus.Server.ABM { }
 namespace GeneXus.Handlers { }
 namespace GeneXus.Html { }
+namespace GeneXus.Save { }

@@ -934,7 +934,8 @@ CREATE TABLE [Ruta1] ([TraCodRut] CHAR(10) NOT NULL, [ParConPar] CHAR(10) NOT NU
 -- data take the catalogue format's 24 and 40 characters), its tag lines in CtgMar2 (lengths from
 -- 241's tctgmar1 grid cells), and the tables its delete looks at (TmpCon, ReBib, CntDis: no file
 -- names them; names taken from their columns' prefixes).
-CREATE TABLE [CtgMar2] ([MrcCodMrc] INT NOT NULL, [MrcTagCTg] CHAR(3) NOT NULL, [MrcConCTg] INT NOT NULL, [MrcIndUno] CHAR(1) NULL, [MrcIndDos] CHAR(1) NULL, [MrcSubFil] CHAR(2) NULL, [MrcInform] CHAR(240) NULL, [MrcInfmin] CHAR(240) NULL, [MrcNroCtg] INT NULL, PRIMARY KEY ([MrcCodMrc], [MrcTagCTg], [MrcConCTg]));
+-- MrcComple: 241's tctgmar1, the tag lines' complement (a long text, 9999 in its grid).
+CREATE TABLE [CtgMar2] ([MrcCodMrc] INT NOT NULL, [MrcTagCTg] CHAR(3) NOT NULL, [MrcConCTg] INT NOT NULL, [MrcIndUno] CHAR(1) NULL, [MrcIndDos] CHAR(1) NULL, [MrcSubFil] CHAR(2) NULL, [MrcInform] CHAR(240) NULL, [MrcInfmin] CHAR(240) NULL, [MrcNroCtg] INT NULL, [MrcComple] VARCHAR(MAX) NULL, PRIMARY KEY ([MrcCodMrc], [MrcTagCTg], [MrcConCTg]));
 CREATE TABLE [TmpCon] ([TmpConCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([TmpConCon]));
 CREATE TABLE [ReBib] ([ReBNroCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([ReBNroCon]));
 CREATE TABLE [CntDis] ([CntDisCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([CntDisCon]));
