@@ -717,7 +717,8 @@ CREATE TABLE [Ticket] ([TicketInt] INT NOT NULL, [TicketAud] INT NOT NULL, [Tick
 -- reader named by a loan (LibPed) or a receipt (RecBibio) can't be deleted.
 CREATE TABLE [RegLec] ([ReLLecCod] CHAR(15) NOT NULL, [ReLLecNom] CHAR(60) NULL, [ReLLecSan] SMALLINT NULL, [ReLLecOrg] CHAR(40) NULL, [ReLLecFch] DATETIME NULL, [ReLLecUlt] DATETIME NULL, [ReLLecBar] CHAR(20) NULL, [ReLNroPre] INT NULL, [ReLUbiFot] CHAR(80) NULL, [ReLEstado] INT NULL, [RelDirecc] VARCHAR(100) NULL, [RelEmail] VARCHAR(100) NULL, [RelTelefo] BIGINT NULL, [RelNivEdu] INT NULL, [UsBCodTip] CHAR(2) NULL, PRIMARY KEY ([ReLLecCod]));
 CREATE TABLE [TipUsuB] ([UsBCodTip] CHAR(2) NOT NULL, PRIMARY KEY ([UsBCodTip]));
-CREATE TABLE [LibPed] ([LPeNumSol] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, [LpeVlrMul] BIGINT NULL, [LpeTotAbo] INT NULL, [MrcTmpPrs] SMALLINT NULL, [LPeFchPre] DATETIME NULL, [LPeFchVen] DATETIME NULL, [LpeTipPre] CHAR(1) NULL, [LpeEstPre] CHAR(1) NULL, [MrcCodMrc] INT NULL, [MrcNumInv] CHAR(20) NULL, PRIMARY KEY ([LPeNumSol]));
+CREATE TABLE [LibPed] ([LPeNumSol] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, [LpeVlrMul] BIGINT NULL, [LpeTotAbo] INT NULL, [MrcTmpPrs] SMALLINT NULL, [LPeFchPre] DATETIME NULL, [LPeFchVen] DATETIME NULL, [LpeTipPre] CHAR(1) NULL, [LpeEstPre] CHAR(1) NULL, [MrcCodMrc] INT NULL, [MrcNumInv] CHAR(20) NULL, [LpeFchDev] DATETIME NULL, [LpeDiaMul] SMALLINT NULL, [LpeGenMul] CHAR(1) NULL, [LpeVlDiMu] INT NULL, [LpeUsuPre] CHAR(20) NULL, [LpeUsuDev] CHAR(20) NULL, [LpeObsSan] VARCHAR(500) NULL, [SaPCodSaP] CHAR(10) NULL, PRIMARY KEY ([LPeNumSol]));
+CREATE TABLE [SanPre] ([SaPCodSaP] CHAR(10) NOT NULL, [SaPDesSaP] CHAR(60) NULL, [SapValSan] INT NULL, PRIMARY KEY ([SaPCodSaP]));
 CREATE TABLE [RecBibio] ([AboNumRec] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, PRIMARY KEY ([AboNumRec]));
 -- Part 125
 -- AdmissionSearchForm: the description of a service code ("ForAdm": SMART or CONINGLES), which
