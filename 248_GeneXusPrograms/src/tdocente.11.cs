@@ -9,6 +9,7 @@ using System.Web.Security;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class tdocente : GXDataArea, System.Web.SessionState.IRequiresSessionState

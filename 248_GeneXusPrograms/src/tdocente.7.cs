@@ -14,6 +14,7 @@ namespace GeneXus.Programs {
 	using GeneXus.XML;
 	using GeneXus.Search;
 	using GeneXus.Storage;
+	using GeneXus.WebControls;
 
 	public partial class tdocente : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
