@@ -737,7 +737,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 33,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtMovIteRec_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A104MovIteRec), 7, 0, ",", "")), ((edtMovIteRec_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A104MovIteRec), "ZZZZZZ9")) : context.localUtil.Format( (decimal)(A104MovIteRec), "ZZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,33);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMovIteRec_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMovIteRec_Enabled, 0, "number", "1", 7, "chr", 1, "row", 7, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TDevIte.htm");
+         GxWebStd.gx_single_line_edit( context, edtMovIteRec_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A104MovIteRec), 9, 0, ",", "")), ((edtMovIteRec_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A104MovIteRec), "Z,ZZZ,ZZ9")) : context.localUtil.Format( (decimal)(A104MovIteRec), "Z,ZZZ,ZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,33);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMovIteRec_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMovIteRec_Enabled, 0, "text", "", 9, "chr", 1, "row", 9, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TDevIte.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
