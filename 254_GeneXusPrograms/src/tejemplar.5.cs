@@ -1,6 +1,7 @@
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 using System;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class tejemplar : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

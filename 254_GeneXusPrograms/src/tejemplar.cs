@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Utils;
 using GeneXus.Encryption;
+using GeneXus.Http;
 
 namespace GeneXus.Programs {
 	public partial class tejemplar : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState {
@@ -492,7 +493,7 @@ namespace GeneXus.Programs {
       private bool[] T004122_n806MrcCodMrc ;
       private string[] T004122_A807MrcNumInv ;
       private bool[] T004122_n807MrcNumInv ;
-      private GeneXus.Http.GXWebForm Form ;
+      private GeneXus.WebControls.GXWebForm Form ;
 		private bool entryPointCalled ;
 		private short GxWebError ;
 		private short IsConfirmed ;
