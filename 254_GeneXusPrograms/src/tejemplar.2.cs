@@ -187,9 +187,7 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "A812MrcEstDis", StringUtil.Str( (decimal)(A812MrcEstDis), 1, 0));
 				}
 				n812MrcEstDis = ((0==A812MrcEstDis) ? true : false);
-				// VCDate returns 0 when the text is a valid date in format 2. Any other result is
-				// a date error, which reports the field's caption.
-				if ( ! (context.localUtil.VCDate( cgiGet( edtMrcFchAdq_Internalname), 2)==0) )
+				if ( context.localUtil.VCDate( cgiGet( edtMrcFchAdq_Internalname), 2)==0 )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Fecha Adquisición Copia"}), 1, "MRCFCHADQ");
 					AnyError = 1;
@@ -229,7 +227,7 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "A1846MrcMotIna", StringUtil.Str( (decimal)(A1846MrcMotIna), 1, 0));
 				}
 				n1846MrcMotIna = ((0==A1846MrcMotIna) ? true : false);
-				if ( ! (context.localUtil.VCDate( cgiGet( edtMrcInaFch_Internalname), 2)==0) )
+				if ( context.localUtil.VCDate( cgiGet( edtMrcInaFch_Internalname), 2)==0 )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Fecha Fin Inactividad"}), 1, "MRCINAFCH");
 					AnyError = 1;
