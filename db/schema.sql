@@ -547,7 +547,7 @@ CREATE TABLE [Aspiran1] ([AptConAsp] INT NOT NULL, [AptGruFam] INT NOT NULL, [Ap
 CREATE TABLE [Aspiran2] ([AptConAsp] INT NOT NULL, [AptAcaAno] SMALLINT NOT NULL, [AptAcaGra] VARCHAR(60) NULL, [AptEstFin] SMALLINT NULL, [AptAcaCol] VARCHAR(60) NULL, [AptAcaRet] VARCHAR(60) NULL, PRIMARY KEY ([AptConAsp], [AptAcaAno]));
 CREATE TABLE [Aspiran3] ([AptConAsp] INT NOT NULL, [AptConMov] SMALLINT NOT NULL, [AptTipMov] SMALLINT NULL, [AptConOpe] INT NULL, [AptMonOpe] DECIMAL(12,2) NULL, PRIMARY KEY ([AptConAsp], [AptConMov]));
 CREATE TABLE [Aspiran4] ([AptConAsp] INT NOT NULL, [AptRefPer] SMALLINT NOT NULL, [AptRefNom] VARCHAR(60) NULL, [AptRefDir] VARCHAR(60) NULL, [AptRefEmp] VARCHAR(60) NULL, [AptRefTel] BIGINT NULL, PRIMARY KEY ([AptConAsp], [AptRefPer]));
-CREATE TABLE [EjePruAdm] ([AptConAsp] INT NOT NULL, [PruAdmCod] CHAR(10) NOT NULL, PRIMARY KEY ([AptConAsp], [PruAdmCod]));
+CREATE TABLE [EjePruAdm] ([AptConAsp] INT NOT NULL, [PruAdmCod] CHAR(10) NOT NULL, [EjePruFec] DATETIME NULL, [EjePruUfe] DATETIME NULL, [EjePruHor] CHAR(8) NULL, [EjePruUsu] CHAR(20) NULL, [EjePruNpc] CHAR(30) NULL, PRIMARY KEY ([AptConAsp], [PruAdmCod]));
 CREATE TABLE [DocPorAsp] ([AptConAsp] INT NOT NULL, [DocProAca] CHAR(8) NOT NULL, [DocPrModu] CHAR(12) NOT NULL, PRIMARY KEY ([AptConAsp], [DocProAca], [DocPrModu]));
 -- Documents per applicant (tdocporasp): DocPorAsp's lines DocPorA1 (a requested document, delivered flag, valid-until date, notes); the documents DocSolAsp, the documents asked of a program and module DocProAca, the modules DocModu.
 CREATE TABLE [DocPorA1] ([AptConAsp] INT NOT NULL, [DocProAca] CHAR(8) NOT NULL, [DocPrModu] CHAR(12) NOT NULL, [DocSolCod] CHAR(3) NOT NULL, [DocAspEnt] SMALLINT NULL, [DocAspVal] DATETIME NULL, [DocAspObs] CHAR(200) NULL, PRIMARY KEY ([AptConAsp], [DocProAca], [DocPrModu], [DocSolCod]));
@@ -960,3 +960,8 @@ CREATE TABLE [EjeEncIns] ([EjeInsNum] INT NOT NULL, [EncCod] CHAR(8) NOT NULL, [
 -- order's items OrPaEn1, which keep an order from being deleted (its other columns come with 310).
 CREATE TABLE [DisOrd1] ([OrdNumOrd] INT NOT NULL, [DisCenCos] DECIMAL(12,0) NOT NULL, [OrdDisVal] DECIMAL(14,2) NULL, PRIMARY KEY ([OrdNumOrd], [DisCenCos]));
 CREATE TABLE [OrPaEn1] ([OrdNumOrd] INT NOT NULL, [OrdPagIte] INT NOT NULL, PRIMARY KEY ([OrdNumOrd], [OrdPagIte]));
+-- Admission test runs (tejepruadm): the results of a run (EjePruA1) by the test's aspect and specification; the tests (PruAdmsi), the specifications of a test's aspects (PruAdmEs) and the specifications' type (AspEspAd).
+CREATE TABLE [EjePruA1] ([AptConAsp] INT NOT NULL, [PruAdmCod] CHAR(10) NOT NULL, [AspAdmCod] CHAR(3) NOT NULL, [EspAdmCod] CHAR(3) NOT NULL, [EjePruAlf] CHAR(20) NULL, [EjePruEqu] DECIMAL(5,2) NULL, [EjePruFac] DECIMAL(5,2) NULL, [EjePruPor] DECIMAL(5,2) NULL, [EjePruPc2] CHAR(1) NULL, [EjePruObs] VARCHAR(2000) NULL, [EjePruUs2] CHAR(20) NULL, [EjePruEst] CHAR(1) NULL, PRIMARY KEY ([AptConAsp], [PruAdmCod], [AspAdmCod], [EspAdmCod]));
+CREATE TABLE [PruAdmsi] ([PruAdmCod] CHAR(10) NOT NULL, PRIMARY KEY ([PruAdmCod]));
+CREATE TABLE [PruAdmEs] ([PruAdmCod] CHAR(10) NOT NULL, [AspAdmCod] CHAR(3) NOT NULL, [EspAdmCod] CHAR(3) NOT NULL, PRIMARY KEY ([PruAdmCod], [AspAdmCod], [EspAdmCod]));
+CREATE TABLE [AspEspAd] ([EspAdmCod] CHAR(3) NOT NULL, [EspAdmTip] SMALLINT NULL, PRIMARY KEY ([EspAdmCod]));
