@@ -853,16 +853,9 @@ namespace GeneXus.Programs {
                }
             }
          }
-         if ( ( StringUtil.StrCmp(Gx_mode, "DSP") != 0 ) && ( StringUtil.StrCmp(Gx_mode, "UPD") != 0 ) )
-         {
-            imgprompt_398_Link = "javascript:gx.popup.openPrompt('"+"gx05b0.aspx"+"',["+"{Ctrl:gx.dom.el('"+"ASPADMCOD_"+sGXsfl_55_idx+"'), id:'"+"ASPADMCOD_"+sGXsfl_55_idx+"'"+",IOType:'out'}"+"],gx.dom.form()."+"nIsMod_190_"+sGXsfl_55_idx+",'"+""+"', false,"+"false"+");";
-            imgprompt_378_Link = "javascript:gx.popup.openPrompt('"+"gx05c0.aspx"+"',["+"{Ctrl:gx.dom.el('"+"ESPADMCOD_"+sGXsfl_55_idx+"'), id:'"+"ESPADMCOD_"+sGXsfl_55_idx+"'"+",IOType:'out'}"+"],gx.dom.form()."+"nIsMod_190_"+sGXsfl_55_idx+",'"+""+"', false,"+"false"+");";
-         }
-         else
-         {
-            imgprompt_398_Link = "";
-            imgprompt_378_Link = "";
-         }
+         // No file names the prompts of the aspect and the specification: their images link nowhere.
+         imgprompt_398_Link = "";
+         imgprompt_378_Link = "";
          TempTags = " data-gxoch1=\"gx.fn.setControlValue('nIsMod_190_"+sGXsfl_55_idx+"',1);\"  onfocus=\"gx.evt.onfocus(this, 56,'',false,'"+sGXsfl_55_idx+"',55)\"";
          ROClassString = "Attribute";
          Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtavnRcdDeleted_190_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(nRcdDeleted_190), 4, 0, ",", "")),((edtavnRcdDeleted_190_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(nRcdDeleted_190), "9999")) : context.localUtil.Format( (decimal)(nRcdDeleted_190), "9999")),TempTags+" onchange=\"gx.num.valid_integer( this,'.');"+";gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');"+";gx.evt.onblur(this,56);\"","'"+""+"'"+",false,"+"''",(string)"",(string)"",(string)"",(string)"",(string)"",edtavnRcdDeleted_190_Jsonclick,(short)0,(string)"Attribute",(string)"",ROClassString,(string)"",(string)"",(short)-1,(int)edtavnRcdDeleted_190_Enabled,(short)0,(string)"number",(string)"1",(short)0,(string)"px",(short)17,(string)"px",(short)4,(short)0,(short)0,(short)55,(short)1,(short)-1,(short)0,(bool)true,(string)"",(string)"right",(bool)false,(string)""});
