@@ -401,7 +401,9 @@ CREATE TABLE [DisOrd] ([OrdNumOrd] INT NOT NULL, [CexIdeCex] CHAR(20) NULL, [Ord
 CREATE TABLE [EntCosEs] ([CexIdeCex] CHAR(20) NOT NULL, [EscPrpCod] INT NOT NULL, [EscMagCod] CHAR(10) NOT NULL, PRIMARY KEY ([CexIdeCex], [EscPrpCod], [EscMagCod]));
 CREATE TABLE [EntCosDo] ([CexIdeCex] CHAR(20) NOT NULL, [ConDocExt] INT NOT NULL, [EnGDocCon] INT NOT NULL, [EntIntTot] DECIMAL(6,2) NULL, [EntDocFor] SMALLINT NULL, [EntDocTa1] INT NULL, [EntDocTa2] INT NULL, [EntDocTa3] INT NULL, [EntDocUni] INT NULL, [EntDocHor] INT NULL, [EntDocGru] INT NULL, [EntDocHdi] DECIMAL(5,1) NULL, [EntDocIva] SMALLINT NULL, [EntDocRet] SMALLINT NULL, [EnGCodGru] CHAR(10) NULL, [EnGCodMod] CHAR(12) NULL, [EnGConPro] INT NULL, [EnGPerAca] INT NULL, PRIMARY KEY ([CexIdeCex], [ConDocExt], [EnGDocCon]));
 CREATE TABLE [EntCodPr] ([CexIdeCex] CHAR(20) NOT NULL, [ProProCos] INT NOT NULL, [ProProGru] CHAR(10) NOT NULL, PRIMARY KEY ([CexIdeCex], [ProProCos], [ProProGru]));
-CREATE TABLE [EjeConHo] ([CexIdeCex] CHAR(20) NOT NULL, [EjeHorNfa] CHAR(20) NOT NULL, PRIMARY KEY ([CexIdeCex], [EjeHorNfa]));
+CREATE TABLE [EjeConHo] ([CexIdeCex] CHAR(20) NOT NULL, [EjeHorNfa] CHAR(20) NOT NULL, [EjeFecFac] DATETIME NULL, [EjeHorHre] CHAR(8) NULL, [EjeHorFre] DATETIME NULL, [EjeFacEst] SMALLINT NULL, PRIMARY KEY ([CexIdeCex], [EjeHorNfa]));
+-- tejeconhor (251): the lines of EjeConHo.
+CREATE TABLE [EjeConHo1] ([CexIdeCex] CHAR(20) NOT NULL, [EjeHorNfa] CHAR(20) NOT NULL, [LibC01Cod] INT NOT NULL, [LibC02Tip] CHAR(10) NOT NULL, [LibC04Gru] CHAR(10) NOT NULL, [LibC11Per] INT NOT NULL, [LibC03Des] VARCHAR(MAX) NULL, [LibC05Che] INT NULL, [LibC06Vhe] INT NULL, [LibC08Fmo] DATETIME NULL, [LibC09Hmo] CHAR(8) NULL, [LibC10Otr] INT NULL, [LibC12Obs] VARCHAR(MAX) NULL, [LibC14Usu] CHAR(40) NULL, [LibC15Npc] CHAR(40) NULL, [LibC16Ta1] INT NULL, [LibC17Ta2] INT NULL, [LibC18Ta3] INT NULL, [LibC19Iva] SMALLINT NULL, [LibC20Ret] SMALLINT NULL, PRIMARY KEY ([CexIdeCex], [EjeHorNfa], [LibC01Cod], [LibC02Tip], [LibC04Gru], [LibC11Per]));
 CREATE TABLE [ConExtSe] ([CexIdeCex] CHAR(20) NOT NULL, [RegExtSed] INT NOT NULL, PRIMARY KEY ([CexIdeCex], [RegExtSed]));
 
 -- part 055

@@ -27,7 +27,7 @@ using GeneXus.Metadata;
 using GeneXus.Messaging;
 namespace GeneXus.Programs
 {
-   public class tejeconhor : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class tejeconhor : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       protected void CONFIRM_57182( )
       {
