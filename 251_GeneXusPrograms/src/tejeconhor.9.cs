@@ -127,6 +127,9 @@ namespace GeneXus.Programs {
 
 		protected override void createObjects( )
 		{
+			cmbEjeFacEst = new GXCombobox();
+			cmbLibC19Iva = new GXCombobox();
+			cmbLibC20Ret = new GXCombobox();
 		}
 
 		public override void webExecute( )
