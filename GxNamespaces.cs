@@ -555,3 +555,4 @@ namespace GeneXus.Server.ABM { }
 namespace GeneXus.Handlers { }
 namespace GeneXus.Html { }
 namespace GeneXus.Save { }
+namespace GeneXus.View { }

@@ -498,8 +498,8 @@ CREATE TABLE [Person1] ([PerConPer] INT NOT NULL, [ConTipMov] SMALLINT NOT NULL,
 CREATE TABLE [HisAca] ([PerConPer] INT NOT NULL, [HisAcaCod] CHAR(20) NOT NULL, PRIMARY KEY ([PerConPer], [HisAcaCod]));
 CREATE TABLE [GruFam] ([PerConPer] INT NOT NULL, [GrFPerCon] INT NOT NULL, [GrFParent] INT NOT NULL, PRIMARY KEY ([PerConPer], [GrFPerCon], [GrFParent]));
 CREATE TABLE [FicTec] ([FicCodAlu] CHAR(20) NOT NULL, [PerConPer] INT NOT NULL, [FicConEnt] INT NULL, PRIMARY KEY ([FicCodAlu], [PerConPer]));
-CREATE TABLE [Experi] ([ExpConExp] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([ExpConExp], [PerConPer]));
-CREATE TABLE [EntEmp] ([PerConPer] INT NOT NULL, [EntExpNro] INT NOT NULL, [EntConEnt] INT NOT NULL, [EntPerRes] INT NULL, PRIMARY KEY ([PerConPer], [EntExpNro], [EntConEnt]));
+CREATE TABLE [Experi] ([ExpConExp] INT NOT NULL, [PerConPer] INT NOT NULL, [ExpNomEmp] CHAR(60) NULL, [ExpJefInm] CHAR(60) NULL, [ExpCarExp] VARCHAR(60) NULL, [ExpFchIni] DATETIME NULL, [ExpFchRet] DATETIME NULL, [ExpMotRet] VARCHAR(200) NULL, [ExpTelExp] CHAR(20) NULL, [ExpActExp] VARCHAR(200) NULL, [ExpDirExp] VARCHAR(100) NULL, [ExpSalIni] DECIMAL(15,2) NULL, [ExpSalFin] DECIMAL(15,2) NULL, [ExpHorSem] SMALLINT NULL, [ExpCodDiv] CHAR(10) NULL, PRIMARY KEY ([ExpConExp], [PerConPer]));
+CREATE TABLE [EntEmp] ([PerConPer] INT NOT NULL, [EntExpNro] INT NOT NULL, [EntConEnt] INT NOT NULL, [EntPerRes] INT NULL, [EntEstEve] CHAR(1) NULL, PRIMARY KEY ([PerConPer], [EntExpNro], [EntConEnt]));
 CREATE TABLE [DocPer] ([PerConPer] INT NOT NULL, [DocPerCon] INT NOT NULL, PRIMARY KEY ([PerConPer], [DocPerCon]));
 CREATE TABLE [DirTra] ([PerConPer] INT NOT NULL, [PerRecTra] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerRecTra]));
 CREATE TABLE [DiPeIn] ([PerConPer] INT NOT NULL, [DPIDiaDPI] SMALLINT NOT NULL, [DPIHorIni] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [DPIDiaDPI], [DPIHorIni]));

@@ -14,6 +14,7 @@ using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using System.Web;
 using System.Security.Principal;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class tellarix : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {

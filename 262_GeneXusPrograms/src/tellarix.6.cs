@@ -12,6 +12,7 @@ using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Security;
 using System.Web.SessionState;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class tellarix : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
