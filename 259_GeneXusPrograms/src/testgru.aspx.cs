@@ -103,7 +103,7 @@ namespace GeneXus.Programs
 			GXKey = "";
 			PreviousTooltip = "";
 			PreviousCaption = "";
-			Form = new GeneXus.Http.GXWebForm();
+			Form = new GeneXus.WebControls.GXWebForm();
 			GX_FocusControl = "";
 			sStyleString = "";
 			TempTags = "";
