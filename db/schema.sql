@@ -484,7 +484,8 @@ CREATE TABLE [SelMedic] ([MedNroMed] INT NOT NULL, [PerConPer] INT NULL, [MedFch
 CREATE TABLE [Pasajero] ([TraCupNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([TraCupNro]));
 CREATE TABLE [OftPer] ([PeOConExa] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PeOConExa]));
 CREATE TABLE [FicDen] ([DenFchNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([DenFchNro]));
-CREATE TABLE [ExaFis] ([ExaFisNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([ExaFisNro]));
+CREATE TABLE [ExaFis] ([ExaFisNro] INT NOT NULL, [PerConPer] INT NULL, [ExaFchFis] DATETIME NULL, [ExaFisMot] VARCHAR(200) NULL, [ExaFisTem] DECIMAL(5,2) NULL, [ExaFisTen] INT NULL, [ExaFisRes] SMALLINT NULL, [ExaFisPul] SMALLINT NULL, PRIMARY KEY ([ExaFisNro]));
+CREATE TABLE [ExaFis1] ([ExaFisNro] INT NOT NULL, [AspCodEfs] CHAR(2) NOT NULL, [AspFisObs] CHAR(40) NULL, PRIMARY KEY ([ExaFisNro], [AspCodEfs]));
 CREATE TABLE [DesEspec] ([DesEspNro] INT NOT NULL, [PerConPer] INT NULL, [DesFchIni] DATETIME NULL, [DesFchFin] DATETIME NULL, [DesPerAut] CHAR(40) NULL, [DesEspObs] VARCHAR(200) NULL, [TraCodRut] CHAR(10) NULL, [ParConPar] CHAR(10) NULL, PRIMARY KEY ([DesEspNro]));
 CREATE TABLE [AsiParqu] ([PaqCodCup] CHAR(20) NOT NULL, [PaqCodPaq] CHAR(20) NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PaqCodCup], [PaqCodPaq]));
 CREATE TABLE [Antropom] ([AtrNroAtr] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([AtrNroAtr]));

@@ -33,7 +33,7 @@ public partial class texafis : GXDataArea, System.Web.SessionState.IRequiresSess
       /* Using cursor T006L7 */
       pr_default.execute(5, new Object[] {n122PerConPer, A122PerConPer});
       // Status 101 means the cursor returned no row.
-      if ( (pr_default.getStatus(5) != 101) )
+      if ( (pr_default.getStatus(5) == 101) )
       {
          if ( ! ( ( A122PerConPer == 0 ) ) )
          {
@@ -81,9 +81,8 @@ public partial class texafis : GXDataArea, System.Web.SessionState.IRequiresSess
          bttBtn_enter_Enabled = 1;
          AssignProp("", false, bttBtn_enter_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_enter_Enabled), 5, 0), true);
       }
-      // On insert the number comes from AV8ExaFisNro; on update or delete it is kept as read from
-      // the stored row.
-      if ( ! ( IsUpd() || IsDlt() ) )
+      // On update or delete the number comes from AV8ExaFisNro, the examination the link names.
+      if ( ( IsUpd() || IsDlt() ) )
       {
          A2100ExaFisNro = AV8ExaFisNro;
          AssignAttri("", false, "A2100ExaFisNro", StringUtil.LTrimStr( (decimal)(A2100ExaFisNro), 6, 0));
