@@ -207,10 +207,10 @@ namespace GeneXus.Programs
 				AV12LogError = "Modifica nombre escenario.  Antiguo: "+StringUtil.Trim( O1544EscNomEsc)+" Nuevo: "+StringUtil.Trim( A1544EscNomEsc);
 				GXt_char1 = "TEscena";
 				GXt_char2 = "UPD";
-				// pcarlognew takes all five arguments by ref, so it may rewrite them. That is why
+				// pcarlog takes all five arguments by ref, so it may rewrite them. That is why
 				// the two literal arguments are copied into temporaries before each call, and why
 				// AV7UsuCod is pushed back to the page and re-signed afterwards.
-				new pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
+				new pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 				// The hidden hash must be rebuilt from the current AV7UsuCod. If it is left stale,
 				// the next post fails the signed-token check for vUSUCOD.
@@ -226,7 +226,7 @@ namespace GeneXus.Programs
 				AV12LogError = "Modifica sede escenario.  Antigua: "+StringUtil.Trim( AV15RegNomReg2)+" Nuevo: "+StringUtil.Trim( AV14RegNomReg1);
 				GXt_char2 = "TEscena";
 				GXt_char1 = "UPD";
-				new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
+				new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 				GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7UsuCod, "")), context));
 			}
@@ -260,7 +260,7 @@ namespace GeneXus.Programs
 				AV12LogError = "Modifica dispobilidad escenario.  Antiguo: "+StringUtil.Trim( AV17EscDisPon2)+" Nuevo: "+StringUtil.Trim( AV16EscDisPon1);
 				GXt_char2 = "TEscena";
 				GXt_char1 = "UPD";
-				new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
+				new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 				GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7UsuCod, "")), context));
 			}
@@ -272,7 +272,7 @@ namespace GeneXus.Programs
 				AV12LogError = "Modifica fecha disponibilidad escenario.  Antiguo: "+context.localUtil.DToC( O2029EscFecDis, 2, "/")+" Nuevo: "+context.localUtil.DToC( A2029EscFecDis, 2, "/");
 				GXt_char2 = "TEscena";
 				GXt_char1 = "UPD";
-				new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
+				new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 				GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7UsuCod, "")), context));
 			}
@@ -346,7 +346,7 @@ namespace GeneXus.Programs
 				AV12LogError = "Modifica exclusivo para Idioma:  Antiguo: "+StringUtil.Trim( AV21Idioma2)+" Nuevo: "+StringUtil.Trim( AV20Idioma1);
 				GXt_char2 = "TEscena";
 				GXt_char1 = "UPD";
-				new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
+				new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 				GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7UsuCod, "")), context));
 			}
@@ -358,7 +358,7 @@ namespace GeneXus.Programs
 				AV12LogError = "Modifica fecha registro disponibilidad.  Antiguo: "+context.localUtil.DToC( O2036RecFecDis, 2, "/")+" Nuevo: "+context.localUtil.DToC( A2036RecFecDis, 2, "/");
 				GXt_char2 = "TEscena";
 				GXt_char1 = "UPD";
-				new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
+				new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 				GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7UsuCod, "")), context));
 			}
@@ -370,7 +370,7 @@ namespace GeneXus.Programs
 				AV12LogError = "Modifica capacidad escenario.  Antiguo: "+StringUtil.Trim( StringUtil.Str( (decimal)(O2037EscCapGrl), 10, 0))+" Nuevo: "+StringUtil.Trim( StringUtil.Str( (decimal)(A2037EscCapGrl), 10, 0));
 				GXt_char2 = "TEscena";
 				GXt_char1 = "UPD";
-				new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
+				new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 				GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7UsuCod, "")), context));
 			}
@@ -392,7 +392,7 @@ namespace GeneXus.Programs
 				AV12LogError = "Modifica Uso escenario.  Antiguo: "+StringUtil.Trim( AV23Tipo2)+" Nuevo: "+StringUtil.Trim( AV22Tipo1);
 				GXt_char2 = "TEscena";
 				GXt_char1 = "UPD";
-				new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
+				new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV7UsuCod, ref  AV10LogRegAfe, ref  AV12LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 				GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV7UsuCod, "")), context));
 			}

@@ -4,6 +4,7 @@ using System.Data.SqlTypes;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs
 {
