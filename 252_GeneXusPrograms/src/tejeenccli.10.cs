@@ -1,5 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;

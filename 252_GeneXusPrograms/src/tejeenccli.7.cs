@@ -16,6 +16,7 @@ using GeneXus.Http.Client;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Media;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class tejeenccli : GXDataArea, System.Web.SessionState.IRequiresSessionState
