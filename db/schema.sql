@@ -973,3 +973,13 @@ CREATE TABLE [EjePruA1] ([AptConAsp] INT NOT NULL, [PruAdmCod] CHAR(10) NOT NULL
 CREATE TABLE [PruAdmsi] ([PruAdmCod] CHAR(10) NOT NULL, PRIMARY KEY ([PruAdmCod]));
 CREATE TABLE [PruAdmEs] ([PruAdmCod] CHAR(10) NOT NULL, [AspAdmCod] CHAR(3) NOT NULL, [EspAdmCod] CHAR(3) NOT NULL, PRIMARY KEY ([PruAdmCod], [AspAdmCod], [EspAdmCod]));
 CREATE TABLE [AspEspAd] ([EspAdmCod] CHAR(3) NOT NULL, [EspAdmTip] SMALLINT NULL, PRIMARY KEY ([EspAdmCod]));
+
+-- Part 252
+-- tejeenccli (the screen "Encuesta Aplicable a clientes"): a client's answers to a survey of Encuesta (EjeEncCl, keyed by EncEjeCli and EncCod;
+-- the name EjeEncCl is the one the screen's lock message gives), with the client's stratum (EstSoc), education level
+-- (NivelesEducacion), occupation (Ocupac), department, town and neighbourhood (Departamento, Ciudad, Barrio). No file
+-- names the level's or occupation's table (taken here from the messages' 'Niveles Educación' and 'Ocupac') nor gives
+-- the lengths of the text columns (taken).
+CREATE TABLE [EjeEncCl] ([EncEjeCli] INT NOT NULL, [EncCliFec] DATETIME NULL, [EncCliRes] CHAR(20) NULL, [EncCliNom] CHAR(30) NULL, [EncCliPap] CHAR(15) NULL, [EncCliSap] CHAR(15) NULL, [EncCliIde] CHAR(15) NULL, [EncCliTdo] INT NULL, [EncCliSex] SMALLINT NULL, [EncCliFna] DATETIME NULL, [EncCliCiv] SMALLINT NULL, [EncCliAfi] SMALLINT NULL, [EncCliEmp] CHAR(40) NULL, [EncCliDem] CHAR(50) NULL, [EncCliTem] DECIMAL(12,0) NULL, [EncCliDir] CHAR(50) NULL, [EcnCliTel] DECIMAL(12,0) NULL, [EncCliEst] SMALLINT NULL, [EncCliVre] DECIMAL(5,2) NULL, [EncCod] CHAR(8) NOT NULL, [EstCodEst] CHAR(2) NULL, [NivCodNiv] INT NULL, [OcPCodOcP] CHAR(4) NULL, [DptoCod] CHAR(2) NULL, [CiuCod] CHAR(3) NULL, [BarCod] CHAR(3) NULL, PRIMARY KEY ([EncEjeCli], [EncCod]));
+CREATE TABLE [NivelesEducacion] ([NivCodNiv] INT NOT NULL, [NivDesNiv] CHAR(40) NULL, PRIMARY KEY ([NivCodNiv]));
+CREATE TABLE [Ocupac] ([OcPCodOcP] CHAR(4) NOT NULL, [OcPDesOcP] CHAR(40) NULL, PRIMARY KEY ([OcPCodOcP]));
