@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
    /// copy, a ZZ copy, usually an n null flag, and one slot in each row buffer. Adding a column or
    /// changing its type means touching every set, or the copies stop lining up.
    /// </summary>
-   public class tfictec : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class tfictec : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Z copy of each short column. It matches the A field of the same name and number one for
