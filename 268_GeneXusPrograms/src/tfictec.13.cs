@@ -1443,10 +1443,6 @@ namespace GeneXus.Programs {
 			ClassString = "BtnDelete";
 			StyleString = "";
 			GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "", "Eliminar", bttBtn_delete_Jsonclick, 5, "Eliminar", "", StyleString, ClassString, bttBtn_delete_Visible, bttBtn_delete_Enabled, "standard", "'"+""+"'"+",false,"+"'"+"EDELETE."+"'", TempTags, "", context.GetButtonType( ), "HLP_TFicTec.htm");
-			TempTags = "";
-			ClassString = "BtnHelp";
-			StyleString = "";
-			GxWebStd.gx_button_ctrl( context, bttBtn_help_Internalname, "", "Ayuda", bttBtn_help_Jsonclick, 5, "Ayuda", "", StyleString, ClassString, bttBtn_help_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"EHELP."+"'", TempTags, "", context.GetButtonType( ), "HLP_TFicTec.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "</tr>") ;
 			context.WriteHtmlText( "</tbody>") ;
