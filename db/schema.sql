@@ -8,7 +8,7 @@ CREATE TABLE [Serial] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL,
 -- part 214
 CREATE TABLE [LogTrn] ([LogConLog] INT NOT NULL, [LogObjLog] CHAR(10) NULL, [LogOpeLog] CHAR(3) NULL, [LogUsuCod] CHAR(20) NULL, [LogFchLog] DATETIME NULL, [LogHorLog] CHAR(8) NULL, [LogRegAfe] VARCHAR(100) NULL, [LogEstTra] CHAR(20) NULL, [LogError] VARCHAR(3000) NULL, PRIMARY KEY ([LogConLog]));
 CREATE TABLE [Usuari] ([UsuCod] CHAR(20) NOT NULL, [UsuNombre] CHAR(30) NULL, [UsuPass] CHAR(20) NULL, [UsuFchCam] DATETIME NULL, [UsuNewFch] DATETIME NULL, [GruCodGru] CHAR(10) NULL, [UsuEst] SMALLINT NULL, [UsuCrf] DECIMAL(12,0) NULL, [UsuTip] SMALLINT NULL, [UsuPerCod] INT NULL, PRIMARY KEY ([UsuCod]));
-CREATE TABLE [ObjUsu] ([UsuCod] CHAR(20) NOT NULL, [ObjCodAut] CHAR(10) NOT NULL, PRIMARY KEY ([UsuCod], [ObjCodAut]));
+CREATE TABLE [ObjUsu] ([UsuCod] CHAR(20) NOT NULL, [ObjCodAut] CHAR(10) NOT NULL, [ObjNivAcc] CHAR(3) NULL, [AutUsuCod] CHAR(20) NULL, [AutFecha] DATETIME NULL, [AutHora] CHAR(8) NULL, PRIMARY KEY ([UsuCod], [ObjCodAut]));
 CREATE TABLE [Objeto] ([ObjCod] CHAR(10) NOT NULL, [ObjDsc] CHAR(45) NULL, [ModCodMod] CHAR(10) NULL, PRIMARY KEY ([ObjCod]));
 
 -- part 022
@@ -349,7 +349,7 @@ CREATE TABLE [TipoHor] ([EmpTipHor] SMALLINT NOT NULL, [EmpTiHoDe] VARCHAR(40) N
 CREATE TABLE [NovEmp] ([NoEConNoE] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, PRIMARY KEY ([NoEConNoE]));
 CREATE TABLE [IncApc] ([IncConInc] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, PRIMARY KEY ([IncConInc]));
 CREATE TABLE [ProRog] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [PrgNumPrg] SMALLINT NOT NULL, [PrGUsAuPr] CHAR(20) NULL, [PrgNumMod] SMALLINT NULL, [PrgFchRet] DATETIME NULL, [PrGNomPer] CHAR(40) NULL, [PrGMotPrG] VARCHAR(200) NULL, [PrGAutSN] CHAR(1) NULL, [PrGFchEla] DATETIME NULL, [PrGObsPrG] VARCHAR(500) NULL, [PrGEstExp] CHAR(1) NULL, [PrGCoCeCo] DECIMAL(12,0) NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [PrgNumPrg]));
-CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, [DocEstDoc] CHAR(1) NULL, [DocEstFch] DATETIME NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [DocConDoc]));
+CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, [DocEstDoc] CHAR(1) NULL, [DocEstFch] DATETIME NULL, [DocTipDoc] SMALLINT NULL, [DocCodUsu] CHAR(20) NULL, [DocEstMot] VARCHAR(200) NULL, [DocEscDoc] VARCHAR(60) NULL, [DocFchIns] DATETIME NULL, [DocConGen] VARCHAR(200) NULL, [DocConEsp] VARCHAR(200) NULL, [DocFcAcAc] DATETIME NULL, [DocFchSis] DATETIME NULL, [DocFchNom] DATETIME NULL, [DocCodDan] DECIMAL(12,0) NULL, [DocHorAsi] SMALLINT NULL, [DocHorAct] SMALLINT NULL, [DocResNro] CHAR(20) NULL, [DocFchRes] DATETIME NULL, [DocLenNat] SMALLINT NULL, [DocConSed] INT NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [DocConDoc]));
 -- part 045
 -- tchepos2 (post-dated cheques screen): the cheque ChePost with its person CheAluCon in Person
 -- (PerNumDoc and PerNomCom shown as its document and name).
@@ -770,7 +770,7 @@ CREATE TABLE [PerCon] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(30) NULL, PRIM
 -- students and persons, service accounts, cost centres and payment means.
 CREATE TABLE [Servicios] ([SerCodCon] INT NOT NULL, [SerDesExt] CHAR(15) NULL, PRIMARY KEY ([SerCodCon]));
 CREATE TABLE [Alumnos] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [AluCodFam] CHAR(10) NULL, [AluConRes] INT NULL, PRIMARY KEY ([AluCodAlu]));
-CREATE TABLE [Personas] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(15) NULL, [PerNomCom] VARCHAR(100) NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(4) NULL, [PerMunNac] CHAR(4) NULL, [PerDepMun] CHAR(4) NULL, [PerPriApe] CHAR(20) NULL, [PerSegApe] CHAR(20) NULL, [PerSegNom] CHAR(20) NULL, [PerNombre] CHAR(20) NULL, [PerDirecc] VARCHAR(100) NULL, [PerTelefo] BIGINT NULL, [PerTelCel] CHAR(20) NULL, [PerTipDoc] INT NULL, [PerPagWeb] VARCHAR(100) NULL, [PerLugExp] CHAR(40) NULL, [PerSAPCon] SMALLINT NULL, [PerCodPos] CHAR(10) NULL, [PerDptRes] CHAR(4) NULL, [PerCiuRes] CHAR(4) NULL, [PerResFis] CHAR(7) NULL, PRIMARY KEY ([PerConPer]));
+CREATE TABLE [Personas] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(15) NULL, [PerNomCom] VARCHAR(100) NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(4) NULL, [PerMunNac] CHAR(4) NULL, [PerDepMun] CHAR(4) NULL, [PerPriApe] CHAR(20) NULL, [PerSegApe] CHAR(20) NULL, [PerSegNom] CHAR(20) NULL, [PerNombre] CHAR(20) NULL, [PerDirecc] VARCHAR(100) NULL, [PerTelefo] BIGINT NULL, [PerTelCel] CHAR(20) NULL, [PerTipDoc] INT NULL, [PerPagWeb] VARCHAR(100) NULL, [PerLugExp] CHAR(40) NULL, [PerSAPCon] SMALLINT NULL, [PerCodPos] CHAR(10) NULL, [PerDptRes] CHAR(4) NULL, [PerCiuRes] CHAR(4) NULL, [PerResFis] CHAR(7) NULL, [PerCodPer] CHAR(20) NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [ServiciosEconomicos] ([SerEcoCon] INT NOT NULL, [SerCtaCar] CHAR(10) NULL, [SerCtaIng] CHAR(10) NULL, [SerCtaPas] CHAR(10) NULL, [CenCosCod] BIGINT NULL, [SubCosCod] INT NULL, [SerEcoNom] CHAR(60) NULL, [SerEstSer] CHAR(1) NULL, PRIMARY KEY ([SerEcoCon]));
 CREATE TABLE [Centrocosto] ([CenCosCod] BIGINT NOT NULL, [CenCosAlt] CHAR(20) NULL, PRIMARY KEY ([CenCosCod]));
 CREATE TABLE [MediosPago] ([MPgConMPg] INT NOT NULL, [MPgNrCuCo] CHAR(15) NULL, [MpgConFlu] SMALLINT NULL, [MpgCtaNro] CHAR(15) NULL, [MpgCenCos] BIGINT NULL, [MPgDesMPg] CHAR(60) NULL, PRIMARY KEY ([MPgConMPg]));
@@ -959,3 +959,16 @@ CREATE TABLE [EjeEncIns] ([EjeInsNum] INT NOT NULL, [EncCod] CHAR(8) NOT NULL, [
 -- order's items OrPaEn1, which keep an order from being deleted (its other columns come with 310).
 CREATE TABLE [DisOrd1] ([OrdNumOrd] INT NOT NULL, [DisCenCos] DECIMAL(12,0) NOT NULL, [OrdDisVal] DECIMAL(14,2) NULL, PRIMARY KEY ([OrdNumOrd], [DisCenCos]));
 CREATE TABLE [OrPaEn1] ([OrdNumOrd] INT NOT NULL, [OrdPagIte] INT NOT NULL, PRIMARY KEY ([OrdNumOrd], [OrdPagIte]));
+-- part 249 (tdocext, "Docente Externo"): the teacher row Docente (its columns added in place), the
+-- person's code PerCodPer (added to Personas in place), the campuses Sedes (a teacher's campus
+-- DocConSed with its code and name), the campuses of a teacher SedDoc, and the rows that keep a
+-- teacher from being deleted (OcuDocente, ProDic, ProAdm, HorInst); 381's pcreusu and
+-- GroupAuthorizationProcedure and 481's paut001: the objects of a group ObjGru and the grant's
+-- columns of ObjUsu (added in place).
+CREATE TABLE [Sedes] ([SedConSed] INT NOT NULL, [SedCodSed] CHAR(10) NULL, [SedNomSed] VARCHAR(60) NULL, PRIMARY KEY ([SedConSed]));
+CREATE TABLE [SedDoc] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, [SeDConSed] INT NOT NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [DocConDoc], [SeDConSed]));
+CREATE TABLE [OcuDocente] ([OcdNumOdc] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([OcdNumOdc]));
+CREATE TABLE [ProDic] ([PDiConPro] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([PDiConPro]));
+CREATE TABLE [ProAdm] ([PAdConPro] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([PAdConPro]));
+CREATE TABLE [HorInst] ([EmpHorPer] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([EmpHorPer]));
+CREATE TABLE [ObjGru] ([GruCodGru] CHAR(10) NOT NULL, [GruObjCod] CHAR(10) NOT NULL, [GruNvlAcc] CHAR(3) NULL, PRIMARY KEY ([GruCodGru], [GruObjCod]));

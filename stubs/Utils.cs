@@ -569,6 +569,13 @@ namespace GeneXus.Utils
 			string address = context.GetRemoteAddress();
 			return address != "" ? address : Environment.MachineName;
 		}
+
+		/// <summary>The user the data store is reached as: the SQLite file has no logins, so the
+		/// account the program runs under.</summary>
+		public static string UserId(string key, IGxContext context, IDataStoreProvider dataStore)
+		{
+			return Environment.UserName;
+		}
 		public static void WriteLog(string text) { Log(text); }
 		public static void WriteLogError(string text) { Log("error: " + text); }
 		public static void WriteLogInfo(string text) { Log(text); }

@@ -6,6 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.Reports;
 using GeneXus.Data;
 using GxClasses.Web;
+using GeneXus.WebControls;
 using GeneXus.Utils;
 using System.Web.UI;
 using GeneXus.Http;

@@ -24,8 +24,6 @@ using System.Web.Caching;
 namespace GeneXus.Programs {
    public partial class tdocext : GXDataArea, IRequiresSessionState
    {
-      private int[] T004W3_A1662DocConSed ;
-      private bool[] T004W3_n1662DocConSed ;
 
       protected void CheckExtendedTable4W169( )
       {
