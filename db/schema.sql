@@ -349,7 +349,13 @@ CREATE TABLE [TipoHor] ([EmpTipHor] SMALLINT NOT NULL, [EmpTiHoDe] VARCHAR(40) N
 CREATE TABLE [NovEmp] ([NoEConNoE] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, PRIMARY KEY ([NoEConNoE]));
 CREATE TABLE [IncApc] ([IncConInc] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, PRIMARY KEY ([IncConInc]));
 CREATE TABLE [ProRog] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [PrgNumPrg] SMALLINT NOT NULL, [PrGUsAuPr] CHAR(20) NULL, [PrgNumMod] SMALLINT NULL, [PrgFchRet] DATETIME NULL, [PrGNomPer] CHAR(40) NULL, [PrGMotPrG] VARCHAR(200) NULL, [PrGAutSN] CHAR(1) NULL, [PrGFchEla] DATETIME NULL, [PrGObsPrG] VARCHAR(500) NULL, [PrGEstExp] CHAR(1) NULL, [PrGCoCeCo] DECIMAL(12,0) NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [PrgNumPrg]));
-CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, [DocEstDoc] CHAR(1) NULL, [DocEstFch] DATETIME NULL, [DocTipDoc] SMALLINT NULL, [DocCodUsu] CHAR(20) NULL, [DocEstMot] VARCHAR(200) NULL, [DocEscDoc] VARCHAR(60) NULL, [DocFchIns] DATETIME NULL, [DocConGen] VARCHAR(200) NULL, [DocConEsp] VARCHAR(200) NULL, [DocFcAcAc] DATETIME NULL, [DocFchSis] DATETIME NULL, [DocFchNom] DATETIME NULL, [DocCodDan] DECIMAL(12,0) NULL, [DocHorAsi] SMALLINT NULL, [DocHorAct] SMALLINT NULL, [DocResNro] CHAR(20) NULL, [DocFchRes] DATETIME NULL, [DocLenNat] SMALLINT NULL, [DocConSed] INT NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [DocConDoc]));
+CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, [DocEstDoc] CHAR(1) NULL, [DocEstFch] DATETIME NULL, [DocEstMot] VARCHAR(200) NULL, [DocEscDoc] CHAR(40) NULL, [DocFchIns] DATETIME NULL, [DocConGen] CHAR(1) NULL, [DocConEsp] CHAR(1) NULL, [DocFcAcAc] DATETIME NULL, [DocFchSis] DATETIME NULL, [DocFchNom] DATETIME NULL, [DocCodDan] BIGINT NULL, [DocTipDoc] SMALLINT NULL, [DocCodUsu] CHAR(10) NULL, [DocHorAsi] SMALLINT NULL, [DocHorAct] SMALLINT NULL, [DocGenCar] SMALLINT NULL, [DocUltSem] SMALLINT NULL, [DocPerEst] INT NULL, [DocHoPlSN] CHAR(1) NULL, [DocHorPla] SMALLINT NULL, [DocChePag] CHAR(1) NULL, [DocResNro] CHAR(20) NULL, [DocFchRes] DATETIME NULL, [DocAdiCar] CHAR(1) NULL, [DocPerAca] INT NULL, [DocPerMes] SMALLINT NULL, [DocFeInSe] DATETIME NULL, [DocFeFiSe] DATETIME NULL, [DocConSed] INT NULL, [DocLenNat] SMALLINT NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [DocConDoc]));
+CREATE TABLE [DocSede] ([DocConSed] INT NOT NULL, [DocCodSed] CHAR(10) NULL, [DocNomSed] CHAR(40) NULL, PRIMARY KEY ([DocConSed]));
+CREATE TABLE [OcuDocente] ([OcdNumOdc] INT NOT NULL, [PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, PRIMARY KEY ([OcdNumOdc], [PerConPer], [EmpConEmp], [DocConDoc]));
+CREATE TABLE [ProDic] ([PDiConPro] INT NOT NULL, [PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, PRIMARY KEY ([PDiConPro], [PerConPer], [EmpConEmp], [DocConDoc]));
+CREATE TABLE [ProAdm] ([PAdConPro] INT NOT NULL, [PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, PRIMARY KEY ([PAdConPro], [PerConPer], [EmpConEmp], [DocConDoc]));
+CREATE TABLE [HorInst] ([EmpHorPer] INT NOT NULL, [PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, PRIMARY KEY ([EmpHorPer], [PerConPer], [EmpConEmp], [DocConDoc]));
+CREATE TABLE [SedDoc] ([SeDConSed] INT NOT NULL, [PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, PRIMARY KEY ([SeDConSed], [PerConPer], [EmpConEmp], [DocConDoc]));
 -- part 045
 -- tchepos2 (post-dated cheques screen): the cheque ChePost with its person CheAluCon in Person
 -- (PerNumDoc and PerNomCom shown as its document and name).
@@ -547,7 +553,7 @@ CREATE TABLE [Aspiran1] ([AptConAsp] INT NOT NULL, [AptGruFam] INT NOT NULL, [Ap
 CREATE TABLE [Aspiran2] ([AptConAsp] INT NOT NULL, [AptAcaAno] SMALLINT NOT NULL, [AptAcaGra] VARCHAR(60) NULL, [AptEstFin] SMALLINT NULL, [AptAcaCol] VARCHAR(60) NULL, [AptAcaRet] VARCHAR(60) NULL, PRIMARY KEY ([AptConAsp], [AptAcaAno]));
 CREATE TABLE [Aspiran3] ([AptConAsp] INT NOT NULL, [AptConMov] SMALLINT NOT NULL, [AptTipMov] SMALLINT NULL, [AptConOpe] INT NULL, [AptMonOpe] DECIMAL(12,2) NULL, PRIMARY KEY ([AptConAsp], [AptConMov]));
 CREATE TABLE [Aspiran4] ([AptConAsp] INT NOT NULL, [AptRefPer] SMALLINT NOT NULL, [AptRefNom] VARCHAR(60) NULL, [AptRefDir] VARCHAR(60) NULL, [AptRefEmp] VARCHAR(60) NULL, [AptRefTel] BIGINT NULL, PRIMARY KEY ([AptConAsp], [AptRefPer]));
-CREATE TABLE [EjePruAdm] ([AptConAsp] INT NOT NULL, [PruAdmCod] CHAR(10) NOT NULL, PRIMARY KEY ([AptConAsp], [PruAdmCod]));
+CREATE TABLE [EjePruAdm] ([AptConAsp] INT NOT NULL, [PruAdmCod] CHAR(10) NOT NULL, [EjePruFec] DATETIME NULL, [EjePruUfe] DATETIME NULL, [EjePruHor] CHAR(8) NULL, [EjePruUsu] CHAR(20) NULL, [EjePruNpc] CHAR(30) NULL, PRIMARY KEY ([AptConAsp], [PruAdmCod]));
 CREATE TABLE [DocPorAsp] ([AptConAsp] INT NOT NULL, [DocProAca] CHAR(8) NOT NULL, [DocPrModu] CHAR(12) NOT NULL, PRIMARY KEY ([AptConAsp], [DocProAca], [DocPrModu]));
 -- Documents per applicant (tdocporasp): DocPorAsp's lines DocPorA1 (a requested document, delivered flag, valid-until date, notes); the documents DocSolAsp, the documents asked of a program and module DocProAca, the modules DocModu.
 CREATE TABLE [DocPorA1] ([AptConAsp] INT NOT NULL, [DocProAca] CHAR(8) NOT NULL, [DocPrModu] CHAR(12) NOT NULL, [DocSolCod] CHAR(3) NOT NULL, [DocAspEnt] SMALLINT NULL, [DocAspVal] DATETIME NULL, [DocAspObs] CHAR(200) NULL, PRIMARY KEY ([AptConAsp], [DocProAca], [DocPrModu], [DocSolCod]));
@@ -724,7 +730,7 @@ CREATE TABLE [RecBibio] ([AboNumRec] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, PR
 -- chooses the screen of a new admission.
 CREATE TABLE [SERVIDOR] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL, [SerDesExt] CHAR(40) NULL, PRIMARY KEY ([SerCodCon]));
 CREATE TABLE [CtgMar] ([MrcCodMrc] INT NOT NULL, [MrcSigTop] CHAR(20) NULL, [MrcNomAut] CHAR(60) NULL, [MrcTitMat] CHAR(100) NULL, [MrcSerMat] CHAR(60) NULL, [MrcLeaDer] CHAR(24) NULL, [MrcConLea] INT NULL, [MrcTypRec1] CHAR(1) NULL, [MrcDatCon] INT NULL, [MrcFixDat] CHAR(40) NULL, [MrcUltTag] SMALLINT NULL, PRIMARY KEY ([MrcCodMrc]));
-CREATE TABLE [CtgMar1] ([MrcCodMrc] INT NOT NULL, [MrcNumInv] CHAR(20) NOT NULL, [MrcEstDis] SMALLINT NULL, [MrcBibExt] SMALLINT NULL, [MrcLugMrc] INT NULL, [MrcDisPre] SMALLINT NULL, [MrcSalMrc] SMALLINT NULL, [MrcDomMrc] SMALLINT NULL, [MrcInterb] SMALLINT NULL, [MrcPerEsp] SMALLINT NULL, PRIMARY KEY ([MrcCodMrc], [MrcNumInv]));
+CREATE TABLE [CtgMar1] ([MrcCodMrc] INT NOT NULL, [MrcNumInv] CHAR(20) NOT NULL, [MrcEstDis] SMALLINT NULL, [MrcBibExt] SMALLINT NULL, [MrcLugMrc] INT NULL, [MrcDisPre] SMALLINT NULL, [MrcSalMrc] SMALLINT NULL, [MrcDomMrc] SMALLINT NULL, [MrcInterb] SMALLINT NULL, [MrcPerEsp] SMALLINT NULL, [MrcCopNro] SMALLINT NULL, [MrcEstFsc] SMALLINT NULL, [MrcFchAdq] DATETIME NULL, [MrcMotIna] SMALLINT NULL, [MrcInaFch] DATETIME NULL, [MrcCodBar] CHAR(20) NULL, [MrcPrsEsp] SMALLINT NULL, [MrcTipCol] CHAR(20) NULL, [MrcEjePre] INT NULL, [MrcPreEje] DECIMAL(10,2) NULL, PRIMARY KEY ([MrcCodMrc], [MrcNumInv]));
 CREATE TABLE [AboMulLec] ([AboNumRec] INT NOT NULL, [LPeNumSol] INT NOT NULL, PRIMARY KEY ([AboNumRec], [LPeNumSol]));
 CREATE TABLE [CobCue] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAdmCon] INT NOT NULL, [SerEcoCon] INT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobNroCuo] INT NOT NULL, [CobConCor] INT NOT NULL, [CobNivCob1] CHAR(1) NULL, [CobValCob] DECIMAL(11,2) NULL, [CobValAbo] DECIMAL(11,2) NULL, [CobFcUlPa] DATETIME NULL, [CobFacNro] BIGINT NULL, [CobFchVen] DATETIME NULL, [CobFchGen] DATETIME NULL, [CobUsuCod] CHAR(10) NULL, [ConConsec] INT NULL, [CobTipDes] INT NULL, [CobPorDes] DECIMAL(11,2) NULL, [CobValDes] DECIMAL(11,2) NULL, PRIMARY KEY ([PerAprCon], [PerAprAca], [PerAdmCon], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor]));
 CREATE TABLE [Per] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(15) NULL, [PerNomCom] CHAR(40) NULL, PRIMARY KEY ([PerConPer]));
@@ -939,7 +945,8 @@ CREATE TABLE [Ruta1] ([TraCodRut] CHAR(10) NOT NULL, [ParConPar] CHAR(10) NOT NU
 -- data take the catalogue format's 24 and 40 characters), its tag lines in CtgMar2 (lengths from
 -- 241's tctgmar1 grid cells), and the tables its delete looks at (TmpCon, ReBib, CntDis: no file
 -- names them; names taken from their columns' prefixes).
-CREATE TABLE [CtgMar2] ([MrcCodMrc] INT NOT NULL, [MrcTagCTg] CHAR(3) NOT NULL, [MrcConCTg] INT NOT NULL, [MrcIndUno] CHAR(1) NULL, [MrcIndDos] CHAR(1) NULL, [MrcSubFil] CHAR(2) NULL, [MrcInform] CHAR(240) NULL, [MrcInfmin] CHAR(240) NULL, [MrcNroCtg] INT NULL, PRIMARY KEY ([MrcCodMrc], [MrcTagCTg], [MrcConCTg]));
+-- MrcComple: 241's tctgmar1, the tag lines' complement (a long text, 9999 in its grid).
+CREATE TABLE [CtgMar2] ([MrcCodMrc] INT NOT NULL, [MrcTagCTg] CHAR(3) NOT NULL, [MrcConCTg] INT NOT NULL, [MrcIndUno] CHAR(1) NULL, [MrcIndDos] CHAR(1) NULL, [MrcSubFil] CHAR(2) NULL, [MrcInform] CHAR(240) NULL, [MrcInfmin] CHAR(240) NULL, [MrcNroCtg] INT NULL, [MrcComple] VARCHAR(MAX) NULL, PRIMARY KEY ([MrcCodMrc], [MrcTagCTg], [MrcConCTg]));
 CREATE TABLE [TmpCon] ([TmpConCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([TmpConCon]));
 CREATE TABLE [ReBib] ([ReBNroCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([ReBNroCon]));
 CREATE TABLE [CntDis] ([CntDisCon] INT NOT NULL, [MrcCodMrc] INT NULL, PRIMARY KEY ([CntDisCon]));
@@ -959,16 +966,13 @@ CREATE TABLE [EjeEncIns] ([EjeInsNum] INT NOT NULL, [EncCod] CHAR(8) NOT NULL, [
 -- order's items OrPaEn1, which keep an order from being deleted (its other columns come with 310).
 CREATE TABLE [DisOrd1] ([OrdNumOrd] INT NOT NULL, [DisCenCos] DECIMAL(12,0) NOT NULL, [OrdDisVal] DECIMAL(14,2) NULL, PRIMARY KEY ([OrdNumOrd], [DisCenCos]));
 CREATE TABLE [OrPaEn1] ([OrdNumOrd] INT NOT NULL, [OrdPagIte] INT NOT NULL, PRIMARY KEY ([OrdNumOrd], [OrdPagIte]));
--- part 249 (tdocext, "Docente Externo"): the teacher row Docente (its columns added in place), the
--- person's code PerCodPer (added to Personas in place), the campuses Sedes (a teacher's campus
--- DocConSed with its code and name), the campuses of a teacher SedDoc, and the rows that keep a
--- teacher from being deleted (OcuDocente, ProDic, ProAdm, HorInst); 381's pcreusu and
+-- Admission test runs (tejepruadm): the results of a run (EjePruA1) by the test's aspect and specification; the tests (PruAdmsi), the specifications of a test's aspects (PruAdmEs) and the specifications' type (AspEspAd).
+CREATE TABLE [EjePruA1] ([AptConAsp] INT NOT NULL, [PruAdmCod] CHAR(10) NOT NULL, [AspAdmCod] CHAR(3) NOT NULL, [EspAdmCod] CHAR(3) NOT NULL, [EjePruAlf] CHAR(20) NULL, [EjePruEqu] DECIMAL(5,2) NULL, [EjePruFac] DECIMAL(5,2) NULL, [EjePruPor] DECIMAL(5,2) NULL, [EjePruPc2] CHAR(1) NULL, [EjePruObs] VARCHAR(2000) NULL, [EjePruUs2] CHAR(20) NULL, [EjePruEst] CHAR(1) NULL, PRIMARY KEY ([AptConAsp], [PruAdmCod], [AspAdmCod], [EspAdmCod]));
+CREATE TABLE [PruAdmsi] ([PruAdmCod] CHAR(10) NOT NULL, PRIMARY KEY ([PruAdmCod]));
+CREATE TABLE [PruAdmEs] ([PruAdmCod] CHAR(10) NOT NULL, [AspAdmCod] CHAR(3) NOT NULL, [EspAdmCod] CHAR(3) NOT NULL, PRIMARY KEY ([PruAdmCod], [AspAdmCod], [EspAdmCod]));
+CREATE TABLE [AspEspAd] ([EspAdmCod] CHAR(3) NOT NULL, [EspAdmTip] SMALLINT NULL, PRIMARY KEY ([EspAdmCod]));
+-- part 249 (tdocext, "Docente Externo"): the teacher's native language DocLenNat (added to
+-- Docente in place), the person's code PerCodPer (added to Personas in place); 381's pcreusu and
 -- GroupAuthorizationProcedure and 481's paut001: the objects of a group ObjGru and the grant's
 -- columns of ObjUsu (added in place).
-CREATE TABLE [Sedes] ([SedConSed] INT NOT NULL, [SedCodSed] CHAR(10) NULL, [SedNomSed] VARCHAR(60) NULL, PRIMARY KEY ([SedConSed]));
-CREATE TABLE [SedDoc] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, [SeDConSed] INT NOT NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [DocConDoc], [SeDConSed]));
-CREATE TABLE [OcuDocente] ([OcdNumOdc] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([OcdNumOdc]));
-CREATE TABLE [ProDic] ([PDiConPro] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([PDiConPro]));
-CREATE TABLE [ProAdm] ([PAdConPro] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([PAdConPro]));
-CREATE TABLE [HorInst] ([EmpHorPer] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([EmpHorPer]));
 CREATE TABLE [ObjGru] ([GruCodGru] CHAR(10) NOT NULL, [GruObjCod] CHAR(10) NOT NULL, [GruNvlAcc] CHAR(3) NULL, PRIMARY KEY ([GruCodGru], [GruObjCod]));

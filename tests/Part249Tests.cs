@@ -12,7 +12,7 @@ using Xunit;
 /// person and employee), as the web app serves it from templea's link (user, person, employee,
 /// teacher number, type, mode): Confirmar inserts with the campus and a new user (pthp020 finds
 /// none, pcreusu creates it), a record in UPD is updated and then deleted, and the rules refuse a
-/// campus that Sedes lacks.</summary>
+/// campus that DocSede lacks.</summary>
 public class Part249Tests
 {
 	const string Key = "0123456789ABCDEF0123456789ABCDEF";
@@ -64,7 +64,7 @@ public class Part249Tests
 		Config.SetValue("SiteKey", Key);
 		TestDb.Exec("INSERT INTO [Personas] ([PerConPer], [PerNomCom], [PerCodPer]) VALUES (7, 'LAURA ROJAS MEJIA', 'P7')");
 		TestDb.Exec("INSERT INTO [Emplea] ([EmpConEmp], [PerConPer], [EmpCenFro]) VALUES ('1', 7, 1002)");
-		TestDb.Exec("INSERT INTO [Sedes] ([SedConSed], [SedCodSed], [SedNomSed]) VALUES (3, 'NORTE', 'Sede Norte')");
+		TestDb.Exec("INSERT INTO [DocSede] ([DocConSed], [DocCodSed], [DocNomSed]) VALUES (3, 'NORTE', 'Sede Norte')");
 		TestDb.Exec("INSERT INTO [EstDoc] ([EsdCodEsd], [EsdDesEsd]) VALUES ('1', 'Activo')");
 		TestDb.Exec("INSERT INTO [EstDoc] ([EsdCodEsd], [EsdDesEsd]) VALUES ('2', 'Retirado')");
 		TestDb.Exec("INSERT INTO [ObjGru] ([GruCodGru], [GruObjCod], [GruNvlAcc]) VALUES ('PROFESOR', 'NOTAS', 'UPD')");
@@ -100,7 +100,7 @@ public class Part249Tests
 	}
 
 	[Fact]
-	public void ACampusThatSedesLacksIsRefused()
+	public void ACampusThatDocSedeLacksIsRefused()
 	{
 		var session = Setup();
 		string url = Link("ADMON", 7, "1", 0, 2, "INS");
