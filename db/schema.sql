@@ -778,7 +778,7 @@ CREATE TABLE [PerCon] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(30) NULL, PRIM
 -- students and persons, service accounts, cost centres and payment means.
 CREATE TABLE [Servicios] ([SerCodCon] INT NOT NULL, [SerDesExt] CHAR(15) NULL, PRIMARY KEY ([SerCodCon]));
 CREATE TABLE [Alumnos] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [AluCodFam] CHAR(10) NULL, [AluConRes] INT NULL, PRIMARY KEY ([AluCodAlu]));
-CREATE TABLE [Personas] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(15) NULL, [PerNomCom] VARCHAR(100) NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(4) NULL, [PerMunNac] CHAR(4) NULL, [PerDepMun] CHAR(4) NULL, [PerPriApe] CHAR(20) NULL, [PerSegApe] CHAR(20) NULL, [PerSegNom] CHAR(20) NULL, [PerNombre] CHAR(20) NULL, [PerDirecc] VARCHAR(100) NULL, [PerTelefo] BIGINT NULL, [PerTelCel] CHAR(20) NULL, [PerTipDoc] INT NULL, [PerPagWeb] VARCHAR(100) NULL, [PerLugExp] CHAR(40) NULL, [PerSAPCon] SMALLINT NULL, [PerCodPos] CHAR(10) NULL, [PerDptRes] CHAR(4) NULL, [PerCiuRes] CHAR(4) NULL, [PerResFis] CHAR(7) NULL, [PerCodPer] CHAR(20) NULL, PRIMARY KEY ([PerConPer]));
+CREATE TABLE [Personas] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(15) NULL, [PerNomCom] VARCHAR(100) NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(4) NULL, [PerMunNac] CHAR(4) NULL, [PerDepMun] CHAR(4) NULL, [PerPriApe] CHAR(20) NULL, [PerSegApe] CHAR(20) NULL, [PerSegNom] CHAR(20) NULL, [PerNombre] CHAR(20) NULL, [PerDirecc] VARCHAR(100) NULL, [PerTelefo] BIGINT NULL, [PerTelCel] CHAR(20) NULL, [PerTipDoc] INT NULL, [PerPagWeb] VARCHAR(100) NULL, [PerLugExp] CHAR(40) NULL, [PerSAPCon] SMALLINT NULL, [PerCodPos] CHAR(10) NULL, [PerDptRes] CHAR(4) NULL, [PerCiuRes] CHAR(4) NULL, [PerResFis] CHAR(7) NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [ServiciosEconomicos] ([SerEcoCon] INT NOT NULL, [SerCtaCar] CHAR(10) NULL, [SerCtaIng] CHAR(10) NULL, [SerCtaPas] CHAR(10) NULL, [CenCosCod] BIGINT NULL, [SubCosCod] INT NULL, [SerEcoNom] CHAR(60) NULL, [SerEstSer] CHAR(1) NULL, PRIMARY KEY ([SerEcoCon]));
 CREATE TABLE [Centrocosto] ([CenCosCod] BIGINT NOT NULL, [CenCosAlt] CHAR(20) NULL, PRIMARY KEY ([CenCosCod]));
 CREATE TABLE [MediosPago] ([MPgConMPg] INT NOT NULL, [MPgNrCuCo] CHAR(15) NULL, [MpgConFlu] SMALLINT NULL, [MpgCtaNro] CHAR(15) NULL, [MpgCenCos] BIGINT NULL, [MPgDesMPg] CHAR(60) NULL, PRIMARY KEY ([MPgConMPg]));
@@ -974,7 +974,7 @@ CREATE TABLE [PruAdmsi] ([PruAdmCod] CHAR(10) NOT NULL, PRIMARY KEY ([PruAdmCod]
 CREATE TABLE [PruAdmEs] ([PruAdmCod] CHAR(10) NOT NULL, [AspAdmCod] CHAR(3) NOT NULL, [EspAdmCod] CHAR(3) NOT NULL, PRIMARY KEY ([PruAdmCod], [AspAdmCod], [EspAdmCod]));
 CREATE TABLE [AspEspAd] ([EspAdmCod] CHAR(3) NOT NULL, [EspAdmTip] SMALLINT NULL, PRIMARY KEY ([EspAdmCod]));
 -- part 249 (tdocext, "Docente Externo"): the teacher's native language DocLenNat (added to
--- Docente in place), the person's code PerCodPer (added to Personas in place); 381's pcreusu and
+-- Docente in place); 381's pcreusu and
 -- GroupAuthorizationProcedure and 481's paut001: the objects of a group ObjGru and the grant's
 -- columns of ObjUsu (added in place).
 CREATE TABLE [ObjGru] ([GruCodGru] CHAR(10) NOT NULL, [GruObjCod] CHAR(10) NOT NULL, [GruNvlAcc] CHAR(3) NULL, PRIMARY KEY ([GruCodGru], [GruObjCod]));

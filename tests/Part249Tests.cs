@@ -62,9 +62,10 @@ public class Part249Tests
 	{
 		TestDb.Fresh();
 		Config.SetValue("SiteKey", Key);
-		TestDb.Exec("INSERT INTO [Personas] ([PerConPer], [PerNomCom], [PerCodPer]) VALUES (7, 'LAURA ROJAS MEJIA', 'P7')");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerCodPer]) VALUES (7, 'LAURA ROJAS MEJIA', 'P7')");
 		TestDb.Exec("INSERT INTO [Emplea] ([EmpConEmp], [PerConPer], [EmpCenFro]) VALUES ('1', 7, 1002)");
 		TestDb.Exec("INSERT INTO [DocSede] ([DocConSed], [DocCodSed], [DocNomSed]) VALUES (3, 'NORTE', 'Sede Norte')");
+		TestDb.Exec("INSERT INTO [DocSede] ([DocConSed], [DocCodSed], [DocNomSed]) VALUES (4, 'SUR', 'Sede Sur')");
 		TestDb.Exec("INSERT INTO [EstDoc] ([EsdCodEsd], [EsdDesEsd]) VALUES ('1', 'Activo')");
 		TestDb.Exec("INSERT INTO [EstDoc] ([EsdCodEsd], [EsdDesEsd]) VALUES ('2', 'Retirado')");
 		TestDb.Exec("INSERT INTO [ObjGru] ([GruCodGru], [GruObjCod], [GruNvlAcc]) VALUES ('PROFESOR', 'NOTAS', 'UPD')");
@@ -91,7 +92,7 @@ public class Part249Tests
 		Assert.Equal(200, page.Status);
 		Assert.Contains("LAURA ROJAS MEJIA", page.Body);
 		WebRequest r = Post(url, page, session, "EENTER.", Teacher());
-		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Docente] WHERE [PerConPer] = 7"));
+		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Docente] WHERE [PerConPer] = 7 AND [EmpConEmp] = '1' AND [DocConDoc] = 1"));
 		Assert.Equal("Grado 14", Text("SELECT [DocEscDoc] FROM [Docente]"));
 		Assert.Equal(3L, Count("SELECT [DocConSed] FROM [Docente]"));
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [SedDoc] WHERE [SeDConSed] = 3"));
@@ -108,6 +109,41 @@ public class Part249Tests
 		t["DOCCONSED"] = "9";
 		WebRequest r = Post(url, WebRequest.Run(url, session), session, "EENTER.", t);
 		Assert.Contains("No existe 'Sede Docente'", HttpUtility.HtmlDecode(r.Body));
+		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [Docente]"));
+	}
+
+	static void StoredTeacher()
+	{
+		TestDb.Exec("INSERT INTO [Docente] ([PerConPer], [EmpConEmp], [DocConDoc], [DocEstDoc], [DocTipDoc], [DocEscDoc], [DocConSed], [DocCodUsu]) VALUES (7, '1', 1, '1', 2, 'Grado 14', 3, 'LROJAS')");
+		TestDb.Exec("INSERT INTO [Usuari] ([UsuCod], [UsuNombre], [GruCodGru], [UsuEst]) VALUES ('LROJAS', 'LAURA ROJAS MEJIA', 'PROFESOR', 1)");
+	}
+
+	[Fact]
+	public void ConfirmInUpdateStoresTheChangedTeacher()
+	{
+		var session = Setup();
+		StoredTeacher();
+		string url = Link("ADMON", 7, "1", 1, 2, "UPD");
+		WebRequest page = WebRequest.Run(url, session);
+		Assert.Contains("Grado 14", page.Body);
+		Post(url, page, session, "EENTER.", new Dictionary<string, string> { { "DOCESCDOC", "Magister" }, { "DOCCONSED", "4" } });
+		Assert.Equal("Magister", Text("SELECT [DocEscDoc] FROM [Docente] WHERE [PerConPer] = 7 AND [EmpConEmp] = '1' AND [DocConDoc] = 1"));
+		Assert.Equal(4L, Count("SELECT [DocConSed] FROM [Docente]"));
+		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [SedDoc] WHERE [EmpConEmp] = '1' AND [DocConDoc] = 1 AND [SeDConSed] = 4"));
+	}
+
+	[Fact]
+	public void DeleteIsRefusedWhileSedDocNamesTheTeacherAndDeletesOnceNot()
+	{
+		var session = Setup();
+		StoredTeacher();
+		TestDb.Exec("INSERT INTO [SedDoc] ([PerConPer], [EmpConEmp], [DocConDoc], [SeDConSed]) VALUES (7, '1', 1, 3)");
+		string url = Link("ADMON", 7, "1", 1, 2, "DLT");
+		WebRequest r = Post(url, WebRequest.Run(url, session), session, "EENTER.");
+		Assert.Contains("existe información relacionada en Sedes Docentes", HttpUtility.HtmlDecode(r.Body));
+		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Docente]"));
+		TestDb.Exec("DELETE FROM [SedDoc]");
+		Post(url, WebRequest.Run(url, session), session, "EENTER.");
 		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [Docente]"));
 	}
 }

@@ -88,7 +88,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV9EmpConEmp = "";
          P00TS2_A1710SeDConSed = new int[1] ;
          pr_default = new DataStoreProvider(context, new pcasedo__default(),
             new Object[][] {
