@@ -80,7 +80,7 @@ public class Part249Tests
 	{
 		return new Dictionary<string, string> {
 			{ "DOCFCHINS", "01/02/26" }, { "DOCESTDOC", "1" }, { "DOCESCDOC", "Grado 14" }, { "DOCCONSED", "3" },
-			{ "DOCCONGEN", "Pedagogia" }, { "DOCCODUSU", "LROJAS" } };
+			{ "DOCCONGEN", "S" }, { "DOCCODUSU", "LROJAS" } };
 	}
 
 	[Fact]

@@ -49,7 +49,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td>") ;
          TempTags = "";
          GxWebStd.gx_single_line_edit( context, edtPerCodPer_Internalname, StringUtil.RTrim( A123PerCodPer), StringUtil.RTrim( context.localUtil.Format( A123PerCodPer, "@!")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerCodPer_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerCodPer_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TDocExt.htm");
-         GxWebStd.gx_single_line_edit( context, edtPerNomCom_Internalname, StringUtil.RTrim( A124PerNomCom), StringUtil.RTrim( context.localUtil.Format( A124PerNomCom, "@!")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerNomCom_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerNomCom_Enabled, 0, "text", "", 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TDocExt.htm");
+         GxWebStd.gx_single_line_edit( context, edtPerNomCom_Internalname, StringUtil.RTrim( A124PerNomCom), StringUtil.RTrim( context.localUtil.Format( A124PerNomCom, "@!")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPerNomCom_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPerNomCom_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TDocExt.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -123,7 +123,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "";
-         GxWebStd.gx_single_line_edit( context, edtDocEscDoc_Internalname, StringUtil.RTrim( A1657DocEscDoc), StringUtil.RTrim( context.localUtil.Format( A1657DocEscDoc, "@!")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtDocEscDoc_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtDocEscDoc_Enabled, 0, "text", "", 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TDocExt.htm");
+         GxWebStd.gx_single_line_edit( context, edtDocEscDoc_Internalname, StringUtil.RTrim( A1657DocEscDoc), StringUtil.RTrim( context.localUtil.Format( A1657DocEscDoc, "@!")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtDocEscDoc_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtDocEscDoc_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TDocExt.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -137,7 +137,7 @@ namespace GeneXus.Programs {
          ClassString = "Image";
          StyleString = "";
          GxWebStd.gx_bitmap( context, imgprompt_1662_Internalname, sImgUrl, imgprompt_1662_Link, "", "", context.GetTheme( ), imgprompt_1662_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "", "", "", "", "", 1, false, false, context.GetImageSrcSet( sImgUrl), "HLP_TDocExt.htm");
-         GxWebStd.gx_single_line_edit( context, edtDocNomSed_Internalname, StringUtil.RTrim( A1664DocNomSed), StringUtil.RTrim( context.localUtil.Format( A1664DocNomSed, "@!")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtDocNomSed_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtDocNomSed_Enabled, 0, "text", "", 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TDocExt.htm");
+         GxWebStd.gx_single_line_edit( context, edtDocNomSed_Internalname, StringUtil.RTrim( A1664DocNomSed), StringUtil.RTrim( context.localUtil.Format( A1664DocNomSed, "@!")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtDocNomSed_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtDocNomSed_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TDocExt.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "";
-         GxWebStd.gx_single_line_edit( context, edtDocConGen_Internalname, StringUtil.RTrim( A1659DocConGen), StringUtil.RTrim( context.localUtil.Format( A1659DocConGen, "@!")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtDocConGen_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtDocConGen_Enabled, 0, "text", "", 80, "chr", 1, "row", 200, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TDocExt.htm");
+         GxWebStd.gx_single_line_edit( context, edtDocConGen_Internalname, StringUtil.RTrim( A1659DocConGen), StringUtil.RTrim( context.localUtil.Format( A1659DocConGen, "@!")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtDocConGen_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtDocConGen_Enabled, 0, "text", "", 1, "chr", 1, "row", 1, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TDocExt.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -218,7 +218,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "";
-         GxWebStd.gx_single_line_edit( context, edtDocConEsp_Internalname, StringUtil.RTrim( A1660DocConEsp), StringUtil.RTrim( context.localUtil.Format( A1660DocConEsp, "@!")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtDocConEsp_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtDocConEsp_Enabled, 0, "text", "", 80, "chr", 1, "row", 200, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TDocExt.htm");
+         GxWebStd.gx_single_line_edit( context, edtDocConEsp_Internalname, StringUtil.RTrim( A1660DocConEsp), StringUtil.RTrim( context.localUtil.Format( A1660DocConEsp, "@!")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtDocConEsp_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtDocConEsp_Enabled, 0, "text", "", 1, "chr", 1, "row", 1, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TDocExt.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -238,7 +238,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "";
-         GxWebStd.gx_single_line_edit( context, edtDocCodUsu_Internalname, StringUtil.RTrim( A1669DocCodUsu), StringUtil.RTrim( context.localUtil.Format( A1669DocCodUsu, "@!")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtDocCodUsu_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtDocCodUsu_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TDocExt.htm");
+         GxWebStd.gx_single_line_edit( context, edtDocCodUsu_Internalname, StringUtil.RTrim( A1669DocCodUsu), StringUtil.RTrim( context.localUtil.Format( A1669DocCodUsu, "@!")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtDocCodUsu_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtDocCodUsu_Enabled, 0, "text", "", 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TDocExt.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;

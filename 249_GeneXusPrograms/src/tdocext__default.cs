@@ -107,14 +107,14 @@ namespace GeneXus.Programs {
 				prmT004W12 = new Object[] {
 				new Object[] {"@DocConDoc",SqlDbType.Int,6,0} ,
 				new Object[] {"@DocTipDoc",SqlDbType.SmallInt,1,0} ,
-				new Object[] {"@DocCodUsu",SqlDbType.Char,20,0} ,
+				new Object[] {"@DocCodUsu",SqlDbType.Char,10,0} ,
 				new Object[] {"@DocEstDoc",SqlDbType.Char,1,0} ,
 				new Object[] {"@DocEstFch",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@DocEstMot",SqlDbType.VarChar,200,0} ,
-				new Object[] {"@DocEscDoc",SqlDbType.VarChar,60,0} ,
+				new Object[] {"@DocEscDoc",SqlDbType.Char,40,0} ,
 				new Object[] {"@DocFchIns",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@DocConGen",SqlDbType.VarChar,200,0} ,
-				new Object[] {"@DocConEsp",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@DocConGen",SqlDbType.Char,1,0} ,
+				new Object[] {"@DocConEsp",SqlDbType.Char,1,0} ,
 				new Object[] {"@DocFcAcAc",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@DocFchSis",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@DocFchNom",SqlDbType.DateTime,8,0} ,
@@ -131,14 +131,14 @@ namespace GeneXus.Programs {
 				Object[] prmT004W13 ;
 				prmT004W13 = new Object[] {
 				new Object[] {"@DocTipDoc",SqlDbType.SmallInt,1,0} ,
-				new Object[] {"@DocCodUsu",SqlDbType.Char,20,0} ,
+				new Object[] {"@DocCodUsu",SqlDbType.Char,10,0} ,
 				new Object[] {"@DocEstDoc",SqlDbType.Char,1,0} ,
 				new Object[] {"@DocEstFch",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@DocEstMot",SqlDbType.VarChar,200,0} ,
-				new Object[] {"@DocEscDoc",SqlDbType.VarChar,60,0} ,
+				new Object[] {"@DocEscDoc",SqlDbType.Char,40,0} ,
 				new Object[] {"@DocFchIns",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@DocConGen",SqlDbType.VarChar,200,0} ,
-				new Object[] {"@DocConEsp",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@DocConGen",SqlDbType.Char,1,0} ,
+				new Object[] {"@DocConEsp",SqlDbType.Char,1,0} ,
 				new Object[] {"@DocFcAcAc",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@DocFchSis",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@DocFchNom",SqlDbType.DateTime,8,0} ,
@@ -1029,7 +1029,7 @@ namespace GeneXus.Programs {
 						((int[]) buf[0])[0] = rslt.getInt(1) ;
 						((short[]) buf[1])[0] = rslt.getShort(2) ;
 						((bool[]) buf[2])[0] = rslt.wasNull(2);
-						((string[]) buf[3])[0] = rslt.getString(3, 20) ;
+						((string[]) buf[3])[0] = rslt.getString(3, 10) ;
 						((bool[]) buf[4])[0] = rslt.wasNull(3);
 						((string[]) buf[5])[0] = rslt.getString(4, 1) ;
 						((bool[]) buf[6])[0] = rslt.wasNull(4);
@@ -1037,13 +1037,13 @@ namespace GeneXus.Programs {
 						((bool[]) buf[8])[0] = rslt.wasNull(5);
 						((string[]) buf[9])[0] = rslt.getVarchar(6) ;
 						((bool[]) buf[10])[0] = rslt.wasNull(6);
-						((string[]) buf[11])[0] = rslt.getVarchar(7) ;
+						((string[]) buf[11])[0] = rslt.getString(7, 40) ;
 						((bool[]) buf[12])[0] = rslt.wasNull(7);
 						((DateTime[]) buf[13])[0] = rslt.getGXDateTime(8) ;
 						((bool[]) buf[14])[0] = rslt.wasNull(8);
-						((string[]) buf[15])[0] = rslt.getVarchar(9) ;
+						((string[]) buf[15])[0] = rslt.getString(9, 1) ;
 						((bool[]) buf[16])[0] = rslt.wasNull(9);
-						((string[]) buf[17])[0] = rslt.getVarchar(10) ;
+						((string[]) buf[17])[0] = rslt.getString(10, 1) ;
 						((bool[]) buf[18])[0] = rslt.wasNull(10);
 						((DateTime[]) buf[19])[0] = rslt.getGXDateTime(11) ;
 						((bool[]) buf[20])[0] = rslt.wasNull(11);
@@ -1072,7 +1072,7 @@ namespace GeneXus.Programs {
 						((int[]) buf[0])[0] = rslt.getInt(1) ;
 						((short[]) buf[1])[0] = rslt.getShort(2) ;
 						((bool[]) buf[2])[0] = rslt.wasNull(2);
-						((string[]) buf[3])[0] = rslt.getString(3, 20) ;
+						((string[]) buf[3])[0] = rslt.getString(3, 10) ;
 						((bool[]) buf[4])[0] = rslt.wasNull(3);
 						((string[]) buf[5])[0] = rslt.getString(4, 1) ;
 						((bool[]) buf[6])[0] = rslt.wasNull(4);
@@ -1080,13 +1080,13 @@ namespace GeneXus.Programs {
 						((bool[]) buf[8])[0] = rslt.wasNull(5);
 						((string[]) buf[9])[0] = rslt.getVarchar(6) ;
 						((bool[]) buf[10])[0] = rslt.wasNull(6);
-						((string[]) buf[11])[0] = rslt.getVarchar(7) ;
+						((string[]) buf[11])[0] = rslt.getString(7, 40) ;
 						((bool[]) buf[12])[0] = rslt.wasNull(7);
 						((DateTime[]) buf[13])[0] = rslt.getGXDateTime(8) ;
 						((bool[]) buf[14])[0] = rslt.wasNull(8);
-						((string[]) buf[15])[0] = rslt.getVarchar(9) ;
+						((string[]) buf[15])[0] = rslt.getString(9, 1) ;
 						((bool[]) buf[16])[0] = rslt.wasNull(9);
-						((string[]) buf[17])[0] = rslt.getVarchar(10) ;
+						((string[]) buf[17])[0] = rslt.getString(10, 1) ;
 						((bool[]) buf[18])[0] = rslt.wasNull(10);
 						((DateTime[]) buf[19])[0] = rslt.getGXDateTime(11) ;
 						((bool[]) buf[20])[0] = rslt.wasNull(11);
@@ -1112,7 +1112,7 @@ namespace GeneXus.Programs {
 						((bool[]) buf[40])[0] = rslt.wasNull(22);
 						return;
 					case 2 :
-						((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+						((string[]) buf[0])[0] = rslt.getString(1, 40) ;
 						((bool[]) buf[1])[0] = rslt.wasNull(1);
 						((string[]) buf[2])[0] = rslt.getString(2, 20) ;
 						((bool[]) buf[3])[0] = rslt.wasNull(2);
@@ -1124,14 +1124,14 @@ namespace GeneXus.Programs {
 					case 4 :
 						((string[]) buf[0])[0] = rslt.getString(1, 10) ;
 						((bool[]) buf[1])[0] = rslt.wasNull(1);
-						((string[]) buf[2])[0] = rslt.getVarchar(2) ;
+						((string[]) buf[2])[0] = rslt.getString(2, 40) ;
 						((bool[]) buf[3])[0] = rslt.wasNull(2);
 						return;
 					case 5 :
 						((int[]) buf[0])[0] = rslt.getInt(1) ;
 						((short[]) buf[1])[0] = rslt.getShort(2) ;
 						((bool[]) buf[2])[0] = rslt.wasNull(2);
-						((string[]) buf[3])[0] = rslt.getString(3, 20) ;
+						((string[]) buf[3])[0] = rslt.getString(3, 10) ;
 						((bool[]) buf[4])[0] = rslt.wasNull(3);
 						((string[]) buf[5])[0] = rslt.getString(4, 1) ;
 						((bool[]) buf[6])[0] = rslt.wasNull(4);
@@ -1139,23 +1139,23 @@ namespace GeneXus.Programs {
 						((bool[]) buf[8])[0] = rslt.wasNull(5);
 						((string[]) buf[9])[0] = rslt.getVarchar(6) ;
 						((bool[]) buf[10])[0] = rslt.wasNull(6);
-						((string[]) buf[11])[0] = rslt.getVarchar(7) ;
+						((string[]) buf[11])[0] = rslt.getString(7, 40) ;
 						((bool[]) buf[12])[0] = rslt.wasNull(7);
 						((string[]) buf[13])[0] = rslt.getString(8, 20) ;
 						((bool[]) buf[14])[0] = rslt.wasNull(8);
-						((string[]) buf[15])[0] = rslt.getVarchar(9) ;
+						((string[]) buf[15])[0] = rslt.getString(9, 40) ;
 						((bool[]) buf[16])[0] = rslt.wasNull(9);
 						((DateTime[]) buf[17])[0] = rslt.getGXDateTime(10) ;
 						((bool[]) buf[18])[0] = rslt.wasNull(10);
-						((string[]) buf[19])[0] = rslt.getVarchar(11) ;
+						((string[]) buf[19])[0] = rslt.getString(11, 1) ;
 						((bool[]) buf[20])[0] = rslt.wasNull(11);
-						((string[]) buf[21])[0] = rslt.getVarchar(12) ;
+						((string[]) buf[21])[0] = rslt.getString(12, 1) ;
 						((bool[]) buf[22])[0] = rslt.wasNull(12);
 						((DateTime[]) buf[23])[0] = rslt.getGXDateTime(13) ;
 						((bool[]) buf[24])[0] = rslt.wasNull(13);
 						((string[]) buf[25])[0] = rslt.getString(14, 10) ;
 						((bool[]) buf[26])[0] = rslt.wasNull(14);
-						((string[]) buf[27])[0] = rslt.getVarchar(15) ;
+						((string[]) buf[27])[0] = rslt.getString(15, 40) ;
 						((bool[]) buf[28])[0] = rslt.wasNull(15);
 						((DateTime[]) buf[29])[0] = rslt.getGXDateTime(16) ;
 						((bool[]) buf[30])[0] = rslt.wasNull(16);
@@ -1183,7 +1183,7 @@ namespace GeneXus.Programs {
 					case 6 :
 						((string[]) buf[0])[0] = rslt.getString(1, 10) ;
 						((bool[]) buf[1])[0] = rslt.wasNull(1);
-						((string[]) buf[2])[0] = rslt.getVarchar(2) ;
+						((string[]) buf[2])[0] = rslt.getString(2, 40) ;
 						((bool[]) buf[3])[0] = rslt.wasNull(2);
 						return;
 					case 7 :
@@ -1204,7 +1204,7 @@ namespace GeneXus.Programs {
 					case 13 :
 						((string[]) buf[0])[0] = rslt.getString(1, 10) ;
 						((bool[]) buf[1])[0] = rslt.wasNull(1);
-						((string[]) buf[2])[0] = rslt.getVarchar(2) ;
+						((string[]) buf[2])[0] = rslt.getString(2, 40) ;
 						((bool[]) buf[3])[0] = rslt.wasNull(2);
 						return;
 					case 14 :
