@@ -498,8 +498,8 @@ CREATE TABLE [Person1] ([PerConPer] INT NOT NULL, [ConTipMov] SMALLINT NOT NULL,
 CREATE TABLE [HisAca] ([PerConPer] INT NOT NULL, [HisAcaCod] CHAR(20) NOT NULL, PRIMARY KEY ([PerConPer], [HisAcaCod]));
 CREATE TABLE [GruFam] ([PerConPer] INT NOT NULL, [GrFPerCon] INT NOT NULL, [GrFParent] INT NOT NULL, PRIMARY KEY ([PerConPer], [GrFPerCon], [GrFParent]));
 CREATE TABLE [FicTec] ([FicCodAlu] CHAR(20) NOT NULL, [PerConPer] INT NOT NULL, [FicConEnt] INT NULL, PRIMARY KEY ([FicCodAlu], [PerConPer]));
-CREATE TABLE [Experi] ([ExpConExp] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([ExpConExp], [PerConPer]));
-CREATE TABLE [EntEmp] ([PerConPer] INT NOT NULL, [EntExpNro] INT NOT NULL, [EntConEnt] INT NOT NULL, [EntPerRes] INT NULL, PRIMARY KEY ([PerConPer], [EntExpNro], [EntConEnt]));
+CREATE TABLE [Experi] ([ExpConExp] INT NOT NULL, [PerConPer] INT NOT NULL, [ExpNomEmp] CHAR(60) NULL, [ExpJefInm] CHAR(60) NULL, [ExpCarExp] VARCHAR(60) NULL, [ExpFchIni] DATETIME NULL, [ExpFchRet] DATETIME NULL, [ExpMotRet] VARCHAR(200) NULL, [ExpTelExp] CHAR(20) NULL, [ExpActExp] VARCHAR(200) NULL, [ExpDirExp] VARCHAR(100) NULL, [ExpSalIni] DECIMAL(15,2) NULL, [ExpSalFin] DECIMAL(15,2) NULL, [ExpHorSem] SMALLINT NULL, [ExpCodDiv] CHAR(10) NULL, PRIMARY KEY ([ExpConExp], [PerConPer]));
+CREATE TABLE [EntEmp] ([PerConPer] INT NOT NULL, [EntExpNro] INT NOT NULL, [EntConEnt] INT NOT NULL, [EntPerRes] INT NULL, [EntEstEve] CHAR(1) NULL, PRIMARY KEY ([PerConPer], [EntExpNro], [EntConEnt]));
 CREATE TABLE [DocPer] ([PerConPer] INT NOT NULL, [DocPerCon] INT NOT NULL, PRIMARY KEY ([PerConPer], [DocPerCon]));
 CREATE TABLE [DirTra] ([PerConPer] INT NOT NULL, [PerRecTra] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerRecTra]));
 CREATE TABLE [DiPeIn] ([PerConPer] INT NOT NULL, [DPIDiaDPI] SMALLINT NOT NULL, [DPIHorIni] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [DPIDiaDPI], [DPIHorIni]));
@@ -725,7 +725,8 @@ CREATE TABLE [Ticket] ([TicketInt] INT NOT NULL, [TicketAud] INT NOT NULL, [Tick
 -- reader named by a loan (LibPed) or a receipt (RecBibio) can't be deleted.
 CREATE TABLE [RegLec] ([ReLLecCod] CHAR(15) NOT NULL, [ReLLecNom] CHAR(60) NULL, [ReLLecSan] SMALLINT NULL, [ReLLecOrg] CHAR(40) NULL, [ReLLecFch] DATETIME NULL, [ReLLecUlt] DATETIME NULL, [ReLLecBar] CHAR(20) NULL, [ReLNroPre] INT NULL, [ReLUbiFot] CHAR(80) NULL, [ReLEstado] INT NULL, [RelDirecc] VARCHAR(100) NULL, [RelEmail] VARCHAR(100) NULL, [RelTelefo] BIGINT NULL, [RelNivEdu] INT NULL, [UsBCodTip] CHAR(2) NULL, PRIMARY KEY ([ReLLecCod]));
 CREATE TABLE [TipUsuB] ([UsBCodTip] CHAR(2) NOT NULL, PRIMARY KEY ([UsBCodTip]));
-CREATE TABLE [LibPed] ([LPeNumSol] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, [LpeVlrMul] BIGINT NULL, [LpeTotAbo] INT NULL, [MrcTmpPrs] SMALLINT NULL, [LPeFchPre] DATETIME NULL, [LPeFchVen] DATETIME NULL, [LpeTipPre] CHAR(1) NULL, [LpeEstPre] CHAR(1) NULL, [MrcCodMrc] INT NULL, [MrcNumInv] CHAR(20) NULL, PRIMARY KEY ([LPeNumSol]));
+CREATE TABLE [LibPed] ([LPeNumSol] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, [LpeVlrMul] BIGINT NULL, [LpeTotAbo] INT NULL, [MrcTmpPrs] SMALLINT NULL, [LPeFchPre] DATETIME NULL, [LPeFchVen] DATETIME NULL, [LpeTipPre] CHAR(1) NULL, [LpeEstPre] CHAR(1) NULL, [MrcCodMrc] INT NULL, [MrcNumInv] CHAR(20) NULL, [LpeFchDev] DATETIME NULL, [LpeDiaMul] SMALLINT NULL, [LpeGenMul] CHAR(1) NULL, [LpeVlDiMu] INT NULL, [LpeUsuPre] CHAR(20) NULL, [LpeUsuDev] CHAR(20) NULL, [LpeObsSan] VARCHAR(500) NULL, [SaPCodSaP] CHAR(10) NULL, PRIMARY KEY ([LPeNumSol]));
+CREATE TABLE [SanPre] ([SaPCodSaP] CHAR(10) NOT NULL, [SaPDesSaP] CHAR(60) NULL, [SapValSan] INT NULL, PRIMARY KEY ([SaPCodSaP]));
 CREATE TABLE [RecBibio] ([AboNumRec] INT NOT NULL, [ReLLecCod] CHAR(15) NULL, PRIMARY KEY ([AboNumRec]));
 -- Part 125
 -- AdmissionSearchForm: the description of a service code ("ForAdm": SMART or CONINGLES), which
