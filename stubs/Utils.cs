@@ -235,6 +235,10 @@ namespace GeneXus.Utils
 
 		/// <summary>Rounded to the given decimals, halves away from zero.</summary>
 		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
+
+		/// <summary>-1, 0 or 1 as a is below, equal to or above b (the concurrency checks compare
+		/// a value read before with the one stored now).</summary>
+		public static int Compare(decimal a, decimal b) { return a.CompareTo(b); }
 	}
 
 	public class DateTimeUtil

@@ -14,6 +14,7 @@ using GeneXus.Metadata;
 using GeneXus.Notifications;
 using GeneXus.Utils;
 using GeneXus.Web;
+using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;

@@ -2,6 +2,7 @@ using System;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Web.Security;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Http.Client;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using GeneXus.Reports;
 using GeneXus.Reorg;
 namespace GeneXus.Programs {
