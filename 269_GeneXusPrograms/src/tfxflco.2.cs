@@ -9,6 +9,7 @@ using GeneXus.Data.NTier;
 using System.Xml.Serialization;
 using GeneXus.Http;
 using System.Web.SessionState;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class tfxflco : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
