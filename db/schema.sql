@@ -989,3 +989,13 @@ CREATE TABLE [DesEsc] ([EscConEsc] INT NOT NULL, [DesEscCon] INT NOT NULL, PRIMA
 CREATE TABLE [EjeEncCl] ([EncEjeCli] INT NOT NULL, [EncCliFec] DATETIME NULL, [EncCliRes] CHAR(20) NULL, [EncCliNom] CHAR(30) NULL, [EncCliPap] CHAR(15) NULL, [EncCliSap] CHAR(15) NULL, [EncCliIde] CHAR(15) NULL, [EncCliTdo] INT NULL, [EncCliSex] SMALLINT NULL, [EncCliFna] DATETIME NULL, [EncCliCiv] SMALLINT NULL, [EncCliAfi] SMALLINT NULL, [EncCliEmp] CHAR(40) NULL, [EncCliDem] CHAR(50) NULL, [EncCliTem] DECIMAL(12,0) NULL, [EncCliDir] CHAR(50) NULL, [EcnCliTel] DECIMAL(12,0) NULL, [EncCliEst] SMALLINT NULL, [EncCliVre] DECIMAL(5,2) NULL, [EncCod] CHAR(8) NOT NULL, [EstCodEst] CHAR(2) NULL, [NivCodNiv] INT NULL, [OcPCodOcP] CHAR(4) NULL, [DptoCod] CHAR(2) NULL, [CiuCod] CHAR(3) NULL, [BarCod] CHAR(3) NULL, PRIMARY KEY ([EncEjeCli], [EncCod]));
 CREATE TABLE [NivelesEducacion] ([NivCodNiv] INT NOT NULL, [NivDesNiv] CHAR(40) NULL, PRIMARY KEY ([NivCodNiv]));
 CREATE TABLE [Ocupac] ([OcPCodOcP] CHAR(4) NOT NULL, [OcPDesOcP] CHAR(40) NULL, PRIMARY KEY ([OcPCodOcP]));
+
+-- Part 263
+-- texphov (the screen "Experiencia Hoja de Vida"): the work experiences of a résumé (ExpHoV, keyed by
+-- HojConHoj and EHVConExp; the name is the one the screen's lock and change messages give) and the
+-- résumés it reads the person's document, surnames and name from (HojVid, the name its "No existe
+-- 'HojVid'." gives; its other columns come with 277's thojvid). No file gives the lengths of the text
+-- columns: taken as those of Experi (part 262) and Person; the leaving reason, which the screen's
+-- change check leaves out as a long text, is VARCHAR(MAX).
+CREATE TABLE [HojVid] ([HojConHoj] INT NOT NULL, [HojIdePer] CHAR(15) NULL, [HojPriApe] CHAR(15) NULL, [HojSegApe] CHAR(15) NULL, [HojNombre] CHAR(30) NULL, PRIMARY KEY ([HojConHoj]));
+CREATE TABLE [ExpHoV] ([HojConHoj] INT NOT NULL, [EHVConExp] INT NOT NULL, [EHVNomEnt] VARCHAR(60) NULL, [EHVJefInm] CHAR(60) NULL, [EXHCarDes] VARCHAR(60) NULL, [EXHFchIni] DATETIME NULL, [EXHFchRet] DATETIME NULL, [EXHMotRet] VARCHAR(MAX) NULL, [EXHTelExp] CHAR(20) NULL, [EXHActExp] VARCHAR(200) NULL, [EXHDirExp] VARCHAR(100) NULL, [EXHSalIni] DECIMAL(15,2) NULL, [EXHSalFin] DECIMAL(15,2) NULL, [EXHHorSem] SMALLINT NULL, PRIMARY KEY ([HojConHoj], [EHVConExp]));

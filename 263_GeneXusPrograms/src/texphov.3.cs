@@ -82,7 +82,7 @@ namespace GeneXus.Programs {
          GXKey = "";
          PreviousTooltip = "";
          PreviousCaption = "";
-         Form = new GeneXus.Http.GXWebForm();
+         Form = new GeneXus.WebControls.GXWebForm();
          GX_FocusControl = "";
          sStyleString = "";
          TempTags = "";
