@@ -998,3 +998,13 @@ CREATE TABLE [ObjGru] ([GruCodGru] CHAR(10) NOT NULL, [GruObjCod] CHAR(10) NOT N
 -- Costing by product (tentcodpro): the costs of a contract's programmed product and group on EntCodPr (part 056), added in place; it reads CoEnEx, Provee, ProPro, MatGru and RegInst.
 -- tfxflco (part 269): the fixed-length data elements of a catalogue record, keyed by FixDatCon (CtgMar's MrcDatCon names such a number, and its MrcFixDat holds them as 40 characters). No file gives the lengths: each column takes its element's width in the catalogue format's 40-character fixed field (entry date 6, type of date 1, dates 4, place 3, illustrations 4, nature of contents 4, language 3, the indicators 1).
 CREATE TABLE [FxFlCo] ([FixDatCon] INT NOT NULL, [FixFchIng] CHAR(6) NULL, [FixTypDte] CHAR(1) NULL, [FixFchUno] CHAR(4) NULL, [FixFchDos] CHAR(4) NULL, [FixCiuDad] CHAR(3) NULL, [FixIluCod] CHAR(4) NULL, [FixTrgAud] CHAR(1) NULL, [FixFrmItm] CHAR(1) NULL, [FixNatCon] CHAR(4) NULL, [FixGvmPub] CHAR(1) NULL, [FixCfrPub] CHAR(1) NULL, [FixFrsInd] CHAR(1) NULL, [FixIndInd] CHAR(1) NULL, [FixFicInd] CHAR(1) NULL, [FixBibInd] CHAR(1) NULL, [FixLngCod] CHAR(3) NULL, [FixModRec] CHAR(1) NULL, [FixCatSor] CHAR(1) NULL, PRIMARY KEY ([FixDatCon]));
+
+-- Part 263
+-- texphov (the screen "Experiencia Hoja de Vida"): the work experiences of a résumé (ExpHoV, keyed by
+-- HojConHoj and EHVConExp; the name is the one the screen's lock and change messages give) and the
+-- résumés it reads the person's document, surnames and name from (HojVid, the name its "No existe
+-- 'HojVid'." gives; its other columns come with 277's thojvid). No file gives the lengths of the text
+-- columns: taken as those of Experi (part 262) and Person; the leaving reason, which the screen's
+-- change check leaves out as a long text, is VARCHAR(MAX).
+CREATE TABLE [HojVid] ([HojConHoj] INT NOT NULL, [HojIdePer] CHAR(15) NULL, [HojPriApe] CHAR(15) NULL, [HojSegApe] CHAR(15) NULL, [HojNombre] CHAR(30) NULL, PRIMARY KEY ([HojConHoj]));
+CREATE TABLE [ExpHoV] ([HojConHoj] INT NOT NULL, [EHVConExp] INT NOT NULL, [EHVNomEnt] VARCHAR(60) NULL, [EHVJefInm] CHAR(60) NULL, [EXHCarDes] VARCHAR(60) NULL, [EXHFchIni] DATETIME NULL, [EXHFchRet] DATETIME NULL, [EXHMotRet] VARCHAR(MAX) NULL, [EXHTelExp] CHAR(20) NULL, [EXHActExp] VARCHAR(200) NULL, [EXHDirExp] VARCHAR(100) NULL, [EXHSalIni] DECIMAL(15,2) NULL, [EXHSalFin] DECIMAL(15,2) NULL, [EXHHorSem] SMALLINT NULL, PRIMARY KEY ([HojConHoj], [EHVConExp]));
