@@ -483,7 +483,7 @@ CREATE TABLE [SelNutri] ([NutConNut] INT NOT NULL, [PerConPer] INT NULL, PRIMARY
 CREATE TABLE [SelMedic] ([MedNroMed] INT NOT NULL, [PerConPer] INT NULL, [MedFchIni] DATETIME NULL, [MedFchFin] DATETIME NULL, [MedNomCom] CHAR(40) NULL, PRIMARY KEY ([MedNroMed]));
 CREATE TABLE [Pasajero] ([TraCupNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([TraCupNro]));
 CREATE TABLE [OftPer] ([PeOConExa] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PeOConExa]));
-CREATE TABLE [FicDen] ([DenFchNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([DenFchNro]));
+CREATE TABLE [FicDen] ([DenFchNro] INT NOT NULL, [PerConPer] INT NULL, [DenFchDen] DATETIME NULL, [DenOdoNom] CHAR(20) NULL, PRIMARY KEY ([DenFchNro]));
 CREATE TABLE [ExaFis] ([ExaFisNro] INT NOT NULL, [PerConPer] INT NULL, [ExaFchFis] DATETIME NULL, [ExaFisMot] VARCHAR(200) NULL, [ExaFisTem] DECIMAL(5,2) NULL, [ExaFisTen] INT NULL, [ExaFisRes] SMALLINT NULL, [ExaFisPul] SMALLINT NULL, PRIMARY KEY ([ExaFisNro]));
 CREATE TABLE [ExaFis1] ([ExaFisNro] INT NOT NULL, [AspCodEfs] CHAR(2) NOT NULL, [AspFisObs] CHAR(40) NULL, PRIMARY KEY ([ExaFisNro], [AspCodEfs]));
 CREATE TABLE [DesEspec] ([DesEspNro] INT NOT NULL, [PerConPer] INT NULL, [DesFchIni] DATETIME NULL, [DesFchFin] DATETIME NULL, [DesPerAut] CHAR(40) NULL, [DesEspObs] VARCHAR(200) NULL, [TraCodRut] CHAR(10) NULL, [ParConPar] CHAR(10) NULL, PRIMARY KEY ([DesEspNro]));
@@ -979,3 +979,8 @@ CREATE TABLE [AspEspAd] ([EspAdmCod] CHAR(3) NOT NULL, [EspAdmTip] SMALLINT NULL
 CREATE TABLE [EsTeEs] ([EscConEsc] INT NOT NULL, [EsEsTeCon] INT NOT NULL, PRIMARY KEY ([EscConEsc], [EsEsTeCon]));
 CREATE TABLE [EscAdj] ([EscConEsc] INT NOT NULL, [EscAdjCon] INT NOT NULL, PRIMARY KEY ([EscConEsc], [EscAdjCon]));
 CREATE TABLE [DesEsc] ([EscConEsc] INT NOT NULL, [DesEscCon] INT NOT NULL, PRIMARY KEY ([EscConEsc], [DesEscCon]));
+-- Dental charts (tficden): a chart's teeth (FicDen1), each a tooth of TabDen with its state and a disease of EnfOdon; a treatment (TraOdon) that names the chart or one of its teeth keeps them from being deleted.
+CREATE TABLE [FicDen1] ([DenFchNro] INT NOT NULL, [DenCodDen] SMALLINT NOT NULL, [DenEstDen] SMALLINT NULL, [EnfOdoCod] CHAR(6) NULL, PRIMARY KEY ([DenFchNro], [DenCodDen]));
+CREATE TABLE [TabDen] ([DenCodDen] SMALLINT NOT NULL, [DenDesDen] CHAR(40) NULL, PRIMARY KEY ([DenCodDen]));
+CREATE TABLE [EnfOdon] ([EnfOdoCod] CHAR(6) NOT NULL, [EnfOdoDes] CHAR(40) NULL, PRIMARY KEY ([EnfOdoCod]));
+CREATE TABLE [TraOdon] ([DenTraNro] INT NOT NULL, [DenTraFch] DATETIME NULL, [DenCodDen] SMALLINT NULL, [DenFchNro] INT NULL, PRIMARY KEY ([DenTraNro]));

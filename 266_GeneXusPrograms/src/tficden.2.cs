@@ -23,8 +23,6 @@ using GeneXus.Search;
 namespace GeneXus.Programs {
    public partial class tficden : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
-      private int A2198DenFchNro ;
-
       #region Standard Methods
 
       protected void CheckExtendedTable71250( )
