@@ -235,6 +235,10 @@ namespace GeneXus.Utils
 
 		/// <summary>Rounded to the given decimals, halves away from zero.</summary>
 		public static decimal Round(decimal value, int decimals) { return Math.Round(value, decimals, MidpointRounding.AwayFromZero); }
+
+		/// <summary>-1, 0 or 1 as a is below, equal to or above b (the concurrency checks compare
+		/// a value read before with the one stored now).</summary>
+		public static int Compare(decimal a, decimal b) { return a.CompareTo(b); }
 	}
 
 	public class DateTimeUtil
@@ -568,6 +572,13 @@ namespace GeneXus.Utils
 		{
 			string address = context.GetRemoteAddress();
 			return address != "" ? address : Environment.MachineName;
+		}
+
+		/// <summary>The user the data store is reached as: the SQLite file has no logins, so the
+		/// account the program runs under.</summary>
+		public static string UserId(string key, IGxContext context, IDataStoreProvider dataStore)
+		{
+			return Environment.UserName;
 		}
 		public static void WriteLog(string text) { Log(text); }
 		public static void WriteLogError(string text) { Log("error: " + text); }
