@@ -483,7 +483,7 @@ CREATE TABLE [SelNutri] ([NutConNut] INT NOT NULL, [PerConPer] INT NULL, PRIMARY
 CREATE TABLE [SelMedic] ([MedNroMed] INT NOT NULL, [PerConPer] INT NULL, [MedFchIni] DATETIME NULL, [MedFchFin] DATETIME NULL, [MedNomCom] CHAR(40) NULL, PRIMARY KEY ([MedNroMed]));
 CREATE TABLE [Pasajero] ([TraCupNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([TraCupNro]));
 CREATE TABLE [OftPer] ([PeOConExa] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PeOConExa]));
-CREATE TABLE [FicDen] ([DenFchNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([DenFchNro]));
+CREATE TABLE [FicDen] ([DenFchNro] INT NOT NULL, [PerConPer] INT NULL, [DenFchDen] DATETIME NULL, [DenOdoNom] CHAR(20) NULL, PRIMARY KEY ([DenFchNro]));
 CREATE TABLE [ExaFis] ([ExaFisNro] INT NOT NULL, [PerConPer] INT NULL, [ExaFchFis] DATETIME NULL, [ExaFisMot] VARCHAR(200) NULL, [ExaFisTem] DECIMAL(5,2) NULL, [ExaFisTen] INT NULL, [ExaFisRes] SMALLINT NULL, [ExaFisPul] SMALLINT NULL, PRIMARY KEY ([ExaFisNro]));
 CREATE TABLE [ExaFis1] ([ExaFisNro] INT NOT NULL, [AspCodEfs] CHAR(2) NOT NULL, [AspFisObs] CHAR(40) NULL, PRIMARY KEY ([ExaFisNro], [AspCodEfs]));
 CREATE TABLE [DesEspec] ([DesEspNro] INT NOT NULL, [PerConPer] INT NULL, [DesFchIni] DATETIME NULL, [DesFchFin] DATETIME NULL, [DesPerAut] CHAR(40) NULL, [DesEspObs] VARCHAR(200) NULL, [TraCodRut] CHAR(10) NULL, [ParConPar] CHAR(10) NULL, PRIMARY KEY ([DesEspNro]));
@@ -1008,3 +1008,8 @@ CREATE TABLE [FxFlCo] ([FixDatCon] INT NOT NULL, [FixFchIng] CHAR(6) NULL, [FixT
 -- change check leaves out as a long text, is VARCHAR(MAX).
 CREATE TABLE [HojVid] ([HojConHoj] INT NOT NULL, [HojIdePer] CHAR(15) NULL, [HojPriApe] CHAR(15) NULL, [HojSegApe] CHAR(15) NULL, [HojNombre] CHAR(30) NULL, PRIMARY KEY ([HojConHoj]));
 CREATE TABLE [ExpHoV] ([HojConHoj] INT NOT NULL, [EHVConExp] INT NOT NULL, [EHVNomEnt] VARCHAR(60) NULL, [EHVJefInm] CHAR(60) NULL, [EXHCarDes] VARCHAR(60) NULL, [EXHFchIni] DATETIME NULL, [EXHFchRet] DATETIME NULL, [EXHMotRet] VARCHAR(MAX) NULL, [EXHTelExp] CHAR(20) NULL, [EXHActExp] VARCHAR(200) NULL, [EXHDirExp] VARCHAR(100) NULL, [EXHSalIni] DECIMAL(15,2) NULL, [EXHSalFin] DECIMAL(15,2) NULL, [EXHHorSem] SMALLINT NULL, PRIMARY KEY ([HojConHoj], [EHVConExp]));
+-- Dental charts (tficden): a chart's teeth (FicDen1), each a tooth of TabDen with its state and a disease of EnfOdon; a treatment (TraOdon) that names the chart or one of its teeth keeps them from being deleted.
+CREATE TABLE [FicDen1] ([DenFchNro] INT NOT NULL, [DenCodDen] SMALLINT NOT NULL, [DenEstDen] SMALLINT NULL, [EnfOdoCod] CHAR(6) NULL, PRIMARY KEY ([DenFchNro], [DenCodDen]));
+CREATE TABLE [TabDen] ([DenCodDen] SMALLINT NOT NULL, [DenDesDen] CHAR(40) NULL, PRIMARY KEY ([DenCodDen]));
+CREATE TABLE [EnfOdon] ([EnfOdoCod] CHAR(6) NOT NULL, [EnfOdoDes] CHAR(40) NULL, PRIMARY KEY ([EnfOdoCod]));
+CREATE TABLE [TraOdon] ([DenTraNro] INT NOT NULL, [DenTraFch] DATETIME NULL, [DenCodDen] SMALLINT NULL, [DenFchNro] INT NULL, PRIMARY KEY ([DenTraNro]));
