@@ -22,7 +22,7 @@ namespace GeneXus.Programs {
          GXKey = "";
          PreviousTooltip = "";
          PreviousCaption = "";
-         Form = new GXWebForm();
+         Form = new GeneXus.WebControls.GXWebForm();
          GX_FocusControl = "";
          A2187FcMCamFch = "";
          sStyleString = "";
