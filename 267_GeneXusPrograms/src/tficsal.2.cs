@@ -513,13 +513,14 @@ public partial class tficsal : GXDataArea , System.Web.SessionState.IRequiresSes
       pr_default.execute(4, new Object[] {A5086FicConSal});
       if ( (pr_default.getStatus(4) != 101) )
       {
-         // Skips rows whose key equals the current one.
-         while ( (pr_default.getStatus(4) != 101) && ( ( T00IG6_A5086FicConSal[0] == A5086FicConSal ) ) )
+         // Skips rows whose key is below the current one.
+         while ( (pr_default.getStatus(4) != 101) && ( ( T00IG6_A5086FicConSal[0] < A5086FicConSal ) ) )
          {
             pr_default.readNext(4);
          }
-         if ( (pr_default.getStatus(4) != 101) && ( ( T00IG6_A5086FicConSal[0] == A5086FicConSal ) ) )
+         if ( (pr_default.getStatus(4) != 101) && ( ( T00IG6_A5086FicConSal[0] > A5086FicConSal ) ) )
          {
+            A5086FicConSal = T00IG6_A5086FicConSal[0];
             RcdFound624 = 1;
          }
       }
@@ -536,12 +537,13 @@ public partial class tficsal : GXDataArea , System.Web.SessionState.IRequiresSes
       pr_default.execute(5, new Object[] {A5086FicConSal});
       if ( (pr_default.getStatus(5) != 101) )
       {
-         while ( (pr_default.getStatus(5) != 101) && ( ( T00IG7_A5086FicConSal[0] == A5086FicConSal ) ) )
+         while ( (pr_default.getStatus(5) != 101) && ( ( T00IG7_A5086FicConSal[0] > A5086FicConSal ) ) )
          {
             pr_default.readNext(5);
          }
-         if ( (pr_default.getStatus(5) != 101) && ( ( T00IG7_A5086FicConSal[0] == A5086FicConSal ) ) )
+         if ( (pr_default.getStatus(5) != 101) && ( ( T00IG7_A5086FicConSal[0] < A5086FicConSal ) ) )
          {
+            A5086FicConSal = T00IG7_A5086FicConSal[0];
             RcdFound624 = 1;
          }
       }

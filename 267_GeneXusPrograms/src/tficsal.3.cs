@@ -139,12 +139,12 @@ namespace GeneXus.Programs {
       /// </summary>
       public void ScanStartIG624( )
       {
-         A5086FicConSal = A5086FicConSal;
          pr_default.execute(9, new Object[] {A5086FicConSal});
          RcdFound624 = 0;
          if ( (pr_default.getStatus(9) != 101) )
          {
             RcdFound624 = 1;
+            A5086FicConSal = T00IG11_A5086FicConSal[0];
          }
       }
 
@@ -155,6 +155,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(9) != 101) )
          {
             RcdFound624 = 1;
+            A5086FicConSal = T00IG11_A5086FicConSal[0];
          }
       }
 
@@ -418,7 +419,7 @@ namespace GeneXus.Programs {
          return true ;
       }
 
-      public override GXWebForm GetForm( )
+      public override GeneXus.WebControls.GXWebForm GetForm( )
       {
          return Form ;
       }

@@ -53,7 +53,7 @@ namespace GeneXus.Programs
 			PreviousCaption = "";
 			// A new form object is made on each call, so no state from an earlier form object is
 			// carried over.
-			Form = new GeneXus.Http.GXWebForm();
+			Form = new GeneXus.WebControls.GXWebForm();
 			GX_FocusControl = "";
 			sStyleString = "";
 			TempTags = "";
