@@ -4,6 +4,7 @@ namespace GeneXus.Programs {
    using GeneXus.Data.NTier;
    using GeneXus.Utils;
    using GeneXus.Http;
+   using GeneXus.WebControls;
    using System.Web.Services.Protocols;
    using System.Xml.Serialization;
    public partial class thisaca : GeneXus.Http.GXDataArea , System.Web.SessionState.IRequiresSessionState

@@ -5,6 +5,7 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
 	public partial class thisaca : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
