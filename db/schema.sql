@@ -1008,3 +1008,7 @@ CREATE TABLE [FxFlCo] ([FixDatCon] INT NOT NULL, [FixFchIng] CHAR(6) NULL, [FixT
 -- change check leaves out as a long text, is VARCHAR(MAX).
 CREATE TABLE [HojVid] ([HojConHoj] INT NOT NULL, [HojIdePer] CHAR(15) NULL, [HojPriApe] CHAR(15) NULL, [HojSegApe] CHAR(15) NULL, [HojNombre] CHAR(30) NULL, PRIMARY KEY ([HojConHoj]));
 CREATE TABLE [ExpHoV] ([HojConHoj] INT NOT NULL, [EHVConExp] INT NOT NULL, [EHVNomEnt] VARCHAR(60) NULL, [EHVJefInm] CHAR(60) NULL, [EXHCarDes] VARCHAR(60) NULL, [EXHFchIni] DATETIME NULL, [EXHFchRet] DATETIME NULL, [EXHMotRet] VARCHAR(MAX) NULL, [EXHTelExp] CHAR(20) NULL, [EXHActExp] VARCHAR(200) NULL, [EXHDirExp] VARCHAR(100) NULL, [EXHSalIni] DECIMAL(15,2) NULL, [EXHSalFin] DECIMAL(15,2) NULL, [EXHHorSem] SMALLINT NULL, PRIMARY KEY ([HojConHoj], [EHVConExp]));
+
+-- part 273 (thisaca, "Historia  Académica"): HisAca's columns added in place, its key HisAcaCod INT as
+-- every reader of HisAca takes it; the school's department and town are read from Dptos and Ciudad.
+-- No file gives the text columns' lengths: taken.
