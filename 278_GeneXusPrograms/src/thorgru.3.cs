@@ -611,7 +611,7 @@ namespace GeneXus.Programs {
             Gx_mode = sMode276;
             this.AssignAttri("", false, "Gx_mode", Gx_mode);
          }
-         if ( ! ( IsDsp() || IsDlt() ) )
+         if ( IsDsp() || IsDlt() )
          {
             DisableAttributes7Q276( ) ;
          }
