@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
 				{
 					Gx_longc = true;
 				}
-				if ( Gx_longc || ( StringUtil.StrCmp(Z2358MagAsiHor, T007A2_A2358MagAsiHor[0]) != 0 ) || ( StringUtil.StrCmp(Z2359MagAsiDoc, T007A2_A2359MagAsiDoc[0]) != 0 ) || ( StringUtil.StrCmp(Z2360MagAsiEsc, T007A2_A2360MagAsiEsc[0]) != 0 ) || ( DateTime.Compare(Z2361MagUltFec, T007A2_A2361MagUltFec[0] ) != 0 ) || ( Z2362MagDemIns != T007A2_A2362MagDemIns[0] ) )
+				if ( Gx_longc || ( StringUtil.StrCmp(Z2358MagAsiHor, T007A2_A2358MagAsiHor[0]) != 0 ) || ( StringUtil.StrCmp(Z2359MagAsiDoc, T007A2_A2359MagAsiDoc[0]) != 0 ) || ( StringUtil.StrCmp(Z2360MagAsiEsc, T007A2_A2360MagAsiEsc[0]) != 0 ) || ( Z2361MagUltFec != T007A2_A2361MagUltFec[0] ) || ( Z2362MagDemIns != T007A2_A2362MagDemIns[0] ) )
 				{
 					Gx_longc = true;
 				}
@@ -237,7 +237,7 @@ namespace GeneXus.Programs {
 						GXUtil.WriteLogRaw("Old: ",Z2360MagAsiEsc);
 						GXUtil.WriteLogRaw("Current: ",T007A2_A2360MagAsiEsc[0]);
 					}
-					if ( ! ( DateTime.Compare(Z2361MagUltFec, T007A2_A2361MagUltFec[0]) == 0 ) )
+					if ( ! ( Z2361MagUltFec == T007A2_A2361MagUltFec[0] ) )
 					{
 						GXUtil.WriteLog("tgrucur:[seudo value changed for attri]"+"MagUltFec");
 						GXUtil.WriteLogRaw("Old: ",Z2361MagUltFec);
