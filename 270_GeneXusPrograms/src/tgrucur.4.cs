@@ -7412,6 +7412,16 @@ namespace GeneXus.Programs {
 			}
 		}
 
+		public override void cleanup( )
+		{
+			base.flushBuffer();
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+		}
+
 		protected void CloseOpenCursors()
 		{
 			pr_default.close(1);

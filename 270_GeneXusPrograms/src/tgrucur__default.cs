@@ -68,7 +68,8 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmT007A2 ;
 				prmT007A2 = new Object[] {
-
+				new Object[] {"@PrPCodPrP",SqlDbType.Int,10,0} ,
+				new Object[] {"@MaGCodGru",SqlDbType.Char,10,0}
 				} ;
 				Object[] prmT007A3 ;
 				prmT007A3 = new Object[] {
@@ -77,7 +78,7 @@ namespace GeneXus.Programs {
 				} ;
 				Object[] prmT007A4 ;
 				prmT007A4 = new Object[] {
-
+				new Object[] {"@PrPCodPrP",SqlDbType.Int,10,0}
 				} ;
 				Object[] prmT007A5 ;
 				prmT007A5 = new Object[] {
@@ -1055,9 +1056,16 @@ namespace GeneXus.Programs {
 		{
 			switch ( cursor )
 			{
+					case 0 :
+						stmt.SetParameter(1, (int)parms[0]);
+						stmt.SetParameter(2, (string)parms[1]);
+						return;
 					case 1 :
 						stmt.SetParameter(1, (int)parms[0]);
 						stmt.SetParameter(2, (string)parms[1]);
+						return;
+					case 2 :
+						stmt.SetParameter(1, (int)parms[0]);
 						return;
 					case 3 :
 						stmt.SetParameter(1, (int)parms[0]);
