@@ -1015,3 +1015,10 @@ CREATE TABLE [EnfOdon] ([EnfOdoCod] CHAR(6) NOT NULL, [EnfOdoDes] CHAR(40) NULL,
 CREATE TABLE [TraOdon] ([DenTraNro] INT NOT NULL, [DenTraFch] DATETIME NULL, [DenCodDen] SMALLINT NULL, [DenFchNro] INT NULL, PRIMARY KEY ([DenTraNro]));
 -- Campus enrollment dates (tfcmase, part 265): a campus's (RegInst) enrollment dates for affiliates and private students in a period (Periodo), and whether the groups' dates change with them.
 CREATE TABLE [FcMaSe] ([RegConReg] INT NOT NULL, [PeaCodPea] INT NOT NULL, [FcMInMaAf] DATETIME NULL, [FcMFiMaAf] DATETIME NULL, [FcMInMaPa] DATETIME NULL, [FcMFiMaPa] DATETIME NULL, [FcMCamFch] CHAR(1) NULL, PRIMARY KEY ([RegConReg], [PeaCodPea]));
+-- Follow-up history (thisseg, part 275): a follow-up HisSeg of a period, program, group, academic
+-- period, year and month, with its mark, date and user, and its lines HisSegLe, each a follow-up
+-- code of Seguimiento (the table the screen's message names) with its check. No file gives the
+-- lengths of the texts (group 10 as PlaCla's, user 20 as Usuari's, code 10, description 60).
+CREATE TABLE [HisSeg] ([HisSegPer] INT NOT NULL, [HisSegPro] INT NOT NULL, [HisSegGru] CHAR(10) NOT NULL, [HisPerAca] INT NOT NULL, [HisSegAno] SMALLINT NOT NULL, [HisSegMes] SMALLINT NOT NULL, [HisSegSel] SMALLINT NULL, [HisSegFec] DATETIME NULL, [HisSegUsu] CHAR(20) NULL, PRIMARY KEY ([HisSegPer], [HisSegPro], [HisSegGru], [HisPerAca], [HisSegAno], [HisSegMes]));
+CREATE TABLE [HisSegLe] ([HisSegPer] INT NOT NULL, [HisSegPro] INT NOT NULL, [HisSegGru] CHAR(10) NOT NULL, [HisPerAca] INT NOT NULL, [HisSegAno] SMALLINT NOT NULL, [HisSegMes] SMALLINT NOT NULL, [HisSegCoR] CHAR(10) NOT NULL, [HisSegChe] SMALLINT NULL, PRIMARY KEY ([HisSegPer], [HisSegPro], [HisSegGru], [HisPerAca], [HisSegAno], [HisSegMes], [HisSegCoR]));
+CREATE TABLE [Seguimiento] ([HisSegCoR] CHAR(10) NOT NULL, [HisSegDeR] CHAR(60) NULL, PRIMARY KEY ([HisSegCoR]));

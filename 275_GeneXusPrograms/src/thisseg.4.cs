@@ -4,6 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Search;
 using GeneXus.Programs;
+using GeneXus.Http;
 namespace GeneXus.Programs {
 	public partial class thisseg : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
