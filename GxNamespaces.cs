@@ -556,3 +556,4 @@ namespace GeneXus.Handlers { }
 namespace GeneXus.Html { }
 namespace GeneXus.Save { }
 namespace GeneXus.View { }
+namespace GeneXus.Control { }

@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
 			GXKey = "";
 			PreviousTooltip = "";
 			PreviousCaption = "";
-			Form = new GXWebForm();
+			Form = new GeneXus.WebControls.GXWebForm();
 			GX_FocusControl = "";
 			A2483HojGruSan = "";
 			A2487HojLicCla = "";
