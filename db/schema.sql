@@ -1006,7 +1006,7 @@ CREATE TABLE [FxFlCo] ([FixDatCon] INT NOT NULL, [FixFchIng] CHAR(6) NULL, [FixT
 -- 'HojVid'." gives; its other columns come with 277's thojvid). No file gives the lengths of the text
 -- columns: taken as those of Experi (part 262) and Person; the leaving reason, which the screen's
 -- change check leaves out as a long text, is VARCHAR(MAX).
-CREATE TABLE [HojVid] ([HojConHoj] INT NOT NULL, [HojIdePer] CHAR(15) NULL, [HojPriApe] CHAR(15) NULL, [HojSegApe] CHAR(15) NULL, [HojNombre] CHAR(30) NULL, PRIMARY KEY ([HojConHoj]));
+CREATE TABLE [HojVid] ([HojConHoj] INT NOT NULL, [HojIdePer] CHAR(15) NULL, [HojPriApe] CHAR(15) NULL, [HojSegApe] CHAR(15) NULL, [HojNombre] CHAR(30) NULL, [HojFecHoj] DATETIME NULL, [HojTipIde] INT NULL, [HojFchNac] DATETIME NULL, [HojTipSex] SMALLINT NULL, [HojNacIon] CHAR(20) NULL, [HojDisHoj] SMALLINT NULL, [HojCarApl] CHAR(40) NULL, [HojAspSal] INT NULL, [HojTelHoj] CHAR(20) NULL, [HojDirHoj] VARCHAR(100) NULL, [HojCrrEle] CHAR(50) NULL, [HojNivEst] SMALLINT NULL, [HojEstIns] CHAR(60) NULL, [HojLibDis] SMALLINT NULL, [HojGruSan] CHAR(1) NULL, [HojRHHoj] CHAR(1) NULL, [HojLibMil] CHAR(15) NULL, [HojLicCon] CHAR(15) NULL, [HojLicCla] CHAR(2) NULL, [HojEstCiv] SMALLINT NULL, [HojVivHoj] SMALLINT NULL, [HojPriIdi] CHAR(20) NULL, [HojSegIdi] CHAR(20) NULL, [HojTerIdi] CHAR(20) NULL, [HojPIdiNv] SMALLINT NULL, [HojSIdiNv] SMALLINT NULL, [HojTIdiNv] SMALLINT NULL, [HojEstHoj] CHAR(1) NULL, [HojReArTe] CHAR(1) NULL, [HojReHoCo] CHAR(1) NULL, [HojObsEst] VARCHAR(2000) NULL, [HojFchEst] DATETIME NULL, [HojUsEnTe] CHAR(20) NULL, [HojUsHoCo] CHAR(20) NULL, [HojPerCon] INT NULL, [DptoCod] CHAR(2) NULL, [CiuCod] CHAR(3) NULL, [BarCod] CHAR(3) NULL, PRIMARY KEY ([HojConHoj]));
 CREATE TABLE [ExpHoV] ([HojConHoj] INT NOT NULL, [EHVConExp] INT NOT NULL, [EHVNomEnt] VARCHAR(60) NULL, [EHVJefInm] CHAR(60) NULL, [EXHCarDes] VARCHAR(60) NULL, [EXHFchIni] DATETIME NULL, [EXHFchRet] DATETIME NULL, [EXHMotRet] VARCHAR(MAX) NULL, [EXHTelExp] CHAR(20) NULL, [EXHActExp] VARCHAR(200) NULL, [EXHDirExp] VARCHAR(100) NULL, [EXHSalIni] DECIMAL(15,2) NULL, [EXHSalFin] DECIMAL(15,2) NULL, [EXHHorSem] SMALLINT NULL, PRIMARY KEY ([HojConHoj], [EHVConExp]));
 -- Dental charts (tficden): a chart's teeth (FicDen1), each a tooth of TabDen with its state and a disease of EnfOdon; a treatment (TraOdon) that names the chart or one of its teeth keeps them from being deleted.
 CREATE TABLE [FicDen1] ([DenFchNro] INT NOT NULL, [DenCodDen] SMALLINT NOT NULL, [DenEstDen] SMALLINT NULL, [EnfOdoCod] CHAR(6) NULL, PRIMARY KEY ([DenFchNro], [DenCodDen]));
@@ -1036,3 +1036,13 @@ CREATE TABLE [Seguimiento] ([HisSegCoR] CHAR(10) NOT NULL, [HisSegDeR] CHAR(60) 
 -- tgrucur (the groups of a programme, MatGru): its columns are added to MatGru, ProPro, ModGra and
 -- ProAsi above; HorGru (a group's class dates, part 278's thorgru) is read to refuse a delete.
 CREATE TABLE [HorGru] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [MagNroFec] SMALLINT NOT NULL, [MagProCon] INT NULL, PRIMARY KEY ([PrPCodPrP], [MaGCodGru], [MagNroFec]));
+-- Part 277
+-- thojvid (the screen "Hoja de Vida"): the résumé's other columns are in HojVid above (types from the screen's
+-- statements; no file gives the lengths of its text columns: CHAR(20) taken for nationality, phone, languages and the
+-- two user columns, CHAR(15) for the military and driving licence numbers, CHAR(40) for the job applied for, CHAR(50)
+-- for the e-mail, CHAR(60) for the institution, VARCHAR(100) for the address and VARCHAR(2000) for the observations;
+-- the codes of its lists are CHAR(1), the licence class CHAR(2)). A résumé named by a row of PrHoVi, RefHoV or HiAcHV
+-- (and ExpHoV, part 263) is not deleted: no file gives those tables' other columns, so only their keys are here.
+CREATE TABLE [PrHoVi] ([HojConHoj] INT NOT NULL, [HojProCon] INT NOT NULL, PRIMARY KEY ([HojConHoj], [HojProCon]));
+CREATE TABLE [RefHoV] ([HojConHoj] INT NOT NULL, [HVRConRef] INT NOT NULL, PRIMARY KEY ([HojConHoj], [HVRConRef]));
+CREATE TABLE [HiAcHV] ([HojConHoj] INT NOT NULL, [HHAAcaCod] INT NOT NULL, PRIMARY KEY ([HojConHoj], [HHAAcaCod]));
