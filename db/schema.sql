@@ -1013,6 +1013,6 @@ CREATE TABLE [FicDen1] ([DenFchNro] INT NOT NULL, [DenCodDen] SMALLINT NOT NULL,
 CREATE TABLE [TabDen] ([DenCodDen] SMALLINT NOT NULL, [DenDesDen] CHAR(40) NULL, PRIMARY KEY ([DenCodDen]));
 CREATE TABLE [EnfOdon] ([EnfOdoCod] CHAR(6) NOT NULL, [EnfOdoDes] CHAR(40) NULL, PRIMARY KEY ([EnfOdoCod]));
 CREATE TABLE [TraOdon] ([DenTraNro] INT NOT NULL, [DenTraFch] DATETIME NULL, [DenCodDen] SMALLINT NULL, [DenFchNro] INT NULL, PRIMARY KEY ([DenTraNro]));
--- Program history (thispro, part 274): HisPro, a program of ProPro (HiPPrCnPr) with its date and user, and its campuses in HisPro1 (HiPConSed, a campus of RegInst) with their group number and HiPGruCre (CHAR(1), as 192's gx07j1 binds it); no file gives HiPCodUsu's length: CHAR(20) taken.
+-- Program history (thispro, part 274): HisPro, a program of ProPro (HiPPrCnPr) with its date and user, and its campuses in HisPro1 (HiPConSed, a campus of RegInst) with their group number and HiPGruCre (CHAR(1), as the prompt gx07j1 of part 192 binds it). No file gives the length of HiPCodUsu: CHAR(20) taken.
 CREATE TABLE [HisPro] ([HiPPrCnPr] INT NOT NULL, [HiPFchHiP] DATETIME NULL, [HiPCodUsu] CHAR(20) NULL, PRIMARY KEY ([HiPPrCnPr]));
 CREATE TABLE [HisPro1] ([HiPPrCnPr] INT NOT NULL, [HiPConSed] INT NOT NULL, [HiPNroGru] SMALLINT NULL, [HiPGruCre] CHAR(1) NULL, PRIMARY KEY ([HiPPrCnPr], [HiPConSed]));

@@ -113,7 +113,6 @@ namespace GeneXus.Programs
                     ChangePostValue("HIPNROGRU_"+sGXsfl_50_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtHiPNroGru_Enabled), 5, 0, ".", ""))) ;
                     ChangePostValue("HIPGRUCRE_"+sGXsfl_50_idx+"Enabled", StringUtil.LTrim( StringUtil.NToC( (decimal)(cmbHiPGruCre.Enabled), 5, 0, ".", ""))) ;
                 }
-                nGXsfl_50_idx = (int)(nGXsfl_50_idx+1);
             }
             // After the loop the row flags are reset so that no flags from the last row leak into
             // later code.
