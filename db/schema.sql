@@ -1046,3 +1046,6 @@ CREATE TABLE [HorGru] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, 
 CREATE TABLE [PrHoVi] ([HojConHoj] INT NOT NULL, [HojProCon] INT NOT NULL, PRIMARY KEY ([HojConHoj], [HojProCon]));
 CREATE TABLE [RefHoV] ([HojConHoj] INT NOT NULL, [HVRConRef] INT NOT NULL, PRIMARY KEY ([HojConHoj], [HVRConRef]));
 CREATE TABLE [HiAcHV] ([HojConHoj] INT NOT NULL, [HHAAcaCod] INT NOT NULL, PRIMARY KEY ([HojConHoj], [HHAAcaCod]));
+-- Program history (thispro, part 274): HisPro, a program of ProPro (HiPPrCnPr) with its date and user, and its campuses in HisPro1 (HiPConSed, a campus of RegInst) with their group number and HiPGruCre (CHAR(1), as the prompt gx07j1 of part 192 binds it). No file gives the length of HiPCodUsu: CHAR(20) taken.
+CREATE TABLE [HisPro] ([HiPPrCnPr] INT NOT NULL, [HiPFchHiP] DATETIME NULL, [HiPCodUsu] CHAR(20) NULL, PRIMARY KEY ([HiPPrCnPr]));
+CREATE TABLE [HisPro1] ([HiPPrCnPr] INT NOT NULL, [HiPConSed] INT NOT NULL, [HiPNroGru] SMALLINT NULL, [HiPGruCre] CHAR(1) NULL, PRIMARY KEY ([HiPPrCnPr], [HiPConSed]));
