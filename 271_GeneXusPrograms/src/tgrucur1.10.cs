@@ -8,6 +8,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class tgrucur1 : GXDataArea , System.Web.SessionState.IRequiresSessionState

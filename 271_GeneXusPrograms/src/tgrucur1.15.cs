@@ -6,6 +6,7 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using System.Xml.Serialization;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class tgrucur1 : GXDataArea, IRequiresSessionState
    {

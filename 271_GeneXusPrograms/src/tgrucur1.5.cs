@@ -10,7 +10,6 @@ namespace GeneXus.Programs
 {
 	public partial class tgrucur1 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
-		private decimal[] T007B16_A2340ProIntSem;
 
 		/// <summary>
 		/// Looks up the grade module for the entered code and writes its name, minimum and maximum
