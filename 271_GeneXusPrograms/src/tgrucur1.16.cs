@@ -300,9 +300,50 @@ namespace GeneXus.Programs {
                Z2355MagDocCon = A2355MagDocCon;
             }
          }
+         if ( ( GX_JID == 11 ) || ( GX_JID == 0 ) )
+         {
+            if ( ! IsIns( ) )
+            {
+               Z3038PrpCupDis = T007B4_A3038PrpCupDis[0];
+               Z3037PrpCupTot = T007B4_A3037PrpCupTot[0];
+               Z1839PrpCodPro = T007B4_A1839PrpCodPro[0];
+               Z790PrpNomPrp = T007B4_A790PrpNomPrp[0];
+               Z1954PrpTipPro = T007B4_A1954PrpTipPro[0];
+               Z2323PrpChkTmS = T007B4_A2323PrpChkTmS[0];
+               Z2324FHoIniMat = T007B4_A2324FHoIniMat[0];
+               Z2325FHoFinMat = T007B4_A2325FHoFinMat[0];
+               Z2326FHoInMaPa = T007B4_A2326FHoInMaPa[0];
+               Z2327FHoFiMaPa = T007B4_A2327FHoFiMaPa[0];
+               Z1937PrpSerPrp = T007B4_A1937PrpSerPrp[0];
+               Z474PacCodPac = T007B4_A474PacCodPac[0];
+               Z133MogCodMog = T007B4_A133MogCodMog[0];
+               Z265ProConPro = T007B4_A265ProConPro[0];
+               Z129PeaCodPea = T007B4_A129PeaCodPea[0];
+            }
+            else
+            {
+               Z3038PrpCupDis = A3038PrpCupDis;
+               Z3037PrpCupTot = A3037PrpCupTot;
+               Z1839PrpCodPro = A1839PrpCodPro;
+               Z790PrpNomPrp = A790PrpNomPrp;
+               Z1954PrpTipPro = A1954PrpTipPro;
+               Z2323PrpChkTmS = A2323PrpChkTmS;
+               Z2324FHoIniMat = A2324FHoIniMat;
+               Z2325FHoFinMat = A2325FHoFinMat;
+               Z2326FHoInMaPa = A2326FHoInMaPa;
+               Z2327FHoFiMaPa = A2327FHoFiMaPa;
+               Z1937PrpSerPrp = A1937PrpSerPrp;
+               Z474PacCodPac = A474PacCodPac;
+               Z133MogCodMog = A133MogCodMog;
+               Z265ProConPro = A265ProConPro;
+               Z129PeaCodPea = A129PeaCodPea;
+            }
+         }
          if ( GX_JID == -10 )
          {
+            Z336PrPCodPrP = A336PrPCodPrP;
             Z337MaGCodGru = A337MaGCodGru;
+            Z2328MagCeCoCo = A2328MagCeCoCo;
             Z791MaGFchIni = A791MaGFchIni;
             Z2330MaGFchFin = A2330MaGFchFin;
             Z2331MaGFcInMa = A2331MaGFcInMa;
@@ -322,13 +363,17 @@ namespace GeneXus.Programs {
             Z2351MagNitEmp = A2351MagNitEmp;
             Z2352MagNomEmp = A2352MagNomEmp;
             Z2353MagVlrVen = A2353MagVlrVen;
+            Z321EscConEsc = A321EscConEsc;
+            Z109RegConReg = A109RegConReg;
             Z2354MaGTipHor = A2354MaGTipHor;
+            Z2355MagDocCon = A2355MagDocCon;
             Z2359MagAsiDoc = A2359MagAsiDoc;
             Z2360MagAsiEsc = A2360MagAsiEsc;
             Z2358MagAsiHor = A2358MagAsiHor;
             Z2361MagUltFec = A2361MagUltFec;
             Z2362MagDemIns = A2362MagDemIns;
             Z2363MagChkTms = A2363MagChkTms;
+            Z2365MagCeVCod = A2365MagCeVCod;
             Z2367MagChNrPa = A2367MagChNrPa;
             Z2368MagNroPar = A2368MagNroPar;
             Z2369MagNroCot = A2369MagNroCot;
@@ -344,12 +389,41 @@ namespace GeneXus.Programs {
             Z2379MagFecImp = A2379MagFecImp;
             Z2380MagNroFac = A2380MagNroFac;
             Z2381MagNroRes = A2381MagNroRes;
-            Z336PrPCodPrP = A336PrPCodPrP;
-            Z321EscConEsc = A321EscConEsc;
-            Z109RegConReg = A109RegConReg;
-            Z2328MagCeCoCo = A2328MagCeCoCo;
-            Z2365MagCeVCod = A2365MagCeVCod;
-            Z2355MagDocCon = A2355MagDocCon;
+            Z3038PrpCupDis = A3038PrpCupDis;
+            Z3037PrpCupTot = A3037PrpCupTot;
+            Z1839PrpCodPro = A1839PrpCodPro;
+            Z790PrpNomPrp = A790PrpNomPrp;
+            Z1954PrpTipPro = A1954PrpTipPro;
+            Z2323PrpChkTmS = A2323PrpChkTmS;
+            Z2324FHoIniMat = A2324FHoIniMat;
+            Z2325FHoFinMat = A2325FHoFinMat;
+            Z2326FHoInMaPa = A2326FHoInMaPa;
+            Z2327FHoFiMaPa = A2327FHoFiMaPa;
+            Z1937PrpSerPrp = A1937PrpSerPrp;
+            Z474PacCodPac = A474PacCodPac;
+            Z133MogCodMog = A133MogCodMog;
+            Z265ProConPro = A265ProConPro;
+            Z129PeaCodPea = A129PeaCodPea;
+            Z134MogNomMog = A134MogNomMog;
+            Z2335MogCanMin = A2335MogCanMin;
+            Z2336MogCanMax = A2336MogCanMax;
+            Z2340ProIntSem = A2340ProIntSem;
+            Z266ProCodPro = A266ProCodPro;
+            Z267ProNomPro = A267ProNomPro;
+            Z2337ProMinAlm = A2337ProMinAlm;
+            Z2338ProMaxAlm = A2338ProMaxAlm;
+            Z2339ProIntHor = A2339ProIntHor;
+            Z2341ProFreSem = A2341ProFreSem;
+            Z2329MagCeCoDe = A2329MagCeCoDe;
+            Z1543EscCodigo = A1543EscCodigo;
+            Z1544EscNomEsc = A1544EscNomEsc;
+            Z2027EscDisPon = A2027EscDisPon;
+            Z2037EscCapGrl = A2037EscCapGrl;
+            Z845RegCodReg = A845RegCodReg;
+            Z110RegNomReg = A110RegNomReg;
+            Z2356MagDocCod = A2356MagDocCod;
+            Z2357MagDocNom = A2357MagDocNom;
+            Z2366MagCeVDes = A2366MagCeVDes;
          }
       }
 

@@ -367,7 +367,7 @@ namespace GeneXus.Programs {
                 ,new CursorDef("T007B37", "SELECT TOP 1 [PrPCodPrP], [MaGCodGru], [MagNroFec], [MagProCon] FROM [HorGru] WHERE [PrPCodPrP] = @PrPCodPrP AND [MaGCodGru] = @MaGCodGru ",true, GxErrorMask.GX_NOMASK, false, this,prmT007B37,1, GxCacheFrequency.OFF ,true,false )
                 ,new CursorDef("T007B38", "SELECT TOP 1 [AsiCupNro], [PrPCodPrP], [MaGCodGru] FROM [AsiCup] WHERE [PrPCodPrP] = @PrPCodPrP AND [MaGCodGru] = @MaGCodGru ",true, GxErrorMask.GX_NOMASK, false, this,prmT007B38,1, GxCacheFrequency.OFF ,true,false )
                 ,new CursorDef("T007B39", "UPDATE [ProPro] SET [PrpCupDis]=@PrpCupDis, [PrpCupTot]=@PrpCupTot  WHERE [PrPCodPrP] = @PrPCodPrP", GxErrorMask.GX_NOMASK,prmT007B39)
-                ,new CursorDef("T007B40", "SELECT [PrPCodPrP], [MaGCodGru] FROM [MatGru] ORDER BY [PrPCodPrP], [MaGCodGru] ",true, GxErrorMask.GX_NOMASK, false, this,prmT007B40,100, GxCacheFrequency.OFF ,true,false )
+                ,new CursorDef("T007B40", "SELECT [PrPCodPrP], [MaGCodGru] FROM [MatGru] ORDER BY [MaGCodGru], [PrPCodPrP] ",true, GxErrorMask.GX_NOMASK, false, this,prmT007B40,100, GxCacheFrequency.OFF ,true,false )
             };
          }
       }
