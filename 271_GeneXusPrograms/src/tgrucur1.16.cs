@@ -434,7 +434,7 @@ namespace GeneXus.Programs {
 
       protected void standaloneModal( )
       {
-         if ( IsUpd( ) || IsDlt( ) )
+         if ( IsDsp( ) )
          {
             edtPrPCodPrP_Enabled = 0;
             AssignProp("", false, edtPrPCodPrP_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPrPCodPrP_Enabled), 5, 0), true);
