@@ -1147,7 +1147,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_label_ctrl( context, lblTextblock67_Internalname, "MagConDia", "", "", lblTextblock67_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TGruCur1.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_single_line_edit( context, edtMagConDia_Internalname, StringUtil.RTrim( A2364MagConDia), StringUtil.RTrim( context.localUtil.Format( A2364MagConDia, "")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMagConDia_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMagConDia_Enabled, 0, "text", "", 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TGruCur1.htm");
+         GxWebStd.gx_single_line_edit( context, edtMagConDia_Internalname, StringUtil.RTrim( A2364MagConDia), StringUtil.RTrim( context.localUtil.Format( A2364MagConDia, "")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMagConDia_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMagConDia_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TGruCur1.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -1203,7 +1203,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_label_ctrl( context, lblTextblock74_Internalname, "MagCodSer", "", "", lblTextblock74_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TGruCur1.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_single_line_edit( context, edtMagCodSer_Internalname, StringUtil.RTrim( A2377MagCodSer), StringUtil.RTrim( context.localUtil.Format( A2377MagCodSer, "")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMagCodSer_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMagCodSer_Enabled, 0, "text", "", 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TGruCur1.htm");
+         GxWebStd.gx_single_line_edit( context, edtMagCodSer_Internalname, StringUtil.RTrim( A2377MagCodSer), StringUtil.RTrim( context.localUtil.Format( A2377MagCodSer, "")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMagCodSer_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMagCodSer_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TGruCur1.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;

@@ -197,14 +197,14 @@ namespace GeneXus.Programs {
             new Object[] {"@MagChNrPa",SqlDbType.Char,1,0} ,
             new Object[] {"@MagNroPar",SqlDbType.Int,8,0} ,
             new Object[] {"@MagNroCot",SqlDbType.Char,20,0} ,
-            new Object[] {"@MagConDia",SqlDbType.Char,60,0} ,
+            new Object[] {"@MagConDia",SqlDbType.Char,40,0} ,
             new Object[] {"@MagDirEmp",SqlDbType.Char,60,0} ,
             new Object[] {"@MagTelEmp",SqlDbType.Char,20,0} ,
             new Object[] {"@MagConEmp",SqlDbType.Char,40,0} ,
             new Object[] {"@MagPorCop",SqlDbType.SmallInt,3,0} ,
             new Object[] {"@MagDiaPag",SqlDbType.SmallInt,3,0} ,
             new Object[] {"@MagNroEst",SqlDbType.SmallInt,3,0} ,
-            new Object[] {"@MagCodSer",SqlDbType.Char,10,0} ,
+            new Object[] {"@MagCodSer",SqlDbType.Char,20,0} ,
             new Object[] {"@MagEstImp",SqlDbType.Char,1,0} ,
             new Object[] {"@MagFecImp",SqlDbType.DateTime,8,0} ,
             new Object[] {"@MagNroFac",SqlDbType.Decimal,15,0} ,
@@ -247,14 +247,14 @@ namespace GeneXus.Programs {
             new Object[] {"@MagChNrPa",SqlDbType.Char,1,0} ,
             new Object[] {"@MagNroPar",SqlDbType.Int,8,0} ,
             new Object[] {"@MagNroCot",SqlDbType.Char,20,0} ,
-            new Object[] {"@MagConDia",SqlDbType.Char,60,0} ,
+            new Object[] {"@MagConDia",SqlDbType.Char,40,0} ,
             new Object[] {"@MagDirEmp",SqlDbType.Char,60,0} ,
             new Object[] {"@MagTelEmp",SqlDbType.Char,20,0} ,
             new Object[] {"@MagConEmp",SqlDbType.Char,40,0} ,
             new Object[] {"@MagPorCop",SqlDbType.SmallInt,3,0} ,
             new Object[] {"@MagDiaPag",SqlDbType.SmallInt,3,0} ,
             new Object[] {"@MagNroEst",SqlDbType.SmallInt,3,0} ,
-            new Object[] {"@MagCodSer",SqlDbType.Char,10,0} ,
+            new Object[] {"@MagCodSer",SqlDbType.Char,20,0} ,
             new Object[] {"@MagEstImp",SqlDbType.Char,1,0} ,
             new Object[] {"@MagFecImp",SqlDbType.DateTime,8,0} ,
             new Object[] {"@MagNroFac",SqlDbType.Decimal,15,0} ,
@@ -439,7 +439,7 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[56])[0] = rslt.wasNull(29);
                   ((string[]) buf[57])[0] = rslt.getString(30, 20) ;
                   ((bool[]) buf[58])[0] = rslt.wasNull(30);
-                  ((string[]) buf[59])[0] = rslt.getString(31, 60) ;
+                  ((string[]) buf[59])[0] = rslt.getString(31, 40) ;
                   ((bool[]) buf[60])[0] = rslt.wasNull(31);
                   ((string[]) buf[61])[0] = rslt.getString(32, 60) ;
                   ((bool[]) buf[62])[0] = rslt.wasNull(32);
@@ -453,7 +453,7 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[70])[0] = rslt.wasNull(36);
                   ((short[]) buf[71])[0] = rslt.getShort(37) ;
                   ((bool[]) buf[72])[0] = rslt.wasNull(37);
-                  ((string[]) buf[73])[0] = rslt.getString(38, 10) ;
+                  ((string[]) buf[73])[0] = rslt.getString(38, 20) ;
                   ((bool[]) buf[74])[0] = rslt.wasNull(38);
                   ((string[]) buf[75])[0] = rslt.getString(39, 1) ;
                   ((bool[]) buf[76])[0] = rslt.wasNull(39);
@@ -692,7 +692,7 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[114])[0] = rslt.wasNull(60);
                   ((string[]) buf[115])[0] = rslt.getString(61, 20) ;
                   ((bool[]) buf[116])[0] = rslt.wasNull(61);
-                  ((string[]) buf[117])[0] = rslt.getString(62, 60) ;
+                  ((string[]) buf[117])[0] = rslt.getString(62, 40) ;
                   ((bool[]) buf[118])[0] = rslt.wasNull(62);
                   ((string[]) buf[119])[0] = rslt.getString(63, 60) ;
                   ((bool[]) buf[120])[0] = rslt.wasNull(63);
@@ -706,7 +706,7 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[128])[0] = rslt.wasNull(67);
                   ((short[]) buf[129])[0] = rslt.getShort(68) ;
                   ((bool[]) buf[130])[0] = rslt.wasNull(68);
-                  ((string[]) buf[131])[0] = rslt.getString(69, 10) ;
+                  ((string[]) buf[131])[0] = rslt.getString(69, 20) ;
                   ((bool[]) buf[132])[0] = rslt.wasNull(69);
                   ((string[]) buf[133])[0] = rslt.getString(70, 1) ;
                   ((bool[]) buf[134])[0] = rslt.wasNull(70);
