@@ -1020,3 +1020,8 @@ CREATE TABLE [FcMaSe] ([RegConReg] INT NOT NULL, [PeaCodPea] INT NOT NULL, [FcMI
 -- statements' cache and lock messages give). No file gives the lengths of the text columns: CHAR(100) taken for the
 -- ones the screen trims, VARCHAR(2000) for the observations and VARCHAR(100) for the two names.
 CREATE TABLE [FicSal] ([FicConSal] INT NOT NULL, [FicConFis] CHAR(100) NULL, [FicCoFiEs] CHAR(100) NULL, [FicIntQui] CHAR(100) NULL, [FicInQuEs] CHAR(100) NULL, [FicDifiAp] CHAR(100) NULL, [FicDiaPes] CHAR(100) NULL, [FicClaAle] CHAR(100) NULL, [FicClAlEs] CHAR(100) NULL, [FicObsAle] VARCHAR(2000) NULL, [FicResAli] CHAR(100) NULL, [FicConMed] CHAR(100) NULL, [FicCoMeEs] CHAR(100) NULL, [FicTipTer] CHAR(100) NULL, [FicTiTeEs] CHAR(100) NULL, [FicExaAud] CHAR(100) NULL, [FicFecAud] DATETIME NULL, [FicExaOpt] CHAR(100) NULL, [FicFecOpt] DATETIME NULL, [FicAutMed] CHAR(100) NULL, [FicObsAut] VARCHAR(2000) NULL, [FicObsGen] VARCHAR(2000) NULL, [FicRecEsp] VARCHAR(2000) NULL, [FicNomMed] VARCHAR(100) NULL, [FicMedPer] CHAR(100) NULL, [FicNmePer] VARCHAR(100) NULL, [FicObsAud] VARCHAR(2000) NULL, [FicObsOpt] VARCHAR(2000) NULL, [FicUtiAnt] CHAR(100) NULL, [FicUtiOtr] CHAR(100) NULL, PRIMARY KEY ([FicConSal]));
+-- Part 276
+-- thistcli (the web component "Historia Clinica" on Person): the person's emergency clinic (Clinica, keyed by
+-- CliConCli; the name Clinica is the one its lookup's message gives). No file gives the length of the clinic's
+-- name: CHAR(40) taken, as the screen's other names.
+CREATE TABLE [Clinica] ([CliConCli] INT NOT NULL, [CliNomCli] CHAR(40) NULL, PRIMARY KEY ([CliConCli]));

@@ -479,6 +479,10 @@ namespace GeneXus.Http
 		/// <summary>The component's messages are shown by its own drawing while its list is the
 		/// context's; none are kept for a client script.</summary>
 		protected void SaveComponentMsgList(string prefix) { }
+
+		/// <summary>The state of a component that a screen holds, for a client script; the pages
+		/// here have none (as SendComponentObjects): its values go with the screen's post.</summary>
+		protected void SendWebComponentState() { }
 	}
 
 	/// <summary>The component a screen holds where no component is chosen, or where the class

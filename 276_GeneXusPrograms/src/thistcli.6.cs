@@ -11,6 +11,7 @@ namespace GeneXus.Programs {
    using System.Xml.Serialization;
    using GeneXus.Http.Client;
    using GeneXus.Data.NTier.ADO;
+   using GeneXus.WebControls;
    public partial class thistcli : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
