@@ -1024,6 +1024,13 @@ CREATE TABLE [FicSal] ([FicConSal] INT NOT NULL, [FicConFis] CHAR(100) NULL, [Fi
 -- part 273 (thisaca, "Historia  Académica"): HisAca's columns added in place, its key HisAcaCod INT as
 -- every reader of HisAca takes it; the school's department and town are read from Dptos and Ciudad.
 -- No file gives the text columns' lengths: taken.
+-- Follow-up history (thisseg, part 275): a follow-up HisSeg of a period, program, group, academic
+-- period, year and month, with its mark, date and user, and its lines HisSegLe, each a follow-up
+-- code of Seguimiento (the table the screen's message names) with its check. No file gives the
+-- lengths of the texts (group 10 as PlaCla's, user 20 as Usuari's, code 10, description 60).
+CREATE TABLE [HisSeg] ([HisSegPer] INT NOT NULL, [HisSegPro] INT NOT NULL, [HisSegGru] CHAR(10) NOT NULL, [HisPerAca] INT NOT NULL, [HisSegAno] SMALLINT NOT NULL, [HisSegMes] SMALLINT NOT NULL, [HisSegSel] SMALLINT NULL, [HisSegFec] DATETIME NULL, [HisSegUsu] CHAR(20) NULL, PRIMARY KEY ([HisSegPer], [HisSegPro], [HisSegGru], [HisPerAca], [HisSegAno], [HisSegMes]));
+CREATE TABLE [HisSegLe] ([HisSegPer] INT NOT NULL, [HisSegPro] INT NOT NULL, [HisSegGru] CHAR(10) NOT NULL, [HisPerAca] INT NOT NULL, [HisSegAno] SMALLINT NOT NULL, [HisSegMes] SMALLINT NOT NULL, [HisSegCoR] CHAR(10) NOT NULL, [HisSegChe] SMALLINT NULL, PRIMARY KEY ([HisSegPer], [HisSegPro], [HisSegGru], [HisPerAca], [HisSegAno], [HisSegMes], [HisSegCoR]));
+CREATE TABLE [Seguimiento] ([HisSegCoR] CHAR(10) NOT NULL, [HisSegDeR] CHAR(60) NULL, PRIMARY KEY ([HisSegCoR]));
 
 -- Part 276
 -- thistcli (the web component "Historia Clinica" on Person): the person's emergency clinic (Clinica, keyed by
