@@ -552,6 +552,12 @@ namespace GeneXus.Http
 				return;
 			context.HttpContext.Response.Cache.SetCacheability(HttpCacheability.NoCache);
 		}
+
+		/// <summary>The headers of a list's items answered to a page: not to be cached.</summary>
+		public static void gx_response_write_headers(IGxContext context)
+		{
+			set_html_headers(context, 0, "", "");
+		}
 	}
 }
 

@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			PreviousCaption = "";
 			// A new GXWebForm for each initialization, so form-level state such as the title or
 			// metadata from an earlier request does not leak into this one.
-			Form = new GeneXus.Http.GXWebForm();
+			Form = new GeneXus.WebControls.GXWebForm();
 			GX_FocusControl = "";
 			A474PacCodPac = "";
 			A2349MaGEstGru = "";

@@ -561,7 +561,7 @@ namespace GeneXus.Programs {
       {
       }
 
-      protected override void RenderHtmlHeaders( )
+      public override void RenderHtmlHeaders( )
       {
          GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, false);
       }
