@@ -13,7 +13,8 @@ namespace GeneXus.Programs {
    /// form's link gives them), the call by other programs, the drawing of the form and the control
    /// names the messages of its rules use. No file gives the captions: they are the descriptions its
    /// messages give the fields ("Fecha Inicio Grupo", "Producto Programado", "Programa Académico",
-   /// "Registro de Sedes", "Escenarios") and, for the others, the fields' names.
+   /// "Registro de Sedes", "DocenteGrupo", "Escenarios", "GruposCentroCosto") and, for the others,
+   /// words for the fields' names (Grupo, Estado, Cupo Total, ...; MagNitEmp as it stands).
    /// </summary>
    public partial class tgrucurcol : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
