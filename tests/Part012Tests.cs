@@ -81,7 +81,7 @@ public class Part012Tests
 		TestDb.Exec("INSERT INTO [DemandaEspecial] VALUES (1, 7, " + today + ", 5, 51, 901, 1, 10, 0)");
 		TestDb.Exec("INSERT INTO [Escenario] ([EscConEsc], [EscDisPon], [EscSedUbi], [EscCodIdi], [EscCapGrl], [EscTipEsc]) VALUES (50, 1, 1, 1, 20, '')");
 		TestDb.Exec("INSERT INTO [Escenario] ([EscConEsc], [EscDisPon], [EscSedUbi], [EscCodIdi], [EscCapGrl], [EscTipEsc]) VALUES (51, 1, 1, 1, 10, 'LAB')");
-		TestDb.Exec("INSERT INTO [Periodo] VALUES (3, " + D(Now.Date.AddDays(-30)) + ", " + D(Now.Date.AddDays(30)) + ")");
+		TestDb.Exec("INSERT INTO [Periodo] ([PeaCodPea], [PeAFcInPe], [PeAFcFiPe]) VALUES (3, " + D(Now.Date.AddDays(-30)) + ", " + D(Now.Date.AddDays(30)) + ")");
 
 		Assert.Equal(0, agengrupos.Main(new string[0]));
 

@@ -46,7 +46,7 @@ public class Part212Tests
 		}
 		TestDb.Exec("INSERT INTO [DemandaCupo] ([DemCupSed], [DemCupFra], [DemCupFec], [DemCupMod], [DemCupEsc], [DemCupDoc], [DemCupUsa], [DemCupTot]) VALUES (27, 7, " + day + ", 'B', 50, 900, 2, 20)");
 		TestDb.Exec("INSERT INTO [Escenario] ([EscConEsc], [EscDisPon], [EscSedUbi], [EscCodIdi], [EscCapGrl], [EscTipEsc]) VALUES (50, 1, 27, 1, 20, '')");
-		TestDb.Exec("INSERT INTO [Periodo] VALUES (3, " + D(DateTime.Today.AddDays(-30)) + ", " + D(DateTime.Today.AddDays(30)) + ")");
+		TestDb.Exec("INSERT INTO [Periodo] ([PeaCodPea], [PeAFcInPe], [PeAFcFiPe]) VALUES (3, " + D(DateTime.Today.AddDays(-30)) + ", " + D(DateTime.Today.AddDays(30)) + ")");
 	}
 
 	[Fact]
