@@ -9,6 +9,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Http.Server;
 	using GeneXus.Application;
 	using GeneXus.Http;
+	using GeneXus.WebControls;
 	using System.Data.SqlClient;
 
 	public partial class thorinst : GXDataArea, System.Web.SessionState.IRequiresSessionState
