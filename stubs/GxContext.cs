@@ -98,6 +98,10 @@ namespace GeneXus.Application
 		public GeneXus.Utils.GXProperties Values { get { return values; } }
 		public string getJSONContainerResponse(object container) { return container == null ? "{}" : container.ToString(); }
 
+		/// <summary>A component drawn as the answer to a request for it alone (dyncomponent): its
+		/// drawing goes to the answer as it is, up to ajax_rspEndCmp.</summary>
+		public void ajax_rspStartCmp(string prefix) { }
+
 		/// <summary>An SDT's new value for the answer to an Ajax request: its members as JSON.</summary>
 		public void ajax_rsp_assign_sdt_attri(string prefix, bool ajax, string name, GeneXus.Utils.GxUserType sdt)
 		{

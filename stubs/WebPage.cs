@@ -447,6 +447,9 @@ namespace GeneXus.Http
 		/// <summary>The name its screen gives it.</summary>
 		public string Name { get; set; }
 
+		/// <summary>The prefix of its controls' names, which the screen that holds it gives it.</summary>
+		public virtual void SetPrefix(string sPPrefix) { }
+
 		/// <summary>Made ready for the request, and drawn at its place with its scripts, by the
 		/// screen that holds it; a component class overrides those it has.</summary>
 		public virtual void ComponentInit() { }

@@ -41,7 +41,7 @@ namespace GeneXus.Programs
 			GXDecQS = "";
 			PreviousTooltip = "";
 			PreviousCaption = "";
-			Form = new GeneXus.Http.GXWebForm();
+			Form = new GeneXus.WebControls.GXWebForm();
 			sXEvt = "";
 			GX_FocusControl = "";
 			A2838AiaEstAim = "";
