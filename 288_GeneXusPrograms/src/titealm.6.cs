@@ -492,7 +492,7 @@ namespace GeneXus.Programs {
          TempTags = "";
          ClassString = "BtnSelect";
          StyleString = "";
-         GxWebStd.gx_button_ctrl( context, bttButton1_Internalname, "", "Seleccionar", bttButton1_Jsonclick, 5, "Seleccionar", "", StyleString, ClassString, bttButton1_Visible, 1, "standard", "'"+sPrefix+"'"+",false,"+"'"+"E\'SELECCIONAR\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_TIteAlm.htm");
+         GxWebStd.gx_button_ctrl( context, bttButton1_Internalname, "", "Seleccionar", bttButton1_Jsonclick, 5, "Seleccionar", "", StyleString, ClassString, bttButton1_Visible, 1, "standard", "'"+sPrefix+"'"+",false,"+"'"+"E\\'SELECCIONAR\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_TIteAlm.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
