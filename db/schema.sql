@@ -706,7 +706,7 @@ CREATE TABLE [ConMPer1] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [Me
 -- StudentEvaluationReport (a group's evaluation report) and vlp301__default: a student's
 -- indicator scores (IndAlu); DesInd takes its descriptor score DesIndVlr and Indicador its
 -- description IndDesInd in place.
-CREATE TABLE [IndAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NOT NULL, [ValCodVca] DECIMAL(6,2) NULL, [VaICodInd] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog], [IndCodInd]));
+CREATE TABLE [IndAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NOT NULL, [ValCodVca] DECIMAL(6,2) NULL, [VaICodInd] CHAR(2) NULL, [VaIInPoPe] SMALLINT NULL, [VaIAuVRCu] DECIMAL(6,2) NULL, [VaIProDes] DECIMAL(6,2) NULL, [VaiNotCua] CHAR(20) NULL, [VaIAuCoIn] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog], [IndCodInd]));
 -- Part 115
 -- wv0007 (rating of a group's achievements) and 368's ValueRangeLoader (the range of the values,
 -- CfVaCt) and LoaLogProcedure (the program's bands of values, InVaPg; IndVal takes their use
@@ -1046,3 +1046,7 @@ CREATE TABLE [HorGru] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, 
 CREATE TABLE [PrHoVi] ([HojConHoj] INT NOT NULL, [HojProCon] INT NOT NULL, PRIMARY KEY ([HojConHoj], [HojProCon]));
 CREATE TABLE [RefHoV] ([HojConHoj] INT NOT NULL, [HVRConRef] INT NOT NULL, PRIMARY KEY ([HojConHoj], [HVRConRef]));
 CREATE TABLE [HiAcHV] ([HojConHoj] INT NOT NULL, [HHAAcaCod] INT NOT NULL, PRIMARY KEY ([HojConHoj], [HHAAcaCod]));
+-- Part 282
+-- tindalu (the screen "Indicadores Alumno" on IndAlu): the score's weight VaIInPoPe, self-assessment score
+-- VaIAuVRCu and value code VaIAuCoIn (an IndVal code like VaICodInd), average VaIProDes and qualitative note
+-- VaiNotCua are added to IndAlu above (no file gives the note's length: CHAR(20), as IndVal's InVDesVal).

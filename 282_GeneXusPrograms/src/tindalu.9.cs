@@ -54,7 +54,7 @@ namespace GeneXus.Programs
          PreviousCaption = "";
          // Form receives a fresh GXWebForm here, so it exists before any code in this class writes
          // page output to it.
-         Form = new GXWebForm();
+         Form = new GeneXus.WebControls.GXWebForm();
          GX_FocusControl = "";
          sStyleString = "";
          TempTags = "";
