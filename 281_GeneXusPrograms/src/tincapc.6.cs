@@ -27,9 +27,9 @@ namespace GeneXus.Programs {
    {
       protected void AfterConfirm80286( )
       {
-         // In any mode except insert, the record key is overwritten with the value pobtser returns
-         // through its third ref argument, and the new value is pushed to the client.
-         if ( ! IsIns( ) )
+         // In insert mode, the record key is the next number pobtser returns through its third ref
+         // argument, and the new value is pushed to the client.
+         if ( IsIns( ) )
          {
             // Staging fields are used because the call takes every argument by ref and needs
             // assignable variables rather than the literals or the attribute itself.

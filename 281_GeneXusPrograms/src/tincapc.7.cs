@@ -5,14 +5,12 @@ using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Data;
-using GxEncryptionKey = GeneXus.Utils.GxEncryptionKey;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.WebControls;
 using GeneXus.Data.NTier.ADO;
-using GxClassR = GeneXus.Utils.GxClassR;
 namespace GeneXus.Programs {
    public partial class tincapc : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
