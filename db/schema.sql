@@ -347,7 +347,7 @@ CREATE TABLE [Emplea] ([EmpConEmp] CHAR(20) NOT NULL, [EmpEstFch] DATETIME NULL,
 CREATE TABLE [EmpBan] ([EmpBanEmp] SMALLINT NOT NULL, [EmpBanDes] VARCHAR(40) NULL, PRIMARY KEY ([EmpBanEmp]));
 CREATE TABLE [TipoHor] ([EmpTipHor] SMALLINT NOT NULL, [EmpTiHoDe] VARCHAR(40) NULL, PRIMARY KEY ([EmpTipHor]));
 CREATE TABLE [NovEmp] ([NoEConNoE] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, PRIMARY KEY ([NoEConNoE]));
-CREATE TABLE [IncApc] ([IncConInc] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, PRIMARY KEY ([IncConInc]));
+CREATE TABLE [IncApc] ([IncConInc] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, [IncSemNro] SMALLINT NULL, [IncNumInc] DECIMAL(10,0) NULL, [IncNumDia] SMALLINT NULL, [IncUsuRep] CHAR(20) NULL, [IncEstado] CHAR(1) NULL, [IncPeriod] INT NULL, [IncFchEla] DATETIME NULL, [IncFchAcc] DATETIME NULL, [IncFcExIn] DATETIME NULL, [IncSerInc] CHAR(20) NULL, [IncTipInc] SMALLINT NULL, [IncTipCtg] SMALLINT NULL, [IncFcInIn] DATETIME NULL, [IncFcFnIn] DATETIME NULL, [IndPrgInd] SMALLINT NULL, [IncDocSop] SMALLINT NULL, [IncObsNom] VARCHAR(500) NULL, [IncEstExp] CHAR(1) NULL, [IncCodDig] CHAR(5) NULL, [IncCeCoCo] DECIMAL(12,0) NULL, PRIMARY KEY ([IncConInc]));
 CREATE TABLE [ProRog] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [PrgNumPrg] SMALLINT NOT NULL, [PrGUsAuPr] CHAR(20) NULL, [PrgNumMod] SMALLINT NULL, [PrgFchRet] DATETIME NULL, [PrGNomPer] CHAR(40) NULL, [PrGMotPrG] VARCHAR(200) NULL, [PrGAutSN] CHAR(1) NULL, [PrGFchEla] DATETIME NULL, [PrGObsPrG] VARCHAR(500) NULL, [PrGEstExp] CHAR(1) NULL, [PrGCoCeCo] DECIMAL(12,0) NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [PrgNumPrg]));
 CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, [DocEstDoc] CHAR(1) NULL, [DocEstFch] DATETIME NULL, [DocEstMot] VARCHAR(200) NULL, [DocEscDoc] CHAR(40) NULL, [DocFchIns] DATETIME NULL, [DocConGen] CHAR(1) NULL, [DocConEsp] CHAR(1) NULL, [DocFcAcAc] DATETIME NULL, [DocFchSis] DATETIME NULL, [DocFchNom] DATETIME NULL, [DocCodDan] BIGINT NULL, [DocTipDoc] SMALLINT NULL, [DocCodUsu] CHAR(10) NULL, [DocHorAsi] SMALLINT NULL, [DocHorAct] SMALLINT NULL, [DocGenCar] SMALLINT NULL, [DocUltSem] SMALLINT NULL, [DocPerEst] INT NULL, [DocHoPlSN] CHAR(1) NULL, [DocHorPla] SMALLINT NULL, [DocChePag] CHAR(1) NULL, [DocResNro] CHAR(20) NULL, [DocFchRes] DATETIME NULL, [DocAdiCar] CHAR(1) NULL, [DocPerAca] INT NULL, [DocPerMes] SMALLINT NULL, [DocFeInSe] DATETIME NULL, [DocFeFiSe] DATETIME NULL, [DocConSed] INT NULL, [DocLenNat] SMALLINT NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [DocConDoc]));
 CREATE TABLE [DocSede] ([DocConSed] INT NOT NULL, [DocCodSed] CHAR(10) NULL, [DocNomSed] CHAR(40) NULL, PRIMARY KEY ([DocConSed]));
@@ -1057,6 +1057,11 @@ CREATE TABLE [HisPro1] ([HiPPrCnPr] INT NOT NULL, [HiPConSed] INT NOT NULL, [HiP
 -- CliConCli; the name Clinica is the one its lookup's message gives). No file gives the length of the clinic's
 -- name: CHAR(40) taken, as the screen's other names.
 CREATE TABLE [Clinica] ([CliConCli] INT NOT NULL, [CliNomCli] CHAR(40) NULL, PRIMARY KEY ([CliConCli]));
+-- Incapacities (tincapc, part 281): IncApc's own columns above (with 052's key, person and
+-- employee); the diagnoses it names (Diagnostico) and the incapacity types of its list (TipInc).
+-- The EPS comes from Eps through the employee's EmpCodEps, the cost centre's name from CenCos.
+CREATE TABLE [Diagnostico] ([IncCodDig] CHAR(5) NOT NULL, [IncDesDig] CHAR(60) NULL, PRIMARY KEY ([IncCodDig]));
+CREATE TABLE [TipInc] ([TinCodTin] SMALLINT NOT NULL, [TinDesTin] CHAR(40) NULL, PRIMARY KEY ([TinCodTin]));
 -- Part 282
 -- tindalu (the screen "Indicadores Alumno" on IndAlu): the score's weight VaIInPoPe, self-assessment score
 -- VaIAuVRCu and value code VaIAuCoIn (an IndVal code like VaICodInd), average VaIProDes and qualitative note
