@@ -195,7 +195,7 @@ namespace GeneXus.Programs {
 			GXt_char2 = "DLT";
 			// All five arguments go by ref, so the callee may change AV16UsuCod and the message
 			// variables.
-			new pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV16UsuCod, ref  AV13LogRegAfe, ref  AV14LogError) ;
+			new pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV16UsuCod, ref  AV13LogRegAfe, ref  AV14LogError) ;
 		}
 
 		public override void cleanup( )
