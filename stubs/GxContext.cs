@@ -62,7 +62,7 @@ namespace GeneXus.Application
 		void Redirect(string url);
 		void WriteHtmlText(string text);
 		void WriteHtmlTextNl(string text);
-		void AddJavascriptSource(string file, string query, bool userDefined, bool isInlined);
+		void AddJavascriptSource(string file, string query, bool userDefined = false, bool isInlined = true);
 		GxAjaxContext httpAjaxContext { get; }
 		string getJSONResponse();
 		string SendAdditionalJS();

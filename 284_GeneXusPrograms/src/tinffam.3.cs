@@ -8,6 +8,7 @@ namespace GeneXus.Programs
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using GeneXus.Http.Client;
+   using GeneXus.WebControls;
    public partial class tinffam : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       public override void RenderHtmlOpenForm( )

@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
+using GeneXus.WebControls;
 using System;
 using System.Drawing.Printing;
 using System.Web;
