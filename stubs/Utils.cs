@@ -624,6 +624,15 @@ namespace GeneXus.Utils
 	/// <summary>The delimited file a run writes: fields of a record joined by the field
 	/// delimiter, each text put between the string delimiters, and records ending with CR LF.
 	/// Each call answers 0 when done, -1 when the file could not be opened or written.</summary>
+	/// <summary>The name some screens give GXUtil when they write a list's items as JavaScript.</summary>
+	public class GXutil
+	{
+		public static string EncodeJSConstant(string s)
+		{
+			return GXUtil.EncodeJSConstant(s);
+		}
+	}
+
 	public class GxFileIO
 	{
 		StreamWriter writer;

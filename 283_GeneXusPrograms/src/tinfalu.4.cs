@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Http;
 using GeneXus.Utils;
 using System;
 using System.Web;

@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs
 {
