@@ -9,7 +9,8 @@ using Xunit;
 /// web app serves it: Confirmar inserts a person, Seleccionar loads it with the names of its document
 /// type (TipDoc), country (Pais), department (Departamento), town (Ciudad) and mother tongue (Idioma),
 /// Confirmar updates it and carries the new full name to AluPro (personupdateredundancy), Eliminar
-/// deletes it; a document type that is not in TipDoc is refused with the rule's message.</summary>
+/// deletes it; a document type that is not in TipDoc is refused with the rule's message, and a delete is
+/// refused while an Alumno row names the person as a parent.</summary>
 public class Part283Tests
 {
 	/// <summary>The fields the browser posts: the inputs and the selected items of the lists.</summary>
@@ -111,5 +112,17 @@ public class Part283Tests
 		WebRequest r = Post(WebRequest.Run("/tinfalu.aspx", session), session, "EENTER.", Person("99"));
 		Assert.Contains("No existe 'TipoDocumento Personas'.", Text(r));
 		Assert.Equal(0L, Rows());
+	}
+
+	[Fact]
+	public void ADeleteIsRefusedWhileAlumnoNamesThePersonAsAParent()
+	{
+		var session = Setup();
+		WebRequest r = Post(WebRequest.Run("/tinfalu.aspx", session), session, "EENTER.", Person("1"));
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [AluConPad]) VALUES ('HIJO1', 7)");
+		r = Post(r, session, "ESELECT.", new Dictionary<string, string> { { "PERCONPER", "7" } });
+		r = Post(r, session, "EDELETE.");
+		Assert.Contains("existe información relacionada en Alumno", Text(r));
+		Assert.Equal(1L, Rows());
 	}
 }

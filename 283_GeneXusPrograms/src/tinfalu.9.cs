@@ -14,8 +14,8 @@ namespace GeneXus.Programs {
    /// the fields that the pieces declare nowhere. No file gives the labels: they name the fields.
    /// The prompt images (PROMPT_226, PROMPT_2658, PROMPT_2664, PROMPT_2667) are not drawn: no
    /// piece names the programs they open. The checks of the rows that keep a person from being
-   /// deleted (OnDeleteControls8725, cursors 26 to 113) are not written: no piece gives their
-   /// messages.
+   /// deleted (OnDeleteControls8725, cursors 26 to 113) are those of its sibling personj (210),
+   /// whose buffers are the same.
    /// </summary>
    public partial class tinfalu : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
@@ -426,6 +426,713 @@ namespace GeneXus.Programs {
       protected void OnDeleteControls8725( )
       {
          standaloneModal( ) ;
+         if ( AnyError == 0 )
+         {
+            /* Using cursor T008728 */
+            pr_default.execute(26, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(26) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Tramites"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(26);
+            /* Using cursor T008729 */
+            pr_default.execute(27, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(27) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"AdmPer"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(27);
+            /* Using cursor T008730 */
+            pr_default.execute(28, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(28) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"AdmPer"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(28);
+            /* Using cursor T008731 */
+            pr_default.execute(29, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(29) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Pensum"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(29);
+            /* Using cursor T008732 */
+            pr_default.execute(30, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(30) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"OcuEsc"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(30);
+            /* Using cursor T008733 */
+            pr_default.execute(31, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(31) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"TmpAfiSa"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(31);
+            /* Using cursor T008734 */
+            pr_default.execute(32, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(32) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"TmpAfiSa"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(32);
+            /* Using cursor T008735 */
+            pr_default.execute(33, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(33) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"SAFPER"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(33);
+            /* Using cursor T008736 */
+            pr_default.execute(34, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(34) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"RegInst"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(34);
+            /* Using cursor T008737 */
+            pr_default.execute(35, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(35) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ReAdEs"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(35);
+            /* Using cursor T008738 */
+            pr_default.execute(36, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(36) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ProMan"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(36);
+            /* Using cursor T008739 */
+            pr_default.execute(37, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(37) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ProMan"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(37);
+            /* Using cursor T008740 */
+            pr_default.execute(38, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(38) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ProAca"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(38);
+            /* Using cursor T008741 */
+            pr_default.execute(39, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(39) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ProAca"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(39);
+            /* Using cursor T008742 */
+            pr_default.execute(40, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(40) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"PerEve"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(40);
+            /* Using cursor T008743 */
+            pr_default.execute(41, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(41) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"MatGru"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(41);
+            /* Using cursor T008744 */
+            pr_default.execute(42, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(42) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Escena"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(42);
+            /* Using cursor T008745 */
+            pr_default.execute(43, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(43) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ConExtDo"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(43);
+            /* Using cursor T008746 */
+            pr_default.execute(44, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(44) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"EntCosDo"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(44);
+            /* Using cursor T008747 */
+            pr_default.execute(45, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(45) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"EstGru"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(45);
+            /* Using cursor T008748 */
+            pr_default.execute(46, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(46) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Movimi"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(46);
+            /* Using cursor T008749 */
+            pr_default.execute(47, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(47) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Movimi"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(47);
+            /* Using cursor T008750 */
+            pr_default.execute(48, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(48) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Movimi"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(48);
+            /* Using cursor T008751 */
+            pr_default.execute(49, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(49) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"DaAdAl"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(49);
+            /* Using cursor T008752 */
+            pr_default.execute(50, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(50) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Provee"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(50);
+            /* Using cursor T008753 */
+            pr_default.execute(51, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(51) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Provee"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(51);
+            /* Using cursor T008754 */
+            pr_default.execute(52, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(52) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Provee"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(52);
+            /* Using cursor T008755 */
+            pr_default.execute(53, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(53) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"CoEnEx"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(53);
+            /* Using cursor T008756 */
+            pr_default.execute(54, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(54) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"CoEnEx"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(54);
+            /* Using cursor T008757 */
+            pr_default.execute(55, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(55) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"RegIns"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(55);
+            /* Using cursor T008758 */
+            pr_default.execute(56, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(56) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"RegIns"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(56);
+            /* Using cursor T008759 */
+            pr_default.execute(57, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(57) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Clasific"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(57);
+            /* Using cursor T008760 */
+            pr_default.execute(58, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(58) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ChePost"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(58);
+            /* Using cursor T008761 */
+            pr_default.execute(59, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(59) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"CALEVE"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(59);
+            /* Using cursor T008762 */
+            pr_default.execute(60, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(60) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Ausencia"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(60);
+            /* Using cursor T008763 */
+            pr_default.execute(61, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(61) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"AuAlCuVe"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(61);
+            /* Using cursor T008764 */
+            pr_default.execute(62, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(62) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"AsiCup"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(62);
+            /* Using cursor T008765 */
+            pr_default.execute(63, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(63) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Articu"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(63);
+            /* Using cursor T008766 */
+            pr_default.execute(64, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(64) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"AluEnt"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(64);
+            /* Using cursor T008767 */
+            pr_default.execute(65, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(65) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"SelNutri"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(65);
+            /* Using cursor T008768 */
+            pr_default.execute(66, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(66) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"SelMedic"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(66);
+            /* Using cursor T008769 */
+            pr_default.execute(67, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(67) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Pasajero"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(67);
+            /* Using cursor T008770 */
+            pr_default.execute(68, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(68) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"OftPer"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(68);
+            /* Using cursor T008771 */
+            pr_default.execute(69, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(69) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"FicDen"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(69);
+            /* Using cursor T008772 */
+            pr_default.execute(70, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(70) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ExaFis"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(70);
+            /* Using cursor T008773 */
+            pr_default.execute(71, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(71) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"DesEspec"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(71);
+            /* Using cursor T008774 */
+            pr_default.execute(72, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(72) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"DcoCru"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(72);
+            /* Using cursor T008775 */
+            pr_default.execute(73, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(73) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"AsiParqu"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(73);
+            /* Using cursor T008776 */
+            pr_default.execute(74, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(74) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Antropom"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(74);
+            /* Using cursor T008777 */
+            pr_default.execute(75, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(75) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"TDiPeEs"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(75);
+            /* Using cursor T008778 */
+            pr_default.execute(76, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(76) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"VehPer"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(76);
+            /* Using cursor T008779 */
+            pr_default.execute(77, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(77) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"VacPer"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(77);
+            /* Using cursor T008780 */
+            pr_default.execute(78, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(78) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"SerPer"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(78);
+            /* Using cursor T008781 */
+            pr_default.execute(79, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(79) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"SanAlu"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(79);
+            /* Using cursor T008782 */
+            pr_default.execute(80, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(80) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Refer"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(80);
+            /* Using cursor T008783 */
+            pr_default.execute(81, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(81) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ObsPerAl"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(81);
+            /* Using cursor T008784 */
+            pr_default.execute(82, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(82) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ObsPerAl"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(82);
+            /* Using cursor T008785 */
+            pr_default.execute(83, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(83) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Person1"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(83);
+            /* Using cursor T008786 */
+            pr_default.execute(84, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(84) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"HisAca"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(84);
+            /* Using cursor T008787 */
+            pr_default.execute(85, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(85) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"GruFam"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(85);
+            /* Using cursor T008788 */
+            pr_default.execute(86, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(86) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"GruFam"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(86);
+            /* Using cursor T008789 */
+            pr_default.execute(87, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(87) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"FicTec"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(87);
+            /* Using cursor T008790 */
+            pr_default.execute(88, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(88) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"FicTec"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(88);
+            /* Using cursor T008791 */
+            pr_default.execute(89, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(89) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Experi"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(89);
+            /* Using cursor T008792 */
+            pr_default.execute(90, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(90) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"EntEmp"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(90);
+            /* Using cursor T008793 */
+            pr_default.execute(91, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(91) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"EntEmp"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(91);
+            /* Using cursor T008794 */
+            pr_default.execute(92, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(92) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Emplea"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(92);
+            /* Using cursor T008795 */
+            pr_default.execute(93, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(93) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"DocPer"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(93);
+            /* Using cursor T008796 */
+            pr_default.execute(94, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(94) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"DirTra"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(94);
+            /* Using cursor T008797 */
+            pr_default.execute(95, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(95) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"DiPeIn"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(95);
+            /* Using cursor T008798 */
+            pr_default.execute(96, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(96) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"CrPeEm"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(96);
+            /* Using cursor T008799 */
+            pr_default.execute(97, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(97) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"CorPer"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(97);
+            /* Using cursor T0087100 */
+            pr_default.execute(98, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(98) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"CoPeEm"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(98);
+            /* Using cursor T0087101 */
+            pr_default.execute(99, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(99) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ConPsi"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(99);
+            /* Using cursor T0087102 */
+            pr_default.execute(100, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(100) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ConMPer"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(100);
+            /* Using cursor T0087103 */
+            pr_default.execute(101, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(101) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ComPer"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(101);
+            /* Using cursor T0087104 */
+            pr_default.execute(102, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(102) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"CodFam"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(102);
+            /* Using cursor T0087105 */
+            pr_default.execute(103, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(103) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"CitaDiar"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(103);
+            /* Using cursor T0087106 */
+            pr_default.execute(104, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(104) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"AuxEmp"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(104);
+            /* Using cursor T0087107 */
+            pr_default.execute(105, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(105) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"AntPer"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(105);
+            /* Using cursor T0087108 */
+            pr_default.execute(106, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(106) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"AluSer"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(106);
+            /* Using cursor T0087109 */
+            pr_default.execute(107, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(107) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Alumno"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(107);
+            /* Using cursor T0087110 */
+            pr_default.execute(108, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(108) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Alumno"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(108);
+            /* Using cursor T0087111 */
+            pr_default.execute(109, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(109) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Alumno"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(109);
+            /* Using cursor T0087112 */
+            pr_default.execute(110, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(110) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Alumno"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(110);
+            /* Using cursor T0087113 */
+            pr_default.execute(111, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(111) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Almace"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(111);
+            /* Using cursor T0087114 */
+            pr_default.execute(112, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(112) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Almace"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(112);
+            /* Using cursor T0087115 */
+            pr_default.execute(113, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(113) != 101) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Almace"}), "CannotDeleteReferencedRecord", 1, "");
+               AnyError = 1;
+            }
+            pr_default.close(113);
+         }
       }
 
       protected void set_caption( )

@@ -14,8 +14,8 @@ namespace GeneXus.Programs {
    /// row (PerDptIns). The cursor numbers are those tinfalu passes to pr_default (T00872 is cursor
    /// 0, T0087119 cursor 117); each query reads the columns of the buffers tinfalu gives it, in
    /// that order, and a nullable value comes after its null flag. Cursors 26 to 113 (T008728 to
-   /// T0087115), the checks of the rows that keep a person from being deleted, are not written:
-   /// nothing of the class runs them.
+   /// T0087115), the checks of the rows that keep a person from being deleted, are those of its
+   /// sibling personj (210's personj__default, T00JR24 to T00JR111), whose buffers are the same.
    /// </summary>
    public class tinfalu__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -49,94 +49,94 @@ namespace GeneXus.Programs {
          ,new ForEachCursor(def[23])
          ,new ForEachCursor(def[24])
          ,new ForEachCursor(def[25])
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
-         ,null
+         ,new ForEachCursor(def[26])
+         ,new ForEachCursor(def[27])
+         ,new ForEachCursor(def[28])
+         ,new ForEachCursor(def[29])
+         ,new ForEachCursor(def[30])
+         ,new ForEachCursor(def[31])
+         ,new ForEachCursor(def[32])
+         ,new ForEachCursor(def[33])
+         ,new ForEachCursor(def[34])
+         ,new ForEachCursor(def[35])
+         ,new ForEachCursor(def[36])
+         ,new ForEachCursor(def[37])
+         ,new ForEachCursor(def[38])
+         ,new ForEachCursor(def[39])
+         ,new ForEachCursor(def[40])
+         ,new ForEachCursor(def[41])
+         ,new ForEachCursor(def[42])
+         ,new ForEachCursor(def[43])
+         ,new ForEachCursor(def[44])
+         ,new ForEachCursor(def[45])
+         ,new ForEachCursor(def[46])
+         ,new ForEachCursor(def[47])
+         ,new ForEachCursor(def[48])
+         ,new ForEachCursor(def[49])
+         ,new ForEachCursor(def[50])
+         ,new ForEachCursor(def[51])
+         ,new ForEachCursor(def[52])
+         ,new ForEachCursor(def[53])
+         ,new ForEachCursor(def[54])
+         ,new ForEachCursor(def[55])
+         ,new ForEachCursor(def[56])
+         ,new ForEachCursor(def[57])
+         ,new ForEachCursor(def[58])
+         ,new ForEachCursor(def[59])
+         ,new ForEachCursor(def[60])
+         ,new ForEachCursor(def[61])
+         ,new ForEachCursor(def[62])
+         ,new ForEachCursor(def[63])
+         ,new ForEachCursor(def[64])
+         ,new ForEachCursor(def[65])
+         ,new ForEachCursor(def[66])
+         ,new ForEachCursor(def[67])
+         ,new ForEachCursor(def[68])
+         ,new ForEachCursor(def[69])
+         ,new ForEachCursor(def[70])
+         ,new ForEachCursor(def[71])
+         ,new ForEachCursor(def[72])
+         ,new ForEachCursor(def[73])
+         ,new ForEachCursor(def[74])
+         ,new ForEachCursor(def[75])
+         ,new ForEachCursor(def[76])
+         ,new ForEachCursor(def[77])
+         ,new ForEachCursor(def[78])
+         ,new ForEachCursor(def[79])
+         ,new ForEachCursor(def[80])
+         ,new ForEachCursor(def[81])
+         ,new ForEachCursor(def[82])
+         ,new ForEachCursor(def[83])
+         ,new ForEachCursor(def[84])
+         ,new ForEachCursor(def[85])
+         ,new ForEachCursor(def[86])
+         ,new ForEachCursor(def[87])
+         ,new ForEachCursor(def[88])
+         ,new ForEachCursor(def[89])
+         ,new ForEachCursor(def[90])
+         ,new ForEachCursor(def[91])
+         ,new ForEachCursor(def[92])
+         ,new ForEachCursor(def[93])
+         ,new ForEachCursor(def[94])
+         ,new ForEachCursor(def[95])
+         ,new ForEachCursor(def[96])
+         ,new ForEachCursor(def[97])
+         ,new ForEachCursor(def[98])
+         ,new ForEachCursor(def[99])
+         ,new ForEachCursor(def[100])
+         ,new ForEachCursor(def[101])
+         ,new ForEachCursor(def[102])
+         ,new ForEachCursor(def[103])
+         ,new ForEachCursor(def[104])
+         ,new ForEachCursor(def[105])
+         ,new ForEachCursor(def[106])
+         ,new ForEachCursor(def[107])
+         ,new ForEachCursor(def[108])
+         ,new ForEachCursor(def[109])
+         ,new ForEachCursor(def[110])
+         ,new ForEachCursor(def[111])
+         ,new ForEachCursor(def[112])
+         ,new ForEachCursor(def[113])
          ,new ForEachCursor(def[114])
          ,new ForEachCursor(def[115])
          ,new ForEachCursor(def[116])
@@ -327,6 +327,358 @@ namespace GeneXus.Programs {
             prmT0087119 = new Object[] {
             new ParDef("PerDptIns",GXType.Char,2,0){Nullable=true}
             } ;
+            Object[] prmT008728 ;
+            prmT008728 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008729 ;
+            prmT008729 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008730 ;
+            prmT008730 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008731 ;
+            prmT008731 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008732 ;
+            prmT008732 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008733 ;
+            prmT008733 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008734 ;
+            prmT008734 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008735 ;
+            prmT008735 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008736 ;
+            prmT008736 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008737 ;
+            prmT008737 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008738 ;
+            prmT008738 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008739 ;
+            prmT008739 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008740 ;
+            prmT008740 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008741 ;
+            prmT008741 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008742 ;
+            prmT008742 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008743 ;
+            prmT008743 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008744 ;
+            prmT008744 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008745 ;
+            prmT008745 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008746 ;
+            prmT008746 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008747 ;
+            prmT008747 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008748 ;
+            prmT008748 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008749 ;
+            prmT008749 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008750 ;
+            prmT008750 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008751 ;
+            prmT008751 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008752 ;
+            prmT008752 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008753 ;
+            prmT008753 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008754 ;
+            prmT008754 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008755 ;
+            prmT008755 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008756 ;
+            prmT008756 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008757 ;
+            prmT008757 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008758 ;
+            prmT008758 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008759 ;
+            prmT008759 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008760 ;
+            prmT008760 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008761 ;
+            prmT008761 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008762 ;
+            prmT008762 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008763 ;
+            prmT008763 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008764 ;
+            prmT008764 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008765 ;
+            prmT008765 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008766 ;
+            prmT008766 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008767 ;
+            prmT008767 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008768 ;
+            prmT008768 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008769 ;
+            prmT008769 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008770 ;
+            prmT008770 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008771 ;
+            prmT008771 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008772 ;
+            prmT008772 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008773 ;
+            prmT008773 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008774 ;
+            prmT008774 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008775 ;
+            prmT008775 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008776 ;
+            prmT008776 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008777 ;
+            prmT008777 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008778 ;
+            prmT008778 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008779 ;
+            prmT008779 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008780 ;
+            prmT008780 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008781 ;
+            prmT008781 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008782 ;
+            prmT008782 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008783 ;
+            prmT008783 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008784 ;
+            prmT008784 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008785 ;
+            prmT008785 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008786 ;
+            prmT008786 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008787 ;
+            prmT008787 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008788 ;
+            prmT008788 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008789 ;
+            prmT008789 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008790 ;
+            prmT008790 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008791 ;
+            prmT008791 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008792 ;
+            prmT008792 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008793 ;
+            prmT008793 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008794 ;
+            prmT008794 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008795 ;
+            prmT008795 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008796 ;
+            prmT008796 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008797 ;
+            prmT008797 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008798 ;
+            prmT008798 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT008799 ;
+            prmT008799 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087100 ;
+            prmT0087100 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087101 ;
+            prmT0087101 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087102 ;
+            prmT0087102 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087103 ;
+            prmT0087103 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087104 ;
+            prmT0087104 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087105 ;
+            prmT0087105 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087106 ;
+            prmT0087106 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087107 ;
+            prmT0087107 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087108 ;
+            prmT0087108 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087109 ;
+            prmT0087109 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087110 ;
+            prmT0087110 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087111 ;
+            prmT0087111 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087112 ;
+            prmT0087112 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087113 ;
+            prmT0087113 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087114 ;
+            prmT0087114 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
+            Object[] prmT0087115 ;
+            prmT0087115 = new Object[] {
+            new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true}
+            } ;
             def= new CursorDef[] {
              new CursorDef("T00872", "SELECT [PerConPer], [PerCodPer], [PerPriApe], [PerSegApe], [PerNombre], [PerNomCom], [PerNumDoc], [PerLugExp], [PerFchNac], [PerTipEmp], [PerTipAlu], [PerTipExa], [PerTipSex], [PerFotPer], [PerCodFam], [PerPagWeb], [PerDirecc], [PerTelefo], [PerEstCiv], [PerUbiFot], [PerExtTel], [PerPreTel], [PerTipDoc], [PerPaiNac], [PerDepMun], [PerMunNac], [PerMunIns], [PerDepNac], [PerDptIns], [PerIdiMat] FROM [Person] WITH (UPDLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT00872,1, GxCacheFrequency.OFF ,true,true )
             ,new CursorDef("T00873", "SELECT [PerConPer], [PerCodPer], [PerPriApe], [PerSegApe], [PerNombre], [PerNomCom], [PerNumDoc], [PerLugExp], [PerFchNac], [PerTipEmp], [PerTipAlu], [PerTipExa], [PerTipSex], [PerFotPer], [PerCodFam], [PerPagWeb], [PerDirecc], [PerTelefo], [PerEstCiv], [PerUbiFot], [PerExtTel], [PerPreTel], [PerTipDoc], [PerPaiNac], [PerDepMun], [PerMunNac], [PerMunIns], [PerDepNac], [PerDptIns], [PerIdiMat] FROM [Person] WHERE [PerConPer] = @PerConPer ",false, GxErrorMask.GX_NOMASK, false, this,prmT00873,1, GxCacheFrequency.OFF ,true,true )
@@ -354,94 +706,94 @@ namespace GeneXus.Programs {
             ,new CursorDef("T008725", "SELECT [DptoNom] AS [PerNomDep] FROM [Departamento] WHERE [DptoCod] = @PerDepNac ",false, GxErrorMask.GX_NOMASK, false, this,prmT008725,1, GxCacheFrequency.OFF ,true,false )
             ,new CursorDef("T008726", "SELECT [CiuNom] AS [PerNomMun] FROM [Ciudad] WHERE [DptoCod] = @PerDepMun AND [CiuCod] = @PerMunNac ",false, GxErrorMask.GX_NOMASK, false, this,prmT008726,1, GxCacheFrequency.OFF ,true,false )
             ,new CursorDef("T008727", "SELECT [IdiNomIdi] AS [PerMatNom] FROM [Idioma] WHERE [IdiConIdi] = @PerIdiMat ",false, GxErrorMask.GX_NOMASK, false, this,prmT008727,1, GxCacheFrequency.OFF ,true,false )
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
-            ,null
+            ,new CursorDef("T008728", "SELECT TOP 1 [TraConTra] FROM [Tramites] WITH (NOLOCK) WHERE [TraPerTra] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008728,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008729", "SELECT TOP 1 [AdmPerCon] FROM [AdmPer] WITH (NOLOCK) WHERE [AdmDocPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008729,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008730", "SELECT TOP 1 [AdmPerCon] FROM [AdmPer] WITH (NOLOCK) WHERE [AdmPerPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008730,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008731", "SELECT TOP 1 [PenConPer], [PenCodPro], [PenCodMod], [PenCodAsi] FROM [Pensum] WITH (NOLOCK) WHERE [PenConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008731,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008732", "SELECT TOP 1 [OcuFchNum] FROM [OcuEsc] WITH (NOLOCK) WHERE [OcuPerEnc] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008732,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008733", "SELECT TOP 1 [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] FROM [TmpAfiSa] WITH (NOLOCK) WHERE [TmpSalSol] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008733,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008734", "SELECT TOP 1 [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] FROM [TmpAfiSa] WITH (NOLOCK) WHERE [TmpSalRet] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008734,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008735", "SELECT TOP 1 [SafConPer], [SafSerEco] FROM [SAFPER] WITH (NOLOCK) WHERE [SafConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008735,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008736", "SELECT TOP 1 [RegConReg] FROM [RegInst] WITH (NOLOCK) WHERE [RegPeReCn] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008736,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008737", "SELECT TOP 1 [EscConEsc], [EscReACon] FROM [ReAdEs] WITH (NOLOCK) WHERE [EscReARCn] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008737,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008738", "SELECT TOP 1 [EscConEsc], [ManConMan] FROM [ProMan] WITH (NOLOCK) WHERE [ManEmpCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008738,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008739", "SELECT TOP 1 [EscConEsc], [ManConMan] FROM [ProMan] WITH (NOLOCK) WHERE [ManConCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008739,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008740", "SELECT TOP 1 [PacCodPac] FROM [ProAca] WITH (NOLOCK) WHERE [PacConSec] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008740,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008741", "SELECT TOP 1 [PacCodPac] FROM [ProAca] WITH (NOLOCK) WHERE [PacConRec] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008741,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008742", "SELECT TOP 1 [PerEveCon], [PerFchEve], [PerGruSer], [PerCodInv], [PerSerGru] FROM [PerEve] WITH (NOLOCK) WHERE [PerEveCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008742,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008743", "SELECT TOP 1 [PrPCodPrP], [MaGCodGru] FROM [MatGru] WITH (NOLOCK) WHERE [MagDocCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008743,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008744", "SELECT TOP 1 [EscConEsc] FROM [Escena] WITH (NOLOCK) WHERE [EscResCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008744,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008745", "SELECT TOP 1 [PrvCodPrv], [ConDocExt] FROM [ConExtDo] WITH (NOLOCK) WHERE [ConDocExt] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008745,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008746", "SELECT TOP 1 [CexIdeCex], [ConDocExt], [EnGDocCon] FROM [EntCosDo] WITH (NOLOCK) WHERE [ConDocExt] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008746,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008747", "SELECT TOP 1 [EsGCodGru], [EsGCodMod], [EsGConPro], [EsGPerAca] FROM [EstGru] WITH (NOLOCK) WHERE [EsGPerCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008747,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008748", "SELECT TOP 1 [MovConMov] FROM [Movimi] WITH (NOLOCK) WHERE [MovAsPeCn] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008748,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008749", "SELECT TOP 1 [MovConMov] FROM [Movimi] WITH (NOLOCK) WHERE [MovRePeCn] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008749,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008750", "SELECT TOP 1 [MovConMov] FROM [Movimi] WITH (NOLOCK) WHERE [MovDePeCn] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008750,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008751", "SELECT TOP 1 [DAAConPer] FROM [DaAdAl] WITH (NOLOCK) WHERE [DAAConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008751,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008752", "SELECT TOP 1 [PrvCodPrv] FROM [Provee] WITH (NOLOCK) WHERE [PrvVisCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008752,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008753", "SELECT TOP 1 [PrvCodPrv] FROM [Provee] WITH (NOLOCK) WHERE [PrvEnlCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008753,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008754", "SELECT TOP 1 [PrvCodPrv] FROM [Provee] WITH (NOLOCK) WHERE [PrvRepCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008754,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008755", "SELECT TOP 1 [CexIdeCex] FROM [CoEnEx] WITH (NOLOCK) WHERE [CexIdOtTa] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008755,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008756", "SELECT TOP 1 [CexIdeCex] FROM [CoEnEx] WITH (NOLOCK) WHERE [CexIdOtTe] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008756,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008757", "SELECT TOP 1 [ResConReg] FROM [RegIns] WITH (NOLOCK) WHERE [RegCodSec] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008757,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008758", "SELECT TOP 1 [ResConReg] FROM [RegIns] WITH (NOLOCK) WHERE [RegCodRec] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008758,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008759", "SELECT TOP 1 [ClaCodClas] FROM [Clasific] WITH (NOLOCK) WHERE [ClaPerCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008759,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008760", "SELECT TOP 1 [ChePosNro] FROM [ChePost] WITH (NOLOCK) WHERE [CheAluCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008760,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008761", "SELECT TOP 1 [CalActNro] FROM [CALEVE] WITH (NOLOCK) WHERE [CalPerCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008761,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008762", "SELECT TOP 1 [AusConAus] FROM [Ausencia] WITH (NOLOCK) WHERE [AusPerCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008762,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008763", "SELECT TOP 1 [AuAConPer], [AuAMatGru], [AuAPerAca] FROM [AuAlCuVe] WITH (NOLOCK) WHERE [AuAConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008763,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008764", "SELECT TOP 1 [AsiCupNro], [PrPCodPrP], [MaGCodGru] FROM [AsiCup] WITH (NOLOCK) WHERE [PrpPerCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008764,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008765", "SELECT TOP 1 [AiaAlmCon], [ArtNroPla], [AiAConAim] FROM [Articu] WITH (NOLOCK) WHERE [ArtPerCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008765,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008766", "SELECT TOP 1 [PrvCodPrv], [AlEConPer] FROM [AluEnt] WITH (NOLOCK) WHERE [AlEConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008766,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008767", "SELECT TOP 1 [NutConNut] FROM [SelNutri] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008767,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008768", "SELECT TOP 1 [MedNroMed] FROM [SelMedic] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008768,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008769", "SELECT TOP 1 [TraCupNro] FROM [Pasajero] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008769,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008770", "SELECT TOP 1 [PeOConExa] FROM [OftPer] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008770,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008771", "SELECT TOP 1 [DenFchNro] FROM [FicDen] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008771,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008772", "SELECT TOP 1 [ExaFisNro] FROM [ExaFis] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008772,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008773", "SELECT TOP 1 [DesEspNro] FROM [DesEspec] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008773,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008774", "SELECT TOP 1 [DCrNroDCr], [DCrTipDCr] FROM [DcoCru] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008774,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008775", "SELECT TOP 1 [PaqCodCup], [PaqCodPaq] FROM [AsiParqu] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008775,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008776", "SELECT TOP 1 [AtrNroAtr] FROM [Antropom] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008776,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008777", "SELECT TOP 1 [PerConPer], [DdiFecEsp], [DdiHorINi] FROM [TDiPeEs] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008777,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008778", "SELECT TOP 1 [VhiConVhi], [PerConPer] FROM [VehPer] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008778,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008779", "SELECT TOP 1 [PerConPer], [VacCodVac] FROM [VacPer] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008779,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008780", "SELECT TOP 1 [PerConPer], [PerNumCta] FROM [SerPer] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008780,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008781", "SELECT TOP 1 [PerConPer], [TiSConTiS] FROM [SanAlu] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008781,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008782", "SELECT TOP 1 [PerConPer], [RefConRef] FROM [Refer] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008782,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008783", "SELECT TOP 1 [ObsPerNro], [PerConPer] FROM [ObsPerAl] WITH (NOLOCK) WHERE [ObsDocPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008783,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008784", "SELECT TOP 1 [ObsPerNro], [PerConPer] FROM [ObsPerAl] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008784,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008785", "SELECT TOP 1 [PerConPer], [ConTipMov] FROM [Person1] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008785,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008786", "SELECT TOP 1 [PerConPer], [HisAcaCod] FROM [HisAca] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008786,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008787", "SELECT TOP 1 [PerConPer], [GrFPerCon], [GrFParent] FROM [GruFam] WITH (NOLOCK) WHERE [GrFPerCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008787,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008788", "SELECT TOP 1 [PerConPer], [GrFPerCon], [GrFParent] FROM [GruFam] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008788,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008789", "SELECT TOP 1 [FicCodAlu], [PerConPer] FROM [FicTec] WITH (NOLOCK) WHERE [FicConEnt] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008789,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008790", "SELECT TOP 1 [FicCodAlu], [PerConPer] FROM [FicTec] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008790,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008791", "SELECT TOP 1 [ExpConExp], [PerConPer] FROM [Experi] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008791,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008792", "SELECT TOP 1 [PerConPer], [EntExpNro], [EntConEnt] FROM [EntEmp] WITH (NOLOCK) WHERE [EntPerRes] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008792,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008793", "SELECT TOP 1 [PerConPer], [EntExpNro], [EntConEnt] FROM [EntEmp] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008793,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008794", "SELECT TOP 1 [EmpConEmp], [PerConPer] FROM [Emplea] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008794,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008795", "SELECT TOP 1 [PerConPer], [DocPerCon] FROM [DocPer] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008795,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008796", "SELECT TOP 1 [PerConPer], [PerRecTra] FROM [DirTra] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008796,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008797", "SELECT TOP 1 [PerConPer], [DPIDiaDPI], [DPIHorIni] FROM [DiPeIn] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008797,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008798", "SELECT TOP 1 [PerConPer], [CepConCor] FROM [CrPeEm] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008798,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T008799", "SELECT TOP 1 [PerConPer], [PerConCor] FROM [CorPer] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT008799,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087100", "SELECT TOP 1 [PerConPer], [CpeCodCom] FROM [CoPeEm] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087100,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087101", "SELECT TOP 1 [PsiConCon], [PerConPer] FROM [ConPsi] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087101,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087102", "SELECT TOP 1 [CoMPerNro], [PerConPer] FROM [ConMPer] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087102,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087103", "SELECT TOP 1 [PerConPer], [PerConCom] FROM [ComPer] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087103,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087104", "SELECT TOP 1 [CoFConCoF], [PerConPer] FROM [CodFam] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087104,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087105", "SELECT TOP 1 [PerConPer], [CitDiaFec] FROM [CitaDiar] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087105,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087106", "SELECT TOP 1 [PerConPer], [PerAuxNro] FROM [AuxEmp] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087106,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087107", "SELECT TOP 1 [PerConPer], [AntPerNro] FROM [AntPer] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087107,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087108", "SELECT TOP 1 [PerConPer], [SerEcoCon] FROM [AluSer] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087108,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087109", "SELECT TOP 1 [AluCodAlu], [PerConPer] FROM [Alumno] WITH (NOLOCK) WHERE [AluConPad] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087109,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087110", "SELECT TOP 1 [AluCodAlu], [PerConPer] FROM [Alumno] WITH (NOLOCK) WHERE [AluConMad] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087110,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087111", "SELECT TOP 1 [AluCodAlu], [PerConPer] FROM [Alumno] WITH (NOLOCK) WHERE [AluConRes] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087111,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087112", "SELECT TOP 1 [AluCodAlu], [PerConPer] FROM [Alumno] WITH (NOLOCK) WHERE [PerConPer] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087112,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087113", "SELECT TOP 1 [AlmConAlm] FROM [Almace] WITH (NOLOCK) WHERE [AlmDesCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087113,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087114", "SELECT TOP 1 [AlmConAlm] FROM [Almace] WITH (NOLOCK) WHERE [AlmRecCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087114,1, GxCacheFrequency.OFF ,true,true )
+            ,new CursorDef("T0087115", "SELECT TOP 1 [AlmConAlm] FROM [Almace] WITH (NOLOCK) WHERE [AlmAdmCon] = @PerConPer ",true, GxErrorMask.GX_NOMASK, false, this,prmT0087115,1, GxCacheFrequency.OFF ,true,true )
             ,new CursorDef("T0087116", "SELECT [PerConPer] FROM [Person] ORDER BY [PerConPer] ",false, GxErrorMask.GX_NOMASK, false, this,prmT0087116,100, GxCacheFrequency.OFF ,true,true )
             ,new CursorDef("T0087117", "SELECT [PaiConPai], [PaiNomPai] FROM [Pais] ORDER BY [PaiNomPai] ",false, GxErrorMask.GX_NOMASK, false, this,prmT0087117,100, GxCacheFrequency.OFF ,true,false )
             ,new CursorDef("T0087118", "SELECT [PaiConPai], [PaiNomPai] FROM [Pais] ORDER BY [PaiNomPai] ",false, GxErrorMask.GX_NOMASK, false, this,prmT0087118,100, GxCacheFrequency.OFF ,true,false )
@@ -456,6 +808,185 @@ namespace GeneXus.Programs {
       {
          switch ( cursor )
          {
+               case 26 :
+               case 27 :
+               case 28 :
+               case 30 :
+               case 34 :
+               case 42 :
+               case 46 :
+               case 47 :
+               case 48 :
+               case 49 :
+               case 55 :
+               case 56 :
+               case 58 :
+               case 59 :
+               case 60 :
+               case 65 :
+               case 66 :
+               case 67 :
+               case 68 :
+               case 69 :
+               case 70 :
+               case 71 :
+               case 74 :
+               case 111 :
+               case 112 :
+               case 113 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  return;
+               case 29 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 8);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 12);
+                  ((int[]) buf[3])[0] = rslt.getInt(4);
+                  return;
+               case 31 :
+               case 32 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 20);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 20);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 33 :
+               case 35 :
+               case 36 :
+               case 37 :
+               case 76 :
+               case 79 :
+               case 80 :
+               case 81 :
+               case 82 :
+               case 84 :
+               case 89 :
+               case 93 :
+               case 96 :
+               case 97 :
+               case 99 :
+               case 100 :
+               case 101 :
+               case 102 :
+               case 104 :
+               case 105 :
+               case 106 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  return;
+               case 38 :
+               case 39 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 8);
+                  return;
+               case 40 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 0);
+                  ((string[]) buf[3])[0] = rslt.getString(4, 20);
+                  ((int[]) buf[4])[0] = rslt.getInt(5);
+                  return;
+               case 41 :
+               case 72 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 10);
+                  return;
+               case 43 :
+               case 64 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 13);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  return;
+               case 44 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 20);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 45 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 10);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 12);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
+                  ((int[]) buf[3])[0] = rslt.getInt(4);
+                  return;
+               case 50 :
+               case 51 :
+               case 52 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 13);
+                  return;
+               case 53 :
+               case 54 :
+                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  return;
+               case 57 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 10);
+                  return;
+               case 61 :
+               case 63 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 20);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 62 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 10);
+                  return;
+               case 73 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 20);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 20);
+                  return;
+               case 75 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+                  return;
+               case 77 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 3);
+                  return;
+               case 78 :
+               case 94 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 0);
+                  return;
+               case 83 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  return;
+               case 85 :
+               case 86 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  return;
+               case 87 :
+               case 88 :
+               case 92 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 20);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  return;
+               case 90 :
+               case 91 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((int[]) buf[2])[0] = rslt.getInt(3);
+                  return;
+               case 95 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+                  return;
+               case 98 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 20);
+                  return;
+               case 103 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+                  return;
+               case 107 :
+               case 108 :
+               case 109 :
+               case 110 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 15);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  return;
                case 0 :
                case 1 :
                   ((int[]) buf[0])[0] = rslt.getInt(1) ;
