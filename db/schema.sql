@@ -347,7 +347,7 @@ CREATE TABLE [Emplea] ([EmpConEmp] CHAR(20) NOT NULL, [EmpEstFch] DATETIME NULL,
 CREATE TABLE [EmpBan] ([EmpBanEmp] SMALLINT NOT NULL, [EmpBanDes] VARCHAR(40) NULL, PRIMARY KEY ([EmpBanEmp]));
 CREATE TABLE [TipoHor] ([EmpTipHor] SMALLINT NOT NULL, [EmpTiHoDe] VARCHAR(40) NULL, PRIMARY KEY ([EmpTipHor]));
 CREATE TABLE [NovEmp] ([NoEConNoE] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, PRIMARY KEY ([NoEConNoE]));
-CREATE TABLE [IncApc] ([IncConInc] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, PRIMARY KEY ([IncConInc]));
+CREATE TABLE [IncApc] ([IncConInc] INT NOT NULL, [PerConPer] INT NULL, [EmpConEmp] CHAR(20) NULL, [IncSemNro] SMALLINT NULL, [IncNumInc] DECIMAL(10,0) NULL, [IncNumDia] SMALLINT NULL, [IncUsuRep] CHAR(20) NULL, [IncEstado] CHAR(1) NULL, [IncPeriod] INT NULL, [IncFchEla] DATETIME NULL, [IncFchAcc] DATETIME NULL, [IncFcExIn] DATETIME NULL, [IncSerInc] CHAR(20) NULL, [IncTipInc] SMALLINT NULL, [IncTipCtg] SMALLINT NULL, [IncFcInIn] DATETIME NULL, [IncFcFnIn] DATETIME NULL, [IndPrgInd] SMALLINT NULL, [IncDocSop] SMALLINT NULL, [IncObsNom] VARCHAR(500) NULL, [IncEstExp] CHAR(1) NULL, [IncCodDig] CHAR(5) NULL, [IncCeCoCo] DECIMAL(12,0) NULL, PRIMARY KEY ([IncConInc]));
 CREATE TABLE [ProRog] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [PrgNumPrg] SMALLINT NOT NULL, [PrGUsAuPr] CHAR(20) NULL, [PrgNumMod] SMALLINT NULL, [PrgFchRet] DATETIME NULL, [PrGNomPer] CHAR(40) NULL, [PrGMotPrG] VARCHAR(200) NULL, [PrGAutSN] CHAR(1) NULL, [PrGFchEla] DATETIME NULL, [PrGObsPrG] VARCHAR(500) NULL, [PrGEstExp] CHAR(1) NULL, [PrGCoCeCo] DECIMAL(12,0) NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [PrgNumPrg]));
 CREATE TABLE [Docente] ([PerConPer] INT NOT NULL, [EmpConEmp] CHAR(20) NOT NULL, [DocConDoc] INT NOT NULL, [DocEstDoc] CHAR(1) NULL, [DocEstFch] DATETIME NULL, [DocEstMot] VARCHAR(200) NULL, [DocEscDoc] CHAR(40) NULL, [DocFchIns] DATETIME NULL, [DocConGen] CHAR(1) NULL, [DocConEsp] CHAR(1) NULL, [DocFcAcAc] DATETIME NULL, [DocFchSis] DATETIME NULL, [DocFchNom] DATETIME NULL, [DocCodDan] BIGINT NULL, [DocTipDoc] SMALLINT NULL, [DocCodUsu] CHAR(10) NULL, [DocHorAsi] SMALLINT NULL, [DocHorAct] SMALLINT NULL, [DocGenCar] SMALLINT NULL, [DocUltSem] SMALLINT NULL, [DocPerEst] INT NULL, [DocHoPlSN] CHAR(1) NULL, [DocHorPla] SMALLINT NULL, [DocChePag] CHAR(1) NULL, [DocResNro] CHAR(20) NULL, [DocFchRes] DATETIME NULL, [DocAdiCar] CHAR(1) NULL, [DocPerAca] INT NULL, [DocPerMes] SMALLINT NULL, [DocFeInSe] DATETIME NULL, [DocFeFiSe] DATETIME NULL, [DocConSed] INT NULL, [DocLenNat] SMALLINT NULL, PRIMARY KEY ([PerConPer], [EmpConEmp], [DocConDoc]));
 CREATE TABLE [DocSede] ([DocConSed] INT NOT NULL, [DocCodSed] CHAR(10) NULL, [DocNomSed] CHAR(40) NULL, PRIMARY KEY ([DocConSed]));
@@ -707,7 +707,7 @@ CREATE TABLE [ConMPer1] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [Me
 -- StudentEvaluationReport (a group's evaluation report) and vlp301__default: a student's
 -- indicator scores (IndAlu); DesInd takes its descriptor score DesIndVlr and Indicador its
 -- description IndDesInd in place.
-CREATE TABLE [IndAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NOT NULL, [ValCodVca] DECIMAL(6,2) NULL, [VaICodInd] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog], [IndCodInd]));
+CREATE TABLE [IndAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NOT NULL, [ValCodVca] DECIMAL(6,2) NULL, [VaICodInd] CHAR(2) NULL, [VaIInPoPe] SMALLINT NULL, [VaIAuVRCu] DECIMAL(6,2) NULL, [VaIProDes] DECIMAL(6,2) NULL, [VaiNotCua] CHAR(20) NULL, [VaIAuCoIn] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog], [IndCodInd]));
 -- Part 115
 -- wv0007 (rating of a group's achievements) and 368's ValueRangeLoader (the range of the values,
 -- CfVaCt) and LoaLogProcedure (the program's bands of values, InVaPg; IndVal takes their use
@@ -1057,6 +1057,17 @@ CREATE TABLE [HisPro1] ([HiPPrCnPr] INT NOT NULL, [HiPConSed] INT NOT NULL, [HiP
 -- CliConCli; the name Clinica is the one its lookup's message gives). No file gives the length of the clinic's
 -- name: CHAR(40) taken, as the screen's other names.
 CREATE TABLE [Clinica] ([CliConCli] INT NOT NULL, [CliNomCli] CHAR(40) NULL, PRIMARY KEY ([CliConCli]));
+-- Incapacities (tincapc, part 281): IncApc's own columns above (with 052's key, person and
+-- employee); the diagnoses it names (Diagnostico) and the incapacity types of its list (TipInc).
+-- The EPS comes from Eps through the employee's EmpCodEps, the cost centre's name from CenCos.
+CREATE TABLE [Diagnostico] ([IncCodDig] CHAR(5) NOT NULL, [IncDesDig] CHAR(60) NULL, PRIMARY KEY ([IncCodDig]));
+CREATE TABLE [TipInc] ([TinCodTin] SMALLINT NOT NULL, [TinDesTin] CHAR(40) NULL, PRIMARY KEY ([TinCodTin]));
+-- Part 282
+-- tindalu (the screen "Indicadores Alumno" on IndAlu): the score's weight VaIInPoPe, self-assessment score
+-- VaIAuVRCu and value code VaIAuCoIn (an IndVal code like VaICodInd), average VaIProDes and qualitative note
+-- VaiNotCua are added to IndAlu above (no file gives the note's length: CHAR(20), as IndVal's InVDesVal).
+-- Family information (tinffam, part 284): InfFam, keyed by InfConInf (INT, 6 digits as the screen takes it): the family's code, the payer's name, phone and document, the family situation and aspects (texts the screen leaves untrimmed: VARCHAR), and two relatives' name, kinship, home and office address and phone. No file gives the lengths: CHAR(20) for codes, phones, documents and kinship, CHAR(60) for names and addresses, VARCHAR(500) for the two texts taken.
+CREATE TABLE [InfFam] ([InfConInf] INT NOT NULL, [InfCodFam] CHAR(20) NULL, [InfPagoNom] CHAR(60) NULL, [InfPagoTel] CHAR(20) NULL, [InfPagoDoc] CHAR(20) NULL, [IndSitFam] VARCHAR(500) NULL, [InfAspCol] VARCHAR(500) NULL, [InfRe1Nom] CHAR(60) NULL, [infRe1Par] CHAR(20) NULL, [InfRe1DiC] CHAR(60) NULL, [InfRe1DiO] CHAR(60) NULL, [InfRe1TeC] CHAR(20) NULL, [InfRe1TeO] CHAR(20) NULL, [InfRe2Nom] CHAR(60) NULL, [infRe2Par] CHAR(20) NULL, [InfRe2DiC] CHAR(60) NULL, [InfRe2DiO] CHAR(60) NULL, [InfRe2TeC] CHAR(20) NULL, [InfRe2TeO] CHAR(20) NULL, PRIMARY KEY ([InfConInf]));
 
 -- part 288
 -- titealm (web component "Item Almacén": a warehouse's item in IteAlm): IteAlm's stock limits,
