@@ -25,7 +25,7 @@ namespace GeneXus.Programs
 			PreviousCaption = "";
 			// A new form object is created each time, so captions or scripts from an earlier pass
 			// are not carried over.
-			Form = new GXWebForm();
+			Form = new GeneXus.WebControls.GXWebForm();
 			GX_FocusControl = "";
 			sStyleString = "";
 			TempTags = "";
