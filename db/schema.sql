@@ -290,7 +290,7 @@ CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypR
 CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, [MovIdeArt] CHAR(20) NULL, [MovUbiAct] INT NULL, [MovCeCoDe] DECIMAL(12,0) NULL, [MovUbiDes] INT NULL, [MovDePeCn] INT NULL, [MovIteRec] INT NULL, [AiaNueLoc] CHAR(14) NULL, [MovNroPre] INT NULL, [MovTipSum] SMALLINT NULL, [PrvCodPrv] CHAR(13) NULL, [MovOrdCom] INT NULL, [MovNroFac] DECIMAL(12,0) NULL, [MovNroRem] INT NULL, [MovPreUni] DECIMAL(15,2) NULL, [MovPreTot] DECIMAL(15,2) NULL, [MovNroSal] INT NULL, [MovEsDeCn] INT NULL, [MovSalPre] INT NULL, [MovFchDev] DATETIME NULL, [MovVendiA] VARCHAR(100) NULL, [MovIdeVen] CHAR(20) NULL, [MovAlDeCn] INT NULL, [EscConEsc] INT NULL, PRIMARY KEY ([MovConMov]));
 CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [AlmNomAlm] CHAR(40) NULL, [AlmCreFia] DECIMAL(12,0) NULL, [AlmSedAlm] INT NULL, [AlmCodAdi] CHAR(10) NULL, [AlmUtiCod] SMALLINT NULL, [AlmAdmCon] INT NULL, [AlmRecCon] INT NULL, [AlmDesCon] INT NULL, PRIMARY KEY ([AlmConAlm]));
 CREATE TABLE [IteMae] ([AimConAim] INT NOT NULL, [AimCodAim] CHAR(15) NULL, [AimDesAim] VARCHAR(100) NULL, [AimUniMed] CHAR(10) NULL, [AimMonCom] CHAR(20) NULL, [AimEstAim] CHAR(1) NULL, [AimClaAim] SMALLINT NULL, [AimDesDet] VARCHAR(200) NULL, [AimTipPro] SMALLINT NULL, [AimTipAlm] INT NULL, [AimPaiOri] INT NULL, [AimCosMon] DECIMAL(10,0) NULL, [AimCicCon] INT NULL, [AimNroCon] SMALLINT NULL, [FamGruCon] INT NULL, [LinSubCod] CHAR(10) NULL, PRIMARY KEY ([AimConAim]));
-CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, [AiaVulAia] DECIMAL(15,2) NULL, [AiaLocIte] CHAR(14) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
+CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, [AiaVulAia] DECIMAL(15,2) NULL, [AiaLocIte] CHAR(14) NULL, [AiaValApr] DECIMAL(15,2) NULL, [AiaCanMin] INT NULL, [AiaCanMax] INT NULL, [AiaCanOpt] INT NULL, [AiaPunReo] INT NULL, [AiaTipCri] INT NULL, [AiaDesCri] VARCHAR(500) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
 
 -- part 039
 -- facele (electronic invoicing settings screen): one FacEle row a branch (part 022's table, with the
@@ -1057,3 +1057,7 @@ CREATE TABLE [HisPro1] ([HiPPrCnPr] INT NOT NULL, [HiPConSed] INT NOT NULL, [HiP
 -- CliConCli; the name Clinica is the one its lookup's message gives). No file gives the length of the clinic's
 -- name: CHAR(40) taken, as the screen's other names.
 CREATE TABLE [Clinica] ([CliConCli] INT NOT NULL, [CliNomCli] CHAR(40) NULL, PRIMARY KEY ([CliConCli]));
+-- Part 289
+-- titealm1 (transaction "Item Almacén 1" on IteAlm): the item's initial approximate value, minimum, maximum and
+-- optimal quantities, re-order point, criterion type and its text, columns of IteAlm above. No file gives the
+-- length of the criterion's text (AiaDesCri): VARCHAR(500) taken.
