@@ -1057,3 +1057,11 @@ CREATE TABLE [HisPro1] ([HiPPrCnPr] INT NOT NULL, [HiPConSed] INT NOT NULL, [HiP
 -- CliConCli; the name Clinica is the one its lookup's message gives). No file gives the length of the clinic's
 -- name: CHAR(40) taken, as the screen's other names.
 CREATE TABLE [Clinica] ([CliConCli] INT NOT NULL, [CliNomCli] CHAR(40) NULL, PRIMARY KEY ([CliConCli]));
+-- Part 286
+-- tinter003 (transaction "Interface"): a bank file's layout, in Tifs (the name 425's pcep163 reads it by), keyed by
+-- IfsCodigo; its separators in Separadores (the name its lookup's message gives), keyed by CodSeparad; its banks'
+-- list from MPGENE. No file gives the text columns' lengths: the name CHAR(40), the separator code and the
+-- negative sign CHAR(1) (the code compares the separator with "0"), the observation VARCHAR(200) (pcep163 reads it
+-- as a varchar), the separator's name CHAR(20).
+CREATE TABLE [Tifs] ([IfsCodigo] INT NOT NULL, [IfsFecEnc] SMALLINT NULL, [IfsCodPos] INT NULL, [IfsAplCod] INT NULL, [IfsColFec] SMALLINT NULL, [IfsColVal] SMALLINT NULL, [IfsColRef] SMALLINT NULL, [IfsPosDia] SMALLINT NULL, [IfsPosMes] SMALLINT NULL, [IfsPosAno] SMALLINT NULL, [IfsPosRef] SMALLINT NULL, [IfsTamRef] SMALLINT NULL, [IfsPosVal] SMALLINT NULL, [IfsTamVal] SMALLINT NULL, [IfsPosDdd] SMALLINT NULL, [IfsPosMmm] SMALLINT NULL, [IfsPosAaa] SMALLINT NULL, [IfsNroLfi] SMALLINT NULL, [IfsNombre] CHAR(40) NULL, [IfsEncabe] SMALLINT NULL, [IfsLinFin] SMALLINT NULL, [IfsCodApl] SMALLINT NULL, [IfsProRes] SMALLINT NULL, [IfsDigAno] SMALLINT NULL, [Codbanco] INT NULL, [IfsForFec] SMALLINT NULL, [IfsFecSep] SMALLINT NULL, [IfsColVal2] SMALLINT NULL, [IfsObserv] VARCHAR(200) NULL, [IfsNegtiv] SMALLINT NULL, [IfsSimNeg] CHAR(1) NULL, [IfsPosNeg] SMALLINT NULL, [IfsPerImp] SMALLINT NULL, [IfTamPImp] SMALLINT NULL, [IfsColChe] SMALLINT NULL, [IfsPosChe] SMALLINT NULL, [IfsTmnChe] SMALLINT NULL, [CodSeparad] CHAR(1) NULL, PRIMARY KEY ([IfsCodigo]));
+CREATE TABLE [Separadores] ([CodSeparad] CHAR(1) NOT NULL, [Separador] CHAR(20) NULL, PRIMARY KEY ([CodSeparad]));

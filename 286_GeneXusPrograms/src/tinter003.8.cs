@@ -567,7 +567,7 @@ namespace GeneXus.Programs
 		{
 		}
 
-		protected override void RenderHtmlHeaders( )
+		public override void RenderHtmlHeaders( )
 		{
 			GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, false);
 		}

@@ -401,7 +401,7 @@ namespace GeneXus.Programs
         GeneXus.Utils.GxStringCollection gxdynajaxctrlcodr ;
         GeneXus.Utils.GxStringCollection gxdynajaxctrldescr ;
         GeneXus.Utils.GXProperties forbiddenHiddens ;
-        GeneXus.Http.GXWebForm Form ;
+        GeneXus.WebControls.GXWebForm Form ;
         GeneXus.Data.IGxDataStore dsDefault ;
         /// <summary>
         /// These three parameters match the types of AV7UsuCod, AV8IfsCodigo and Gx_mode, in that
