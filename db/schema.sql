@@ -1062,3 +1062,17 @@ CREATE TABLE [Clinica] ([CliConCli] INT NOT NULL, [CliNomCli] CHAR(40) NULL, PRI
 -- The EPS comes from Eps through the employee's EmpCodEps, the cost centre's name from CenCos.
 CREATE TABLE [Diagnostico] ([IncCodDig] CHAR(5) NOT NULL, [IncDesDig] CHAR(60) NULL, PRIMARY KEY ([IncCodDig]));
 CREATE TABLE [TipInc] ([TinCodTin] SMALLINT NOT NULL, [TinDesTin] CHAR(40) NULL, PRIMARY KEY ([TinCodTin]));
+-- Shifts by site (tjorsed, part 290): a site of RegInst with its education levels in NiEdSe (the
+-- level RegNiEdCo is a NivCodNiv of NivelesEducacion; RegJorMan, RegJorTar and RegJorNoc flag the
+-- morning, afternoon and night shifts). A site's delete looks for rows naming it in the tables that
+-- 330's tregsed names; those that no file holds are here with the columns that tjorsed reads
+-- (PlaMat and CtaInv as tregsed names them; the rest named from their descriptions there).
+CREATE TABLE [NiEdSe] ([RegConReg] INT NOT NULL, [RegNiEdCo] INT NOT NULL, [RegJorMan] SMALLINT NULL, [RegJorTar] SMALLINT NULL, [RegJorNoc] SMALLINT NULL, PRIMARY KEY ([RegConReg], [RegNiEdCo]));
+CREATE TABLE [PlaMat] ([PlMCodPeA] INT NOT NULL, [PlMProCod] CHAR(8) NOT NULL, [PlMConReg] INT NOT NULL, PRIMARY KEY ([PlMCodPeA], [PlMProCod], [PlMConReg]));
+CREATE TABLE [CtaInv] ([CtaCodCta] INT NOT NULL, [RegConReg] INT NULL, PRIMARY KEY ([CtaCodCta]));
+CREATE TABLE [ComSed] ([ComCodCom] CHAR(10) NOT NULL, [RegConReg] INT NULL, PRIMARY KEY ([ComCodCom]));
+CREATE TABLE [TipEduSed] ([TipCodTip] INT NOT NULL, [RegConReg] INT NOT NULL, PRIMARY KEY ([TipCodTip], [RegConReg]));
+CREATE TABLE [SerPubSed] ([RegConReg] INT NOT NULL, [RegNumReg] CHAR(20) NOT NULL, PRIMARY KEY ([RegConReg], [RegNumReg]));
+CREATE TABLE [EnsSed] ([RegConReg] INT NOT NULL, [EnsSedCod] INT NOT NULL, PRIMARY KEY ([RegConReg], [EnsSedCod]));
+CREATE TABLE [CtaBanSed] ([RegConReg] INT NOT NULL, [SedCtaBan] CHAR(20) NOT NULL, PRIMARY KEY ([RegConReg], [SedCtaBan]));
+CREATE TABLE [CorSed] ([RegConReg] INT NOT NULL, [CorConCor] INT NOT NULL, PRIMARY KEY ([RegConReg], [CorConCor]));
