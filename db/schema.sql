@@ -707,7 +707,7 @@ CREATE TABLE [ConMPer1] ([CoMPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [Me
 -- StudentEvaluationReport (a group's evaluation report) and vlp301__default: a student's
 -- indicator scores (IndAlu); DesInd takes its descriptor score DesIndVlr and Indicador its
 -- description IndDesInd in place.
-CREATE TABLE [IndAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NOT NULL, [ValCodVca] DECIMAL(6,2) NULL, [VaICodInd] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog], [IndCodInd]));
+CREATE TABLE [IndAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NOT NULL, [ValCodVca] DECIMAL(6,2) NULL, [VaICodInd] CHAR(2) NULL, [VaIInPoPe] SMALLINT NULL, [VaIAuVRCu] DECIMAL(6,2) NULL, [VaIProDes] DECIMAL(6,2) NULL, [VaiNotCua] CHAR(20) NULL, [VaIAuCoIn] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog], [IndCodInd]));
 -- Part 115
 -- wv0007 (rating of a group's achievements) and 368's ValueRangeLoader (the range of the values,
 -- CfVaCt) and LoaLogProcedure (the program's bands of values, InVaPg; IndVal takes their use
@@ -1062,6 +1062,20 @@ CREATE TABLE [Clinica] ([CliConCli] INT NOT NULL, [CliNomCli] CHAR(40) NULL, PRI
 -- The EPS comes from Eps through the employee's EmpCodEps, the cost centre's name from CenCos.
 CREATE TABLE [Diagnostico] ([IncCodDig] CHAR(5) NOT NULL, [IncDesDig] CHAR(60) NULL, PRIMARY KEY ([IncCodDig]));
 CREATE TABLE [TipInc] ([TinCodTin] SMALLINT NOT NULL, [TinDesTin] CHAR(40) NULL, PRIMARY KEY ([TinCodTin]));
+-- Part 282
+-- tindalu (the screen "Indicadores Alumno" on IndAlu): the score's weight VaIInPoPe, self-assessment score
+-- VaIAuVRCu and value code VaIAuCoIn (an IndVal code like VaICodInd), average VaIProDes and qualitative note
+-- VaiNotCua are added to IndAlu above (no file gives the note's length: CHAR(20), as IndVal's InVDesVal).
+-- Family information (tinffam, part 284): InfFam, keyed by InfConInf (INT, 6 digits as the screen takes it): the family's code, the payer's name, phone and document, the family situation and aspects (texts the screen leaves untrimmed: VARCHAR), and two relatives' name, kinship, home and office address and phone. No file gives the lengths: CHAR(20) for codes, phones, documents and kinship, CHAR(60) for names and addresses, VARCHAR(500) for the two texts taken.
+CREATE TABLE [InfFam] ([InfConInf] INT NOT NULL, [InfCodFam] CHAR(20) NULL, [InfPagoNom] CHAR(60) NULL, [InfPagoTel] CHAR(20) NULL, [InfPagoDoc] CHAR(20) NULL, [IndSitFam] VARCHAR(500) NULL, [InfAspCol] VARCHAR(500) NULL, [InfRe1Nom] CHAR(60) NULL, [infRe1Par] CHAR(20) NULL, [InfRe1DiC] CHAR(60) NULL, [InfRe1DiO] CHAR(60) NULL, [InfRe1TeC] CHAR(20) NULL, [InfRe1TeO] CHAR(20) NULL, [InfRe2Nom] CHAR(60) NULL, [infRe2Par] CHAR(20) NULL, [InfRe2DiC] CHAR(60) NULL, [InfRe2DiO] CHAR(60) NULL, [InfRe2TeC] CHAR(20) NULL, [InfRe2TeO] CHAR(20) NULL, PRIMARY KEY ([InfConInf]));
+-- Part 286
+-- tinter003 (transaction "Interface"): a bank file's layout, in Tifs (the name 425's pcep163 reads it by), keyed by
+-- IfsCodigo; its separators in Separadores (the name its lookup's message gives), keyed by CodSeparad; its banks'
+-- list from MPGENE. No file gives the text columns' lengths: the name CHAR(40), the separator code and the
+-- negative sign CHAR(1) (the code compares the separator with "0"), the observation VARCHAR(200) (pcep163 reads it
+-- as a varchar), the separator's name CHAR(20).
+CREATE TABLE [Tifs] ([IfsCodigo] INT NOT NULL, [IfsFecEnc] SMALLINT NULL, [IfsCodPos] INT NULL, [IfsAplCod] INT NULL, [IfsColFec] SMALLINT NULL, [IfsColVal] SMALLINT NULL, [IfsColRef] SMALLINT NULL, [IfsPosDia] SMALLINT NULL, [IfsPosMes] SMALLINT NULL, [IfsPosAno] SMALLINT NULL, [IfsPosRef] SMALLINT NULL, [IfsTamRef] SMALLINT NULL, [IfsPosVal] SMALLINT NULL, [IfsTamVal] SMALLINT NULL, [IfsPosDdd] SMALLINT NULL, [IfsPosMmm] SMALLINT NULL, [IfsPosAaa] SMALLINT NULL, [IfsNroLfi] SMALLINT NULL, [IfsNombre] CHAR(40) NULL, [IfsEncabe] SMALLINT NULL, [IfsLinFin] SMALLINT NULL, [IfsCodApl] SMALLINT NULL, [IfsProRes] SMALLINT NULL, [IfsDigAno] SMALLINT NULL, [Codbanco] INT NULL, [IfsForFec] SMALLINT NULL, [IfsFecSep] SMALLINT NULL, [IfsColVal2] SMALLINT NULL, [IfsObserv] VARCHAR(200) NULL, [IfsNegtiv] SMALLINT NULL, [IfsSimNeg] CHAR(1) NULL, [IfsPosNeg] SMALLINT NULL, [IfsPerImp] SMALLINT NULL, [IfTamPImp] SMALLINT NULL, [IfsColChe] SMALLINT NULL, [IfsPosChe] SMALLINT NULL, [IfsTmnChe] SMALLINT NULL, [CodSeparad] CHAR(1) NULL, PRIMARY KEY ([IfsCodigo]));
+CREATE TABLE [Separadores] ([CodSeparad] CHAR(1) NOT NULL, [Separador] CHAR(20) NULL, PRIMARY KEY ([CodSeparad]));
 -- Shifts by site (tjorsed, part 290): a site of RegInst with its education levels in NiEdSe (the
 -- level RegNiEdCo is a NivCodNiv of NivelesEducacion; RegJorMan, RegJorTar and RegJorNoc flag the
 -- morning, afternoon and night shifts). A site's delete looks for rows naming it in the tables that
