@@ -490,7 +490,7 @@ CREATE TABLE [ExaFis1] ([ExaFisNro] INT NOT NULL, [AspCodEfs] CHAR(2) NOT NULL, 
 CREATE TABLE [DesEspec] ([DesEspNro] INT NOT NULL, [PerConPer] INT NULL, [DesFchIni] DATETIME NULL, [DesFchFin] DATETIME NULL, [DesPerAut] CHAR(40) NULL, [DesEspObs] VARCHAR(200) NULL, [TraCodRut] CHAR(10) NULL, [ParConPar] CHAR(10) NULL, PRIMARY KEY ([DesEspNro]));
 CREATE TABLE [AsiParqu] ([PaqCodCup] CHAR(20) NOT NULL, [PaqCodPaq] CHAR(20) NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PaqCodCup], [PaqCodPaq]));
 CREATE TABLE [Antropom] ([AtrNroAtr] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([AtrNroAtr]));
-CREATE TABLE [TDiPeEs] ([PerConPer] INT NOT NULL, [DdiFecEsp] DATETIME NOT NULL, [DdiHorINi] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [DdiFecEsp], [DdiHorINi]));
+CREATE TABLE [TDiPeEs] ([PerConPer] INT NOT NULL, [DdiFecEsp] DATETIME NOT NULL, [DdiHorINi] DATETIME NOT NULL, [DdiHorFin] DATETIME NULL, [DdiNroHor] SMALLINT NULL, [DdiRegCon] INT NULL, PRIMARY KEY ([PerConPer], [DdiFecEsp], [DdiHorINi]));
 CREATE TABLE [VehPer] ([VhiConVhi] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([VhiConVhi], [PerConPer]));
 CREATE TABLE [VacPer] ([PerConPer] INT NOT NULL, [VacCodVac] CHAR(3) NOT NULL, PRIMARY KEY ([PerConPer], [VacCodVac]));
 CREATE TABLE [SerPer] ([PerConPer] INT NOT NULL, [PerNumCta] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerNumCta]));
@@ -1066,3 +1066,9 @@ CREATE TABLE [TipInc] ([TinCodTin] SMALLINT NOT NULL, [TinDesTin] CHAR(40) NULL,
 -- tindalu (the screen "Indicadores Alumno" on IndAlu): the score's weight VaIInPoPe, self-assessment score
 -- VaIAuVRCu and value code VaIAuCoIn (an IndVal code like VaICodInd), average VaIProDes and qualitative note
 -- VaiNotCua are added to IndAlu above (no file gives the note's length: CHAR(20), as IndVal's InVDesVal).
+-- Part 294
+-- tlp002a (stores a special availability slot, TDiPeEs's DdiHorFin, DdiNroHor, DdiRegCon above) reads the
+-- person's document and the campus's name under these names: views on Person and RegInst.
+CREATE VIEW [TGenDPeCon] AS SELECT [PerConPer] FROM [Person];
+CREATE VIEW [TGenDPer] AS SELECT [PerConPer] AS [PerCod], [PerNumDoc] FROM [Person];
+CREATE VIEW [TGenTReg] AS SELECT [RegConReg], [RegNomReg] FROM [RegInst];

@@ -242,7 +242,7 @@ namespace GeneXus.Programs {
          AV26LogError = "Fecha: " + context.localUtil.DToC( AV23fecha, 2, "/") + " Hora Inicial: " + context.localUtil.TToC( AV21Hora1, 0, 5, 0, 3, "/", ":", " ") + " Hora Final: " + context.localUtil.TToC( AV20Hora2, 0, 5, 0, 3, "/", ":", " ") + " Sede: " + StringUtil.Trim( AV28RegNomReg);
          GXt_char1 = "Disp.Esp";
          GXt_char2 = "INS";
-         new pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV25UsuCod, ref  AV24LogRegAfe, ref  AV26LogError) ;
+         new pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV25UsuCod, ref  AV24LogRegAfe, ref  AV26LogError) ;
       }
 
       public override void cleanup( )
