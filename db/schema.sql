@@ -1066,6 +1066,16 @@ CREATE TABLE [TipInc] ([TinCodTin] SMALLINT NOT NULL, [TinDesTin] CHAR(40) NULL,
 -- tindalu (the screen "Indicadores Alumno" on IndAlu): the score's weight VaIInPoPe, self-assessment score
 -- VaIAuVRCu and value code VaIAuCoIn (an IndVal code like VaICodInd), average VaIProDes and qualitative note
 -- VaiNotCua are added to IndAlu above (no file gives the note's length: CHAR(20), as IndVal's InVDesVal).
+-- Family information (tinffam, part 284): InfFam, keyed by InfConInf (INT, 6 digits as the screen takes it): the family's code, the payer's name, phone and document, the family situation and aspects (texts the screen leaves untrimmed: VARCHAR), and two relatives' name, kinship, home and office address and phone. No file gives the lengths: CHAR(20) for codes, phones, documents and kinship, CHAR(60) for names and addresses, VARCHAR(500) for the two texts taken.
+CREATE TABLE [InfFam] ([InfConInf] INT NOT NULL, [InfCodFam] CHAR(20) NULL, [InfPagoNom] CHAR(60) NULL, [InfPagoTel] CHAR(20) NULL, [InfPagoDoc] CHAR(20) NULL, [IndSitFam] VARCHAR(500) NULL, [InfAspCol] VARCHAR(500) NULL, [InfRe1Nom] CHAR(60) NULL, [infRe1Par] CHAR(20) NULL, [InfRe1DiC] CHAR(60) NULL, [InfRe1DiO] CHAR(60) NULL, [InfRe1TeC] CHAR(20) NULL, [InfRe1TeO] CHAR(20) NULL, [InfRe2Nom] CHAR(60) NULL, [infRe2Par] CHAR(20) NULL, [InfRe2DiC] CHAR(60) NULL, [InfRe2DiO] CHAR(60) NULL, [InfRe2TeC] CHAR(20) NULL, [InfRe2TeO] CHAR(20) NULL, PRIMARY KEY ([InfConInf]));
+-- Part 286
+-- tinter003 (transaction "Interface"): a bank file's layout, in Tifs (the name 425's pcep163 reads it by), keyed by
+-- IfsCodigo; its separators in Separadores (the name its lookup's message gives), keyed by CodSeparad; its banks'
+-- list from MPGENE. No file gives the text columns' lengths: the name CHAR(40), the separator code and the
+-- negative sign CHAR(1) (the code compares the separator with "0"), the observation VARCHAR(200) (pcep163 reads it
+-- as a varchar), the separator's name CHAR(20).
+CREATE TABLE [Tifs] ([IfsCodigo] INT NOT NULL, [IfsFecEnc] SMALLINT NULL, [IfsCodPos] INT NULL, [IfsAplCod] INT NULL, [IfsColFec] SMALLINT NULL, [IfsColVal] SMALLINT NULL, [IfsColRef] SMALLINT NULL, [IfsPosDia] SMALLINT NULL, [IfsPosMes] SMALLINT NULL, [IfsPosAno] SMALLINT NULL, [IfsPosRef] SMALLINT NULL, [IfsTamRef] SMALLINT NULL, [IfsPosVal] SMALLINT NULL, [IfsTamVal] SMALLINT NULL, [IfsPosDdd] SMALLINT NULL, [IfsPosMmm] SMALLINT NULL, [IfsPosAaa] SMALLINT NULL, [IfsNroLfi] SMALLINT NULL, [IfsNombre] CHAR(40) NULL, [IfsEncabe] SMALLINT NULL, [IfsLinFin] SMALLINT NULL, [IfsCodApl] SMALLINT NULL, [IfsProRes] SMALLINT NULL, [IfsDigAno] SMALLINT NULL, [Codbanco] INT NULL, [IfsForFec] SMALLINT NULL, [IfsFecSep] SMALLINT NULL, [IfsColVal2] SMALLINT NULL, [IfsObserv] VARCHAR(200) NULL, [IfsNegtiv] SMALLINT NULL, [IfsSimNeg] CHAR(1) NULL, [IfsPosNeg] SMALLINT NULL, [IfsPerImp] SMALLINT NULL, [IfTamPImp] SMALLINT NULL, [IfsColChe] SMALLINT NULL, [IfsPosChe] SMALLINT NULL, [IfsTmnChe] SMALLINT NULL, [CodSeparad] CHAR(1) NULL, PRIMARY KEY ([IfsCodigo]));
+CREATE TABLE [Separadores] ([CodSeparad] CHAR(1) NOT NULL, [Separador] CHAR(20) NULL, PRIMARY KEY ([CodSeparad]));
 -- Part 294
 -- tlp002a (stores a special availability slot, TDiPeEs's DdiHorFin, DdiNroHor, DdiRegCon above) reads the
 -- person's document and the campus's name under these names: views on Person and RegInst.
