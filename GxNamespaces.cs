@@ -557,3 +557,6 @@ namespace GeneXus.Html { }
 namespace GeneXus.Save { }
 namespace GeneXus.View { }
 namespace GeneXus.Control { }
+namespace GeneXus.UI { }
+namespace GeneXus.CSV { }
+namespace GeneXus.Programs.www { }

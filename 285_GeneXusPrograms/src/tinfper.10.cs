@@ -66,7 +66,7 @@ namespace GeneXus.Programs {
          {
             // The procedure takes the number by ref and may change it. The field is written back
             // to the form, and its null flag is recomputed from the returned value.
-            new prpr007(context ).execute( ref  A141PerNumDoc, out  AV34perconper2, out  AV10Existe, out  AV33existe2) ;
+            new prpr007(context ).execute( ref  A141PerNumDoc, ref  AV34perconper2, ref  AV10Existe, ref  AV33existe2) ;
             AssignAttri("", false, "A141PerNumDoc", A141PerNumDoc);
             AssignAttri("", false, "AV34perconper2", StringUtil.LTrimStr( (decimal)(AV34perconper2), 6, 0));
             AssignAttri("", false, "AV10Existe", AV10Existe);
@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
          }
          if ( IsUpd( )  && ( StringUtil.StrCmp(A141PerNumDoc, O141PerNumDoc) != 0 ) )
          {
-            new prpr007(context ).execute( ref  A141PerNumDoc, out  AV34perconper2, out  AV10Existe, out  AV33existe2) ;
+            new prpr007(context ).execute( ref  A141PerNumDoc, ref  AV34perconper2, ref  AV10Existe, ref  AV33existe2) ;
             AssignAttri("", false, "A141PerNumDoc", A141PerNumDoc);
             AssignAttri("", false, "AV34perconper2", StringUtil.LTrimStr( (decimal)(AV34perconper2), 6, 0));
             AssignAttri("", false, "AV10Existe", AV10Existe);

@@ -280,7 +280,7 @@ namespace GeneXus.Programs
                GXt_char1 = "";
                // Gx_mode, AV7UsuCod and AV37regafec2 are passed by ref, so the logger could change
                // them. For that reason they are pushed to the form again after the call.
-               new pcarlognew(context ).execute( ref  GXt_char2, ref  Gx_mode, ref  AV7UsuCod, ref  AV37regafec2, ref  GXt_char1) ;
+               new pcarlog(context ).execute( ref  GXt_char2, ref  Gx_mode, ref  AV7UsuCod, ref  AV37regafec2, ref  GXt_char1) ;
                AssignAttri("", false, "Gx_mode", Gx_mode);
                AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
                AssignAttri("", false, "AV37regafec2", AV37regafec2);

@@ -1,3 +1,4 @@
+using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;

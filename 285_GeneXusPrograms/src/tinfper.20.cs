@@ -205,7 +205,7 @@ namespace GeneXus.Programs
 			{
 				GXt_char2 = "Personas";
 				GXt_char1 = "";
-				new pcarlognew(context ).execute( ref  GXt_char2, ref  Gx_mode, ref  AV7UsuCod, ref  AV37regafec2, ref  GXt_char1) ;
+				new pcarlog(context ).execute( ref  GXt_char2, ref  Gx_mode, ref  AV7UsuCod, ref  AV37regafec2, ref  GXt_char1) ;
 				AssignAttri("", false, "Gx_mode", Gx_mode);
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 				AssignAttri("", false, "AV37regafec2", AV37regafec2);

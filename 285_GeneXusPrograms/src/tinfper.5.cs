@@ -29,7 +29,7 @@ namespace GeneXus.Programs
 			AV36regafec = "Personas Consecutivo:"+StringUtil.Trim( StringUtil.Str( (decimal)(A122PerConPer), 10, 0));
 			GXt_char1 = "Personas" ;
 			GXt_char2 = "" ;
-			new pcarlognew(context ).execute(  ref  GXt_char1,  ref  Gx_mode,  ref  AV7UsuCod,  ref  AV36regafec,  ref  GXt_char2) ;
+			new pcarlog(context ).execute(  ref  GXt_char1,  ref  Gx_mode,  ref  AV7UsuCod,  ref  AV36regafec,  ref  GXt_char2) ;
 			// The sequence number is assigned only on insert. Updates keep their existing number.
 			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
 			{
@@ -55,7 +55,7 @@ namespace GeneXus.Programs
 				AV58LogError = "Modifica Nro. documento, Consecutivo: "+StringUtil.Trim( StringUtil.Str( (decimal)(A122PerConPer), 10, 0))+" Antiguo: "+StringUtil.Trim( O141PerNumDoc)+" Nuevo: "+StringUtil.Trim( A141PerNumDoc);
 				GXt_char2 = "TinfPer" ;
 				GXt_char1 = "UPD" ;
-				new pcarlognew(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
+				new pcarlog(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( A226PerTipDoc != O226PerTipDoc ) )
@@ -68,7 +68,7 @@ namespace GeneXus.Programs
 				AV58LogError = "Modifica Tipo de documento, Nro. Documento: "+StringUtil.Trim( A141PerNumDoc)+" Antiguo: "+StringUtil.Trim( AV56TipoDoc2)+" Nuevo: "+StringUtil.Trim( AV55TipoDoc1);
 				GXt_char2 = "TinfPer" ;
 				GXt_char1 = "UPD" ;
-				new pcarlognew(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
+				new pcarlog(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A239PerPriApe, O239PerPriApe) != 0 ) )
@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 				AV58LogError = "Modifica Primer Apellido, Nro. Documento: "+StringUtil.Trim( A141PerNumDoc)+" Antiguo: "+StringUtil.Trim( O239PerPriApe)+" Nuevo: "+StringUtil.Trim( A239PerPriApe);
 				GXt_char2 = "TinfPer" ;
 				GXt_char1 = "UPD" ;
-				new pcarlognew(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
+				new pcarlog(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A240PerSegApe, O240PerSegApe) != 0 ) )
@@ -86,7 +86,7 @@ namespace GeneXus.Programs
 				AV58LogError = "Modifica Segundo Apellido, Nro. Documento: "+StringUtil.Trim( A141PerNumDoc)+" Antiguo: "+StringUtil.Trim( O240PerSegApe)+" Nuevo: "+StringUtil.Trim( A240PerSegApe);
 				GXt_char2 = "TinfPer" ;
 				GXt_char1 = "UPD" ;
-				new pcarlognew(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
+				new pcarlog(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A238PerNombre, O238PerNombre) != 0 ) )
@@ -95,7 +95,7 @@ namespace GeneXus.Programs
 				AV58LogError = "Modifica Primer Nombre, Nro. Documento: "+StringUtil.Trim( A141PerNumDoc)+" Antiguo: "+StringUtil.Trim( O238PerNombre)+" Nuevo: "+StringUtil.Trim( A238PerNombre);
 				GXt_char2 = "TinfPer" ;
 				GXt_char1 = "UPD" ;
-				new pcarlognew(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
+				new pcarlog(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A285PerSegNom, O285PerSegNom) != 0 ) )
@@ -104,7 +104,7 @@ namespace GeneXus.Programs
 				AV58LogError = "Modifica Segundo Nombre, Nro. Documento: "+StringUtil.Trim( A141PerNumDoc)+" Antiguo: "+StringUtil.Trim( O285PerSegNom)+" Nuevo: "+StringUtil.Trim( A285PerSegNom);
 				GXt_char2 = "TinfPer" ;
 				GXt_char1 = "UPD" ;
-				new pcarlognew(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
+				new pcarlog(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( A2737PerActEst != O2737PerActEst ) )
@@ -143,7 +143,7 @@ namespace GeneXus.Programs
 				AV58LogError = "Modifica Estado, Nro. Documento: "+StringUtil.Trim( A141PerNumDoc)+" Antiguo: "+StringUtil.Trim( AV60Estado2)+" Nuevo: "+StringUtil.Trim( AV59Estado1);
 				GXt_char2 = "TinfPer" ;
 				GXt_char1 = "UPD" ;
-				new pcarlognew(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
+				new pcarlog(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 			// The field compared here is PerPagWeb, although the log text calls it the email.
@@ -153,7 +153,7 @@ namespace GeneXus.Programs
 				AV58LogError = "Modifica correo electrónico, Nro. Documento: "+StringUtil.Trim( A141PerNumDoc)+" Antiguo: "+StringUtil.Trim( O2663PerPagWeb)+" Nuevo: "+StringUtil.Trim( A2663PerPagWeb);
 				GXt_char2 = "TinfPer" ;
 				GXt_char1 = "UPD" ;
-				new pcarlognew(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
+				new pcarlog(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( A1926PerTipSex != O1926PerTipSex ) )
@@ -206,7 +206,7 @@ namespace GeneXus.Programs
 				AV58LogError = "Modifica Género, Nro. Documento: "+StringUtil.Trim( A141PerNumDoc)+" Antiguo: "+StringUtil.Trim( AV63Sexo2)+" Nuevo: "+StringUtil.Trim( AV62Sexo1);
 				GXt_char2 = "TinfPer" ;
 				GXt_char1 = "UPD" ;
-				new pcarlognew(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
+				new pcarlog(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A2754PerTelCel, O2754PerTelCel) != 0 ) )
@@ -215,7 +215,7 @@ namespace GeneXus.Programs
 				AV58LogError = "Modifica teléfono celular, Nro. Documento: "+StringUtil.Trim( A141PerNumDoc)+" Antiguo: "+StringUtil.Trim( O2754PerTelCel)+" Nuevo: "+StringUtil.Trim( A2754PerTelCel);
 				GXt_char2 = "TinfPer" ;
 				GXt_char1 = "UPD" ;
-				new pcarlognew(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
+				new pcarlog(context ).execute(  ref  GXt_char2,  ref  GXt_char1,  ref  AV7UsuCod,  ref  AV57LogRegAfe,  ref  AV58LogError) ;
 				AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
 			}
 		}
