@@ -290,7 +290,7 @@ CREATE TABLE [TypRec] ([TypRecCon] INT NOT NULL, [TypRecCod] CHAR(1) NULL, [TypR
 CREATE TABLE [Movimi] ([MovConMov] INT NOT NULL, [MovTipMov] CHAR(2) NULL, [MovFchMov] DATETIME NULL, [MovHorMov] DATETIME NULL, [MovCanSal] INT NULL, [MovValTot] DECIMAL(15,2) NULL, [MovObserv] VARCHAR(120) NULL, [AiaAlmCon] INT NULL, [AiAConAim] INT NULL, [MovRePeCn] INT NULL, [MovAsPeCn] INT NULL, [MovCeCoOr] DECIMAL(12,0) NULL, [MovIdeArt] CHAR(20) NULL, [MovUbiAct] INT NULL, [MovCeCoDe] DECIMAL(12,0) NULL, [MovUbiDes] INT NULL, [MovDePeCn] INT NULL, [MovIteRec] INT NULL, [AiaNueLoc] CHAR(14) NULL, [MovNroPre] INT NULL, [MovTipSum] SMALLINT NULL, [PrvCodPrv] CHAR(13) NULL, [MovOrdCom] INT NULL, [MovNroFac] DECIMAL(12,0) NULL, [MovNroRem] INT NULL, [MovPreUni] DECIMAL(15,2) NULL, [MovPreTot] DECIMAL(15,2) NULL, [MovNroSal] INT NULL, [MovEsDeCn] INT NULL, [MovSalPre] INT NULL, [MovFchDev] DATETIME NULL, [MovVendiA] VARCHAR(100) NULL, [MovIdeVen] CHAR(20) NULL, [MovAlDeCn] INT NULL, [EscConEsc] INT NULL, PRIMARY KEY ([MovConMov]));
 CREATE TABLE [Almace] ([AlmConAlm] INT NOT NULL, [AlmCodAlm] CHAR(10) NULL, [AlmNomAlm] CHAR(40) NULL, [AlmCreFia] DECIMAL(12,0) NULL, [AlmSedAlm] INT NULL, [AlmCodAdi] CHAR(10) NULL, [AlmUtiCod] SMALLINT NULL, [AlmAdmCon] INT NULL, [AlmRecCon] INT NULL, [AlmDesCon] INT NULL, PRIMARY KEY ([AlmConAlm]));
 CREATE TABLE [IteMae] ([AimConAim] INT NOT NULL, [AimCodAim] CHAR(15) NULL, [AimDesAim] VARCHAR(100) NULL, [AimUniMed] CHAR(10) NULL, [AimMonCom] CHAR(20) NULL, [AimEstAim] CHAR(1) NULL, [AimClaAim] SMALLINT NULL, [AimDesDet] VARCHAR(200) NULL, [AimTipPro] SMALLINT NULL, [AimTipAlm] INT NULL, [AimPaiOri] INT NULL, [AimCosMon] DECIMAL(10,0) NULL, [AimCicCon] INT NULL, [AimNroCon] SMALLINT NULL, [FamGruCon] INT NULL, [LinSubCod] CHAR(10) NULL, PRIMARY KEY ([AimConAim]));
-CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, [AiaVulAia] DECIMAL(15,2) NULL, [AiaLocIte] CHAR(14) NULL, [AiaTipCri] INT NULL, [AiaCanMin] INT NULL, [AiaPunReo] INT NULL, [AiaCanMax] INT NULL, [AiaCanOpt] INT NULL, [AiaValApr] DECIMAL(15,2) NULL, [AiAImpVta] DECIMAL(6,2) NULL, [AiaPreVta] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
+CREATE TABLE [IteAlm] ([AiaAlmCon] INT NOT NULL, [AiAConAim] INT NOT NULL, [AiaCanAct] INT NULL, [AiaValPro] DECIMAL(15,2) NULL, [AiaVulAia] DECIMAL(15,2) NULL, [AiaLocIte] CHAR(14) NULL, [AiaValApr] DECIMAL(15,2) NULL, [AiaCanMin] INT NULL, [AiaCanMax] INT NULL, [AiaCanOpt] INT NULL, [AiaPunReo] INT NULL, [AiaTipCri] INT NULL, [AiaDesCri] VARCHAR(500) NULL, [AiAImpVta] DECIMAL(6,2) NULL, [AiaPreVta] DECIMAL(15,2) NULL, PRIMARY KEY ([AiaAlmCon], [AiAConAim]));
 
 -- part 039
 -- facele (electronic invoicing settings screen): one FacEle row a branch (part 022's table, with the
@@ -490,7 +490,7 @@ CREATE TABLE [ExaFis1] ([ExaFisNro] INT NOT NULL, [AspCodEfs] CHAR(2) NOT NULL, 
 CREATE TABLE [DesEspec] ([DesEspNro] INT NOT NULL, [PerConPer] INT NULL, [DesFchIni] DATETIME NULL, [DesFchFin] DATETIME NULL, [DesPerAut] CHAR(40) NULL, [DesEspObs] VARCHAR(200) NULL, [TraCodRut] CHAR(10) NULL, [ParConPar] CHAR(10) NULL, PRIMARY KEY ([DesEspNro]));
 CREATE TABLE [AsiParqu] ([PaqCodCup] CHAR(20) NOT NULL, [PaqCodPaq] CHAR(20) NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PaqCodCup], [PaqCodPaq]));
 CREATE TABLE [Antropom] ([AtrNroAtr] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([AtrNroAtr]));
-CREATE TABLE [TDiPeEs] ([PerConPer] INT NOT NULL, [DdiFecEsp] DATETIME NOT NULL, [DdiHorINi] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [DdiFecEsp], [DdiHorINi]));
+CREATE TABLE [TDiPeEs] ([PerConPer] INT NOT NULL, [DdiFecEsp] DATETIME NOT NULL, [DdiHorINi] DATETIME NOT NULL, [DdiHorFin] DATETIME NULL, [DdiNroHor] SMALLINT NULL, [DdiRegCon] INT NULL, PRIMARY KEY ([PerConPer], [DdiFecEsp], [DdiHorINi]));
 CREATE TABLE [VehPer] ([VhiConVhi] INT NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([VhiConVhi], [PerConPer]));
 CREATE TABLE [VacPer] ([PerConPer] INT NOT NULL, [VacCodVac] CHAR(3) NOT NULL, PRIMARY KEY ([PerConPer], [VacCodVac]));
 CREATE TABLE [SerPer] ([PerConPer] INT NOT NULL, [PerNumCta] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerNumCta]));
@@ -1068,8 +1068,40 @@ CREATE TABLE [TipInc] ([TinCodTin] SMALLINT NOT NULL, [TinDesTin] CHAR(40) NULL,
 -- VaiNotCua are added to IndAlu above (no file gives the note's length: CHAR(20), as IndVal's InVDesVal).
 -- Family information (tinffam, part 284): InfFam, keyed by InfConInf (INT, 6 digits as the screen takes it): the family's code, the payer's name, phone and document, the family situation and aspects (texts the screen leaves untrimmed: VARCHAR), and two relatives' name, kinship, home and office address and phone. No file gives the lengths: CHAR(20) for codes, phones, documents and kinship, CHAR(60) for names and addresses, VARCHAR(500) for the two texts taken.
 CREATE TABLE [InfFam] ([InfConInf] INT NOT NULL, [InfCodFam] CHAR(20) NULL, [InfPagoNom] CHAR(60) NULL, [InfPagoTel] CHAR(20) NULL, [InfPagoDoc] CHAR(20) NULL, [IndSitFam] VARCHAR(500) NULL, [InfAspCol] VARCHAR(500) NULL, [InfRe1Nom] CHAR(60) NULL, [infRe1Par] CHAR(20) NULL, [InfRe1DiC] CHAR(60) NULL, [InfRe1DiO] CHAR(60) NULL, [InfRe1TeC] CHAR(20) NULL, [InfRe1TeO] CHAR(20) NULL, [InfRe2Nom] CHAR(60) NULL, [infRe2Par] CHAR(20) NULL, [InfRe2DiC] CHAR(60) NULL, [InfRe2DiO] CHAR(60) NULL, [InfRe2TeC] CHAR(20) NULL, [InfRe2TeO] CHAR(20) NULL, PRIMARY KEY ([InfConInf]));
+-- Part 286
+-- tinter003 (transaction "Interface"): a bank file's layout, in Tifs (the name 425's pcep163 reads it by), keyed by
+-- IfsCodigo; its separators in Separadores (the name its lookup's message gives), keyed by CodSeparad; its banks'
+-- list from MPGENE. No file gives the text columns' lengths: the name CHAR(40), the separator code and the
+-- negative sign CHAR(1) (the code compares the separator with "0"), the observation VARCHAR(200) (pcep163 reads it
+-- as a varchar), the separator's name CHAR(20).
+CREATE TABLE [Tifs] ([IfsCodigo] INT NOT NULL, [IfsFecEnc] SMALLINT NULL, [IfsCodPos] INT NULL, [IfsAplCod] INT NULL, [IfsColFec] SMALLINT NULL, [IfsColVal] SMALLINT NULL, [IfsColRef] SMALLINT NULL, [IfsPosDia] SMALLINT NULL, [IfsPosMes] SMALLINT NULL, [IfsPosAno] SMALLINT NULL, [IfsPosRef] SMALLINT NULL, [IfsTamRef] SMALLINT NULL, [IfsPosVal] SMALLINT NULL, [IfsTamVal] SMALLINT NULL, [IfsPosDdd] SMALLINT NULL, [IfsPosMmm] SMALLINT NULL, [IfsPosAaa] SMALLINT NULL, [IfsNroLfi] SMALLINT NULL, [IfsNombre] CHAR(40) NULL, [IfsEncabe] SMALLINT NULL, [IfsLinFin] SMALLINT NULL, [IfsCodApl] SMALLINT NULL, [IfsProRes] SMALLINT NULL, [IfsDigAno] SMALLINT NULL, [Codbanco] INT NULL, [IfsForFec] SMALLINT NULL, [IfsFecSep] SMALLINT NULL, [IfsColVal2] SMALLINT NULL, [IfsObserv] VARCHAR(200) NULL, [IfsNegtiv] SMALLINT NULL, [IfsSimNeg] CHAR(1) NULL, [IfsPosNeg] SMALLINT NULL, [IfsPerImp] SMALLINT NULL, [IfTamPImp] SMALLINT NULL, [IfsColChe] SMALLINT NULL, [IfsPosChe] SMALLINT NULL, [IfsTmnChe] SMALLINT NULL, [CodSeparad] CHAR(1) NULL, PRIMARY KEY ([IfsCodigo]));
+CREATE TABLE [Separadores] ([CodSeparad] CHAR(1) NOT NULL, [Separador] CHAR(20) NULL, PRIMARY KEY ([CodSeparad]));
+-- Part 289
+-- titealm1 (transaction "Item Almacén 1" on IteAlm): the item's initial approximate value, minimum, maximum and
+-- optimal quantities, re-order point, criterion type and its text, columns of IteAlm above. No file gives the
+-- length of the criterion's text (AiaDesCri): VARCHAR(500) taken.
+-- Shifts by site (tjorsed, part 290): a site of RegInst with its education levels in NiEdSe (the
+-- level RegNiEdCo is a NivCodNiv of NivelesEducacion; RegJorMan, RegJorTar and RegJorNoc flag the
+-- morning, afternoon and night shifts). A site's delete looks for rows naming it in the tables that
+-- 330's tregsed names; those that no file holds are here with the columns that tjorsed reads
+-- (PlaMat and CtaInv as tregsed names them; the rest named from their descriptions there).
+CREATE TABLE [NiEdSe] ([RegConReg] INT NOT NULL, [RegNiEdCo] INT NOT NULL, [RegJorMan] SMALLINT NULL, [RegJorTar] SMALLINT NULL, [RegJorNoc] SMALLINT NULL, PRIMARY KEY ([RegConReg], [RegNiEdCo]));
+CREATE TABLE [PlaMat] ([PlMCodPeA] INT NOT NULL, [PlMProCod] CHAR(8) NOT NULL, [PlMConReg] INT NOT NULL, PRIMARY KEY ([PlMCodPeA], [PlMProCod], [PlMConReg]));
+CREATE TABLE [CtaInv] ([CtaCodCta] INT NOT NULL, [RegConReg] INT NULL, PRIMARY KEY ([CtaCodCta]));
+CREATE TABLE [ComSed] ([ComCodCom] CHAR(10) NOT NULL, [RegConReg] INT NULL, PRIMARY KEY ([ComCodCom]));
+CREATE TABLE [TipEduSed] ([TipCodTip] INT NOT NULL, [RegConReg] INT NOT NULL, PRIMARY KEY ([TipCodTip], [RegConReg]));
+CREATE TABLE [SerPubSed] ([RegConReg] INT NOT NULL, [RegNumReg] CHAR(20) NOT NULL, PRIMARY KEY ([RegConReg], [RegNumReg]));
+CREATE TABLE [EnsSed] ([RegConReg] INT NOT NULL, [EnsSedCod] INT NOT NULL, PRIMARY KEY ([RegConReg], [EnsSedCod]));
+CREATE TABLE [CtaBanSed] ([RegConReg] INT NOT NULL, [SedCtaBan] CHAR(20) NOT NULL, PRIMARY KEY ([RegConReg], [SedCtaBan]));
+CREATE TABLE [CorSed] ([RegConReg] INT NOT NULL, [CorConCor] INT NOT NULL, PRIMARY KEY ([RegConReg], [CorConCor]));
+-- Part 294
+-- tlp002a (stores a special availability slot, TDiPeEs's DdiHorFin, DdiNroHor, DdiRegCon above) reads the
+-- person's document and the campus's name under these names: views on Person and RegInst.
+CREATE VIEW [TGenDPeCon] AS SELECT [PerConPer] FROM [Person];
+CREATE VIEW [TGenDPer] AS SELECT [PerConPer] AS [PerCod], [PerNumDoc] FROM [Person];
+CREATE VIEW [TGenTReg] AS SELECT [RegConReg], [RegNomReg] FROM [RegInst];
 
 -- part 288
--- titealm (web component "Item Almacén": a warehouse's item in IteAlm): IteAlm's stock limits,
--- criterion type (TipCri), approved value, sales tax and price, and FamGru's code FamGruCod (its length
+-- titealm (web component "Item Almacén": a warehouse's item in IteAlm): IteAlm's sales tax and price
+-- (its stock limits, criterion type and approved value came with part 285), and FamGru's code FamGruCod (its length
 -- is given by no file: CHAR(10), as LinSubCod), added in place.
