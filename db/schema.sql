@@ -1103,5 +1103,5 @@ CREATE VIEW [TGenTReg] AS SELECT [RegConReg], [RegNomReg] FROM [RegInst];
 
 -- part 288
 -- titealm (web component "Item Almacén": a warehouse's item in IteAlm): IteAlm's sales tax and price
--- (its stock limits, criterion type and approved value came with part 285), and FamGru's code FamGruCod (its length
+-- (its stock limits, criterion type and approved value came with part 289), and FamGru's code FamGruCod (its length
 -- is given by no file: CHAR(10), as LinSubCod), added in place.
