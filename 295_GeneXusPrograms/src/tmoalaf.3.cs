@@ -13,6 +13,11 @@ using System.Web.UI;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
+	/// <summary>
+	/// The fields of tmoalaf (written after 048's tsalcon, the same table Movimi), the start of a request
+	/// (the AJAX lookups of the warehouse, stock, person, cost centre and item, or the form), and the
+	/// constructors.
+	/// </summary>
 	public partial class tmoalaf : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		#region Variables

@@ -16,6 +16,11 @@ using GeneXus.Data.NTier;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {
+	/// <summary>
+	/// The snapshot of the values read (ZM), the buttons by mode, the read of a movement with the
+	/// descriptions of the tables it names, and the rules Confirm and Check run: the date's range and
+	/// the warehouse, stock, person, cost centre and item that must be there.
+	/// </summary>
 	public partial class tmoalaf : GXDataArea, IRequiresSessionState
 	{
 		protected void ZM9D15( short GX_JID )

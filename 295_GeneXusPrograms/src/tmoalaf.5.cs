@@ -11,6 +11,10 @@ using System.Web;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
+   /// <summary>
+   /// The clearing of the fields, the controls' names and properties, the movement types and the cost
+   /// centres of the lists, and the mode tests.
+   /// </summary>
    public partial class tmoalaf : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       protected void InitializeNonKey9D15( )

@@ -8,6 +8,10 @@ namespace GeneXus.Programs {
    using GeneXus.Mail;
    using GeneXus.Utils;
    using GeneXus.WebControls;
+   /// <summary>
+   /// The initial values of the fields and of the cursors' buffers, in the order tmoalaf__default
+   /// fills them.
+   /// </summary>
    public partial class tmoalaf : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       public override void initialize( )
