@@ -375,7 +375,7 @@ namespace GeneXus.Programs {
 		protected void gxLoad_3( int A84AiaAlmCon ,
 		                         int A87AiAConAim )
 		{
-			/* Using cursor T009T10 */
+			/* Using cursor T009T9 */
 			pr_default.execute(7, new Object[] {n84AiaAlmCon, A84AiaAlmCon, n87AiAConAim, A87AiAConAim});
 			if ( (pr_default.getStatus(7) == 101) )
 			{
@@ -407,7 +407,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void gxLoad_5( int A84AiaAlmCon )
 		{
-			/* Using cursor T009T11 */
+			/* Using cursor T009T10 */
 			pr_default.execute(8, new Object[] {n84AiaAlmCon, A84AiaAlmCon});
 			if ( (pr_default.getStatus(8) == 101) )
 			{
@@ -419,11 +419,11 @@ namespace GeneXus.Programs {
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 				}
 			}
-			A85AiaAlmCod = T009T11_A85AiaAlmCod[0];
-			n85AiaAlmCod = T009T11_n85AiaAlmCod[0];
+			A85AiaAlmCod = T009T10_A85AiaAlmCod[0];
+			n85AiaAlmCod = T009T10_n85AiaAlmCod[0];
 			AssignAttri("", false, "A85AiaAlmCod", A85AiaAlmCod);
-			A86AiaAlmNom = T009T11_A86AiaAlmNom[0];
-			n86AiaAlmNom = T009T11_n86AiaAlmNom[0];
+			A86AiaAlmNom = T009T10_A86AiaAlmNom[0];
+			n86AiaAlmNom = T009T10_n86AiaAlmNom[0];
 			AssignAttri("", false, "A86AiaAlmNom", A86AiaAlmNom);
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[")  ;
@@ -447,7 +447,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void gxLoad_4( String A136PrvCodPrv )
 		{
-			/* Using cursor T009T12 */
+			/* Using cursor T009T11 */
 			pr_default.execute(9, new Object[] {n136PrvCodPrv, A136PrvCodPrv});
 			if ( (pr_default.getStatus(9) == 101) )
 			{
@@ -459,8 +459,8 @@ namespace GeneXus.Programs {
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 				}
 			}
-			A137PrvNomPrv = T009T12_A137PrvNomPrv[0];
-			n137PrvNomPrv = T009T12_n137PrvNomPrv[0];
+			A137PrvNomPrv = T009T11_A137PrvNomPrv[0];
+			n137PrvNomPrv = T009T11_n137PrvNomPrv[0];
 			AssignAttri("", false, "A137PrvNomPrv", A137PrvNomPrv);
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[")  ;
@@ -481,7 +481,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void gxLoad_6( int A87AiAConAim )
 		{
-			/* Using cursor T009T13 */
+			/* Using cursor T009T12 */
 			pr_default.execute(10, new Object[] {n87AiAConAim, A87AiAConAim});
 			if ( (pr_default.getStatus(10) == 101) )
 			{
@@ -493,14 +493,14 @@ namespace GeneXus.Programs {
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 				}
 			}
-			A88AiACodAim = T009T13_A88AiACodAim[0];
-			n88AiACodAim = T009T13_n88AiACodAim[0];
+			A88AiACodAim = T009T12_A88AiACodAim[0];
+			n88AiACodAim = T009T12_n88AiACodAim[0];
 			AssignAttri("", false, "A88AiACodAim", A88AiACodAim);
-			A89AiaDesAim = T009T13_A89AiaDesAim[0];
-			n89AiaDesAim = T009T13_n89AiaDesAim[0];
+			A89AiaDesAim = T009T12_A89AiaDesAim[0];
+			n89AiaDesAim = T009T12_n89AiaDesAim[0];
 			AssignAttri("", false, "A89AiaDesAim", A89AiaDesAim);
-			A90AiaUniMed = T009T13_A90AiaUniMed[0];
-			n90AiaUniMed = T009T13_n90AiaUniMed[0];
+			A90AiaUniMed = T009T12_A90AiaUniMed[0];
+			n90AiaUniMed = T009T12_n90AiaUniMed[0];
 			AssignAttri("", false, "A90AiaUniMed", A90AiaUniMed);
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[")  ;
@@ -522,7 +522,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void GetKey9T15( )
 		{
-			/* Using cursor T009T14 */
+			/* Using cursor T009T13 */
 			pr_default.execute(11, new Object[] {A80MovConMov});
 			if ( (pr_default.getStatus(11) != 101) )
 			{
