@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
+using GeneXus.WebControls;
 using System.Web;
 using System.Web.SessionState;
 
@@ -25,42 +26,42 @@ namespace GeneXus.Programs {
       // Strings are set to "" rather than left null, so later concatenation and comparison never
       // meet a null reference.
       sPrefix = "";
-      previousUserCode = "";
-      previousCodeParameter = "";
+      wcpOAV7UsuCod = "";
+      wcpOAV8MogCodMog = "";
       wcpOGx_mode = "";
-      previousSeriesDescription = "";
-      originalCode = "";
-      originalCreatedBy = "";
+      wcpOAV14SerDesCon = "";
+      Z133MogCodMog = "";
+      Z2978MogPerCre = "";
       Z2981MogPerAct = "";
-      originalName = "";
-      originalPackCode = "";
-      originalLocalProgramCode = "";
+      Z134MogNomMog = "";
+      Z2975MogPacMog = "";
+      Z2627MogCoPrLo = "";
       // DateTime.MinValue is the empty date for these fields until a record is loaded or a default
       // below replaces it.
-      originalCreatedDate = DateTime.MinValue;
+      Z2979MogFecCre = DateTime.MinValue;
       Z2980MogFecAct = DateTime.MinValue;
-      originalStatusDate = DateTime.MinValue;
-      originalStatusReason = "";
-      originalDescription = "";
+      Z2983MogFecEst = DateTime.MinValue;
+      Z2984MogMotEst = "";
+      Z2986MogDesMog = "";
       Z2987MogObjGen = "";
       Z2994MogPobObj = "";
-      originalPreConditions = "";
-      originalIndex = "";
-      originalCourseSearch = "";
-      originalMaterialSearch = "";
-      originalParentSearch = "";
-      originalExamSearch = "";
-      originalSaleSearch = "";
-      originalRegistryCancel = "";
-      originalReAuthFlag = "";
-      originalOtherRuleText = "";
-      originalStatusOne = "";
-      newOtherRuleText = "";
+      Z3000MogConPre = "";
+      Z3004MogIndMog = "";
+      Z3009MogPaCuSN = "";
+      Z3011MogCoMaSN = "";
+      Z3013MogCoPaSN = "";
+      Z3014MogMaExSN = "";
+      Z3018MogInSaSN = "";
+      Z3020MogReCaSN = "";
+      Z3021MogReAuFP = "";
+      Z3023MogCpOtRu = "";
+      Z3024MogEstUno = "";
+      N3023MogCpOtRu = "";
       // The command buffer starts empty and is filled per request.
       scmdbuf = "";
       gxfirstwebparm = "";
       gxfirstwebparm_bkp = "";
-      currentCode = "";
+      A133MogCodMog = "";
       GXKey = "";
       GXDecQS = "";
       PreviousTooltip = "";
@@ -81,18 +82,18 @@ namespace GeneXus.Programs {
       bttBtn_select_Jsonclick = "";
       lblTextblock1_Jsonclick = "";
       lblTextblock2_Jsonclick = "";
-      currentName = "";
+      A134MogNomMog = "";
       lblTextblock5_Jsonclick = "";
       lblTextblock11_Jsonclick = "";
       lblTextblock14_Jsonclick = "";
       lblTextblock12_Jsonclick = "";
-      // These current* dates start empty like the original* ones. Only currentCreatedDate receives
+      // These current* dates start empty like the original* ones. Only A2979MogFecCre receives
       // a default further down.
-      currentStatusDate = DateTime.MinValue;
+      A2983MogFecEst = DateTime.MinValue;
       lblTextblock13_Jsonclick = "";
-      currentStatusReason = "";
+      A2984MogMotEst = "";
       lblTextblock15_Jsonclick = "";
-      currentDescription = "";
+      A2986MogDesMog = "";
       lblTextblock16_Jsonclick = "";
       A2987MogObjGen = "";
       lblTextblock17_Jsonclick = "";
@@ -100,27 +101,27 @@ namespace GeneXus.Programs {
       lblTextblock50_Jsonclick = "";
       lblTextblock51_Jsonclick = "";
       lblTextblock48_Jsonclick = "";
-      currentStatusOne = "";
+      A3024MogEstUno = "";
       lblTextblock49_Jsonclick = "";
       bttBtn_enter_Jsonclick = "";
       bttBtn_cancel_Jsonclick = "";
-      currentCreatedBy = "";
+      A2978MogPerCre = "";
       A2981MogPerAct = "";
-      currentPackCode = "";
-      currentLocalProgramCode = "";
-      currentCreatedDate = DateTime.MinValue;
+      A2975MogPacMog = "";
+      A2627MogCoPrLo = "";
+      A2979MogFecCre = DateTime.MinValue;
       A2980MogFecAct = DateTime.MinValue;
       A2994MogPobObj = "";
-      currentPreConditions = "";
-      currentIndex = "";
-      currentCourseSearch = "";
-      currentMaterialSearch = "";
-      currentParentSearch = "";
-      currentExamSearch = "";
-      currentSaleSearch = "";
-      currentRegistryCancel = "";
-      currentReAuthFlag = "";
-      currentOtherRuleText = "";
+      A3000MogConPre = "";
+      A3004MogIndMog = "";
+      A3009MogPaCuSN = "";
+      A3011MogCoMaSN = "";
+      A3013MogCoPaSN = "";
+      A3014MogMaExSN = "";
+      A3018MogInSaSN = "";
+      A3020MogReCaSN = "";
+      A3021MogReAuFP = "";
+      A3023MogCpOtRu = "";
       // This is a placeholder only. It is replaced with the request's date near the end of this
       // method.
       Gx_date = DateTime.MinValue;
@@ -142,50 +143,50 @@ namespace GeneXus.Programs {
       // The query 7 buffers follow the same column order as the query 2 and query 3 buffers. The
       // query 7 list also ends with a MogCanPro pair (T009G7_A3002MogCanPro and its flag), so its
       // binding list is one pair longer than theirs.
-      query7Codes = new string[] {""} ;
-      query7CodesIsNull = new bool[] {false} ;
-      query7CreatedBy = new string[] {""} ;
-      query7CreatedByIsNull = new bool[] {false} ;
+      T009G7_A133MogCodMog = new string[] {""} ;
+      T009G7_n133MogCodMog = new bool[] {false} ;
+      T009G7_A2978MogPerCre = new string[] {""} ;
+      T009G7_n2978MogPerCre = new bool[] {false} ;
       T009G7_A2981MogPerAct = new string[] {""} ;
       T009G7_n2981MogPerAct = new bool[] {false} ;
-      query7Names = new string[] {""} ;
-      query7NamesIsNull = new bool[] {false} ;
-      query7PackCodes = new string[] {""} ;
-      query7PackCodesIsNull = new bool[] {false} ;
-      query7LocalProgramCodes = new string[] {""} ;
-      query7LocalProgramCodesIsNull = new bool[] {false} ;
-      query7Series = new short[1] ;
-      query7SeriesIsNull = new bool[] {false} ;
-      query7Types = new short[1] ;
-      query7TypesIsNull = new bool[] {false} ;
-      query7CreatedDates = new DateTime[] {DateTime.MinValue} ;
-      query7CreatedDatesIsNull = new bool[] {false} ;
+      T009G7_A134MogNomMog = new string[] {""} ;
+      T009G7_n134MogNomMog = new bool[] {false} ;
+      T009G7_A2975MogPacMog = new string[] {""} ;
+      T009G7_n2975MogPacMog = new bool[] {false} ;
+      T009G7_A2627MogCoPrLo = new string[] {""} ;
+      T009G7_n2627MogCoPrLo = new bool[] {false} ;
+      T009G7_A2976MogSerMog = new short[1] ;
+      T009G7_n2976MogSerMog = new bool[] {false} ;
+      T009G7_A2977MogTipMog = new short[1] ;
+      T009G7_n2977MogTipMog = new bool[] {false} ;
+      T009G7_A2979MogFecCre = new DateTime[] {DateTime.MinValue} ;
+      T009G7_n2979MogFecCre = new bool[] {false} ;
       T009G7_A2980MogFecAct = new DateTime[] {DateTime.MinValue} ;
       T009G7_n2980MogFecAct = new bool[] {false} ;
-      query7Statuses = new short[1] ;
-      query7StatusesIsNull = new bool[] {false} ;
-      query7StatusDates = new DateTime[] {DateTime.MinValue} ;
-      query7StatusDatesIsNull = new bool[] {false} ;
-      query7StatusReasons = new string[] {""} ;
-      query7StatusReasonsIsNull = new bool[] {false} ;
+      T009G7_A2982MogEstMog = new short[1] ;
+      T009G7_n2982MogEstMog = new bool[] {false} ;
+      T009G7_A2983MogFecEst = new DateTime[] {DateTime.MinValue} ;
+      T009G7_n2983MogFecEst = new bool[] {false} ;
+      T009G7_A2984MogMotEst = new string[] {""} ;
+      T009G7_n2984MogMotEst = new bool[] {false} ;
       // Value and null-flag arrays are always declared in pairs. The binding list below passes
       // them in the same value-then-flag order.
       T009G7_A2985MogSubMog = new short[1] ;
       T009G7_n2985MogSubMog = new bool[] {false} ;
-      query7Descriptions = new string[] {""} ;
-      query7DescriptionsIsNull = new bool[] {false} ;
+      T009G7_A2986MogDesMog = new string[] {""} ;
+      T009G7_n2986MogDesMog = new bool[] {false} ;
       T009G7_A2987MogObjGen = new string[] {""} ;
       T009G7_n2987MogObjGen = new bool[] {false} ;
-      query7Methods = new short[1] ;
-      query7MethodsIsNull = new bool[] {false} ;
-      query7EnsembleMethods = new short[1] ;
-      query7EnsembleMethodsIsNull = new bool[] {false} ;
-      query7AgeGroups = new short[1] ;
-      query7AgeGroupsIsNull = new bool[] {false} ;
-      query7PersonTypes = new int[1] ;
-      query7PersonTypesIsNull = new bool[] {false} ;
-      query7DayTypes = new short[1] ;
-      query7DayTypesIsNull = new bool[] {false} ;
+      T009G7_A2988MogMetMog = new short[1] ;
+      T009G7_n2988MogMetMog = new bool[] {false} ;
+      T009G7_A2989MogMetEns = new short[1] ;
+      T009G7_n2989MogMetEns = new bool[] {false} ;
+      T009G7_A2990MogGruEda = new short[1] ;
+      T009G7_n2990MogGruEda = new bool[] {false} ;
+      T009G7_A2991MogTipPer = new int[1] ;
+      T009G7_n2991MogTipPer = new bool[] {false} ;
+      T009G7_A2992MogTipDia = new short[1] ;
+      T009G7_n2992MogTipDia = new bool[] {false} ;
       T009G7_A2993MogPerMod = new short[1] ;
       T009G7_n2993MogPerMod = new bool[] {false} ;
       T009G7_A2994MogPobObj = new string[] {""} ;
@@ -198,46 +199,46 @@ namespace GeneXus.Programs {
       T009G7_n2996MogMatMod = new bool[] {false} ;
       T009G7_A2999MogModMog = new short[1] ;
       T009G7_n2999MogModMog = new bool[] {false} ;
-      query7PreConditions = new string[] {""} ;
-      query7PreConditionsIsNull = new bool[] {false} ;
-      query7ScaleTypes = new short[1] ;
-      query7ScaleTypesIsNull = new bool[] {false} ;
-      query7Indexes = new string[] {""} ;
-      query7IndexesIsNull = new bool[] {false} ;
-      query7SeparatorTemplates = new int[1] ;
-      query7SeparatorTemplatesIsNull = new bool[] {false} ;
-      query7CheckTimeSlots = new short[1] ;
-      query7CheckTimeSlotsIsNull = new bool[] {false} ;
-      query7CourseSearches = new string[] {""} ;
-      query7CourseSearchesIsNull = new bool[] {false} ;
-      query7CourseNumbers = new short[1] ;
-      query7CourseNumbersIsNull = new bool[] {false} ;
-      query7MaterialSearches = new string[] {""} ;
-      query7MaterialSearchesIsNull = new bool[] {false} ;
-      query7MaterialPoints = new short[1] ;
-      query7MaterialPointsIsNull = new bool[] {false} ;
-      query7ParentSearches = new string[] {""} ;
-      query7ParentSearchesIsNull = new bool[] {false} ;
-      query7ExamSearches = new string[] {""} ;
-      query7ExamSearchesIsNull = new bool[] {false} ;
-      query7PagesPerPeriod = new int[1] ;
-      query7PagesPerPeriodIsNull = new bool[] {false} ;
-      query7SaleSearches = new string[] {""} ;
-      query7SaleSearchesIsNull = new bool[] {false} ;
-      query7InitialSalePoints = new short[1] ;
-      query7InitialSalePointsIsNull = new bool[] {false} ;
-      query7RegistryCancels = new string[] {""} ;
-      query7RegistryCancelsIsNull = new bool[] {false} ;
-      query7ReAuthFlags = new string[] {""} ;
-      query7ReAuthFlagsIsNull = new bool[] {false} ;
-      query7OtherRules = new int[1] ;
-      query7OtherRulesIsNull = new bool[] {false} ;
-      query7OtherRuleTexts = new string[] {""} ;
-      query7OtherRuleTextsIsNull = new bool[] {false} ;
-      query7StatusOnes = new string[] {""} ;
-      query7StatusOnesIsNull = new bool[] {false} ;
-      query7GradeOrders = new int[1] ;
-      query7GradeOrdersIsNull = new bool[] {false} ;
+      T009G7_A3000MogConPre = new string[] {""} ;
+      T009G7_n3000MogConPre = new bool[] {false} ;
+      T009G7_A3001MogEscMog = new short[1] ;
+      T009G7_n3001MogEscMog = new bool[] {false} ;
+      T009G7_A3004MogIndMog = new string[] {""} ;
+      T009G7_n3004MogIndMog = new bool[] {false} ;
+      T009G7_A3005MogTemSep = new int[1] ;
+      T009G7_n3005MogTemSep = new bool[] {false} ;
+      T009G7_A3008MogChkTmS = new short[1] ;
+      T009G7_n3008MogChkTmS = new bool[] {false} ;
+      T009G7_A3009MogPaCuSN = new string[] {""} ;
+      T009G7_n3009MogPaCuSN = new bool[] {false} ;
+      T009G7_A3010MogNroCuo = new short[1] ;
+      T009G7_n3010MogNroCuo = new bool[] {false} ;
+      T009G7_A3011MogCoMaSN = new string[] {""} ;
+      T009G7_n3011MogCoMaSN = new bool[] {false} ;
+      T009G7_A3012MogCoMaPo = new short[1] ;
+      T009G7_n3012MogCoMaPo = new bool[] {false} ;
+      T009G7_A3013MogCoPaSN = new string[] {""} ;
+      T009G7_n3013MogCoPaSN = new bool[] {false} ;
+      T009G7_A3014MogMaExSN = new string[] {""} ;
+      T009G7_n3014MogMaExSN = new bool[] {false} ;
+      T009G7_A3015MogPerPag = new int[1] ;
+      T009G7_n3015MogPerPag = new bool[] {false} ;
+      T009G7_A3018MogInSaSN = new string[] {""} ;
+      T009G7_n3018MogInSaSN = new bool[] {false} ;
+      T009G7_A3019MogInSaPo = new short[1] ;
+      T009G7_n3019MogInSaPo = new bool[] {false} ;
+      T009G7_A3020MogReCaSN = new string[] {""} ;
+      T009G7_n3020MogReCaSN = new bool[] {false} ;
+      T009G7_A3021MogReAuFP = new string[] {""} ;
+      T009G7_n3021MogReAuFP = new bool[] {false} ;
+      T009G7_A3022MogOtRuMa = new int[1] ;
+      T009G7_n3022MogOtRuMa = new bool[] {false} ;
+      T009G7_A3023MogCpOtRu = new string[] {""} ;
+      T009G7_n3023MogCpOtRu = new bool[] {false} ;
+      T009G7_A3024MogEstUno = new string[] {""} ;
+      T009G7_n3024MogEstUno = new bool[] {false} ;
+      T009G7_A3025MogOrdGra = new int[1] ;
+      T009G7_n3025MogOrdGra = new bool[] {false} ;
       // This pair is the last entry in the query 7 binding list. Moving it changes which column
       // fills it.
       T009G7_A3002MogCanPro = new short[1] ;
@@ -247,12 +248,12 @@ namespace GeneXus.Programs {
       // result.
       T009G9_A3002MogCanPro = new short[1] ;
       T009G9_n3002MogCanPro = new bool[] {false} ;
-      query10Codes = new string[] {""} ;
-      query10CodesIsNull = new bool[] {false} ;
+      T009G10_A133MogCodMog = new string[] {""} ;
+      T009G10_n133MogCodMog = new bool[] {false} ;
       // The query 3 buffers repeat the query 2 column list in exactly the same order. Keep both
       // lists, and their binding entries, in step with the statements they belong to.
-      query3Codes = new string[] {""} ;
-      query3CodesIsNull = new bool[] {false} ;
+      T009G3_A133MogCodMog = new string[] {""} ;
+      T009G3_n133MogCodMog = new bool[] {false} ;
       T009G3_A2978MogPerCre = new string[] {""} ;
       T009G3_n2978MogPerCre = new bool[] {false} ;
       T009G3_A2981MogPerAct = new string[] {""} ;
@@ -345,14 +346,14 @@ namespace GeneXus.Programs {
       T009G3_n3024MogEstUno = new bool[] {false} ;
       T009G3_A3025MogOrdGra = new int[1] ;
       T009G3_n3025MogOrdGra = new bool[] {false} ;
-      query11Codes = new string[] {""} ;
-      query11CodesIsNull = new bool[] {false} ;
-      query12Codes = new string[] {""} ;
-      query12CodesIsNull = new bool[] {false} ;
+      T009G11_A133MogCodMog = new string[] {""} ;
+      T009G11_n133MogCodMog = new bool[] {false} ;
+      T009G12_A133MogCodMog = new string[] {""} ;
+      T009G12_n133MogCodMog = new bool[] {false} ;
       // This list must stay identical in order to the query 3 list above and to the columns its
       // statement returns. An element out of place shifts every later column into the wrong field.
-      query2Codes = new string[] {""} ;
-      query2CodesIsNull = new bool[] {false} ;
+      T009G2_A133MogCodMog = new string[] {""} ;
+      T009G2_n133MogCodMog = new bool[] {false} ;
       T009G2_A2978MogPerCre = new string[] {""} ;
       T009G2_n2978MogPerCre = new bool[] {false} ;
       T009G2_A2981MogPerAct = new string[] {""} ;
@@ -476,40 +477,40 @@ namespace GeneXus.Programs {
       queryAptitudeAspirants28 = new int[1] ;
       // From here on, most statements bind a code buffer together with one related value. The
       // order of each pair in the binding list matters.
-      query29Codes = new string[] {""} ;
-      query29CodesIsNull = new bool[] {false} ;
+      T009G29_A133MogCodMog = new string[] {""} ;
+      T009G29_n133MogCodMog = new bool[] {false} ;
       query29EcoConCodes = new int[1] ;
-      query30Codes = new string[] {""} ;
-      query30CodesIsNull = new bool[] {false} ;
+      T009G30_A133MogCodMog = new string[] {""} ;
+      T009G30_n133MogCodMog = new bool[] {false} ;
       query30ConProcesses = new int[1] ;
-      query31Codes = new string[] {""} ;
-      query31CodesIsNull = new bool[] {false} ;
+      T009G31_A133MogCodMog = new string[] {""} ;
+      T009G31_n133MogCodMog = new bool[] {false} ;
       query31PreCodes = new string[] {""} ;
-      query32Codes = new string[] {""} ;
-      query32CodesIsNull = new bool[] {false} ;
+      T009G32_A133MogCodMog = new string[] {""} ;
+      T009G32_n133MogCodMog = new bool[] {false} ;
       query32PreCodes = new string[] {""} ;
-      query33Codes = new string[] {""} ;
-      query33CodesIsNull = new bool[] {false} ;
+      T009G33_A133MogCodMog = new string[] {""} ;
+      T009G33_n133MogCodMog = new bool[] {false} ;
       query33ObjectStateCodes = new int[1] ;
       query34ProviderCodes = new string[] {""} ;
-      query34Codes = new string[] {""} ;
-      query34CodesIsNull = new bool[] {false} ;
-      query35Codes = new string[] {""} ;
-      query35CodesIsNull = new bool[] {false} ;
+      T009G34_A133MogCodMog = new string[] {""} ;
+      T009G34_n133MogCodMog = new bool[] {false} ;
+      T009G35_A133MogCodMog = new string[] {""} ;
+      T009G35_n133MogCodMog = new bool[] {false} ;
       T009G35_A2891MogCodLog = new string[] {""} ;
-      query36Codes = new string[] {""} ;
-      query36CodesIsNull = new bool[] {false} ;
+      T009G36_A133MogCodMog = new string[] {""} ;
+      T009G36_n133MogCodMog = new bool[] {false} ;
       query36CorrelativeCodes = new string[] {""} ;
-      query37Codes = new string[] {""} ;
-      query37CodesIsNull = new bool[] {false} ;
+      T009G37_A133MogCodMog = new string[] {""} ;
+      T009G37_n133MogCodMog = new bool[] {false} ;
       query37CorrelativeCodes = new string[] {""} ;
       // Three buffers are read together for this statement: student code, person id and a module
       // code, in that order.
       query38StudentCodes = new string[] {""} ;
       query38PersonIds = new int[1] ;
       T009G38_A126EdACodMod = new string[] {""} ;
-      query39Codes = new string[] {""} ;
-      query39CodesIsNull = new bool[] {false} ;
+      T009G39_A133MogCodMog = new string[] {""} ;
+      T009G39_n133MogCodMog = new bool[] {false} ;
       // These rendering strings start empty and are built while the page is produced.
       sDynURL = "";
       FormProcess = "";
@@ -517,33 +518,33 @@ namespace GeneXus.Programs {
       GXEncryptionTmp = "";
       // The initial* values are set again among the defaults at the end of this method. The empty
       // values here are only placeholders.
-      initialCreatedDate = DateTime.MinValue;
-      initialExamSearch = "";
+      i2979MogFecCre = DateTime.MinValue;
+      i3014MogMaExSN = "";
       // Both collections start empty and are filled when dynamic control lists are loaded.
       gxdynajaxctrlcodr = new GxStringCollection();
       gxdynajaxctrldescr = new GxStringCollection();
       gxwrpcisep = "";
       // The query 40 to 45 buffers come in same-shaped pairs: 40 with 45, 41 with 44, and 42 with
       // 43. Each has its own arrays, so loading one list leaves its twin's rows intact.
-      query40EnsembleCodes = new int[1] ;
-      query40EnsembleDescriptions = new string[] {""} ;
-      query40EnsembleDescriptionsIsNull = new bool[] {false} ;
-      query41MethodCodes = new int[1] ;
-      query41MethodNames = new string[] {""} ;
-      query41MethodNamesIsNull = new bool[] {false} ;
-      query42SeriesCodes = new int[1] ;
-      query42SeriesDescriptions = new string[] {""} ;
-      query42SeriesDescriptionsIsNull = new bool[] {false} ;
+      T009G40_A2959MetEnsCod = new int[1] ;
+      T009G40_A2960MetEnsDes = new string[] {""} ;
+      T009G40_n2960MetEnsDes = new bool[] {false} ;
+      T009G41_A2961MetCodMet = new int[1] ;
+      T009G41_A2962MetNomMet = new string[] {""} ;
+      T009G41_n2962MetNomMet = new bool[] {false} ;
+      T009G42_A843SerCodSev = new int[1] ;
+      T009G42_A844SerDesSer = new string[] {""} ;
+      T009G42_n844SerDesSer = new bool[] {false} ;
       // Same shape as the query 42 buffers but a distinct set of arrays.
-      query43SeriesCodes = new int[1] ;
-      query43SeriesDescriptions = new string[] {""} ;
-      query43SeriesDescriptionsIsNull = new bool[] {false} ;
-      query44MethodCodes = new int[1] ;
-      query44MethodNames = new string[] {""} ;
-      query44MethodNamesIsNull = new bool[] {false} ;
-      query45EnsembleCodes = new int[1] ;
-      query45EnsembleDescriptions = new string[] {""} ;
-      query45EnsembleDescriptionsIsNull = new bool[] {false} ;
+      T009G43_A843SerCodSev = new int[1] ;
+      T009G43_A844SerDesSer = new string[] {""} ;
+      T009G43_n844SerDesSer = new bool[] {false} ;
+      T009G44_A2961MetCodMet = new int[1] ;
+      T009G44_A2962MetNomMet = new string[] {""} ;
+      T009G44_n2962MetNomMet = new bool[] {false} ;
+      T009G45_A2959MetEnsCod = new int[1] ;
+      T009G45_A2960MetEnsDes = new string[] {""} ;
+      T009G45_n2960MetEnsDes = new bool[] {false} ;
       // Each inner array is bound by position. Its index in the outer array selects a statement of
       // tmodgra__default, and the order of buffers inside it must match the order in which that
       // statement returns columns. Inserting, removing or reordering an entry moves every later
@@ -553,7 +554,7 @@ namespace GeneXus.Programs {
       pr_default = new DataStoreProvider(context, new tmodgra__default(),
          new Object[][] {
              new Object[] {
-            query2Codes, T009G2_A2978MogPerCre, T009G2_n2978MogPerCre, T009G2_A2981MogPerAct, T009G2_n2981MogPerAct, T009G2_A134MogNomMog, T009G2_n134MogNomMog, T009G2_A2975MogPacMog, T009G2_n2975MogPacMog, T009G2_A2627MogCoPrLo,
+            T009G2_A133MogCodMog, T009G2_A2978MogPerCre, T009G2_n2978MogPerCre, T009G2_A2981MogPerAct, T009G2_n2981MogPerAct, T009G2_A134MogNomMog, T009G2_n134MogNomMog, T009G2_A2975MogPacMog, T009G2_n2975MogPacMog, T009G2_A2627MogCoPrLo,
             T009G2_n2627MogCoPrLo, T009G2_A2976MogSerMog, T009G2_n2976MogSerMog, T009G2_A2977MogTipMog, T009G2_n2977MogTipMog, T009G2_A2979MogFecCre, T009G2_n2979MogFecCre, T009G2_A2980MogFecAct, T009G2_n2980MogFecAct, T009G2_A2982MogEstMog,
             T009G2_n2982MogEstMog, T009G2_A2983MogFecEst, T009G2_n2983MogFecEst, T009G2_A2984MogMotEst, T009G2_n2984MogMotEst, T009G2_A2985MogSubMog, T009G2_n2985MogSubMog, T009G2_A2986MogDesMog, T009G2_n2986MogDesMog, T009G2_A2987MogObjGen,
             T009G2_n2987MogObjGen, T009G2_A2988MogMetMog, T009G2_n2988MogMetMog, T009G2_A2989MogMetEns, T009G2_n2989MogMetEns, T009G2_A2990MogGruEda, T009G2_n2990MogGruEda, T009G2_A2991MogTipPer, T009G2_n2991MogTipPer, T009G2_A2992MogTipDia,
@@ -565,7 +566,7 @@ namespace GeneXus.Programs {
             T009G2_n3024MogEstUno, T009G2_A3025MogOrdGra, T009G2_n3025MogOrdGra
             }
             , new Object[] {
-            query3Codes, T009G3_A2978MogPerCre, T009G3_n2978MogPerCre, T009G3_A2981MogPerAct, T009G3_n2981MogPerAct, T009G3_A134MogNomMog, T009G3_n134MogNomMog, T009G3_A2975MogPacMog, T009G3_n2975MogPacMog, T009G3_A2627MogCoPrLo,
+            T009G3_A133MogCodMog, T009G3_A2978MogPerCre, T009G3_n2978MogPerCre, T009G3_A2981MogPerAct, T009G3_n2981MogPerAct, T009G3_A134MogNomMog, T009G3_n134MogNomMog, T009G3_A2975MogPacMog, T009G3_n2975MogPacMog, T009G3_A2627MogCoPrLo,
             T009G3_n2627MogCoPrLo, T009G3_A2976MogSerMog, T009G3_n2976MogSerMog, T009G3_A2977MogTipMog, T009G3_n2977MogTipMog, T009G3_A2979MogFecCre, T009G3_n2979MogFecCre, T009G3_A2980MogFecAct, T009G3_n2980MogFecAct, T009G3_A2982MogEstMog,
             T009G3_n2982MogEstMog, T009G3_A2983MogFecEst, T009G3_n2983MogFecEst, T009G3_A2984MogMotEst, T009G3_n2984MogMotEst, T009G3_A2985MogSubMog, T009G3_n2985MogSubMog, T009G3_A2986MogDesMog, T009G3_n2986MogDesMog, T009G3_A2987MogObjGen,
             T009G3_n2987MogObjGen, T009G3_A2988MogMetMog, T009G3_n2988MogMetMog, T009G3_A2989MogMetEns, T009G3_n2989MogMetEns, T009G3_A2990MogGruEda, T009G3_n2990MogGruEda, T009G3_A2991MogTipPer, T009G3_n2991MogTipPer, T009G3_A2992MogTipDia,
@@ -580,28 +581,28 @@ namespace GeneXus.Programs {
             T009G5_A3002MogCanPro, T009G5_n3002MogCanPro
             }
             , new Object[] {
-            query7Codes, query7CreatedBy, query7CreatedByIsNull, T009G7_A2981MogPerAct, T009G7_n2981MogPerAct, query7Names, query7NamesIsNull, query7PackCodes, query7PackCodesIsNull, query7LocalProgramCodes,
-            query7LocalProgramCodesIsNull, query7Series, query7SeriesIsNull, query7Types, query7TypesIsNull, query7CreatedDates, query7CreatedDatesIsNull, T009G7_A2980MogFecAct, T009G7_n2980MogFecAct, query7Statuses,
-            query7StatusesIsNull, query7StatusDates, query7StatusDatesIsNull, query7StatusReasons, query7StatusReasonsIsNull, T009G7_A2985MogSubMog, T009G7_n2985MogSubMog, query7Descriptions, query7DescriptionsIsNull, T009G7_A2987MogObjGen,
-            T009G7_n2987MogObjGen, query7Methods, query7MethodsIsNull, query7EnsembleMethods, query7EnsembleMethodsIsNull, query7AgeGroups, query7AgeGroupsIsNull, query7PersonTypes, query7PersonTypesIsNull, query7DayTypes,
-            query7DayTypesIsNull, T009G7_A2993MogPerMod, T009G7_n2993MogPerMod, T009G7_A2994MogPobObj, T009G7_n2994MogPobObj, T009G7_A2336MogCanMax, T009G7_n2336MogCanMax, T009G7_A2335MogCanMin, T009G7_n2335MogCanMin, T009G7_A2996MogMatMod,
-            T009G7_n2996MogMatMod, T009G7_A2999MogModMog, T009G7_n2999MogModMog, query7PreConditions, query7PreConditionsIsNull, query7ScaleTypes, query7ScaleTypesIsNull, query7Indexes, query7IndexesIsNull, query7SeparatorTemplates,
-            query7SeparatorTemplatesIsNull, query7CheckTimeSlots, query7CheckTimeSlotsIsNull, query7CourseSearches, query7CourseSearchesIsNull, query7CourseNumbers, query7CourseNumbersIsNull, query7MaterialSearches, query7MaterialSearchesIsNull, query7MaterialPoints,
-            query7MaterialPointsIsNull, query7ParentSearches, query7ParentSearchesIsNull, query7ExamSearches, query7ExamSearchesIsNull, query7PagesPerPeriod, query7PagesPerPeriodIsNull, query7SaleSearches, query7SaleSearchesIsNull, query7InitialSalePoints,
-            query7InitialSalePointsIsNull, query7RegistryCancels, query7RegistryCancelsIsNull, query7ReAuthFlags, query7ReAuthFlagsIsNull, query7OtherRules, query7OtherRulesIsNull, query7OtherRuleTexts, query7OtherRuleTextsIsNull, query7StatusOnes,
-            query7StatusOnesIsNull, query7GradeOrders, query7GradeOrdersIsNull, T009G7_A3002MogCanPro, T009G7_n3002MogCanPro
+            T009G7_A133MogCodMog, T009G7_A2978MogPerCre, T009G7_n2978MogPerCre, T009G7_A2981MogPerAct, T009G7_n2981MogPerAct, T009G7_A134MogNomMog, T009G7_n134MogNomMog, T009G7_A2975MogPacMog, T009G7_n2975MogPacMog, T009G7_A2627MogCoPrLo,
+            T009G7_n2627MogCoPrLo, T009G7_A2976MogSerMog, T009G7_n2976MogSerMog, T009G7_A2977MogTipMog, T009G7_n2977MogTipMog, T009G7_A2979MogFecCre, T009G7_n2979MogFecCre, T009G7_A2980MogFecAct, T009G7_n2980MogFecAct, T009G7_A2982MogEstMog,
+            T009G7_n2982MogEstMog, T009G7_A2983MogFecEst, T009G7_n2983MogFecEst, T009G7_A2984MogMotEst, T009G7_n2984MogMotEst, T009G7_A2985MogSubMog, T009G7_n2985MogSubMog, T009G7_A2986MogDesMog, T009G7_n2986MogDesMog, T009G7_A2987MogObjGen,
+            T009G7_n2987MogObjGen, T009G7_A2988MogMetMog, T009G7_n2988MogMetMog, T009G7_A2989MogMetEns, T009G7_n2989MogMetEns, T009G7_A2990MogGruEda, T009G7_n2990MogGruEda, T009G7_A2991MogTipPer, T009G7_n2991MogTipPer, T009G7_A2992MogTipDia,
+            T009G7_n2992MogTipDia, T009G7_A2993MogPerMod, T009G7_n2993MogPerMod, T009G7_A2994MogPobObj, T009G7_n2994MogPobObj, T009G7_A2336MogCanMax, T009G7_n2336MogCanMax, T009G7_A2335MogCanMin, T009G7_n2335MogCanMin, T009G7_A2996MogMatMod,
+            T009G7_n2996MogMatMod, T009G7_A2999MogModMog, T009G7_n2999MogModMog, T009G7_A3000MogConPre, T009G7_n3000MogConPre, T009G7_A3001MogEscMog, T009G7_n3001MogEscMog, T009G7_A3004MogIndMog, T009G7_n3004MogIndMog, T009G7_A3005MogTemSep,
+            T009G7_n3005MogTemSep, T009G7_A3008MogChkTmS, T009G7_n3008MogChkTmS, T009G7_A3009MogPaCuSN, T009G7_n3009MogPaCuSN, T009G7_A3010MogNroCuo, T009G7_n3010MogNroCuo, T009G7_A3011MogCoMaSN, T009G7_n3011MogCoMaSN, T009G7_A3012MogCoMaPo,
+            T009G7_n3012MogCoMaPo, T009G7_A3013MogCoPaSN, T009G7_n3013MogCoPaSN, T009G7_A3014MogMaExSN, T009G7_n3014MogMaExSN, T009G7_A3015MogPerPag, T009G7_n3015MogPerPag, T009G7_A3018MogInSaSN, T009G7_n3018MogInSaSN, T009G7_A3019MogInSaPo,
+            T009G7_n3019MogInSaPo, T009G7_A3020MogReCaSN, T009G7_n3020MogReCaSN, T009G7_A3021MogReAuFP, T009G7_n3021MogReAuFP, T009G7_A3022MogOtRuMa, T009G7_n3022MogOtRuMa, T009G7_A3023MogCpOtRu, T009G7_n3023MogCpOtRu, T009G7_A3024MogEstUno,
+            T009G7_n3024MogEstUno, T009G7_A3025MogOrdGra, T009G7_n3025MogOrdGra, T009G7_A3002MogCanPro, T009G7_n3002MogCanPro
             }
             , new Object[] {
             T009G9_A3002MogCanPro, T009G9_n3002MogCanPro
             }
             , new Object[] {
-            query10Codes
+            T009G10_A133MogCodMog
             }
             , new Object[] {
-            query11Codes
+            T009G11_A133MogCodMog
             }
             , new Object[] {
-            query12Codes
+            T009G12_A133MogCodMog
             }
             , new Object[] {
             }
@@ -646,55 +647,55 @@ namespace GeneXus.Programs {
             queryAptitudeAspirants28
             }
             , new Object[] {
-            query29Codes, query29EcoConCodes
+            T009G29_A133MogCodMog, query29EcoConCodes
             }
             , new Object[] {
-            query30Codes, query30ConProcesses
+            T009G30_A133MogCodMog, query30ConProcesses
             }
             , new Object[] {
-            query31Codes, query31PreCodes
+            T009G31_A133MogCodMog, query31PreCodes
             }
             , new Object[] {
-            query32Codes, query32PreCodes
+            T009G32_A133MogCodMog, query32PreCodes
             }
             , new Object[] {
-            query33Codes, query33ObjectStateCodes
+            T009G33_A133MogCodMog, query33ObjectStateCodes
             }
             , new Object[] {
-            query34ProviderCodes, query34Codes
+            query34ProviderCodes, T009G34_A133MogCodMog
             }
             , new Object[] {
-            query35Codes, T009G35_A2891MogCodLog
+            T009G35_A133MogCodMog, T009G35_A2891MogCodLog
             }
             , new Object[] {
-            query36Codes, query36CorrelativeCodes
+            T009G36_A133MogCodMog, query36CorrelativeCodes
             }
             , new Object[] {
-            query37Codes, query37CorrelativeCodes
+            T009G37_A133MogCodMog, query37CorrelativeCodes
             }
             , new Object[] {
             query38StudentCodes, query38PersonIds, T009G38_A126EdACodMod
             }
             , new Object[] {
-            query39Codes
+            T009G39_A133MogCodMog
             }
             , new Object[] {
-            query40EnsembleCodes, query40EnsembleDescriptions, query40EnsembleDescriptionsIsNull
+            T009G40_A2959MetEnsCod, T009G40_A2960MetEnsDes, T009G40_n2960MetEnsDes
             }
             , new Object[] {
-            query41MethodCodes, query41MethodNames, query41MethodNamesIsNull
+            T009G41_A2961MetCodMet, T009G41_A2962MetNomMet, T009G41_n2962MetNomMet
             }
             , new Object[] {
-            query42SeriesCodes, query42SeriesDescriptions, query42SeriesDescriptionsIsNull
+            T009G42_A843SerCodSev, T009G42_A844SerDesSer, T009G42_n844SerDesSer
             }
             , new Object[] {
-            query43SeriesCodes, query43SeriesDescriptions, query43SeriesDescriptionsIsNull
+            T009G43_A843SerCodSev, T009G43_A844SerDesSer, T009G43_n844SerDesSer
             }
             , new Object[] {
-            query44MethodCodes, query44MethodNames, query44MethodNamesIsNull
+            T009G44_A2961MetCodMet, T009G44_A2962MetNomMet, T009G44_n2962MetNomMet
             }
             , new Object[] {
-            query45EnsembleCodes, query45EnsembleDescriptions, query45EnsembleDescriptionsIsNull
+            T009G45_A2959MetEnsCod, T009G45_A2960MetEnsDes, T009G45_n2960MetEnsDes
             }
          }
       );
@@ -702,33 +703,33 @@ namespace GeneXus.Programs {
       // in the original, current and initial copies alike, so a fresh record begins with no
       // difference between them. Clearing the null flag makes the default count as a stored value
       // rather than a null.
-      originalExamSearch = "S";
-      examSearchIsNull = false;
-      currentExamSearch = "S";
-      examSearchIsNull = false;
-      initialExamSearch = "S";
-      examSearchIsNull = false;
-      // The course instalment count starts at 1 in all four copies, newCourseNumber included, and
+      Z3014MogMaExSN = "S";
+      n3014MogMaExSN = false;
+      A3014MogMaExSN = "S";
+      n3014MogMaExSN = false;
+      i3014MogMaExSN = "S";
+      n3014MogMaExSN = false;
+      // The course instalment count starts at 1 in all four copies, N3010MogNroCuo included, and
       // is marked as not null. Example: a new module shows 1 instalment unless the user changes
       // it.
-      originalCourseNumber = 1;
-      courseNumberIsNull = false;
-      newCourseNumber = 1;
-      courseNumberIsNull = false;
-      currentCourseNumber = 1;
-      courseNumberIsNull = false;
-      initialCourseNumber = 1;
-      courseNumberIsNull = false;
+      Z3010MogNroCuo = 1;
+      n3010MogNroCuo = false;
+      N3010MogNroCuo = 1;
+      n3010MogNroCuo = false;
+      A3010MogNroCuo = 1;
+      n3010MogNroCuo = false;
+      i3010MogNroCuo = 1;
+      n3010MogNroCuo = false;
       // Replaces the DateTime.MinValue placeholder with the date taken from the request context.
       Gx_date = DateTimeUtil.Today( context) ;
       // The creation date defaults to today in the original, current and initial copies, and its
       // null flag is cleared so the date is stored as a value.
-      originalCreatedDate = DateTimeUtil.Today( context);
-      createdDateIsNull = false;
-      currentCreatedDate = DateTimeUtil.Today( context);
-      createdDateIsNull = false;
-      initialCreatedDate = DateTimeUtil.Today( context);
-      createdDateIsNull = false;
+      Z2979MogFecCre = DateTimeUtil.Today( context);
+      n2979MogFecCre = false;
+      A2979MogFecCre = DateTimeUtil.Today( context);
+      n2979MogFecCre = false;
+      i2979MogFecCre = DateTimeUtil.Today( context);
+      n2979MogFecCre = false;
    }
   }
 }

@@ -14,6 +14,7 @@ using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Http.Server;
 using GeneXus.Data;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
    public partial class tmodgra : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -45,35 +45,35 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// The original*, current* and new* fields for one column share a type. For example
-      /// originalCourseNumber, currentCourseNumber and newCourseNumber are all short, so values
+      /// Z3010MogNroCuo, A3010MogNroCuo and N3010MogNroCuo are all short, so values
       /// move between them without a cast; changing one type means changing its siblings too. None
       /// of these fields has an initializer, so each short starts at 0 until assigned.
       /// </summary>
-      private short originalSeries ;
-      private short originalType ;
-      private short originalStatus ;
+      private short Z2976MogSerMog ;
+      private short Z2977MogTipMog ;
+      private short Z2982MogEstMog ;
       /// <summary>
       /// Z2985MogSubMog, A2985MogSubMog and n2985MogSubMog share one number, as do the other Z, A
       /// and n fields. Keep the fields of one number matching in type and name when a column
       /// changes, or the pairing by name breaks.
       /// </summary>
       private short Z2985MogSubMog ;
-      private short originalMethod ;
-      private short originalEnsembleMethod ;
-      private short originalAgeGroup ;
-      private short originalDayType ;
+      private short Z2988MogMetMog ;
+      private short Z2989MogMetEns ;
+      private short Z2990MogGruEda ;
+      private short Z2992MogTipDia ;
       private short Z2993MogPerMod ;
       private short Z2996MogMatMod ;
       private short Z2999MogModMog ;
-      private short originalScaleType ;
-      private short originalCheckTimeSlot ;
-      private short originalCourseNumber ;
-      private short originalMaterialPoints ;
-      private short originalInitialSalePoint ;
-      private short oldStatus ;
-      private short newCourseNumber ;
-      private short newMaterialPoints ;
-      private short newInitialSalePoint ;
+      private short Z3001MogEscMog ;
+      private short Z3008MogChkTmS ;
+      private short Z3010MogNroCuo ;
+      private short Z3012MogCoMaPo ;
+      private short Z3019MogInSaPo ;
+      private short O2982MogEstMog ;
+      private short N3010MogNroCuo ;
+      private short N3012MogCoMaPo ;
+      private short N3019MogInSaPo ;
       /// <summary>
       /// INITENV treats any non-zero value here as the stop signal, not only 1.
       /// </summary>
@@ -83,23 +83,23 @@ namespace GeneXus.Programs {
       private short AnyError ;
       private short nKeyPressed ;
       private short initialized ;
-      private short currentSeries ;
-      private short currentStatus ;
-      private short currentMethod ;
-      private short currentEnsembleMethod ;
-      private short currentMaterialPoints ;
-      private short currentType ;
+      private short A2976MogSerMog ;
+      private short A2982MogEstMog ;
+      private short A2988MogMetMog ;
+      private short A2989MogMetEns ;
+      private short A3012MogCoMaPo ;
+      private short A2977MogTipMog ;
       private short A2985MogSubMog ;
-      private short currentAgeGroup ;
-      private short currentDayType ;
+      private short A2990MogGruEda ;
+      private short A2992MogTipDia ;
       private short A2993MogPerMod ;
       private short A2996MogMatMod ;
       private short A2999MogModMog ;
-      private short currentScaleType ;
-      private short currentCheckTimeSlot ;
-      private short currentCourseNumber ;
-      private short currentInitialSalePoint ;
-      private short currentDuration ;
+      private short A3001MogEscMog ;
+      private short A3008MogChkTmS ;
+      private short A3010MogNroCuo ;
+      private short A3019MogInSaPo ;
+      private short A2995MogDurMog ;
       private short Gx_BScreen ;
       private short A3002MogCanPro ;
       private short RcdFound331 ;
@@ -107,14 +107,14 @@ namespace GeneXus.Programs {
       private short Z3002MogCanPro ;
       private short nIsDirty_331 ;
       private short gxajaxcallmode ;
-      private short initialCourseNumber ;
+      private short i3010MogNroCuo ;
       /// <summary>
-      /// These int fields start at 0 until assigned. originalPersonType, originalSeparatorTemplate,
-      /// originalPagesPerPeriod, originalOtherRule and originalGradeOrder are int while most other
+      /// These int fields start at 0 until assigned. Z2991MogTipPer, Z3005MogTemSep,
+      /// Z3015MogPerPag, Z3022MogOtRuMa and Z3025MogOrdGra are int while most other
       /// original* fields are short. This matches the int arrays declared below for the same
-      /// columns (query7PersonTypes, query7SeparatorTemplates and so on).
+      /// columns (T009G7_A2991MogTipPer, T009G7_A3005MogTemSep and so on).
       /// </summary>
-      private int originalPersonType ;
+      private int Z2991MogTipPer ;
       /// <summary>
       /// These two are int, unlike the other Z fields, which are short, so the minimum and maximum
       /// counts can pass 32767. A2335MogCanMin, A2336MogCanMax and the T009G2, T009G3 and T009G7
@@ -123,11 +123,11 @@ namespace GeneXus.Programs {
       /// </summary>
       private int Z2336MogCanMax ;
       private int Z2335MogCanMin ;
-      private int originalSeparatorTemplate ;
-      private int originalPagesPerPeriod ;
-      private int originalOtherRule ;
-      private int originalGradeOrder ;
-      private int newPagesPerPeriod ;
+      private int Z3005MogTemSep ;
+      private int Z3015MogPerPag ;
+      private int Z3022MogOtRuMa ;
+      private int Z3025MogOrdGra ;
+      private int N3015MogPerPag ;
       private int trnEnded ;
       private int bttBtn_first_Visible ;
       private int bttBtn_previous_Visible ;
@@ -146,50 +146,50 @@ namespace GeneXus.Programs {
       private int A2336MogCanMax ;
       private int edtMogCanMax_Enabled ;
       private int edtMogEstUno_Enabled ;
-      private int currentGradeOrder ;
+      private int A3025MogOrdGra ;
       private int edtMogOrdGra_Enabled ;
       private int bttBtn_enter_Visible ;
       private int bttBtn_enter_Enabled ;
       private int bttBtn_cancel_Visible ;
-      private int currentPersonType ;
-      private int currentSeparatorTemplate ;
-      private int currentPagesPerPeriod ;
-      private int currentOtherRule ;
+      private int A2991MogTipPer ;
+      private int A3005MogTemSep ;
+      private int A3015MogPerPag ;
+      private int A3022MogOtRuMa ;
       private int idxLst ;
       private int gxdynajaxindex ;
       /// <summary>
       /// String fields start as null until assigned.
       /// </summary>
       private string sPrefix ;
-      private string previousUserCode ;
-      private string previousCodeParameter ;
+      private string wcpOAV7UsuCod ;
+      private string wcpOAV8MogCodMog ;
       private string wcpOGx_mode ;
-      private string previousSeriesDescription ;
-      private string originalCode ;
-      private string originalCreatedBy ;
+      private string wcpOAV14SerDesCon ;
+      private string Z133MogCodMog ;
+      private string Z2978MogPerCre ;
       private string Z2981MogPerAct ;
-      private string originalPackCode ;
-      private string originalLocalProgramCode ;
-      private string originalPreConditions ;
-      private string originalIndex ;
-      private string originalCourseSearch ;
-      private string originalMaterialSearch ;
-      private string originalParentSearch ;
-      private string originalExamSearch ;
-      private string originalSaleSearch ;
-      private string originalRegistryCancel ;
-      private string originalReAuthFlag ;
-      private string originalStatusOne ;
+      private string Z2975MogPacMog ;
+      private string Z2627MogCoPrLo ;
+      private string Z3000MogConPre ;
+      private string Z3004MogIndMog ;
+      private string Z3009MogPaCuSN ;
+      private string Z3011MogCoMaSN ;
+      private string Z3013MogCoPaSN ;
+      private string Z3014MogMaExSN ;
+      private string Z3018MogInSaSN ;
+      private string Z3020MogReCaSN ;
+      private string Z3021MogReAuFP ;
+      private string Z3024MogEstUno ;
       private string scmdbuf ;
       private string gxfirstwebparm ;
       private string gxfirstwebparm_bkp ;
-      private string currentCode ;
+      private string A133MogCodMog ;
       private string GXKey ;
       private string GXDecQS ;
-      private string userCode ;
-      private string codeParameter ;
+      private string AV7UsuCod ;
+      private string AV8MogCodMog ;
       private string Gx_mode ;
-      private string seriesDescription ;
+      private string AV14SerDesCon ;
       private string PreviousTooltip ;
       private string PreviousCaption ;
       private string GX_FocusControl ;
@@ -262,7 +262,7 @@ namespace GeneXus.Programs {
       private string lblTextblock48_Internalname ;
       private string lblTextblock48_Jsonclick ;
       private string edtMogEstUno_Internalname ;
-      private string currentStatusOne ;
+      private string A3024MogEstUno ;
       private string edtMogEstUno_Jsonclick ;
       private string lblTextblock49_Internalname ;
       private string lblTextblock49_Jsonclick ;
@@ -272,19 +272,19 @@ namespace GeneXus.Programs {
       private string bttBtn_enter_Jsonclick ;
       private string bttBtn_cancel_Internalname ;
       private string bttBtn_cancel_Jsonclick ;
-      private string currentCreatedBy ;
+      private string A2978MogPerCre ;
       private string A2981MogPerAct ;
-      private string currentPackCode ;
-      private string currentLocalProgramCode ;
-      private string currentPreConditions ;
-      private string currentIndex ;
-      private string currentCourseSearch ;
-      private string currentMaterialSearch ;
-      private string currentParentSearch ;
-      private string currentExamSearch ;
-      private string currentSaleSearch ;
-      private string currentRegistryCancel ;
-      private string currentReAuthFlag ;
+      private string A2975MogPacMog ;
+      private string A2627MogCoPrLo ;
+      private string A3000MogConPre ;
+      private string A3004MogIndMog ;
+      private string A3009MogPaCuSN ;
+      private string A3011MogCoMaSN ;
+      private string A3013MogCoPaSN ;
+      private string A3014MogMaExSN ;
+      private string A3018MogInSaSN ;
+      private string A3020MogReCaSN ;
+      private string A3021MogReAuFP ;
       private string hsh ;
       private string sMode331 ;
       private string sEvt ;
@@ -295,96 +295,96 @@ namespace GeneXus.Programs {
       private string FormProcess ;
       private string bodyStyle ;
       private string GXEncryptionTmp ;
-      private string initialExamSearch ;
+      private string i3014MogMaExSN ;
       private string gxwrpcisep ;
       /// <summary>
       /// DateTime is a value type and cannot hold null; an unassigned field here holds
       /// DateTime.MinValue. The bool fields declared for the same columns are the only place in
-      /// this class where an absent date can be recorded: createdDateIsNull, statusDateIsNull and
+      /// this class where an absent date can be recorded: n2979MogFecCre, n2983MogFecEst and
       /// n2980MogFecAct.
       /// </summary>
-      private DateTime originalCreatedDate ;
+      private DateTime Z2979MogFecCre ;
       private DateTime Z2980MogFecAct ;
-      private DateTime originalStatusDate ;
-      private DateTime currentStatusDate ;
-      private DateTime currentCreatedDate ;
+      private DateTime Z2983MogFecEst ;
+      private DateTime A2983MogFecEst ;
+      private DateTime A2979MogFecCre ;
       private DateTime A2980MogFecAct ;
       private DateTime Gx_date ;
-      private DateTime initialCreatedDate ;
+      private DateTime i2979MogFecCre ;
       /// <summary>
       /// Every bool field starts false, so each IsNull or n-prefixed flag reads false until
       /// something sets it.
       /// </summary>
       private bool entryPointCalled ;
-      private bool codeIsNull ;
+      private bool n133MogCodMog ;
       private bool toggleJsOutput ;
       private bool wbErr ;
-      private bool seriesIsNull ;
-      private bool statusIsNull ;
-      private bool methodIsNull ;
-      private bool ensembleMethodIsNull ;
-      private bool createdByIsNull ;
+      private bool n2976MogSerMog ;
+      private bool n2982MogEstMog ;
+      private bool n2988MogMetMog ;
+      private bool n2989MogMetEns ;
+      private bool n2978MogPerCre ;
       /// <summary>
       /// Each n-prefixed flag carries the same number as its value fields, for example
       /// n2981MogPerAct with A2981MogPerAct, Z2981MogPerAct and the T009G arrays for 2981.
       /// </summary>
       private bool n2981MogPerAct ;
-      private bool nameIsNull ;
-      private bool packCodeIsNull ;
-      private bool localProgramCodeIsNull ;
-      private bool typeIsNull ;
-      private bool createdDateIsNull ;
+      private bool n134MogNomMog ;
+      private bool n2975MogPacMog ;
+      private bool n2627MogCoPrLo ;
+      private bool n2977MogTipMog ;
+      private bool n2979MogFecCre ;
       private bool n2980MogFecAct ;
-      private bool statusDateIsNull ;
-      private bool statusReasonIsNull ;
+      private bool n2983MogFecEst ;
+      private bool n2984MogMotEst ;
       private bool n2985MogSubMog ;
-      private bool descriptionIsNull ;
+      private bool n2986MogDesMog ;
       private bool n2987MogObjGen ;
-      private bool ageGroupIsNull ;
-      private bool personTypeIsNull ;
-      private bool dayTypeIsNull ;
+      private bool n2990MogGruEda ;
+      private bool n2991MogTipPer ;
+      private bool n2992MogTipDia ;
       private bool n2993MogPerMod ;
       private bool n2994MogPobObj ;
       private bool n2336MogCanMax ;
       private bool n2335MogCanMin ;
       private bool n2996MogMatMod ;
       private bool n2999MogModMog ;
-      private bool preConditionsIsNull ;
-      private bool scaleTypeIsNull ;
-      private bool indexIsNull ;
-      private bool separatorTemplateIsNull ;
-      private bool checkTimeSlotIsNull ;
-      private bool courseSearchIsNull ;
-      private bool courseNumberIsNull ;
-      private bool materialSearchIsNull ;
-      private bool materialPointsIsNull ;
-      private bool parentSearchIsNull ;
-      private bool examSearchIsNull ;
-      private bool pagesPerPeriodIsNull ;
-      private bool saleSearchIsNull ;
-      private bool initialSalePointIsNull ;
-      private bool registryCancelIsNull ;
-      private bool reAuthFlagIsNull ;
-      private bool otherRuleIsNull ;
-      private bool otherRuleTextIsNull ;
-      private bool statusOneIsNull ;
-      private bool gradeOrderIsNull ;
+      private bool n3000MogConPre ;
+      private bool n3001MogEscMog ;
+      private bool n3004MogIndMog ;
+      private bool n3005MogTemSep ;
+      private bool n3008MogChkTmS ;
+      private bool n3009MogPaCuSN ;
+      private bool n3010MogNroCuo ;
+      private bool n3011MogCoMaSN ;
+      private bool n3012MogCoMaPo ;
+      private bool n3013MogCoPaSN ;
+      private bool n3014MogMaExSN ;
+      private bool n3015MogPerPag ;
+      private bool n3018MogInSaSN ;
+      private bool n3019MogInSaPo ;
+      private bool n3020MogReCaSN ;
+      private bool n3021MogReAuFP ;
+      private bool n3022MogOtRuMa ;
+      private bool n3023MogCpOtRu ;
+      private bool n3024MogEstUno ;
+      private bool n3025MogOrdGra ;
       private bool n3002MogCanPro ;
       private bool Gx_longc ;
       private bool gxdyncontrolsrefreshing ;
-      private string originalName ;
-      private string originalStatusReason ;
-      private string originalDescription ;
+      private string Z134MogNomMog ;
+      private string Z2984MogMotEst ;
+      private string Z2986MogDesMog ;
       private string Z2987MogObjGen ;
       private string Z2994MogPobObj ;
-      private string originalOtherRuleText ;
-      private string newOtherRuleText ;
-      private string currentName ;
-      private string currentStatusReason ;
-      private string currentDescription ;
+      private string Z3023MogCpOtRu ;
+      private string N3023MogCpOtRu ;
+      private string A134MogNomMog ;
+      private string A2984MogMotEst ;
+      private string A2986MogDesMog ;
       private string A2987MogObjGen ;
       private string A2994MogPobObj ;
-      private string currentOtherRuleText ;
+      private string A3023MogCpOtRu ;
       /// <summary>
       /// These collections and the objects below are null until created; no initializer is declared
       /// for them.
@@ -393,8 +393,8 @@ namespace GeneXus.Programs {
       private GxStringCollection gxdynajaxctrldescr ;
       private GXProperties forbiddenHiddens ;
       private IGxDataStore dsDefault ;
-      private string userCodeParm ;
-      private string codeParm ;
+      private string aP0_AV7UsuCod ;
+      private string aP1_AV8MogCodMog ;
       private string aP2_Gx_mode ;
       /// <summary>
       /// Each GXCombobox has a matching pair of Internalname and Jsonclick strings above, such as
@@ -413,48 +413,48 @@ namespace GeneXus.Programs {
       /// </summary>
       private short[] T009G5_A3002MogCanPro ;
       private bool[] T009G5_n3002MogCanPro ;
-      private string[] query7Codes ;
-      private bool[] query7CodesIsNull ;
-      private string[] query7CreatedBy ;
-      private bool[] query7CreatedByIsNull ;
+      private string[] T009G7_A133MogCodMog ;
+      private bool[] T009G7_n133MogCodMog ;
+      private string[] T009G7_A2978MogPerCre ;
+      private bool[] T009G7_n2978MogPerCre ;
       private string[] T009G7_A2981MogPerAct ;
       private bool[] T009G7_n2981MogPerAct ;
-      private string[] query7Names ;
-      private bool[] query7NamesIsNull ;
-      private string[] query7PackCodes ;
-      private bool[] query7PackCodesIsNull ;
-      private string[] query7LocalProgramCodes ;
-      private bool[] query7LocalProgramCodesIsNull ;
-      private short[] query7Series ;
-      private bool[] query7SeriesIsNull ;
-      private short[] query7Types ;
-      private bool[] query7TypesIsNull ;
-      private DateTime[] query7CreatedDates ;
-      private bool[] query7CreatedDatesIsNull ;
+      private string[] T009G7_A134MogNomMog ;
+      private bool[] T009G7_n134MogNomMog ;
+      private string[] T009G7_A2975MogPacMog ;
+      private bool[] T009G7_n2975MogPacMog ;
+      private string[] T009G7_A2627MogCoPrLo ;
+      private bool[] T009G7_n2627MogCoPrLo ;
+      private short[] T009G7_A2976MogSerMog ;
+      private bool[] T009G7_n2976MogSerMog ;
+      private short[] T009G7_A2977MogTipMog ;
+      private bool[] T009G7_n2977MogTipMog ;
+      private DateTime[] T009G7_A2979MogFecCre ;
+      private bool[] T009G7_n2979MogFecCre ;
       private DateTime[] T009G7_A2980MogFecAct ;
       private bool[] T009G7_n2980MogFecAct ;
-      private short[] query7Statuses ;
-      private bool[] query7StatusesIsNull ;
-      private DateTime[] query7StatusDates ;
-      private bool[] query7StatusDatesIsNull ;
-      private string[] query7StatusReasons ;
-      private bool[] query7StatusReasonsIsNull ;
+      private short[] T009G7_A2982MogEstMog ;
+      private bool[] T009G7_n2982MogEstMog ;
+      private DateTime[] T009G7_A2983MogFecEst ;
+      private bool[] T009G7_n2983MogFecEst ;
+      private string[] T009G7_A2984MogMotEst ;
+      private bool[] T009G7_n2984MogMotEst ;
       private short[] T009G7_A2985MogSubMog ;
       private bool[] T009G7_n2985MogSubMog ;
-      private string[] query7Descriptions ;
-      private bool[] query7DescriptionsIsNull ;
+      private string[] T009G7_A2986MogDesMog ;
+      private bool[] T009G7_n2986MogDesMog ;
       private string[] T009G7_A2987MogObjGen ;
       private bool[] T009G7_n2987MogObjGen ;
-      private short[] query7Methods ;
-      private bool[] query7MethodsIsNull ;
-      private short[] query7EnsembleMethods ;
-      private bool[] query7EnsembleMethodsIsNull ;
-      private short[] query7AgeGroups ;
-      private bool[] query7AgeGroupsIsNull ;
-      private int[] query7PersonTypes ;
-      private bool[] query7PersonTypesIsNull ;
-      private short[] query7DayTypes ;
-      private bool[] query7DayTypesIsNull ;
+      private short[] T009G7_A2988MogMetMog ;
+      private bool[] T009G7_n2988MogMetMog ;
+      private short[] T009G7_A2989MogMetEns ;
+      private bool[] T009G7_n2989MogMetEns ;
+      private short[] T009G7_A2990MogGruEda ;
+      private bool[] T009G7_n2990MogGruEda ;
+      private int[] T009G7_A2991MogTipPer ;
+      private bool[] T009G7_n2991MogTipPer ;
+      private short[] T009G7_A2992MogTipDia ;
+      private bool[] T009G7_n2992MogTipDia ;
       private short[] T009G7_A2993MogPerMod ;
       private bool[] T009G7_n2993MogPerMod ;
       private string[] T009G7_A2994MogPobObj ;
@@ -467,59 +467,59 @@ namespace GeneXus.Programs {
       private bool[] T009G7_n2996MogMatMod ;
       private short[] T009G7_A2999MogModMog ;
       private bool[] T009G7_n2999MogModMog ;
-      private string[] query7PreConditions ;
-      private bool[] query7PreConditionsIsNull ;
-      private short[] query7ScaleTypes ;
-      private bool[] query7ScaleTypesIsNull ;
-      private string[] query7Indexes ;
-      private bool[] query7IndexesIsNull ;
-      private int[] query7SeparatorTemplates ;
-      private bool[] query7SeparatorTemplatesIsNull ;
-      private short[] query7CheckTimeSlots ;
-      private bool[] query7CheckTimeSlotsIsNull ;
-      private string[] query7CourseSearches ;
-      private bool[] query7CourseSearchesIsNull ;
-      private short[] query7CourseNumbers ;
-      private bool[] query7CourseNumbersIsNull ;
-      private string[] query7MaterialSearches ;
-      private bool[] query7MaterialSearchesIsNull ;
-      private short[] query7MaterialPoints ;
-      private bool[] query7MaterialPointsIsNull ;
-      private string[] query7ParentSearches ;
-      private bool[] query7ParentSearchesIsNull ;
-      private string[] query7ExamSearches ;
-      private bool[] query7ExamSearchesIsNull ;
-      private int[] query7PagesPerPeriod ;
-      private bool[] query7PagesPerPeriodIsNull ;
-      private string[] query7SaleSearches ;
-      private bool[] query7SaleSearchesIsNull ;
-      private short[] query7InitialSalePoints ;
-      private bool[] query7InitialSalePointsIsNull ;
-      private string[] query7RegistryCancels ;
-      private bool[] query7RegistryCancelsIsNull ;
-      private string[] query7ReAuthFlags ;
-      private bool[] query7ReAuthFlagsIsNull ;
-      private int[] query7OtherRules ;
-      private bool[] query7OtherRulesIsNull ;
-      private string[] query7OtherRuleTexts ;
-      private bool[] query7OtherRuleTextsIsNull ;
-      private string[] query7StatusOnes ;
-      private bool[] query7StatusOnesIsNull ;
-      private int[] query7GradeOrders ;
-      private bool[] query7GradeOrdersIsNull ;
+      private string[] T009G7_A3000MogConPre ;
+      private bool[] T009G7_n3000MogConPre ;
+      private short[] T009G7_A3001MogEscMog ;
+      private bool[] T009G7_n3001MogEscMog ;
+      private string[] T009G7_A3004MogIndMog ;
+      private bool[] T009G7_n3004MogIndMog ;
+      private int[] T009G7_A3005MogTemSep ;
+      private bool[] T009G7_n3005MogTemSep ;
+      private short[] T009G7_A3008MogChkTmS ;
+      private bool[] T009G7_n3008MogChkTmS ;
+      private string[] T009G7_A3009MogPaCuSN ;
+      private bool[] T009G7_n3009MogPaCuSN ;
+      private short[] T009G7_A3010MogNroCuo ;
+      private bool[] T009G7_n3010MogNroCuo ;
+      private string[] T009G7_A3011MogCoMaSN ;
+      private bool[] T009G7_n3011MogCoMaSN ;
+      private short[] T009G7_A3012MogCoMaPo ;
+      private bool[] T009G7_n3012MogCoMaPo ;
+      private string[] T009G7_A3013MogCoPaSN ;
+      private bool[] T009G7_n3013MogCoPaSN ;
+      private string[] T009G7_A3014MogMaExSN ;
+      private bool[] T009G7_n3014MogMaExSN ;
+      private int[] T009G7_A3015MogPerPag ;
+      private bool[] T009G7_n3015MogPerPag ;
+      private string[] T009G7_A3018MogInSaSN ;
+      private bool[] T009G7_n3018MogInSaSN ;
+      private short[] T009G7_A3019MogInSaPo ;
+      private bool[] T009G7_n3019MogInSaPo ;
+      private string[] T009G7_A3020MogReCaSN ;
+      private bool[] T009G7_n3020MogReCaSN ;
+      private string[] T009G7_A3021MogReAuFP ;
+      private bool[] T009G7_n3021MogReAuFP ;
+      private int[] T009G7_A3022MogOtRuMa ;
+      private bool[] T009G7_n3022MogOtRuMa ;
+      private string[] T009G7_A3023MogCpOtRu ;
+      private bool[] T009G7_n3023MogCpOtRu ;
+      private string[] T009G7_A3024MogEstUno ;
+      private bool[] T009G7_n3024MogEstUno ;
+      private int[] T009G7_A3025MogOrdGra ;
+      private bool[] T009G7_n3025MogOrdGra ;
       private short[] T009G7_A3002MogCanPro ;
       private bool[] T009G7_n3002MogCanPro ;
       private short[] T009G9_A3002MogCanPro ;
       private bool[] T009G9_n3002MogCanPro ;
-      private string[] query10Codes ;
-      private bool[] query10CodesIsNull ;
+      private string[] T009G10_A133MogCodMog ;
+      private bool[] T009G10_n133MogCodMog ;
       /// <summary>
-      /// query3Codes with the T009G3 arrays and query2Codes with the T009G2 arrays declare the same
+      /// T009G3_A133MogCodMog with the T009G3 arrays and T009G2_A133MogCodMog with the T009G2 arrays declare the same
       /// columns, in the same order and with the same element types. A column added to or dropped
       /// from one list should be mirrored in the other so the two sets stay parallel.
       /// </summary>
-      private string[] query3Codes ;
-      private bool[] query3CodesIsNull ;
+      private string[] T009G3_A133MogCodMog ;
+      private bool[] T009G3_n133MogCodMog ;
       private string[] T009G3_A2978MogPerCre ;
       private bool[] T009G3_n2978MogPerCre ;
       private string[] T009G3_A2981MogPerAct ;
@@ -611,17 +611,17 @@ namespace GeneXus.Programs {
       private string[] T009G3_A3024MogEstUno ;
       private bool[] T009G3_n3024MogEstUno ;
       /// <summary>
-      /// T009G3_A3025MogOrdGra and T009G2_A3025MogOrdGra are int, matching currentGradeOrder and
-      /// originalGradeOrder. edtMogOrdGra is the input those values are shown in.
+      /// T009G3_A3025MogOrdGra and T009G2_A3025MogOrdGra are int, matching A3025MogOrdGra and
+      /// Z3025MogOrdGra. edtMogOrdGra is the input those values are shown in.
       /// </summary>
       private int[] T009G3_A3025MogOrdGra ;
       private bool[] T009G3_n3025MogOrdGra ;
-      private string[] query11Codes ;
-      private bool[] query11CodesIsNull ;
-      private string[] query12Codes ;
-      private bool[] query12CodesIsNull ;
-      private string[] query2Codes ;
-      private bool[] query2CodesIsNull ;
+      private string[] T009G11_A133MogCodMog ;
+      private bool[] T009G11_n133MogCodMog ;
+      private string[] T009G12_A133MogCodMog ;
+      private bool[] T009G12_n133MogCodMog ;
+      private string[] T009G2_A133MogCodMog ;
+      private bool[] T009G2_n133MogCodMog ;
       private string[] T009G2_A2978MogPerCre ;
       private bool[] T009G2_n2978MogPerCre ;
       private string[] T009G2_A2981MogPerAct ;
@@ -748,67 +748,67 @@ namespace GeneXus.Programs {
       /// other columns in the same query do not (for example query29EcoConCodes and
       /// query31PreCodes).
       /// </summary>
-      private string[] query29Codes ;
-      private bool[] query29CodesIsNull ;
+      private string[] T009G29_A133MogCodMog ;
+      private bool[] T009G29_n133MogCodMog ;
       private int[] query29EcoConCodes ;
-      private string[] query30Codes ;
-      private bool[] query30CodesIsNull ;
+      private string[] T009G30_A133MogCodMog ;
+      private bool[] T009G30_n133MogCodMog ;
       private int[] query30ConProcesses ;
-      private string[] query31Codes ;
-      private bool[] query31CodesIsNull ;
+      private string[] T009G31_A133MogCodMog ;
+      private bool[] T009G31_n133MogCodMog ;
       private string[] query31PreCodes ;
-      private string[] query32Codes ;
-      private bool[] query32CodesIsNull ;
+      private string[] T009G32_A133MogCodMog ;
+      private bool[] T009G32_n133MogCodMog ;
       private string[] query32PreCodes ;
-      private string[] query33Codes ;
-      private bool[] query33CodesIsNull ;
+      private string[] T009G33_A133MogCodMog ;
+      private bool[] T009G33_n133MogCodMog ;
       private int[] query33ObjectStateCodes ;
       private string[] query34ProviderCodes ;
-      private string[] query34Codes ;
-      private bool[] query34CodesIsNull ;
-      private string[] query35Codes ;
-      private bool[] query35CodesIsNull ;
+      private string[] T009G34_A133MogCodMog ;
+      private bool[] T009G34_n133MogCodMog ;
+      private string[] T009G35_A133MogCodMog ;
+      private bool[] T009G35_n133MogCodMog ;
       private string[] T009G35_A2891MogCodLog ;
-      private string[] query36Codes ;
-      private bool[] query36CodesIsNull ;
+      private string[] T009G36_A133MogCodMog ;
+      private bool[] T009G36_n133MogCodMog ;
       private string[] query36CorrelativeCodes ;
-      private string[] query37Codes ;
-      private bool[] query37CodesIsNull ;
+      private string[] T009G37_A133MogCodMog ;
+      private bool[] T009G37_n133MogCodMog ;
       private string[] query37CorrelativeCodes ;
       private string[] query38StudentCodes ;
       private int[] query38PersonIds ;
       private string[] T009G38_A126EdACodMod ;
-      private string[] query39Codes ;
-      private bool[] query39CodesIsNull ;
+      private string[] T009G39_A133MogCodMog ;
+      private bool[] T009G39_n133MogCodMog ;
       /// <summary>
       /// The ensemble, method and series code arrays from query40 to query45 are int, while
-      /// currentEnsembleMethod, currentMethod and currentSeries are short. Moving a code into the
+      /// A2989MogMetEns, A2988MogMetMog and A2976MogSerMog are short. Moving a code into the
       /// short field needs a narrowing cast. Worked example: in an unchecked context 40000 becomes
       /// 40000 − 65536 = −25536; in a checked context it throws OverflowException.
       /// </summary>
-      private int[] query40EnsembleCodes ;
-      private string[] query40EnsembleDescriptions ;
-      private bool[] query40EnsembleDescriptionsIsNull ;
-      private int[] query41MethodCodes ;
-      private string[] query41MethodNames ;
-      private bool[] query41MethodNamesIsNull ;
+      private int[] T009G40_A2959MetEnsCod ;
+      private string[] T009G40_A2960MetEnsDes ;
+      private bool[] T009G40_n2960MetEnsDes ;
+      private int[] T009G41_A2961MetCodMet ;
+      private string[] T009G41_A2962MetNomMet ;
+      private bool[] T009G41_n2962MetNomMet ;
       /// <summary>
       /// query42 and query43 declare the same three columns with the same types, as do query41 and
       /// query44 and also query40 and query45. Change each pair together so the two stay
       /// interchangeable.
       /// </summary>
-      private int[] query42SeriesCodes ;
-      private string[] query42SeriesDescriptions ;
-      private bool[] query42SeriesDescriptionsIsNull ;
-      private int[] query43SeriesCodes ;
-      private string[] query43SeriesDescriptions ;
-      private bool[] query43SeriesDescriptionsIsNull ;
-      private int[] query44MethodCodes ;
-      private string[] query44MethodNames ;
-      private bool[] query44MethodNamesIsNull ;
-      private int[] query45EnsembleCodes ;
-      private string[] query45EnsembleDescriptions ;
-      private bool[] query45EnsembleDescriptionsIsNull ;
+      private int[] T009G42_A843SerCodSev ;
+      private string[] T009G42_A844SerDesSer ;
+      private bool[] T009G42_n844SerDesSer ;
+      private int[] T009G43_A843SerCodSev ;
+      private string[] T009G43_A844SerDesSer ;
+      private bool[] T009G43_n844SerDesSer ;
+      private int[] T009G44_A2961MetCodMet ;
+      private string[] T009G44_A2962MetNomMet ;
+      private bool[] T009G44_n2962MetNomMet ;
+      private int[] T009G45_A2959MetEnsCod ;
+      private string[] T009G45_A2960MetEnsDes ;
+      private bool[] T009G45_n2960MetEnsDes ;
       private GXWebForm Form ;
    }
 }
