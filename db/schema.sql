@@ -1105,3 +1105,10 @@ CREATE VIEW [TGenTReg] AS SELECT [RegConReg], [RegNomReg] FROM [RegInst];
 -- titealm (web component "Item Almacén": a warehouse's item in IteAlm): IteAlm's sales tax and price
 -- (its stock limits, criterion type and approved value came with part 289), and FamGru's code FamGruCod (its length
 -- is given by no file: CHAR(10), as LinSubCod), added in place.
+-- part 296
+-- tmodgra ("Niveles", a module): ModGra's other columns are added to ModGra above, types from
+-- tmodgra's statements. No file gives the lengths of the texts ModGra did not have (taken here):
+-- CHAR(20) for the creating and updating users as Usuari's UsuCod, VARCHAR(100) for the state's
+-- reason, VARCHAR(1000) for the description and the objective, VARCHAR(200) for the population and
+-- the other rule's text, CHAR(20) for MogConPre, CHAR(10) for MogEstUno, CHAR(1) for the S/N flags,
+-- CHAR(12) for MogIndMog (a module's code).
