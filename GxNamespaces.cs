@@ -560,4 +560,5 @@ namespace GeneXus.Control { }
 namespace GeneXus.UI { }
 namespace GeneXus.CSV { }
 namespace GeneXus.Programs.www { }
+namespace GeneXus.Security.GxEncryptionKey { }
 namespace GeneXus.SessionState.SessionState { }
