@@ -311,7 +311,7 @@ CREATE TABLE [Tramites] ([TraConTra] INT NOT NULL, [TraEstTra] SMALLINT NULL, [T
 -- Pensum, ProAsi, TCobros, CONSIS, RegInst, DocIdentidad, Departamento, Ciudades and Usuari and
 -- writes the user's level rows in TmpConEc, with the columns these read and write added in place.
 CREATE TABLE [TramNiv] ([TraConTra] INT NOT NULL, [TraCodNiv] CHAR(20) NOT NULL, [TraValHor] INT NULL, [TraHorNiv] SMALLINT NULL, [TraValTot] DECIMAL(10,0) NULL, [TraNivSel] SMALLINT NULL, [TraNivAca] SMALLINT NULL, PRIMARY KEY ([TraConTra], [TraCodNiv]));
-CREATE TABLE [ModGra] ([MogCodMog] CHAR(12) NOT NULL, [MogNomMog] CHAR(50) NULL, [MogOrdGra] INT NULL, [MogCoMaPo] SMALLINT NULL, [MogPerMod] SMALLINT NULL, [MogCoPrLo] CHAR(5) NULL, [MogPacMog] CHAR(8) NULL, [MogCanMin] INT NULL, [MogCanMax] INT NULL, PRIMARY KEY ([MogCodMog]));
+CREATE TABLE [ModGra] ([MogCodMog] CHAR(12) NOT NULL, [MogNomMog] CHAR(50) NULL, [MogOrdGra] INT NULL, [MogCoMaPo] SMALLINT NULL, [MogPerMod] SMALLINT NULL, [MogCoPrLo] CHAR(5) NULL, [MogPacMog] CHAR(8) NULL, [MogCanMin] INT NULL, [MogCanMax] INT NULL, [MogPerCre] CHAR(20) NULL, [MogPerAct] CHAR(20) NULL, [MogSerMog] SMALLINT NULL, [MogTipMog] SMALLINT NULL, [MogFecCre] DATETIME NULL, [MogFecAct] DATETIME NULL, [MogEstMog] SMALLINT NULL, [MogFecEst] DATETIME NULL, [MogMotEst] VARCHAR(100) NULL, [MogSubMog] SMALLINT NULL, [MogDesMog] VARCHAR(1000) NULL, [MogObjGen] VARCHAR(1000) NULL, [MogMetMog] SMALLINT NULL, [MogMetEns] SMALLINT NULL, [MogGruEda] SMALLINT NULL, [MogTipPer] INT NULL, [MogTipDia] SMALLINT NULL, [MogPobObj] VARCHAR(200) NULL, [MogMatMod] SMALLINT NULL, [MogModMog] SMALLINT NULL, [MogConPre] CHAR(20) NULL, [MogEscMog] SMALLINT NULL, [MogIndMog] CHAR(12) NULL, [MogTemSep] INT NULL, [MogChkTmS] SMALLINT NULL, [MogPaCuSN] CHAR(1) NULL, [MogNroCuo] SMALLINT NULL, [MogCoMaSN] CHAR(1) NULL, [MogCoPaSN] CHAR(1) NULL, [MogMaExSN] CHAR(1) NULL, [MogPerPag] INT NULL, [MogInSaSN] CHAR(1) NULL, [MogInSaPo] SMALLINT NULL, [MogReCaSN] CHAR(1) NULL, [MogReAuFP] CHAR(1) NULL, [MogOtRuMa] INT NULL, [MogCpOtRu] VARCHAR(200) NULL, [MogEstUno] CHAR(10) NULL, PRIMARY KEY ([MogCodMog]));
 CREATE TABLE [ProAca1] ([PacCodPac] CHAR(8) NOT NULL, [PacCodMog] CHAR(12) NOT NULL, PRIMARY KEY ([PacCodPac], [PacCodMog]));
 CREATE TABLE [ProMod] ([MogCodMog] CHAR(12) NOT NULL, [MogConPro] INT NOT NULL, PRIMARY KEY ([MogCodMog], [MogConPro]));
 
@@ -1105,3 +1105,10 @@ CREATE VIEW [TGenTReg] AS SELECT [RegConReg], [RegNomReg] FROM [RegInst];
 -- titealm (web component "Item Almacén": a warehouse's item in IteAlm): IteAlm's sales tax and price
 -- (its stock limits, criterion type and approved value came with part 289), and FamGru's code FamGruCod (its length
 -- is given by no file: CHAR(10), as LinSubCod), added in place.
+-- part 296
+-- tmodgra ("Niveles", a module): ModGra's other columns are added to ModGra above, types from
+-- tmodgra's statements. No file gives the lengths of the texts ModGra did not have (taken here):
+-- CHAR(20) for the creating and updating users as Usuari's UsuCod, VARCHAR(100) for the state's
+-- reason, VARCHAR(1000) for the description and the objective, VARCHAR(200) for the population and
+-- the other rule's text, CHAR(20) for MogConPre, CHAR(10) for MogEstUno, CHAR(1) for the S/N flags,
+-- CHAR(12) for MogIndMog (a module's code).
