@@ -1105,3 +1105,7 @@ CREATE VIEW [TGenTReg] AS SELECT [RegConReg], [RegNomReg] FROM [RegInst];
 -- titealm (web component "Item Almacén": a warehouse's item in IteAlm): IteAlm's sales tax and price
 -- (its stock limits, criterion type and approved value came with part 289), and FamGru's code FamGruCod (its length
 -- is given by no file: CHAR(10), as LinSubCod), added in place.
+-- part 285
+-- tinfper (a person's data on Person, its movements on Person1): the list of its field PerCajCom reads
+-- codes CodCajCom and names DesCajCam from a table that no file names: CajCom (lengths as PerCajCom's).
+CREATE TABLE [CajCom] ([CodCajCom] CHAR(40) NOT NULL, [DesCajCam] VARCHAR(40) NULL, PRIMARY KEY ([CodCajCom]));
