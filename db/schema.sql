@@ -1112,3 +1112,7 @@ CREATE VIEW [TGenTReg] AS SELECT [RegConReg], [RegNomReg] FROM [RegInst];
 -- reason, VARCHAR(1000) for the description and the objective, VARCHAR(200) for the population and
 -- the other rule's text, CHAR(20) for MogConPre, CHAR(10) for MogEstUno, CHAR(1) for the S/N flags,
 -- CHAR(12) for MogIndMog (a module's code).
+-- part 285
+-- tinfper (a person's data on Person, its movements on Person1): the list of its field PerCajCom reads
+-- codes CodCajCom and names DesCajCam from a table that no file names: CajCom (lengths as PerCajCom's).
+CREATE TABLE [CajCom] ([CodCajCom] CHAR(40) NOT NULL, [DesCajCam] VARCHAR(40) NULL, PRIMARY KEY ([CodCajCom]));
