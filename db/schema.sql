@@ -432,8 +432,10 @@ CREATE TABLE [AreAlm] ([AlmConAlm] INT NOT NULL, [AlmSerCod] DECIMAL(12,0) NOT N
 -- person's pensum (TmpPensu; the class's approval state TpeAprobo, 3 once booked, its group,
 -- campus and date), the students of a group code (CclCla), the campuses of an approval's contract
 -- (PerSed), the refusals of a booking (NegAsig, 117's negasig), the audit lines (TmpOrdPa) and the
--- mail alerts (Alertas).
-CREATE TABLE [TmpPensu] ([TPeCodUsu] CHAR(20) NOT NULL, [TPeConPer] INT NOT NULL, [TPeCodPro] CHAR(8) NOT NULL, [TpeCodMod] CHAR(12) NOT NULL, [TPecodAsi] INT NOT NULL, [TpeAprobo] SMALLINT NULL, [TpeFecCla] DATETIME NULL, [TpeOrdASi] DECIMAL(6,2) NULL, [TpeOrdTab] DECIMAL(6,2) NULL, [TpeMatGru] CHAR(20) NULL, [TpeRegCon] INT NULL, [TpeFecAsi] DATETIME NULL, PRIMARY KEY ([TPeCodUsu], [TPeConPer], [TPeCodPro], [TpeCodMod], [TPecodAsi]));
+-- mail alerts (Alertas). Part 300 (tmppensum, the screen of TmpPensu) adds the row's other
+-- columns (semester, marks, credits, group, campus value, notes, level; lengths as the Pensum
+-- row it copies: PenNotLet, PenObsPen, PenNivel).
+CREATE TABLE [TmpPensu] ([TPeCodUsu] CHAR(20) NOT NULL, [TPeConPer] INT NOT NULL, [TPeCodPro] CHAR(8) NOT NULL, [TpeCodMod] CHAR(12) NOT NULL, [TPecodAsi] INT NOT NULL, [TpeAprobo] SMALLINT NULL, [TpeFecCla] DATETIME NULL, [TpeOrdASi] DECIMAL(6,2) NULL, [TpeOrdTab] DECIMAL(6,2) NULL, [TpeMatGru] CHAR(20) NULL, [TpeRegCon] INT NULL, [TpeFecAsi] DATETIME NULL, [TPeSemes] SMALLINT NULL, [TpeNomNum] DECIMAL(6,2) NULL, [TpeCodPrp] INT NULL, [TpeLetNot] CHAR(20) NULL, [TpeNumCre] SMALLINT NULL, [TpeAsiTra] SMALLINT NULL, [TpePerPer] INT NULL, [TpeCodAlt] CHAR(20) NULL, [TpeCodTrs] INT NULL, [TpeCodEle] SMALLINT NULL, [TpeRegVal] SMALLINT NULL, [TpeObsPen] VARCHAR(250) NULL, [TpeNivel] CHAR(6) NULL, PRIMARY KEY ([TPeCodUsu], [TPeConPer], [TPeCodPro], [TpeCodMod], [TPecodAsi]));
 CREATE TABLE [CclCla] ([CclClaReg] CHAR(20) NOT NULL, [CclTotEst] SMALLINT NULL, PRIMARY KEY ([CclClaReg]));
 CREATE TABLE [PerSed] ([PerCodCon] CHAR(20) NOT NULL, [PerSedCon] INT NOT NULL, [PerSedNom] VARCHAR(40) NULL, PRIMARY KEY ([PerCodCon], [PerSedCon]));
 CREATE TABLE [NegAsig] ([NegAsiCon] INT NOT NULL, [NegAsiFec] DATETIME NULL, [NegAsiPro] CHAR(10) NULL, [NegAsiSed] INT NULL, [NegAsiNiv] CHAR(12) NULL, [NegAsiCla] INT NULL, [NegAsiNCl] INT NULL, [NegAsiHrI] DATETIME NULL, [NegAsiHrF] DATETIME NULL, [NegAsiFRe] DATETIME NULL, [NegAsiDoc] CHAR(20) NULL, [NegAsiCod] SMALLINT NULL, [NegAsiObs] VARCHAR(250) NULL, [NegAsiIdi] SMALLINT NULL, PRIMARY KEY ([NegAsiCon]));

@@ -7,6 +7,7 @@ using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Services;
 using GeneXus.Configuration;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs
 {

@@ -1,3 +1,4 @@
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    using System;
    using System.Web.UI;

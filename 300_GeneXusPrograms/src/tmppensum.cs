@@ -23,7 +23,7 @@ namespace GeneXus.Programs
 	/// and subject. On POST it rebuilds the row from the posted form and validates it. On GET it
 	/// either opens an existing row read-only ("viewer") or starts a new one.
 	/// </summary>
-	public class tmppensum : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class tmppensum : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Runs once per request before any processing. It fills the A* (current) and Z*

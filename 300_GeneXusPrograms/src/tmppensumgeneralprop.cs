@@ -16,6 +16,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.Metadata;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class tmppensum : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
