@@ -560,3 +560,4 @@ namespace GeneXus.Control { }
 namespace GeneXus.UI { }
 namespace GeneXus.CSV { }
 namespace GeneXus.Programs.www { }
+namespace GeneXus.Response { }

@@ -6,6 +6,7 @@
 	using GeneXus.Data;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
+	using GeneXus.Http;
 	using GeneXus.Metadata;
 	using GeneXus.Programs;
 	namespace GeneXus.Programs {

@@ -3,6 +3,7 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Utils;
 using System;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	public partial class tmodpro : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
