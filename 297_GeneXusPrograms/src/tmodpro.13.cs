@@ -434,16 +434,6 @@ namespace GeneXus.Programs {
 
       protected void standaloneModal( )
       {
-         if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
-         {
-            edtPrPCodPrP_Enabled = 1;
-            AssignProp("", false, edtPrPCodPrP_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPrPCodPrP_Enabled), 5, 0), true);
-         }
-         else
-         {
-            edtPrPCodPrP_Enabled = 0;
-            AssignProp("", false, edtPrPCodPrP_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPrPCodPrP_Enabled), 5, 0), true);
-         }
          if ( IsIns( ) )
          {
             bttBtn_get_Enabled = 0;
