@@ -40,7 +40,7 @@ namespace GeneXus.Programs {
          PreviousCaption = "";
          // Form is the only page object created here. Everything else in this method is a plain
          // field or a fetch buffer.
-         Form = new GXWebForm();
+         Form = new GeneXus.WebControls.GXWebForm();
          GX_FocusControl = "";
          sStyleString = "";
          TempTags = "";
