@@ -1604,7 +1604,7 @@ namespace GeneXus.Programs {
 			GxWebStd.gx_label_ctrl( context, lblTextblock8_Internalname, "Fecha Inicio", "", "", lblTextblock8_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TOcuDocente.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "<td>") ;
-			GxWebStd.gx_single_line_edit( context, edtOdcFchIni_Internalname, context.localUtil.TToC( A3189OdcFchIni, 10, 8, 0, 3, "/", ":", " "), context.localUtil.Format( A3189OdcFchIni, "99/99/99 99:99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtOdcFchIni_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtOdcFchIni_Enabled, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TOcuDocente.htm");
+			GxWebStd.gx_single_line_edit( context, edtOdcFchIni_Internalname, context.localUtil.TToC( A3189OdcFchIni, 8, 5, 0, 3, "/", ":", " "), context.localUtil.Format( A3189OdcFchIni, "99/99/99 99:99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtOdcFchIni_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtOdcFchIni_Enabled, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TOcuDocente.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "</tr>") ;
 			context.WriteHtmlText( "<tr>") ;
@@ -1612,7 +1612,7 @@ namespace GeneXus.Programs {
 			GxWebStd.gx_label_ctrl( context, lblTextblock9_Internalname, "Fecha Fin de Ocupación", "", "", lblTextblock9_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TOcuDocente.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "<td>") ;
-			GxWebStd.gx_single_line_edit( context, edtOdcFchFin_Internalname, context.localUtil.TToC( A3190OdcFchFin, 10, 8, 0, 3, "/", ":", " "), context.localUtil.Format( A3190OdcFchFin, "99/99/99 99:99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtOdcFchFin_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtOdcFchFin_Enabled, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TOcuDocente.htm");
+			GxWebStd.gx_single_line_edit( context, edtOdcFchFin_Internalname, context.localUtil.TToC( A3190OdcFchFin, 8, 5, 0, 3, "/", ":", " "), context.localUtil.Format( A3190OdcFchFin, "99/99/99 99:99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtOdcFchFin_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtOdcFchFin_Enabled, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TOcuDocente.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "</tr>") ;
 			context.WriteHtmlText( "<tr>") ;
