@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
          PreviousCaption = "";
          // A new GXWebForm is created on every initialization, so no form state is shared between
          // instances of the page.
-         Form = new GXWebForm();
+         Form = new GeneXus.WebControls.GXWebForm();
          GX_FocusControl = "";
          sStyleString = "";
          TempTags = "";
