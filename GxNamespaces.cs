@@ -561,3 +561,5 @@ namespace GeneXus.UI { }
 namespace GeneXus.CSV { }
 namespace GeneXus.Programs.www { }
 namespace GeneXus.Security.GxEncryptionKey { }
+namespace GeneXus.SessionState.SessionState { }
+namespace GeneXus.Response { }
