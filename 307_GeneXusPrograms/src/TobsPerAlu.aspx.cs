@@ -432,7 +432,7 @@ namespace GeneXus.Programs
             GXt_char2 = "ConAne";
             // The "ConAne" key selects which counter supplies the number, so observations share
             // that sequence.
-            new pautonumdoc(context ).execute(  GXt_char2, out  A3159ObsPerNro) ;
+            new pautonumdoc(context ).execute( ref  GXt_char2, ref  A3159ObsPerNro) ;
             AssignAttri("", false, "A3159ObsPerNro", StringUtil.LTrimStr( (decimal)(A3159ObsPerNro), 6, 0));
          }
          GxWebStd.set_html_headers( context, 0, "", "");
@@ -457,7 +457,7 @@ namespace GeneXus.Programs
          GXt_char1 = "";
          // The log call may rewrite mode, user and record fields through ref, so they are
          // reassigned and the user hash is re-signed afterwards to keep the signed value matching.
-         new pcarlognew(context ).execute(  GXt_char2, ref  Gx_mode, ref  AV8usucod, ref  AV10regafec, out  GXt_char1) ;
+         new pcarlog(context ).execute( ref  GXt_char2, ref  Gx_mode, ref  AV8usucod, ref  AV10regafec, ref  GXt_char1) ;
          AssignAttri("", false, "Gx_mode", Gx_mode);
          AssignAttri("", false, "AV8usucod", AV8usucod);
          GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV8usucod, "@!")), context));

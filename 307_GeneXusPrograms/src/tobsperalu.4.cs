@@ -394,7 +394,7 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// On insert, pautonumdoc is passed the key "ConAne" and gives A3159ObsPerNro its number. For
-      /// every mode, pcarlognew then writes a log entry under "Observador" for the current user and
+      /// every mode, pcarlog then writes a log entry under "Observador" for the current user and
       /// mode.
       /// </summary>
       protected void AfterConfirmAG360( )
@@ -410,7 +410,7 @@ namespace GeneXus.Programs
          }
          GXt_char1 = "Observador";
          GXt_char2 = "";
-         new pcarlognew(context ).execute(  ref  GXt_char1,  ref  Gx_mode,  ref  AV8usucod,  ref  AV10regafec,  ref  GXt_char2) ;
+         new pcarlog(context ).execute(  ref  GXt_char1,  ref  Gx_mode,  ref  AV8usucod,  ref  AV10regafec,  ref  GXt_char2) ;
          AssignAttri("", false, "Gx_mode", Gx_mode);
          AssignAttri("", false, "AV8usucod", AV8usucod);
          // AV8usucod may be changed by the logging call, so its signed token is written again.

@@ -7,6 +7,7 @@ using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 public partial class tobsperalu : GXDataArea, System.Web.SessionState.IRequiresSessionState
