@@ -70,7 +70,7 @@ namespace GeneXus.Programs {
          TempTags = "";
          ClassString = "BtnSelect";
          StyleString = "";
-         GxWebStd.gx_button_ctrl( context, bttButton1_Internalname, "", "Seleccionar", bttButton1_Jsonclick, 5, "Seleccionar", "", StyleString, ClassString, bttButton1_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"E'SELECCIONAR'."+"'", TempTags, "", context.GetButtonType( ), "HLP_TObsPerAlu.htm");
+         GxWebStd.gx_button_ctrl( context, bttButton1_Internalname, "", "Seleccionar", bttButton1_Jsonclick, 5, "Seleccionar", "", StyleString, ClassString, bttButton1_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"E\\'SELECCIONAR\\'."+"'", TempTags, "", context.GetButtonType( ), "HLP_TObsPerAlu.htm");
          DrawEnd( );
          DrawLabel( lblTextblock9_Internalname, "Tipo de observación", lblTextblock9_Jsonclick);
          /* Combobox */
