@@ -562,3 +562,4 @@ namespace GeneXus.CSV { }
 namespace GeneXus.Programs.www { }
 namespace GeneXus.Security.GxEncryptionKey { }
 namespace GeneXus.SessionState.SessionState { }
+namespace GeneXus.Response { }
