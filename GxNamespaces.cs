@@ -552,6 +552,7 @@ namespace GeneXus.Procedures { }
 namespace GeneXus.Media { }
 namespace GeneXus.Validation { }
 namespace GeneXus.Server.ABM { }
+namespace GeneXus.Server.Aplication { }
 namespace GeneXus.Handlers { }
 namespace GeneXus.Html { }
 namespace GeneXus.Save { }

@@ -370,7 +370,7 @@ CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [Ch
 -- achievement from being deleted: LogPro, ModGra1 (a module's achievements), LogAlu (a student's
 -- achievements), DesInd (their indicators), Logros2 (reinforcement activities), ActLog
 -- (activities) and ActEva (evaluation acts). pdsp010 reads the periods of Periodo.
-CREATE TABLE [Logros] ([LogCodLog] CHAR(15) NOT NULL, [LogCodSug] CHAR(15) NULL, [LogDesLog] VARCHAR(1000) NULL, [LogTitLog] VARCHAR(200) NULL, [LogProces] INT NULL, [LogExpect] VARCHAR(1000) NULL, [LogNroInd] SMALLINT NULL, [LogTipVal] SMALLINT NULL, [LogNumLog] CHAR(10) NULL, [LogNumAct] SMALLINT NULL, [LogUtiSug] SMALLINT NULL, [LogDesPer] SMALLINT NULL, [LogDesPor] DECIMAL(6,2) NULL, [LogCodMod] CHAR(12) NULL, [LogConPro] INT NULL, [LogSuPoIn] SMALLINT NOT NULL, [LogPorLog] DECIMAL(10,2) NULL, PRIMARY KEY ([LogCodLog]));
+CREATE TABLE [Logros] ([LogCodLog] CHAR(15) NOT NULL, [LogCodSug] CHAR(15) NULL, [LogDesLog] VARCHAR(1000) NULL, [LogTitLog] VARCHAR(200) NULL, [LogProces] INT NULL, [LogExpect] VARCHAR(1000) NULL, [LogNroInd] SMALLINT NULL, [LogTipVal] SMALLINT NULL, [LogNumLog] CHAR(10) NULL, [LogNumAct] SMALLINT NULL, [LogUtiSug] SMALLINT NULL, [LogDesPer] SMALLINT NULL, [LogDesPor] DECIMAL(6,2) NULL, [LogCodMod] CHAR(12) NULL, [LogConPro] INT NULL, [LogSuPoIn] SMALLINT NOT NULL, [LogPorLog] DECIMAL(10,2) NULL, [LogNumCla] INT NULL, [LogFecCla] DATETIME NULL, [LogNovus] VARCHAR(2000) NULL, PRIMARY KEY ([LogCodLog]));
 CREATE TABLE [Logros1] ([LogCodLog] CHAR(15) NOT NULL, [LogIndCon] SMALLINT NOT NULL, [IndValDes] CHAR(2) NULL, [LogInPoPe] SMALLINT NULL, [IndCodInd] CHAR(15) NULL, [LogIncCal] INT NULL, PRIMARY KEY ([LogCodLog], [LogIndCon]));
 CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, [InvAplLog] CHAR(1) NULL, [InvPorMin] DECIMAL(6,2) NULL, [InvPorMax] DECIMAL(6,2) NULL, [InVIndApr] SMALLINT NULL, PRIMARY KEY ([InVCodVal]));
 CREATE TABLE [IndLog] ([IndCodInd] CHAR(15) NOT NULL, [IndDesInd] VARCHAR(500) NOT NULL, [IndResInd] SMALLINT NULL, [IndNumLog] CHAR(2) NULL, [IndConPro] INT NULL, [IndCodMod] CHAR(12) NULL, PRIMARY KEY ([IndCodInd]));
@@ -378,7 +378,7 @@ CREATE TABLE [LogPro] ([ProConPro] INT NOT NULL, [ProCodLog] CHAR(15) NOT NULL, 
 CREATE TABLE [ModGra1] ([MogCodMog] CHAR(12) NOT NULL, [MogCodLog] CHAR(15) NOT NULL, PRIMARY KEY ([MogCodMog], [MogCodLog]));
 CREATE TABLE [LogAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [LoAPorLog] DECIMAL(6,2) NULL, [InVCodVal] CHAR(2) NULL, [InvCoVaRe] CHAR(2) NULL, [InvCoVaAu] CHAR(2) NULL, [LoAVlrCtv] DECIMAL(6,2) NULL, [LoAConAlu] SMALLINT NULL, [LoASuPoIn] SMALLINT NULL, [InvLogCua] DECIMAL(6,2) NULL, [InvLogRec] DECIMAL(6,2) NULL, [LoADebFor] CHAR(15) NULL, [LoAVl1Cua] DECIMAL(6,2) NULL, [LoAVl2Cua] DECIMAL(6,2) NULL, [LoAVl3Cua] DECIMAL(6,2) NULL, [LoAVl4Cua] DECIMAL(6,2) NULL, [LoAVl5Cua] DECIMAL(6,2) NULL, [LoANo1Cua] CHAR(2) NULL, [LoANo2Cua] CHAR(2) NULL, [LoANo3Cua] CHAR(2) NULL, [LoANo4Cua] CHAR(2) NULL, [LoANo5Cua] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog]));
 CREATE TABLE [DesInd] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NULL, [DesIndCod] CHAR(15) NOT NULL, [DesIndVlr] DECIMAL(6,2) NULL, [DesIndLet] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [LoAPeriod], [LoAPerVal], [LoACodLog], [DesIndCod]));
-CREATE TABLE [Logros2] ([LogCodLog] CHAR(15) NOT NULL, [LogAcrCon] SMALLINT NOT NULL, PRIMARY KEY ([LogCodLog], [LogAcrCon]));
+CREATE TABLE [Logros2] ([LogCodLog] CHAR(15) NOT NULL, [LogAcrCon] SMALLINT NOT NULL, [AcRCodAcR] INT NULL, PRIMARY KEY ([LogCodLog], [LogAcrCon]));
 CREATE TABLE [ActLog] ([LogCodLog] CHAR(15) NOT NULL, [AcCodActi] SMALLINT NOT NULL, [AcDesActi] VARCHAR(100) NULL, [AcCantCla] SMALLINT NULL, [AcFecActi] DATETIME NULL, [AcObsActi] VARCHAR(1024) NULL, PRIMARY KEY ([LogCodLog], [AcCodActi]));
 CREATE TABLE [ActEva] ([ActCodAEva] CHAR(15) NOT NULL, [LogCodLog] CHAR(15) NULL, PRIMARY KEY ([ActCodAEva]));
 -- Part 057
@@ -1105,3 +1105,10 @@ CREATE VIEW [TGenTReg] AS SELECT [RegConReg], [RegNomReg] FROM [RegInst];
 -- titealm (web component "Item Almacén": a warehouse's item in IteAlm): IteAlm's sales tax and price
 -- (its stock limits, criterion type and approved value came with part 289), and FamGru's code FamGruCod (its length
 -- is given by no file: CHAR(10), as LinSubCod), added in place.
+-- part 292
+-- tlogros (transaction "Logros": an achievement with its indicators in Logros1 and its reinforcement
+-- activities in Logros2): Logros's LogNumCla, LogFecCla and LogNovus and Logros2's AcRCodAcR, added in
+-- place; the activities ActividRefuerzo (no file names the table: named after the screen's message
+-- "Activid.Refuerzo"; no file gives the lengths of LogNovus and AcRDesAcR: VARCHAR(2000) as PClaNovus,
+-- VARCHAR(100) taken).
+CREATE TABLE [ActividRefuerzo] ([AcRCodAcR] INT NOT NULL, [AcRDesAcR] VARCHAR(100) NULL, PRIMARY KEY ([AcRCodAcR]));

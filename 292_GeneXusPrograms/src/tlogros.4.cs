@@ -690,9 +690,9 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void gxLoad_11( int A48AcRCodAcR )
 		{
-			/* Using cursor T009014 */
-			pr_default.execute(12, new Object[] {n48AcRCodAcR, A48AcRCodAcR});
-			if ( (pr_default.getStatus(12) == 101) )
+			/* Using cursor T00904 */
+			pr_default.execute(2, new Object[] {n48AcRCodAcR, A48AcRCodAcR});
+			if ( (pr_default.getStatus(2) == 101) )
 			{
 				if ( ! ( A48AcRCodAcR == 0 ) )
 				{
@@ -702,19 +702,19 @@ namespace GeneXus.Programs {
 					GX_FocusControl = edtAcRCodAcR_Internalname;
 				}
 			}
-			A49AcRDesAcR = T009014_A49AcRDesAcR[0];
-			n49AcRDesAcR = T009014_n49AcRDesAcR[0];
+			A49AcRDesAcR = T00904_A49AcRDesAcR[0];
+			n49AcRDesAcR = T00904_n49AcRDesAcR[0];
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[") ;
 			AddString( "\"" + GXUtil.EncodeJSConstant( A49AcRDesAcR) + "\"") ;
 			AddString( "]") ;
-			if ( (pr_default.getStatus(12) == 101) )
+			if ( (pr_default.getStatus(2) == 101) )
 			{
 				AddString( ",") ;
 				AddString( "101") ;
 			}
 			AddString( "]") ;
-			pr_default.close(12);
+			pr_default.close(2);
 		}
 
 		protected void GetKey90318( )

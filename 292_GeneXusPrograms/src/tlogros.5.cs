@@ -9,6 +9,7 @@ using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Search;
+using GeneXus.WebControls;
 using System;
 using System.Web.SessionState;
 namespace GeneXus.Programs {

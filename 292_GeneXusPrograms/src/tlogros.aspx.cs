@@ -247,7 +247,7 @@ namespace GeneXus.Programs {
             // The lookup link is empty in display mode ("DSP"), so no lookup opens there.
             // Otherwise it writes the chosen code into this row's ACRCODACR_ field and sets the
             // row's nIsMod_318_ hidden field.
-            imgprompt_48_Link = (!StringUtil.StrCmp(Gx_mode, "DSP")==0 ? "javascript:gx.popup.openPrompt('"+"gx00b0.aspx"+"',["+"{Ctrl:gx.dom.el('"+"ACRCODACR_"+sGXsfl_139_idx+"'), id:'"+"ACRCODACR_"+sGXsfl_139_idx+"'"+",IOType:'out'}"+"],"+"gx.dom.form()."+"nIsMod_318_"+sGXsfl_139_idx+","+"''"+", false"+",false"+");" : "");
+            imgprompt_48_Link = (!(StringUtil.StrCmp(Gx_mode, "DSP")==0) ? "javascript:gx.popup.openPrompt('"+"gx00b0.aspx"+"',["+"{Ctrl:gx.dom.el('"+"ACRCODACR_"+sGXsfl_139_idx+"'), id:'"+"ACRCODACR_"+sGXsfl_139_idx+"'"+",IOType:'out'}"+"],"+"gx.dom.form()."+"nIsMod_318_"+sGXsfl_139_idx+","+"''"+", false"+",false"+");" : "");
             // Changing any cell sets the row's nIsMod_318_ hidden field to 1. ReadRow90318 reads
             // that field back to tell which rows were edited.
             TempTags = " data-gxoch1=\"gx.fn.setControlValue('" + "nIsMod_318_"+sGXsfl_139_idx + "',1);\"  onfocus=\"gx.evt.onfocus(this, 140,'',false,'"+sGXsfl_139_idx+"',139)\"";
