@@ -237,7 +237,7 @@ namespace GeneXus.Programs {
 				Gx_mode = sMode317;
 				AssignAttri("", false, "Gx_mode", Gx_mode);
 			}
-			if ( ! ( ( IsDsp( ) ) || ( IsDlt( ) ) ) )
+			if ( ( IsDsp( ) ) || ( IsDlt( ) ) )
 			{
 				DisableAttributes90317( ) ;
 			}
@@ -765,7 +765,7 @@ namespace GeneXus.Programs {
 				Gx_mode = sMode318;
 				AssignAttri("", false, "Gx_mode", Gx_mode);
 			}
-			if ( ! ( ( IsDsp( ) ) || ( IsDlt( ) ) ) )
+			if ( ( IsDsp( ) ) || ( IsDlt( ) ) )
 			{
 				DisableAttributes90318( ) ;
 			}

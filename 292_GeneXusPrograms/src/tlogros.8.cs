@@ -1593,7 +1593,7 @@ namespace GeneXus.Programs
          Grid1Container.AddObjectProperty("Allowcollapsing", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid1_Allowcollapsing), 1, 0, ".", "")));
          Grid1Container.AddObjectProperty("Collapsed", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid1_Collapsed), 1, 0, ".", "")));
          nGXsfl_130_idx = 0;
-         if ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) )
+         if ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) && ( IsConfirmed == 0 ) )
          {
             /* Enter key processing. */
             nBlankRcdCount317 = 5;
@@ -1613,7 +1613,7 @@ namespace GeneXus.Programs
                nBlankRcdCount317 = 5;
             }
          }
-         else if ( ( nKeyPressed == 3 ) || ( nKeyPressed == 4 ) || ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) ) )
+         else if ( ( nKeyPressed == 3 ) || ( nKeyPressed == 4 ) || ( ( nKeyPressed == 1 ) && ( ( AnyError != 0 ) || ( IsConfirmed == 1 ) ) ) )
          {
             /* Get or get-alike key processing. */
             standaloneNotModal90317( ) ;
@@ -1747,7 +1747,7 @@ namespace GeneXus.Programs
          Grid2Container.AddObjectProperty("Allowcollapsing", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid2_Allowcollapsing), 1, 0, ".", "")));
          Grid2Container.AddObjectProperty("Collapsed", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid2_Collapsed), 1, 0, ".", "")));
          nGXsfl_139_idx = 0;
-         if ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) )
+         if ( ( nKeyPressed == 1 ) && ( AnyError == 0 ) && ( IsConfirmed == 0 ) )
          {
             /* Enter key processing. */
             nBlankRcdCount318 = 5;
@@ -1767,7 +1767,7 @@ namespace GeneXus.Programs
                nBlankRcdCount318 = 5;
             }
          }
-         else if ( ( nKeyPressed == 3 ) || ( nKeyPressed == 4 ) || ( ( nKeyPressed == 1 ) && ( AnyError != 0 ) ) )
+         else if ( ( nKeyPressed == 3 ) || ( nKeyPressed == 4 ) || ( ( nKeyPressed == 1 ) && ( ( AnyError != 0 ) || ( IsConfirmed == 1 ) ) ) )
          {
             /* Get or get-alike key processing. */
             standaloneNotModal90318( ) ;
