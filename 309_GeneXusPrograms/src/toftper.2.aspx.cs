@@ -2,6 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Web;
+using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;

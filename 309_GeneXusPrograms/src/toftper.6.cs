@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
          PreviousCaption = "";
          // A new form object is created on every call, so nothing from an earlier form carries
          // over.
-         Form = new GeneXus.Http.GXWebForm();
+         Form = new GeneXus.WebControls.GXWebForm();
          GX_FocusControl = "";
          sStyleString = "";
          TempTags = "";
