@@ -17,6 +17,11 @@ using System.Net.Mail;
 using System.Security.Principal;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
+   /// <summary>
+   /// The page's entry (link: user, receipt number, mode; or viewer, number, type), its web start,
+   /// drawing order and fields: written here, in the style of 034's totring, for the members no
+   /// piece of totring2 holds.
+   /// </summary>
    public partial class totring2 : GXDataArea, IRequiresSessionState
    {
       protected void INITENV( )

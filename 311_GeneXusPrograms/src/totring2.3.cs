@@ -16,6 +16,12 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
+   /// <summary>
+   /// The start of a request: the Start event, then on a post the record's old values, the form's
+   /// fields (the service DcrSerCon from its list; the account DCrCtaCon and income centre
+   /// DcrCenIng, which the form does not show, as signed hidden values) and the hash check; written
+   /// here for the members no piece holds.
+   /// </summary>
    public partial class totring2 : GXDataArea, IRequiresSessionState
    {
 		protected void UserMain( )

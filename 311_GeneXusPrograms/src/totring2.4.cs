@@ -16,6 +16,12 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
+   /// <summary>
+   /// Events (Start, After Trn, Enter), the record's defaults, load and the checks of a confirm
+   /// (CheckExtendedTableAR78: the same rules as OnDeleteControlsAR78 of totring2.cs, the amounts'
+   /// ranges, the total, the closing date of pcep001 and the person): written here for the members
+   /// no piece holds.
+   /// </summary>
    public partial class totring2 : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       protected void Process( )

@@ -16,6 +16,10 @@ using GeneXus.Encryption;
 using System.Xml.Serialization;
 
 namespace GeneXus.Programs {
+	/// <summary>
+	/// Reading by key, moving between records and the buttons: written here for the members no piece
+	/// holds.
+	/// </summary>
 	public partial class totring2 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void getByPrimaryKey( )

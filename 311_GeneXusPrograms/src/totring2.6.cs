@@ -6,6 +6,10 @@ using GeneXus.Encryption;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
+   /// <summary>
+   /// Read-only fields, the form's opening and closing (hidden values and their hash) and the
+   /// page's names: written here for the members no piece holds.
+   /// </summary>
    public partial class totring2 : GXDataArea, System.Web.SessionState.IRequiresSessionState {
       protected void DisableAttributesAR78( )
       {

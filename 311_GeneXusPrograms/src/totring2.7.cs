@@ -23,6 +23,10 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using System;
 namespace GeneXus.Programs {
+   /// <summary>
+   /// The buffers of the cursors (totring2__default) and the starting values: written here for the
+   /// members no piece holds.
+   /// </summary>
    public partial class totring2 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       public override void initialize( )

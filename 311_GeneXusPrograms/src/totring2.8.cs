@@ -4,6 +4,10 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
+   /// <summary>
+   /// The form's drawing, in the order of init_default_properties (totring2.aspx.cs); TEXTBLOCK23,
+   /// the service's label, has no caption in any file: it shows its name.
+   /// </summary>
    public partial class totring2 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void DrawControls( )

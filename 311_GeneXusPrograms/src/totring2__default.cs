@@ -4,6 +4,12 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
+   /// <summary>
+   /// Statements of totring2, written here in the style of 034's totring__default: DcoCru (key
+   /// DCrNroDCr and DCrTipDCr and its twenty columns), the person of Person, the payment
+   /// situations of MPGENE (cursors 12 and 15) and the services of SerEco (cursors 13 and 14) for
+   /// the two lists. T00AR2 is cursor 0, T00AR17 is cursor 15.
+   /// </summary>
    public class totring2__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
