@@ -522,7 +522,7 @@ namespace GeneXus.Programs {
       private int[] T00AS3_A6128PagConSed ;
       private int[] T00AS2_A6238PagConPag ;
       private int[] T00AS3_A6238PagConPag ;
-      private GXWebForm Form ;
+      private GeneXus.WebControls.GXWebForm Form ;
       private short Z3281PagMesPag ;
       private short Z3282PagAnoPag ;
       /// <summary>
