@@ -7,6 +7,7 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs
 {
@@ -24,13 +25,13 @@ namespace GeneXus.Programs
 			wcpOA1646EmpConEmp = "";
 			wcpOAV13TipIngNov = "";
 			wcpOGx_mode = "";
-			origUsuRep = "";
+			Z3119NoEUsuRep = "";
 			Z3120NoEEstado = "";
 			// MinValue is only a placeholder here. These three are overwritten from the server
 			// clock at the end of this method, once pr_default exists.
-			origFchEla = (DateTime)(DateTime.MinValue);
-			origFcInAu = (DateTime)(DateTime.MinValue);
-			origFcFiAu = (DateTime)(DateTime.MinValue);
+			Z3115NovFchEla = (DateTime)(DateTime.MinValue);
+			Z3124NoEFcInAu = (DateTime)(DateTime.MinValue);
+			Z3125NoEFcFiAu = (DateTime)(DateTime.MinValue);
 			Z3126NovEstExp = "";
 			scmdbuf = "";
 			gxfirstwebparm = "";
@@ -57,18 +58,18 @@ namespace GeneXus.Programs
 			A124PerNomCom = "";
 			lblTextblock6_Jsonclick = "";
 			lblTextblock8_Jsonclick = "";
-			fchEla = (DateTime)(DateTime.MinValue);
+			A3115NovFchEla = (DateTime)(DateTime.MinValue);
 			lblTextblock9_Jsonclick = "";
 			sImgUrl = "";
-			coADes = "";
+			A1144CoADesCoA = "";
 			lblTextblock11_Jsonclick = "";
-			fcInAu = (DateTime)(DateTime.MinValue);
+			A3124NoEFcInAu = (DateTime)(DateTime.MinValue);
 			lblTextblock12_Jsonclick = "";
-			fcFiAu = (DateTime)(DateTime.MinValue);
+			A3125NoEFcFiAu = (DateTime)(DateTime.MinValue);
 			lblTextblock13_Jsonclick = "";
-			usuRep = "";
+			A3119NoEUsuRep = "";
 			lblTextblock17_Jsonclick = "";
-			ceCoDe = "";
+			A3122NoECeCoDe = "";
 			bttBtn_enter_Jsonclick = "";
 			bttBtn_check_Jsonclick = "";
 			bttBtn_cancel_Jsonclick = "";
@@ -76,8 +77,8 @@ namespace GeneXus.Programs
 			bttBtn_help_Jsonclick = "";
 			A3120NoEEstado = "";
 			A3126NovEstExp = "";
-			obsNom = "";
-			ccpDes = "";
+			A3123NoEObsNom = "";
+			A836CcpDesCcp = "";
 			forbiddenHiddens = new GXProperties();
 			hsh = "";
 			sMode350 = "";
@@ -190,12 +191,12 @@ namespace GeneXus.Programs
 			T00A314_A1646EmpConEmp = new string[] {""} ;
 			T00A314_n1646EmpConEmp = new bool[] {false} ;
 			// Despite the different names, these fill the same role as the T00A3xx buffers.
-			// prevEntryNos, prevPerConPer and prevEmpCodes are bound to the fourteenth cursor
+			// T00A315_A3112NoEConNoE, T00A315_A122PerConPer and T00A315_A1646EmpConEmp are bound to the fourteenth cursor
 			// entry.
-			prevEntryNos = new int[1] ;
-			prevPerConPer = new int[1] ;
+			T00A315_A3112NoEConNoE = new int[1] ;
+			T00A315_A122PerConPer = new int[1] ;
 			T00A315_n122PerConPer = new bool[] {false} ;
-			prevEmpCodes = new string[] {""} ;
+			T00A315_A1646EmpConEmp = new string[] {""} ;
 			T00A315_n1646EmpConEmp = new bool[] {false} ;
 			T00A32_A122PerConPer = new int[1] ;
 			T00A32_n122PerConPer = new bool[] {false} ;
@@ -204,7 +205,7 @@ namespace GeneXus.Programs
 			T00A32_A3112NoEConNoE = new int[1] ;
 			// The lock* arrays stand in the first cursor entry between the T00A32 buffers. Moving
 			// or renaming them changes which column lands where.
-			lockUsuRep = new string[] {""} ;
+			T00A32_A3119NoEUsuRep = new string[] {""} ;
 			T00A32_n3119NoEUsuRep = new bool[] {false} ;
 			T00A32_A3120NoEEstado = new string[] {""} ;
 			T00A32_n3120NoEEstado = new bool[] {false} ;
@@ -212,32 +213,32 @@ namespace GeneXus.Programs
 			T00A32_n3113NoEPeriod = new bool[] {false} ;
 			T00A32_A3114NovSemana = new short[1] ;
 			T00A32_n3114NovSemana = new bool[] {false} ;
-			lockFchEla = new DateTime[] {DateTime.MinValue} ;
+			T00A32_A3115NovFchEla = new DateTime[] {DateTime.MinValue} ;
 			T00A32_n3115NovFchEla = new bool[] {false} ;
-			lockFcInAu = new DateTime[] {DateTime.MinValue} ;
+			T00A32_A3124NoEFcInAu = new DateTime[] {DateTime.MinValue} ;
 			T00A32_n3124NoEFcInAu = new bool[] {false} ;
-			lockFcFiAu = new DateTime[] {DateTime.MinValue} ;
+			T00A32_A3125NoEFcFiAu = new DateTime[] {DateTime.MinValue} ;
 			T00A32_n3125NoEFcFiAu = new bool[] {false} ;
 			T00A32_A3123NoEObsNom = new string[] {""} ;
 			T00A32_n3123NoEObsNom = new bool[] {false} ;
 			T00A32_A3126NovEstExp = new string[] {""} ;
 			T00A32_n3126NovEstExp = new bool[] {false} ;
-			lockCcpCode = new short[1] ;
+			T00A32_A835CcpCodCcp = new short[1] ;
 			T00A32_n835CcpCodCcp = new bool[] {false} ;
-			lockCoACode = new short[1] ;
+			T00A32_A1143CoACodCoA = new short[1] ;
 			T00A32_n1143CoACodCoA = new bool[] {false} ;
-			lockCeCoCo = new long[1] ;
+			T00A32_A3121NoECeCoCo = new long[1] ;
 			T00A32_n3121NoECeCoCo = new bool[] {false} ;
 			// These row buffers are bound to the eighteenth to twentieth cursor entries, right
 			// after the three empty ones.
-			coADesRows = new string[] {""} ;
-			coADesRowNulls = new bool[] {false} ;
-			ceCoDeRows = new string[] {""} ;
-			ceCoDeRowNulls = new bool[] {false} ;
-			ccpDesRows = new string[] {""} ;
-			ccpDesRowNulls = new bool[] {false} ;
+			T00A319_A1144CoADesCoA = new string[] {""} ;
+			T00A319_n1144CoADesCoA = new bool[] {false} ;
+			T00A320_A3122NoECeCoDe = new string[] {""} ;
+			T00A320_n3122NoECeCoDe = new bool[] {false} ;
+			T00A321_A836CcpDesCcp = new string[] {""} ;
+			T00A321_n836CcpDesCcp = new bool[] {false} ;
 			// This buffer is bound to the last cursor entry.
-			scanEntryNos = new int[1] ;
+			T00A322_A3112NoEConNoE = new int[1] ;
 			sDynURL = "";
 			FormProcess = "";
 			bodyStyle = "";
@@ -258,9 +259,9 @@ namespace GeneXus.Programs
 			pr_default = new DataStoreProvider(context, new tnovaus__default(),
 				new Object[][] {
 					new Object[] {
-					T00A32_A122PerConPer, T00A32_n122PerConPer, T00A32_A1646EmpConEmp, T00A32_n1646EmpConEmp, T00A32_A3112NoEConNoE, lockUsuRep, T00A32_n3119NoEUsuRep, T00A32_A3120NoEEstado, T00A32_n3120NoEEstado, T00A32_A3113NoEPeriod,
-					T00A32_n3113NoEPeriod, T00A32_A3114NovSemana, T00A32_n3114NovSemana, lockFchEla, T00A32_n3115NovFchEla, lockFcInAu, T00A32_n3124NoEFcInAu, lockFcFiAu, T00A32_n3125NoEFcFiAu, T00A32_A3123NoEObsNom,
-					T00A32_n3123NoEObsNom, T00A32_A3126NovEstExp, T00A32_n3126NovEstExp, lockCcpCode, T00A32_n835CcpCodCcp, lockCoACode, T00A32_n1143CoACodCoA, lockCeCoCo, T00A32_n3121NoECeCoCo
+					T00A32_A122PerConPer, T00A32_n122PerConPer, T00A32_A1646EmpConEmp, T00A32_n1646EmpConEmp, T00A32_A3112NoEConNoE, T00A32_A3119NoEUsuRep, T00A32_n3119NoEUsuRep, T00A32_A3120NoEEstado, T00A32_n3120NoEEstado, T00A32_A3113NoEPeriod,
+					T00A32_n3113NoEPeriod, T00A32_A3114NovSemana, T00A32_n3114NovSemana, T00A32_A3115NovFchEla, T00A32_n3115NovFchEla, T00A32_A3124NoEFcInAu, T00A32_n3124NoEFcInAu, T00A32_A3125NoEFcFiAu, T00A32_n3125NoEFcFiAu, T00A32_A3123NoEObsNom,
+					T00A32_n3123NoEObsNom, T00A32_A3126NovEstExp, T00A32_n3126NovEstExp, T00A32_A835CcpCodCcp, T00A32_n835CcpCodCcp, T00A32_A1143CoACodCoA, T00A32_n1143CoACodCoA, T00A32_A3121NoECeCoCo, T00A32_n3121NoECeCoCo
 					}
 					, new Object[] {
 					T00A33_A122PerConPer, T00A33_n122PerConPer, T00A33_A1646EmpConEmp, T00A33_n1646EmpConEmp, T00A33_A3112NoEConNoE, T00A33_A3119NoEUsuRep, T00A33_n3119NoEUsuRep, T00A33_A3120NoEEstado, T00A33_n3120NoEEstado, T00A33_A3113NoEPeriod,
@@ -304,7 +305,7 @@ namespace GeneXus.Programs
 					T00A314_A3112NoEConNoE, T00A314_A122PerConPer, T00A314_n122PerConPer, T00A314_A1646EmpConEmp, T00A314_n1646EmpConEmp
 					}
 					, new Object[] {
-					prevEntryNos, prevPerConPer, T00A315_n122PerConPer, prevEmpCodes, T00A315_n1646EmpConEmp
+					T00A315_A3112NoEConNoE, T00A315_A122PerConPer, T00A315_n122PerConPer, T00A315_A1646EmpConEmp, T00A315_n1646EmpConEmp
 					}
 					, new Object[] {
 					}
@@ -313,66 +314,66 @@ namespace GeneXus.Programs
 					, new Object[] {
 					}
 					, new Object[] {
-					coADesRows, coADesRowNulls
+					T00A319_A1144CoADesCoA, T00A319_n1144CoADesCoA
 					}
 					, new Object[] {
-					ceCoDeRows, ceCoDeRowNulls
+					T00A320_A3122NoECeCoDe, T00A320_n3122NoECeCoDe
 					}
 					, new Object[] {
-					ccpDesRows, ccpDesRowNulls
+					T00A321_A836CcpDesCcp, T00A321_n836CcpDesCcp
 					}
 					, new Object[] {
-					scanEntryNos
+					T00A322_A3112NoEConNoE
 					}
 				}
 			);
 			// A false null flag paired with "" or 0 marks an explicit empty or zero value, not a
 			// database null. Key fields start as empty codes and zero numbers.
 			Z1646EmpConEmp = "";
-			empCodeIsNull = false;
-			empCode = "";
-			empCodeIsNull = false;
+			n1646EmpConEmp = false;
+			A1646EmpConEmp = "";
+			n1646EmpConEmp = false;
 			Z122PerConPer = 0;
-			perConPerIsNull = false;
-			perConPer = 0;
-			perConPerIsNull = false;
+			n122PerConPer = false;
+			A122PerConPer = 0;
+			n122PerConPer = false;
 			Z3113NoEPeriod = 0;
 			n3113NoEPeriod = false;
 			A3113NoEPeriod = 0;
 			n3113NoEPeriod = false;
 			i3113NoEPeriod = 0;
 			n3113NoEPeriod = false;
-			origCeCoCo = 0;
-			ceCoCoIsNull = false;
+			Z3121NoECeCoCo = 0;
+			n3121NoECeCoCo = false;
 			i3121NoECeCoCo = 0;
-			ceCoCoIsNull = false;
-			ceCoCo = 0;
-			ceCoCoIsNull = false;
+			n3121NoECeCoCo = false;
+			A3121NoECeCoCo = 0;
+			n3121NoECeCoCo = false;
 			// The clock is read through pr_default, so this block must stay after the
 			// DataStoreProvider is created. Moving it earlier would pass a null provider.
-			origFcFiAu = DateTimeUtil.ServerNow( context, pr_default);
-			fcFiAuIsNull = false;
-			// Each ServerNow call reads the clock on its own. fcFiAu, origFcFiAu and
+			Z3125NoEFcFiAu = DateTimeUtil.ServerNow( context, pr_default);
+			n3125NoEFcFiAu = false;
+			// Each ServerNow call reads the clock on its own. A3125NoEFcFiAu, Z3125NoEFcFiAu and
 			// i3125NoEFcFiAu are therefore not guaranteed to hold the same instant, and neither
-			// are the three fcInAu copies below.
-			fcFiAu = DateTimeUtil.ServerNow( context, pr_default);
-			fcFiAuIsNull = false;
+			// are the three A3124NoEFcInAu copies below.
+			A3125NoEFcFiAu = DateTimeUtil.ServerNow( context, pr_default);
+			n3125NoEFcFiAu = false;
 			i3125NoEFcFiAu = DateTimeUtil.ServerNow( context, pr_default);
-			fcFiAuIsNull = false;
-			origFcInAu = DateTimeUtil.ServerNow( context, pr_default);
-			fcInAuIsNull = false;
-			fcInAu = DateTimeUtil.ServerNow( context, pr_default);
-			fcInAuIsNull = false;
+			n3125NoEFcFiAu = false;
+			Z3124NoEFcInAu = DateTimeUtil.ServerNow( context, pr_default);
+			n3124NoEFcInAu = false;
+			A3124NoEFcInAu = DateTimeUtil.ServerNow( context, pr_default);
+			n3124NoEFcInAu = false;
 			i3124NoEFcInAu = DateTimeUtil.ServerNow( context, pr_default);
-			fcInAuIsNull = false;
+			n3124NoEFcInAu = false;
 			// The entry date uses ServerDate rather than ServerNow, so it carries only the day.
 			// The absence start and end above keep the time of day.
-			origFchEla = DateTimeUtil.ServerDate( context, pr_default);
-			fchElaIsNull = false;
-			fchEla = DateTimeUtil.ServerDate( context, pr_default);
-			fchElaIsNull = false;
+			Z3115NovFchEla = DateTimeUtil.ServerDate( context, pr_default);
+			n3115NovFchEla = false;
+			A3115NovFchEla = DateTimeUtil.ServerDate( context, pr_default);
+			n3115NovFchEla = false;
 			i3115NovFchEla = DateTimeUtil.ServerDate( context, pr_default);
-			fchElaIsNull = false;
+			n3115NovFchEla = false;
 			// This is set after the reset to "" at the top, so the program name is the last value
 			// assigned in this method.
 			AV15Pgmname = "TNovAus";

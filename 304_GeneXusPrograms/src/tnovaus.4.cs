@@ -13,26 +13,26 @@ namespace GeneXus.Programs
 	public partial class tnovaus : GXDataArea , System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
-		/// Steps to the entry just before entryNo within the same period and employee. With none,
-		/// entryNo stays and RcdFound350 stays 0.
+		/// Steps to the entry just before A3112NoEConNoE within the same period and employee. With none,
+		/// A3112NoEConNoE stays and RcdFound350 stays 0.
 		/// </summary>
 		protected void move_previous( )
 		{
 			RcdFound350 = 0;
-			pr_default.execute(13, new Object[] {entryNo, perConPerIsNull, perConPer, empCodeIsNull, empCode});
+			pr_default.execute(13, new Object[] {A3112NoEConNoE, n122PerConPer, A122PerConPer, n1646EmpConEmp, A1646EmpConEmp});
 			// Status 101 marks the end of the rows. Larger numbers are skipped, and the loop stops
 			// once the period or employee differs.
-			while ( (pr_default.getStatus(13) != 101) && ( prevEntryNos[0] > entryNo ) && ( prevPerConPer[0] == perConPer ) && ( StringUtil.StrCmp(prevEmpCodes[0], empCode) == 0 ) )
+			while ( (pr_default.getStatus(13) != 101) && ( T00A315_A3112NoEConNoE[0] > A3112NoEConNoE ) && ( T00A315_A122PerConPer[0] == A122PerConPer ) && ( StringUtil.StrCmp(T00A315_A1646EmpConEmp[0], A1646EmpConEmp) == 0 ) )
 			{
 				pr_default.readNext(13);
 			}
 			// Only a smaller number in the same period and employee counts as found.
-			if ( (pr_default.getStatus(13) != 101) && ( prevEntryNos[0] < entryNo ) && ( prevPerConPer[0] == perConPer ) && ( StringUtil.StrCmp(prevEmpCodes[0], empCode) == 0 ) )
+			if ( (pr_default.getStatus(13) != 101) && ( T00A315_A3112NoEConNoE[0] < A3112NoEConNoE ) && ( T00A315_A122PerConPer[0] == A122PerConPer ) && ( StringUtil.StrCmp(T00A315_A1646EmpConEmp[0], A1646EmpConEmp) == 0 ) )
 			{
-				entryNo = prevEntryNos[0];
+				A3112NoEConNoE = T00A315_A3112NoEConNoE[0];
 				// The key goes back to the form as a left-trimmed whole number of up to 8 digits,
 				// e.g. 42 becomes "42".
-				AssignAttri("", false, "A3112NoEConNoE", StringUtil.LTrimStr( (decimal)(entryNo), 8, 0));
+				AssignAttri("", false, "A3112NoEConNoE", StringUtil.LTrimStr( (decimal)(A3112NoEConNoE), 8, 0));
 				RcdFound350 = 1;
 			}
 			pr_default.close(13);
@@ -60,10 +60,10 @@ namespace GeneXus.Programs
 				{
 					// A found record whose key differs from the loaded one is not written. The key
 					// is put back and the record must be fetched first.
-					if ( entryNo != origEntryNo )
+					if ( A3112NoEConNoE != Z3112NoEConNoE )
 					{
-						entryNo = origEntryNo;
-						AssignAttri("", false, "A3112NoEConNoE", StringUtil.LTrimStr( (decimal)(entryNo), 8, 0));
+						A3112NoEConNoE = Z3112NoEConNoE;
+						AssignAttri("", false, "A3112NoEConNoE", StringUtil.LTrimStr( (decimal)(A3112NoEConNoE), 8, 0));
 						GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "NOECONNOE");
 						AnyError = 1;
 						GX_FocusControl = edtNoEConNoE_Internalname;
@@ -91,7 +91,7 @@ namespace GeneXus.Programs
 				{
 					// No record with the edited key exists, so it is inserted as new whatever the
 					// mode.
-					if ( entryNo != origEntryNo )
+					if ( A3112NoEConNoE != Z3112NoEConNoE )
 					{
 						/* Insert record */
 						GX_FocusControl = edtNoEPeriod_Internalname;
@@ -147,10 +147,10 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void btn_delete( )
 		{
-			if ( entryNo != origEntryNo )
+			if ( A3112NoEConNoE != Z3112NoEConNoE )
 			{
-				entryNo = origEntryNo;
-				AssignAttri("", false, "A3112NoEConNoE", StringUtil.LTrimStr( (decimal)(entryNo), 8, 0));
+				A3112NoEConNoE = Z3112NoEConNoE;
+				AssignAttri("", false, "A3112NoEConNoE", StringUtil.LTrimStr( (decimal)(A3112NoEConNoE), 8, 0));
 				GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "NOECONNOE");
 				AnyError = 1;
 				GX_FocusControl = edtNoEConNoE_Internalname;
@@ -186,10 +186,10 @@ namespace GeneXus.Programs
 				}
 				else
 				{
-					if ( entryNo != origEntryNo )
+					if ( A3112NoEConNoE != Z3112NoEConNoE )
 					{
-						entryNo = origEntryNo;
-						AssignAttri("", false, "A3112NoEConNoE", StringUtil.LTrimStr( (decimal)(entryNo), 8, 0));
+						A3112NoEConNoE = Z3112NoEConNoE;
+						AssignAttri("", false, "A3112NoEConNoE", StringUtil.LTrimStr( (decimal)(A3112NoEConNoE), 8, 0));
 						GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "DuplicatePrimaryKey", 1, "NOECONNOE");
 						AnyError = 1;
 						GX_FocusControl = edtNoEConNoE_Internalname;
@@ -211,7 +211,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				if ( entryNo != origEntryNo )
+				if ( A3112NoEConNoE != Z3112NoEConNoE )
 				{
 					/* Insert record */
 					insert_Check( ) ;
@@ -271,7 +271,7 @@ namespace GeneXus.Programs
 			{
 				// Status 103 means another session holds the row. Status 101 means the row is
 				// gone, which counts as changed.
-				pr_default.execute(0, new Object[] {entryNo});
+				pr_default.execute(0, new Object[] {A3112NoEConNoE});
 				if ( (pr_default.getStatus(0) == 103) )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"NovEmp"}), "RecordIsLocked", 1, "");
@@ -282,23 +282,23 @@ namespace GeneXus.Programs
 					Gx_longc = false;
 					// The comparison is split over three conditions, and Gx_longc carries the
 					// result from each to the next.
-					if ( (pr_default.getStatus(0) == 101) || ( StringUtil.StrCmp(origUsuRep, lockUsuRep[0]) != 0 ) || ( StringUtil.StrCmp(Z3120NoEEstado, T00A32_A3120NoEEstado[0]) != 0 ) || ( Z3113NoEPeriod != T00A32_A3113NoEPeriod[0] ) || ( Z3114NovSemana != T00A32_A3114NovSemana[0] ) || ( origFchEla != lockFchEla[0] ) )
+					if ( (pr_default.getStatus(0) == 101) || ( StringUtil.StrCmp(Z3119NoEUsuRep, T00A32_A3119NoEUsuRep[0]) != 0 ) || ( StringUtil.StrCmp(Z3120NoEEstado, T00A32_A3120NoEEstado[0]) != 0 ) || ( Z3113NoEPeriod != T00A32_A3113NoEPeriod[0] ) || ( Z3114NovSemana != T00A32_A3114NovSemana[0] ) || ( Z3115NovFchEla != T00A32_A3115NovFchEla[0] ) )
 					{
 						Gx_longc = true;
 					}
-					if ( Gx_longc || ( origFcInAu != lockFcInAu[0] ) || ( origFcFiAu != lockFcFiAu[0] ) || ( StringUtil.StrCmp(Z3126NovEstExp, T00A32_A3126NovEstExp[0]) != 0 ) || ( origCcpCode != lockCcpCode[0] ) || ( origCoACode != lockCoACode[0] ) )
+					if ( Gx_longc || ( Z3124NoEFcInAu != T00A32_A3124NoEFcInAu[0] ) || ( Z3125NoEFcFiAu != T00A32_A3125NoEFcFiAu[0] ) || ( StringUtil.StrCmp(Z3126NovEstExp, T00A32_A3126NovEstExp[0]) != 0 ) || ( Z835CcpCodCcp != T00A32_A835CcpCodCcp[0] ) || ( Z1143CoACodCoA != T00A32_A1143CoACodCoA[0] ) )
 					{
 						Gx_longc = true;
 					}
 					// Every differing field is logged with its old and current value before the
 					// single error message is added.
-					if (Gx_longc || ( origCeCoCo != lockCeCoCo[0] ) )
+					if (Gx_longc || ( Z3121NoECeCoCo != T00A32_A3121NoECeCoCo[0] ) )
 					{
-						if ( StringUtil.StrCmp(origUsuRep, lockUsuRep[0]) != 0 )
+						if ( StringUtil.StrCmp(Z3119NoEUsuRep, T00A32_A3119NoEUsuRep[0]) != 0 )
 						{
 							GXUtil.WriteLog("tnovaus:[seudo value changed for attri]"+"NoEUsuRep");
-							GXUtil.WriteLogRaw("Old: ",origUsuRep);
-							GXUtil.WriteLogRaw("Current: ",lockUsuRep[0]);
+							GXUtil.WriteLogRaw("Old: ",Z3119NoEUsuRep);
+							GXUtil.WriteLogRaw("Current: ",T00A32_A3119NoEUsuRep[0]);
 						}
 						if ( StringUtil.StrCmp(Z3120NoEEstado, T00A32_A3120NoEEstado[0]) != 0 )
 						{
@@ -318,23 +318,23 @@ namespace GeneXus.Programs
 							GXUtil.WriteLogRaw("Old: ",Z3114NovSemana);
 							GXUtil.WriteLogRaw("Current: ",T00A32_A3114NovSemana[0]);
 						}
-						if ( origFchEla != lockFchEla[0] )
+						if ( Z3115NovFchEla != T00A32_A3115NovFchEla[0] )
 						{
 							GXUtil.WriteLog("tnovaus:[seudo value changed for attri]"+"NovFchEla");
-							GXUtil.WriteLogRaw("Old: ",origFchEla);
-							GXUtil.WriteLogRaw("Current: ",lockFchEla[0]);
+							GXUtil.WriteLogRaw("Old: ",Z3115NovFchEla);
+							GXUtil.WriteLogRaw("Current: ",T00A32_A3115NovFchEla[0]);
 						}
-						if ( origFcInAu != lockFcInAu[0] )
+						if ( Z3124NoEFcInAu != T00A32_A3124NoEFcInAu[0] )
 						{
 							GXUtil.WriteLog("tnovaus:[seudo value changed for attri]"+"NoEFcInAu");
-							GXUtil.WriteLogRaw("Old: ",origFcInAu);
-							GXUtil.WriteLogRaw("Current: ",lockFcInAu[0]);
+							GXUtil.WriteLogRaw("Old: ",Z3124NoEFcInAu);
+							GXUtil.WriteLogRaw("Current: ",T00A32_A3124NoEFcInAu[0]);
 						}
-						if ( origFcFiAu != lockFcFiAu[0] )
+						if ( Z3125NoEFcFiAu != T00A32_A3125NoEFcFiAu[0] )
 						{
 							GXUtil.WriteLog("tnovaus:[seudo value changed for attri]"+"NoEFcFiAu");
-							GXUtil.WriteLogRaw("Old: ",origFcFiAu);
-							GXUtil.WriteLogRaw("Current: ",lockFcFiAu[0]);
+							GXUtil.WriteLogRaw("Old: ",Z3125NoEFcFiAu);
+							GXUtil.WriteLogRaw("Current: ",T00A32_A3125NoEFcFiAu[0]);
 						}
 						if ( StringUtil.StrCmp(Z3126NovEstExp, T00A32_A3126NovEstExp[0]) != 0 )
 						{
@@ -342,23 +342,23 @@ namespace GeneXus.Programs
 							GXUtil.WriteLogRaw("Old: ",Z3126NovEstExp);
 							GXUtil.WriteLogRaw("Current: ",T00A32_A3126NovEstExp[0]);
 						}
-						if ( origCcpCode != lockCcpCode[0] )
+						if ( Z835CcpCodCcp != T00A32_A835CcpCodCcp[0] )
 						{
 							GXUtil.WriteLog("tnovaus:[seudo value changed for attri]"+"CcpCodCcp");
-							GXUtil.WriteLogRaw("Old: ",origCcpCode);
-							GXUtil.WriteLogRaw("Current: ",lockCcpCode[0]);
+							GXUtil.WriteLogRaw("Old: ",Z835CcpCodCcp);
+							GXUtil.WriteLogRaw("Current: ",T00A32_A835CcpCodCcp[0]);
 						}
-						if ( origCoACode != lockCoACode[0] )
+						if ( Z1143CoACodCoA != T00A32_A1143CoACodCoA[0] )
 						{
 							GXUtil.WriteLog("tnovaus:[seudo value changed for attri]"+"CoACodCoA");
-							GXUtil.WriteLogRaw("Old: ",origCoACode);
-							GXUtil.WriteLogRaw("Current: ",lockCoACode[0]);
+							GXUtil.WriteLogRaw("Old: ",Z1143CoACodCoA);
+							GXUtil.WriteLogRaw("Current: ",T00A32_A1143CoACodCoA[0]);
 						}
-						if ( origCeCoCo != lockCeCoCo[0] )
+						if ( Z3121NoECeCoCo != T00A32_A3121NoECeCoCo[0] )
 						{
 							GXUtil.WriteLog("tnovaus:[seudo value changed for attri]"+"NoECeCoCo");
-							GXUtil.WriteLogRaw("Old: ",origCeCoCo);
-							GXUtil.WriteLogRaw("Current: ",lockCeCoCo[0]);
+							GXUtil.WriteLogRaw("Old: ",Z3121NoECeCoCo);
+							GXUtil.WriteLogRaw("Current: ",T00A32_A3121NoECeCoCo[0]);
 						}
 						GX_msglist.addItem(context.GetMessage( "GXM_waschg", new   object[]  {"NovEmp"}), "RecordWasChanged", 1, "");
 						AnyError = 1;
@@ -384,15 +384,15 @@ namespace GeneXus.Programs
 				CheckOptimisticConcurrencyA3350( ) ;
 				if ( AnyError == 0 )
 				{
-					// AfterConfirmA3350 replaces entryNo with a new number, so it must run after
-					// the checks and before the insert that uses entryNo.
+					// AfterConfirmA3350 replaces A3112NoEConNoE with a new number, so it must run after
+					// the checks and before the insert that uses A3112NoEConNoE.
 					AfterConfirmA3350( ) ;
 					if ( AnyError == 0 )
 					{
 						BeforeInsertA3350( ) ;
 						if ( AnyError == 0 )
 						{
-							pr_default.execute(14, new Object[] {perConPerIsNull, perConPer, empCodeIsNull, empCode, entryNo, usuRepIsNull, usuRep, n3120NoEEstado, A3120NoEEstado, n3113NoEPeriod, A3113NoEPeriod, n3114NovSemana, A3114NovSemana, fchElaIsNull, fchEla, fcInAuIsNull, fcInAu, fcFiAuIsNull, fcFiAu, obsNomIsNull, obsNom, n3126NovEstExp, A3126NovEstExp, ccpCodeIsNull, ccpCode, coACodeIsNull, coACode, ceCoCoIsNull, ceCoCo});
+							pr_default.execute(14, new Object[] {n122PerConPer, A122PerConPer, n1646EmpConEmp, A1646EmpConEmp, A3112NoEConNoE, n3119NoEUsuRep, A3119NoEUsuRep, n3120NoEEstado, A3120NoEEstado, n3113NoEPeriod, A3113NoEPeriod, n3114NovSemana, A3114NovSemana, n3115NovFchEla, A3115NovFchEla, n3124NoEFcInAu, A3124NoEFcInAu, n3125NoEFcFiAu, A3125NoEFcFiAu, n3123NoEObsNom, A3123NoEObsNom, n3126NovEstExp, A3126NovEstExp, n835CcpCodCcp, A835CcpCodCcp, n1143CoACodCoA, A1143CoACodCoA, n3121NoECeCoCo, A3121NoECeCoCo});
 							pr_default.close(14);
 							// The cache for NovEmp is marked as changed even when the insert
 							// failed.
@@ -448,9 +448,9 @@ namespace GeneXus.Programs
 						BeforeUpdateA3350( ) ;
 						if ( AnyError == 0 )
 						{
-							// entryNo is passed last as the key of the row to change, and the key
+							// A3112NoEConNoE is passed last as the key of the row to change, and the key
 							// itself is not updated.
-							pr_default.execute(15, new Object[] {perConPerIsNull, perConPer, empCodeIsNull, empCode, usuRepIsNull, usuRep, n3120NoEEstado, A3120NoEEstado, n3113NoEPeriod, A3113NoEPeriod, n3114NovSemana, A3114NovSemana, fchElaIsNull, fchEla, fcInAuIsNull, fcInAu, fcFiAuIsNull, fcFiAu, obsNomIsNull, obsNom, n3126NovEstExp, A3126NovEstExp, ccpCodeIsNull, ccpCode, coACodeIsNull, coACode, ceCoCoIsNull, ceCoCo, entryNo});
+							pr_default.execute(15, new Object[] {n122PerConPer, A122PerConPer, n1646EmpConEmp, A1646EmpConEmp, n3119NoEUsuRep, A3119NoEUsuRep, n3120NoEEstado, A3120NoEEstado, n3113NoEPeriod, A3113NoEPeriod, n3114NovSemana, A3114NovSemana, n3115NovFchEla, A3115NovFchEla, n3124NoEFcInAu, A3124NoEFcInAu, n3125NoEFcFiAu, A3125NoEFcFiAu, n3123NoEObsNom, A3123NoEObsNom, n3126NovEstExp, A3126NovEstExp, n835CcpCodCcp, A835CcpCodCcp, n1143CoACodCoA, A1143CoACodCoA, n3121NoECeCoCo, A3121NoECeCoCo, A3112NoEConNoE});
 							pr_default.close(15);
 							dsDefault.SmartCacheProvider.SetUpdated("NovEmp");
 							// Status 103 means another session locked the row.
@@ -512,7 +512,7 @@ namespace GeneXus.Programs
 					BeforeDeleteA3350( ) ;
 					if ( AnyError == 0 )
 					{
-						pr_default.execute(16, new Object[] {entryNo});
+						pr_default.execute(16, new Object[] {A3112NoEConNoE});
 						pr_default.close(16);
 						dsDefault.SmartCacheProvider.SetUpdated("NovEmp");
 						if ( AnyError == 0 )
@@ -551,19 +551,19 @@ namespace GeneXus.Programs
 			standaloneModal( ) ;
 			if ( AnyError == 0 )
 			{
-				pr_default.execute(17, new Object[] {coACodeIsNull, coACode});
-				coADes = coADesRows[0];
-				coADesIsNull = coADesRowNulls[0];
-				AssignAttri("", false, "A1144CoADesCoA", coADes);
+				pr_default.execute(17, new Object[] {n1143CoACodCoA, A1143CoACodCoA});
+				A1144CoADesCoA = T00A319_A1144CoADesCoA[0];
+				n1144CoADesCoA = T00A319_n1144CoADesCoA[0];
+				AssignAttri("", false, "A1144CoADesCoA", A1144CoADesCoA);
 				pr_default.close(17);
-				pr_default.execute(18, new Object[] {ceCoCoIsNull, ceCoCo});
-				ceCoDe = ceCoDeRows[0];
-				ceCoDeIsNull = ceCoDeRowNulls[0];
-				AssignAttri("", false, "A3122NoECeCoDe", ceCoDe);
+				pr_default.execute(18, new Object[] {n3121NoECeCoCo, A3121NoECeCoCo});
+				A3122NoECeCoDe = T00A320_A3122NoECeCoDe[0];
+				n3122NoECeCoDe = T00A320_n3122NoECeCoDe[0];
+				AssignAttri("", false, "A3122NoECeCoDe", A3122NoECeCoDe);
 				pr_default.close(18);
-				pr_default.execute(19, new Object[] {ccpCodeIsNull, ccpCode});
-				ccpDes = ccpDesRows[0];
-				ccpDesIsNull = ccpDesRowNulls[0];
+				pr_default.execute(19, new Object[] {n835CcpCodCcp, A835CcpCodCcp});
+				A836CcpDesCcp = T00A321_A836CcpDesCcp[0];
+				n836CcpDesCcp = T00A321_n836CcpDesCcp[0];
 				pr_default.close(19);
 			}
 		}
@@ -620,13 +620,13 @@ namespace GeneXus.Programs
 		/// </summary>
 		public void ScanStartA3350( )
 		{
-			pr_default.execute(20, new Object[] {perConPerIsNull, perConPer, empCodeIsNull, empCode});
+			pr_default.execute(20, new Object[] {n122PerConPer, A122PerConPer, n1646EmpConEmp, A1646EmpConEmp});
 			RcdFound350 = 0;
 			if ( (pr_default.getStatus(20) != 101) )
 			{
 				RcdFound350 = 1;
-				entryNo = scanEntryNos[0];
-				AssignAttri("", false, "A3112NoEConNoE", StringUtil.LTrimStr( (decimal)(entryNo), 8, 0));
+				A3112NoEConNoE = T00A322_A3112NoEConNoE[0];
+				AssignAttri("", false, "A3112NoEConNoE", StringUtil.LTrimStr( (decimal)(A3112NoEConNoE), 8, 0));
 			}
 		}
 
@@ -637,8 +637,8 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(20) != 101) )
 			{
 				RcdFound350 = 1;
-				entryNo = scanEntryNos[0];
-				AssignAttri("", false, "A3112NoEConNoE", StringUtil.LTrimStr( (decimal)(entryNo), 8, 0));
+				A3112NoEConNoE = T00A322_A3112NoEConNoE[0];
+				AssignAttri("", false, "A3112NoEConNoE", StringUtil.LTrimStr( (decimal)(A3112NoEConNoE), 8, 0));
 			}
 		}
 
@@ -655,18 +655,18 @@ namespace GeneXus.Programs
 		{
 			if ( IsIns( ) )
 			{
-				tempInt1 = entryNo;
+				GXt_int1 = A3112NoEConNoE;
 				GXt_char2 = "NovEmple";
 				GXt_char3 = "Novedades Empleados";
-				new pobtser(context ).execute( ref  GXt_char2, ref  GXt_char3, ref  tempInt1) ;
-				entryNo = tempInt1;
-				AssignAttri("", false, "A3112NoEConNoE", StringUtil.LTrimStr( (decimal)(entryNo), 8, 0));
+				new pobtser(context ).execute( ref  GXt_char2, ref  GXt_char3, ref  GXt_int1) ;
+				A3112NoEConNoE = GXt_int1;
+				AssignAttri("", false, "A3112NoEConNoE", StringUtil.LTrimStr( (decimal)(A3112NoEConNoE), 8, 0));
 			}
 			// Both buffers are emptied before reuse, so the log call receives two empty text
 			// values.
 			GXt_char3 = "";
 			GXt_char2 = "";
-			new pcarlog(context ).execute( ref  AV15Pgmname, ref  Gx_mode, ref  userCode, ref  GXt_char3, ref  GXt_char2) ;
+			new pcarlog(context ).execute( ref  AV15Pgmname, ref  Gx_mode, ref  AV7UsuCod, ref  GXt_char3, ref  GXt_char2) ;
 		}
 
 		protected void BeforeInsertA3350( )

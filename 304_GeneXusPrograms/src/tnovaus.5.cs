@@ -1,4 +1,5 @@
 using GeneXus.Utils;
+using GeneXus.WebControls;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;

@@ -10,6 +10,7 @@ using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    public partial class tnovaus : GXDataArea, System.Web.SessionState.IRequiresSessionState
@@ -85,15 +86,15 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "AV15Pgmname", AV15Pgmname);
             Gx_mode = GetNextPar( );
             AssignAttri("", false, "Gx_mode", Gx_mode);
-            userCode = GetNextPar( );
-            AssignAttri("", false, "AV7UsuCod", userCode);
+            AV7UsuCod = GetNextPar( );
+            AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
             setAjaxCallMode();
             if ( ! IsValidAjaxCall( true) )
             {
                GxWebError = 1;
                return  ;
             }
-            XC_21_A3350( AV15Pgmname, Gx_mode, userCode) ;
+            XC_21_A3350( AV15Pgmname, Gx_mode, AV7UsuCod) ;
             return  ;
          }
          if ( StringUtil.StrCmp(gxfirstwebparm, "gxJX_Action22") == 0 )
@@ -143,44 +144,44 @@ namespace GeneXus.Programs {
          {
             // The null flag is cleared so the code counts as present, even when the text parsed to
             // 0.
-            coACode = (short)(NumberUtil.Val( GetNextPar( ), "."));
-            coACodeIsNull = false;
-            AssignAttri("", false, "A1143CoACodCoA", StringUtil.LTrimStr( (decimal)(coACode), 3, 0));
+            A1143CoACodCoA = (short)(NumberUtil.Val( GetNextPar( ), "."));
+            n1143CoACodCoA = false;
+            AssignAttri("", false, "A1143CoACodCoA", StringUtil.LTrimStr( (decimal)(A1143CoACodCoA), 3, 0));
             setAjaxCallMode();
             if ( ! IsValidAjaxCall( true) )
             {
                GxWebError = 1;
                return  ;
             }
-            gxLoad_28( coACode) ;
+            gxLoad_28( A1143CoACodCoA) ;
             return  ;
          }
          if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_29") == 0 )
          {
-            ceCoCo = (long)(NumberUtil.Val( GetNextPar( ), "."));
-            ceCoCoIsNull = false;
-            AssignAttri("", false, "A3121NoECeCoCo", StringUtil.LTrimStr( (decimal)(ceCoCo), 12, 0));
+            A3121NoECeCoCo = (long)(NumberUtil.Val( GetNextPar( ), "."));
+            n3121NoECeCoCo = false;
+            AssignAttri("", false, "A3121NoECeCoCo", StringUtil.LTrimStr( (decimal)(A3121NoECeCoCo), 12, 0));
             setAjaxCallMode();
             if ( ! IsValidAjaxCall( true) )
             {
                GxWebError = 1;
                return  ;
             }
-            gxLoad_29( ceCoCo) ;
+            gxLoad_29( A3121NoECeCoCo) ;
             return  ;
          }
          if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxExecAct_gxLoad_27") == 0 )
          {
-            ccpCode = (short)(NumberUtil.Val( GetNextPar( ), "."));
-            ccpCodeIsNull = false;
-            AssignAttri("", false, "A835CcpCodCcp", StringUtil.LTrimStr( (decimal)(ccpCode), 3, 0));
+            A835CcpCodCcp = (short)(NumberUtil.Val( GetNextPar( ), "."));
+            n835CcpCodCcp = false;
+            AssignAttri("", false, "A835CcpCodCcp", StringUtil.LTrimStr( (decimal)(A835CcpCodCcp), 3, 0));
             setAjaxCallMode();
             if ( ! IsValidAjaxCall( true) )
             {
                GxWebError = 1;
                return  ;
             }
-            gxLoad_27( ccpCode) ;
+            gxLoad_27( A835CcpCodCcp) ;
             return  ;
          }
          // For events, the event name follows this marker. It replaces the first parameter, and
@@ -258,8 +259,8 @@ namespace GeneXus.Programs {
             gxfirstwebparm = GetNextPar( );
             if ( ! ( entryPointCalled || isAjaxCallMode( ) || isFullAjaxMode( ) ) )
             {
-               userCode = gxfirstwebparm;
-               AssignAttri("", false, "AV7UsuCod", userCode);
+               AV7UsuCod = gxfirstwebparm;
+               AssignAttri("", false, "AV7UsuCod", AV7UsuCod);
                // When the first parameter is "viewer", reading stops here and the remaining fields
                // keep their current values.
                if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") != 0 )
@@ -267,12 +268,12 @@ namespace GeneXus.Programs {
                   // Each value read from the query string clears its null flag and is echoed to
                   // the client. The widths given to LTrimStr (6, 8, 12 digits) set how the number
                   // is written back.
-                  perConPer = (int)(NumberUtil.Val( GetNextPar( ), "."));
-                  perConPerIsNull = false;
-                  AssignAttri("", false, "A122PerConPer", StringUtil.LTrimStr( (decimal)(perConPer), 6, 0));
-                  empCode = GetNextPar( );
-                  empCodeIsNull = false;
-                  AssignAttri("", false, "A1646EmpConEmp", empCode);
+                  A122PerConPer = (int)(NumberUtil.Val( GetNextPar( ), "."));
+                  n122PerConPer = false;
+                  AssignAttri("", false, "A122PerConPer", StringUtil.LTrimStr( (decimal)(A122PerConPer), 6, 0));
+                  A1646EmpConEmp = GetNextPar( );
+                  n1646EmpConEmp = false;
+                  AssignAttri("", false, "A1646EmpConEmp", A1646EmpConEmp);
                   AV9NoEConNoE = (int)(NumberUtil.Val( GetNextPar( ), "."));
                   AssignAttri("", false, "AV9NoEConNoE", StringUtil.LTrimStr( (decimal)(AV9NoEConNoE), 8, 0));
                   AV13TipIngNov = GetNextPar( );
@@ -326,17 +327,17 @@ namespace GeneXus.Programs {
                            ref long aP5_Crefi ,
                            ref string aP6_Gx_mode )
       {
-         this.userCode = aP0_UsuCod;
-         this.perConPer = aP1_PerConPer;
-         this.empCode = aP2_EmpConEmp;
+         this.AV7UsuCod = aP0_UsuCod;
+         this.A122PerConPer = aP1_PerConPer;
+         this.A1646EmpConEmp = aP2_EmpConEmp;
          this.AV9NoEConNoE = aP3_NoEConNoE;
          this.AV13TipIngNov = aP4_TipIngNov;
          this.AV14Crefi = aP5_Crefi;
          this.Gx_mode = aP6_Gx_mode;
          executePrivate();
-         aP0_UsuCod=this.userCode;
-         aP1_PerConPer=this.perConPer;
-         aP2_EmpConEmp=this.empCode;
+         aP0_UsuCod=this.AV7UsuCod;
+         aP1_PerConPer=this.A122PerConPer;
+         aP2_EmpConEmp=this.A1646EmpConEmp;
          aP3_NoEConNoE=this.AV9NoEConNoE;
          aP4_TipIngNov=this.AV13TipIngNov;
          aP5_Crefi=this.AV14Crefi;
@@ -413,14 +414,14 @@ namespace GeneXus.Programs {
       }
 
       private short Z3114NovSemana ;
-      private short origCcpCode ;
-      private short origCoACode ;
+      private short Z835CcpCodCcp ;
+      private short Z1143CoACodCoA ;
       /// <summary>
       /// Set to 1 by any failed check. Any nonzero value stops further processing and rendering.
       /// </summary>
       private short GxWebError ;
-      private short coACode ;
-      private short ccpCode ;
+      private short A1143CoACodCoA ;
+      private short A835CcpCodCcp ;
       private short IsConfirmed ;
       private short IsModified ;
       private short AnyError ;
@@ -438,11 +439,11 @@ namespace GeneXus.Programs {
       private short gxajaxcallmode ;
       private int wcpOA122PerConPer ;
       private int wcpOAV9NoEConNoE ;
-      private int origEntryNo ;
+      private int Z3112NoEConNoE ;
       private int Z3113NoEPeriod ;
       private int AV10NoEPeriod ;
       private int AV9NoEConNoE ;
-      private int perConPer ;
+      private int A122PerConPer ;
       private int trnEnded ;
       private int bttBtn_first_Visible ;
       private int bttBtn_previous_Visible ;
@@ -450,7 +451,7 @@ namespace GeneXus.Programs {
       private int bttBtn_last_Visible ;
       private int bttBtn_select_Visible ;
       private int lblConse1_Visible ;
-      private int entryNo ;
+      private int A3112NoEConNoE ;
       private int edtNoEConNoE_Enabled ;
       private int edtNoEConNoE_Visible ;
       private int edtPerConPer_Enabled ;
@@ -482,10 +483,10 @@ namespace GeneXus.Programs {
       private int Z122PerConPer ;
       private int i3113NoEPeriod ;
       private int idxLst ;
-      private int tempInt1 ;
+      private int GXt_int1 ;
       private long wcpOAV14Crefi ;
       private long Z3121NoECeCoCo ;
-      private long ceCoCo ;
+      private long A3121NoECeCoCo ;
       private long AV14Crefi ;
       private long i3121NoECeCoCo ;
       private string sPrefix ;
@@ -493,7 +494,7 @@ namespace GeneXus.Programs {
       private string wcpOA1646EmpConEmp ;
       private string wcpOAV13TipIngNov ;
       private string wcpOGx_mode ;
-      private string origUsuRep ;
+      private string Z3119NoEUsuRep ;
       private string Z3120NoEEstado ;
       private string Z3126NovEstExp ;
       private string scmdbuf ;
@@ -508,14 +509,14 @@ namespace GeneXus.Programs {
       private string gxfirstwebparm_bkp ;
       private string AV15Pgmname ;
       private string Gx_mode ;
-      private string userCode ;
+      private string AV7UsuCod ;
       private string GXKey ;
       /// <summary>
       /// Decrypted query string, which includes the page name and the trailing 6-character
       /// checksum.
       /// </summary>
       private string GXDecQS ;
-      private string empCode ;
+      private string A1646EmpConEmp ;
       private string AV13TipIngNov ;
       private string PreviousTooltip ;
       private string PreviousCaption ;
@@ -580,7 +581,7 @@ namespace GeneXus.Programs {
       private string lblTextblock13_Internalname ;
       private string lblTextblock13_Jsonclick ;
       private string edtNoEUsuRep_Internalname ;
-      private string usuRep ;
+      private string A3119NoEUsuRep ;
       private string edtNoEUsuRep_Jsonclick ;
       private string lblTextblock17_Internalname ;
       private string lblTextblock17_Jsonclick ;
@@ -589,7 +590,7 @@ namespace GeneXus.Programs {
       private string imgprompt_3121_Internalname ;
       private string imgprompt_3121_Link ;
       private string edtNoECeCoDe_Internalname ;
-      private string ceCoDe ;
+      private string A3122NoECeCoDe ;
       private string edtNoECeCoDe_Jsonclick ;
       private string bttBtn_enter_Internalname ;
       private string bttBtn_enter_Jsonclick ;
@@ -621,42 +622,42 @@ namespace GeneXus.Programs {
       private string i3119NoEUsuRep ;
       private string GXt_char3 ;
       private string GXt_char2 ;
-      private DateTime origFcInAu ;
-      private DateTime origFcFiAu ;
-      private DateTime fcInAu ;
-      private DateTime fcFiAu ;
+      private DateTime Z3124NoEFcInAu ;
+      private DateTime Z3125NoEFcFiAu ;
+      private DateTime A3124NoEFcInAu ;
+      private DateTime A3125NoEFcFiAu ;
       private DateTime i3124NoEFcInAu ;
       private DateTime i3125NoEFcFiAu ;
-      private DateTime origFchEla ;
-      private DateTime fchEla ;
+      private DateTime Z3115NovFchEla ;
+      private DateTime A3115NovFchEla ;
       private DateTime i3115NovFchEla ;
       private bool entryPointCalled ;
-      private bool coACodeIsNull ;
-      private bool ceCoCoIsNull ;
-      private bool ccpCodeIsNull ;
-      private bool perConPerIsNull ;
-      private bool empCodeIsNull ;
+      private bool n1143CoACodCoA ;
+      private bool n3121NoECeCoCo ;
+      private bool n835CcpCodCcp ;
+      private bool n122PerConPer ;
+      private bool n1646EmpConEmp ;
       private bool toggleJsOutput ;
       private bool wbErr ;
-      private bool usuRepIsNull ;
+      private bool n3119NoEUsuRep ;
       private bool n3120NoEEstado ;
       private bool n3113NoEPeriod ;
       private bool n3114NovSemana ;
-      private bool fchElaIsNull ;
-      private bool fcInAuIsNull ;
-      private bool fcFiAuIsNull ;
+      private bool n3115NovFchEla ;
+      private bool n3124NoEFcInAu ;
+      private bool n3125NoEFcFiAu ;
       private bool n3126NovEstExp ;
-      private bool obsNomIsNull ;
-      private bool ccpDesIsNull ;
+      private bool n3123NoEObsNom ;
+      private bool n836CcpDesCcp ;
       private bool n141PerNumDoc ;
       private bool n124PerNomCom ;
-      private bool coADesIsNull ;
-      private bool ceCoDeIsNull ;
+      private bool n1144CoADesCoA ;
+      private bool n3122NoECeCoDe ;
       private bool Gx_longc ;
-      private string obsNom ;
+      private string A3123NoEObsNom ;
       private string Z3123NoEObsNom ;
-      private string coADes ;
-      private string ccpDes ;
+      private string A1144CoADesCoA ;
+      private string A836CcpDesCcp ;
       private string Z836CcpDesCcp ;
       private string Z1144CoADesCoA ;
       private GXProperties forbiddenHiddens ;
@@ -761,17 +762,17 @@ namespace GeneXus.Programs {
       private bool[] T00A314_n122PerConPer ;
       private string[] T00A314_A1646EmpConEmp ;
       private bool[] T00A314_n1646EmpConEmp ;
-      private int[] prevEntryNos ;
-      private int[] prevPerConPer ;
+      private int[] T00A315_A3112NoEConNoE ;
+      private int[] T00A315_A122PerConPer ;
       private bool[] T00A315_n122PerConPer ;
-      private string[] prevEmpCodes ;
+      private string[] T00A315_A1646EmpConEmp ;
       private bool[] T00A315_n1646EmpConEmp ;
       private int[] T00A32_A122PerConPer ;
       private bool[] T00A32_n122PerConPer ;
       private string[] T00A32_A1646EmpConEmp ;
       private bool[] T00A32_n1646EmpConEmp ;
       private int[] T00A32_A3112NoEConNoE ;
-      private string[] lockUsuRep ;
+      private string[] T00A32_A3119NoEUsuRep ;
       private bool[] T00A32_n3119NoEUsuRep ;
       private string[] T00A32_A3120NoEEstado ;
       private bool[] T00A32_n3120NoEEstado ;
@@ -779,29 +780,29 @@ namespace GeneXus.Programs {
       private bool[] T00A32_n3113NoEPeriod ;
       private short[] T00A32_A3114NovSemana ;
       private bool[] T00A32_n3114NovSemana ;
-      private DateTime[] lockFchEla ;
+      private DateTime[] T00A32_A3115NovFchEla ;
       private bool[] T00A32_n3115NovFchEla ;
-      private DateTime[] lockFcInAu ;
+      private DateTime[] T00A32_A3124NoEFcInAu ;
       private bool[] T00A32_n3124NoEFcInAu ;
-      private DateTime[] lockFcFiAu ;
+      private DateTime[] T00A32_A3125NoEFcFiAu ;
       private bool[] T00A32_n3125NoEFcFiAu ;
       private string[] T00A32_A3123NoEObsNom ;
       private bool[] T00A32_n3123NoEObsNom ;
       private string[] T00A32_A3126NovEstExp ;
       private bool[] T00A32_n3126NovEstExp ;
-      private short[] lockCcpCode ;
+      private short[] T00A32_A835CcpCodCcp ;
       private bool[] T00A32_n835CcpCodCcp ;
-      private short[] lockCoACode ;
+      private short[] T00A32_A1143CoACodCoA ;
       private bool[] T00A32_n1143CoACodCoA ;
-      private long[] lockCeCoCo ;
+      private long[] T00A32_A3121NoECeCoCo ;
       private bool[] T00A32_n3121NoECeCoCo ;
-      private string[] coADesRows ;
-      private bool[] coADesRowNulls ;
-      private string[] ceCoDeRows ;
-      private bool[] ceCoDeRowNulls ;
-      private string[] ccpDesRows ;
-      private bool[] ccpDesRowNulls ;
-      private int[] scanEntryNos ;
+      private string[] T00A319_A1144CoADesCoA ;
+      private bool[] T00A319_n1144CoADesCoA ;
+      private string[] T00A320_A3122NoECeCoDe ;
+      private bool[] T00A320_n3122NoECeCoDe ;
+      private string[] T00A321_A836CcpDesCcp ;
+      private bool[] T00A321_n836CcpDesCcp ;
+      private int[] T00A322_A3112NoEConNoE ;
       private GXWebForm Form ;
    }
 }
