@@ -190,9 +190,8 @@ namespace GeneXus.Programs
 			T00A314_n122PerConPer = new bool[] {false} ;
 			T00A314_A1646EmpConEmp = new string[] {""} ;
 			T00A314_n1646EmpConEmp = new bool[] {false} ;
-			// Despite the different names, these fill the same role as the T00A3xx buffers.
-			// T00A315_A3112NoEConNoE, T00A315_A122PerConPer and T00A315_A1646EmpConEmp are bound to the fourteenth cursor
-			// entry.
+			// T00A315_A3112NoEConNoE, T00A315_A122PerConPer and T00A315_A1646EmpConEmp are bound to
+			// the fourteenth cursor entry.
 			T00A315_A3112NoEConNoE = new int[1] ;
 			T00A315_A122PerConPer = new int[1] ;
 			T00A315_n122PerConPer = new bool[] {false} ;
@@ -203,8 +202,8 @@ namespace GeneXus.Programs
 			T00A32_A1646EmpConEmp = new string[] {""} ;
 			T00A32_n1646EmpConEmp = new bool[] {false} ;
 			T00A32_A3112NoEConNoE = new int[1] ;
-			// The lock* arrays stand in the first cursor entry between the T00A32 buffers. Moving
-			// or renaming them changes which column lands where.
+			// The T00A32 buffers are bound to the first cursor entry in this order. Moving one
+			// changes which column lands where.
 			T00A32_A3119NoEUsuRep = new string[] {""} ;
 			T00A32_n3119NoEUsuRep = new bool[] {false} ;
 			T00A32_A3120NoEEstado = new string[] {""} ;
