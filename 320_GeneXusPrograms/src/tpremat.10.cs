@@ -148,6 +148,7 @@ namespace GeneXus.Programs
       A823MrcPerEsp = 0;
       n823MrcPerEsp = false;
       AssignAttri("", false, "A823MrcPerEsp", StringUtil.Str( (decimal)(A823MrcPerEsp), 1, 0));
+      AssignAttri("", false, "A1852MrcTipCol", StringUtil.RTrim( A1852MrcTipCol));
       A824MrcTmpPrs = 0;
       n824MrcTmpPrs = false;
       AssignAttri("", false, "A824MrcTmpPrs", StringUtil.LTrimStr( (decimal)(A824MrcTmpPrs), 3, 0));
@@ -157,8 +158,13 @@ namespace GeneXus.Programs
       AssignAttri("", false, "A825ReLLecCod", A825ReLLecCod);
       n825ReLLecCod = (String.IsNullOrEmpty(StringUtil.RTrim( A825ReLLecCod)) ? true : false);
       A826ReLLecNom = "";
+      A3484UsBCodTip = "";
+      n3484UsBCodTip = false;
+      A1852MrcTipCol = "";
+      n1852MrcTipCol = false;
       n826ReLLecNom = false;
       AssignAttri("", false, "A826ReLLecNom", A826ReLLecNom);
+      AssignAttri("", false, "A3484UsBCodTip", StringUtil.RTrim( A3484UsBCodTip));
       A827ReLLecSan = 0;
       n827ReLLecSan = false;
       AssignAttri("", false, "A827ReLLecSan", StringUtil.Str( (decimal)(A827ReLLecSan), 1, 0));
@@ -284,6 +290,8 @@ namespace GeneXus.Programs
       edtReLLecCod_Internalname = "RELLECCOD";
       lblTextblock13_Internalname = "TEXTBLOCK13";
       edtReLLecNom_Internalname = "RELLECNOM";
+      edtUsBCodTip_Internalname = "USBCODTIP";
+      edtMrcTipCol_Internalname = "MRCTIPCOL";
       chkReLLecSan_Internalname = "RELLECSAN";
       lblTextblock14_Internalname = "TEXTBLOCK14";
       edtLPeFchPre_Internalname = "LPEFCHPRE";
@@ -359,6 +367,10 @@ namespace GeneXus.Programs
       chkReLLecSan.Enabled = 0;
       edtReLLecNom_Jsonclick = "";
       edtReLLecNom_Enabled = 0;
+      edtUsBCodTip_Jsonclick = "";
+      edtUsBCodTip_Enabled = 0;
+      edtMrcTipCol_Jsonclick = "";
+      edtMrcTipCol_Enabled = 0;
       imgprompt_825_Visible = 1;
       imgprompt_825_Link = "";
       edtReLLecCod_Jsonclick = "";
@@ -455,6 +467,7 @@ namespace GeneXus.Programs
       A823MrcPerEsp = (short)(StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A823MrcPerEsp), 1, 0, ".", "")), "1")==0 ? 1 : 0);
       n823MrcPerEsp = false;
       AssignAttri("", false, "A823MrcPerEsp", StringUtil.Str( (decimal)(A823MrcPerEsp), 1, 0));
+      AssignAttri("", false, "A1852MrcTipCol", StringUtil.RTrim( A1852MrcTipCol));
       chkReLLecSan.Name = "RELLECSAN";
       chkReLLecSan.WebTags = "";
       chkReLLecSan.Caption = "Sancionado";

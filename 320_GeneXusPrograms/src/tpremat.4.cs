@@ -216,6 +216,9 @@ namespace GeneXus.Programs
             A823MrcPerEsp = (short)(StringUtil.StrCmp(cgiGet( chkMrcPerEsp_Internalname), "1")==0 ? 1 : 0);
             n823MrcPerEsp = false;
             AssignAttri("", false, "A823MrcPerEsp", StringUtil.Str( (decimal)(A823MrcPerEsp), 1, 0));
+            A1852MrcTipCol = cgiGet( edtMrcTipCol_Internalname);
+            n1852MrcTipCol = false;
+            AssignAttri("", false, "A1852MrcTipCol", A1852MrcTipCol);
             // Loan days must fall from 0 to 999, three digits. A value of 0 later counts as null.
             if ( ( context.localUtil.CToN( cgiGet( edtMrcTmpPrs_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtMrcTmpPrs_Internalname), ",", ".") > Convert.ToDecimal( 999 )) )
             {
@@ -244,6 +247,9 @@ namespace GeneXus.Programs
             A826ReLLecNom = StringUtil.Upper( cgiGet( edtReLLecNom_Internalname));
             n826ReLLecNom = false;
             AssignAttri("", false, "A826ReLLecNom", A826ReLLecNom);
+            A3484UsBCodTip = cgiGet( edtUsBCodTip_Internalname);
+            n3484UsBCodTip = false;
+            AssignAttri("", false, "A3484UsBCodTip", A3484UsBCodTip);
             A827ReLLecSan = (short)(StringUtil.StrCmp(cgiGet( chkReLLecSan_Internalname), "1")==0 ? 1 : 0);
             n827ReLLecSan = false;
             AssignAttri("", false, "A827ReLLecSan", StringUtil.Str( (decimal)(A827ReLLecSan), 1, 0));

@@ -195,13 +195,19 @@ namespace GeneXus.Programs
 				AssignAttri("", false, "A822MrcInterb", StringUtil.Str( (decimal)(A822MrcInterb), 1, 0));
 				A823MrcPerEsp = T004Q18_A823MrcPerEsp[0];
 				n823MrcPerEsp = T004Q18_n823MrcPerEsp[0];
+				A1852MrcTipCol = T004Q18_A1852MrcTipCol[0];
+				n1852MrcTipCol = T004Q18_n1852MrcTipCol[0];
 				AssignAttri("", false, "A823MrcPerEsp", StringUtil.Str( (decimal)(A823MrcPerEsp), 1, 0));
+				AssignAttri("", false, "A1852MrcTipCol", StringUtil.RTrim( A1852MrcTipCol));
 				pr_default.close(16);
 				/* Using cursor T004Q19 */
 				pr_default.execute(17, new Object[] {n825ReLLecCod, A825ReLLecCod});
 				A826ReLLecNom = T004Q19_A826ReLLecNom[0];
 				n826ReLLecNom = T004Q19_n826ReLLecNom[0];
+				A3484UsBCodTip = T004Q19_A3484UsBCodTip[0];
+				n3484UsBCodTip = T004Q19_n3484UsBCodTip[0];
 				AssignAttri("", false, "A826ReLLecNom", A826ReLLecNom);
+				AssignAttri("", false, "A3484UsBCodTip", StringUtil.RTrim( A3484UsBCodTip));
 				A827ReLLecSan = T004Q19_A827ReLLecSan[0];
 				n827ReLLecSan = T004Q19_n827ReLLecSan[0];
 				AssignAttri("", false, "A827ReLLecSan", StringUtil.Str( (decimal)(A827ReLLecSan), 1, 0));
@@ -381,6 +387,10 @@ namespace GeneXus.Programs
 			AssignProp("", false, edtReLLecCod_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtReLLecCod_Enabled), 5, 0), true);
 			edtReLLecNom_Enabled = 0;
 			AssignProp("", false, edtReLLecNom_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtReLLecNom_Enabled), 5, 0), true);
+			edtUsBCodTip_Enabled = 0;
+			AssignProp("", false, edtUsBCodTip_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtUsBCodTip_Enabled), 5, 0), true);
+			edtMrcTipCol_Enabled = 0;
+			AssignProp("", false, edtMrcTipCol_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtMrcTipCol_Enabled), 5, 0), true);
 			chkReLLecSan.Enabled = 0;
 			AssignProp("", false, chkReLLecSan_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(chkReLLecSan.Enabled), 5, 0), true);
 			edtLPeFchPre_Enabled = 0;

@@ -108,7 +108,9 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A821MrcDomMrc", StringUtil.LTrim( StringUtil.NToC( (decimal)(A821MrcDomMrc), 1, 0, ".", "")));
          AssignAttri("", false, "A822MrcInterb", StringUtil.LTrim( StringUtil.NToC( (decimal)(A822MrcInterb), 1, 0, ".", "")));
          AssignAttri("", false, "A823MrcPerEsp", StringUtil.LTrim( StringUtil.NToC( (decimal)(A823MrcPerEsp), 1, 0, ".", "")));
+         AssignAttri("", false, "A1852MrcTipCol", StringUtil.RTrim( A1852MrcTipCol));
          AssignAttri("", false, "A826ReLLecNom", StringUtil.RTrim( A826ReLLecNom));
+         AssignAttri("", false, "A3484UsBCodTip", StringUtil.RTrim( A3484UsBCodTip));
          AssignAttri("", false, "A827ReLLecSan", StringUtil.LTrim( StringUtil.NToC( (decimal)(A827ReLLecSan), 1, 0, ".", "")));
          AssignAttri("", false, "Gx_mode", StringUtil.RTrim( Gx_mode));
          // The Z fields hold the values as last loaded and travel as hidden fields. A later post
@@ -137,6 +139,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z822MrcInterb", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z822MrcInterb), 1, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z823MrcPerEsp", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z823MrcPerEsp), 1, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z826ReLLecNom", StringUtil.RTrim( Z826ReLLecNom));
+         GxWebStd.gx_hidden_field( context, "Z1852MrcTipCol", StringUtil.RTrim( Z1852MrcTipCol));
+         GxWebStd.gx_hidden_field( context, "Z3484UsBCodTip", StringUtil.RTrim( Z3484UsBCodTip));
          GxWebStd.gx_hidden_field( context, "Z827ReLLecSan", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z827ReLLecSan), 1, 0, ".", "")));
          // Button enablement is pushed back on every validation, because the mode can change what
          // may be fetched, deleted or confirmed.
@@ -236,6 +240,8 @@ namespace GeneXus.Programs {
          n822MrcInterb = T004Q18_n822MrcInterb[0];
          A823MrcPerEsp = T004Q18_A823MrcPerEsp[0];
          n823MrcPerEsp = T004Q18_n823MrcPerEsp[0];
+         A1852MrcTipCol = T004Q18_A1852MrcTipCol[0];
+         n1852MrcTipCol = T004Q18_n1852MrcTipCol[0];
          pr_default.close(16);
          dynload_actions( ) ;
          /*  Sending validation outputs */
@@ -257,6 +263,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A821MrcDomMrc", StringUtil.LTrim( StringUtil.NToC( (decimal)(A821MrcDomMrc), 1, 0, ".", "")));
          AssignAttri("", false, "A822MrcInterb", StringUtil.LTrim( StringUtil.NToC( (decimal)(A822MrcInterb), 1, 0, ".", "")));
          AssignAttri("", false, "A823MrcPerEsp", StringUtil.LTrim( StringUtil.NToC( (decimal)(A823MrcPerEsp), 1, 0, ".", "")));
+         AssignAttri("", false, "A1852MrcTipCol", StringUtil.RTrim( A1852MrcTipCol));
       }
 
       /// <summary>
@@ -281,6 +288,8 @@ namespace GeneXus.Programs {
          }
          A826ReLLecNom = T004Q19_A826ReLLecNom[0];
          n826ReLLecNom = T004Q19_n826ReLLecNom[0];
+         A3484UsBCodTip = T004Q19_A3484UsBCodTip[0];
+         n3484UsBCodTip = T004Q19_n3484UsBCodTip[0];
          A827ReLLecSan = T004Q19_A827ReLLecSan[0];
          n827ReLLecSan = T004Q19_n827ReLLecSan[0];
          pr_default.close(17);
@@ -289,6 +298,7 @@ namespace GeneXus.Programs {
          A827ReLLecSan = (short)(((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A827ReLLecSan), 1, 0, ".", "")), "1")==0) ? 1 : 0));
          n827ReLLecSan = false;
          AssignAttri("", false, "A826ReLLecNom", StringUtil.RTrim( A826ReLLecNom));
+         AssignAttri("", false, "A3484UsBCodTip", StringUtil.RTrim( A3484UsBCodTip));
          AssignAttri("", false, "A827ReLLecSan", StringUtil.LTrim( StringUtil.NToC( (decimal)(A827ReLLecSan), 1, 0, ".", "")));
       }
 

@@ -71,6 +71,10 @@ namespace GeneXus.Programs {
          lblTextblock12_Jsonclick = "";
          lblTextblock13_Jsonclick = "";
          A826ReLLecNom = "";
+         A3484UsBCodTip = "";
+         n3484UsBCodTip = false;
+         A1852MrcTipCol = "";
+         n1852MrcTipCol = false;
          lblTextblock14_Jsonclick = "";
          A828LPeFchPre = DateTime.MinValue;
          lblTextblock15_Jsonclick = "";
@@ -107,6 +111,8 @@ namespace GeneXus.Programs {
          Z810MrcTitMat = "";
          Z811MrcSerMat = "";
          Z826ReLLecNom = "";
+         Z3484UsBCodTip = "";
+         Z1852MrcTipCol = "";
          // Every T004N* field is a one-element array that receives a single row. Each fetch leaves
          // only the current row's values in element 0, and new int[1], new short[1] and new
          // long[1] start that element at zero.

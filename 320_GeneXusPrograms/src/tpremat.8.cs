@@ -109,13 +109,19 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A822MrcInterb", StringUtil.Str( (decimal)(A822MrcInterb), 1, 0));
             A823MrcPerEsp = T004Q7_A823MrcPerEsp[0];
             n823MrcPerEsp = T004Q7_n823MrcPerEsp[0];
+            A1852MrcTipCol = T004Q7_A1852MrcTipCol[0];
+            n1852MrcTipCol = T004Q7_n1852MrcTipCol[0];
             AssignAttri("", false, "A823MrcPerEsp", StringUtil.Str( (decimal)(A823MrcPerEsp), 1, 0));
+            AssignAttri("", false, "A1852MrcTipCol", StringUtil.RTrim( A1852MrcTipCol));
             A824MrcTmpPrs = T004Q7_A824MrcTmpPrs[0];
             n824MrcTmpPrs = T004Q7_n824MrcTmpPrs[0];
             AssignAttri("", false, "A824MrcTmpPrs", StringUtil.LTrimStr( (decimal)(A824MrcTmpPrs), 3, 0));
             A826ReLLecNom = T004Q7_A826ReLLecNom[0];
             n826ReLLecNom = T004Q7_n826ReLLecNom[0];
+            A3484UsBCodTip = T004Q7_A3484UsBCodTip[0];
+            n3484UsBCodTip = T004Q7_n3484UsBCodTip[0];
             AssignAttri("", false, "A826ReLLecNom", A826ReLLecNom);
+            AssignAttri("", false, "A3484UsBCodTip", StringUtil.RTrim( A3484UsBCodTip));
             A827ReLLecSan = T004Q7_A827ReLLecSan[0];
             n827ReLLecSan = T004Q7_n827ReLLecSan[0];
             AssignAttri("", false, "A827ReLLecSan", StringUtil.Str( (decimal)(A827ReLLecSan), 1, 0));
@@ -731,6 +737,8 @@ namespace GeneXus.Programs {
          if ( GX_JID == 7 )
          {
             Z826ReLLecNom = A826ReLLecNom;
+            Z3484UsBCodTip = A3484UsBCodTip;
+            Z1852MrcTipCol = A1852MrcTipCol;
             Z827ReLLecSan = A827ReLLecSan;
          }
          if ( GX_JID == 8 )
@@ -761,6 +769,8 @@ namespace GeneXus.Programs {
             Z822MrcInterb = A822MrcInterb;
             Z823MrcPerEsp = A823MrcPerEsp;
             Z826ReLLecNom = A826ReLLecNom;
+            Z3484UsBCodTip = A3484UsBCodTip;
+            Z1852MrcTipCol = A1852MrcTipCol;
             Z827ReLLecSan = A827ReLLecSan;
          }
       }
@@ -1141,6 +1151,16 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
+         GxWebStd.gx_label_ctrl( context, lblTextblock16_Internalname, "MrcTipCol", "", "", lblTextblock16_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPreMat.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         /* Single line edit */
+         GxWebStd.gx_single_line_edit( context, edtMrcTipCol_Internalname, StringUtil.RTrim( A1852MrcTipCol), StringUtil.RTrim( context.localUtil.Format( A1852MrcTipCol, "")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcTipCol_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcTipCol_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TPreMat.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         /* Text block */
          GxWebStd.gx_label_ctrl( context, lblTextblock11_Internalname, "Tiempo Préstamo", "", "", lblTextblock11_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPreMat.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
@@ -1190,6 +1210,16 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
          /* Text block */
+         GxWebStd.gx_label_ctrl( context, lblTextblock17_Internalname, "UsBCodTip", "", "", lblTextblock17_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPreMat.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         /* Single line edit */
+         GxWebStd.gx_single_line_edit( context, edtUsBCodTip_Internalname, StringUtil.RTrim( A3484UsBCodTip), StringUtil.RTrim( context.localUtil.Format( A3484UsBCodTip, "")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtUsBCodTip_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtUsBCodTip_Enabled, 0, "text", "", 2, "chr", 1, "row", 2, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TPreMat.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         /* Text block */
          GxWebStd.gx_label_ctrl( context, lblTextblock14_Internalname, "Fecha de Préstamo", "", "", lblTextblock14_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPreMat.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
@@ -1215,53 +1245,12 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock16_Internalname, "Fecha Devolución", "", "", lblTextblock16_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPreMat.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Single line edit */
-         TempTags = "  onfocus=\"gx.evt.onfocus(this, 39,'',false,'',0)\"";
-         context.WriteHtmlTextNl( "</div>") ;
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock17_Internalname, "Días Multa", "", "", lblTextblock17_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPreMat.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Single line edit */
-         TempTags = "  onfocus=\"gx.evt.onfocus(this, 40,'',false,'',0)\"";
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Check box */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 41,'',false,'',0)\"";
          ClassString = "Attribute";
          StyleString = "";
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock18_Internalname, "Valor Día Multa", "", "", lblTextblock18_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPreMat.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Single line edit */
-         TempTags = "  onfocus=\"gx.evt.onfocus(this, 42,'',false,'',0)\"";
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock19_Internalname, "Valor Multa", "", "", lblTextblock19_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPreMat.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Single line edit */
-         TempTags = "  onfocus=\"gx.evt.onfocus(this, 43,'',false,'',0)\"";
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -1297,73 +1286,6 @@ namespace GeneXus.Programs {
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 46,'',false,'',0)\"";
          GxWebStd.gx_single_line_edit( context, edtLpeUsuPre_Internalname, StringUtil.RTrim( A1602LpeUsuPre), StringUtil.RTrim( context.localUtil.Format( A1602LpeUsuPre, "")), TempTags+" onchange=\"gx.evt.onchange(this, event)\" "+" onblur=\"gx.evt.onblur(this,46);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtLpeUsuPre_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtLpeUsuPre_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TPreMat.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock23_Internalname, "Usuario Devolución", "", "", lblTextblock23_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPreMat.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Single line edit */
-         TempTags = "  onfocus=\"gx.evt.onfocus(this, 47,'',false,'',0)\"";
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock24_Internalname, "Código Sanción", "", "", lblTextblock24_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPreMat.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Single line edit */
-         TempTags = "  onfocus=\"gx.evt.onfocus(this, 48,'',false,'',0)\"";
-         /* Static images/pictures */
-         ClassString = "Image";
-         StyleString = "";
-         sImgUrl = "";
-         GxWebStd.gx_bitmap( context, imgprompt_1604_Internalname, sImgUrl, imgprompt_1604_Link, "", "", context.GetTheme( ), imgprompt_1604_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "", "", "", "", "", 1, false, false, context.GetImageSrcSet( sImgUrl), "HLP_TPreMat.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock25_Internalname, "Descripción Sanción", "", "", lblTextblock25_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPreMat.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Single line edit */
-         TempTags = "  onfocus=\"gx.evt.onfocus(this, 49,'',false,'',0)\"";
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock26_Internalname, "Valor Sanción", "", "", lblTextblock26_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPreMat.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Single line edit */
-         TempTags = "  onfocus=\"gx.evt.onfocus(this, 50,'',false,'',0)\"";
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock27_Internalname, "Observación Sanción", "", "", lblTextblock27_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPreMat.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Multiple line edit */
-         TempTags = "  onfocus=\"gx.evt.onfocus(this, 51,'',false,'',0)\"";
-         ClassString = "Attribute";
-         StyleString = "";
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Text block */
-         GxWebStd.gx_label_ctrl( context, lblTextblock28_Internalname, "Total Abonos", "", "", lblTextblock28_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPreMat.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-         /* Single line edit */
-         TempTags = "  onfocus=\"gx.evt.onfocus(this, 52,'',false,'',0)\"";
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "</tbody>") ;

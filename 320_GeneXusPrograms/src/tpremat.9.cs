@@ -89,7 +89,10 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "A822MrcInterb", StringUtil.Str( (decimal)(A822MrcInterb), 1, 0));
 			A823MrcPerEsp = T004Q5_A823MrcPerEsp[0];
 			n823MrcPerEsp = T004Q5_n823MrcPerEsp[0];
+			A1852MrcTipCol = T004Q5_A1852MrcTipCol[0];
+			n1852MrcTipCol = T004Q5_n1852MrcTipCol[0];
 			AssignAttri("", false, "A823MrcPerEsp", StringUtil.Str( (decimal)(A823MrcPerEsp), 1, 0));
+			AssignAttri("", false, "A1852MrcTipCol", StringUtil.RTrim( A1852MrcTipCol));
 			pr_default.close(3);
 			/* Using cursor T004Q6 */
 			pr_default.execute(4, new Object[] {n825ReLLecCod, A825ReLLecCod});
@@ -107,7 +110,10 @@ namespace GeneXus.Programs
 			}
 			A826ReLLecNom = T004Q6_A826ReLLecNom[0];
 			n826ReLLecNom = T004Q6_n826ReLLecNom[0];
+			A3484UsBCodTip = T004Q6_A3484UsBCodTip[0];
+			n3484UsBCodTip = T004Q6_n3484UsBCodTip[0];
 			AssignAttri("", false, "A826ReLLecNom", A826ReLLecNom);
+			AssignAttri("", false, "A3484UsBCodTip", StringUtil.RTrim( A3484UsBCodTip));
 			A827ReLLecSan = T004Q6_A827ReLLecSan[0];
 			n827ReLLecSan = T004Q6_n827ReLLecSan[0];
 			AssignAttri("", false, "A827ReLLecSan", StringUtil.Str( (decimal)(A827ReLLecSan), 1, 0));
@@ -244,7 +250,10 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "A822MrcInterb", StringUtil.Str( (decimal)(A822MrcInterb), 1, 0));
 			A823MrcPerEsp = T004Q9_A823MrcPerEsp[0];
 			n823MrcPerEsp = T004Q9_n823MrcPerEsp[0];
+			A1852MrcTipCol = T004Q9_A1852MrcTipCol[0];
+			n1852MrcTipCol = T004Q9_n1852MrcTipCol[0];
 			AssignAttri("", false, "A823MrcPerEsp", StringUtil.Str( (decimal)(A823MrcPerEsp), 1, 0));
+			AssignAttri("", false, "A1852MrcTipCol", StringUtil.RTrim( A1852MrcTipCol));
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[");
 			AddString( "\"");
@@ -303,7 +312,10 @@ namespace GeneXus.Programs
 			}
 			A826ReLLecNom = T004Q10_A826ReLLecNom[0];
 			n826ReLLecNom = T004Q10_n826ReLLecNom[0];
+			A3484UsBCodTip = T004Q10_A3484UsBCodTip[0];
+			n3484UsBCodTip = T004Q10_n3484UsBCodTip[0];
 			AssignAttri("", false, "A826ReLLecNom", A826ReLLecNom);
+			AssignAttri("", false, "A3484UsBCodTip", StringUtil.RTrim( A3484UsBCodTip));
 			A827ReLLecSan = T004Q10_A827ReLLecSan[0];
 			n827ReLLecSan = T004Q10_n827ReLLecSan[0];
 			AssignAttri("", false, "A827ReLLecSan", StringUtil.Str( (decimal)(A827ReLLecSan), 1, 0));
