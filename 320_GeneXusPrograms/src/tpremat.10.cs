@@ -178,7 +178,6 @@ namespace GeneXus.Programs
       n829LPeFchVen = false;
       AssignAttri("", false, "A829LPeFchVen", context.localUtil.TToC( A829LPeFchVen, 8, 5, 0, 3, "/", ":", " "));
       n829LPeFchVen = ((DateTime.MinValue==A829LPeFchVen) ? true : false);
-      // Same rule as the other amounts: a fine value of 0 marks the field null.
       A830LpeTipPre = "";
       n830LpeTipPre = false;
       AssignAttri("", false, "A830LpeTipPre", A830LpeTipPre);
@@ -325,7 +324,6 @@ namespace GeneXus.Programs
       imgprompt_806_Internalname = "PROMPT_806";
       imgprompt_807_Internalname = "PROMPT_807";
       imgprompt_825_Internalname = "PROMPT_825";
-      imgprompt_1604_Internalname = "PROMPT_1604";
     }
 
     /// <summary>
@@ -348,10 +346,8 @@ namespace GeneXus.Programs
       bttBtn_check_Visible = 1;
       bttBtn_enter_Enabled = 1;
       bttBtn_enter_Visible = 1;
-      // The sanction value and description are display-only. So are the reader name, the sanction
-      // flag and all of the material's catalogue fields below.
-      imgprompt_1604_Visible = 1;
-      imgprompt_1604_Link = "";
+      // The reader name, the sanction flag and all of the material's catalogue fields below are
+      // display-only.
       edtLpeUsuPre_Jsonclick = "";
       edtLpeUsuPre_Enabled = 1;
       cmbLpeEstPre_Jsonclick = "";

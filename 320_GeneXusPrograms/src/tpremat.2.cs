@@ -121,7 +121,6 @@ namespace GeneXus.Programs
 		private int edtLPeFchVen_Enabled;
 		private int edtLpeTipPre_Enabled;
 		private int edtLpeUsuPre_Enabled;
-		private int imgprompt_1604_Visible;
 		private int bttBtn_enter_Visible;
 		private int bttBtn_enter_Enabled;
 		private int bttBtn_check_Visible;
@@ -276,8 +275,6 @@ namespace GeneXus.Programs
 		private string lblTextblock23_Jsonclick;
 		private string lblTextblock24_Internalname;
 		private string lblTextblock24_Jsonclick;
-		private string imgprompt_1604_Internalname;
-		private string imgprompt_1604_Link;
 		private string lblTextblock25_Internalname;
 		private string lblTextblock25_Jsonclick;
 		private string lblTextblock26_Internalname;
@@ -458,10 +455,6 @@ namespace GeneXus.Programs
 		private bool[] T004Q6_n826ReLLecNom;
 		private short[] T004Q6_A827ReLLecSan;
 		private bool[] T004Q6_n827ReLLecSan;
-		/// <summary>
-		/// T004QX7, T004QX12 and T004QX22 each carry the same string and int pair, so edit all three
-		/// together.
-		/// </summary>
 		private string[] T004Q8_A808MrcSigTop;
 		private bool[] T004Q8_n808MrcSigTop;
 		private string[] T004Q8_A809MrcNomAut;

@@ -196,8 +196,7 @@ namespace GeneXus.Programs {
          T004Q5_n822MrcInterb = new bool[] {false} ;
          T004Q5_A823MrcPerEsp = new short[1] ;
          T004Q5_n823MrcPerEsp = new bool[] {false} ;
-         // T004Q6, T004Q10 and T004Q19 each return ReLLecNom and ReLLecSan. T004QX7, T004QX12 and
-         // T004QX22 each return SaPDesSaP and SapValSan.
+         // T004Q6, T004Q10 and T004Q19 each return ReLLecNom, ReLLecSan and UsBCodTip.
          T004Q6_A826ReLLecNom = new String[] {""} ;
          T004Q6_n826ReLLecNom = new bool[] {false} ;
          T004Q6_A827ReLLecSan = new short[1] ;

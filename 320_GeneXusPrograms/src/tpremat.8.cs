@@ -7,11 +7,10 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Written for this build: the members of tpremat that no piece of the part holds, in the style
-   /// of the project's other transactions on LibPed (229's tcbt002): the dispatch of the posted
-   /// events, the buttons and toolbar, the confirmation, the insert, the concurrency check, the read
-   /// of a loan with its MARC record, copy, reader and sanction, the Z copies, the buttons of each
-   /// mode and the drawing of the form.
+   /// Written for this build, after tdevmat's (246), the other transaction on LibPed: the members of
+   /// tpremat that no piece of the part holds: the dispatch of the posted events, the buttons and
+   /// toolbar, the confirmation, the insert, the concurrency check, the read of a loan with its MARC
+   /// record, copy and reader, the Z copies, the buttons of each mode and the drawing of the form.
    /// </summary>
    public partial class tpremat : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
@@ -64,7 +63,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Reads the loan with its MARC record, copy, reader and sanction through one cursor keyed by
+      /// Reads the loan with its MARC record, copy and reader through one cursor keyed by
       /// the loan number; on a miss no field is touched.
       /// </summary>
       protected void Load4N74( )
@@ -662,7 +661,6 @@ namespace GeneXus.Programs {
                   ZM4N74( 5) ;
                   ZM4N74( 6) ;
                   ZM4N74( 7) ;
-                  ZM4N74( 8) ;
                }
                CloseExtendedTableCursors4N74( ) ;
             }
@@ -684,8 +682,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Keeps the Z copies, the values as last read: JID 4 takes them from the loan read by key (or
-      /// from the screen when inserting), JIDs 5 to 8 those of the MARC record, the copy, the reader
-      /// and the sanction, and JID -4 copies every field after a load.
+      /// from the screen when inserting), JIDs 5 to 7 those of the MARC record, the copy and the reader,
+      /// and JID -4 copies every field after a load.
       /// </summary>
       protected void ZM4N74( short GX_JID )
       {
@@ -733,16 +731,13 @@ namespace GeneXus.Programs {
             Z821MrcDomMrc = A821MrcDomMrc;
             Z822MrcInterb = A822MrcInterb;
             Z823MrcPerEsp = A823MrcPerEsp;
+            Z1852MrcTipCol = A1852MrcTipCol;
          }
          if ( GX_JID == 7 )
          {
             Z826ReLLecNom = A826ReLLecNom;
             Z3484UsBCodTip = A3484UsBCodTip;
-            Z1852MrcTipCol = A1852MrcTipCol;
             Z827ReLLecSan = A827ReLLecSan;
-         }
-         if ( GX_JID == 8 )
-         {
          }
          if ( GX_JID == -4 )
          {
@@ -776,7 +771,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// No prompt of the MARC record, copy, reader or sanction is in the project, so their links stay
+      /// No prompt of the MARC record, copy or reader is in the project, so their links stay
       /// empty.
       /// </summary>
       protected void standaloneNotModal( )
@@ -784,7 +779,6 @@ namespace GeneXus.Programs {
          imgprompt_806_Link = "";
          imgprompt_807_Link = "";
          imgprompt_825_Link = "";
-         imgprompt_1604_Link = "";
       }
 
       /// <summary>
@@ -930,9 +924,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Writes the form: the toolbar, the loan number with its Get button, the MARC record, copy,
-      /// reader and sanction with their prompts (shown read-only where the screen takes them from
-      /// their tables), the loan's dates, fine and users, and the Confirm, Check, Cancel, Delete and
+      /// Writes the form: the toolbar, the loan number with its Get button, the MARC record, copy
+      /// and reader with their prompts (shown read-only where the screen takes them from their
+      /// tables), the loan's dates, type, state and user, and the Confirm, Check, Cancel, Delete and
       /// Help buttons.
       /// </summary>
       protected void DrawControls( )

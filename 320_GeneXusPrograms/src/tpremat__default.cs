@@ -3,10 +3,11 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Written for this build (no file of the project holds it): the statements of the loan return
-   /// screen (tpremat) on LibPed, keyed by LPeNumSol, with the catalogue record (CtgMar), the copy
-   /// (CtgMar1, "Ejemplares"), the reader (RegLec) and the sanction (SanPre) it names. The cursor
-   /// numbers are those tpremat passes to pr_default (T004Q2 is cursor 0, T004Q21 cursor 22); each
+   /// Written for this build (no file of the project holds it): the statements of the loan screen
+   /// (tpremat) on LibPed, keyed by LPeNumSol, with the catalogue record (CtgMar), the copy
+   /// (CtgMar1, "Ejemplares") and the reader (RegLec) it names. The cursor numbers are those
+   /// tpremat passes to pr_default (T004Q2 is cursor 0, T004Q21 cursor 19; 15 to 17 are the
+   /// lookups that CloseOpenCursors closes); each
    /// cursor reads the columns of the buffers tpremat.7.cs gives it, in that order, and takes each
    /// nullable value after its null flag. The insert (T004Q14) takes the loan number first and then
    /// the columns in the order of the update (T004Q15).
