@@ -9,7 +9,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the screen "Ordenes Pago Entidad Externa" (torpaen: a payment order of an
-   /// outside entity, OrPaEn keyed by OrdNumOrd, with its items OrPaEn1 as the grid) that none of
+   /// outside entity, DisOrd keyed by OrdNumOrd, with its items OrPaEn1 as the grid) that none of
    /// its pieces holds: the construction and the start of a request, the event dispatch, the
    /// confirmation of the order and its items, the mode and toolbar buttons, the order's snapshot
    /// of its stored values and the drawing of the form and its grid. No file gives the labels:
