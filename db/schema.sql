@@ -485,7 +485,7 @@ CREATE TABLE [AuAlCuVe] ([AuAConPer] INT NOT NULL, [AuAMatGru] CHAR(20) NOT NULL
 CREATE TABLE [AluEnt] ([PrvCodPrv] CHAR(13) NOT NULL, [AlEConPer] INT NOT NULL, PRIMARY KEY ([PrvCodPrv], [AlEConPer]));
 CREATE TABLE [SelNutri] ([NutConNut] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([NutConNut]));
 CREATE TABLE [SelMedic] ([MedNroMed] INT NOT NULL, [PerConPer] INT NULL, [MedFchIni] DATETIME NULL, [MedFchFin] DATETIME NULL, [MedNomCom] CHAR(40) NULL, PRIMARY KEY ([MedNroMed]));
-CREATE TABLE [Pasajero] ([TraCupNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([TraCupNro]));
+CREATE TABLE [Pasajero] ([TraCupNro] INT NOT NULL, [PerConPer] INT NULL, [TraCtaPas] SMALLINT NULL, [PerTraRec] CHAR(20) NULL, [TraCodRut] CHAR(10) NULL, [ParConPar] CHAR(10) NULL, PRIMARY KEY ([TraCupNro]));
 CREATE TABLE [OftPer] ([PeOConExa] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PeOConExa]));
 CREATE TABLE [FicDen] ([DenFchNro] INT NOT NULL, [PerConPer] INT NULL, [DenFchDen] DATETIME NULL, [DenOdoNom] CHAR(20) NULL, PRIMARY KEY ([DenFchNro]));
 CREATE TABLE [ExaFis] ([ExaFisNro] INT NOT NULL, [PerConPer] INT NULL, [ExaFchFis] DATETIME NULL, [ExaFisMot] VARCHAR(200) NULL, [ExaFisTem] DECIMAL(5,2) NULL, [ExaFisTen] INT NULL, [ExaFisRes] SMALLINT NULL, [ExaFisPul] SMALLINT NULL, PRIMARY KEY ([ExaFisNro]));
@@ -945,8 +945,8 @@ CREATE TABLE [Conven] ([ConConCov] INT NOT NULL, [ConEstCon] CHAR(1) NULL, [ConN
 -- on a route of Ruta to a stop of Paradero, at the stop's time on that route in Ruta1); DesEspec's
 -- and Ruta's other columns are added in place. No file gives the lengths of the texts (taken
 -- here; Ruta's and Recorrid's codes as they stand).
-CREATE TABLE [Paradero] ([ParConPar] CHAR(10) NOT NULL, [ParAbrPar] CHAR(20) NULL, PRIMARY KEY ([ParConPar]));
-CREATE TABLE [Ruta1] ([TraCodRut] CHAR(10) NOT NULL, [ParConPar] CHAR(10) NOT NULL, [TraHraPar] DATETIME NULL, PRIMARY KEY ([TraCodRut], [ParConPar]));
+CREATE TABLE [Paradero] ([ParConPar] CHAR(10) NOT NULL, [ParAbrPar] CHAR(20) NULL, [PeaCodPea] INT NULL, PRIMARY KEY ([ParConPar]));
+CREATE TABLE [Ruta1] ([TraCodRut] CHAR(10) NOT NULL, [ParConPar] CHAR(10) NOT NULL, [TraHraPar] DATETIME NULL, [ParTotPas] SMALLINT NULL, PRIMARY KEY ([TraCodRut], [ParConPar]));
 
 -- Part 242
 -- tctgmar2 (the catalogue record screen): its record in CtgMar (leader, record type, fixed

@@ -41,7 +41,7 @@ namespace GeneXus.Programs
 			GXKey = "";
 			PreviousTooltip = "";
 			PreviousCaption = "";
-			Form = new GXWebForm();
+			Form = new GeneXus.WebControls.GXWebForm();
 			GX_FocusControl = "";
 			sStyleString = "";
 			TempTags = "";
