@@ -489,7 +489,7 @@ CREATE TABLE [AuAlCuVe] ([AuAConPer] INT NOT NULL, [AuAMatGru] CHAR(20) NOT NULL
 CREATE TABLE [AluEnt] ([PrvCodPrv] CHAR(13) NOT NULL, [AlEConPer] INT NOT NULL, PRIMARY KEY ([PrvCodPrv], [AlEConPer]));
 CREATE TABLE [SelNutri] ([NutConNut] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([NutConNut]));
 CREATE TABLE [SelMedic] ([MedNroMed] INT NOT NULL, [PerConPer] INT NULL, [MedFchIni] DATETIME NULL, [MedFchFin] DATETIME NULL, [MedNomCom] CHAR(40) NULL, PRIMARY KEY ([MedNroMed]));
-CREATE TABLE [Pasajero] ([TraCupNro] INT NOT NULL, [PerConPer] INT NULL, PRIMARY KEY ([TraCupNro]));
+CREATE TABLE [Pasajero] ([TraCupNro] INT NOT NULL, [PerConPer] INT NULL, [TraCtaPas] SMALLINT NULL, [PerTraRec] CHAR(20) NULL, [TraCodRut] CHAR(10) NULL, [ParConPar] CHAR(10) NULL, PRIMARY KEY ([TraCupNro]));
 CREATE TABLE [OftPer] ([PeOConExa] INT NOT NULL, [PeOFchExa] DATETIME NULL, [PeOMotExa] CHAR(40) NULL, [PeOAguLes] SMALLINT NULL, [PeOAguCed] SMALLINT NULL, [PeOAguLei] SMALLINT NULL, [PeOAguCei] SMALLINT NULL, [PeOAodCle] SMALLINT NULL, [PeOAodCce] SMALLINT NULL, [PeOAoiCle] SMALLINT NULL, [PePAoiCce] SMALLINT NULL, [PeORxxLod] DECIMAL(5,2) NULL, [PeORxxLoi] DECIMAL(5,2) NULL, [PeORxxCod] DECIMAL(5,2) NULL, [PeoRxxCoi] DECIMAL(5,2) NULL, [PeOQueOdd] CHAR(20) NULL, [PeOQueOii] CHAR(20) NULL, [PeORetOdd] DECIMAL(5,2) NULL, [PeORetOii] DECIMAL(5,2) NULL, [PeOSubOdd] DECIMAL(5,2) NULL, [PeOSubOii] DECIMAL(5,2) NULL, [PeOClgOdd] CHAR(20) NULL, [PeoClgOii] CHAR(20) NULL, [PeODipOdd] SMALLINT NULL, [PeODipOii] SMALLINT NULL, [PeOEstHis] CHAR(20) NULL, [PeOEstCov] CHAR(20) NULL, [PeOEstPpc] SMALLINT NULL, [PeOEstPod] SMALLINT NULL, [PeOEstPoi] SMALLINT NULL, [PeOEstPta] CHAR(20) NULL, [PeOEstPcl] CHAR(20) NULL, [PeOEstPco] CHAR(20) NULL, [PeODiaOdd] VARCHAR(200) NULL, [PeODiaOii] VARCHAR(200) NULL, [PeODiaCon] CHAR(40) NULL, [PeOBioCoi] CHAR(20) NULL, [PeOBioCod] CHAR(20) NULL, [PeOBioRoi] CHAR(20) NULL, [PeOBioRod] CHAR(20) NULL, [PeOButOii] SMALLINT NULL, [PeOButOdd] SMALLINT NULL, [PerConPer] INT NULL, PRIMARY KEY ([PeOConExa]));
 CREATE TABLE [FicDen] ([DenFchNro] INT NOT NULL, [PerConPer] INT NULL, [DenFchDen] DATETIME NULL, [DenOdoNom] CHAR(20) NULL, PRIMARY KEY ([DenFchNro]));
 CREATE TABLE [ExaFis] ([ExaFisNro] INT NOT NULL, [PerConPer] INT NULL, [ExaFchFis] DATETIME NULL, [ExaFisMot] VARCHAR(200) NULL, [ExaFisTem] DECIMAL(5,2) NULL, [ExaFisTen] INT NULL, [ExaFisRes] SMALLINT NULL, [ExaFisPul] SMALLINT NULL, PRIMARY KEY ([ExaFisNro]));
@@ -949,8 +949,8 @@ CREATE TABLE [Conven] ([ConConCov] INT NOT NULL, [ConEstCon] CHAR(1) NULL, [ConN
 -- on a route of Ruta to a stop of Paradero, at the stop's time on that route in Ruta1); DesEspec's
 -- and Ruta's other columns are added in place. No file gives the lengths of the texts (taken
 -- here; Ruta's and Recorrid's codes as they stand).
-CREATE TABLE [Paradero] ([ParConPar] CHAR(10) NOT NULL, [ParAbrPar] CHAR(20) NULL, PRIMARY KEY ([ParConPar]));
-CREATE TABLE [Ruta1] ([TraCodRut] CHAR(10) NOT NULL, [ParConPar] CHAR(10) NOT NULL, [TraHraPar] DATETIME NULL, PRIMARY KEY ([TraCodRut], [ParConPar]));
+CREATE TABLE [Paradero] ([ParConPar] CHAR(10) NOT NULL, [ParAbrPar] CHAR(20) NULL, [PeaCodPea] INT NULL, PRIMARY KEY ([ParConPar]));
+CREATE TABLE [Ruta1] ([TraCodRut] CHAR(10) NOT NULL, [ParConPar] CHAR(10) NOT NULL, [TraHraPar] DATETIME NULL, [ParTotPas] SMALLINT NULL, PRIMARY KEY ([TraCodRut], [ParConPar]));
 
 -- Part 242
 -- tctgmar2 (the catalogue record screen): its record in CtgMar (leader, record type, fixed
