@@ -10,7 +10,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The members of the person screen "Persona Responsable" (tperres) that none of its pieces
-   /// holds, written here after 068's tinfperemp, the screen of the same Person record: the request
+   /// holds, written here after 095's tpergrufam, the screen of the same Person record: the request
    /// start, the reading of the posted form, the event dispatch of the toolbar and buttons, reading a
    /// person by key and moving between persons, the saved (Z) values, the checks of the record (the
    /// referenced document type, country, departments, cities, neighbourhood, stratum and languages,

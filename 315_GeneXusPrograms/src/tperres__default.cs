@@ -8,8 +8,8 @@ using GeneXus.Data.NTier.ADO ;
 namespace GeneXus.Programs
 {
     /// <summary>
-    /// Cursors Definitions of tperres, written here after 068's tinfperemp__default (the same
-    /// Person statements), with Person1's statements for the grid level.
+    /// Cursors Definitions of tperres, written here after 095's tpergrufam__default (the same
+    /// Person statements, less the columns this screen does not show), with Person1's statements for the grid level.
     /// </summary>
     public partial class tperres__default : DataStoreHelperBase, IDataStoreHelper
     {
@@ -329,7 +329,7 @@ namespace GeneXus.Programs
                new Object[] {"@PerClave",SqlDbType.VarChar,40,0}
                } ;
                String cmdT00BD30 ;
-               // Only the first 85 columns come from parameters. Every column after PerOtrIdi gets
+               // The screen's columns come from parameters. Every other column gets
                // a literal default: 0, an empty string, an empty varbinary, or '17530101' (style
                // 112, yyyymmdd). That is the smallest value the SQL Server datetime type accepts
                // and is used here as the empty date. The literal list must keep the same count and
