@@ -345,6 +345,12 @@ namespace GeneXus.Utils
 	{
 		static string Order(int format) { return format == 2 || format == 3 ? "DMY" : "MDY"; }
 
+		/// <summary>True for the empty date (a null date column reads as it).</summary>
+		public static bool IsEmptyDate(DateTime d) { return d.Date == DateTime.MinValue; }
+
+		/// <summary>True for the empty date and time.</summary>
+		public static bool IsEmptyDateTime(DateTime d) { return d == DateTime.MinValue; }
+
 		static string DatePart(DateTime d, string order, string sep, int yearDigits)
 		{
 			string dd = d.Day.ToString("00"), mm = d.Month.ToString("00");

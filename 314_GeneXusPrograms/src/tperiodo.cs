@@ -711,6 +711,6 @@ namespace GeneXus.Programs
 		private short[] T00BA19_A131EdAPerEva ;
 		private int[] T00BA20_A129PeaCodPea ;
 		private bool[] T00BA20_n129PeaCodPea ;
-		private GeneXus.Http.GXWebForm Form ;
+		private GeneXus.WebControls.GXWebForm Form ;
 	}
 }
