@@ -564,3 +564,5 @@ namespace GeneXus.Programs.www { }
 namespace GeneXus.Security.GxEncryptionKey { }
 namespace GeneXus.SessionState.SessionState { }
 namespace GeneXus.Response { }
+namespace GeneXus.Navigation { }
+namespace GeneXus.Cryptography.GxEncryption { }

@@ -11,7 +11,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-	public class tpersdoc : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class tpersdoc : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		public override void cleanup( )
 		{
