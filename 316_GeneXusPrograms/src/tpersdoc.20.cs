@@ -167,14 +167,14 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(42);
-            /* Using cursor T00BE44 */
-            pr_default.execute(42, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(42) != 101) )
+            /* Using cursor T00BE45 */
+            pr_default.execute(43, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(43) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"AdmPer"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(42);
+            pr_default.close(43);
             /* Using cursor T00BE46 */
             pr_default.execute(44, new Object[] {n122PerConPer, A122PerConPer});
             if ( (pr_default.getStatus(44) != 101) )
@@ -199,14 +199,14 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(46);
-            /* Using cursor T00BE48 */
-            pr_default.execute(46, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(46) != 101) )
+            /* Using cursor T00BE49 */
+            pr_default.execute(47, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(47) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"TmpAfiSa"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(46);
+            pr_default.close(47);
             /* Using cursor T00BE50 */
             pr_default.execute(48, new Object[] {n122PerConPer, A122PerConPer});
             if ( (pr_default.getStatus(48) != 101) )
@@ -239,14 +239,14 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(51);
-            /* Using cursor T00BE53 */
-            pr_default.execute(51, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(51) != 101) )
+            /* Using cursor T00BE54 */
+            pr_default.execute(52, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(52) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ProMan"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(51);
+            pr_default.close(52);
             /* Using cursor T00BE55 */
             pr_default.execute(53, new Object[] {n122PerConPer, A122PerConPer});
             if ( (pr_default.getStatus(53) != 101) )
@@ -255,14 +255,14 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(53);
-            /* Using cursor T00BE55 */
-            pr_default.execute(53, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(53) != 101) )
+            /* Using cursor T00BE56 */
+            pr_default.execute(54, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(54) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ProAca"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(53);
+            pr_default.close(54);
             /* Using cursor T00BE57 */
             pr_default.execute(55, new Object[] {n122PerConPer, A122PerConPer});
             if ( (pr_default.getStatus(55) != 101) )
@@ -319,22 +319,22 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(61);
-            /* Using cursor T00BE63 */
-            pr_default.execute(61, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(61) != 101) )
+            /* Using cursor T00BE64 */
+            pr_default.execute(62, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(62) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Movimi"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(61);
-            /* Using cursor T00BE63 */
-            pr_default.execute(61, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(61) != 101) )
+            pr_default.close(62);
+            /* Using cursor T00BE65 */
+            pr_default.execute(63, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(63) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Movimi"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(61);
+            pr_default.close(63);
             /* Using cursor T00BE66 */
             pr_default.execute(64, new Object[] {n122PerConPer, A122PerConPer});
             if ( (pr_default.getStatus(64) != 101) )
@@ -351,22 +351,22 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(65);
-            /* Using cursor T00BE67 */
-            pr_default.execute(65, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(65) != 101) )
+            /* Using cursor T00BE68 */
+            pr_default.execute(66, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(66) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Provee"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(65);
-            /* Using cursor T00BE67 */
-            pr_default.execute(65, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(65) != 101) )
+            pr_default.close(66);
+            /* Using cursor T00BE69 */
+            pr_default.execute(67, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(67) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Provee"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(65);
+            pr_default.close(67);
             /* Using cursor T00BE70 */
             pr_default.execute(68, new Object[] {n122PerConPer, A122PerConPer});
             if ( (pr_default.getStatus(68) != 101) )
@@ -375,14 +375,14 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(68);
-            /* Using cursor T00BE70 */
-            pr_default.execute(68, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(68) != 101) )
+            /* Using cursor T00BE71 */
+            pr_default.execute(69, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(69) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"CoEnEx"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(68);
+            pr_default.close(69);
             /* Using cursor T00BE72 */
             pr_default.execute(70, new Object[] {n122PerConPer, A122PerConPer});
             if ( (pr_default.getStatus(70) != 101) )
@@ -391,14 +391,14 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(70);
-            /* Using cursor T00BE72 */
-            pr_default.execute(70, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(70) != 101) )
+            /* Using cursor T00BE73 */
+            pr_default.execute(71, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(71) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"RegIns"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(70);
+            pr_default.close(71);
             /* Using cursor T00BE74 */
             pr_default.execute(72, new Object[] {n122PerConPer, A122PerConPer});
             if ( (pr_default.getStatus(72) != 101) )
@@ -599,14 +599,14 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(96);
-            /* Using cursor T00BE98 */
-            pr_default.execute(96, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(96) != 101) )
+            /* Using cursor T00BE99 */
+            pr_default.execute(97, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(97) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"ObsPerAl"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(96);
+            pr_default.close(97);
             /* Using cursor T00BE100 */
             pr_default.execute(98, new Object[] {n122PerConPer, A122PerConPer});
             if ( (pr_default.getStatus(98) != 101) )
@@ -623,14 +623,14 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(99);
-            /* Using cursor T00BE101 */
-            pr_default.execute(99, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(99) != 101) )
+            /* Using cursor T00BE102 */
+            pr_default.execute(100, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(100) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"GruFam"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(99);
+            pr_default.close(100);
             /* Using cursor T00BE103 */
             pr_default.execute(101, new Object[] {n122PerConPer, A122PerConPer});
             if ( (pr_default.getStatus(101) != 101) )
@@ -639,14 +639,14 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(101);
-            /* Using cursor T00BE103 */
-            pr_default.execute(101, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(101) != 101) )
+            /* Using cursor T00BE104 */
+            pr_default.execute(102, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(102) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"FicTec"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(101);
+            pr_default.close(102);
             /* Using cursor T00BE105 */
             pr_default.execute(103, new Object[] {n122PerConPer, A122PerConPer});
             if ( (pr_default.getStatus(103) != 101) )
@@ -663,14 +663,14 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(104);
-            /* Using cursor T00BE106 */
-            pr_default.execute(104, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(104) != 101) )
+            /* Using cursor T00BE107 */
+            pr_default.execute(105, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(105) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"EntEmp"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(104);
+            pr_default.close(105);
             /* Using cursor T00BE108 */
             pr_default.execute(106, new Object[] {n122PerConPer, A122PerConPer});
             if ( (pr_default.getStatus(106) != 101) )
@@ -799,30 +799,30 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(121);
-            /* Using cursor T00BE123 */
-            pr_default.execute(121, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(121) != 101) )
+            /* Using cursor T00BE124 */
+            pr_default.execute(122, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(122) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Alumno"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(121);
-            /* Using cursor T00BE123 */
-            pr_default.execute(121, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(121) != 101) )
+            pr_default.close(122);
+            /* Using cursor T00BE125 */
+            pr_default.execute(123, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(123) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Alumno"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(121);
-            /* Using cursor T00BE123 */
-            pr_default.execute(121, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(121) != 101) )
+            pr_default.close(123);
+            /* Using cursor T00BE126 */
+            pr_default.execute(124, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(124) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Alumno"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(121);
+            pr_default.close(124);
             /* Using cursor T00BE127 */
             pr_default.execute(125, new Object[] {n122PerConPer, A122PerConPer});
             if ( (pr_default.getStatus(125) != 101) )
@@ -831,22 +831,33 @@ namespace GeneXus.Programs {
                AnyError = 1;
             }
             pr_default.close(125);
-            /* Using cursor T00BE127 */
-            pr_default.execute(125, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(125) != 101) )
+            /* Using cursor T00BE128 */
+            pr_default.execute(126, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(126) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Almace"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(125);
-            /* Using cursor T00BE127 */
-            pr_default.execute(125, new Object[] {n122PerConPer, A122PerConPer});
-            if ( (pr_default.getStatus(125) != 101) )
+            pr_default.close(126);
+            /* Using cursor T00BE129 */
+            pr_default.execute(127, new Object[] {n122PerConPer, A122PerConPer});
+            if ( (pr_default.getStatus(127) != 101) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_del", new   Object[]  {"Almace"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
-            pr_default.close(125);
+            pr_default.close(127);
+         }
+      }
+
+      protected void standaloneStartup( )
+      {
+         standaloneStartupServer( ) ;
+         if ( GxWebError == 0 )
+         {
+            disable_std_buttons( ) ;
+            enableDisable( ) ;
+            Process( ) ;
          }
       }
 
@@ -1072,8 +1083,6 @@ namespace GeneXus.Programs {
 
       protected void DrawControls( )
       {
-         this.RenderHtmlHeaders( ) ;
-         this.RenderHtmlOpenForm( ) ;
          this.sStyleString = "";
          GxWebStd.gx_table_start( this.context, tblTable1_Internalname, tblTable1_Internalname, "", "Table", 0, "", "", 1, 2, this.sStyleString, "", "", 0);
          this.context.WriteHtmlText( "<tbody>") ;
