@@ -566,3 +566,5 @@ namespace GeneXus.SessionState.SessionState { }
 namespace GeneXus.Response { }
 namespace GeneXus.Navigation { }
 namespace GeneXus.Cryptography.GxEncryption { }
+namespace GeneXus.Summary { }
+namespace GeneXus.Preferences { }

@@ -1145,7 +1145,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock3_Internalname, "Primer Apellido:", "", "", lblTextblock3_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock3_Internalname, "PerPriApe:", "", "", lblTextblock3_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 19,'',false,'',0)\"";
@@ -1154,7 +1154,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock4_Internalname, "Segundo Apellido:", "", "", lblTextblock4_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock4_Internalname, "PerSegApe:", "", "", lblTextblock4_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 20,'',false,'',0)\"";
@@ -1172,7 +1172,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock6_Internalname, "2do. Nombre:", "", "", lblTextblock6_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock6_Internalname, "PerSegNom:", "", "", lblTextblock6_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 22,'',false,'',0)\"";
@@ -1181,7 +1181,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock7_Internalname, "1er. Nombre:", "", "", lblTextblock7_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock7_Internalname, "PerNombre:", "", "", lblTextblock7_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 23,'',false,'',0)\"";
@@ -1199,7 +1199,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock9_Internalname, "Tipo:", "", "", lblTextblock9_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock9_Internalname, "PerTipDoc:", "", "", lblTextblock9_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 25,'',false,'',0)\"";
@@ -1227,7 +1227,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock11_Internalname, "Identificación:", "", "", lblTextblock11_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock11_Internalname, "PerNumDoc:", "", "", lblTextblock11_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 28,'',false,'',0)\"";
@@ -1236,7 +1236,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock12_Internalname, "Doc. expedido en:", "", "", lblTextblock12_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock12_Internalname, "PerLugExp:", "", "", lblTextblock12_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 29,'',false,'',0)\"";
@@ -1245,7 +1245,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock13_Internalname, "Fecha nacimiento:", "", "", lblTextblock13_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock13_Internalname, "PerFchNac:", "", "", lblTextblock13_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 30,'',false,'',0)\"";
@@ -1277,7 +1277,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock15_Internalname, "Género:", "", "", lblTextblock15_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock15_Internalname, "PerTipSex:", "", "", lblTextblock15_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 33,'',false,'',0)\"";
@@ -1308,7 +1308,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock18_Internalname, "Grupo etnico:", "", "", lblTextblock18_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock18_Internalname, "PerGruEtn:", "", "", lblTextblock18_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 36,'',false,'',0)\"";
@@ -1317,7 +1317,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock19_Internalname, "Estado civil:", "", "", lblTextblock19_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock19_Internalname, "PerEstCiv:", "", "", lblTextblock19_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 37,'',false,'',0)\"";
@@ -1337,7 +1337,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock21_Internalname, "Cód. familia:", "", "", lblTextblock21_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock21_Internalname, "PerCodFam:", "", "", lblTextblock21_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 39,'',false,'',0)\"";
@@ -1346,7 +1346,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock22_Internalname, "Edad:", "", "", lblTextblock22_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock22_Internalname, "PerEdaPer:", "", "", lblTextblock22_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 40,'',false,'',0)\"";
@@ -1355,7 +1355,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock23_Internalname, "País:", "", "", lblTextblock23_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock23_Internalname, "PerPaiNac:", "", "", lblTextblock23_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 41,'',false,'',0)\"";
@@ -1375,7 +1375,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock25_Internalname, "Nacionalidad:", "", "", lblTextblock25_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock25_Internalname, "PerNacPer:", "", "", lblTextblock25_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 43,'',false,'',0)\"";
@@ -1384,7 +1384,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock26_Internalname, "Departamento:", "", "", lblTextblock26_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock26_Internalname, "PerDepNac:", "", "", lblTextblock26_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 44,'',false,'',0)\"";
@@ -1402,7 +1402,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock28_Internalname, "Ciudad:", "", "", lblTextblock28_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock28_Internalname, "PerMunNac:", "", "", lblTextblock28_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 46,'',false,'',0)\"";
@@ -1447,7 +1447,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock33_Internalname, "Barrio:", "", "", lblTextblock33_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock33_Internalname, "PerBarCod:", "", "", lblTextblock33_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 51,'',false,'',0)\"";
@@ -1465,7 +1465,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock35_Internalname, "Estrato:", "", "", lblTextblock35_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock35_Internalname, "EstCodEst:", "", "", lblTextblock35_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 53,'',false,'',0)\"";
@@ -1494,7 +1494,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock38_Internalname, "Lugar nacimiento:", "", "", lblTextblock38_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock38_Internalname, "PerLugNom:", "", "", lblTextblock38_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 56,'',false,'',0)\"";
@@ -1503,7 +1503,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock39_Internalname, "Tipo vivienda:", "", "", lblTextblock39_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock39_Internalname, "PerCarViv:", "", "", lblTextblock39_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 57,'',false,'',0)\"";
@@ -1512,7 +1512,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock40_Internalname, "Valor vivienda:", "", "", lblTextblock40_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock40_Internalname, "PerValViv:", "", "", lblTextblock40_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 58,'',false,'',0)\"";
@@ -1521,7 +1521,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock41_Internalname, "Valor del alquiler:", "", "", lblTextblock41_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock41_Internalname, "PerValAlq:", "", "", lblTextblock41_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 59,'',false,'',0)\"";
@@ -1530,7 +1530,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock42_Internalname, "Características:", "", "", lblTextblock42_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock42_Internalname, "PerTipViv:", "", "", lblTextblock42_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 60,'',false,'',0)\"";
@@ -1550,7 +1550,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock44_Internalname, "E-mail:", "", "", lblTextblock44_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock44_Internalname, "PerPagWeb:", "", "", lblTextblock44_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 62,'',false,'',0)\"";
@@ -1559,7 +1559,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock45_Internalname, "Idioma materno:", "", "", lblTextblock45_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock45_Internalname, "PerIdiMat:", "", "", lblTextblock45_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 63,'',false,'',0)\"";
@@ -1577,7 +1577,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock47_Internalname, "Otro Idioma:", "", "", lblTextblock47_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock47_Internalname, "PerOtrIdi:", "", "", lblTextblock47_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 65,'',false,'',0)\"";
@@ -1595,7 +1595,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock49_Internalname, "Religión:", "", "", lblTextblock49_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock49_Internalname, "PerRelPer:", "", "", lblTextblock49_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 67,'',false,'',0)\"";
@@ -1604,7 +1604,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock50_Internalname, "Pasatiempos favoritos:", "", "", lblTextblock50_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock50_Internalname, "PerPasFav:", "", "", lblTextblock50_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 68,'',false,'',0)\"";
@@ -1613,7 +1613,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock51_Internalname, "Trabaja:", "", "", lblTextblock51_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock51_Internalname, "PerTraBaj:", "", "", lblTextblock51_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 69,'',false,'',0)\"";
@@ -1622,7 +1622,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock52_Internalname, "Estado:", "", "", lblTextblock52_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock52_Internalname, "PerActEst:", "", "", lblTextblock52_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 70,'',false,'',0)\"";
@@ -1631,7 +1631,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock53_Internalname, "Ocupación:", "", "", lblTextblock53_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock53_Internalname, "PerProPer:", "", "", lblTextblock53_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 71,'',false,'',0)\"";
@@ -1642,7 +1642,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock54_Internalname, "Cargo:", "", "", lblTextblock54_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock54_Internalname, "PerCarWrk:", "", "", lblTextblock54_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 72,'',false,'',0)\"";
@@ -1651,7 +1651,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock55_Internalname, "Profesión:", "", "", lblTextblock55_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock55_Internalname, "PerFunWrk:", "", "", lblTextblock55_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 73,'',false,'',0)\"";
@@ -1669,7 +1669,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock57_Internalname, "Caja compensación:", "", "", lblTextblock57_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock57_Internalname, "PerNomEmp:", "", "", lblTextblock57_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 75,'',false,'',0)\"";
@@ -1678,7 +1678,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock58_Internalname, "Actividad:", "", "", lblTextblock58_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock58_Internalname, "PerActEmp:", "", "", lblTextblock58_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 76,'',false,'',0)\"";
@@ -1687,7 +1687,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock59_Internalname, "Relación:", "", "", lblTextblock59_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock59_Internalname, "PerRelEmp:", "", "", lblTextblock59_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 77,'',false,'',0)\"";
@@ -1698,7 +1698,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock60_Internalname, "Tipo:", "", "", lblTextblock60_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock60_Internalname, "PerTipOrg:", "", "", lblTextblock60_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 78,'',false,'',0)\"";
@@ -1718,7 +1718,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock62_Internalname, "Télefono:", "", "", lblTextblock62_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock62_Internalname, "PerComWrk:", "", "", lblTextblock62_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 80,'',false,'',0)\"";
@@ -1727,7 +1727,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock63_Internalname, "E-mail:", "", "", lblTextblock63_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock63_Internalname, "PerWebWrk:", "", "", lblTextblock63_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 81,'',false,'',0)\"";
@@ -1736,7 +1736,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock64_Internalname, "NIT:", "", "", lblTextblock64_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock64_Internalname, "PerNitWrk:", "", "", lblTextblock64_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 82,'',false,'',0)\"";
@@ -1771,7 +1771,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock67_Internalname, "Que estudios realiza?:", "", "", lblTextblock67_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock67_Internalname, "PerEstCur:", "", "", lblTextblock67_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 86,'',false,'',0)\"";
@@ -1780,7 +1780,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock68_Internalname, "Tipo períodos:", "", "", lblTextblock68_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock68_Internalname, "PerTipPer:", "", "", lblTextblock68_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 87,'',false,'',0)\"";
@@ -1789,7 +1789,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock69_Internalname, "Nro. períodos:", "", "", lblTextblock69_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock69_Internalname, "PerNumPer:", "", "", lblTextblock69_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 88,'',false,'',0)\"";
@@ -1798,7 +1798,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock70_Internalname, "Título a obtener:", "", "", lblTextblock70_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock70_Internalname, "PerTitPer:", "", "", lblTextblock70_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 89,'',false,'',0)\"";
@@ -1807,7 +1807,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock71_Internalname, "Nombre de la Institución:", "", "", lblTextblock71_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock71_Internalname, "PerNomIns:", "", "", lblTextblock71_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 90,'',false,'',0)\"";
@@ -1861,7 +1861,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock77_Internalname, "Dirección persona:", "", "", lblTextblock77_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock77_Internalname, "PerDirecc:", "", "", lblTextblock77_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 96,'',false,'',0)\"";
@@ -1870,7 +1870,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock78_Internalname, "Teléfono:", "", "", lblTextblock78_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock78_Internalname, "PerTelefo:", "", "", lblTextblock78_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 97,'',false,'',0)\"";
@@ -1887,7 +1887,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock79_Internalname, "Nombre EPS:", "", "", lblTextblock79_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock79_Internalname, "PerEpsPer:", "", "", lblTextblock79_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 99,'',false,'',0)\"";
@@ -1896,7 +1896,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock80_Internalname, "Fecha afiliación:", "", "", lblTextblock80_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock80_Internalname, "PerEpsFch:", "", "", lblTextblock80_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 100,'',false,'',0)\"";
@@ -1907,7 +1907,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock81_Internalname, "NO facturar Electrónicamente:", "", "", lblTextblock81_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock81_Internalname, "PerEpsCob:", "", "", lblTextblock81_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 101,'',false,'',0)\"";
@@ -1944,7 +1944,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock84_Internalname, "Nro Afiliación:", "", "", lblTextblock84_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock84_Internalname, "PerNroAfi:", "", "", lblTextblock84_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 105,'',false,'',0)\"";
@@ -1953,7 +1953,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock85_Internalname, "Certificado médico:", "", "", lblTextblock85_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock85_Internalname, "PerCerMed:", "", "", lblTextblock85_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 106,'',false,'',0)\"";
@@ -1964,7 +1964,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock86_Internalname, "Limitaciones físicas:", "", "", lblTextblock86_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock86_Internalname, "PerLimEnf:", "", "", lblTextblock86_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 107,'',false,'',0)\"";
@@ -1973,7 +1973,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock87_Internalname, "Dirección:", "", "", lblTextblock87_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock87_Internalname, "PerDirEmp:", "", "", lblTextblock87_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 108,'',false,'',0)\"";
@@ -1982,7 +1982,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock88_Internalname, "Ext:", "", "", lblTextblock88_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock88_Internalname, "PerExtTel:", "", "", lblTextblock88_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 109,'',false,'',0)\"";
@@ -2000,7 +2000,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock90_Internalname, "Ind:", "", "", lblTextblock90_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock90_Internalname, "PerPreTel:", "", "", lblTextblock90_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 111,'',false,'',0)\"";
@@ -2009,7 +2009,7 @@ namespace GeneXus.Programs {
          this.context.WriteHtmlText( "</tr>") ;
          this.context.WriteHtmlText( "<tr>") ;
          this.context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( this.context, lblTextblock91_Internalname, "T. celular:", "", "", lblTextblock91_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
+         GxWebStd.gx_label_ctrl( this.context, lblTextblock91_Internalname, "PerTelCel:", "", "", lblTextblock91_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TPersDoc.htm");
          this.context.WriteHtmlText( "</td>") ;
          this.context.WriteHtmlText( "<td>") ;
          this.TempTags = "  onfocus=\"gx.evt.onfocus(this, 112,'',false,'',0)\"";
