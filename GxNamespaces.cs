@@ -564,5 +564,7 @@ namespace GeneXus.Programs.www { }
 namespace GeneXus.Security.GxEncryptionKey { }
 namespace GeneXus.SessionState.SessionState { }
 namespace GeneXus.Response { }
+namespace GeneXus.Navigation { }
+namespace GeneXus.Cryptography.GxEncryption { }
 namespace GeneXus.Summary { }
 namespace GeneXus.Preferences { }
