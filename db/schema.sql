@@ -63,7 +63,7 @@ CREATE TABLE [RemPsi] ([RemPsiCod] CHAR(25) NOT NULL, [RemPsiDes] CHAR(40) NULL,
 CREATE TABLE [TP_PersonaSic] ([TipPsiCod] CHAR(4) NOT NULL, [TipPsiDes] CHAR(40) NULL, [TipPsiEst] SMALLINT NULL, PRIMARY KEY ([TipPsiCod]));
 
 -- pro709 (467): hours of a program package, taken and left
-CREATE TABLE [ProAca] ([PacCodPac] CHAR(8) NOT NULL, [PacNroHor] SMALLINT NULL, [PacNomPac] CHAR(50) NULL, [PacLanIdi] INT NULL, [PacTipUni] SMALLINT NULL, [PacNumMod] SMALLINT NULL, [PacEstPac] SMALLINT NULL, [PacConSer] INT NULL, [PacConSec] INT NULL, [PacConRec] INT NULL, PRIMARY KEY ([PacCodPac]));
+CREATE TABLE [ProAca] ([PacCodPac] CHAR(8) NOT NULL, [PacNroHor] SMALLINT NULL, [PacNomPac] CHAR(50) NULL, [PacLanIdi] INT NULL, [PacTipUni] SMALLINT NULL, [PacNumMod] SMALLINT NULL, [PacEstPac] SMALLINT NULL, [PacConSer] INT NULL, [PacConSec] INT NULL, [PacConRec] INT NULL, [PacTitPac] CHAR(100) NULL, [PacNumApr] CHAR(30) NULL, [PacNumCrd] CHAR(10) NULL, [PacNroCre] SMALLINT NULL, [PacResApr] CHAR(6) NULL, [PacFecRes] DATETIME NULL, [PacAreDpt] SMALLINT NULL, [PacCatEdu] SMALLINT NULL, [PacTipVal] INT NULL, [PacValCnt] INT NULL, [PacSerDoc] INT NULL, [PacSerTra] INT NULL, [PacCenCos] DECIMAL(12,0) NULL, [PacMesCie] SMALLINT NULL, [PacCobHor] SMALLINT NULL, PRIMARY KEY ([PacCodPac]));
 CREATE TABLE [Pensum] ([PenConPer] INT NOT NULL, [PenCodPro] CHAR(8) NOT NULL, [PenCodMod] CHAR(12) NOT NULL, [PenCodAsi] INT NOT NULL, [PenTomFec] DATETIME NULL, [PenFecAsi] DATETIME NULL, [PenNotNum] DECIMAL(5,2) NULL, [PenAsiUsu] CHAR(20) NULL, [PenAsiCla] SMALLINT NULL, [PenEstApr] SMALLINT NULL, [PenNumSem] SMALLINT NULL, [PenOrdAsi] DECIMAL(6,2) NULL, [PenNotLet] CHAR(20) NULL, [PenPerApr] INT NULL, [PenTraInt] SMALLINT NULL, [PenNotTra] DECIMAL(5,2) NULL, [PenLetTra] CHAR(20) NULL, [PenFecTra] DATETIME NULL, [PenActTra] CHAR(20) NULL, [PenObsPen] VARCHAR(250) NULL, [PenAsiTrs] SMALLINT NULL, [PenAsiFec] DATETIME NULL, [PenCodGru] CHAR(10) NULL, [PenRegVal] INT NULL, [PenRegCon] INT NULL, [PenUsuReg] CHAR(20) NULL, [PenAsiHor] DATETIME NULL, [PenNivel] CHAR(6) NULL, [PenStaMat] CHAR(10) NULL, [PenCanCon] CHAR(1) NULL, [PenCodNiv] CHAR(10) NULL, PRIMARY KEY ([PenConPer], [PenCodPro], [PenCodMod], [PenCodAsi]));
 
 -- parts 005, 018, 010
@@ -312,7 +312,7 @@ CREATE TABLE [Tramites] ([TraConTra] INT NOT NULL, [TraEstTra] SMALLINT NULL, [T
 -- writes the user's level rows in TmpConEc, with the columns these read and write added in place.
 CREATE TABLE [TramNiv] ([TraConTra] INT NOT NULL, [TraCodNiv] CHAR(20) NOT NULL, [TraValHor] INT NULL, [TraHorNiv] SMALLINT NULL, [TraValTot] DECIMAL(10,0) NULL, [TraNivSel] SMALLINT NULL, [TraNivAca] SMALLINT NULL, PRIMARY KEY ([TraConTra], [TraCodNiv]));
 CREATE TABLE [ModGra] ([MogCodMog] CHAR(12) NOT NULL, [MogNomMog] CHAR(50) NULL, [MogOrdGra] INT NULL, [MogCoMaPo] SMALLINT NULL, [MogPerMod] SMALLINT NULL, [MogCoPrLo] CHAR(5) NULL, [MogPacMog] CHAR(8) NULL, [MogCanMin] INT NULL, [MogCanMax] INT NULL, [MogPerCre] CHAR(20) NULL, [MogPerAct] CHAR(20) NULL, [MogSerMog] SMALLINT NULL, [MogTipMog] SMALLINT NULL, [MogFecCre] DATETIME NULL, [MogFecAct] DATETIME NULL, [MogEstMog] SMALLINT NULL, [MogFecEst] DATETIME NULL, [MogMotEst] VARCHAR(100) NULL, [MogSubMog] SMALLINT NULL, [MogDesMog] VARCHAR(1000) NULL, [MogObjGen] VARCHAR(1000) NULL, [MogMetMog] SMALLINT NULL, [MogMetEns] SMALLINT NULL, [MogGruEda] SMALLINT NULL, [MogTipPer] INT NULL, [MogTipDia] SMALLINT NULL, [MogPobObj] VARCHAR(200) NULL, [MogMatMod] SMALLINT NULL, [MogModMog] SMALLINT NULL, [MogConPre] CHAR(20) NULL, [MogEscMog] SMALLINT NULL, [MogIndMog] CHAR(12) NULL, [MogTemSep] INT NULL, [MogChkTmS] SMALLINT NULL, [MogPaCuSN] CHAR(1) NULL, [MogNroCuo] SMALLINT NULL, [MogCoMaSN] CHAR(1) NULL, [MogCoPaSN] CHAR(1) NULL, [MogMaExSN] CHAR(1) NULL, [MogPerPag] INT NULL, [MogInSaSN] CHAR(1) NULL, [MogInSaPo] SMALLINT NULL, [MogReCaSN] CHAR(1) NULL, [MogReAuFP] CHAR(1) NULL, [MogOtRuMa] INT NULL, [MogCpOtRu] VARCHAR(200) NULL, [MogEstUno] CHAR(10) NULL, PRIMARY KEY ([MogCodMog]));
-CREATE TABLE [ProAca1] ([PacCodPac] CHAR(8) NOT NULL, [PacCodMog] CHAR(12) NOT NULL, PRIMARY KEY ([PacCodPac], [PacCodMog]));
+CREATE TABLE [ProAca1] ([PacCodPac] CHAR(8) NOT NULL, [PacCodMog] CHAR(12) NOT NULL, [PacNroLin] SMALLINT NULL, PRIMARY KEY ([PacCodPac], [PacCodMog]));
 CREATE TABLE [ProMod] ([MogCodMog] CHAR(12) NOT NULL, [MogConPro] INT NOT NULL, PRIMARY KEY ([MogCodMog], [MogConPro]));
 
 -- Part 044 (through 335)
@@ -982,7 +982,7 @@ CREATE TABLE [DisOrd1] ([OrdNumOrd] INT NOT NULL, [DisCenCos] DECIMAL(12,0) NOT 
 CREATE TABLE [OrPaEn1] ([OrdNumOrd] INT NOT NULL, [OrdPagIte] INT NOT NULL, [OrdPagDes] VARCHAR(240) NULL, [OrdPagCan] INT NULL, [OrdPagCxv] DECIMAL(17,0) NULL, [OrdPagFec] DATETIME NULL, [OrdPagIva] SMALLINT NULL, [OrdPacRet] SMALLINT NULL, [OrdPagGru] CHAR(10) NULL, [OrdPagPro] CHAR(5) NULL, [OrdPagFe1] DATETIME NULL, [OrdPagFe2] DATETIME NULL, PRIMARY KEY ([OrdNumOrd], [OrdPagIte]));
 -- Admission test runs (tejepruadm): the results of a run (EjePruA1) by the test's aspect and specification; the tests (PruAdmsi), the specifications of a test's aspects (PruAdmEs) and the specifications' type (AspEspAd).
 CREATE TABLE [EjePruA1] ([AptConAsp] INT NOT NULL, [PruAdmCod] CHAR(10) NOT NULL, [AspAdmCod] CHAR(3) NOT NULL, [EspAdmCod] CHAR(3) NOT NULL, [EjePruAlf] CHAR(20) NULL, [EjePruEqu] DECIMAL(5,2) NULL, [EjePruFac] DECIMAL(5,2) NULL, [EjePruPor] DECIMAL(5,2) NULL, [EjePruPc2] CHAR(1) NULL, [EjePruObs] VARCHAR(2000) NULL, [EjePruUs2] CHAR(20) NULL, [EjePruEst] CHAR(1) NULL, PRIMARY KEY ([AptConAsp], [PruAdmCod], [AspAdmCod], [EspAdmCod]));
-CREATE TABLE [PruAdmsi] ([PruAdmCod] CHAR(10) NOT NULL, PRIMARY KEY ([PruAdmCod]));
+CREATE TABLE [PruAdmsi] ([PruAdmCod] CHAR(10) NOT NULL, [PacCodPac] CHAR(8) NULL, PRIMARY KEY ([PruAdmCod]));
 CREATE TABLE [PruAdmEs] ([PruAdmCod] CHAR(10) NOT NULL, [AspAdmCod] CHAR(3) NOT NULL, [EspAdmCod] CHAR(3) NOT NULL, PRIMARY KEY ([PruAdmCod], [AspAdmCod], [EspAdmCod]));
 CREATE TABLE [AspEspAd] ([EspAdmCod] CHAR(3) NOT NULL, [EspAdmTip] SMALLINT NULL, PRIMARY KEY ([EspAdmCod]));
 -- Scenarios (tescena): a scenario's technical sheets (EsTeEs), attachments (EscAdj) and DesEsc rows, which keep it from being deleted.
@@ -1164,3 +1164,9 @@ CREATE TABLE [ActividRefuerzo] ([AcRCodAcR] INT NOT NULL, [AcRDesAcR] VARCHAR(10
 -- 024's CenCos and the CcpNov rows 303's, as for 281's IncApc), and the absence types ConAus (no
 -- file gives the description's length: CHAR(40) taken).
 CREATE TABLE [ConAus] ([CoACodCoA] SMALLINT NOT NULL, [CoADesCoA] CHAR(40) NULL, PRIMARY KEY ([CoACodCoA]));
+-- tproaca ("Programa"): the academic programme ProAca with its modules ProAca1 (columns added in
+-- place; the lengths pro125 gives for PacNumApr and PacResApr; none gives PacTitPac's or PacNumCrd's:
+-- CHAR(100) and CHAR(10) taken), the programme an admission test PruAdmsi names, and the lists of
+-- areas AreDpt and education categories CatEdu (no file gives the descriptions' length: CHAR(60)).
+CREATE TABLE [AreDpt] ([AreDptCod] SMALLINT NOT NULL, [AreDptDes] CHAR(60) NULL, PRIMARY KEY ([AreDptCod]));
+CREATE TABLE [CatEdu] ([CatEduCod] INT NOT NULL, [CatEduDes] CHAR(60) NULL, PRIMARY KEY ([CatEduCod]));

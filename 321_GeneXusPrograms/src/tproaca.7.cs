@@ -133,7 +133,7 @@ namespace GeneXus.Programs
 			return true ;
 		}
 		
-		public override GeneXus.Http.GXWebForm GetForm( )
+		public override GeneXus.WebControls.GXWebForm GetForm( )
 		{
 			return Form ;
 		}
