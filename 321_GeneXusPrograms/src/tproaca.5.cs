@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
 				pr_default.execute(21, new Object[] {n474PacCodPac, A474PacCodPac});
 				if ( (pr_default.getStatus(21) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_del", "Cuotas Contrato Personalizado"), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Cuotas Contrato Personalizado"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(21);
@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
 				pr_default.execute(22, new Object[] {n474PacCodPac, A474PacCodPac});
 				if ( (pr_default.getStatus(22) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_del", "Contratos Corporativos Personalizados"), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Contratos Corporativos Personalizados"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(22);
@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
 				pr_default.execute(23, new Object[] {n474PacCodPac, A474PacCodPac});
 				if ( (pr_default.getStatus(23) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_del", "Persona programa academico"), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Persona programa academico"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(23);
@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
 				pr_default.execute(24, new Object[] {n474PacCodPac, A474PacCodPac});
 				if ( (pr_default.getStatus(24) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_del", "PruAdmsion"), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"PruAdmsion"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(24);
@@ -91,7 +91,7 @@ namespace GeneXus.Programs {
 				pr_default.execute(25, new Object[] {n474PacCodPac, A474PacCodPac});
 				if ( (pr_default.getStatus(25) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_del", "Producto Programado"), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Producto Programado"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(25);
@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
 				pr_default.execute(26, new Object[] {n474PacCodPac, A474PacCodPac});
 				if ( (pr_default.getStatus(26) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_del", "Aspirante"), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Aspirante"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(26);
@@ -107,7 +107,7 @@ namespace GeneXus.Programs {
 				pr_default.execute(27, new Object[] {n474PacCodPac, A474PacCodPac});
 				if ( (pr_default.getStatus(27) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_del", "InVaPg"), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"InVaPg"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(27);
@@ -616,7 +616,7 @@ namespace GeneXus.Programs {
 				pr_default.execute(0, new Object[] {n474PacCodPac, A474PacCodPac, A3512PacCodMog});
 				if ( (pr_default.getStatus(0) == 103) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_lock", "ProAca1"), "RecordIsLocked", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_lock", new Object[] {"ProAca1"}), "RecordIsLocked", 1, "");
 					AnyError = 1;
 				}
 				else
@@ -629,7 +629,7 @@ namespace GeneXus.Programs {
 							GXUtil.WriteLogRaw("Old: ",Z3507PacNroLin);
 							GXUtil.WriteLogRaw("Current: ",T00BX2_A3507PacNroLin[0]);
 						}
-						GX_msglist.addItem(context.GetMessage( "GXM_waschg", "ProAca1"), "RecordWasChanged", 1, "");
+						GX_msglist.addItem(context.GetMessage( "GXM_waschg", new Object[] {"ProAca1"}), "RecordWasChanged", 1, "");
 						AnyError = 1;
 					}
 				}
@@ -719,7 +719,7 @@ namespace GeneXus.Programs {
 								dsDefault.SmartCacheProvider.SetUpdated("ProAca1");
 								if ( (pr_default.getStatus(33) == 103) )
 								{
-									GX_msglist.addItem(context.GetMessage( "GXM_lock", "ProAca1"), "RecordIsLocked", 1, "");
+									GX_msglist.addItem(context.GetMessage( "GXM_lock", new Object[] {"ProAca1"}), "RecordIsLocked", 1, "");
 									AnyError = 1;
 								}
 								DeferredUpdateBX408( ) ;
