@@ -564,3 +564,4 @@ namespace GeneXus.Programs.www { }
 namespace GeneXus.Security.GxEncryptionKey { }
 namespace GeneXus.SessionState.SessionState { }
 namespace GeneXus.Response { }
+namespace GeneXus.Submit { }
