@@ -564,4 +564,8 @@ namespace GeneXus.Programs.www { }
 namespace GeneXus.Security.GxEncryptionKey { }
 namespace GeneXus.SessionState.SessionState { }
 namespace GeneXus.Response { }
+namespace GeneXus.Navigation { }
+namespace GeneXus.Cryptography.GxEncryption { }
+namespace GeneXus.Summary { }
+namespace GeneXus.Preferences { }
 namespace GeneXus.Submit { }
