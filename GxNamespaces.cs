@@ -568,3 +568,4 @@ namespace GeneXus.Navigation { }
 namespace GeneXus.Cryptography.GxEncryption { }
 namespace GeneXus.Summary { }
 namespace GeneXus.Preferences { }
+namespace GeneXus.Submit { }
