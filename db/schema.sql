@@ -1156,3 +1156,14 @@ CREATE TABLE [ConTns] ([CTrCodCtr] CHAR(10) NOT NULL, [CTrDesCtr] CHAR(40) NULL,
 -- "Activid.Refuerzo"; no file gives the lengths of LogNovus and AcRDesAcR: VARCHAR(2000) as PClaNovus,
 -- VARCHAR(100) taken).
 CREATE TABLE [ActividRefuerzo] ([AcRCodAcR] INT NOT NULL, [AcRDesAcR] VARCHAR(100) NULL, PRIMARY KEY ([AcRCodAcR]));
+
+-- part 318
+-- tplaasig (transaction "Planeador Asignatura"): the planner PlaAsig keyed by PlaConPro and PlaCodPea,
+-- its standards by academic period in PlaAsigL (the table its lock message names) with the standard's
+-- description from Estandar (the name of its "No existe 'Estandar'." message), and its notes by
+-- evaluation period. No file names the notes' table (PlaAsigE taken) nor gives the lengths of the
+-- texts and of the standard's code: CHAR(10) and VARCHAR(100), (500) and (2000) taken.
+CREATE TABLE [Estandar] ([PlaCodSta] CHAR(10) NOT NULL, [PlaDesSta] VARCHAR(100) NULL, PRIMARY KEY ([PlaCodSta]));
+CREATE TABLE [PlaAsig] ([PlaConPro] INT NOT NULL, [PlaCodPea] INT NOT NULL, [PlaEstMed] VARCHAR(500) NULL, [PlaEstEva] VARCHAR(500) NULL, [PlaObserva] VARCHAR(2000) NULL, PRIMARY KEY ([PlaConPro], [PlaCodPea]));
+CREATE TABLE [PlaAsigL] ([PlaConPro] INT NOT NULL, [PlaCodPea] INT NOT NULL, [PlaPerAca] SMALLINT NOT NULL, [PlaCodSta] CHAR(10) NULL, PRIMARY KEY ([PlaConPro], [PlaCodPea], [PlaPerAca]));
+CREATE TABLE [PlaAsigE] ([PlaConPro] INT NOT NULL, [PlaCodPea] INT NOT NULL, [PlaPerEva] SMALLINT NOT NULL, [PlaObsPer] VARCHAR(500) NULL, PRIMARY KEY ([PlaConPro], [PlaCodPea], [PlaPerEva]));

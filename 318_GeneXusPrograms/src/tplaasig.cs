@@ -13,6 +13,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Messages;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 
 namespace GeneXus.Programs{
 	public partial class tplaasig : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
