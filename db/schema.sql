@@ -1164,3 +1164,8 @@ CREATE TABLE [ActividRefuerzo] ([AcRCodAcR] INT NOT NULL, [AcRDesAcR] VARCHAR(10
 -- 024's CenCos and the CcpNov rows 303's, as for 281's IncApc), and the absence types ConAus (no
 -- file gives the description's length: CHAR(40) taken).
 CREATE TABLE [ConAus] ([CoACodCoA] SMALLINT NOT NULL, [CoADesCoA] CHAR(40) NULL, PRIMARY KEY ([CoACodCoA]));
+-- tpruebas ("Pruebas"): admission tests Pruebas and their questions PruebasL (no file gives the
+-- character lengths: code CHAR(10), name CHAR(60), objective VARCHAR(500), user CHAR(20), question
+-- CHAR(100) taken).
+CREATE TABLE [Pruebas] ([PruCodPru] CHAR(10) NOT NULL, [PruNomPru] CHAR(60) NULL, [PruObjPru] VARCHAR(500) NULL, [PruDifPru] SMALLINT NULL, [PruTimPru] SMALLINT NULL, [PruFrmEje] SMALLINT NULL, [PruUsuCre] CHAR(20) NULL, [PruFecCre] DATETIME NULL, [PruUltMod] DATETIME NULL, PRIMARY KEY ([PruCodPru]));
+CREATE TABLE [PruebasL] ([PruCodPru] CHAR(10) NOT NULL, [PruPreNro] INT NOT NULL, [PruNomPre] CHAR(100) NULL, PRIMARY KEY ([PruCodPru], [PruPreNro]));
