@@ -1185,3 +1185,8 @@ CREATE TABLE [Estandar] ([PlaCodSta] CHAR(10) NOT NULL, [PlaDesSta] VARCHAR(100)
 CREATE TABLE [PlaAsig] ([PlaConPro] INT NOT NULL, [PlaCodPea] INT NOT NULL, [PlaEstMed] VARCHAR(500) NULL, [PlaEstEva] VARCHAR(500) NULL, [PlaObserva] VARCHAR(2000) NULL, PRIMARY KEY ([PlaConPro], [PlaCodPea]));
 CREATE TABLE [PlaAsigL] ([PlaConPro] INT NOT NULL, [PlaCodPea] INT NOT NULL, [PlaPerAca] SMALLINT NOT NULL, [PlaCodSta] CHAR(10) NULL, PRIMARY KEY ([PlaConPro], [PlaCodPea], [PlaPerAca]));
 CREATE TABLE [PlaAsigE] ([PlaConPro] INT NOT NULL, [PlaCodPea] INT NOT NULL, [PlaPerEva] SMALLINT NOT NULL, [PlaObsPer] VARCHAR(500) NULL, PRIMARY KEY ([PlaConPro], [PlaCodPea], [PlaPerEva]));
+-- tpruebas ("Pruebas"): admission tests Pruebas and their questions PruebasL (no file gives the
+-- character lengths: code CHAR(10), name CHAR(60), objective VARCHAR(500), user CHAR(20), question
+-- CHAR(100) taken).
+CREATE TABLE [Pruebas] ([PruCodPru] CHAR(10) NOT NULL, [PruNomPru] CHAR(60) NULL, [PruObjPru] VARCHAR(500) NULL, [PruDifPru] SMALLINT NULL, [PruTimPru] SMALLINT NULL, [PruFrmEje] SMALLINT NULL, [PruUsuCre] CHAR(20) NULL, [PruFecCre] DATETIME NULL, [PruUltMod] DATETIME NULL, PRIMARY KEY ([PruCodPru]));
+CREATE TABLE [PruebasL] ([PruCodPru] CHAR(10) NOT NULL, [PruPreNro] INT NOT NULL, [PruNomPre] CHAR(100) NULL, PRIMARY KEY ([PruCodPru], [PruPreNro]));
