@@ -15,6 +15,7 @@ using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    public partial class tperson : GXDataArea, System.Web.SessionState.IRequiresSessionState
