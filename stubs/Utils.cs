@@ -14,6 +14,9 @@ namespace GeneXus.Utils
 {
 	public class StringUtil
 	{
+		/// <summary>A text as the body of a JavaScript string constant, as GXUtil writes it (the name tperson gives it).</summary>
+		public static string EncodeJSConstant(string s) { return GXUtil.EncodeJSConstant(s); }
+
 		/// <summary>A boolean as the client reads it: "true" or "false".</summary>
 		public static string BoolToStr(bool value) { return value ? "true" : "false"; }
 		/// <summary>An integer as text, with no blanks (403 gives "403").</summary>
