@@ -2439,5 +2439,89 @@ namespace GeneXus.Programs {
 		}
 
       protected string edtPerClave_Jsonclick ;
+
+		public override void cleanup( )
+		{
+			// Pending output is flushed before cursors and connections close, so everything
+			// buffered for the response is written while the page is still fully open.
+			base.flushBuffer();
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				// Only the main page closes connections; a page running inside another leaves them
+				// open for its caller.
+				context.CloseConnections();
+			}
+		}
+
+		public override void RenderHtmlHeaders( )
+		{
+			GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, false);
+		}
+
+		public override void RenderHtmlOpenForm( )
+		{
+			context.WriteHtmlText( "<title>") ;
+			context.SendWebValue( Form.Caption );
+			context.WriteHtmlTextNl( "</title>") ;
+			// A base tag is written only when sDynURL is not empty. Otherwise relative links
+			// resolve against the request URL.
+			if ( StringUtil.Len( sDynURL) > 0 )
+			{
+				context.WriteHtmlText( "<BASE href=\""+sDynURL+"\" />") ;
+			}
+			// Page styles are written first and master page styles second, so the master page's
+			// rules come later in the document.
+			define_styles( ) ;
+			MasterPageObj.master_styles();
+			// The script query strings carry a build number so browsers fetch new copies after a
+			// rebuild. gxcfg.js uses a fixed query string instead.
+			context.AddJavascriptSource("jquery.js", "?"+context.GetBuildNumber( 142546), false, true);
+			context.AddJavascriptSource("gxgral.js", "?"+context.GetBuildNumber( 142546), false, true);
+			context.AddJavascriptSource("gxcfg.js", "?202431420165067", false, true);
+			context.AddJavascriptSource("calendar.js", "?"+context.GetBuildNumber( 142546), false, true);
+			context.AddJavascriptSource("calendar-setup.js", "?"+context.GetBuildNumber( 142546), false, true);
+			context.AddJavascriptSource("calendar-es.js", "?"+context.GetBuildNumber( 142546), false, true);
+			context.WriteHtmlText( Form.Headerrawhtml);
+			context.CloseHtmlHeader();
+			FormProcess = " data-HasEnter=\"true\" data-Skiponenter=\"false\"";
+			context.WriteHtmlText( "<body ") ;
+			bodyStyle = "background-color:" + context.BuildHTMLColor( Form.Backcolor) + ";color:" + context.BuildHTMLColor( Form.Textcolor) + ";";
+			// The body starts fully transparent. This script-free code never makes it visible, so
+			// something outside this method has to show the page.
+			bodyStyle += "-moz-opacity:0;opacity:0;";
+			// The background image is added only when Form.Background holds more than whitespace
+			// after a right trim. It is run through convertURL before it goes into the style.
+			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Form.Background)) )
+			{
+				bodyStyle = bodyStyle + " background-image:url(" + context.convertURL( Form.Background) + ")";
+			}
+			context.WriteHtmlText( " "+"class=\"Form\""+" style='"+bodyStyle+"'") ;
+			context.WriteHtmlText( FormProcess+">") ;
+			context.skipLines( 1);
+			// The form posts back to this same page. autocomplete is turned off, and browser
+			// validation is skipped with novalidate.
+			context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" tabindex=-1  class=\"Form\" data-gx-class=\"Form\" novalidate action=\"" + formatLink("tperson.aspx") + "\">") ;
+			// The hidden event fields start out empty. The client fills them in to tell the server
+			// which event, grid and row caused the post.
+			GxWebStd.gx_hidden_field( context, "_EventName", "");
+			GxWebStd.gx_hidden_field( context, "_EventGridId", "");
+			GxWebStd.gx_hidden_field( context, "_EventRowId", "");
+			// This hidden, disabled submit button sits first in the form. Pressing Enter in a
+			// field then does not trigger some other visible button by default.
+			context.WriteHtmlText( "<input type=\"submit\" title=\"submit\" style=\"display:none\" disabled>") ;
+			AssignProp("", false, "FORM", "Class", "Form", true);
+			// The current setting for script output is saved in toggleJsOutput, after all of the
+			// above has been written.
+			toggleJsOutput = isJsOutputEnabled( );
+		}
+
+      protected void standaloneStartup( )
+      {
+         standaloneStartupServer( ) ;
+         disable_std_buttons( ) ;
+         enableDisable( ) ;
+         Process( ) ;
+      }
 }
 }
