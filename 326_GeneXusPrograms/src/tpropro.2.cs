@@ -22,6 +22,7 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	public partial class tpropro : GXDataArea, System.Web.SessionState.IRequiresSessionState {
 		/// <summary>
