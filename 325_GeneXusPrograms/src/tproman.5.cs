@@ -6,6 +6,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
 	public partial class tproman : GXDataArea, System.Web.SessionState.IRequiresSessionState
@@ -270,7 +271,6 @@ namespace GeneXus.Programs {
 			AV9Pgmname = "TProMan";
 		}
 
-		private string sPrefix ;
    }
 
 }
