@@ -362,6 +362,16 @@ namespace GeneXus.Programs
 			T00C76_A3043PrpTUnica = new short[1] ;
 			T00C76_n3043PrpTUnica = new bool[] {false} ;
 			T00C76_A3047PrpMatPer = new short[1] ;
+			T00C76_A3636PrpCupTot1 = new short[1] ;
+			T00C76_n3636PrpCupTot1 = new bool[] {false} ;
+			T00C76_A3637PrpTotGru1 = new int[1] ;
+			T00C76_n3637PrpTotGru1 = new bool[] {false} ;
+			T00C76_A3638PrpIntTot = new decimal[1] ;
+			T00C76_n3638PrpIntTot = new bool[] {false} ;
+			T00C76_A3639PrpEsta1 = new int[1] ;
+			T00C76_n3639PrpEsta1 = new bool[] {false} ;
+			T00C76_A3640PrpEsta2 = new string[] {""} ;
+			T00C76_n3640PrpEsta2 = new bool[] {false} ;
 			T00C76_n3047PrpMatPer = new bool[] {false} ;
 			T00C76_A474PacCodPac = new string[] {""} ;
 			T00C76_n474PacCodPac = new bool[] {false} ;
@@ -402,6 +412,16 @@ namespace GeneXus.Programs
 			T00C75_A3043PrpTUnica = new short[1] ;
 			T00C75_n3043PrpTUnica = new bool[] {false} ;
 			T00C75_A3047PrpMatPer = new short[1] ;
+			T00C75_A3636PrpCupTot1 = new short[1] ;
+			T00C75_n3636PrpCupTot1 = new bool[] {false} ;
+			T00C75_A3637PrpTotGru1 = new int[1] ;
+			T00C75_n3637PrpTotGru1 = new bool[] {false} ;
+			T00C75_A3638PrpIntTot = new decimal[1] ;
+			T00C75_n3638PrpIntTot = new bool[] {false} ;
+			T00C75_A3639PrpEsta1 = new int[1] ;
+			T00C75_n3639PrpEsta1 = new bool[] {false} ;
+			T00C75_A3640PrpEsta2 = new string[] {""} ;
+			T00C75_n3640PrpEsta2 = new bool[] {false} ;
 			T00C75_n3047PrpMatPer = new bool[] {false} ;
 			T00C75_A474PacCodPac = new string[] {""} ;
 			T00C75_n474PacCodPac = new bool[] {false} ;
@@ -545,13 +565,13 @@ namespace GeneXus.Programs
 					T00C75_A336PrPCodPrP, T00C75_A1839PrpCodPro, T00C75_n1839PrpCodPro, T00C75_A790PrpNomPrp, T00C75_A1954PrpTipPro, T00C75_n1954PrpTipPro, T00C75_A3035PrpTipEdu, T00C75_n3035PrpTipEdu, T00C75_A1937PrpSerPrp, T00C75_n1937PrpSerPrp,
 					T00C75_A2323PrpChkTmS, T00C75_n2323PrpChkTmS, T00C75_A2324FHoIniMat, T00C75_n2324FHoIniMat, T00C75_A2325FHoFinMat, T00C75_n2325FHoFinMat, T00C75_A2326FHoInMaPa, T00C75_n2326FHoInMaPa, T00C75_A2327FHoFiMaPa, T00C75_n2327FHoFiMaPa,
 					T00C75_A3039PrpCupPre, T00C75_n3039PrpCupPre, T00C75_A3040PrpCupPar, T00C75_n3040PrpCupPar, T00C75_A3041PrpCupAfi, T00C75_n3041PrpCupAfi, T00C75_A3043PrpTUnica, T00C75_n3043PrpTUnica, T00C75_A3047PrpMatPer, T00C75_n3047PrpMatPer,
-					T00C75_A474PacCodPac, T00C75_n474PacCodPac, T00C75_A133MogCodMog, T00C75_n133MogCodMog, T00C75_A265ProConPro, T00C75_n265ProConPro, T00C75_A129PeaCodPea, T00C75_n129PeaCodPea
+					T00C75_A474PacCodPac, T00C75_n474PacCodPac, T00C75_A133MogCodMog, T00C75_n133MogCodMog, T00C75_A265ProConPro, T00C75_n265ProConPro, T00C75_A129PeaCodPea, T00C75_n129PeaCodPea, T00C75_A3636PrpCupTot1, T00C75_n3636PrpCupTot1, T00C75_A3637PrpTotGru1, T00C75_n3637PrpTotGru1, T00C75_A3638PrpIntTot, T00C75_n3638PrpIntTot, T00C75_A3639PrpEsta1, T00C75_n3639PrpEsta1, T00C75_A3640PrpEsta2, T00C75_n3640PrpEsta2
 					}
 					, new Object[] {
 					T00C76_A336PrPCodPrP, T00C76_A1839PrpCodPro, T00C76_n1839PrpCodPro, T00C76_A790PrpNomPrp, T00C76_A1954PrpTipPro, T00C76_n1954PrpTipPro, T00C76_A3035PrpTipEdu, T00C76_n3035PrpTipEdu, T00C76_A1937PrpSerPrp, T00C76_n1937PrpSerPrp,
 					T00C76_A2323PrpChkTmS, T00C76_n2323PrpChkTmS, T00C76_A2324FHoIniMat, T00C76_n2324FHoIniMat, T00C76_A2325FHoFinMat, T00C76_n2325FHoFinMat, T00C76_A2326FHoInMaPa, T00C76_n2326FHoInMaPa, T00C76_A2327FHoFiMaPa, T00C76_n2327FHoFiMaPa,
 					T00C76_A3039PrpCupPre, T00C76_n3039PrpCupPre, T00C76_A3040PrpCupPar, T00C76_n3040PrpCupPar, T00C76_A3041PrpCupAfi, T00C76_n3041PrpCupAfi, T00C76_A3043PrpTUnica, T00C76_n3043PrpTUnica, T00C76_A3047PrpMatPer, T00C76_n3047PrpMatPer,
-					T00C76_A474PacCodPac, T00C76_n474PacCodPac, T00C76_A133MogCodMog, T00C76_n133MogCodMog, T00C76_A265ProConPro, T00C76_n265ProConPro, T00C76_A129PeaCodPea, T00C76_n129PeaCodPea
+					T00C76_A474PacCodPac, T00C76_n474PacCodPac, T00C76_A133MogCodMog, T00C76_n133MogCodMog, T00C76_A265ProConPro, T00C76_n265ProConPro, T00C76_A129PeaCodPea, T00C76_n129PeaCodPea, T00C76_A3636PrpCupTot1, T00C76_n3636PrpCupTot1, T00C76_A3637PrpTotGru1, T00C76_n3637PrpTotGru1, T00C76_A3638PrpIntTot, T00C76_n3638PrpIntTot, T00C76_A3639PrpEsta1, T00C76_n3639PrpEsta1, T00C76_A3640PrpEsta2, T00C76_n3640PrpEsta2
 					}
 					, new Object[] {
 					T00C77_A474PacCodPac

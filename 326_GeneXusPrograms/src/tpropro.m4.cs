@@ -269,6 +269,16 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A3043PrpTUnica", StringUtil.Str( (decimal)(A3043PrpTUnica), 1, 0));
             A3047PrpMatPer = T00C76_A3047PrpMatPer[0] ;
             n3047PrpMatPer = T00C76_n3047PrpMatPer[0] ;
+            A3636PrpCupTot1 = T00C76_A3636PrpCupTot1[0] ;
+            n3636PrpCupTot1 = T00C76_n3636PrpCupTot1[0] ;
+            A3637PrpTotGru1 = T00C76_A3637PrpTotGru1[0] ;
+            n3637PrpTotGru1 = T00C76_n3637PrpTotGru1[0] ;
+            A3638PrpIntTot = T00C76_A3638PrpIntTot[0] ;
+            n3638PrpIntTot = T00C76_n3638PrpIntTot[0] ;
+            A3639PrpEsta1 = T00C76_A3639PrpEsta1[0] ;
+            n3639PrpEsta1 = T00C76_n3639PrpEsta1[0] ;
+            A3640PrpEsta2 = T00C76_A3640PrpEsta2[0] ;
+            n3640PrpEsta2 = T00C76_n3640PrpEsta2[0] ;
             AssignAttri("", false, "A3047PrpMatPer", StringUtil.Str( (decimal)(A3047PrpMatPer), 1, 0));
             A474PacCodPac = T00C76_A474PacCodPac[0] ;
             n474PacCodPac = T00C76_n474PacCodPac[0] ;

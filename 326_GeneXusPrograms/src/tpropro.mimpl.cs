@@ -63,6 +63,16 @@ namespace GeneXus.Programs {
       protected bool n3639PrpEsta1 ;
       protected bool n3640PrpEsta2 ;
       protected short[] T00C75_A3636PrpCupTot1 ;
+      protected short[] T00C76_A3636PrpCupTot1 ;
+      protected bool[] T00C76_n3636PrpCupTot1 ;
+      protected int[] T00C76_A3637PrpTotGru1 ;
+      protected bool[] T00C76_n3637PrpTotGru1 ;
+      protected decimal[] T00C76_A3638PrpIntTot ;
+      protected bool[] T00C76_n3638PrpIntTot ;
+      protected int[] T00C76_A3639PrpEsta1 ;
+      protected bool[] T00C76_n3639PrpEsta1 ;
+      protected string[] T00C76_A3640PrpEsta2 ;
+      protected bool[] T00C76_n3640PrpEsta2 ;
       protected bool[] T00C75_n3636PrpCupTot1 ;
       protected int[] T00C75_A3637PrpTotGru1 ;
       protected bool[] T00C75_n3637PrpTotGru1 ;

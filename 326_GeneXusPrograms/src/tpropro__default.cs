@@ -150,52 +150,62 @@ namespace GeneXus.Programs {
 				} ;
 				Object[] prmT00C724 ;
 				prmT00C724 = new Object[] {
-				new Object[] {"@PrPCodPrP",SqlDbType.Int,6,0} ,
-				new Object[] {"@PrpCodPro",SqlDbType.Char,12,0} ,
-				new Object[] {"@PrpNomPrp",SqlDbType.Char,60,0} ,
-				new Object[] {"@PrpTipPro",SqlDbType.SmallInt,1,0} ,
-				new Object[] {"@PrpTipEdu",SqlDbType.SmallInt,2,0} ,
-				new Object[] {"@PrpSerPrp",SqlDbType.Int,6,0} ,
-				new Object[] {"@PrpChkTmS",SqlDbType.SmallInt,1,0} ,
-				new Object[] {"@FHoIniMat",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@FHoFinMat",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@FHoInMaPa",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@FHoFiMaPa",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@PrpCupPre",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PrpCupPar",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PrpCupAfi",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PrpTUnica",SqlDbType.SmallInt,1,0} ,
-				new Object[] {"@PrpMatPer",SqlDbType.SmallInt,1,0} ,
-				new Object[] {"@PacCodPac",SqlDbType.Char,8,0} ,
-				new Object[] {"@MogCodMog",SqlDbType.Char,12,0} ,
-				new Object[] {"@ProConPro",SqlDbType.Int,6,0} ,
-				new Object[] {"@PeaCodPea",SqlDbType.Int,5,0} ,
-				new Object[] {"@PrpCupTot",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@PrPCodPrP",SqlDbType.Int,6,0},
+				new Object[] {"@PrpCodPro",SqlDbType.Char,12,0},
+				new Object[] {"@PrpNomPrp",SqlDbType.Char,60,0},
+				new Object[] {"@PrpTipPro",SqlDbType.SmallInt,1,0},
+				new Object[] {"@PrpTipEdu",SqlDbType.SmallInt,2,0},
+				new Object[] {"@PrpSerPrp",SqlDbType.Int,6,0},
+				new Object[] {"@FHoIniMat",SqlDbType.DateTime,8,0},
+				new Object[] {"@FHoFinMat",SqlDbType.DateTime,8,0},
+				new Object[] {"@FHoInMaPa",SqlDbType.DateTime,8,0},
+				new Object[] {"@FHoFiMaPa",SqlDbType.DateTime,8,0},
+				new Object[] {"@PrpCupTot1",SqlDbType.SmallInt,4,0},
+				new Object[] {"@PrpCupPre",SqlDbType.SmallInt,4,0},
+				new Object[] {"@PrpCupPar",SqlDbType.SmallInt,4,0},
+				new Object[] {"@PrpCupAfi",SqlDbType.SmallInt,4,0},
+				new Object[] {"@PrpTotGru1",SqlDbType.Int,5,0},
+				new Object[] {"@PrpTUnica",SqlDbType.SmallInt,1,0},
+				new Object[] {"@PrpChkTmS",SqlDbType.SmallInt,1,0},
+				new Object[] {"@PrpIntTot",SqlDbType.Decimal,7,2},
+				new Object[] {"@PrpEsta1",SqlDbType.Int,6,0},
+				new Object[] {"@PrpEsta2",SqlDbType.Char,20,0},
+				new Object[] {"@PrpMatPer",SqlDbType.SmallInt,1,0},
+				new Object[] {"@PacCodPac",SqlDbType.Char,8,0},
+				new Object[] {"@MogCodMog",SqlDbType.Char,12,0},
+				new Object[] {"@ProConPro",SqlDbType.Int,6,0},
+				new Object[] {"@PeaCodPea",SqlDbType.Int,5,0},
+				new Object[] {"@PrpCupTot",SqlDbType.SmallInt,4,0},
 				new Object[] {"@PrpCupDis",SqlDbType.SmallInt,4,0}
 				} ;
 				Object[] prmT00C725 ;
 				prmT00C725 = new Object[] {
-				new Object[] {"@PrpCodPro",SqlDbType.Char,12,0} ,
-				new Object[] {"@PrpNomPrp",SqlDbType.Char,60,0} ,
-				new Object[] {"@PrpTipPro",SqlDbType.SmallInt,1,0} ,
-				new Object[] {"@PrpTipEdu",SqlDbType.SmallInt,2,0} ,
-				new Object[] {"@PrpSerPrp",SqlDbType.Int,6,0} ,
-				new Object[] {"@PrpChkTmS",SqlDbType.SmallInt,1,0} ,
-				new Object[] {"@FHoIniMat",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@FHoFinMat",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@FHoInMaPa",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@FHoFiMaPa",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@PrpCupPre",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PrpCupPar",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PrpCupAfi",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PrpTUnica",SqlDbType.SmallInt,1,0} ,
-				new Object[] {"@PrpMatPer",SqlDbType.SmallInt,1,0} ,
-				new Object[] {"@PacCodPac",SqlDbType.Char,8,0} ,
-				new Object[] {"@MogCodMog",SqlDbType.Char,12,0} ,
-				new Object[] {"@ProConPro",SqlDbType.Int,6,0} ,
-				new Object[] {"@PeaCodPea",SqlDbType.Int,5,0} ,
-				new Object[] {"@PrpCupTot",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PrpCupDis",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@PrpCodPro",SqlDbType.Char,12,0},
+				new Object[] {"@PrpNomPrp",SqlDbType.Char,60,0},
+				new Object[] {"@PrpTipPro",SqlDbType.SmallInt,1,0},
+				new Object[] {"@PrpTipEdu",SqlDbType.SmallInt,2,0},
+				new Object[] {"@PrpSerPrp",SqlDbType.Int,6,0},
+				new Object[] {"@FHoIniMat",SqlDbType.DateTime,8,0},
+				new Object[] {"@FHoFinMat",SqlDbType.DateTime,8,0},
+				new Object[] {"@FHoInMaPa",SqlDbType.DateTime,8,0},
+				new Object[] {"@FHoFiMaPa",SqlDbType.DateTime,8,0},
+				new Object[] {"@PrpCupTot1",SqlDbType.SmallInt,4,0},
+				new Object[] {"@PrpCupPre",SqlDbType.SmallInt,4,0},
+				new Object[] {"@PrpCupPar",SqlDbType.SmallInt,4,0},
+				new Object[] {"@PrpCupAfi",SqlDbType.SmallInt,4,0},
+				new Object[] {"@PrpTotGru1",SqlDbType.Int,5,0},
+				new Object[] {"@PrpTUnica",SqlDbType.SmallInt,1,0},
+				new Object[] {"@PrpChkTmS",SqlDbType.SmallInt,1,0},
+				new Object[] {"@PrpIntTot",SqlDbType.Decimal,7,2},
+				new Object[] {"@PrpEsta1",SqlDbType.Int,6,0},
+				new Object[] {"@PrpEsta2",SqlDbType.Char,20,0},
+				new Object[] {"@PrpMatPer",SqlDbType.SmallInt,1,0},
+				new Object[] {"@PacCodPac",SqlDbType.Char,8,0},
+				new Object[] {"@MogCodMog",SqlDbType.Char,12,0},
+				new Object[] {"@ProConPro",SqlDbType.Int,6,0},
+				new Object[] {"@PeaCodPea",SqlDbType.Int,5,0},
+				new Object[] {"@PrpCupTot",SqlDbType.SmallInt,4,0},
+				new Object[] {"@PrpCupDis",SqlDbType.SmallInt,4,0},
 				new Object[] {"@PrPCodPrP",SqlDbType.Int,6,0}
 				} ;
 				Object[] prmT00C726 ;
@@ -284,8 +294,8 @@ namespace GeneXus.Programs {
 					 new CursorDef("T00C72", "SELECT [PrPCodPrP], [PrpValTar], [PrPTarCod] FROM [ProPro1] WITH (UPDLOCK) WHERE [PrPCodPrP] = @PrPCodPrP AND [PrPTarCod] = @PrPTarCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C72,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C73", "SELECT [PrPCodPrP], [PrpValTar], [PrPTarCod] FROM [ProPro1] WHERE [PrPCodPrP] = @PrPCodPrP AND [PrPTarCod] = @PrPTarCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C73,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C74", "SELECT [PrpTarDes] FROM [PrpTar] WHERE [PrPTarCod] = @PrPTarCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C74,1, GxCacheFrequency.OFF ,true,false )
-					 ,new CursorDef("T00C75", "SELECT [PrPCodPrP], [PrpCodPro], [PrpNomPrp], [PrpTipPro], [PrpTipEdu], [PrpSerPrp], [PrpChkTmS], [FHoIniMat], [FHoFinMat], [FHoInMaPa], [FHoFiMaPa], [PrpCupPre], [PrpCupPar], [PrpCupAfi], [PrpTUnica], [PrpMatPer], [PacCodPac], [MogCodMog], [ProConPro], [PeaCodPea] FROM [ProPro] WITH (UPDLOCK) WHERE [PrPCodPrP] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C75,1, GxCacheFrequency.OFF ,true,false )
-					 ,new CursorDef("T00C76", "SELECT [PrPCodPrP], [PrpCodPro], [PrpNomPrp], [PrpTipPro], [PrpTipEdu], [PrpSerPrp], [PrpChkTmS], [FHoIniMat], [FHoFinMat], [FHoInMaPa], [FHoFiMaPa], [PrpCupPre], [PrpCupPar], [PrpCupAfi], [PrpTUnica], [PrpMatPer], [PacCodPac], [MogCodMog], [ProConPro], [PeaCodPea] FROM [ProPro] WHERE [PrPCodPrP] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C76,1, GxCacheFrequency.OFF ,true,false )
+					 ,new CursorDef("T00C75", "SELECT [PrPCodPrP], [PrpCodPro], [PrpNomPrp], [PrpTipPro], [PrpTipEdu], [PrpSerPrp], [PrpChkTmS], [FHoIniMat], [FHoFinMat], [FHoInMaPa], [FHoFiMaPa], [PrpCupPre], [PrpCupPar], [PrpCupAfi], [PrpTUnica], [PrpMatPer], [PacCodPac], [MogCodMog], [ProConPro], [PeaCodPea], [PrpCupTot1], [PrpTotGru1], [PrpIntTot], [PrpEsta1], [PrpEsta2] FROM [ProPro] WITH (UPDLOCK) WHERE [PrPCodPrP] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C75,1, GxCacheFrequency.OFF ,true,false )
+					 ,new CursorDef("T00C76", "SELECT [PrPCodPrP], [PrpCodPro], [PrpNomPrp], [PrpTipPro], [PrpTipEdu], [PrpSerPrp], [PrpChkTmS], [FHoIniMat], [FHoFinMat], [FHoInMaPa], [FHoFiMaPa], [PrpCupPre], [PrpCupPar], [PrpCupAfi], [PrpTUnica], [PrpMatPer], [PacCodPac], [MogCodMog], [ProConPro], [PeaCodPea], [PrpCupTot1], [PrpTotGru1], [PrpIntTot], [PrpEsta1], [PrpEsta2] FROM [ProPro] WHERE [PrPCodPrP] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C76,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C77", "SELECT [PacCodPac] FROM [ProAca] WHERE [PacCodPac] = @PacCodPac ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C77,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C78", "SELECT [MogNomMog], [MogTipMog], [MogSerMog], [MogPaCuSN], [MogNroCuo], [MogCoMaSN], [MogCoMaPo], [MogCoPaSN], [MogMaExSN], [MogInSaSN], [MogInSaPo], [MogReCaSN], [MogReAuFP], [MogOtRuMa] FROM [ModGra] WHERE [MogCodMog] = @MogCodMog ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C78,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C79", "SELECT [ProCodPro], [ProNomPro], [ProSerPro] FROM [ProAsi] WHERE [ProConPro] = @ProConPro ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C79,1, GxCacheFrequency.OFF ,true,false )
@@ -300,8 +310,8 @@ namespace GeneXus.Programs {
 					 ,new CursorDef("T00C721", "SELECT [PrPCodPrP] FROM [ProPro] WHERE [PrPCodPrP] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C721,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C722", "SELECT TOP 1 [PrPCodPrP] FROM [ProPro] WHERE ( [PrPCodPrP] > @PrPCodPrP) ORDER BY [PrPCodPrP] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C722,1, GxCacheFrequency.OFF ,true,true )
 					 ,new CursorDef("T00C723", "SELECT TOP 1 [PrPCodPrP] FROM [ProPro] WHERE ( [PrPCodPrP] < @PrPCodPrP) ORDER BY [PrPCodPrP] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C723,1, GxCacheFrequency.OFF ,true,true )
-					 ,new CursorDef("T00C724", "INSERT INTO [ProPro]([PrPCodPrP], [PrpCodPro], [PrpNomPrp], [PrpTipPro], [PrpTipEdu], [PrpSerPrp], [PrpChkTmS], [FHoIniMat], [FHoFinMat], [FHoInMaPa], [FHoFiMaPa], [PrpCupPre], [PrpCupPar], [PrpCupAfi], [PrpTUnica], [PrpMatPer], [PacCodPac], [MogCodMog], [ProConPro], [PeaCodPea], [PrpCupTot], [PrpCupDis]) VALUES(@PrPCodPrP, @PrpCodPro, @PrpNomPrp, @PrpTipPro, @PrpTipEdu, @PrpSerPrp, @PrpChkTmS, @FHoIniMat, @FHoFinMat, @FHoInMaPa, @FHoFiMaPa, @PrpCupPre, @PrpCupPar, @PrpCupAfi, @PrpTUnica, @PrpMatPer, @PacCodPac, @MogCodMog, @ProConPro, @PeaCodPea, @PrpCupTot, @PrpCupDis)", GxErrorMask.GX_NOMASK,prmT00C724)
-					 ,new CursorDef("T00C725", "UPDATE [ProPro] SET [PrpCodPro]=@PrpCodPro, [PrpNomPrp]=@PrpNomPrp, [PrpTipPro]=@PrpTipPro, [PrpTipEdu]=@PrpTipEdu, [PrpSerPrp]=@PrpSerPrp, [PrpChkTmS]=@PrpChkTmS, [FHoIniMat]=@FHoIniMat, [FHoFinMat]=@FHoFinMat, [FHoInMaPa]=@FHoInMaPa, [FHoFiMaPa]=@FHoFiMaPa, [PrpCupPre]=@PrpCupPre, [PrpCupPar]=@PrpCupPar, [PrpCupAfi]=@PrpCupAfi, [PrpTUnica]=@PrpTUnica, [PrpMatPer]=@PrpMatPer, [PacCodPac]=@PacCodPac, [MogCodMog]=@MogCodMog, [ProConPro]=@ProConPro, [PeaCodPea]=@PeaCodPea, [PrpCupTot]=@PrpCupTot, [PrpCupDis]=@PrpCupDis  WHERE [PrPCodPrP] = @PrPCodPrP", GxErrorMask.GX_NOMASK,prmT00C725)
+					 ,new CursorDef("T00C724", "INSERT INTO [ProPro]([PrPCodPrP], [PrpCodPro], [PrpNomPrp], [PrpTipPro], [PrpTipEdu], [PrpSerPrp], [FHoIniMat], [FHoFinMat], [FHoInMaPa], [FHoFiMaPa], [PrpCupTot1], [PrpCupPre], [PrpCupPar], [PrpCupAfi], [PrpTotGru1], [PrpTUnica], [PrpChkTmS], [PrpIntTot], [PrpEsta1], [PrpEsta2], [PrpMatPer], [PacCodPac], [MogCodMog], [ProConPro], [PeaCodPea], [PrpCupTot], [PrpCupDis]) VALUES(@PrPCodPrP, @PrpCodPro, @PrpNomPrp, @PrpTipPro, @PrpTipEdu, @PrpSerPrp, @FHoIniMat, @FHoFinMat, @FHoInMaPa, @FHoFiMaPa, @PrpCupTot1, @PrpCupPre, @PrpCupPar, @PrpCupAfi, @PrpTotGru1, @PrpTUnica, @PrpChkTmS, @PrpIntTot, @PrpEsta1, @PrpEsta2, @PrpMatPer, @PacCodPac, @MogCodMog, @ProConPro, @PeaCodPea, @PrpCupTot, @PrpCupDis)", GxErrorMask.GX_NOMASK,prmT00C724)
+					 ,new CursorDef("T00C725", "UPDATE [ProPro] SET [PrpCodPro]=@PrpCodPro, [PrpNomPrp]=@PrpNomPrp, [PrpTipPro]=@PrpTipPro, [PrpTipEdu]=@PrpTipEdu, [PrpSerPrp]=@PrpSerPrp, [FHoIniMat]=@FHoIniMat, [FHoFinMat]=@FHoFinMat, [FHoInMaPa]=@FHoInMaPa, [FHoFiMaPa]=@FHoFiMaPa, [PrpCupTot1]=@PrpCupTot1, [PrpCupPre]=@PrpCupPre, [PrpCupPar]=@PrpCupPar, [PrpCupAfi]=@PrpCupAfi, [PrpTotGru1]=@PrpTotGru1, [PrpTUnica]=@PrpTUnica, [PrpChkTmS]=@PrpChkTmS, [PrpIntTot]=@PrpIntTot, [PrpEsta1]=@PrpEsta1, [PrpEsta2]=@PrpEsta2, [PrpMatPer]=@PrpMatPer, [PacCodPac]=@PacCodPac, [MogCodMog]=@MogCodMog, [ProConPro]=@ProConPro, [PeaCodPea]=@PeaCodPea, [PrpCupTot]=@PrpCupTot, [PrpCupDis]=@PrpCupDis  WHERE [PrPCodPrP] = @PrPCodPrP", GxErrorMask.GX_NOMASK,prmT00C725)
 					 ,new CursorDef("T00C726", "DELETE FROM [ProPro]  WHERE [PrPCodPrP] = @PrPCodPrP", GxErrorMask.GX_NOMASK,prmT00C726)
 					 ,new CursorDef("T00C728", "SELECT COALESCE( T1.[PrpCupTot], 0) AS PrpCupTot, COALESCE( T1.[PrpCupDis], 0) AS PrpCupDis, COALESCE( T1.[PrpTotGru], 0) AS PrpTotGru FROM (SELECT SUM([MaGCupTot]) AS PrpCupTot, [PrPCodPrP], SUM([MaGCupDis]) AS PrpCupDis, COUNT(*) AS PrpTotGru FROM [MatGru] GROUP BY [PrPCodPrP] ) T1 WHERE T1.[PrPCodPrP] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C728,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C729", "SELECT [MogNomMog], [MogTipMog], [MogSerMog], [MogPaCuSN], [MogNroCuo], [MogCoMaSN], [MogCoMaPo], [MogCoPaSN], [MogMaExSN], [MogInSaSN], [MogInSaPo], [MogReCaSN], [MogReAuFP], [MogOtRuMa] FROM [ModGra] WHERE [MogCodMog] = @MogCodMog ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C729,1, GxCacheFrequency.OFF ,true,false )
@@ -384,6 +394,16 @@ namespace GeneXus.Programs {
 						((bool[]) buf[35])[0] = rslt.wasNull(19);
 						((int[]) buf[36])[0] = rslt.getInt(20) ;
 						((bool[]) buf[37])[0] = rslt.wasNull(20);
+						((short[]) buf[38])[0] = rslt.getShort(21) ;
+						((bool[]) buf[39])[0] = rslt.wasNull(21);
+						((int[]) buf[40])[0] = rslt.getInt(22) ;
+						((bool[]) buf[41])[0] = rslt.wasNull(22);
+						((decimal[]) buf[42])[0] = rslt.getDecimal(23) ;
+						((bool[]) buf[43])[0] = rslt.wasNull(23);
+						((int[]) buf[44])[0] = rslt.getInt(24) ;
+						((bool[]) buf[45])[0] = rslt.wasNull(24);
+						((string[]) buf[46])[0] = rslt.getString(25, 20) ;
+						((bool[]) buf[47])[0] = rslt.wasNull(25);
 						return;
 					case 5 :
 					case 12 :
@@ -656,11 +676,11 @@ namespace GeneXus.Programs {
 						}
 						if ( (bool)parms[10] )
 						{
-							stmt.setNull( 7 , SqlDbType.SmallInt );
+							stmt.setNull( 7 , SqlDbType.DateTime );
 						}
 						else
 						{
-							stmt.SetParameter(7, (short)parms[11]);
+							stmt.SetParameterDatetime(7, (DateTime)parms[11]);
 						}
 						if ( (bool)parms[12] )
 						{
@@ -688,11 +708,11 @@ namespace GeneXus.Programs {
 						}
 						if ( (bool)parms[18] )
 						{
-							stmt.setNull( 11 , SqlDbType.DateTime );
+							stmt.setNull( 11 , SqlDbType.SmallInt );
 						}
 						else
 						{
-							stmt.SetParameterDatetime(11, (DateTime)parms[19]);
+							stmt.SetParameter(11, (short)parms[19]);
 						}
 						if ( (bool)parms[20] )
 						{
@@ -720,11 +740,11 @@ namespace GeneXus.Programs {
 						}
 						if ( (bool)parms[26] )
 						{
-							stmt.setNull( 15 , SqlDbType.SmallInt );
+							stmt.setNull( 15 , SqlDbType.Int );
 						}
 						else
 						{
-							stmt.SetParameter(15, (short)parms[27]);
+							stmt.SetParameter(15, (int)parms[27]);
 						}
 						if ( (bool)parms[28] )
 						{
@@ -736,19 +756,19 @@ namespace GeneXus.Programs {
 						}
 						if ( (bool)parms[30] )
 						{
-							stmt.setNull( 17 , SqlDbType.Char );
+							stmt.setNull( 17 , SqlDbType.SmallInt );
 						}
 						else
 						{
-							stmt.SetParameter(17, (string)parms[31]);
+							stmt.SetParameter(17, (short)parms[31]);
 						}
 						if ( (bool)parms[32] )
 						{
-							stmt.setNull( 18 , SqlDbType.Char );
+							stmt.setNull( 18 , SqlDbType.Decimal );
 						}
 						else
 						{
-							stmt.SetParameter(18, (string)parms[33]);
+							stmt.SetParameter(18, (decimal)parms[33]);
 						}
 						if ( (bool)parms[34] )
 						{
@@ -760,14 +780,54 @@ namespace GeneXus.Programs {
 						}
 						if ( (bool)parms[36] )
 						{
-							stmt.setNull( 20 , SqlDbType.Int );
+							stmt.setNull( 20 , SqlDbType.VarChar );
 						}
 						else
 						{
-							stmt.SetParameter(20, (int)parms[37]);
+							stmt.SetParameter(20, (string)parms[37]);
 						}
-						stmt.SetParameter(21, (short)parms[38]);
-						stmt.SetParameter(22, (short)parms[39]);
+						if ( (bool)parms[38] )
+						{
+							stmt.setNull( 21 , SqlDbType.SmallInt );
+						}
+						else
+						{
+							stmt.SetParameter(21, (short)parms[39]);
+						}
+						if ( (bool)parms[40] )
+						{
+							stmt.setNull( 22 , SqlDbType.Char );
+						}
+						else
+						{
+							stmt.SetParameter(22, (string)parms[41]);
+						}
+						if ( (bool)parms[42] )
+						{
+							stmt.setNull( 23 , SqlDbType.Char );
+						}
+						else
+						{
+							stmt.SetParameter(23, (string)parms[43]);
+						}
+						if ( (bool)parms[44] )
+						{
+							stmt.setNull( 24 , SqlDbType.Int );
+						}
+						else
+						{
+							stmt.SetParameter(24, (int)parms[45]);
+						}
+						if ( (bool)parms[46] )
+						{
+							stmt.setNull( 25 , SqlDbType.Int );
+						}
+						else
+						{
+							stmt.SetParameter(25, (int)parms[47]);
+						}
+						stmt.SetParameter(26, (short)parms[48]);
+						stmt.SetParameter(27, (short)parms[49]);
 						return;
 					case 20 :
 						if ( (bool)parms[0] )
@@ -805,11 +865,11 @@ namespace GeneXus.Programs {
 						}
 						if ( (bool)parms[9] )
 						{
-							stmt.setNull( 6 , SqlDbType.SmallInt );
+							stmt.setNull( 6 , SqlDbType.DateTime );
 						}
 						else
 						{
-							stmt.SetParameter(6, (short)parms[10]);
+							stmt.SetParameterDatetime(6, (DateTime)parms[10]);
 						}
 						if ( (bool)parms[11] )
 						{
@@ -837,11 +897,11 @@ namespace GeneXus.Programs {
 						}
 						if ( (bool)parms[17] )
 						{
-							stmt.setNull( 10 , SqlDbType.DateTime );
+							stmt.setNull( 10 , SqlDbType.SmallInt );
 						}
 						else
 						{
-							stmt.SetParameterDatetime(10, (DateTime)parms[18]);
+							stmt.SetParameter(10, (short)parms[18]);
 						}
 						if ( (bool)parms[19] )
 						{
@@ -869,11 +929,11 @@ namespace GeneXus.Programs {
 						}
 						if ( (bool)parms[25] )
 						{
-							stmt.setNull( 14 , SqlDbType.SmallInt );
+							stmt.setNull( 14 , SqlDbType.Int );
 						}
 						else
 						{
-							stmt.SetParameter(14, (short)parms[26]);
+							stmt.SetParameter(14, (int)parms[26]);
 						}
 						if ( (bool)parms[27] )
 						{
@@ -885,19 +945,19 @@ namespace GeneXus.Programs {
 						}
 						if ( (bool)parms[29] )
 						{
-							stmt.setNull( 16 , SqlDbType.Char );
+							stmt.setNull( 16 , SqlDbType.SmallInt );
 						}
 						else
 						{
-							stmt.SetParameter(16, (string)parms[30]);
+							stmt.SetParameter(16, (short)parms[30]);
 						}
 						if ( (bool)parms[31] )
 						{
-							stmt.setNull( 17 , SqlDbType.Char );
+							stmt.setNull( 17 , SqlDbType.Decimal );
 						}
 						else
 						{
-							stmt.SetParameter(17, (string)parms[32]);
+							stmt.SetParameter(17, (decimal)parms[32]);
 						}
 						if ( (bool)parms[33] )
 						{
@@ -909,15 +969,55 @@ namespace GeneXus.Programs {
 						}
 						if ( (bool)parms[35] )
 						{
-							stmt.setNull( 19 , SqlDbType.Int );
+							stmt.setNull( 19 , SqlDbType.VarChar );
 						}
 						else
 						{
-							stmt.SetParameter(19, (int)parms[36]);
+							stmt.SetParameter(19, (string)parms[36]);
 						}
-						stmt.SetParameter(20, (short)parms[37]);
-						stmt.SetParameter(21, (short)parms[38]);
-						stmt.SetParameter(22, (int)parms[39]);
+						if ( (bool)parms[37] )
+						{
+							stmt.setNull( 20 , SqlDbType.SmallInt );
+						}
+						else
+						{
+							stmt.SetParameter(20, (short)parms[38]);
+						}
+						if ( (bool)parms[39] )
+						{
+							stmt.setNull( 21 , SqlDbType.Char );
+						}
+						else
+						{
+							stmt.SetParameter(21, (string)parms[40]);
+						}
+						if ( (bool)parms[41] )
+						{
+							stmt.setNull( 22 , SqlDbType.Char );
+						}
+						else
+						{
+							stmt.SetParameter(22, (string)parms[42]);
+						}
+						if ( (bool)parms[43] )
+						{
+							stmt.setNull( 23 , SqlDbType.Int );
+						}
+						else
+						{
+							stmt.SetParameter(23, (int)parms[44]);
+						}
+						if ( (bool)parms[45] )
+						{
+							stmt.setNull( 24 , SqlDbType.Int );
+						}
+						else
+						{
+							stmt.SetParameter(24, (int)parms[46]);
+						}
+						stmt.SetParameter(25, (short)parms[47]);
+						stmt.SetParameter(26, (short)parms[48]);
+						stmt.SetParameter(27, (int)parms[49]);
 						return;
 					case 33 :
 						stmt.SetParameter(1, (int)parms[0]);
