@@ -256,6 +256,8 @@ namespace GeneXus.Programs {
 			cmbMogReCaSN = new GXCombobox();
 			cmbMogReAuFP = new GXCombobox();
 			cmbPrpTipEdu = new GXCombobox();
+			cmbMogEstMog = new GXCombobox();
+			cmbProTipEdu = new GXCombobox();
 			radPrpChkTmS = new GXRadio();
 			chkPrpTUnica = new GXCheckbox();
 			chkPrpMatPer = new GXCheckbox();

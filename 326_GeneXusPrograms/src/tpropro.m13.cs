@@ -1043,26 +1043,26 @@ namespace GeneXus.Programs {
          GxWebStd.gx_single_line_edit( context, edtMogNomMog_Internalname, StringUtil.RTrim( A134MogNomMog), StringUtil.RTrim( context.localUtil.Format( A134MogNomMog, "")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,36);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMogNomMog_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMogNomMog_Enabled, 0, "text", "", 50, "chr", 1, "row", 50, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
-         /* MogTipMog */
+         /* MogEstMog */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock8_Internalname, "MogTipMog", "", "", lblTextblock8_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock8_Internalname, "MogEstMog", "", "", lblTextblock8_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 37,'',false,'',0)\"";
-         GxWebStd.gx_combobox_ctrl1( context, cmbMogTipMog, cmbMogTipMog_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A2977MogTipMog), 2, 0)), 1, cmbMogTipMog_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, cmbMogTipMog.Enabled, 0, 0, 0, "px", 0, "px", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,37);\"", "", true, "HLP_TModPro.htm");
-         cmbMogTipMog.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A2977MogTipMog), 2, 0));
-         AssignProp("", false, cmbMogTipMog_Internalname, "Values", (string)(cmbMogTipMog.ToJavascriptSource()), true);
+         GxWebStd.gx_combobox_ctrl1( context, cmbMogEstMog, cmbMogEstMog_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A2982MogEstMog), 1, 0)), 1, cmbMogEstMog_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, cmbMogEstMog.Enabled, 0, 0, 0, "px", 0, "px", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,37);\"", "", true, "HLP_TModPro.htm");
+         cmbMogEstMog.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A2982MogEstMog), 1, 0));
+         AssignProp("", false, cmbMogEstMog_Internalname, "Values", (string)(cmbMogEstMog.ToJavascriptSource()), true);
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
-         /* MogSerMog */
+         /* ProEstPro */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock9_Internalname, "MogSerMog", "", "", lblTextblock9_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock9_Internalname, "ProEstPro", "", "", lblTextblock9_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 38,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtMogSerMog_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A2976MogSerMog), 2, 0, ",", "")), ((edtMogSerMog_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A2976MogSerMog), "Z9")) : context.localUtil.Format( (decimal)(A2976MogSerMog), "Z9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,38);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMogSerMog_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMogSerMog_Enabled, 0, "number", "1", 2, "chr", 1, "row", 2, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
+         GxWebStd.gx_single_line_edit( context, edtProEstPro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3523ProEstPro), 2, 0, ",", "")), ((edtProEstPro_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A3523ProEstPro), "Z9")) : context.localUtil.Format( (decimal)(A3523ProEstPro), "Z9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,38);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtProEstPro_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtProEstPro_Enabled, 0, "number", "1", 2, "chr", 1, "row", 2, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          /* MogPaCuSN */
