@@ -1,6 +1,7 @@
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using GeneXus.Utils;
+using GeneXus.Http;
 using System;
 using System.Web.UI.WebControls;
 

@@ -53,8 +53,6 @@ namespace GeneXus.Programs
 		/// alongside the Z and A pairs, so any code that uses 3523 or 2893 has three values to keep
 		/// in step.
 		/// </summary>
-		private short O3523ProEstPro ;
-		private short O2893ProPerPro ;
 		/// <summary>
 		/// These short values serve as flags and counters for the request cycle. Because they are
 		/// typed short rather than bool, code tests them against numbers instead of true and false.
@@ -62,7 +60,6 @@ namespace GeneXus.Programs
 		private short GxWebError ;
 		private short IsConfirmed ;
 		private short IsModified ;
-		private short AnyError ;
 		private short nKeyPressed ;
 		private short initialized ;
 		/// <summary>
@@ -71,41 +68,11 @@ namespace GeneXus.Programs
 		/// copied between them will not fit. For example, A3529ProAreAca is an int, while
 		/// A3523ProEstPro is a short.
 		/// </summary>
-		private short A3523ProEstPro ;
-		private short A3526ProTipPro ;
-		private short A5454ProTipFor ;
-		private short A5689ProExcHor ;
-		private short A2338ProMaxAlm ;
-		private short A2337ProMinAlm ;
-		private short A3518ProTipEdu ;
-		private short A3527ProOrnPro ;
-		private short A3528ProModPro ;
-		private short A3534ProPobObj ;
-		private short A3535ProEvaPro ;
-		private short A3538ProModMat ;
-		private short A3539ProConSeg ;
-		private short A3540ProHabRep ;
-		private short A3541ProcomPro ;
-		private short A3543ProEscPro ;
-		private short A2341ProFreSem ;
-		private short A2893ProPerPro ;
-		private short A3545ProTipDia ;
-		private short A3546ProDurTot ;
-		private short A3547ProSubCon ;
-		private short A3548ProSalIns ;
-		private short A3549ProUltCos ;
-		private short A3551ProUsaCre ;
-		private short A3552ProNumCre ;
-		private short A3554ProChkTmS ;
-		private short A5607ProNotApr ;
-		private short Gx_BScreen ;
 		/// <summary>
 		/// RcdFound410 and nIsDirty_410 share the 410 suffix with sMode410, so they belong to the
 		/// same record level.
 		/// </summary>
-		private short RcdFound410 ;
 		private short GX_JID ;
-		private short nIsDirty_410 ;
 		private short gxajaxcallmode ;
 		/// <summary>
 		/// i-prefixed fields exist only for 3523, 2337, 2338, 3519 and 3520. They keep separate
@@ -131,9 +98,7 @@ namespace GeneXus.Programs
 		/// in therefore fits the record's ProConPro column without conversion.
 		/// </summary>
 		private int AV9ProConPro ;
-		private int A265ProConPro ;
 		private int trnEnded ;
-		private int A3529ProAreAca ;
 		/// <summary>
 		/// The _Visible and _Enabled values are ints rather than bools, so they are set and tested
 		/// as numbers.
@@ -162,10 +127,6 @@ namespace GeneXus.Programs
 		private int bttBtn_enter_Visible ;
 		private int bttBtn_enter_Enabled ;
 		private int bttBtn_cancel_Visible ;
-		private int A3036ProSerPro ;
-		private int A3544ProTipPer ;
-		private int A3553ProTemSep ;
-		private int A3555ProMinFin ;
 		private int idxLst ;
 		private int gxdynajaxindex ;
 		/// <summary>
@@ -181,11 +142,6 @@ namespace GeneXus.Programs
 		private decimal Z2339ProIntHor ;
 		private decimal Z2511ProIntTot ;
 		private decimal Z3542ProImpPro ;
-		private decimal A2511ProIntTot ;
-		private decimal A3542ProImpPro ;
-		private decimal A2339ProIntHor ;
-		private decimal A2340ProIntSem ;
-		private decimal A2898ProSuPoLo ;
 		private decimal Z2898ProSuPoLo ;
 		private string wcpOAV7UsuCod ;
 		private string wcpOGx_mode ;
@@ -212,18 +168,11 @@ namespace GeneXus.Programs
 		/// branch that depends on the mode compares text.
 		/// </summary>
 		private string Gx_mode ;
-		private string A266ProCodPro ;
-		private string AV12CambPer ;
-		private string A3520ProCodPer ;
 		private string GXKey ;
 		private string GXDecQS ;
 		private string AV7UsuCod ;
 		private string PreviousTooltip ;
 		private string PreviousCaption ;
-		private string GX_FocusControl ;
-		private string edtProCodPro_Internalname ;
-		private string A6181ProNivCla ;
-		private string A5654ProUsoExc ;
 		private string sStyleString ;
 		private string tblTable1_Internalname ;
 		private string TempTags ;
@@ -246,11 +195,9 @@ namespace GeneXus.Programs
 		private string edtProConPro_Internalname ;
 		private string edtProConPro_Jsonclick ;
 		private string edtavExiste_Internalname ;
-		private string AV11Existe ;
 		private string edtavExiste_Jsonclick ;
 		private string lblTextblock4_Internalname ;
 		private string lblTextblock4_Jsonclick ;
-		private string edtProNomPro_Internalname ;
 		private string edtProNomPro_Jsonclick ;
 		private string lblTextblock6_Internalname ;
 		private string lblTextblock6_Jsonclick ;
@@ -271,7 +218,6 @@ namespace GeneXus.Programs
 		private string lblTextblock13_Internalname ;
 		private string lblTextblock13_Jsonclick ;
 		private string edtProResPro_Internalname ;
-		private string A3516ProResPro ;
 		private string edtProResPro_Jsonclick ;
 		private string lblTextblock20_Internalname ;
 		private string lblTextblock20_Jsonclick ;
@@ -296,15 +242,12 @@ namespace GeneXus.Programs
 		private string dynProUsoExc_Jsonclick ;
 		private string lblTextblock27_Internalname ;
 		private string lblTextblock27_Jsonclick ;
-		private string edtProIntTot_Internalname ;
 		private string edtProIntTot_Jsonclick ;
 		private string lblTextblock30_Internalname ;
 		private string lblTextblock30_Jsonclick ;
-		private string edtProMaxAlm_Internalname ;
 		private string edtProMaxAlm_Jsonclick ;
 		private string lblTextblock29_Internalname ;
 		private string lblTextblock29_Jsonclick ;
-		private string edtProMinAlm_Internalname ;
 		private string edtProMinAlm_Jsonclick ;
 		private string lblTextblock31_Internalname ;
 		private string lblTextblock31_Jsonclick ;
@@ -315,21 +258,15 @@ namespace GeneXus.Programs
 		private string lblTextblock33_Internalname ;
 		private string lblTextblock33_Jsonclick ;
 		private string edtProCodRef_Internalname ;
-		private string A5484ProCodRef ;
 		private string edtProCodRef_Jsonclick ;
 		private string lblTextblock34_Internalname ;
 		private string lblTextblock34_Jsonclick ;
 		private string edtProCodRec_Internalname ;
-		private string A5485ProCodRec ;
 		private string edtProCodRec_Jsonclick ;
 		private string bttBtn_enter_Internalname ;
 		private string bttBtn_enter_Jsonclick ;
 		private string bttBtn_cancel_Internalname ;
 		private string bttBtn_cancel_Jsonclick ;
-		private string A3522ProResAct ;
-		private string A2626ProCoPrLo ;
-		private string A3530ProArePro ;
-		private string A3531ProConPre ;
 		/// <summary>
 		/// hsh and hsh2 are paired with forbiddenHiddens and forbiddenHiddens2. Each hash goes with
 		/// its own property set, and the two sets must not be swapped.
@@ -356,18 +293,10 @@ namespace GeneXus.Programs
 		/// value of the matching A field is not meaningful. Columns without an n flag, such as
 		/// 2340ProIntSem, are never marked as null here.
 		/// </summary>
-		private bool n266ProCodPro ;
-		private bool n265ProConPro ;
-		private bool n3520ProCodPer ;
 		private DateTime Z3521ProActDis ;
 		private DateTime Z3519ProFecCre ;
 		private DateTime Z3524ProFecEst ;
 		private DateTime Z3550ProVigCos ;
-		private DateTime A3521ProActDis ;
-		private DateTime A3519ProFecCre ;
-		private DateTime A3524ProFecEst ;
-		private DateTime A3550ProVigCos ;
-		private DateTime Gx_date ;
 		private DateTime i3519ProFecCre ;
 		private bool toggleJsOutput ;
 		private bool wbErr ;
@@ -375,76 +304,17 @@ namespace GeneXus.Programs
 		/// Each null flag must be set together with its A value. If the value changes but the flag
 		/// is left true, the value is treated as missing.
 		/// </summary>
-		private bool n3523ProEstPro ;
-		private bool n3526ProTipPro ;
-		private bool n3529ProAreAca ;
-		private bool n5454ProTipFor ;
-		private bool n5689ProExcHor ;
-		private bool n6181ProNivCla ;
-		private bool n5654ProUsoExc ;
-		private bool n3522ProResAct ;
-		private bool n3521ProActDis ;
-		private bool n2626ProCoPrLo ;
-		private bool n267ProNomPro ;
-		private bool n3516ProResPro ;
-		private bool n3517ProIngPro ;
-		private bool n3518ProTipEdu ;
-		private bool n3519ProFecCre ;
-		private bool n3524ProFecEst ;
-		private bool n3525ProMotEst ;
-		private bool n3036ProSerPro ;
-		private bool n3527ProOrnPro ;
-		private bool n3528ProModPro ;
-		private bool n3530ProArePro ;
-		private bool n3531ProConPre ;
-		private bool n3534ProPobObj ;
-		private bool n2339ProIntHor ;
-		private bool n2511ProIntTot ;
-		private bool n3535ProEvaPro ;
-		private bool n2337ProMinAlm ;
-		private bool n2338ProMaxAlm ;
-		private bool n3538ProModMat ;
-		private bool n3539ProConSeg ;
-		private bool n3540ProHabRep ;
-		private bool n3541ProcomPro ;
-		private bool n3542ProImpPro ;
-		private bool n3543ProEscPro ;
-		private bool n2341ProFreSem ;
-		private bool n2893ProPerPro ;
-		private bool n3544ProTipPer ;
-		private bool n3545ProTipDia ;
-		private bool n3546ProDurTot ;
-		private bool n3547ProSubCon ;
-		private bool n3548ProSalIns ;
-		private bool n3549ProUltCos ;
-		private bool n3550ProVigCos ;
-		private bool n3551ProUsaCre ;
-		private bool n3552ProNumCre ;
-		private bool n3553ProTemSep ;
-		private bool n3554ProChkTmS ;
-		private bool n3555ProMinFin ;
-		private bool n5484ProCodRef ;
-		private bool n5485ProCodRec ;
-		private bool n5607ProNotApr ;
 		private bool Gx_longc ;
-		private bool n2898ProSuPoLo ;
-		private bool n3532ProDesPro ;
-		private bool n3533ProGenPro ;
 		private bool gxdyncontrolsrefreshing ;
 		/// <summary>
 		/// These string fields are declared apart from the other text columns but follow the same
 		/// A, Z and n pattern as the rest.
 		/// </summary>
-		private string A3532ProDesPro ;
-		private string A3533ProGenPro ;
 		private string Z3532ProDesPro ;
 		private string Z3533ProGenPro ;
 		private string Z267ProNomPro ;
 		private string Z3517ProIngPro ;
 		private string Z3525ProMotEst ;
-		private string A267ProNomPro ;
-		private string A3517ProIngPro ;
-		private string A3525ProMotEst ;
 		/// <summary>
 		/// The code and description collections are filled as parallel lists for dynamic combo
 		/// answers. The entry at index i in one list belongs with the entry at index i in the
@@ -477,142 +347,24 @@ namespace GeneXus.Programs
 		private GXCheckbox chkProExcHor ;
 		private GXCombobox cmbProNivCla ;
 		private GXCombobox dynProUsoExc ;
-		private GeneXus.Data.NTier.IDataStoreProvider pr_default ;
 		/// <summary>
 		/// Each T00BZn group of arrays is the output buffer of one cursor, with one array per
 		/// selected column and a bool array for each nullable column. The order and types must
 		/// match the cursor's column list exactly. Adding, removing or reordering a column here
 		/// without doing the same in the cursor moves every value into the wrong field.
 		/// </summary>
-		private decimal[] T00BZ6_A2898ProSuPoLo ;
-		private bool[] T00BZ6_n2898ProSuPoLo ;
 		/// <summary>
 		/// T00BZ8, T00BZ3 and T00BZ2 each read the full set of record columns. They must keep the
 		/// same column set as one another and as the A fields.
 		/// </summary>
-		private decimal[] T00BZ8_A2340ProIntSem ;
 		private int[] T00BZ8_A265ProConPro ;
 		private bool[] T00BZ8_n265ProConPro ;
-		private string[] T00BZ8_A3522ProResAct ;
-		private bool[] T00BZ8_n3522ProResAct ;
-		private DateTime[] T00BZ8_A3521ProActDis ;
-		private bool[] T00BZ8_n3521ProActDis ;
-		private string[] T00BZ8_A266ProCodPro ;
-		private bool[] T00BZ8_n266ProCodPro ;
-		private string[] T00BZ8_A2626ProCoPrLo ;
-		private bool[] T00BZ8_n2626ProCoPrLo ;
-		private string[] T00BZ8_A267ProNomPro ;
-		private bool[] T00BZ8_n267ProNomPro ;
-		private string[] T00BZ8_A3516ProResPro ;
-		private bool[] T00BZ8_n3516ProResPro ;
-		private string[] T00BZ8_A3517ProIngPro ;
-		private bool[] T00BZ8_n3517ProIngPro ;
-		private short[] T00BZ8_A3518ProTipEdu ;
-		private bool[] T00BZ8_n3518ProTipEdu ;
-		private DateTime[] T00BZ8_A3519ProFecCre ;
-		private bool[] T00BZ8_n3519ProFecCre ;
-		private short[] T00BZ8_A3523ProEstPro ;
-		private bool[] T00BZ8_n3523ProEstPro ;
-		private DateTime[] T00BZ8_A3524ProFecEst ;
-		private bool[] T00BZ8_n3524ProFecEst ;
-		private string[] T00BZ8_A3525ProMotEst ;
-		private bool[] T00BZ8_n3525ProMotEst ;
-		private short[] T00BZ8_A3526ProTipPro ;
-		private bool[] T00BZ8_n3526ProTipPro ;
-		private int[] T00BZ8_A3036ProSerPro ;
-		private bool[] T00BZ8_n3036ProSerPro ;
-		private short[] T00BZ8_A3527ProOrnPro ;
-		private bool[] T00BZ8_n3527ProOrnPro ;
-		private short[] T00BZ8_A3528ProModPro ;
-		private bool[] T00BZ8_n3528ProModPro ;
-		private int[] T00BZ8_A3529ProAreAca ;
-		private bool[] T00BZ8_n3529ProAreAca ;
-		private string[] T00BZ8_A3530ProArePro ;
-		private bool[] T00BZ8_n3530ProArePro ;
-		private string[] T00BZ8_A3531ProConPre ;
-		private bool[] T00BZ8_n3531ProConPre ;
-		private string[] T00BZ8_A3532ProDesPro ;
-		private bool[] T00BZ8_n3532ProDesPro ;
-		private string[] T00BZ8_A3533ProGenPro ;
-		private bool[] T00BZ8_n3533ProGenPro ;
-		private short[] T00BZ8_A3534ProPobObj ;
-		private bool[] T00BZ8_n3534ProPobObj ;
-		private decimal[] T00BZ8_A2339ProIntHor ;
-		private bool[] T00BZ8_n2339ProIntHor ;
-		private decimal[] T00BZ8_A2511ProIntTot ;
-		private bool[] T00BZ8_n2511ProIntTot ;
-		private short[] T00BZ8_A3535ProEvaPro ;
-		private bool[] T00BZ8_n3535ProEvaPro ;
-		private short[] T00BZ8_A2337ProMinAlm ;
-		private bool[] T00BZ8_n2337ProMinAlm ;
-		private short[] T00BZ8_A2338ProMaxAlm ;
-		private bool[] T00BZ8_n2338ProMaxAlm ;
-		private short[] T00BZ8_A3538ProModMat ;
-		private bool[] T00BZ8_n3538ProModMat ;
-		private short[] T00BZ8_A3539ProConSeg ;
-		private bool[] T00BZ8_n3539ProConSeg ;
-		private short[] T00BZ8_A3540ProHabRep ;
-		private bool[] T00BZ8_n3540ProHabRep ;
-		private short[] T00BZ8_A3541ProcomPro ;
-		private bool[] T00BZ8_n3541ProcomPro ;
-		private decimal[] T00BZ8_A3542ProImpPro ;
-		private bool[] T00BZ8_n3542ProImpPro ;
-		private short[] T00BZ8_A3543ProEscPro ;
-		private bool[] T00BZ8_n3543ProEscPro ;
-		private short[] T00BZ8_A2341ProFreSem ;
-		private bool[] T00BZ8_n2341ProFreSem ;
-		private short[] T00BZ8_A2893ProPerPro ;
-		private bool[] T00BZ8_n2893ProPerPro ;
-		private int[] T00BZ8_A3544ProTipPer ;
-		private bool[] T00BZ8_n3544ProTipPer ;
-		private short[] T00BZ8_A3545ProTipDia ;
-		private bool[] T00BZ8_n3545ProTipDia ;
-		private short[] T00BZ8_A3546ProDurTot ;
-		private bool[] T00BZ8_n3546ProDurTot ;
-		private short[] T00BZ8_A3547ProSubCon ;
-		private bool[] T00BZ8_n3547ProSubCon ;
-		private short[] T00BZ8_A3548ProSalIns ;
-		private bool[] T00BZ8_n3548ProSalIns ;
-		private short[] T00BZ8_A3549ProUltCos ;
-		private bool[] T00BZ8_n3549ProUltCos ;
-		private DateTime[] T00BZ8_A3550ProVigCos ;
-		private bool[] T00BZ8_n3550ProVigCos ;
-		private short[] T00BZ8_A3551ProUsaCre ;
-		private bool[] T00BZ8_n3551ProUsaCre ;
-		private short[] T00BZ8_A3552ProNumCre ;
-		private bool[] T00BZ8_n3552ProNumCre ;
-		private int[] T00BZ8_A3553ProTemSep ;
-		private bool[] T00BZ8_n3553ProTemSep ;
-		private short[] T00BZ8_A3554ProChkTmS ;
-		private bool[] T00BZ8_n3554ProChkTmS ;
-		private int[] T00BZ8_A3555ProMinFin ;
-		private bool[] T00BZ8_n3555ProMinFin ;
-		private short[] T00BZ8_A5454ProTipFor ;
-		private bool[] T00BZ8_n5454ProTipFor ;
-		private string[] T00BZ8_A5484ProCodRef ;
-		private bool[] T00BZ8_n5484ProCodRef ;
-		private string[] T00BZ8_A5485ProCodRec ;
-		private bool[] T00BZ8_n5485ProCodRec ;
-		private short[] T00BZ8_A5607ProNotApr ;
-		private bool[] T00BZ8_n5607ProNotApr ;
-		private string[] T00BZ8_A5654ProUsoExc ;
-		private bool[] T00BZ8_n5654ProUsoExc ;
-		private short[] T00BZ8_A5689ProExcHor ;
-		private bool[] T00BZ8_n5689ProExcHor ;
-		private string[] T00BZ8_A6181ProNivCla ;
-		private bool[] T00BZ8_n6181ProNivCla ;
-		private string[] T00BZ8_A3520ProCodPer ;
-		private bool[] T00BZ8_n3520ProCodPer ;
-		private decimal[] T00BZ8_A2898ProSuPoLo ;
-		private bool[] T00BZ8_n2898ProSuPoLo ;
 		/// <summary>
 		/// T00BZ4 and T00BZ11 read only ProCodPer, and T00BZ6, T00BZ10 and T00BZ19 read only
 		/// ProSuPoLo. Each fills just that one value together with its null flag.
 		/// </summary>
 		private string[] T00BZ4_A3520ProCodPer ;
 		private bool[] T00BZ4_n3520ProCodPer ;
-		private decimal[] T00BZ10_A2898ProSuPoLo ;
-		private bool[] T00BZ10_n2898ProSuPoLo ;
 		private string[] T00BZ11_A3520ProCodPer ;
 		private bool[] T00BZ11_n3520ProCodPer ;
 		private int[] T00BZ12_A265ProConPro ;

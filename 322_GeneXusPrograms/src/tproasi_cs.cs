@@ -408,274 +408,32 @@ namespace GeneXus.Programs {
       /// <summary>
       /// O-prefixed fields hold values as last read from the database, for change detection.
       /// </summary>
-      private short O3523ProEstPro ;
-      private short O2893ProPerPro ;
       /// <summary>
       /// Set to 1 by any failed check or operation; later steps test it to skip work or to withhold
       /// nUserReturn.
       /// </summary>
-      private short AnyError ;
-      private short nKeyPressed ;
-      private short A3523ProEstPro ;
-      private short A3526ProTipPro ;
-      private short A5454ProTipFor ;
-      private short A5689ProExcHor ;
-      private short A2338ProMaxAlm ;
-      private short A2337ProMinAlm ;
-      private short A3518ProTipEdu ;
-      private short A3527ProOrnPro ;
-      private short A3528ProModPro ;
-      private short A3534ProPobObj ;
-      private short A3535ProEvaPro ;
-      private short A3538ProModMat ;
-      private short A3539ProConSeg ;
-      private short A3540ProHabRep ;
-      private short A3541ProcomPro ;
-      private short A3543ProEscPro ;
-      private short A2341ProFreSem ;
-      private short A2893ProPerPro ;
-      private short A3545ProTipDia ;
-      private short A3546ProDurTot ;
-      private short A3547ProSubCon ;
-      private short A3548ProSalIns ;
-      private short A3549ProUltCos ;
-      private short A3551ProUsaCre ;
-      private short A3552ProNumCre ;
-      private short A3554ProChkTmS ;
-      private short A5607ProNotApr ;
       /// <summary>
       /// 1 when the last lookup or navigation found a row, 0 otherwise.
       /// </summary>
-      private short RcdFound410 ;
       /// <summary>
       /// Key of the record last retrieved, compared with A265ProConPro before update or delete.
       /// </summary>
-      private int Z265ProConPro ;
-      private int A265ProConPro ;
-      private int A3529ProAreAca ;
-      private int A3036ProSerPro ;
-      private int A3544ProTipPer ;
-      private int A3553ProTemSep ;
-      private int A3555ProMinFin ;
-      private decimal A2511ProIntTot ;
-      private decimal A3542ProImpPro ;
-      private decimal A2339ProIntHor ;
-      private decimal A2340ProIntSem ;
       /// <summary>
       /// Current transaction mode. "UPD" and "DSP" are tested or set here; it is saved in sMode410
       /// while temporarily switched.
       /// </summary>
-      private string Gx_mode ;
-      private string A266ProCodPro ;
-      private string A3520ProCodPer ;
-      private string GX_FocusControl ;
-      private string edtProCodPro_Internalname ;
-      private string A6181ProNivCla ;
-      private string A5654ProUsoExc ;
-      private string edtProConPro_Internalname ;
-      private string A3516ProResPro ;
-      private string A5484ProCodRef ;
-      private string A5485ProCodRec ;
-      private string A3522ProResAct ;
-      private string A2626ProCoPrLo ;
-      private string A3530ProArePro ;
-      private string A3531ProConPre ;
-      private string sMode410 ;
-      private DateTime A3521ProActDis ;
-      private DateTime A3519ProFecCre ;
-      private DateTime A3524ProFecEst ;
-      private DateTime A3550ProVigCos ;
       /// <summary>
       /// n-prefixed flags are true when the matching attribute is null. They travel with the values
       /// into and out of the cursors.
       /// </summary>
-      private bool n266ProCodPro ;
-      private bool n265ProConPro ;
-      private bool n3520ProCodPer ;
-      private bool n3523ProEstPro ;
-      private bool n3526ProTipPro ;
-      private bool n3529ProAreAca ;
-      private bool n5454ProTipFor ;
-      private bool n5689ProExcHor ;
-      private bool n6181ProNivCla ;
-      private bool n5654ProUsoExc ;
-      private bool n3522ProResAct ;
-      private bool n3521ProActDis ;
-      private bool n2626ProCoPrLo ;
-      private bool n267ProNomPro ;
-      private bool n3516ProResPro ;
-      private bool n3517ProIngPro ;
-      private bool n3518ProTipEdu ;
-      private bool n3519ProFecCre ;
-      private bool n3524ProFecEst ;
-      private bool n3525ProMotEst ;
-      private bool n3036ProSerPro ;
-      private bool n3527ProOrnPro ;
-      private bool n3528ProModPro ;
-      private bool n3530ProArePro ;
-      private bool n3531ProConPre ;
-      private bool n3534ProPobObj ;
-      private bool n2339ProIntHor ;
-      private bool n2511ProIntTot ;
-      private bool n3535ProEvaPro ;
-      private bool n2337ProMinAlm ;
-      private bool n2338ProMaxAlm ;
-      private bool n3538ProModMat ;
-      private bool n3539ProConSeg ;
-      private bool n3540ProHabRep ;
-      private bool n3541ProcomPro ;
-      private bool n3542ProImpPro ;
-      private bool n3543ProEscPro ;
-      private bool n2341ProFreSem ;
-      private bool n2893ProPerPro ;
-      private bool n3544ProTipPer ;
-      private bool n3545ProTipDia ;
-      private bool n3546ProDurTot ;
-      private bool n3547ProSubCon ;
-      private bool n3548ProSalIns ;
-      private bool n3549ProUltCos ;
-      private bool n3550ProVigCos ;
-      private bool n3551ProUsaCre ;
-      private bool n3552ProNumCre ;
-      private bool n3553ProTemSep ;
-      private bool n3554ProChkTmS ;
-      private bool n3555ProMinFin ;
-      private bool n5484ProCodRef ;
-      private bool n5485ProCodRec ;
-      private bool n5607ProNotApr ;
-      private bool n3532ProDesPro ;
-      private bool n3533ProGenPro ;
-      private string A3532ProDesPro ;
-      private string A3533ProGenPro ;
-      private string A267ProNomPro ;
-      private string A3517ProIngPro ;
-      private string A3525ProMotEst ;
-      private IDataStoreProvider pr_default ;
       /// <summary>
       /// Output buffers of the primary-key cursor. Only element 0 is read, since one key returns at
       /// most one row.
       /// </summary>
-      private decimal[] T00BZ3_A2340ProIntSem ;
-      private int[] T00BZ3_A265ProConPro ;
-      private bool[] T00BZ3_n265ProConPro ;
-      private string[] T00BZ3_A3522ProResAct ;
-      private bool[] T00BZ3_n3522ProResAct ;
-      private DateTime[] T00BZ3_A3521ProActDis ;
-      private bool[] T00BZ3_n3521ProActDis ;
-      private string[] T00BZ3_A266ProCodPro ;
-      private bool[] T00BZ3_n266ProCodPro ;
-      private string[] T00BZ3_A2626ProCoPrLo ;
-      private bool[] T00BZ3_n2626ProCoPrLo ;
-      private string[] T00BZ3_A267ProNomPro ;
-      private bool[] T00BZ3_n267ProNomPro ;
-      private string[] T00BZ3_A3516ProResPro ;
-      private bool[] T00BZ3_n3516ProResPro ;
-      private string[] T00BZ3_A3517ProIngPro ;
-      private bool[] T00BZ3_n3517ProIngPro ;
-      private short[] T00BZ3_A3518ProTipEdu ;
-      private bool[] T00BZ3_n3518ProTipEdu ;
-      private DateTime[] T00BZ3_A3519ProFecCre ;
-      private bool[] T00BZ3_n3519ProFecCre ;
-      private short[] T00BZ3_A3523ProEstPro ;
-      private bool[] T00BZ3_n3523ProEstPro ;
-      private DateTime[] T00BZ3_A3524ProFecEst ;
-      private bool[] T00BZ3_n3524ProFecEst ;
-      private string[] T00BZ3_A3525ProMotEst ;
-      private bool[] T00BZ3_n3525ProMotEst ;
-      private short[] T00BZ3_A3526ProTipPro ;
-      private bool[] T00BZ3_n3526ProTipPro ;
-      private int[] T00BZ3_A3036ProSerPro ;
-      private bool[] T00BZ3_n3036ProSerPro ;
-      private short[] T00BZ3_A3527ProOrnPro ;
-      private bool[] T00BZ3_n3527ProOrnPro ;
-      private short[] T00BZ3_A3528ProModPro ;
-      private bool[] T00BZ3_n3528ProModPro ;
-      private int[] T00BZ3_A3529ProAreAca ;
-      private bool[] T00BZ3_n3529ProAreAca ;
-      private string[] T00BZ3_A3530ProArePro ;
-      private bool[] T00BZ3_n3530ProArePro ;
-      private string[] T00BZ3_A3531ProConPre ;
-      private bool[] T00BZ3_n3531ProConPre ;
-      private string[] T00BZ3_A3532ProDesPro ;
-      private bool[] T00BZ3_n3532ProDesPro ;
-      private string[] T00BZ3_A3533ProGenPro ;
-      private bool[] T00BZ3_n3533ProGenPro ;
-      private short[] T00BZ3_A3534ProPobObj ;
-      private bool[] T00BZ3_n3534ProPobObj ;
-      private decimal[] T00BZ3_A2339ProIntHor ;
-      private bool[] T00BZ3_n2339ProIntHor ;
-      private decimal[] T00BZ3_A2511ProIntTot ;
-      private bool[] T00BZ3_n2511ProIntTot ;
-      private short[] T00BZ3_A3535ProEvaPro ;
-      private bool[] T00BZ3_n3535ProEvaPro ;
-      private short[] T00BZ3_A2337ProMinAlm ;
-      private bool[] T00BZ3_n2337ProMinAlm ;
-      private short[] T00BZ3_A2338ProMaxAlm ;
-      private bool[] T00BZ3_n2338ProMaxAlm ;
-      private short[] T00BZ3_A3538ProModMat ;
-      private bool[] T00BZ3_n3538ProModMat ;
-      private short[] T00BZ3_A3539ProConSeg ;
-      private bool[] T00BZ3_n3539ProConSeg ;
-      private short[] T00BZ3_A3540ProHabRep ;
-      private bool[] T00BZ3_n3540ProHabRep ;
-      private short[] T00BZ3_A3541ProcomPro ;
-      private bool[] T00BZ3_n3541ProcomPro ;
-      private decimal[] T00BZ3_A3542ProImpPro ;
-      private bool[] T00BZ3_n3542ProImpPro ;
-      private short[] T00BZ3_A3543ProEscPro ;
-      private bool[] T00BZ3_n3543ProEscPro ;
-      private short[] T00BZ3_A2341ProFreSem ;
-      private bool[] T00BZ3_n2341ProFreSem ;
-      private short[] T00BZ3_A2893ProPerPro ;
-      private bool[] T00BZ3_n2893ProPerPro ;
-      private int[] T00BZ3_A3544ProTipPer ;
-      private bool[] T00BZ3_n3544ProTipPer ;
-      private short[] T00BZ3_A3545ProTipDia ;
-      private bool[] T00BZ3_n3545ProTipDia ;
-      private short[] T00BZ3_A3546ProDurTot ;
-      private bool[] T00BZ3_n3546ProDurTot ;
-      private short[] T00BZ3_A3547ProSubCon ;
-      private bool[] T00BZ3_n3547ProSubCon ;
-      private short[] T00BZ3_A3548ProSalIns ;
-      private bool[] T00BZ3_n3548ProSalIns ;
-      private short[] T00BZ3_A3549ProUltCos ;
-      private bool[] T00BZ3_n3549ProUltCos ;
-      private DateTime[] T00BZ3_A3550ProVigCos ;
-      private bool[] T00BZ3_n3550ProVigCos ;
-      private short[] T00BZ3_A3551ProUsaCre ;
-      private bool[] T00BZ3_n3551ProUsaCre ;
-      private short[] T00BZ3_A3552ProNumCre ;
-      private bool[] T00BZ3_n3552ProNumCre ;
-      private int[] T00BZ3_A3553ProTemSep ;
-      private bool[] T00BZ3_n3553ProTemSep ;
-      private short[] T00BZ3_A3554ProChkTmS ;
-      private bool[] T00BZ3_n3554ProChkTmS ;
-      private int[] T00BZ3_A3555ProMinFin ;
-      private bool[] T00BZ3_n3555ProMinFin ;
-      private short[] T00BZ3_A5454ProTipFor ;
-      private bool[] T00BZ3_n5454ProTipFor ;
-      private string[] T00BZ3_A5484ProCodRef ;
-      private bool[] T00BZ3_n5484ProCodRef ;
-      private string[] T00BZ3_A5485ProCodRec ;
-      private bool[] T00BZ3_n5485ProCodRec ;
-      private short[] T00BZ3_A5607ProNotApr ;
-      private bool[] T00BZ3_n5607ProNotApr ;
-      private string[] T00BZ3_A5654ProUsoExc ;
-      private bool[] T00BZ3_n5654ProUsoExc ;
-      private short[] T00BZ3_A5689ProExcHor ;
-      private bool[] T00BZ3_n5689ProExcHor ;
-      private string[] T00BZ3_A6181ProNivCla ;
-      private bool[] T00BZ3_n6181ProNivCla ;
-      private string[] T00BZ3_A3520ProCodPer ;
-      private bool[] T00BZ3_n3520ProCodPer ;
       /// <summary>
       /// Buffers of the next and previous cursors; only the key and its null flag are fetched,
       /// enough to pick the neighbouring record.
       /// </summary>
-      private int[] T00BZ13_A265ProConPro ;
-      private bool[] T00BZ13_n265ProConPro ;
-      private int[] T00BZ14_A265ProConPro ;
-      private bool[] T00BZ14_n265ProConPro ;
       #endregion
    }
 
