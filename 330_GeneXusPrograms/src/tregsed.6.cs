@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
             {
                // Each check adds its own message with the referencing table's name, and sets
                // AnyError so that EndLevelCV307 rolls back.
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Datos Generales del Contacto"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Datos Generales del Contacto"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(10);
@@ -81,7 +81,7 @@ namespace GeneXus.Programs {
             pr_default.execute(12, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(12) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Sedes por contrato"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Sedes por contrato"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(12);
@@ -89,7 +89,7 @@ namespace GeneXus.Programs {
             pr_default.execute(13, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(13) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Temporal de Pensum"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Temporal de Pensum"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(13);
@@ -97,7 +97,7 @@ namespace GeneXus.Programs {
             pr_default.execute(14, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(14) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Pensum"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Pensum"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(14);
@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
             pr_default.execute(15, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(15) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "EstGru"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"EstGru"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(15);
@@ -113,7 +113,7 @@ namespace GeneXus.Programs {
             pr_default.execute(16, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(16) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Horario de Clases por Sede"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Horario de Clases por Sede"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(16);
@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
             pr_default.execute(17, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(17) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "PlaMat"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"PlaMat"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(17);
@@ -129,7 +129,7 @@ namespace GeneXus.Programs {
             pr_default.execute(18, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(18) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "HisPro1"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"HisPro1"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(18);
@@ -137,7 +137,7 @@ namespace GeneXus.Programs {
             pr_default.execute(19, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(19) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Sedes Docentes"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Sedes Docentes"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(19);
@@ -145,7 +145,7 @@ namespace GeneXus.Programs {
             pr_default.execute(20, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(20) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Docente"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Docente"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(20);
@@ -153,7 +153,7 @@ namespace GeneXus.Programs {
             pr_default.execute(21, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(21) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Centro de Costos"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Centro de Costos"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(21);
@@ -161,7 +161,7 @@ namespace GeneXus.Programs {
             pr_default.execute(22, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(22) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Grupos"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Grupos"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(22);
@@ -169,7 +169,7 @@ namespace GeneXus.Programs {
             pr_default.execute(23, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(23) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "CtaInv"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"CtaInv"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(23);
@@ -177,7 +177,7 @@ namespace GeneXus.Programs {
             pr_default.execute(24, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(24) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Comuniciones Sede"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Comuniciones Sede"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(24);
@@ -185,7 +185,7 @@ namespace GeneXus.Programs {
             pr_default.execute(25, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(25) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Tipo Educación Sede"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Tipo Educación Sede"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(25);
@@ -193,7 +193,7 @@ namespace GeneXus.Programs {
             pr_default.execute(26, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(26) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Servicios Públicos Sede"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Servicios Públicos Sede"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(26);
@@ -201,7 +201,7 @@ namespace GeneXus.Programs {
             pr_default.execute(27, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(27) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Nivel Educación Sede"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Nivel Educación Sede"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(27);
@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
             pr_default.execute(28, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(28) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "FcMaSe"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"FcMaSe"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(28);
@@ -217,7 +217,7 @@ namespace GeneXus.Programs {
             pr_default.execute(29, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(29) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Enseñanza Sede"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Enseñanza Sede"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(29);
@@ -225,7 +225,7 @@ namespace GeneXus.Programs {
             pr_default.execute(30, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(30) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Cuentas Bancos Sedes"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Cuentas Bancos Sedes"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(30);
@@ -233,7 +233,7 @@ namespace GeneXus.Programs {
             pr_default.execute(31, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(31) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", "Correspondencia Sede"), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Correspondencia Sede"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(31);
