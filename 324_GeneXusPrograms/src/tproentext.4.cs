@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Web;
 using GeneXus.Web.Security;
 using GeneXus.Web.Controls;

@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Client;
+using GeneXus.WebControls;
 using System;
 using System.Drawing.Printing;
 using System.Web.UI;
