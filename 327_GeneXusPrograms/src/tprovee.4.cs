@@ -12,6 +12,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Reports;
 using Jayrock.Json;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class tprovee : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
