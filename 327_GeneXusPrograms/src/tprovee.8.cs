@@ -1213,6 +1213,8 @@ namespace GeneXus.Programs {
 			GxWebStd.gx_label_ctrl( context, lblTextblock18_Internalname, "Actividad", "", "", lblTextblock18_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TProvee.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "<td>") ;
+			ClassString = "Attribute";
+			StyleString = "";
 			GxWebStd.gx_html_textarea( context, edtPrvActPrv_Internalname, A3587PrvActPrv, "", "", 0, 1, edtPrvActPrv_Enabled, 0, 80, "chr", 3, "row", StyleString, ClassString, "", "", "200", 1, 0, "", "", -1, true, "", "'"+""+"'"+",false,"+"'"+""+"'", 0, "HLP_TProvee.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "</tr>") ;
@@ -1342,6 +1344,8 @@ namespace GeneXus.Programs {
 			GxWebStd.gx_label_ctrl( context, lblTextblock38_Internalname, "Concepto", "", "", lblTextblock38_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TProvee.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "<td>") ;
+			ClassString = "Attribute";
+			StyleString = "";
 			GxWebStd.gx_html_textarea( context, edtPrvConCep_Internalname, A3612PrvConCep, "", "", 0, 1, edtPrvConCep_Enabled, 0, 80, "chr", 3, "row", StyleString, ClassString, "", "", "500", 1, 0, "", "", -1, true, "", "'"+""+"'"+",false,"+"'"+""+"'", 0, "HLP_TProvee.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "</tr>") ;
@@ -1350,6 +1354,8 @@ namespace GeneXus.Programs {
 			GxWebStd.gx_label_ctrl( context, lblTextblock39_Internalname, "Observaciones", "", "", lblTextblock39_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TProvee.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "<td>") ;
+			ClassString = "Attribute";
+			StyleString = "";
 			GxWebStd.gx_html_textarea( context, edtPrvObsErv_Internalname, A3613PrvObsErv, "", "", 0, 1, edtPrvObsErv_Enabled, 0, 80, "chr", 3, "row", StyleString, ClassString, "", "", "500", 1, 0, "", "", -1, true, "", "'"+""+"'"+",false,"+"'"+""+"'", 0, "HLP_TProvee.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "</tr>") ;
