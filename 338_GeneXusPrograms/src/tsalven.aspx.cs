@@ -7,6 +7,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+using GeneXus.WebControls;
 using System;
 using System.Diagnostics;
 using System.Drawing.Imaging;
