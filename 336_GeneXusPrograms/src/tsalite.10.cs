@@ -112,12 +112,12 @@ namespace GeneXus.Programs {
 
       public override String GetPgmname( )
       {
-         return "TSaAcFi" ;
+         return "TSalIte" ;
       }
 
       public override String GetPgmdesc( )
       {
-         return "Salida de Activo Fijo" ;
+         return "TSalIte" ;
       }
 
       /// <summary>
@@ -379,7 +379,7 @@ namespace GeneXus.Programs {
          Form.Background = "";
          Form.Textcolor = 0;
          Form.Backcolor = (int)(0xFFFFFF);
-         Form.Caption = "Salida de Activo Fijo";
+         Form.Caption = "TSalIte";
          bttBtn_help_Visible = 1;
          bttBtn_delete_Enabled = 1;
          bttBtn_delete_Visible = 1;

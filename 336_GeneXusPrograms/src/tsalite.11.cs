@@ -341,6 +341,7 @@ namespace GeneXus.Programs {
       protected override void createObjects( )
       {
          cmbMovTipMov = new GXCombobox();
+         dynMovCeCoOr = new GXCombobox();
       }
 
       protected void ZMDC15( short GX_JID )
