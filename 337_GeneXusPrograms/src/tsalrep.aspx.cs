@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
 			GXKey = "";
 			PreviousTooltip = "";
 			PreviousCaption = "";
-			Form = new GeneXus.Http.GXWebForm();
+			Form = new GeneXus.WebControls.GXWebForm();
 			GX_FocusControl = "";
 			A81MovTipMov = "";
 			sStyleString = "";
