@@ -611,7 +611,7 @@ namespace GeneXus.Programs {
          }
          if ( AnyError == 0 )
          {
-            // Reloads the warehouse, responsible-person, stock and item descriptions before
+            // Reloads the warehouse, person, supplier, stock and item descriptions before
             // deleting. The form can then still show them if the delete fails.
             OnDeleteControlsDE15( ) ;
             this.AfterConfirmDE15( ) ;
