@@ -8,6 +8,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Json;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    public partial class tsaacfi : GXDataArea, System.Web.SessionState.IRequiresSessionState
