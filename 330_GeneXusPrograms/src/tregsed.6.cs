@@ -65,18 +65,10 @@ namespace GeneXus.Programs {
          // table that still points at the site, not just the first one found.
          if ( AnyError == 0 )
          {
-            /* Using cursor T00CV12 */
-            pr_default.execute(10, new Object[] {n109RegConReg, A109RegConReg});
             // Status 101 means the cursor returned no row. Any other status means at least one
-            // record references this site, so the delete is refused.
-            if ( (pr_default.getStatus(10) != 101) )
-            {
-               // Each check adds its own message with the referencing table's name, and sets
-               // AnyError so that EndLevelCV307 rolls back.
-               GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"Datos Generales del Contacto"}), "CannotDeleteReferencedRecord", 1, "");
-               AnyError = 1;
-            }
-            pr_default.close(10);
+            // record references this site, so the delete is refused. Each check adds its own
+            // message with the referencing table's name, and sets AnyError so that EndLevelCV307
+            // rolls back.
             /* Using cursor T00CV14 */
             pr_default.execute(12, new Object[] {n109RegConReg, A109RegConReg});
             if ( (pr_default.getStatus(12) != 101) )
