@@ -362,7 +362,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Rector", "", "", lblTextblock1_Jsonclick, "'"+""+"'"+",false,"+"'"+"E\'COORDINADOR\'."+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TRegSed.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "Rector", "", "", lblTextblock1_Jsonclick, "'"+""+"'"+",false,"+"'"+"E\\'COORDINADOR\\'."+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TRegSed.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
