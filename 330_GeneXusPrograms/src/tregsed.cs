@@ -869,7 +869,7 @@ namespace GeneXus.Programs {
                   sMode307 = Gx_mode;
                   Gx_mode = "UPD";
                   AssignAttri("", false, "Gx_mode", Gx_mode);
-                  if ( ! (IsUpd()||IsDlt()) )
+                  if ( IsUpd()||IsDlt() )
                   {
                      A109RegConReg = AV9RegConReg;
                      n109RegConReg = false;
