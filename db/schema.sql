@@ -808,7 +808,7 @@ CREATE TABLE [RefCom] ([PrvCodPrv] CHAR(13) NOT NULL, [PrvRecCon] INT NOT NULL, 
 -- taluser (a person's economic service, AluSer, whose columns are given with its table above): the
 -- tables whose rows name a person's service and refuse its delete, with the columns its checks read
 -- (SAFPER, TCobros, SALFA and Pagos are above).
-CREATE TABLE [SerAlu] ([SrvAluCon] INT NOT NULL, [PerConPer] INT NULL, [SerEcoCon] INT NULL, PRIMARY KEY ([SrvAluCon]));
+CREATE TABLE [SerAlu] ([SrvAluCon] INT NOT NULL, [PerConPer] INT NULL, [SerEcoCon] INT NULL, [SrvAluFPg] SMALLINT NULL, [SrvAluCuo] SMALLINT NULL, [SrvAluVal] DECIMAL(15,2) NULL, [SrvSumDes] DECIMAL(6,2) NULL, [SrvFactSN] SMALLINT NULL, [SrvFchAsi] DATETIME NULL, [SrvEstPag] SMALLINT NULL, [SrvFcVnPg] DATETIME NULL, [SrvPagFch] DATETIME NULL, [SrvPeriod] INT NULL, [SrvCmpPag] CHAR(20) NULL, [SrvResPag] CHAR(20) NULL, [SrvCodPrP] CHAR(12) NULL, [SrvModPag] INT NULL, [SrvMagGru] CHAR(10) NULL, [SrvNroCup] INT NULL, [SrvRegCod] CHAR(10) NULL, PRIMARY KEY ([SrvAluCon]));
 CREATE TABLE [DeSeAl] ([SerEcoCon] INT NOT NULL, [PerConPer] INT NOT NULL, [TipDecCon] INT NOT NULL, PRIMARY KEY ([SerEcoCon], [PerConPer], [TipDecCon]));
 
 -- Part 163
@@ -1190,3 +1190,9 @@ CREATE TABLE [PlaAsigE] ([PlaConPro] INT NOT NULL, [PlaCodPea] INT NOT NULL, [Pl
 -- CHAR(100) taken).
 CREATE TABLE [Pruebas] ([PruCodPru] CHAR(10) NOT NULL, [PruNomPru] CHAR(60) NULL, [PruObjPru] VARCHAR(500) NULL, [PruDifPru] SMALLINT NULL, [PruTimPru] SMALLINT NULL, [PruFrmEje] SMALLINT NULL, [PruUsuCre] CHAR(20) NULL, [PruFecCre] DATETIME NULL, [PruUltMod] DATETIME NULL, PRIMARY KEY ([PruCodPru]));
 CREATE TABLE [PruebasL] ([PruCodPru] CHAR(10) NOT NULL, [PruPreNro] INT NOT NULL, [PruNomPre] CHAR(100) NULL, PRIMARY KEY ([PruCodPru], [PruPreNro]));
+-- Part 339
+-- tseralu ("Servicios Alunmo"): a person's economic service with its payment, SerAlu (part 162's
+-- table, its other columns added in place), naming Person, SerEco and the person's service AluSer.
+-- No file gives the character lengths: the payment's voucher and result CHAR(20), the program's
+-- code CHAR(12) (as PrpCodPro), the group CHAR(10) (as AlSMagGru), the register's code CHAR(10)
+-- (as RegCodReg) taken.

@@ -12,6 +12,7 @@ using GeneXus.Db.DataHandler;
 using GeneXus.Storage;
 using GeneXus.Mail;
 using GeneXus.Mail.Client;
+using GeneXus.WebControls;
 using GxClasses.Helpers;
 using System.Web;
 using System.Web.SessionState;
