@@ -496,7 +496,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A124PerNomCom", A124PerNomCom);
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[");
-         AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A123PerCodPer))+"\",\""+"\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A124PerNomCom))+"\"");
+         AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A123PerCodPer))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A124PerNomCom))+"\"");
          AddString( "]");
          if ( (pr_default.getStatus(6) == 101) )
          {
@@ -556,7 +556,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A279SerEcoNom", A279SerEcoNom);
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[");
-         AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A278SerEcoCod))+"\",\""+"\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A279SerEcoNom))+"\"");
+         AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A278SerEcoCod))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A279SerEcoNom))+"\"");
          AddString( "]");
          if ( (pr_default.getStatus(8) == 101) )
          {
