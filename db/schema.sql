@@ -815,7 +815,7 @@ CREATE TABLE [RefCom] ([PrvCodPrv] CHAR(13) NOT NULL, [PrvRecCon] INT NOT NULL, 
 -- taluser (a person's economic service, AluSer, whose columns are given with its table above): the
 -- tables whose rows name a person's service and refuse its delete, with the columns its checks read
 -- (SAFPER, TCobros, SALFA and Pagos are above).
-CREATE TABLE [SerAlu] ([SrvAluCon] INT NOT NULL, [PerConPer] INT NULL, [SerEcoCon] INT NULL, PRIMARY KEY ([SrvAluCon]));
+CREATE TABLE [SerAlu] ([SrvAluCon] INT NOT NULL, [PerConPer] INT NULL, [SerEcoCon] INT NULL, [SrvAluFPg] SMALLINT NULL, [SrvAluCuo] SMALLINT NULL, [SrvAluVal] DECIMAL(15,2) NULL, [SrvSumDes] DECIMAL(6,2) NULL, [SrvFactSN] SMALLINT NULL, [SrvFchAsi] DATETIME NULL, [SrvEstPag] SMALLINT NULL, [SrvFcVnPg] DATETIME NULL, [SrvPagFch] DATETIME NULL, [SrvPeriod] INT NULL, [SrvCmpPag] CHAR(20) NULL, [SrvResPag] CHAR(20) NULL, [SrvCodPrP] CHAR(12) NULL, [SrvModPag] INT NULL, [SrvMagGru] CHAR(10) NULL, [SrvNroCup] INT NULL, [SrvRegCod] CHAR(10) NULL, PRIMARY KEY ([SrvAluCon]));
 CREATE TABLE [DeSeAl] ([SerEcoCon] INT NOT NULL, [PerConPer] INT NOT NULL, [TipDecCon] INT NOT NULL, PRIMARY KEY ([SerEcoCon], [PerConPer], [TipDecCon]));
 
 -- Part 163
@@ -1205,3 +1205,9 @@ CREATE TABLE [PruebasL] ([PruCodPru] CHAR(10) NOT NULL, [PruPreNro] INT NOT NULL
 -- Movimi takes MovMarArt, MovModArt, MovSerArt, MovObsArt and MovVenGar in place (lengths of the
 -- brand, model and serial from 476's MovementInsertProcedure; no file gives the remarks' length:
 -- VARCHAR(100) taken); its warehouse's site is Almace's AlmSedAlm.
+-- Part 339
+-- tseralu ("Servicios Alunmo"): a person's economic service with its payment, SerAlu (part 162's
+-- table, its other columns added in place), naming Person, SerEco and the person's service AluSer.
+-- No file gives the character lengths: the payment's voucher and result CHAR(20), the program's
+-- code CHAR(12) (as PrpCodPro), the group CHAR(10) (as AlSMagGru), the register's code CHAR(10)
+-- (as RegCodReg) taken.
