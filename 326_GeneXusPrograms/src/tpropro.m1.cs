@@ -247,7 +247,7 @@ namespace GeneXus.Programs {
 		protected override void createObjects( )
 		{
 			cmbPrpTipPro = new GXCombobox();
-			cmbMogTipMog = new GXCombobox();
+			cmbMogEstMog = new GXCombobox();
 			cmbMogPaCuSN = new GXCombobox();
 			cmbMogCoMaSN = new GXCombobox();
 			cmbMogCoPaSN = new GXCombobox();
@@ -256,7 +256,6 @@ namespace GeneXus.Programs {
 			cmbMogReCaSN = new GXCombobox();
 			cmbMogReAuFP = new GXCombobox();
 			cmbPrpTipEdu = new GXCombobox();
-			cmbMogEstMog = new GXCombobox();
 			cmbProTipEdu = new GXCombobox();
 			radPrpChkTmS = new GXRadio();
 			chkPrpTUnica = new GXCheckbox();
@@ -326,13 +325,13 @@ namespace GeneXus.Programs {
 				n1954PrpTipPro = false;
 				AssignAttri("", false, "A1954PrpTipPro", StringUtil.Str( (decimal)(A1954PrpTipPro), 1, 0));
 			}
-			if ( cmbMogTipMog.ItemCount > 0 )
+			if ( cmbMogEstMog.ItemCount > 0 )
 			{
 				// This is the same round trip with a two-digit width; for example 12 becomes "12",
 				// passes the check, and is parsed back to 12.
-				A2977MogTipMog = (short)(NumberUtil.Val( cmbMogTipMog.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A2977MogTipMog), 2, 0))), "."));
-				n2977MogTipMog = false;
-				AssignAttri("", false, "A2977MogTipMog", StringUtil.LTrimStr( (decimal)(A2977MogTipMog), 2, 0));
+				A2982MogEstMog = (short)(NumberUtil.Val( cmbMogEstMog.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A2982MogEstMog), 1, 0))), "."));
+				n2982MogEstMog = false;
+				AssignAttri("", false, "A2982MogEstMog", StringUtil.LTrimStr( (decimal)(A2982MogEstMog), 1, 0));
 			}
 			if ( cmbMogPaCuSN.ItemCount > 0 )
 			{

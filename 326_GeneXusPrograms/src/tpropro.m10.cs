@@ -49,13 +49,12 @@ namespace GeneXus.Programs {
 		  {
 		    n133MogCodMog = false;
 		    n134MogNomMog = false;
-		    n2977MogTipMog = false;
+		    n2982MogEstMog = false;
 		    // The combo values are read back into the attributes before the lookup so that each
 		    // attribute holds what the user's form showed if the lookup leaves it unchanged.
-		    A2977MogTipMog = (short)(NumberUtil.Val( cmbMogTipMog.CurrentValue, "."));
-		    n2977MogTipMog = false;
-		    cmbMogTipMog.CurrentValue = StringUtil.LTrimStr( (decimal)(A2977MogTipMog), 2, 0);
-		    n2976MogSerMog = false;
+		    A2982MogEstMog = (short)(NumberUtil.Val( cmbMogEstMog.CurrentValue, "."));
+		    n2982MogEstMog = false;
+		    cmbMogEstMog.CurrentValue = StringUtil.LTrimStr( (decimal)(A2982MogEstMog), 1, 0);
 		    n3009MogPaCuSN = false;
 		    A3009MogPaCuSN = cmbMogPaCuSN.CurrentValue;
 		    n3009MogPaCuSN = false;
@@ -104,11 +103,9 @@ namespace GeneXus.Programs {
 		    // the fields take whatever the arrays already hold rather than being cleared.
 		    A134MogNomMog = T00C729_A134MogNomMog[0];
 		    n134MogNomMog = T00C729_n134MogNomMog[0];
-		    A2977MogTipMog = T00C729_A2977MogTipMog[0];
-		    n2977MogTipMog = T00C729_n2977MogTipMog[0];
-		    cmbMogTipMog.CurrentValue = StringUtil.LTrimStr( (decimal)(A2977MogTipMog), 2, 0);
-		    A2976MogSerMog = T00C729_A2976MogSerMog[0];
-		    n2976MogSerMog = T00C729_n2976MogSerMog[0];
+		    A2982MogEstMog = T00C729_A2982MogEstMog[0];
+		    n2982MogEstMog = T00C729_n2982MogEstMog[0];
+		    cmbMogEstMog.CurrentValue = StringUtil.LTrimStr( (decimal)(A2982MogEstMog), 1, 0);
 		    A3009MogPaCuSN = T00C729_A3009MogPaCuSN[0];
 		    n3009MogPaCuSN = T00C729_n3009MogPaCuSN[0];
 		    cmbMogPaCuSN.CurrentValue = A3009MogPaCuSN;
@@ -140,13 +137,13 @@ namespace GeneXus.Programs {
 		    n3022MogOtRuMa = T00C729_n3022MogOtRuMa[0];
 		    pr_default.close(23);
 		    dynload_actions( ) ;
-		    if ( cmbMogTipMog.ItemCount > 0 )
+		    if ( cmbMogEstMog.ItemCount > 0 )
 		    {
 		      // The combo only keeps a value it lists; getValidValue swaps an unlisted value for
 		      // one it accepts, so the value sent back is one the combo can show.
-		      A2977MogTipMog = (short)(NumberUtil.Val( cmbMogTipMog.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A2977MogTipMog), 2, 0))), "."));
-		      n2977MogTipMog = false;
-		      cmbMogTipMog.CurrentValue = StringUtil.LTrimStr( (decimal)(A2977MogTipMog), 2, 0);
+		      A2982MogEstMog = (short)(NumberUtil.Val( cmbMogEstMog.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A2982MogEstMog), 1, 0))), "."));
+		      n2982MogEstMog = false;
+		      cmbMogEstMog.CurrentValue = StringUtil.LTrimStr( (decimal)(A2982MogEstMog), 1, 0);
 		    }
 		    if ( cmbMogPaCuSN.ItemCount > 0 )
 		    {
@@ -194,12 +191,11 @@ namespace GeneXus.Programs {
 		    AssignAttri("", false, "A134MogNomMog", A134MogNomMog);
 		    // Numbers are sent as left-trimmed text with no thousands separator; for example 5
 		    // with length 2 becomes "5", not " 5".
-		    AssignAttri("", false, "A2977MogTipMog", StringUtil.LTrim( StringUtil.NToC( (decimal)(A2977MogTipMog), 2, 0, ".", "")));
-		    cmbMogTipMog.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A2977MogTipMog), 2, 0));
+		    AssignAttri("", false, "A2982MogEstMog", StringUtil.LTrim( StringUtil.NToC( (decimal)(A2982MogEstMog), 1, 0, ".", "")));
+		    cmbMogEstMog.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A2982MogEstMog), 1, 0));
 		    // The combo's full list of values is sent again with the selected value so the browser
 		    // rebuilds the control in step with the new selection.
-		    AssignProp("", false, cmbMogTipMog_Internalname, "Values", cmbMogTipMog.ToJavascriptSource(), true);
-		    AssignAttri("", false, "A2976MogSerMog", StringUtil.LTrim( StringUtil.NToC( (decimal)(A2976MogSerMog), 2, 0, ".", "")));
+		    AssignProp("", false, cmbMogEstMog_Internalname, "Values", cmbMogEstMog.ToJavascriptSource(), true);
 		    AssignAttri("", false, "A3009MogPaCuSN", StringUtil.RTrim( A3009MogPaCuSN));
 		    cmbMogPaCuSN.CurrentValue = StringUtil.RTrim( A3009MogPaCuSN);
 		    AssignProp("", false, cmbMogPaCuSN_Internalname, "Values", cmbMogPaCuSN.ToJavascriptSource(), true);
@@ -237,7 +233,10 @@ namespace GeneXus.Programs {
 		    n265ProConPro = false;
 		    n266ProCodPro = false;
 		    n267ProNomPro = false;
+		    n3518ProTipEdu = false;
+		    n3529ProAreAca = false;
 		    n3036ProSerPro = false;
+		    n3523ProEstPro = false;
 		    pr_default.execute(24, new Object[] {n265ProConPro, A265ProConPro});
 		    if ( (pr_default.getStatus(24) == 101) )
 		    {
@@ -254,14 +253,26 @@ namespace GeneXus.Programs {
 		    n266ProCodPro = T00C730_n266ProCodPro[0];
 		    A267ProNomPro = T00C730_A267ProNomPro[0];
 		    n267ProNomPro = T00C730_n267ProNomPro[0];
+		    A3518ProTipEdu = T00C730_A3518ProTipEdu[0];
+		    n3518ProTipEdu = T00C730_n3518ProTipEdu[0];
+		    cmbProTipEdu.CurrentValue = StringUtil.LTrimStr( (decimal)(A3518ProTipEdu), 2, 0);
+		    A3529ProAreAca = T00C730_A3529ProAreAca[0];
+		    n3529ProAreAca = T00C730_n3529ProAreAca[0];
 		    A3036ProSerPro = T00C730_A3036ProSerPro[0];
 		    n3036ProSerPro = T00C730_n3036ProSerPro[0];
+		    A3523ProEstPro = T00C730_A3523ProEstPro[0];
+		    n3523ProEstPro = T00C730_n3523ProEstPro[0];
 		    pr_default.close(24);
 		    dynload_actions( ) ;
 		    /*  Sending Event outputs  */
 		    AssignAttri("", false, "A266ProCodPro", StringUtil.RTrim( A266ProCodPro));
 		    AssignAttri("", false, "A267ProNomPro", A267ProNomPro);
+		    AssignAttri("", false, "A3518ProTipEdu", StringUtil.LTrim( StringUtil.NToC( (decimal)(A3518ProTipEdu), 2, 0, ".", "")));
+		    cmbProTipEdu.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A3518ProTipEdu), 2, 0));
+		    AssignProp("", false, cmbProTipEdu_Internalname, "Values", cmbProTipEdu.ToJavascriptSource(), true);
+		    AssignAttri("", false, "A3529ProAreAca", StringUtil.LTrim( StringUtil.NToC( (decimal)(A3529ProAreAca), 6, 0, ".", "")));
 		    AssignAttri("", false, "A3036ProSerPro", StringUtil.LTrim( StringUtil.NToC( (decimal)(A3036ProSerPro), 6, 0, ".", "")));
+		    AssignAttri("", false, "A3523ProEstPro", StringUtil.LTrim( StringUtil.NToC( (decimal)(A3523ProEstPro), 1, 0, ".", "")));
 		  }
 
 		/// <summary>

@@ -127,6 +127,13 @@ namespace GeneXus.Programs
 			lblTextblock36_Jsonclick = "";
 			lblTextblock37_Jsonclick = "";
 			lblTextblock38_Jsonclick = "";
+			lblTextblock39_Jsonclick = "";
+			lblTextblock40_Jsonclick = "";
+			lblTextblock41_Jsonclick = "";
+			lblTextblock42_Jsonclick = "";
+			lblTextblock43_Jsonclick = "";
+			lblTextblock44_Jsonclick = "";
+			lblTextblock45_Jsonclick = "";
 			// The fee grid container takes the request context at construction. It is therefore
 			// built here, where context is available, rather than as a field initializer.
 			Grid1Container = new GXWebGrid( context);
@@ -171,10 +178,8 @@ namespace GeneXus.Programs
 			T00C714_n1954PrpTipPro = new bool[] {false} ;
 			T00C714_A134MogNomMog = new string[] {""} ;
 			T00C714_n134MogNomMog = new bool[] {false} ;
-			T00C714_A2977MogTipMog = new short[1] ;
-			T00C714_n2977MogTipMog = new bool[] {false} ;
-			T00C714_A2976MogSerMog = new short[1] ;
-			T00C714_n2976MogSerMog = new bool[] {false} ;
+			T00C714_A2982MogEstMog = new short[1] ;
+			T00C714_n2982MogEstMog = new bool[] {false} ;
 			T00C714_A3009MogPaCuSN = new string[] {""} ;
 			T00C714_n3009MogPaCuSN = new bool[] {false} ;
 			T00C714_A3010MogNroCuo = new short[1] ;
@@ -205,6 +210,12 @@ namespace GeneXus.Programs
 			T00C714_n267ProNomPro = new bool[] {false} ;
 			T00C714_A3036ProSerPro = new int[1] ;
 			T00C714_n3036ProSerPro = new bool[] {false} ;
+			T00C714_A3518ProTipEdu = new short[1] ;
+			T00C714_n3518ProTipEdu = new bool[] {false} ;
+			T00C714_A3529ProAreAca = new int[1] ;
+			T00C714_n3529ProAreAca = new bool[] {false} ;
+			T00C714_A3523ProEstPro = new short[1] ;
+			T00C714_n3523ProEstPro = new bool[] {false} ;
 			T00C714_A1937PrpSerPrp = new int[1] ;
 			T00C714_n1937PrpSerPrp = new bool[] {false} ;
 			T00C714_A2323PrpChkTmS = new short[1] ;
@@ -251,10 +262,8 @@ namespace GeneXus.Programs
 			// a null flag. Their buffer lists in the data store follow that same order.
 			T00C78_A134MogNomMog = new string[] {""} ;
 			T00C78_n134MogNomMog = new bool[] {false} ;
-			T00C78_A2977MogTipMog = new short[1] ;
-			T00C78_n2977MogTipMog = new bool[] {false} ;
-			T00C78_A2976MogSerMog = new short[1] ;
-			T00C78_n2976MogSerMog = new bool[] {false} ;
+			T00C78_A2982MogEstMog = new short[1] ;
+			T00C78_n2982MogEstMog = new bool[] {false} ;
 			T00C78_A3009MogPaCuSN = new string[] {""} ;
 			T00C78_n3009MogPaCuSN = new bool[] {false} ;
 			T00C78_A3010MogNroCuo = new short[1] ;
@@ -285,6 +294,12 @@ namespace GeneXus.Programs
 			T00C79_n267ProNomPro = new bool[] {false} ;
 			T00C79_A3036ProSerPro = new int[1] ;
 			T00C79_n3036ProSerPro = new bool[] {false} ;
+			T00C79_A3518ProTipEdu = new short[1] ;
+			T00C79_n3518ProTipEdu = new bool[] {false} ;
+			T00C79_A3529ProAreAca = new int[1] ;
+			T00C79_n3529ProAreAca = new bool[] {false} ;
+			T00C79_A3523ProEstPro = new short[1] ;
+			T00C79_n3523ProEstPro = new bool[] {false} ;
 			T00C710_A129PeaCodPea = new int[1] ;
 			T00C710_n129PeaCodPea = new bool[] {false} ;
 			T00C716_A3037PrpCupTot = new short[1] ;
@@ -294,10 +309,8 @@ namespace GeneXus.Programs
 			T00C717_n474PacCodPac = new bool[] {false} ;
 			T00C718_A134MogNomMog = new string[] {""} ;
 			T00C718_n134MogNomMog = new bool[] {false} ;
-			T00C718_A2977MogTipMog = new short[1] ;
-			T00C718_n2977MogTipMog = new bool[] {false} ;
-			T00C718_A2976MogSerMog = new short[1] ;
-			T00C718_n2976MogSerMog = new bool[] {false} ;
+			T00C718_A2982MogEstMog = new short[1] ;
+			T00C718_n2982MogEstMog = new bool[] {false} ;
 			T00C718_A3009MogPaCuSN = new string[] {""} ;
 			T00C718_n3009MogPaCuSN = new bool[] {false} ;
 			T00C718_A3010MogNroCuo = new short[1] ;
@@ -326,6 +339,12 @@ namespace GeneXus.Programs
 			T00C719_n267ProNomPro = new bool[] {false} ;
 			T00C719_A3036ProSerPro = new int[1] ;
 			T00C719_n3036ProSerPro = new bool[] {false} ;
+			T00C719_A3518ProTipEdu = new short[1] ;
+			T00C719_n3518ProTipEdu = new bool[] {false} ;
+			T00C719_A3529ProAreAca = new int[1] ;
+			T00C719_n3529ProAreAca = new bool[] {false} ;
+			T00C719_A3523ProEstPro = new short[1] ;
+			T00C719_n3523ProEstPro = new bool[] {false} ;
 			T00C720_A129PeaCodPea = new int[1] ;
 			T00C720_n129PeaCodPea = new bool[] {false} ;
 			// T00C721, T00C722 and T00C723 return only the offering key PrPCodPrP, with no null
@@ -436,10 +455,8 @@ namespace GeneXus.Programs
 			T00C728_A3042PrpTotGru = new int[1] ;
 			T00C729_A134MogNomMog = new string[] {""} ;
 			T00C729_n134MogNomMog = new bool[] {false} ;
-			T00C729_A2977MogTipMog = new short[1] ;
-			T00C729_n2977MogTipMog = new bool[] {false} ;
-			T00C729_A2976MogSerMog = new short[1] ;
-			T00C729_n2976MogSerMog = new bool[] {false} ;
+			T00C729_A2982MogEstMog = new short[1] ;
+			T00C729_n2982MogEstMog = new bool[] {false} ;
 			T00C729_A3009MogPaCuSN = new string[] {""} ;
 			T00C729_n3009MogPaCuSN = new bool[] {false} ;
 			T00C729_A3010MogNroCuo = new short[1] ;
@@ -468,6 +485,12 @@ namespace GeneXus.Programs
 			T00C730_n267ProNomPro = new bool[] {false} ;
 			T00C730_A3036ProSerPro = new int[1] ;
 			T00C730_n3036ProSerPro = new bool[] {false} ;
+			T00C730_A3518ProTipEdu = new short[1] ;
+			T00C730_n3518ProTipEdu = new bool[] {false} ;
+			T00C730_A3529ProAreAca = new int[1] ;
+			T00C730_n3529ProAreAca = new bool[] {false} ;
+			T00C730_A3523ProEstPro = new short[1] ;
+			T00C730_n3523ProEstPro = new bool[] {false} ;
 			// T00C731 through T00C735 each return the few columns listed in their own buffers, and
 			// none of them keeps null flags.
 			T00C731_A2430HiPPrCnPr = new int[1] ;
@@ -577,12 +600,12 @@ namespace GeneXus.Programs
 					T00C77_A474PacCodPac
 					}
 					, new Object[] {
-					T00C78_A134MogNomMog, T00C78_n134MogNomMog, T00C78_A2977MogTipMog, T00C78_n2977MogTipMog, T00C78_A2976MogSerMog, T00C78_n2976MogSerMog, T00C78_A3009MogPaCuSN, T00C78_n3009MogPaCuSN, T00C78_A3010MogNroCuo, T00C78_n3010MogNroCuo,
+					T00C78_A134MogNomMog, T00C78_n134MogNomMog, T00C78_A2982MogEstMog, T00C78_n2982MogEstMog, T00C78_A3009MogPaCuSN, T00C78_n3009MogPaCuSN, T00C78_A3010MogNroCuo, T00C78_n3010MogNroCuo,
 					T00C78_A3011MogCoMaSN, T00C78_n3011MogCoMaSN, T00C78_A3012MogCoMaPo, T00C78_n3012MogCoMaPo, T00C78_A3013MogCoPaSN, T00C78_n3013MogCoPaSN, T00C78_A3014MogMaExSN, T00C78_n3014MogMaExSN, T00C78_A3018MogInSaSN, T00C78_n3018MogInSaSN,
 					T00C78_A3019MogInSaPo, T00C78_n3019MogInSaPo, T00C78_A3020MogReCaSN, T00C78_n3020MogReCaSN, T00C78_A3021MogReAuFP, T00C78_n3021MogReAuFP, T00C78_A3022MogOtRuMa, T00C78_n3022MogOtRuMa
 					}
 					, new Object[] {
-					T00C79_A266ProCodPro, T00C79_n266ProCodPro, T00C79_A267ProNomPro, T00C79_n267ProNomPro, T00C79_A3036ProSerPro, T00C79_n3036ProSerPro
+					T00C79_A266ProCodPro, T00C79_n266ProCodPro, T00C79_A267ProNomPro, T00C79_n267ProNomPro, T00C79_A3518ProTipEdu, T00C79_n3518ProTipEdu, T00C79_A3529ProAreAca, T00C79_n3529ProAreAca, T00C79_A3036ProSerPro, T00C79_n3036ProSerPro, T00C79_A3523ProEstPro, T00C79_n3523ProEstPro
 					}
 					, new Object[] {
 					T00C710_A129PeaCodPea
@@ -591,14 +614,14 @@ namespace GeneXus.Programs
 					T00C712_A3037PrpCupTot, T00C712_A3038PrpCupDis, T00C712_A3042PrpTotGru
 					}
 					, new Object[] {
-					T00C714_A336PrPCodPrP, T00C714_A1839PrpCodPro, T00C714_n1839PrpCodPro, T00C714_A790PrpNomPrp, T00C714_A1954PrpTipPro, T00C714_n1954PrpTipPro, T00C714_A134MogNomMog, T00C714_n134MogNomMog, T00C714_A2977MogTipMog, T00C714_n2977MogTipMog,
-					T00C714_A2976MogSerMog, T00C714_n2976MogSerMog, T00C714_A3009MogPaCuSN, T00C714_n3009MogPaCuSN, T00C714_A3010MogNroCuo, T00C714_n3010MogNroCuo, T00C714_A3011MogCoMaSN, T00C714_n3011MogCoMaSN, T00C714_A3012MogCoMaPo, T00C714_n3012MogCoMaPo,
-					T00C714_A3013MogCoPaSN, T00C714_n3013MogCoPaSN, T00C714_A3014MogMaExSN, T00C714_n3014MogMaExSN, T00C714_A3018MogInSaSN, T00C714_n3018MogInSaSN, T00C714_A3019MogInSaPo, T00C714_n3019MogInSaPo, T00C714_A3020MogReCaSN, T00C714_n3020MogReCaSN,
-					T00C714_A3021MogReAuFP, T00C714_n3021MogReAuFP, T00C714_A3022MogOtRuMa, T00C714_n3022MogOtRuMa, T00C714_A3035PrpTipEdu, T00C714_n3035PrpTipEdu, T00C714_A266ProCodPro, T00C714_n266ProCodPro, T00C714_A267ProNomPro, T00C714_n267ProNomPro,
-					T00C714_A3036ProSerPro, T00C714_n3036ProSerPro, T00C714_A1937PrpSerPrp, T00C714_n1937PrpSerPrp, T00C714_A2323PrpChkTmS, T00C714_n2323PrpChkTmS, T00C714_A2324FHoIniMat, T00C714_n2324FHoIniMat, T00C714_A2325FHoFinMat, T00C714_n2325FHoFinMat,
-					T00C714_A2326FHoInMaPa, T00C714_n2326FHoInMaPa, T00C714_A2327FHoFiMaPa, T00C714_n2327FHoFiMaPa, T00C714_A3039PrpCupPre, T00C714_n3039PrpCupPre, T00C714_A3040PrpCupPar, T00C714_n3040PrpCupPar, T00C714_A3041PrpCupAfi, T00C714_n3041PrpCupAfi,
-					T00C714_A3043PrpTUnica, T00C714_n3043PrpTUnica, T00C714_A3047PrpMatPer, T00C714_n3047PrpMatPer, T00C714_A474PacCodPac, T00C714_n474PacCodPac, T00C714_A133MogCodMog, T00C714_n133MogCodMog, T00C714_A265ProConPro, T00C714_n265ProConPro,
-					T00C714_A129PeaCodPea, T00C714_n129PeaCodPea, T00C714_A3037PrpCupTot, T00C714_A3038PrpCupDis, T00C714_A3042PrpTotGru
+					T00C714_A336PrPCodPrP, T00C714_A1839PrpCodPro, T00C714_n1839PrpCodPro, T00C714_A790PrpNomPrp, T00C714_A1954PrpTipPro, T00C714_n1954PrpTipPro, T00C714_A134MogNomMog, T00C714_n134MogNomMog, T00C714_A2982MogEstMog, T00C714_n2982MogEstMog,
+					T00C714_A3009MogPaCuSN, T00C714_n3009MogPaCuSN, T00C714_A3010MogNroCuo, T00C714_n3010MogNroCuo, T00C714_A3011MogCoMaSN, T00C714_n3011MogCoMaSN, T00C714_A3012MogCoMaPo, T00C714_n3012MogCoMaPo, T00C714_A3013MogCoPaSN, T00C714_n3013MogCoPaSN,
+					T00C714_A3014MogMaExSN, T00C714_n3014MogMaExSN, T00C714_A3018MogInSaSN, T00C714_n3018MogInSaSN, T00C714_A3019MogInSaPo, T00C714_n3019MogInSaPo, T00C714_A3020MogReCaSN, T00C714_n3020MogReCaSN, T00C714_A3021MogReAuFP, T00C714_n3021MogReAuFP,
+					T00C714_A3022MogOtRuMa, T00C714_n3022MogOtRuMa, T00C714_A3035PrpTipEdu, T00C714_n3035PrpTipEdu, T00C714_A266ProCodPro, T00C714_n266ProCodPro, T00C714_A267ProNomPro, T00C714_n267ProNomPro, T00C714_A3518ProTipEdu, T00C714_n3518ProTipEdu,
+					T00C714_A3529ProAreAca, T00C714_n3529ProAreAca, T00C714_A3036ProSerPro, T00C714_n3036ProSerPro, T00C714_A3523ProEstPro, T00C714_n3523ProEstPro, T00C714_A1937PrpSerPrp, T00C714_n1937PrpSerPrp, T00C714_A2323PrpChkTmS, T00C714_n2323PrpChkTmS,
+					T00C714_A2324FHoIniMat, T00C714_n2324FHoIniMat, T00C714_A2325FHoFinMat, T00C714_n2325FHoFinMat, T00C714_A2326FHoInMaPa, T00C714_n2326FHoInMaPa, T00C714_A2327FHoFiMaPa, T00C714_n2327FHoFiMaPa, T00C714_A3039PrpCupPre, T00C714_n3039PrpCupPre,
+					T00C714_A3040PrpCupPar, T00C714_n3040PrpCupPar, T00C714_A3041PrpCupAfi, T00C714_n3041PrpCupAfi, T00C714_A3043PrpTUnica, T00C714_n3043PrpTUnica, T00C714_A3047PrpMatPer, T00C714_n3047PrpMatPer, T00C714_A474PacCodPac, T00C714_n474PacCodPac,
+					T00C714_A133MogCodMog, T00C714_n133MogCodMog, T00C714_A265ProConPro, T00C714_n265ProConPro, T00C714_A129PeaCodPea, T00C714_n129PeaCodPea, T00C714_A3037PrpCupTot, T00C714_A3038PrpCupDis, T00C714_A3042PrpTotGru
 					}
 					, new Object[] {
 					T00C716_A3037PrpCupTot, T00C716_A3038PrpCupDis, T00C716_A3042PrpTotGru
@@ -607,12 +630,12 @@ namespace GeneXus.Programs
 					T00C717_A474PacCodPac
 					}
 					, new Object[] {
-					T00C718_A134MogNomMog, T00C718_n134MogNomMog, T00C718_A2977MogTipMog, T00C718_n2977MogTipMog, T00C718_A2976MogSerMog, T00C718_n2976MogSerMog, T00C718_A3009MogPaCuSN, T00C718_n3009MogPaCuSN, T00C718_A3010MogNroCuo, T00C718_n3010MogNroCuo,
+					T00C718_A134MogNomMog, T00C718_n134MogNomMog, T00C718_A2982MogEstMog, T00C718_n2982MogEstMog, T00C718_A3009MogPaCuSN, T00C718_n3009MogPaCuSN, T00C718_A3010MogNroCuo, T00C718_n3010MogNroCuo,
 					T00C718_A3011MogCoMaSN, T00C718_n3011MogCoMaSN, T00C718_A3012MogCoMaPo, T00C718_n3012MogCoMaPo, T00C718_A3013MogCoPaSN, T00C718_n3013MogCoPaSN, T00C718_A3014MogMaExSN, T00C718_n3014MogMaExSN, T00C718_A3018MogInSaSN, T00C718_n3018MogInSaSN,
 					T00C718_A3019MogInSaPo, T00C718_n3019MogInSaPo, T00C718_A3020MogReCaSN, T00C718_n3020MogReCaSN, T00C718_A3021MogReAuFP, T00C718_n3021MogReAuFP, T00C718_A3022MogOtRuMa, T00C718_n3022MogOtRuMa
 					}
 					, new Object[] {
-					T00C719_A266ProCodPro, T00C719_n266ProCodPro, T00C719_A267ProNomPro, T00C719_n267ProNomPro, T00C719_A3036ProSerPro, T00C719_n3036ProSerPro
+					T00C719_A266ProCodPro, T00C719_n266ProCodPro, T00C719_A267ProNomPro, T00C719_n267ProNomPro, T00C719_A3518ProTipEdu, T00C719_n3518ProTipEdu, T00C719_A3529ProAreAca, T00C719_n3529ProAreAca, T00C719_A3036ProSerPro, T00C719_n3036ProSerPro, T00C719_A3523ProEstPro, T00C719_n3523ProEstPro
 					}
 					, new Object[] {
 					T00C720_A129PeaCodPea
@@ -636,12 +659,12 @@ namespace GeneXus.Programs
 					T00C728_A3037PrpCupTot, T00C728_A3038PrpCupDis, T00C728_A3042PrpTotGru
 					}
 					, new Object[] {
-					T00C729_A134MogNomMog, T00C729_n134MogNomMog, T00C729_A2977MogTipMog, T00C729_n2977MogTipMog, T00C729_A2976MogSerMog, T00C729_n2976MogSerMog, T00C729_A3009MogPaCuSN, T00C729_n3009MogPaCuSN, T00C729_A3010MogNroCuo, T00C729_n3010MogNroCuo,
+					T00C729_A134MogNomMog, T00C729_n134MogNomMog, T00C729_A2982MogEstMog, T00C729_n2982MogEstMog, T00C729_A3009MogPaCuSN, T00C729_n3009MogPaCuSN, T00C729_A3010MogNroCuo, T00C729_n3010MogNroCuo,
 					T00C729_A3011MogCoMaSN, T00C729_n3011MogCoMaSN, T00C729_A3012MogCoMaPo, T00C729_n3012MogCoMaPo, T00C729_A3013MogCoPaSN, T00C729_n3013MogCoPaSN, T00C729_A3014MogMaExSN, T00C729_n3014MogMaExSN, T00C729_A3018MogInSaSN, T00C729_n3018MogInSaSN,
 					T00C729_A3019MogInSaPo, T00C729_n3019MogInSaPo, T00C729_A3020MogReCaSN, T00C729_n3020MogReCaSN, T00C729_A3021MogReAuFP, T00C729_n3021MogReAuFP, T00C729_A3022MogOtRuMa, T00C729_n3022MogOtRuMa
 					}
 					, new Object[] {
-					T00C730_A266ProCodPro, T00C730_n266ProCodPro, T00C730_A267ProNomPro, T00C730_n267ProNomPro, T00C730_A3036ProSerPro, T00C730_n3036ProSerPro
+					T00C730_A266ProCodPro, T00C730_n266ProCodPro, T00C730_A267ProNomPro, T00C730_n267ProNomPro, T00C730_A3518ProTipEdu, T00C730_n3518ProTipEdu, T00C730_A3529ProAreAca, T00C730_n3529ProAreAca, T00C730_A3036ProSerPro, T00C730_n3036ProSerPro, T00C730_A3523ProEstPro, T00C730_n3523ProEstPro
 					}
 					, new Object[] {
 					T00C731_A2430HiPPrCnPr

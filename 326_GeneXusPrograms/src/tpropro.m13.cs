@@ -429,8 +429,7 @@ namespace GeneXus.Programs {
             Z3038PrpCupDis = A3038PrpCupDis;
             Z3042PrpTotGru = A3042PrpTotGru;
             Z134MogNomMog = A134MogNomMog;
-            Z2977MogTipMog = A2977MogTipMog;
-            Z2976MogSerMog = A2976MogSerMog;
+            Z2982MogEstMog = A2982MogEstMog;
             Z3009MogPaCuSN = A3009MogPaCuSN;
             Z3010MogNroCuo = A3010MogNroCuo;
             Z3011MogCoMaSN = A3011MogCoMaSN;
@@ -1055,20 +1054,10 @@ namespace GeneXus.Programs {
          AssignProp("", false, cmbMogEstMog_Internalname, "Values", (string)(cmbMogEstMog.ToJavascriptSource()), true);
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
-         /* ProEstPro */
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock9_Internalname, "ProEstPro", "", "", lblTextblock9_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-         TempTags = "  onfocus=\"gx.evt.onfocus(this, 38,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtProEstPro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3523ProEstPro), 2, 0, ",", "")), ((edtProEstPro_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A3523ProEstPro), "Z9")) : context.localUtil.Format( (decimal)(A3523ProEstPro), "Z9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,38);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtProEstPro_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtProEstPro_Enabled, 0, "number", "1", 2, "chr", 1, "row", 2, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
          /* MogPaCuSN */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock10_Internalname, "MogPaCuSN", "", "", lblTextblock10_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock9_Internalname, "MogPaCuSN", "", "", lblTextblock9_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 39,'',false,'',0)\"";
@@ -1080,7 +1069,7 @@ namespace GeneXus.Programs {
          /* MogNroCuo */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock11_Internalname, "MogNroCuo", "", "", lblTextblock11_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock10_Internalname, "MogNroCuo", "", "", lblTextblock10_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 40,'',false,'',0)\"";
@@ -1090,7 +1079,7 @@ namespace GeneXus.Programs {
          /* MogCoMaSN */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock12_Internalname, "MogCoMaSN", "", "", lblTextblock12_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock11_Internalname, "MogCoMaSN", "", "", lblTextblock11_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 41,'',false,'',0)\"";
@@ -1102,7 +1091,7 @@ namespace GeneXus.Programs {
          /* MogCoMaPo */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock13_Internalname, "MogCoMaPo", "", "", lblTextblock13_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock12_Internalname, "MogCoMaPo", "", "", lblTextblock12_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 42,'',false,'',0)\"";
@@ -1112,7 +1101,7 @@ namespace GeneXus.Programs {
          /* MogCoPaSN */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock14_Internalname, "MogCoPaSN", "", "", lblTextblock14_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock13_Internalname, "MogCoPaSN", "", "", lblTextblock13_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 43,'',false,'',0)\"";
@@ -1124,7 +1113,7 @@ namespace GeneXus.Programs {
          /* MogMaExSN */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock15_Internalname, "MogMaExSN", "", "", lblTextblock15_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock14_Internalname, "MogMaExSN", "", "", lblTextblock14_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 44,'',false,'',0)\"";
@@ -1136,7 +1125,7 @@ namespace GeneXus.Programs {
          /* MogInSaSN */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock16_Internalname, "MogInSaSN", "", "", lblTextblock16_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock15_Internalname, "MogInSaSN", "", "", lblTextblock15_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 45,'',false,'',0)\"";
@@ -1148,7 +1137,7 @@ namespace GeneXus.Programs {
          /* MogInSaPo */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock17_Internalname, "MogInSaPo", "", "", lblTextblock17_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock16_Internalname, "MogInSaPo", "", "", lblTextblock16_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 46,'',false,'',0)\"";
@@ -1158,7 +1147,7 @@ namespace GeneXus.Programs {
          /* MogReCaSN */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock18_Internalname, "MogReCaSN", "", "", lblTextblock18_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock17_Internalname, "MogReCaSN", "", "", lblTextblock17_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 47,'',false,'',0)\"";
@@ -1170,7 +1159,7 @@ namespace GeneXus.Programs {
          /* MogReAuFP */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock19_Internalname, "MogReAuFP", "", "", lblTextblock19_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock18_Internalname, "MogReAuFP", "", "", lblTextblock18_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 48,'',false,'',0)\"";
@@ -1182,29 +1171,17 @@ namespace GeneXus.Programs {
          /* MogOtRuMa */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock20_Internalname, "MogOtRuMa", "", "", lblTextblock20_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock19_Internalname, "MogOtRuMa", "", "", lblTextblock19_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 49,'',false,'',0)\"";
          GxWebStd.gx_single_line_edit( context, edtMogOtRuMa_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3022MogOtRuMa), 8, 0, ",", "")), ((edtMogOtRuMa_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A3022MogOtRuMa), "ZZZZZZZ9")) : context.localUtil.Format( (decimal)(A3022MogOtRuMa), "ZZZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,49);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMogOtRuMa_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMogOtRuMa_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
-         /* PrpTipEdu */
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock21_Internalname, "PrpTipEdu", "", "", lblTextblock21_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-         TempTags = "  onfocus=\"gx.evt.onfocus(this, 50,'',false,'',0)\"";
-         GxWebStd.gx_combobox_ctrl1( context, cmbPrpTipEdu, cmbPrpTipEdu_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A3035PrpTipEdu), 2, 0)), 1, cmbPrpTipEdu_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, cmbPrpTipEdu.Enabled, 0, 0, 0, "px", 0, "px", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,50);\"", "", true, "HLP_TModPro.htm");
-         cmbPrpTipEdu.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A3035PrpTipEdu), 2, 0));
-         AssignProp("", false, cmbPrpTipEdu_Internalname, "Values", (string)(cmbPrpTipEdu.ToJavascriptSource()), true);
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
          /* ProConPro */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock22_Internalname, "ProConPro", "", "", lblTextblock22_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock20_Internalname, "ProConPro", "", "", lblTextblock20_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 51,'',false,'',0)\"";
@@ -1214,7 +1191,7 @@ namespace GeneXus.Programs {
          /* ProCodPro */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock23_Internalname, "ProCodPro", "", "", lblTextblock23_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock21_Internalname, "ProCodPro", "", "", lblTextblock21_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 52,'',false,'',0)\"";
@@ -1224,49 +1201,81 @@ namespace GeneXus.Programs {
          /* ProNomPro */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock24_Internalname, "ProNomPro", "", "", lblTextblock24_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock22_Internalname, "ProNomPro", "", "", lblTextblock22_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 53,'',false,'',0)\"";
          GxWebStd.gx_single_line_edit( context, edtProNomPro_Internalname, StringUtil.RTrim( A267ProNomPro), StringUtil.RTrim( context.localUtil.Format( A267ProNomPro, "")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,53);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtProNomPro_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtProNomPro_Enabled, 0, "text", "", 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
+         /* ProTipEdu */
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock23_Internalname, "ProTipEdu", "", "", lblTextblock23_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 50,'',false,'',0)\"";
+         GxWebStd.gx_combobox_ctrl1( context, cmbProTipEdu, cmbProTipEdu_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A3518ProTipEdu), 2, 0)), 1, cmbProTipEdu_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, cmbProTipEdu.Enabled, 0, 0, 0, "px", 0, "px", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,50);\"", "", true, "HLP_TModPro.htm");
+         cmbProTipEdu.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A3518ProTipEdu), 2, 0));
+         AssignProp("", false, cmbProTipEdu_Internalname, "Values", (string)(cmbProTipEdu.ToJavascriptSource()), true);
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         /* PrpTipEdu */
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock24_Internalname, "PrpTipEdu", "", "", lblTextblock24_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 50,'',false,'',0)\"";
+         GxWebStd.gx_combobox_ctrl1( context, cmbPrpTipEdu, cmbPrpTipEdu_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A3035PrpTipEdu), 2, 0)), 1, cmbPrpTipEdu_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "int", "", 1, cmbPrpTipEdu.Enabled, 0, 0, 0, "px", 0, "px", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,50);\"", "", true, "HLP_TModPro.htm");
+         cmbPrpTipEdu.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A3035PrpTipEdu), 2, 0));
+         AssignProp("", false, cmbPrpTipEdu_Internalname, "Values", (string)(cmbPrpTipEdu.ToJavascriptSource()), true);
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         /* ProAreAca */
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock25_Internalname, "ProAreAca", "", "", lblTextblock25_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 55,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtProAreAca_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3529ProAreAca), 6, 0, ",", "")), ((edtProAreAca_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A3529ProAreAca), "ZZZZZ9")) : context.localUtil.Format( (decimal)(A3529ProAreAca), "ZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,55);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtProAreAca_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtProAreAca_Enabled, 0, "number", "1", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
          /* ProSerPro */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock25_Internalname, "ProSerPro", "", "", lblTextblock25_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock26_Internalname, "ProSerPro", "", "", lblTextblock26_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 54,'',false,'',0)\"";
          GxWebStd.gx_single_line_edit( context, edtProSerPro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3036ProSerPro), 6, 0, ",", "")), ((edtProSerPro_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A3036ProSerPro), "ZZZZZ9")) : context.localUtil.Format( (decimal)(A3036ProSerPro), "ZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,54);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtProSerPro_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtProSerPro_Enabled, 0, "number", "1", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
+         /* ProEstPro */
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock27_Internalname, "ProEstPro", "", "", lblTextblock27_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 38,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtProEstPro_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3523ProEstPro), 1, 0, ",", "")), ((edtProEstPro_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A3523ProEstPro), "9")) : context.localUtil.Format( (decimal)(A3523ProEstPro), "9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,38);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtProEstPro_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtProEstPro_Enabled, 0, "number", "1", 1, "chr", 1, "row", 1, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
          /* PrpSerPrp */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock26_Internalname, "PrpSerPrp", "", "", lblTextblock26_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock28_Internalname, "PrpSerPrp", "", "", lblTextblock28_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 55,'',false,'',0)\"";
          GxWebStd.gx_single_line_edit( context, edtPrpSerPrp_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A1937PrpSerPrp), 6, 0, ",", "")), ((edtPrpSerPrp_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A1937PrpSerPrp), "ZZZZZ9")) : context.localUtil.Format( (decimal)(A1937PrpSerPrp), "ZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,55);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrpSerPrp_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrpSerPrp_Enabled, 0, "number", "1", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
-         /* PrpChkTmS */
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock27_Internalname, "PrpChkTmS", "", "", lblTextblock27_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-         TempTags = "  onfocus=\"gx.evt.onfocus(this, 56,'',false,'',0)\"";
-         ClassString = "Attribute";
-         StyleString = "";
-         GxWebStd.gx_radio_ctrl( context, radPrpChkTmS, radPrpChkTmS_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A2323PrpChkTmS), 1, 0)), "", "", 1, radPrpChkTmS.Enabled, 0, StyleString, ClassString, TempTags+" onclick="+"\"gx.evt.onchange(this, event)\" ", "HLP_TModPro.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
          /* FHoIniMat */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock28_Internalname, "Fecha Hora Inicio Matriculas", "", "", lblTextblock28_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock29_Internalname, "Fecha Hora Inicio Matriculas", "", "", lblTextblock29_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 57,'',false,'',0)\"";
@@ -1276,7 +1285,7 @@ namespace GeneXus.Programs {
          /* FHoFinMat */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock29_Internalname, "Fecha Hora Fin Matriculas", "", "", lblTextblock29_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock30_Internalname, "Fecha Hora Fin Matriculas", "", "", lblTextblock30_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 58,'',false,'',0)\"";
@@ -1286,7 +1295,7 @@ namespace GeneXus.Programs {
          /* FHoInMaPa */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock30_Internalname, "Fch/Hora Inicio Matr. Particul", "", "", lblTextblock30_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock31_Internalname, "Fch/Hora Inicio Matr. Particul", "", "", lblTextblock31_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 59,'',false,'',0)\"";
@@ -1296,27 +1305,47 @@ namespace GeneXus.Programs {
          /* FHoFiMaPa */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock31_Internalname, "Fecha Hora Fin Matric Particul", "", "", lblTextblock31_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock32_Internalname, "Fecha Hora Fin Matric Particul", "", "", lblTextblock32_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 60,'',false,'',0)\"";
          GxWebStd.gx_single_line_edit( context, edtFHoFiMaPa_Internalname, context.localUtil.TToC( A2327FHoFiMaPa, 8, 5, 0, 3, "/", ":", " "), context.localUtil.Format( A2327FHoFiMaPa, "99/99/99 99:99"), TempTags+" onchange=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);;gx.evt.onchange(this, event)\" "+" onblur=\"gx.date.valid_date(this, 8,'DMY',5,24,'spa',false,0);;gx.evt.onblur(this,60);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtFHoFiMaPa_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtFHoFiMaPa_Enabled, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 1, -1, 0, true, "FechaHora", "right", false, "", "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
+         /* PeaCodPea */
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock33_Internalname, "PeaCodPea", "", "", lblTextblock33_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 66,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtPeaCodPea_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A129PeaCodPea), 5, 0, ",", "")), ((edtPeaCodPea_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A129PeaCodPea), "ZZZZ9")) : context.localUtil.Format( (decimal)(A129PeaCodPea), "ZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,66);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPeaCodPea_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPeaCodPea_Enabled, 0, "number", "1", 5, "chr", 1, "row", 5, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
          /* PrpCupTot */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock32_Internalname, "PrpCupTot", "", "", lblTextblock32_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock34_Internalname, "PrpCupTot", "", "", lblTextblock34_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 61,'',false,'',0)\"";
          GxWebStd.gx_single_line_edit( context, edtPrpCupTot_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3037PrpCupTot), 4, 0, ",", "")), ((edtPrpCupTot_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A3037PrpCupTot), "ZZZ9")) : context.localUtil.Format( (decimal)(A3037PrpCupTot), "ZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,61);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrpCupTot_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrpCupTot_Enabled, 0, "number", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
+         /* PrpCupTot1 */
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock35_Internalname, "PrpCupTot1", "", "", lblTextblock35_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 63,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtPrpCupTot1_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3636PrpCupTot1), 4, 0, ",", "")), ((edtPrpCupTot1_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A3636PrpCupTot1), "ZZZ9")) : context.localUtil.Format( (decimal)(A3636PrpCupTot1), "ZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,63);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrpCupTot1_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrpCupTot1_Enabled, 0, "number", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
          /* PrpCupDis */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock33_Internalname, "PrpCupDis", "", "", lblTextblock33_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock36_Internalname, "PrpCupDis", "", "", lblTextblock36_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 62,'',false,'',0)\"";
@@ -1326,7 +1355,7 @@ namespace GeneXus.Programs {
          /* PrpCupPre */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock34_Internalname, "PrpCupPre", "", "", lblTextblock34_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock37_Internalname, "PrpCupPre", "", "", lblTextblock37_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 63,'',false,'',0)\"";
@@ -1336,7 +1365,7 @@ namespace GeneXus.Programs {
          /* PrpCupPar */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock35_Internalname, "PrpCupPar", "", "", lblTextblock35_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock38_Internalname, "PrpCupPar", "", "", lblTextblock38_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 64,'',false,'',0)\"";
@@ -1346,31 +1375,31 @@ namespace GeneXus.Programs {
          /* PrpCupAfi */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock36_Internalname, "PrpCupAfi", "", "", lblTextblock36_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock39_Internalname, "PrpCupAfi", "", "", lblTextblock39_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 65,'',false,'',0)\"";
          GxWebStd.gx_single_line_edit( context, edtPrpCupAfi_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3041PrpCupAfi), 4, 0, ",", "")), ((edtPrpCupAfi_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A3041PrpCupAfi), "ZZZ9")) : context.localUtil.Format( (decimal)(A3041PrpCupAfi), "ZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,65);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrpCupAfi_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrpCupAfi_Enabled, 0, "number", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
-         /* PeaCodPea */
-         context.WriteHtmlText( "<tr>") ;
-         context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock37_Internalname, "PeaCodPea", "", "", lblTextblock37_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "<td>") ;
-         TempTags = "  onfocus=\"gx.evt.onfocus(this, 66,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtPeaCodPea_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A129PeaCodPea), 5, 0, ",", "")), ((edtPeaCodPea_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A129PeaCodPea), "ZZZZ9")) : context.localUtil.Format( (decimal)(A129PeaCodPea), "ZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,66);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPeaCodPea_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPeaCodPea_Enabled, 0, "number", "1", 5, "chr", 1, "row", 5, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
-         context.WriteHtmlText( "</td>") ;
-         context.WriteHtmlText( "</tr>") ;
          /* PrpTotGru */
          context.WriteHtmlText( "<tr>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_label_ctrl( context, lblTextblock38_Internalname, "PrpTotGru", "", "", lblTextblock38_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         GxWebStd.gx_label_ctrl( context, lblTextblock40_Internalname, "PrpTotGru", "", "", lblTextblock40_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 67,'',false,'',0)\"";
          GxWebStd.gx_single_line_edit( context, edtPrpTotGru_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3042PrpTotGru), 5, 0, ",", "")), ((edtPrpTotGru_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A3042PrpTotGru), "ZZZZ9")) : context.localUtil.Format( (decimal)(A3042PrpTotGru), "ZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,67);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrpTotGru_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrpTotGru_Enabled, 0, "number", "1", 5, "chr", 1, "row", 5, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         /* PrpTotGru1 */
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock41_Internalname, "PrpTotGru1", "", "", lblTextblock41_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 67,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtPrpTotGru1_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3637PrpTotGru1), 5, 0, ",", "")), ((edtPrpTotGru1_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A3637PrpTotGru1), "ZZZZ9")) : context.localUtil.Format( (decimal)(A3637PrpTotGru1), "ZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,67);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrpTotGru1_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrpTotGru1_Enabled, 0, "number", "1", 5, "chr", 1, "row", 5, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          /* PrpTUnica */
@@ -1380,6 +1409,48 @@ namespace GeneXus.Programs {
          ClassString = "Attribute";
          StyleString = "";
          GxWebStd.gx_checkbox_ctrl( context, chkPrpTUnica_Internalname, StringUtil.Str( (decimal)(A3043PrpTUnica), 1, 0), "", "", 1, chkPrpTUnica.Enabled, "1", chkPrpTUnica.Caption, StyleString, ClassString, "", "", TempTags+" onclick=\"gx.fn.checkboxClick(68, this, 1, 0,'');gx.evt.onchange(this, event);\" "+" onblur=\""+""+";gx.evt.onblur(this,68);\"");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         /* PrpChkTmS */
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock42_Internalname, "PrpChkTmS", "", "", lblTextblock42_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 56,'',false,'',0)\"";
+         ClassString = "Attribute";
+         StyleString = "";
+         GxWebStd.gx_radio_ctrl( context, radPrpChkTmS, radPrpChkTmS_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A2323PrpChkTmS), 1, 0)), "", "", 1, radPrpChkTmS.Enabled, 0, StyleString, ClassString, TempTags+" onclick="+"\"gx.evt.onchange(this, event)\" ", "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         /* PrpIntTot */
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock43_Internalname, "PrpIntTot", "", "", lblTextblock43_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 63,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtPrpIntTot_Internalname, StringUtil.LTrim( StringUtil.NToC( A3638PrpIntTot, 7, 2, ",", "")), ((edtPrpIntTot_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( A3638PrpIntTot, "ZZZ9.99")) : context.localUtil.Format( A3638PrpIntTot, "ZZZ9.99")), TempTags+" onchange=\"gx.num.valid_decimal( this,'.',',','2');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_decimal( this,'.',',','2');;gx.evt.onblur(this,63);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrpIntTot_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrpIntTot_Enabled, 0, "number", "1", 7, "chr", 1, "row", 7, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         /* PrpEsta1 */
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock44_Internalname, "PrpEsta1", "", "", lblTextblock44_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 55,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtPrpEsta1_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A3639PrpEsta1), 6, 0, ",", "")), ((edtPrpEsta1_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A3639PrpEsta1), "ZZZZZ9")) : context.localUtil.Format( (decimal)(A3639PrpEsta1), "ZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,55);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrpEsta1_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrpEsta1_Enabled, 0, "number", "1", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "</tr>") ;
+         /* PrpEsta2 */
+         context.WriteHtmlText( "<tr>") ;
+         context.WriteHtmlText( "<td>") ;
+         GxWebStd.gx_label_ctrl( context, lblTextblock45_Internalname, "PrpEsta2", "", "", lblTextblock45_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TModPro.htm");
+         context.WriteHtmlText( "</td>") ;
+         context.WriteHtmlText( "<td>") ;
+         TempTags = "  onfocus=\"gx.evt.onfocus(this, 34,'',false,'',0)\"";
+         GxWebStd.gx_single_line_edit( context, edtPrpEsta2_Internalname, StringUtil.RTrim( A3640PrpEsta2), StringUtil.RTrim( context.localUtil.Format( A3640PrpEsta2, "")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,34);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrpEsta2_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrpEsta2_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TModPro.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;

@@ -79,6 +79,11 @@ namespace GeneXus.Programs
             Z3043PrpTUnica = (short)(context.localUtil.CToN( cgiGet( "Z3043PrpTUnica"), ",", "."));
             n3043PrpTUnica = (bool)((0==A3043PrpTUnica) ? true : false);
             Z3047PrpMatPer = (short)(context.localUtil.CToN( cgiGet( "Z3047PrpMatPer"), ",", "."));
+            Z3636PrpCupTot1 = (short)(context.localUtil.CToN( cgiGet( "Z3636PrpCupTot1"), ",", "."));
+            Z3637PrpTotGru1 = (int)(context.localUtil.CToN( cgiGet( "Z3637PrpTotGru1"), ",", "."));
+            Z3638PrpIntTot = context.localUtil.CToN( cgiGet( "Z3638PrpIntTot"), ",", ".");
+            Z3639PrpEsta1 = (int)(context.localUtil.CToN( cgiGet( "Z3639PrpEsta1"), ",", "."));
+            Z3640PrpEsta2 = cgiGet( "Z3640PrpEsta2");
             n3047PrpMatPer = (bool)((0==A3047PrpMatPer) ? true : false);
             Z474PacCodPac = cgiGet( "Z474PacCodPac");
             n474PacCodPac = (string.IsNullOrEmpty(StringUtil.RTrim( A474PacCodPac)) ? true : false);
@@ -245,6 +250,14 @@ namespace GeneXus.Programs
             A267ProNomPro = cgiGet( edtProNomPro_Internalname);
             n267ProNomPro = false;
             AssignAttri("", false, "A267ProNomPro", A267ProNomPro);
+            cmbProTipEdu.Name = cmbProTipEdu_Internalname;
+            cmbProTipEdu.CurrentValue = cgiGet( cmbProTipEdu_Internalname);
+            A3518ProTipEdu = (short)(NumberUtil.Val( cgiGet( cmbProTipEdu_Internalname), "."));
+            n3518ProTipEdu = false;
+            AssignAttri("", false, "A3518ProTipEdu", StringUtil.LTrimStr( (decimal)(A3518ProTipEdu), 2, 0));
+            A3529ProAreAca = (int)(context.localUtil.CToN( cgiGet( edtProAreAca_Internalname), ",", "."));
+            n3529ProAreAca = false;
+            AssignAttri("", false, "A3529ProAreAca", StringUtil.LTrimStr( (decimal)(A3529ProAreAca), 6, 0));
             // This value is taken as posted with no range check, unlike the neighbouring numeric
             // fields.
             A3036ProSerPro = (int)(context.localUtil.CToN( cgiGet( edtProSerPro_Internalname), ",", "."));
@@ -376,6 +389,24 @@ namespace GeneXus.Programs
             AssignAttri("", false, "A3037PrpCupTot", StringUtil.LTrimStr( (decimal)(A3037PrpCupTot), 4, 0));
             A3038PrpCupDis = (short)(context.localUtil.CToN( cgiGet( edtPrpCupDis_Internalname), ",", "."));
             AssignAttri("", false, "A3038PrpCupDis", StringUtil.LTrimStr( (decimal)(A3038PrpCupDis), 4, 0));
+            if ( ( ( context.localUtil.CToN( cgiGet( edtPrpCupTot1_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtPrpCupTot1_Internalname), ",", ".") > Convert.ToDecimal( 9999  )) ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PRPCUPTOT1");
+               AnyError = 1;
+               GX_FocusControl = edtPrpCupTot1_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A3636PrpCupTot1 = 0;
+               n3636PrpCupTot1 = false;
+               AssignAttri("", false, "A3636PrpCupTot1", StringUtil.LTrimStr( (decimal)(A3636PrpCupTot1), 4, 0));
+            }
+            else
+            {
+               A3636PrpCupTot1 = (short)(context.localUtil.CToN( cgiGet( edtPrpCupTot1_Internalname), ",", "."));
+               n3636PrpCupTot1 = false;
+               AssignAttri("", false, "A3636PrpCupTot1", StringUtil.LTrimStr( (decimal)(A3636PrpCupTot1), 4, 0));
+            }
+            n3636PrpCupTot1 = (bool)((0==A3636PrpCupTot1) ? true : false);
             // Each seat quota is limited to 0 to 9999, matching its 4-digit display width.
             if ( ( ( context.localUtil.CToN( cgiGet( edtPrpCupPre_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtPrpCupPre_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) ) )
             {
@@ -454,6 +485,64 @@ namespace GeneXus.Programs
             // The group total is read with no range check.
             A3042PrpTotGru = (int)(context.localUtil.CToN( cgiGet( edtPrpTotGru_Internalname), ",", "."));
             AssignAttri("", false, "A3042PrpTotGru", StringUtil.LTrimStr( (decimal)(A3042PrpTotGru), 5, 0));
+            if ( ( ( context.localUtil.CToN( cgiGet( edtPrpTotGru1_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtPrpTotGru1_Internalname), ",", ".") > Convert.ToDecimal( 99999  )) ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PRPTOTGRU1");
+               AnyError = 1;
+               GX_FocusControl = edtPrpTotGru1_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A3637PrpTotGru1 = 0;
+               n3637PrpTotGru1 = false;
+               AssignAttri("", false, "A3637PrpTotGru1", StringUtil.LTrimStr( (decimal)(A3637PrpTotGru1), 5, 0));
+            }
+            else
+            {
+               A3637PrpTotGru1 = (int)(context.localUtil.CToN( cgiGet( edtPrpTotGru1_Internalname), ",", "."));
+               n3637PrpTotGru1 = false;
+               AssignAttri("", false, "A3637PrpTotGru1", StringUtil.LTrimStr( (decimal)(A3637PrpTotGru1), 5, 0));
+            }
+            n3637PrpTotGru1 = (bool)((0==A3637PrpTotGru1) ? true : false);
+            if ( ( ( context.localUtil.CToN( cgiGet( edtPrpIntTot_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtPrpIntTot_Internalname), ",", ".") > Convert.ToDecimal( 9999.99m )) ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PRPINTTOT");
+               AnyError = 1;
+               GX_FocusControl = edtPrpIntTot_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A3638PrpIntTot = 0;
+               n3638PrpIntTot = false;
+               AssignAttri("", false, "A3638PrpIntTot", StringUtil.LTrimStr( A3638PrpIntTot, 7, 2));
+            }
+            else
+            {
+               A3638PrpIntTot = (context.localUtil.CToN( cgiGet( edtPrpIntTot_Internalname), ",", "."));
+               n3638PrpIntTot = false;
+               AssignAttri("", false, "A3638PrpIntTot", StringUtil.LTrimStr( A3638PrpIntTot, 7, 2));
+            }
+            n3638PrpIntTot = (bool)((Convert.ToDecimal(0)==A3638PrpIntTot) ? true : false);
+            if ( ( ( context.localUtil.CToN( cgiGet( edtPrpEsta1_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtPrpEsta1_Internalname), ",", ".") > Convert.ToDecimal( 999999  )) ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "PRPESTA1");
+               AnyError = 1;
+               GX_FocusControl = edtPrpEsta1_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A3639PrpEsta1 = 0;
+               n3639PrpEsta1 = false;
+               AssignAttri("", false, "A3639PrpEsta1", StringUtil.LTrimStr( (decimal)(A3639PrpEsta1), 6, 0));
+            }
+            else
+            {
+               A3639PrpEsta1 = (int)(context.localUtil.CToN( cgiGet( edtPrpEsta1_Internalname), ",", "."));
+               n3639PrpEsta1 = false;
+               AssignAttri("", false, "A3639PrpEsta1", StringUtil.LTrimStr( (decimal)(A3639PrpEsta1), 6, 0));
+            }
+            n3639PrpEsta1 = (bool)((0==A3639PrpEsta1) ? true : false);
+            A3640PrpEsta2 = cgiGet( edtPrpEsta2_Internalname);
+            n3640PrpEsta2 = false;
+            AssignAttri("", false, "A3640PrpEsta2", A3640PrpEsta2);
+            n3640PrpEsta2 = (String.IsNullOrEmpty(StringUtil.RTrim( A3640PrpEsta2)) ? true : false);
             // A checkbox posts "1" when ticked, and anything else counts as 0. The resulting value
             // can only be 0 or 1, so the 0 to 9 check can never fail and the error branch never
             // runs.

@@ -57,12 +57,9 @@ namespace GeneXus.Programs
 				A134MogNomMog = T00C729_A134MogNomMog[0];
 				n134MogNomMog = T00C729_n134MogNomMog[0];
 				AssignAttri("", false, "A134MogNomMog", A134MogNomMog);
-				A2977MogTipMog = T00C729_A2977MogTipMog[0];
-				n2977MogTipMog = T00C729_n2977MogTipMog[0];
-				AssignAttri("", false, "A2977MogTipMog", StringUtil.LTrimStr( (decimal)(A2977MogTipMog), 2, 0));
-				A2976MogSerMog = T00C729_A2976MogSerMog[0];
-				n2976MogSerMog = T00C729_n2976MogSerMog[0];
-				AssignAttri("", false, "A2976MogSerMog", StringUtil.LTrimStr( (decimal)(A2976MogSerMog), 2, 0));
+				A2982MogEstMog = T00C729_A2982MogEstMog[0];
+				n2982MogEstMog = T00C729_n2982MogEstMog[0];
+				AssignAttri("", false, "A2982MogEstMog", StringUtil.LTrimStr( (decimal)(A2982MogEstMog), 1, 0));
 				A3009MogPaCuSN = T00C729_A3009MogPaCuSN[0];
 				n3009MogPaCuSN = T00C729_n3009MogPaCuSN[0];
 				AssignAttri("", false, "A3009MogPaCuSN", A3009MogPaCuSN);
@@ -107,9 +104,19 @@ namespace GeneXus.Programs
 				A267ProNomPro = T00C730_A267ProNomPro[0];
 				n267ProNomPro = T00C730_n267ProNomPro[0];
 				AssignAttri("", false, "A267ProNomPro", A267ProNomPro);
+				A3518ProTipEdu = T00C730_A3518ProTipEdu[0];
+				n3518ProTipEdu = T00C730_n3518ProTipEdu[0];
+				cmbProTipEdu.CurrentValue = StringUtil.LTrimStr( (decimal)(A3518ProTipEdu), 2, 0);
+				AssignAttri("", false, "A3518ProTipEdu", StringUtil.LTrimStr( (decimal)(A3518ProTipEdu), 2, 0));
+				A3529ProAreAca = T00C730_A3529ProAreAca[0];
+				n3529ProAreAca = T00C730_n3529ProAreAca[0];
+				AssignAttri("", false, "A3529ProAreAca", StringUtil.LTrimStr( (decimal)(A3529ProAreAca), 6, 0));
 				A3036ProSerPro = T00C730_A3036ProSerPro[0];
 				n3036ProSerPro = T00C730_n3036ProSerPro[0];
 				AssignAttri("", false, "A3036ProSerPro", StringUtil.LTrimStr( (decimal)(A3036ProSerPro), 6, 0));
+				A3523ProEstPro = T00C730_A3523ProEstPro[0];
+				n3523ProEstPro = T00C730_n3523ProEstPro[0];
+				AssignAttri("", false, "A3523ProEstPro", StringUtil.Str( (decimal)(A3523ProEstPro), 1, 0));
 				pr_default.close(24);
 			}
 			// The reference checks run only if the reload left AnyError at zero. Every check still
@@ -403,10 +410,8 @@ namespace GeneXus.Programs
 			AssignProp("", false, edtMogCodMog_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtMogCodMog_Enabled), 5, 0), true);
 			edtMogNomMog_Enabled = 0;
 			AssignProp("", false, edtMogNomMog_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtMogNomMog_Enabled), 5, 0), true);
-			cmbMogTipMog.Enabled = 0;
-			AssignProp("", false, cmbMogTipMog_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbMogTipMog.Enabled), 5, 0), true);
-			edtMogSerMog_Enabled = 0;
-			AssignProp("", false, edtMogSerMog_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtMogSerMog_Enabled), 5, 0), true);
+			cmbMogEstMog.Enabled = 0;
+			AssignProp("", false, cmbMogEstMog_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbMogEstMog.Enabled), 5, 0), true);
 			cmbMogPaCuSN.Enabled = 0;
 			AssignProp("", false, cmbMogPaCuSN_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbMogPaCuSN.Enabled), 5, 0), true);
 			edtMogNroCuo_Enabled = 0;
@@ -437,8 +442,14 @@ namespace GeneXus.Programs
 			AssignProp("", false, edtProCodPro_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtProCodPro_Enabled), 5, 0), true);
 			edtProNomPro_Enabled = 0;
 			AssignProp("", false, edtProNomPro_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtProNomPro_Enabled), 5, 0), true);
+			cmbProTipEdu.Enabled = 0;
+			AssignProp("", false, cmbProTipEdu_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbProTipEdu.Enabled), 5, 0), true);
+			edtProAreAca_Enabled = 0;
+			AssignProp("", false, edtProAreAca_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtProAreAca_Enabled), 5, 0), true);
 			edtProSerPro_Enabled = 0;
 			AssignProp("", false, edtProSerPro_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtProSerPro_Enabled), 5, 0), true);
+			edtProEstPro_Enabled = 0;
+			AssignProp("", false, edtProEstPro_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtProEstPro_Enabled), 5, 0), true);
 			edtPrpSerPrp_Enabled = 0;
 			AssignProp("", false, edtPrpSerPrp_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPrpSerPrp_Enabled), 5, 0), true);
 			radPrpChkTmS.Enabled = 0;
@@ -453,6 +464,8 @@ namespace GeneXus.Programs
 			AssignProp("", false, edtFHoFiMaPa_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtFHoFiMaPa_Enabled), 5, 0), true);
 			edtPrpCupTot_Enabled = 0;
 			AssignProp("", false, edtPrpCupTot_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPrpCupTot_Enabled), 5, 0), true);
+			edtPrpCupTot1_Enabled = 0;
+			AssignProp("", false, edtPrpCupTot1_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPrpCupTot1_Enabled), 5, 0), true);
 			edtPrpCupDis_Enabled = 0;
 			AssignProp("", false, edtPrpCupDis_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPrpCupDis_Enabled), 5, 0), true);
 			edtPrpCupPre_Enabled = 0;
@@ -465,8 +478,16 @@ namespace GeneXus.Programs
 			AssignProp("", false, edtPeaCodPea_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPeaCodPea_Enabled), 5, 0), true);
 			edtPrpTotGru_Enabled = 0;
 			AssignProp("", false, edtPrpTotGru_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPrpTotGru_Enabled), 5, 0), true);
+			edtPrpTotGru1_Enabled = 0;
+			AssignProp("", false, edtPrpTotGru1_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPrpTotGru1_Enabled), 5, 0), true);
 			chkPrpTUnica.Enabled = 0;
 			AssignProp("", false, chkPrpTUnica_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(chkPrpTUnica.Enabled), 5, 0), true);
+			edtPrpIntTot_Enabled = 0;
+			AssignProp("", false, edtPrpIntTot_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPrpIntTot_Enabled), 5, 0), true);
+			edtPrpEsta1_Enabled = 0;
+			AssignProp("", false, edtPrpEsta1_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPrpEsta1_Enabled), 5, 0), true);
+			edtPrpEsta2_Enabled = 0;
+			AssignProp("", false, edtPrpEsta2_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtPrpEsta2_Enabled), 5, 0), true);
 			chkPrpMatPer.Enabled = 0;
 			AssignProp("", false, chkPrpMatPer_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(chkPrpMatPer.Enabled), 5, 0), true);
 		}

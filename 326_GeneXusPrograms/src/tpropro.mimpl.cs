@@ -129,12 +129,10 @@ namespace GeneXus.Programs {
       protected short nKeyPressed ;
       protected short initialized ;
       protected short A1954PrpTipPro ;
-      protected short A2977MogTipMog ;
       protected short A3035PrpTipEdu ;
       protected short A2323PrpChkTmS ;
       protected short A3043PrpTUnica ;
       protected short A3047PrpMatPer ;
-      protected short A2976MogSerMog ;
       protected short A3010MogNroCuo ;
       protected short A3012MogCoMaPo ;
       protected short A3019MogInSaPo ;
@@ -167,8 +165,6 @@ namespace GeneXus.Programs {
       protected short GX_JID ;
       protected short Z3037PrpCupTot ;
       protected short Z3038PrpCupDis ;
-      protected short Z2977MogTipMog ;
-      protected short Z2976MogSerMog ;
       protected short Z3010MogNroCuo ;
       protected short Z3012MogCoMaPo ;
       protected short Z3019MogInSaPo ;
@@ -188,8 +184,7 @@ namespace GeneXus.Programs {
       protected short ZZ3047PrpMatPer ;
       protected short ZZ3037PrpCupTot ;
       protected short ZZ3038PrpCupDis ;
-      protected short ZZ2977MogTipMog ;
-      protected short ZZ2976MogSerMog ;
+      protected short ZZ2982MogEstMog ;
       protected short ZZ3010MogNroCuo ;
       protected short ZZ3012MogCoMaPo ;
       protected short ZZ3019MogInSaPo ;
@@ -224,7 +219,6 @@ namespace GeneXus.Programs {
       protected int edtMogCodMog_Enabled ;
       protected int imgprompt_133_Visible ;
       protected int edtMogNomMog_Enabled ;
-      protected int edtMogSerMog_Enabled ;
       protected int edtMogNroCuo_Enabled ;
       protected int edtMogCoMaPo_Enabled ;
       protected int edtMogInSaPo_Enabled ;
@@ -371,12 +365,8 @@ namespace GeneXus.Programs {
       protected string edtMogNomMog_Jsonclick ;
       protected string lblTextblock8_Internalname ;
       protected string lblTextblock8_Jsonclick ;
-      protected string cmbMogTipMog_Internalname ;
-      protected string cmbMogTipMog_Jsonclick ;
       protected string lblTextblock9_Internalname ;
       protected string lblTextblock9_Jsonclick ;
-      protected string edtMogSerMog_Internalname ;
-      protected string edtMogSerMog_Jsonclick ;
       protected string lblTextblock10_Internalname ;
       protected string lblTextblock10_Jsonclick ;
       protected string cmbMogPaCuSN_Internalname ;
@@ -496,6 +486,13 @@ namespace GeneXus.Programs {
       protected string imgprompt_129_Link ;
       protected string lblTextblock38_Internalname ;
       protected string lblTextblock38_Jsonclick ;
+      protected string lblTextblock39_Jsonclick ;
+      protected string lblTextblock40_Jsonclick ;
+      protected string lblTextblock41_Jsonclick ;
+      protected string lblTextblock42_Jsonclick ;
+      protected string lblTextblock43_Jsonclick ;
+      protected string lblTextblock44_Jsonclick ;
+      protected string lblTextblock45_Jsonclick ;
       protected string edtPrpTotGru_Internalname ;
       protected string edtPrpTotGru_Jsonclick ;
       protected string chkPrpTUnica_Internalname ;
@@ -584,7 +581,6 @@ namespace GeneXus.Programs {
       protected bool toggleJsOutput ;
       protected bool wbErr ;
       protected bool n1954PrpTipPro ;
-      protected bool n2977MogTipMog ;
       protected bool n3009MogPaCuSN ;
       protected bool n3011MogCoMaSN ;
       protected bool n3013MogCoPaSN ;
@@ -606,7 +602,6 @@ namespace GeneXus.Programs {
       protected bool n3040PrpCupPar ;
       protected bool n3041PrpCupAfi ;
       protected bool n134MogNomMog ;
-      protected bool n2976MogSerMog ;
       protected bool n3010MogNroCuo ;
       protected bool n3012MogCoMaPo ;
       protected bool n3019MogInSaPo ;
@@ -641,7 +636,6 @@ namespace GeneXus.Programs {
       protected GXWebColumn Grid1Column ;
       protected IGxDataStore dsDefault ;
       protected GXCombobox cmbPrpTipPro ;
-      protected GXCombobox cmbMogTipMog ;
       protected GXCombobox cmbMogPaCuSN ;
       protected GXCombobox cmbMogCoMaSN ;
       protected GXCombobox cmbMogCoPaSN ;
@@ -670,10 +664,8 @@ namespace GeneXus.Programs {
       protected bool[] T00C714_n1954PrpTipPro ;
       protected string[] T00C714_A134MogNomMog ;
       protected bool[] T00C714_n134MogNomMog ;
-      protected short[] T00C714_A2977MogTipMog ;
-      protected bool[] T00C714_n2977MogTipMog ;
-      protected short[] T00C714_A2976MogSerMog ;
-      protected bool[] T00C714_n2976MogSerMog ;
+      protected short[] T00C714_A2982MogEstMog ;
+      protected bool[] T00C714_n2982MogEstMog ;
       protected string[] T00C714_A3009MogPaCuSN ;
       protected bool[] T00C714_n3009MogPaCuSN ;
       protected short[] T00C714_A3010MogNroCuo ;
@@ -704,6 +696,12 @@ namespace GeneXus.Programs {
       protected bool[] T00C714_n267ProNomPro ;
       protected int[] T00C714_A3036ProSerPro ;
       protected bool[] T00C714_n3036ProSerPro ;
+      protected short[] T00C714_A3518ProTipEdu ;
+      protected bool[] T00C714_n3518ProTipEdu ;
+      protected int[] T00C714_A3529ProAreAca ;
+      protected bool[] T00C714_n3529ProAreAca ;
+      protected short[] T00C714_A3523ProEstPro ;
+      protected bool[] T00C714_n3523ProEstPro ;
       protected int[] T00C714_A1937PrpSerPrp ;
       protected bool[] T00C714_n1937PrpSerPrp ;
       protected short[] T00C714_A2323PrpChkTmS ;
@@ -765,10 +763,8 @@ namespace GeneXus.Programs {
       /// </summary>
       protected string[] T00C78_A134MogNomMog ;
       protected bool[] T00C78_n134MogNomMog ;
-      protected short[] T00C78_A2977MogTipMog ;
-      protected bool[] T00C78_n2977MogTipMog ;
-      protected short[] T00C78_A2976MogSerMog ;
-      protected bool[] T00C78_n2976MogSerMog ;
+      protected short[] T00C78_A2982MogEstMog ;
+      protected bool[] T00C78_n2982MogEstMog ;
       protected string[] T00C78_A3009MogPaCuSN ;
       protected bool[] T00C78_n3009MogPaCuSN ;
       protected short[] T00C78_A3010MogNroCuo ;
@@ -801,6 +797,12 @@ namespace GeneXus.Programs {
       protected bool[] T00C79_n267ProNomPro ;
       protected int[] T00C79_A3036ProSerPro ;
       protected bool[] T00C79_n3036ProSerPro ;
+      protected short[] T00C79_A3518ProTipEdu ;
+      protected bool[] T00C79_n3518ProTipEdu ;
+      protected int[] T00C79_A3529ProAreAca ;
+      protected bool[] T00C79_n3529ProAreAca ;
+      protected short[] T00C79_A3523ProEstPro ;
+      protected bool[] T00C79_n3523ProEstPro ;
       protected int[] T00C710_A129PeaCodPea ;
       protected bool[] T00C710_n129PeaCodPea ;
       protected short[] T00C716_A3037PrpCupTot ;
@@ -810,10 +812,8 @@ namespace GeneXus.Programs {
       protected bool[] T00C717_n474PacCodPac ;
       protected string[] T00C718_A134MogNomMog ;
       protected bool[] T00C718_n134MogNomMog ;
-      protected short[] T00C718_A2977MogTipMog ;
-      protected bool[] T00C718_n2977MogTipMog ;
-      protected short[] T00C718_A2976MogSerMog ;
-      protected bool[] T00C718_n2976MogSerMog ;
+      protected short[] T00C718_A2982MogEstMog ;
+      protected bool[] T00C718_n2982MogEstMog ;
       protected string[] T00C718_A3009MogPaCuSN ;
       protected bool[] T00C718_n3009MogPaCuSN ;
       protected short[] T00C718_A3010MogNroCuo ;
@@ -842,6 +842,12 @@ namespace GeneXus.Programs {
       protected bool[] T00C719_n267ProNomPro ;
       protected int[] T00C719_A3036ProSerPro ;
       protected bool[] T00C719_n3036ProSerPro ;
+      protected short[] T00C719_A3518ProTipEdu ;
+      protected bool[] T00C719_n3518ProTipEdu ;
+      protected int[] T00C719_A3529ProAreAca ;
+      protected bool[] T00C719_n3529ProAreAca ;
+      protected short[] T00C719_A3523ProEstPro ;
+      protected bool[] T00C719_n3523ProEstPro ;
       protected int[] T00C720_A129PeaCodPea ;
       protected bool[] T00C720_n129PeaCodPea ;
       /// <summary>
@@ -936,10 +942,8 @@ namespace GeneXus.Programs {
       protected int[] T00C728_A3042PrpTotGru ;
       protected string[] T00C729_A134MogNomMog ;
       protected bool[] T00C729_n134MogNomMog ;
-      protected short[] T00C729_A2977MogTipMog ;
-      protected bool[] T00C729_n2977MogTipMog ;
-      protected short[] T00C729_A2976MogSerMog ;
-      protected bool[] T00C729_n2976MogSerMog ;
+      protected short[] T00C729_A2982MogEstMog ;
+      protected bool[] T00C729_n2982MogEstMog ;
       protected string[] T00C729_A3009MogPaCuSN ;
       protected bool[] T00C729_n3009MogPaCuSN ;
       protected short[] T00C729_A3010MogNroCuo ;
@@ -968,6 +972,12 @@ namespace GeneXus.Programs {
       protected bool[] T00C730_n267ProNomPro ;
       protected int[] T00C730_A3036ProSerPro ;
       protected bool[] T00C730_n3036ProSerPro ;
+      protected short[] T00C730_A3518ProTipEdu ;
+      protected bool[] T00C730_n3518ProTipEdu ;
+      protected int[] T00C730_A3529ProAreAca ;
+      protected bool[] T00C730_n3529ProAreAca ;
+      protected short[] T00C730_A3523ProEstPro ;
+      protected bool[] T00C730_n3523ProEstPro ;
       /// <summary>
       /// T00C731 to T00C735 hold columns that appear nowhere else in this class. T00C733 and
       /// T00C734 pair the programme code with one other code column.

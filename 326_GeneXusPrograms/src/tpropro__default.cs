@@ -297,15 +297,15 @@ namespace GeneXus.Programs {
 					 ,new CursorDef("T00C75", "SELECT [PrPCodPrP], [PrpCodPro], [PrpNomPrp], [PrpTipPro], [PrpTipEdu], [PrpSerPrp], [PrpChkTmS], [FHoIniMat], [FHoFinMat], [FHoInMaPa], [FHoFiMaPa], [PrpCupPre], [PrpCupPar], [PrpCupAfi], [PrpTUnica], [PrpMatPer], [PacCodPac], [MogCodMog], [ProConPro], [PeaCodPea], [PrpCupTot1], [PrpTotGru1], [PrpIntTot], [PrpEsta1], [PrpEsta2] FROM [ProPro] WITH (UPDLOCK) WHERE [PrPCodPrP] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C75,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C76", "SELECT [PrPCodPrP], [PrpCodPro], [PrpNomPrp], [PrpTipPro], [PrpTipEdu], [PrpSerPrp], [PrpChkTmS], [FHoIniMat], [FHoFinMat], [FHoInMaPa], [FHoFiMaPa], [PrpCupPre], [PrpCupPar], [PrpCupAfi], [PrpTUnica], [PrpMatPer], [PacCodPac], [MogCodMog], [ProConPro], [PeaCodPea], [PrpCupTot1], [PrpTotGru1], [PrpIntTot], [PrpEsta1], [PrpEsta2] FROM [ProPro] WHERE [PrPCodPrP] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C76,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C77", "SELECT [PacCodPac] FROM [ProAca] WHERE [PacCodPac] = @PacCodPac ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C77,1, GxCacheFrequency.OFF ,true,false )
-					 ,new CursorDef("T00C78", "SELECT [MogNomMog], [MogTipMog], [MogSerMog], [MogPaCuSN], [MogNroCuo], [MogCoMaSN], [MogCoMaPo], [MogCoPaSN], [MogMaExSN], [MogInSaSN], [MogInSaPo], [MogReCaSN], [MogReAuFP], [MogOtRuMa] FROM [ModGra] WHERE [MogCodMog] = @MogCodMog ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C78,1, GxCacheFrequency.OFF ,true,false )
-					 ,new CursorDef("T00C79", "SELECT [ProCodPro], [ProNomPro], [ProSerPro] FROM [ProAsi] WHERE [ProConPro] = @ProConPro ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C79,1, GxCacheFrequency.OFF ,true,false )
+					 ,new CursorDef("T00C78", "SELECT [MogNomMog], [MogEstMog], [MogPaCuSN], [MogNroCuo], [MogCoMaSN], [MogCoMaPo], [MogCoPaSN], [MogMaExSN], [MogInSaSN], [MogInSaPo], [MogReCaSN], [MogReAuFP], [MogOtRuMa] FROM [ModGra] WHERE [MogCodMog] = @MogCodMog ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C78,1, GxCacheFrequency.OFF ,true,false )
+					 ,new CursorDef("T00C79", "SELECT [ProCodPro], [ProNomPro], [ProTipEdu], [ProAreAca], [ProSerPro], [ProEstPro] FROM [ProAsi] WHERE [ProConPro] = @ProConPro ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C79,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C710", "SELECT [PeaCodPea] FROM [Periodo] WHERE [PeaCodPea] = @PeaCodPea ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C710,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C712", "SELECT COALESCE( T1.[PrpCupTot], 0) AS PrpCupTot, COALESCE( T1.[PrpCupDis], 0) AS PrpCupDis, COALESCE( T1.[PrpTotGru], 0) AS PrpTotGru FROM (SELECT SUM([MaGCupTot]) AS PrpCupTot, [PrPCodPrP], SUM([MaGCupDis]) AS PrpCupDis, COUNT(*) AS PrpTotGru FROM [MatGru] GROUP BY [PrPCodPrP] ) T1 WHERE T1.[PrPCodPrP] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C712,1, GxCacheFrequency.OFF ,true,false )
-					 ,new CursorDef("T00C714", "SELECT TM1.[PrPCodPrP], TM1.[PrpCodPro], TM1.[PrpNomPrp], TM1.[PrpTipPro], T3.[MogNomMog], T3.[MogTipMog], T3.[MogSerMog], T3.[MogPaCuSN], T3.[MogNroCuo], T3.[MogCoMaSN], T3.[MogCoMaPo], T3.[MogCoPaSN], T3.[MogMaExSN], T3.[MogInSaSN], T3.[MogInSaPo], T3.[MogReCaSN], T3.[MogReAuFP], T3.[MogOtRuMa], TM1.[PrpTipEdu], T4.[ProCodPro], T4.[ProNomPro], T4.[ProSerPro], TM1.[PrpSerPrp], TM1.[PrpChkTmS], TM1.[FHoIniMat], TM1.[FHoFinMat], TM1.[FHoInMaPa], TM1.[FHoFiMaPa], TM1.[PrpCupPre], TM1.[PrpCupPar], TM1.[PrpCupAfi], TM1.[PrpTUnica], TM1.[PrpMatPer], TM1.[PacCodPac], TM1.[MogCodMog], TM1.[ProConPro], TM1.[PeaCodPea], COALESCE( T2.[PrpCupTot], 0) AS PrpCupTot, COALESCE( T2.[PrpCupDis], 0) AS PrpCupDis, COALESCE( T2.[PrpTotGru], 0) AS PrpTotGru FROM ((([ProPro] TM1 LEFT JOIN (SELECT SUM([MaGCupTot]) AS PrpCupTot, [PrPCodPrP], SUM([MaGCupDis]) AS PrpCupDis, COUNT(*) AS PrpTotGru FROM [MatGru] GROUP BY [PrPCodPrP] ) T2 ON T2.[PrPCodPrP] = TM1.[PrPCodPrP]) LEFT JOIN [ModGra] T3 ON T3.[MogCodMog] = TM1.[MogCodMog]) LEFT JOIN [ProAsi] T4 ON T4.[ProConPro] = TM1.[ProConPro]) WHERE TM1.[PrPCodPrP] = @PrPCodPrP ORDER BY TM1.[PrPCodPrP] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C714,100, GxCacheFrequency.OFF ,true,false )
+					 ,new CursorDef("T00C714", "SELECT TM1.[PrPCodPrP], TM1.[PrpCodPro], TM1.[PrpNomPrp], TM1.[PrpTipPro], T3.[MogNomMog], T3.[MogEstMog], T3.[MogPaCuSN], T3.[MogNroCuo], T3.[MogCoMaSN], T3.[MogCoMaPo], T3.[MogCoPaSN], T3.[MogMaExSN], T3.[MogInSaSN], T3.[MogInSaPo], T3.[MogReCaSN], T3.[MogReAuFP], T3.[MogOtRuMa], TM1.[PrpTipEdu], T4.[ProCodPro], T4.[ProNomPro], T4.[ProTipEdu], T4.[ProAreAca], T4.[ProSerPro], T4.[ProEstPro], TM1.[PrpSerPrp], TM1.[PrpChkTmS], TM1.[FHoIniMat], TM1.[FHoFinMat], TM1.[FHoInMaPa], TM1.[FHoFiMaPa], TM1.[PrpCupPre], TM1.[PrpCupPar], TM1.[PrpCupAfi], TM1.[PrpTUnica], TM1.[PrpMatPer], TM1.[PacCodPac], TM1.[MogCodMog], TM1.[ProConPro], TM1.[PeaCodPea], COALESCE( T2.[PrpCupTot], 0) AS PrpCupTot, COALESCE( T2.[PrpCupDis], 0) AS PrpCupDis, COALESCE( T2.[PrpTotGru], 0) AS PrpTotGru FROM ((([ProPro] TM1 LEFT JOIN (SELECT SUM([MaGCupTot]) AS PrpCupTot, [PrPCodPrP], SUM([MaGCupDis]) AS PrpCupDis, COUNT(*) AS PrpTotGru FROM [MatGru] GROUP BY [PrPCodPrP] ) T2 ON T2.[PrPCodPrP] = TM1.[PrPCodPrP]) LEFT JOIN [ModGra] T3 ON T3.[MogCodMog] = TM1.[MogCodMog]) LEFT JOIN [ProAsi] T4 ON T4.[ProConPro] = TM1.[ProConPro]) WHERE TM1.[PrPCodPrP] = @PrPCodPrP ORDER BY TM1.[PrPCodPrP] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C714,100, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C716", "SELECT COALESCE( T1.[PrpCupTot], 0) AS PrpCupTot, COALESCE( T1.[PrpCupDis], 0) AS PrpCupDis, COALESCE( T1.[PrpTotGru], 0) AS PrpTotGru FROM (SELECT SUM([MaGCupTot]) AS PrpCupTot, [PrPCodPrP], SUM([MaGCupDis]) AS PrpCupDis, COUNT(*) AS PrpTotGru FROM [MatGru] GROUP BY [PrPCodPrP] ) T1 WHERE T1.[PrPCodPrP] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C716,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C717", "SELECT [PacCodPac] FROM [ProAca] WHERE [PacCodPac] = @PacCodPac ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C717,1, GxCacheFrequency.OFF ,true,false )
-					 ,new CursorDef("T00C718", "SELECT [MogNomMog], [MogTipMog], [MogSerMog], [MogPaCuSN], [MogNroCuo], [MogCoMaSN], [MogCoMaPo], [MogCoPaSN], [MogMaExSN], [MogInSaSN], [MogInSaPo], [MogReCaSN], [MogReAuFP], [MogOtRuMa] FROM [ModGra] WHERE [MogCodMog] = @MogCodMog ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C718,1, GxCacheFrequency.OFF ,true,false )
-					 ,new CursorDef("T00C719", "SELECT [ProCodPro], [ProNomPro], [ProSerPro] FROM [ProAsi] WHERE [ProConPro] = @ProConPro ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C719,1, GxCacheFrequency.OFF ,true,false )
+					 ,new CursorDef("T00C718", "SELECT [MogNomMog], [MogEstMog], [MogPaCuSN], [MogNroCuo], [MogCoMaSN], [MogCoMaPo], [MogCoPaSN], [MogMaExSN], [MogInSaSN], [MogInSaPo], [MogReCaSN], [MogReAuFP], [MogOtRuMa] FROM [ModGra] WHERE [MogCodMog] = @MogCodMog ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C718,1, GxCacheFrequency.OFF ,true,false )
+					 ,new CursorDef("T00C719", "SELECT [ProCodPro], [ProNomPro], [ProTipEdu], [ProAreAca], [ProSerPro], [ProEstPro] FROM [ProAsi] WHERE [ProConPro] = @ProConPro ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C719,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C720", "SELECT [PeaCodPea] FROM [Periodo] WHERE [PeaCodPea] = @PeaCodPea ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C720,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C721", "SELECT [PrPCodPrP] FROM [ProPro] WHERE [PrPCodPrP] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C721,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C722", "SELECT TOP 1 [PrPCodPrP] FROM [ProPro] WHERE ( [PrPCodPrP] > @PrPCodPrP) ORDER BY [PrPCodPrP] ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C722,1, GxCacheFrequency.OFF ,true,true )
@@ -314,8 +314,8 @@ namespace GeneXus.Programs {
 					 ,new CursorDef("T00C725", "UPDATE [ProPro] SET [PrpCodPro]=@PrpCodPro, [PrpNomPrp]=@PrpNomPrp, [PrpTipPro]=@PrpTipPro, [PrpTipEdu]=@PrpTipEdu, [PrpSerPrp]=@PrpSerPrp, [FHoIniMat]=@FHoIniMat, [FHoFinMat]=@FHoFinMat, [FHoInMaPa]=@FHoInMaPa, [FHoFiMaPa]=@FHoFiMaPa, [PrpCupTot1]=@PrpCupTot1, [PrpCupPre]=@PrpCupPre, [PrpCupPar]=@PrpCupPar, [PrpCupAfi]=@PrpCupAfi, [PrpTotGru1]=@PrpTotGru1, [PrpTUnica]=@PrpTUnica, [PrpChkTmS]=@PrpChkTmS, [PrpIntTot]=@PrpIntTot, [PrpEsta1]=@PrpEsta1, [PrpEsta2]=@PrpEsta2, [PrpMatPer]=@PrpMatPer, [PacCodPac]=@PacCodPac, [MogCodMog]=@MogCodMog, [ProConPro]=@ProConPro, [PeaCodPea]=@PeaCodPea, [PrpCupTot]=@PrpCupTot, [PrpCupDis]=@PrpCupDis  WHERE [PrPCodPrP] = @PrPCodPrP", GxErrorMask.GX_NOMASK,prmT00C725)
 					 ,new CursorDef("T00C726", "DELETE FROM [ProPro]  WHERE [PrPCodPrP] = @PrPCodPrP", GxErrorMask.GX_NOMASK,prmT00C726)
 					 ,new CursorDef("T00C728", "SELECT COALESCE( T1.[PrpCupTot], 0) AS PrpCupTot, COALESCE( T1.[PrpCupDis], 0) AS PrpCupDis, COALESCE( T1.[PrpTotGru], 0) AS PrpTotGru FROM (SELECT SUM([MaGCupTot]) AS PrpCupTot, [PrPCodPrP], SUM([MaGCupDis]) AS PrpCupDis, COUNT(*) AS PrpTotGru FROM [MatGru] GROUP BY [PrPCodPrP] ) T1 WHERE T1.[PrPCodPrP] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C728,1, GxCacheFrequency.OFF ,true,false )
-					 ,new CursorDef("T00C729", "SELECT [MogNomMog], [MogTipMog], [MogSerMog], [MogPaCuSN], [MogNroCuo], [MogCoMaSN], [MogCoMaPo], [MogCoPaSN], [MogMaExSN], [MogInSaSN], [MogInSaPo], [MogReCaSN], [MogReAuFP], [MogOtRuMa] FROM [ModGra] WHERE [MogCodMog] = @MogCodMog ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C729,1, GxCacheFrequency.OFF ,true,false )
-					 ,new CursorDef("T00C730", "SELECT [ProCodPro], [ProNomPro], [ProSerPro] FROM [ProAsi] WHERE [ProConPro] = @ProConPro ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C730,1, GxCacheFrequency.OFF ,true,false )
+					 ,new CursorDef("T00C729", "SELECT [MogNomMog], [MogEstMog], [MogPaCuSN], [MogNroCuo], [MogCoMaSN], [MogCoMaPo], [MogCoPaSN], [MogMaExSN], [MogInSaSN], [MogInSaPo], [MogReCaSN], [MogReAuFP], [MogOtRuMa] FROM [ModGra] WHERE [MogCodMog] = @MogCodMog ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C729,1, GxCacheFrequency.OFF ,true,false )
+					 ,new CursorDef("T00C730", "SELECT [ProCodPro], [ProNomPro], [ProTipEdu], [ProAreAca], [ProSerPro], [ProEstPro] FROM [ProAsi] WHERE [ProConPro] = @ProConPro ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C730,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("T00C731", "SELECT TOP 1 [HiPPrCnPr] FROM [HisPro] WHERE [HiPPrCnPr] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C731,1, GxCacheFrequency.OFF ,true,true )
 					 ,new CursorDef("T00C732", "SELECT TOP 1 [CexIdeCex], [ProProCos], [ProProGru] FROM [EntCodPr] WHERE [ProProCos] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C732,1, GxCacheFrequency.OFF ,true,true )
 					 ,new CursorDef("T00C733", "SELECT TOP 1 [PrPCodPrP], [MaGCodGru] FROM [MatGru] WHERE [PrPCodPrP] = @PrPCodPrP ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C733,1, GxCacheFrequency.OFF ,true,true )
@@ -417,30 +417,28 @@ namespace GeneXus.Programs {
 						((bool[]) buf[1])[0] = rslt.wasNull(1);
 						((short[]) buf[2])[0] = rslt.getShort(2) ;
 						((bool[]) buf[3])[0] = rslt.wasNull(2);
-						((short[]) buf[4])[0] = rslt.getShort(3) ;
+						((string[]) buf[4])[0] = rslt.getString(3, 1) ;
 						((bool[]) buf[5])[0] = rslt.wasNull(3);
-						((string[]) buf[6])[0] = rslt.getString(4, 1) ;
+						((short[]) buf[6])[0] = rslt.getShort(4) ;
 						((bool[]) buf[7])[0] = rslt.wasNull(4);
-						((short[]) buf[8])[0] = rslt.getShort(5) ;
+						((string[]) buf[8])[0] = rslt.getString(5, 1) ;
 						((bool[]) buf[9])[0] = rslt.wasNull(5);
-						((string[]) buf[10])[0] = rslt.getString(6, 1) ;
+						((short[]) buf[10])[0] = rslt.getShort(6) ;
 						((bool[]) buf[11])[0] = rslt.wasNull(6);
-						((short[]) buf[12])[0] = rslt.getShort(7) ;
+						((string[]) buf[12])[0] = rslt.getString(7, 1) ;
 						((bool[]) buf[13])[0] = rslt.wasNull(7);
 						((string[]) buf[14])[0] = rslt.getString(8, 1) ;
 						((bool[]) buf[15])[0] = rslt.wasNull(8);
 						((string[]) buf[16])[0] = rslt.getString(9, 1) ;
 						((bool[]) buf[17])[0] = rslt.wasNull(9);
-						((string[]) buf[18])[0] = rslt.getString(10, 1) ;
+						((short[]) buf[18])[0] = rslt.getShort(10) ;
 						((bool[]) buf[19])[0] = rslt.wasNull(10);
-						((short[]) buf[20])[0] = rslt.getShort(11) ;
+						((string[]) buf[20])[0] = rslt.getString(11, 1) ;
 						((bool[]) buf[21])[0] = rslt.wasNull(11);
 						((string[]) buf[22])[0] = rslt.getString(12, 1) ;
 						((bool[]) buf[23])[0] = rslt.wasNull(12);
-						((string[]) buf[24])[0] = rslt.getString(13, 1) ;
+						((int[]) buf[24])[0] = rslt.getInt(13) ;
 						((bool[]) buf[25])[0] = rslt.wasNull(13);
-						((int[]) buf[26])[0] = rslt.getInt(14) ;
-						((bool[]) buf[27])[0] = rslt.wasNull(14);
 						return;
 					case 7 :
 					case 14 :
@@ -449,8 +447,14 @@ namespace GeneXus.Programs {
 						((bool[]) buf[1])[0] = rslt.wasNull(1);
 						((string[]) buf[2])[0] = rslt.getString(2, 60) ;
 						((bool[]) buf[3])[0] = rslt.wasNull(2);
-						((int[]) buf[4])[0] = rslt.getInt(3) ;
+						((short[]) buf[4])[0] = rslt.getShort(3) ;
 						((bool[]) buf[5])[0] = rslt.wasNull(3);
+						((int[]) buf[6])[0] = rslt.getInt(4) ;
+						((bool[]) buf[7])[0] = rslt.wasNull(4);
+						((int[]) buf[8])[0] = rslt.getInt(5) ;
+						((bool[]) buf[9])[0] = rslt.wasNull(5);
+						((short[]) buf[10])[0] = rslt.getShort(6) ;
+						((bool[]) buf[11])[0] = rslt.wasNull(6);
 						return;
 					case 8 :
 					case 15 :
@@ -480,35 +484,35 @@ namespace GeneXus.Programs {
 						((bool[]) buf[7])[0] = rslt.wasNull(5);
 						((short[]) buf[8])[0] = rslt.getShort(6) ;
 						((bool[]) buf[9])[0] = rslt.wasNull(6);
-						((short[]) buf[10])[0] = rslt.getShort(7) ;
+						((string[]) buf[10])[0] = rslt.getString(7, 1) ;
 						((bool[]) buf[11])[0] = rslt.wasNull(7);
-						((string[]) buf[12])[0] = rslt.getString(8, 1) ;
+						((short[]) buf[12])[0] = rslt.getShort(8) ;
 						((bool[]) buf[13])[0] = rslt.wasNull(8);
-						((short[]) buf[14])[0] = rslt.getShort(9) ;
+						((string[]) buf[14])[0] = rslt.getString(9, 1) ;
 						((bool[]) buf[15])[0] = rslt.wasNull(9);
-						((string[]) buf[16])[0] = rslt.getString(10, 1) ;
+						((short[]) buf[16])[0] = rslt.getShort(10) ;
 						((bool[]) buf[17])[0] = rslt.wasNull(10);
-						((short[]) buf[18])[0] = rslt.getShort(11) ;
+						((string[]) buf[18])[0] = rslt.getString(11, 1) ;
 						((bool[]) buf[19])[0] = rslt.wasNull(11);
 						((string[]) buf[20])[0] = rslt.getString(12, 1) ;
 						((bool[]) buf[21])[0] = rslt.wasNull(12);
 						((string[]) buf[22])[0] = rslt.getString(13, 1) ;
 						((bool[]) buf[23])[0] = rslt.wasNull(13);
-						((string[]) buf[24])[0] = rslt.getString(14, 1) ;
+						((short[]) buf[24])[0] = rslt.getShort(14) ;
 						((bool[]) buf[25])[0] = rslt.wasNull(14);
-						((short[]) buf[26])[0] = rslt.getShort(15) ;
+						((string[]) buf[26])[0] = rslt.getString(15, 1) ;
 						((bool[]) buf[27])[0] = rslt.wasNull(15);
 						((string[]) buf[28])[0] = rslt.getString(16, 1) ;
 						((bool[]) buf[29])[0] = rslt.wasNull(16);
-						((string[]) buf[30])[0] = rslt.getString(17, 1) ;
+						((int[]) buf[30])[0] = rslt.getInt(17) ;
 						((bool[]) buf[31])[0] = rslt.wasNull(17);
-						((int[]) buf[32])[0] = rslt.getInt(18) ;
+						((short[]) buf[32])[0] = rslt.getShort(18) ;
 						((bool[]) buf[33])[0] = rslt.wasNull(18);
-						((short[]) buf[34])[0] = rslt.getShort(19) ;
+						((string[]) buf[34])[0] = rslt.getString(19, 12) ;
 						((bool[]) buf[35])[0] = rslt.wasNull(19);
-						((string[]) buf[36])[0] = rslt.getString(20, 12) ;
+						((string[]) buf[36])[0] = rslt.getString(20, 60) ;
 						((bool[]) buf[37])[0] = rslt.wasNull(20);
-						((string[]) buf[38])[0] = rslt.getString(21, 60) ;
+						((short[]) buf[38])[0] = rslt.getShort(21) ;
 						((bool[]) buf[39])[0] = rslt.wasNull(21);
 						((int[]) buf[40])[0] = rslt.getInt(22) ;
 						((bool[]) buf[41])[0] = rslt.wasNull(22);
@@ -516,17 +520,17 @@ namespace GeneXus.Programs {
 						((bool[]) buf[43])[0] = rslt.wasNull(23);
 						((short[]) buf[44])[0] = rslt.getShort(24) ;
 						((bool[]) buf[45])[0] = rslt.wasNull(24);
-						((DateTime[]) buf[46])[0] = rslt.getGXDateTime(25) ;
+						((int[]) buf[46])[0] = rslt.getInt(25) ;
 						((bool[]) buf[47])[0] = rslt.wasNull(25);
-						((DateTime[]) buf[48])[0] = rslt.getGXDateTime(26) ;
+						((short[]) buf[48])[0] = rslt.getShort(26) ;
 						((bool[]) buf[49])[0] = rslt.wasNull(26);
 						((DateTime[]) buf[50])[0] = rslt.getGXDateTime(27) ;
 						((bool[]) buf[51])[0] = rslt.wasNull(27);
 						((DateTime[]) buf[52])[0] = rslt.getGXDateTime(28) ;
 						((bool[]) buf[53])[0] = rslt.wasNull(28);
-						((short[]) buf[54])[0] = rslt.getShort(29) ;
+						((DateTime[]) buf[54])[0] = rslt.getGXDateTime(29) ;
 						((bool[]) buf[55])[0] = rslt.wasNull(29);
-						((short[]) buf[56])[0] = rslt.getShort(30) ;
+						((DateTime[]) buf[56])[0] = rslt.getGXDateTime(30) ;
 						((bool[]) buf[57])[0] = rslt.wasNull(30);
 						((short[]) buf[58])[0] = rslt.getShort(31) ;
 						((bool[]) buf[59])[0] = rslt.wasNull(31);
@@ -534,17 +538,21 @@ namespace GeneXus.Programs {
 						((bool[]) buf[61])[0] = rslt.wasNull(32);
 						((short[]) buf[62])[0] = rslt.getShort(33) ;
 						((bool[]) buf[63])[0] = rslt.wasNull(33);
-						((string[]) buf[64])[0] = rslt.getString(34, 8) ;
+						((short[]) buf[64])[0] = rslt.getShort(34) ;
 						((bool[]) buf[65])[0] = rslt.wasNull(34);
-						((string[]) buf[66])[0] = rslt.getString(35, 12) ;
+						((short[]) buf[66])[0] = rslt.getShort(35) ;
 						((bool[]) buf[67])[0] = rslt.wasNull(35);
-						((int[]) buf[68])[0] = rslt.getInt(36) ;
+						((string[]) buf[68])[0] = rslt.getString(36, 8) ;
 						((bool[]) buf[69])[0] = rslt.wasNull(36);
-						((int[]) buf[70])[0] = rslt.getInt(37) ;
+						((string[]) buf[70])[0] = rslt.getString(37, 12) ;
 						((bool[]) buf[71])[0] = rslt.wasNull(37);
-						((short[]) buf[72])[0] = rslt.getShort(38) ;
-						((short[]) buf[73])[0] = rslt.getShort(39) ;
-						((int[]) buf[74])[0] = rslt.getInt(40) ;
+						((int[]) buf[72])[0] = rslt.getInt(38) ;
+						((bool[]) buf[73])[0] = rslt.wasNull(38);
+						((int[]) buf[74])[0] = rslt.getInt(39) ;
+						((bool[]) buf[75])[0] = rslt.wasNull(39);
+						((short[]) buf[76])[0] = rslt.getShort(40) ;
+						((short[]) buf[77])[0] = rslt.getShort(41) ;
+						((int[]) buf[78])[0] = rslt.getInt(42) ;
 						return;
 					case 26 :
 						((string[]) buf[0])[0] = rslt.getString(1, 20) ;
