@@ -42,7 +42,7 @@ namespace GeneXus.Programs {
 		  }
 
 		/// <summary>
-		/// Checks the module-grade code and, when it exists, refills its name, type, series and
+		/// Checks the module-grade code and, when it exists, refills its name, state and
 		/// every option combo from the stored row, then sends them all back to the page.
 		/// </summary>
 		public void Valid_Mogcodmog( )
@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
 		  }
 
 		/// <summary>
-		/// Checks the product number and fills its code, name and series; zero is treated as empty.
+		/// Checks the product number and fills its code, name, education type, area, series and state; zero is treated as empty.
 		/// </summary>
 		public void Valid_Proconpro( )
 		  {
