@@ -94,6 +94,15 @@ namespace GeneXus.Programs {
             }
          }
       }
+
+
+      protected void standaloneStartup( )
+      {
+         standaloneStartupServer( ) ;
+         disable_std_buttons( ) ;
+         enableDisable( ) ;
+         Process( ) ;
+      }
       protected void ZMC2240( short GX_JID )
       {
          if ( ( GX_JID == 4 ) || ( GX_JID == 0 ) )
