@@ -734,7 +734,7 @@ namespace GeneXus.Programs {
             pr_default.execute(39, new Object[] {n136PrvCodPrv, A136PrvCodPrv});
             if ( (pr_default.getStatus(39) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"PrvGruCon"}), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"ProveeGru"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(39);
@@ -742,7 +742,7 @@ namespace GeneXus.Programs {
             pr_default.execute(40, new Object[] {n136PrvCodPrv, A136PrvCodPrv});
             if ( (pr_default.getStatus(40) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"ProConPro"}), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"ProveePro"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(40);
@@ -750,7 +750,7 @@ namespace GeneXus.Programs {
             pr_default.execute(41, new Object[] {n136PrvCodPrv, A136PrvCodPrv});
             if ( (pr_default.getStatus(41) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"MogCodMog"}), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"ProveeMog"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(41);
@@ -766,7 +766,7 @@ namespace GeneXus.Programs {
             pr_default.execute(43, new Object[] {n136PrvCodPrv, A136PrvCodPrv});
             if ( (pr_default.getStatus(43) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"PrvCorCon"}), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"ProveeCor"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(43);
@@ -774,7 +774,7 @@ namespace GeneXus.Programs {
             pr_default.execute(44, new Object[] {n136PrvCodPrv, A136PrvCodPrv});
             if ( (pr_default.getStatus(44) != 101) )
             {
-               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"ComPrvcod"}), "CannotDeleteReferencedRecord", 1, "");
+               GX_msglist.addItem(context.GetMessage( "GXM_del", new   object[]  {"ProveeCom"}), "CannotDeleteReferencedRecord", 1, "");
                AnyError = 1;
             }
             pr_default.close(44);
@@ -1053,7 +1053,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 43,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtPrvComEnl_Internalname, StringUtil.RTrim( A3585PrvComEnl), StringUtil.RTrim( context.localUtil.Format( A3585PrvComEnl, "@!")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,43);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrvComEnl_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrvComEnl_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TProEntExt.htm");
+         GxWebStd.gx_single_line_edit( context, edtPrvComEnl_Internalname, StringUtil.RTrim( A3585PrvComEnl), StringUtil.RTrim( context.localUtil.Format( A3585PrvComEnl, "@!")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,43);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrvComEnl_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrvComEnl_Enabled, 0, "text", "", 80, "chr", 1, "row", 200, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TProEntExt.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -1064,7 +1064,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 44,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtPrvPagWeb_Internalname, StringUtil.RTrim( A3586PrvPagWeb), StringUtil.RTrim( context.localUtil.Format( A3586PrvPagWeb, "@!")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,44);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrvPagWeb_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrvPagWeb_Enabled, 0, "text", "", 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TProEntExt.htm");
+         GxWebStd.gx_single_line_edit( context, edtPrvPagWeb_Internalname, StringUtil.RTrim( A3586PrvPagWeb), StringUtil.RTrim( context.localUtil.Format( A3586PrvPagWeb, "@!")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,44);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrvPagWeb_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrvPagWeb_Enabled, 0, "text", "", 50, "chr", 1, "row", 50, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TProEntExt.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -1075,7 +1075,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 45,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtPrvActPrv_Internalname, StringUtil.RTrim( A3587PrvActPrv), StringUtil.RTrim( context.localUtil.Format( A3587PrvActPrv, "@!")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,45);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrvActPrv_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrvActPrv_Enabled, 0, "text", "", 60, "chr", 1, "row", 60, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TProEntExt.htm");
+         GxWebStd.gx_single_line_edit( context, edtPrvActPrv_Internalname, StringUtil.RTrim( A3587PrvActPrv), StringUtil.RTrim( context.localUtil.Format( A3587PrvActPrv, "@!")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,45);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrvActPrv_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrvActPrv_Enabled, 0, "text", "", 80, "chr", 1, "row", 200, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TProEntExt.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -1108,7 +1108,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 48,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtPrvNumEsc_Internalname, StringUtil.RTrim( A3592PrvNumEsc), StringUtil.RTrim( context.localUtil.Format( A3592PrvNumEsc, "@!")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,48);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrvNumEsc_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrvNumEsc_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TProEntExt.htm");
+         GxWebStd.gx_single_line_edit( context, edtPrvNumEsc_Internalname, StringUtil.RTrim( A3592PrvNumEsc), StringUtil.RTrim( context.localUtil.Format( A3592PrvNumEsc, "@!")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,48);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrvNumEsc_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrvNumEsc_Enabled, 0, "text", "", 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TProEntExt.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -1141,7 +1141,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 51,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtPrvCamCom_Internalname, StringUtil.RTrim( A3595PrvCamCom), StringUtil.RTrim( context.localUtil.Format( A3595PrvCamCom, "@!")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,51);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrvCamCom_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrvCamCom_Enabled, 0, "text", "", 40, "chr", 1, "row", 40, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TProEntExt.htm");
+         GxWebStd.gx_single_line_edit( context, edtPrvCamCom_Internalname, StringUtil.RTrim( A3595PrvCamCom), StringUtil.RTrim( context.localUtil.Format( A3595PrvCamCom, "@!")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,51);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrvCamCom_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrvCamCom_Enabled, 0, "text", "", 20, "chr", 1, "row", 20, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TProEntExt.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -1454,7 +1454,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 66,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtPrvConCep_Internalname, StringUtil.RTrim( A3612PrvConCep), StringUtil.RTrim( context.localUtil.Format( A3612PrvConCep, "@!")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,66);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrvConCep_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrvConCep_Enabled, 0, "text", "", 80, "chr", 1, "row", 100, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TProEntExt.htm");
+         GxWebStd.gx_single_line_edit( context, edtPrvConCep_Internalname, StringUtil.RTrim( A3612PrvConCep), StringUtil.RTrim( context.localUtil.Format( A3612PrvConCep, "@!")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,66);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrvConCep_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrvConCep_Enabled, 0, "text", "", 80, "chr", 1, "row", 500, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TProEntExt.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
@@ -1465,7 +1465,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 67,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtPrvObsErv_Internalname, StringUtil.RTrim( A3613PrvObsErv), StringUtil.RTrim( context.localUtil.Format( A3613PrvObsErv, "@!")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,67);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrvObsErv_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrvObsErv_Enabled, 0, "text", "", 80, "chr", 1, "row", 200, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TProEntExt.htm");
+         GxWebStd.gx_single_line_edit( context, edtPrvObsErv_Internalname, StringUtil.RTrim( A3613PrvObsErv), StringUtil.RTrim( context.localUtil.Format( A3613PrvObsErv, "@!")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,67);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPrvObsErv_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPrvObsErv_Enabled, 0, "text", "", 80, "chr", 1, "row", 500, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TProEntExt.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "</tbody>") ;

@@ -194,22 +194,22 @@ namespace GeneXus.Programs {
             new Object[] {"@PrvClaSoc",SqlDbType.SmallInt,2,0} ,
             new Object[] {"@PrvTipPrv",SqlDbType.Int,6,0} ,
             new Object[] {"@PrvPerEnl",SqlDbType.Int,6,0} ,
-            new Object[] {"@PrvComEnl",SqlDbType.Char,40,0} ,
-            new Object[] {"@PrvPagWeb",SqlDbType.Char,60,0} ,
-            new Object[] {"@PrvActPrv",SqlDbType.Char,60,0} ,
+            new Object[] {"@PrvComEnl",SqlDbType.VarChar,200,0} ,
+            new Object[] {"@PrvPagWeb",SqlDbType.Char,50,0} ,
+            new Object[] {"@PrvActPrv",SqlDbType.VarChar,200,0} ,
             new Object[] {"@PrvTipAct",SqlDbType.Int,6,0} ,
             new Object[] {"@PrvFecCon",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@PrvNumEsc",SqlDbType.Char,20,0} ,
+            new Object[] {"@PrvNumEsc",SqlDbType.Char,10,0} ,
             new Object[] {"@PrvNumFol",SqlDbType.Int,6,0} ,
             new Object[] {"@PrvNumNot",SqlDbType.SmallInt,2,0} ,
-            new Object[] {"@PrvCamCom",SqlDbType.Char,40,0} ,
+            new Object[] {"@PrvCamCom",SqlDbType.Char,20,0} ,
             new Object[] {"@PrvCapSoc",SqlDbType.Decimal,15,0} ,
             new Object[] {"@PrvActTot",SqlDbType.Decimal,15,0} ,
             new Object[] {"@PrvPerOcu",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@PrvSucNal",SqlDbType.SmallInt,3,0} ,
             new Object[] {"@PrvFecVis",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@PrvConCep",SqlDbType.Char,100,0} ,
-            new Object[] {"@PrvObsErv",SqlDbType.Char,200,0} ,
+            new Object[] {"@PrvConCep",SqlDbType.VarChar,500,0} ,
+            new Object[] {"@PrvObsErv",SqlDbType.VarChar,500,0} ,
             new Object[] {"@PrvStaUno",SqlDbType.Char,2,0} ,
             new Object[] {"@PrvCitCod",SqlDbType.Char,3,0} ,
             new Object[] {"@PrvDepUno",SqlDbType.Char,2,0} ,
@@ -232,22 +232,22 @@ namespace GeneXus.Programs {
             new Object[] {"@PrvClaSoc",SqlDbType.SmallInt,2,0} ,
             new Object[] {"@PrvTipPrv",SqlDbType.Int,6,0} ,
             new Object[] {"@PrvPerEnl",SqlDbType.Int,6,0} ,
-            new Object[] {"@PrvComEnl",SqlDbType.Char,40,0} ,
-            new Object[] {"@PrvPagWeb",SqlDbType.Char,60,0} ,
-            new Object[] {"@PrvActPrv",SqlDbType.Char,60,0} ,
+            new Object[] {"@PrvComEnl",SqlDbType.VarChar,200,0} ,
+            new Object[] {"@PrvPagWeb",SqlDbType.Char,50,0} ,
+            new Object[] {"@PrvActPrv",SqlDbType.VarChar,200,0} ,
             new Object[] {"@PrvTipAct",SqlDbType.Int,6,0} ,
             new Object[] {"@PrvFecCon",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@PrvNumEsc",SqlDbType.Char,20,0} ,
+            new Object[] {"@PrvNumEsc",SqlDbType.Char,10,0} ,
             new Object[] {"@PrvNumFol",SqlDbType.Int,6,0} ,
             new Object[] {"@PrvNumNot",SqlDbType.SmallInt,2,0} ,
-            new Object[] {"@PrvCamCom",SqlDbType.Char,40,0} ,
+            new Object[] {"@PrvCamCom",SqlDbType.Char,20,0} ,
             new Object[] {"@PrvCapSoc",SqlDbType.Decimal,15,0} ,
             new Object[] {"@PrvActTot",SqlDbType.Decimal,15,0} ,
             new Object[] {"@PrvPerOcu",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@PrvSucNal",SqlDbType.SmallInt,3,0} ,
             new Object[] {"@PrvFecVis",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@PrvConCep",SqlDbType.Char,100,0} ,
-            new Object[] {"@PrvObsErv",SqlDbType.Char,200,0} ,
+            new Object[] {"@PrvConCep",SqlDbType.VarChar,500,0} ,
+            new Object[] {"@PrvObsErv",SqlDbType.VarChar,500,0} ,
             new Object[] {"@PrvStaUno",SqlDbType.Char,2,0} ,
             new Object[] {"@PrvCitCod",SqlDbType.Char,3,0} ,
             new Object[] {"@PrvDepUno",SqlDbType.Char,2,0} ,
@@ -421,12 +421,12 @@ namespace GeneXus.Programs {
                ,new CursorDef("T00C242", "SELECT TOP 1 [CexIdeCex] FROM [CoEnEx] WITH (NOLOCK) WHERE [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C242,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00C243", "SELECT TOP 1 [MovConMov] FROM [Movimi] WITH (NOLOCK) WHERE [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C243,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00C244", "SELECT TOP 1 [PrvCodPrv], [PrvRecCon] FROM [RefCom] WITH (NOLOCK) WHERE [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C244,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00C245", "SELECT TOP 1 [PrvCodPrv], 0 AS [PrvGruCon] FROM [Provee] WITH (NOLOCK) WHERE 1 = 0 AND [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C245,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00C246", "SELECT TOP 1 [PrvCodPrv], 0 AS [ProConPro] FROM [Provee] WITH (NOLOCK) WHERE 1 = 0 AND [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C246,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00C247", "SELECT TOP 1 '' AS [MogCodMog], [PrvCodPrv] FROM [Provee] WITH (NOLOCK) WHERE 1 = 0 AND [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C247,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00C245", "SELECT TOP 1 [PrvCodPrv], [PrvGruCon] FROM [ProveeGru] WITH (NOLOCK) WHERE [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C245,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00C246", "SELECT TOP 1 [PrvCodPrv], [ProConPro] FROM [ProveePro] WITH (NOLOCK) WHERE [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C246,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00C247", "SELECT TOP 1 [MogCodMog], [PrvCodPrv] FROM [ProveeMog] WITH (NOLOCK) WHERE [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C247,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00C248", "SELECT TOP 1 [PrvCodPrv], [ConDocExt] FROM [ConExtDo] WITH (NOLOCK) WHERE [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C248,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00C249", "SELECT TOP 1 [PrvCodPrv], 0 AS [PrvCorCon] FROM [Provee] WITH (NOLOCK) WHERE 1 = 0 AND [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C249,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00C250", "SELECT TOP 1 '' AS [ComPrvcod], [PrvCodPrv] FROM [Provee] WITH (NOLOCK) WHERE 1 = 0 AND [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C250,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00C249", "SELECT TOP 1 [PrvCodPrv], [PrvCorCon] FROM [ProveeCor] WITH (NOLOCK) WHERE [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C249,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00C250", "SELECT TOP 1 [ComPrvcod], [PrvCodPrv] FROM [ProveeCom] WITH (NOLOCK) WHERE [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C250,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00C251", "SELECT TOP 1 [PrvCodPrv], [AlEConPer] FROM [AluEnt] WITH (NOLOCK) WHERE [PrvCodPrv] = @PrvCodPrv ",true, GxErrorMask.GX_NOMASK, false, this,prmT00C251,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00C252", "SELECT [PrvCodPrv] FROM [Provee] WITH (NOLOCK) ORDER BY [PrvCodPrv]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00C252,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00C253", "SELECT [PrvCodPrv], [PrvTipCap], [PrvPorCap] FROM [Provee1] WITH (NOLOCK) WHERE [PrvCodPrv] = @PrvCodPrv and [PrvTipCap] = @PrvTipCap ORDER BY [PrvCodPrv], [PrvTipCap]  OPTION (FAST 11)",true, GxErrorMask.GX_NOMASK, false, this,prmT00C253,11, GxCacheFrequency.OFF ,true,false )
@@ -478,23 +478,23 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[18])[0] = rslt.wasNull(10);
                   ((int[]) buf[19])[0] = rslt.getInt(11) ;
                   ((bool[]) buf[20])[0] = rslt.wasNull(11);
-                  ((string[]) buf[21])[0] = rslt.getString(12, 40) ;
+                  ((string[]) buf[21])[0] = rslt.getVarchar(12) ;
                   ((bool[]) buf[22])[0] = rslt.wasNull(12);
-                  ((string[]) buf[23])[0] = rslt.getString(13, 60) ;
+                  ((string[]) buf[23])[0] = rslt.getString(13, 50) ;
                   ((bool[]) buf[24])[0] = rslt.wasNull(13);
-                  ((string[]) buf[25])[0] = rslt.getString(14, 60) ;
+                  ((string[]) buf[25])[0] = rslt.getVarchar(14) ;
                   ((bool[]) buf[26])[0] = rslt.wasNull(14);
                   ((int[]) buf[27])[0] = rslt.getInt(15) ;
                   ((bool[]) buf[28])[0] = rslt.wasNull(15);
                   ((DateTime[]) buf[29])[0] = rslt.getGXDate(16) ;
                   ((bool[]) buf[30])[0] = rslt.wasNull(16);
-                  ((string[]) buf[31])[0] = rslt.getString(17, 20) ;
+                  ((string[]) buf[31])[0] = rslt.getString(17, 10) ;
                   ((bool[]) buf[32])[0] = rslt.wasNull(17);
                   ((int[]) buf[33])[0] = rslt.getInt(18) ;
                   ((bool[]) buf[34])[0] = rslt.wasNull(18);
                   ((short[]) buf[35])[0] = rslt.getShort(19) ;
                   ((bool[]) buf[36])[0] = rslt.wasNull(19);
-                  ((string[]) buf[37])[0] = rslt.getString(20, 40) ;
+                  ((string[]) buf[37])[0] = rslt.getString(20, 20) ;
                   ((bool[]) buf[38])[0] = rslt.wasNull(20);
                   ((long[]) buf[39])[0] = rslt.getLong(21) ;
                   ((bool[]) buf[40])[0] = rslt.wasNull(21);
@@ -506,9 +506,9 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[46])[0] = rslt.wasNull(24);
                   ((DateTime[]) buf[47])[0] = rslt.getGXDate(25) ;
                   ((bool[]) buf[48])[0] = rslt.wasNull(25);
-                  ((string[]) buf[49])[0] = rslt.getString(26, 100) ;
+                  ((string[]) buf[49])[0] = rslt.getVarchar(26) ;
                   ((bool[]) buf[50])[0] = rslt.wasNull(26);
-                  ((string[]) buf[51])[0] = rslt.getString(27, 200) ;
+                  ((string[]) buf[51])[0] = rslt.getVarchar(27) ;
                   ((bool[]) buf[52])[0] = rslt.wasNull(27);
                   ((string[]) buf[53])[0] = rslt.getString(28, 2) ;
                   ((bool[]) buf[54])[0] = rslt.wasNull(28);
@@ -598,23 +598,23 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[30])[0] = rslt.wasNull(16);
                   ((int[]) buf[31])[0] = rslt.getInt(17) ;
                   ((bool[]) buf[32])[0] = rslt.wasNull(17);
-                  ((string[]) buf[33])[0] = rslt.getString(18, 40) ;
+                  ((string[]) buf[33])[0] = rslt.getVarchar(18) ;
                   ((bool[]) buf[34])[0] = rslt.wasNull(18);
-                  ((string[]) buf[35])[0] = rslt.getString(19, 60) ;
+                  ((string[]) buf[35])[0] = rslt.getString(19, 50) ;
                   ((bool[]) buf[36])[0] = rslt.wasNull(19);
-                  ((string[]) buf[37])[0] = rslt.getString(20, 60) ;
+                  ((string[]) buf[37])[0] = rslt.getVarchar(20) ;
                   ((bool[]) buf[38])[0] = rslt.wasNull(20);
                   ((int[]) buf[39])[0] = rslt.getInt(21) ;
                   ((bool[]) buf[40])[0] = rslt.wasNull(21);
                   ((DateTime[]) buf[41])[0] = rslt.getGXDate(22) ;
                   ((bool[]) buf[42])[0] = rslt.wasNull(22);
-                  ((string[]) buf[43])[0] = rslt.getString(23, 20) ;
+                  ((string[]) buf[43])[0] = rslt.getString(23, 10) ;
                   ((bool[]) buf[44])[0] = rslt.wasNull(23);
                   ((int[]) buf[45])[0] = rslt.getInt(24) ;
                   ((bool[]) buf[46])[0] = rslt.wasNull(24);
                   ((short[]) buf[47])[0] = rslt.getShort(25) ;
                   ((bool[]) buf[48])[0] = rslt.wasNull(25);
-                  ((string[]) buf[49])[0] = rslt.getString(26, 40) ;
+                  ((string[]) buf[49])[0] = rslt.getString(26, 20) ;
                   ((bool[]) buf[50])[0] = rslt.wasNull(26);
                   ((string[]) buf[51])[0] = rslt.getString(27, 40) ;
                   ((bool[]) buf[52])[0] = rslt.wasNull(27);
@@ -634,9 +634,9 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[66])[0] = rslt.wasNull(34);
                   ((string[]) buf[67])[0] = rslt.getString(35, 40) ;
                   ((bool[]) buf[68])[0] = rslt.wasNull(35);
-                  ((string[]) buf[69])[0] = rslt.getString(36, 100) ;
+                  ((string[]) buf[69])[0] = rslt.getVarchar(36) ;
                   ((bool[]) buf[70])[0] = rslt.wasNull(36);
-                  ((string[]) buf[71])[0] = rslt.getString(37, 200) ;
+                  ((string[]) buf[71])[0] = rslt.getVarchar(37) ;
                   ((bool[]) buf[72])[0] = rslt.wasNull(37);
                   ((string[]) buf[73])[0] = rslt.getString(38, 2) ;
                   ((bool[]) buf[74])[0] = rslt.wasNull(38);
@@ -895,7 +895,7 @@ namespace GeneXus.Programs {
                   }
                   if ( (bool)parms[22] )
                   {
-                     stmt.setNull( 12 , SqlDbType.Char );
+                     stmt.setNull( 12 , SqlDbType.VarChar );
                   }
                   else
                   {
@@ -911,7 +911,7 @@ namespace GeneXus.Programs {
                   }
                   if ( (bool)parms[26] )
                   {
-                     stmt.setNull( 14 , SqlDbType.Char );
+                     stmt.setNull( 14 , SqlDbType.VarChar );
                   }
                   else
                   {
@@ -1007,7 +1007,7 @@ namespace GeneXus.Programs {
                   }
                   if ( (bool)parms[50] )
                   {
-                     stmt.setNull( 26 , SqlDbType.Char );
+                     stmt.setNull( 26 , SqlDbType.VarChar );
                   }
                   else
                   {
@@ -1015,7 +1015,7 @@ namespace GeneXus.Programs {
                   }
                   if ( (bool)parms[52] )
                   {
-                     stmt.setNull( 27 , SqlDbType.Char );
+                     stmt.setNull( 27 , SqlDbType.VarChar );
                   }
                   else
                   {
@@ -1177,7 +1177,7 @@ namespace GeneXus.Programs {
                   }
                   if ( (bool)parms[20] )
                   {
-                     stmt.setNull( 11 , SqlDbType.Char );
+                     stmt.setNull( 11 , SqlDbType.VarChar );
                   }
                   else
                   {
@@ -1193,7 +1193,7 @@ namespace GeneXus.Programs {
                   }
                   if ( (bool)parms[24] )
                   {
-                     stmt.setNull( 13 , SqlDbType.Char );
+                     stmt.setNull( 13 , SqlDbType.VarChar );
                   }
                   else
                   {
@@ -1289,7 +1289,7 @@ namespace GeneXus.Programs {
                   }
                   if ( (bool)parms[48] )
                   {
-                     stmt.setNull( 25 , SqlDbType.Char );
+                     stmt.setNull( 25 , SqlDbType.VarChar );
                   }
                   else
                   {
@@ -1297,7 +1297,7 @@ namespace GeneXus.Programs {
                   }
                   if ( (bool)parms[50] )
                   {
-                     stmt.setNull( 26 , SqlDbType.Char );
+                     stmt.setNull( 26 , SqlDbType.VarChar );
                   }
                   else
                   {
