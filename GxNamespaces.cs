@@ -569,3 +569,4 @@ namespace GeneXus.Cryptography.GxEncryption { }
 namespace GeneXus.Summary { }
 namespace GeneXus.Preferences { }
 namespace GeneXus.Submit { }
+namespace NetAuxEnc { }

@@ -38,6 +38,8 @@ namespace GeneXus.Utils
 		public static string Trim(string s) { return (s ?? "").Trim(' '); }
 		public static string LTrim(string s) { return (s ?? "").TrimStart(' '); }
 		public static string RTrim(string s) { return (s ?? "").TrimEnd(' '); }
+		/// <summary>True for null or an empty text (a text of blanks is not empty: callers trim it first).</summary>
+		public static bool IsNullOrEmpty(string s) { return string.IsNullOrEmpty(s); }
 		/// <summary>The length without trailing blanks, which character values carry as padding.</summary>
 		public static int Len(string s) { return (s ?? "").TrimEnd(' ').Length; }
 		public static string Upper(string s) { return (s ?? "").ToUpperInvariant(); }

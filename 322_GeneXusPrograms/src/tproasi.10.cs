@@ -62,7 +62,7 @@ namespace GeneXus.Programs
             GXDecQS = "";
             PreviousTooltip = "";
             PreviousCaption = "";
-            Form = new GeneXus.Http.GXWebForm();
+            Form = new GeneXus.WebControls.GXWebForm();
             GX_FocusControl = "";
             A6181ProNivCla = "";
             A5654ProUsoExc = "";
