@@ -657,22 +657,11 @@ namespace GeneXus.WebControls
 namespace GeneXus.Utils
 {
 	/// <summary>Texts numbered from 1.</summary>
-	public class GxStringCollection
+	public class GxStringCollection : System.Collections.Specialized.StringCollection
 	{
-		readonly List<string> items = new List<string>();
-		public int Count { get { return items.Count; } }
-		public void Add(string s) { items.Add(s); }
-		public void Clear() { items.Clear(); }
-		public string Item(int i) { return items[i - 1]; }
-
-		/// <summary>The texts as the framework's collection, in their order.</summary>
-		public static explicit operator System.Collections.Specialized.StringCollection(GxStringCollection c)
-		{
-			var s = new System.Collections.Specialized.StringCollection();
-			foreach (string t in c.items)
-				s.Add(t);
-			return s;
-		}
+		/// <summary>The text at a position counted from 1. The collection is the framework's own, so
+		/// code that casts it to StringCollection adds to and clears this same list.</summary>
+		public string Item(int i) { return this[i - 1]; }
 	}
 
 	/// <summary>Named values, in the order added.</summary>
