@@ -441,9 +441,9 @@ namespace GeneXus.Programs {
          standaloneModal( ) ;
          if ( AnyError == 0 )
          {
-            // The checks whose tables are in the schema; positions 23, 25, 27-29, 31-33, 35-42 and
-            // 47 hold statements that find no row (their tables are named in no file), as 323's
-            // tproasi1 leaves them.
+            // The checks whose tables are in the schema; positions 23, 25, 27-29, 31-33 and 35-42
+            // hold statements that find no row (their tables are named in no file; OcuEsc holds no
+            // class), as 323's tproasi1 leaves them.
             /* Using cursor T00BZ20 */
             pr_default.execute(14, new Object[] {n265ProConPro, A265ProConPro});
             if ( (pr_default.getStatus(14) != 101) )
