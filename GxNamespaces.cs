@@ -569,4 +569,5 @@ namespace GeneXus.Cryptography.GxEncryption { }
 namespace GeneXus.Summary { }
 namespace GeneXus.Preferences { }
 namespace GeneXus.Submit { }
+namespace GeneXus.Events { }
 namespace NetAuxEnc { }
