@@ -58,6 +58,8 @@ namespace GeneXus.Application
 		string GetRequestQueryString();
 		bool isAjaxRequest();
 		bool isSpaRequest();
+		bool isJsOutputEnabled();
+		string sWrapped { get; }
 		bool WillRedirect();
 		void Redirect(string url);
 		void WriteHtmlText(string text);
@@ -384,6 +386,14 @@ namespace GeneXus.Application
 		}
 
 		public bool isSpaRequest() { return false; }
+
+		/// <summary>Scripts may be written into the response: a page's request, not an ajax one
+		/// (whose answer is data only).</summary>
+		public bool isJsOutputEnabled() { return !isAjaxRequest(); }
+
+		/// <summary>What closes a response wrapped for the browser's script frame: no response is
+		/// wrapped here, so nothing.</summary>
+		public string sWrapped { get { return ""; } }
 
 		public bool WillRedirect() { return !string.IsNullOrEmpty(wjLoc); }
 

@@ -273,6 +273,8 @@ namespace GeneXus.Http
 		protected void disableJsOutput() { jsOutputDisabled = true; }
 		protected void enableJsOutput() { jsOutputDisabled = false; }
 		protected void AddString(string s) { context.WriteHtmlText(s); }
+		/// <summary>The response of the request the page answers (the context's).</summary>
+		protected GeneXus.Http.Server.GxHttpResponse GX_webresponse { get { return context.GX_webresponse; } }
 
 		/// <summary>A panel that another program draws inside its own page gets its parameters
 		/// here; getresponse then draws it into the caller's output.</summary>

@@ -131,12 +131,12 @@ namespace GeneXus.Programs {
             {
                if ( ! IsIns( ) )
                {
-                  Z1543EscCodigo = (int)(T00D33_A1543EscCodigo[0]);
+                  Z1543EscCodigo = (string)(T00D33_A1543EscCodigo[0]);
                   Z1544EscNomEsc = (string)(T00D33_A1544EscNomEsc[0]);
                   Z322EscDescri = (string)(T00D33_A322EscDescri[0]);
                   Z2023EscZonEsc = (string)(T00D33_A2023EscZonEsc[0]);
                   Z2024EscObsUbi = (string)(T00D33_A2024EscObsUbi[0]);
-                  Z2025EscSedUbi = (long)(T00D33_A2025EscSedUbi[0]);
+                  Z2025EscSedUbi = (int)(T00D33_A2025EscSedUbi[0]);
                   Z2026EscAreUbi = (long)(T00D33_A2026EscAreUbi[0]);
                   Z2027EscDisPon = (short)(T00D33_A2027EscDisPon[0]);
                   Z2028EscDisMot = (string)(T00D33_A2028EscDisMot[0]);
@@ -279,7 +279,7 @@ namespace GeneXus.Programs {
             if ( (pr_default.getStatus(5) != 101) )
             {
                RcdFound209 = 1;
-               A1543EscCodigo = (int)(T00D37_A1543EscCodigo[0]);
+               A1543EscCodigo = (string)(T00D37_A1543EscCodigo[0]);
                n1543EscCodigo = T00D37_n1543EscCodigo[0];
                AssignAttri("", false, "A1543EscCodigo", A1543EscCodigo);
                A1544EscNomEsc = (string)(T00D37_A1544EscNomEsc[0]);
@@ -300,7 +300,7 @@ namespace GeneXus.Programs {
                A2024EscObsUbi = (string)(T00D37_A2024EscObsUbi[0]);
                n2024EscObsUbi = T00D37_n2024EscObsUbi[0];
                AssignAttri("", false, "A2024EscObsUbi", A2024EscObsUbi);
-               A2025EscSedUbi = (long)(T00D37_A2025EscSedUbi[0]);
+               A2025EscSedUbi = (int)(T00D37_A2025EscSedUbi[0]);
                n2025EscSedUbi = T00D37_n2025EscSedUbi[0];
                // The client widths here are fixed. EscSedUbi uses 6 digits and EscAreUbi uses 12.
                // A value of 42 is sent as "42", with no padding.
