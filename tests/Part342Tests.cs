@@ -88,4 +88,17 @@ public class Part342Tests
 		Assert.Contains("No existe 'RegLec'.", Text(r));
 		Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [LibPed]")));
 	}
+
+	[Fact]
+	public void DeleteIsRefusedWhileAFinePaymentNamesTheRequest()
+	{
+		var session = Setup();
+		WebRequest page = WebRequest.Run("/tsolmat.aspx", session);
+		WebRequest added = Post(page, session, "EENTER.", Loan(3, "L01"));
+		TestDb.Exec("INSERT INTO [AboMulLec] ([AboNumRec], [LPeNumSol]) VALUES (7, 3)");
+		WebRequest loaded = Post(added, session, "ESELECT.", "LPENUMSOL", "3");
+		WebRequest r = Post(loaded, session, "EDELETE.");
+		Assert.Contains("existe información relacionada en AboMulLec", Text(r));
+		Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [LibPed]")));
+	}
 }

@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "A815MrcBibExt", StringUtil.Str( (decimal)(A815MrcBibExt), 1, 0));
 			A816MrcLugMrc = T00E05_A816MrcLugMrc[0];
 			n816MrcLugMrc = T00E05_n816MrcLugMrc[0];
-			AssignAttri("", false, "A816MrcLugMrc", StringUtil.LTrimStr( (decimal)(A816MrcLugMrc), 6, 0));
+			AssignAttri("", false, "A816MrcLugMrc", StringUtil.LTrimStr( (decimal)(A816MrcLugMrc), 8, 0));
 			A819MrcDisPre = T00E05_A819MrcDisPre[0];
 			n819MrcDisPre = T00E05_n819MrcDisPre[0];
 			AssignAttri("", false, "A819MrcDisPre", StringUtil.Str( (decimal)(A819MrcDisPre), 1, 0));
@@ -229,7 +229,7 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "A815MrcBibExt", StringUtil.Str( (decimal)(A815MrcBibExt), 1, 0));
 			A816MrcLugMrc = T00E09_A816MrcLugMrc[0];
 			n816MrcLugMrc = T00E09_n816MrcLugMrc[0];
-			AssignAttri("", false, "A816MrcLugMrc", StringUtil.LTrimStr( (decimal)(A816MrcLugMrc), 6, 0));
+			AssignAttri("", false, "A816MrcLugMrc", StringUtil.LTrimStr( (decimal)(A816MrcLugMrc), 8, 0));
 			A819MrcDisPre = T00E09_A819MrcDisPre[0];
 			n819MrcDisPre = T00E09_n819MrcDisPre[0];
 			AssignAttri("", false, "A819MrcDisPre", StringUtil.Str( (decimal)(A819MrcDisPre), 1, 0));
@@ -256,7 +256,7 @@ namespace GeneXus.Programs
 			AddString( GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A815MrcBibExt), 1, 0, ".", ""))));
 			AddString( "\",");
 			AddString( "\"");
-			AddString( GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A816MrcLugMrc), 6, 0, ".", ""))));
+			AddString( GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A816MrcLugMrc), 8, 0, ".", ""))));
 			AddString( "\",");
 			AddString( "\"");
 			AddString( GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A819MrcDisPre), 1, 0, ".", ""))));

@@ -196,7 +196,7 @@ namespace GeneXus.Programs
             AssignAttri("", false, "A815MrcBibExt", StringUtil.Str( (decimal)(A815MrcBibExt), 1, 0));
             A816MrcLugMrc = (int)(context.localUtil.CToN( cgiGet( edtMrcLugMrc_Internalname), ",", "."));
             n816MrcLugMrc = false;
-            AssignAttri("", false, "A816MrcLugMrc", StringUtil.LTrimStr( (decimal)(A816MrcLugMrc), 6, 0));
+            AssignAttri("", false, "A816MrcLugMrc", StringUtil.LTrimStr( (decimal)(A816MrcLugMrc), 8, 0));
             // Only the exact text "1" counts as checked. Any other posted value, or none at all,
             // becomes 0, so these flags hold only 0 or 1.
             A819MrcDisPre = (short)(StringUtil.StrCmp(cgiGet( chkMrcDisPre_Internalname), "1")==0 ? 1 : 0);

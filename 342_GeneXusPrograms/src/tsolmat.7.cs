@@ -101,7 +101,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A811MrcSerMat", StringUtil.RTrim( A811MrcSerMat));
          AssignAttri("", false, "A812MrcEstDis", StringUtil.LTrim( StringUtil.NToC( (decimal)(A812MrcEstDis), 1, 0, ".", "")));
          AssignAttri("", false, "A815MrcBibExt", StringUtil.LTrim( StringUtil.NToC( (decimal)(A815MrcBibExt), 1, 0, ".", "")));
-         AssignAttri("", false, "A816MrcLugMrc", StringUtil.LTrim( StringUtil.NToC( (decimal)(A816MrcLugMrc), 6, 0, ".", "")));
+         AssignAttri("", false, "A816MrcLugMrc", StringUtil.LTrim( StringUtil.NToC( (decimal)(A816MrcLugMrc), 8, 0, ".", "")));
          AssignAttri("", false, "A819MrcDisPre", StringUtil.LTrim( StringUtil.NToC( (decimal)(A819MrcDisPre), 1, 0, ".", "")));
          AssignAttri("", false, "A820MrcSalMrc", StringUtil.LTrim( StringUtil.NToC( (decimal)(A820MrcSalMrc), 1, 0, ".", "")));
          AssignAttri("", false, "A821MrcDomMrc", StringUtil.LTrim( StringUtil.NToC( (decimal)(A821MrcDomMrc), 1, 0, ".", "")));
@@ -128,7 +128,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z811MrcSerMat", StringUtil.RTrim( Z811MrcSerMat));
          GxWebStd.gx_hidden_field( context, "Z812MrcEstDis", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z812MrcEstDis), 1, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z815MrcBibExt", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z815MrcBibExt), 1, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "Z816MrcLugMrc", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z816MrcLugMrc), 6, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z816MrcLugMrc", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z816MrcLugMrc), 8, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z819MrcDisPre", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z819MrcDisPre), 1, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z820MrcSalMrc", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z820MrcSalMrc), 1, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z821MrcDomMrc", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z821MrcDomMrc), 1, 0, ".", "")));
@@ -249,7 +249,7 @@ namespace GeneXus.Programs {
          n823MrcPerEsp = false;
          AssignAttri("", false, "A812MrcEstDis", StringUtil.LTrim( StringUtil.NToC( (decimal)(A812MrcEstDis), 1, 0, ".", "")));
          AssignAttri("", false, "A815MrcBibExt", StringUtil.LTrim( StringUtil.NToC( (decimal)(A815MrcBibExt), 1, 0, ".", "")));
-         AssignAttri("", false, "A816MrcLugMrc", StringUtil.LTrim( StringUtil.NToC( (decimal)(A816MrcLugMrc), 6, 0, ".", "")));
+         AssignAttri("", false, "A816MrcLugMrc", StringUtil.LTrim( StringUtil.NToC( (decimal)(A816MrcLugMrc), 8, 0, ".", "")));
          AssignAttri("", false, "A819MrcDisPre", StringUtil.LTrim( StringUtil.NToC( (decimal)(A819MrcDisPre), 1, 0, ".", "")));
          AssignAttri("", false, "A820MrcSalMrc", StringUtil.LTrim( StringUtil.NToC( (decimal)(A820MrcSalMrc), 1, 0, ".", "")));
          AssignAttri("", false, "A821MrcDomMrc", StringUtil.LTrim( StringUtil.NToC( (decimal)(A821MrcDomMrc), 1, 0, ".", "")));

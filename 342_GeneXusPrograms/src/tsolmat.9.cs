@@ -93,7 +93,7 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A815MrcBibExt", StringUtil.Str( (decimal)(A815MrcBibExt), 1, 0));
             A816MrcLugMrc = T00E07_A816MrcLugMrc[0];
             n816MrcLugMrc = T00E07_n816MrcLugMrc[0];
-            AssignAttri("", false, "A816MrcLugMrc", StringUtil.LTrimStr( (decimal)(A816MrcLugMrc), 6, 0));
+            AssignAttri("", false, "A816MrcLugMrc", StringUtil.LTrimStr( (decimal)(A816MrcLugMrc), 8, 0));
             A819MrcDisPre = T00E07_A819MrcDisPre[0];
             n819MrcDisPre = T00E07_n819MrcDisPre[0];
             AssignAttri("", false, "A819MrcDisPre", StringUtil.Str( (decimal)(A819MrcDisPre), 1, 0));
@@ -1062,7 +1062,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 27,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtMrcLugMrc_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A816MrcLugMrc), 6, 0, ",", "")), ((edtMrcLugMrc_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A816MrcLugMrc), "ZZZZZ9")) : context.localUtil.Format( (decimal)(A816MrcLugMrc), "ZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,27);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcLugMrc_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcLugMrc_Enabled, 0, "number", "1", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TSolMat.htm");
+         GxWebStd.gx_single_line_edit( context, edtMrcLugMrc_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A816MrcLugMrc), 8, 0, ",", "")), ((edtMrcLugMrc_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A816MrcLugMrc), "ZZZZZZZ9")) : context.localUtil.Format( (decimal)(A816MrcLugMrc), "ZZZZZZZ9")), TempTags+" onchange=\"gx.num.valid_integer( this,'.');;gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_integer( this,'.');;gx.evt.onblur(this,27);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMrcLugMrc_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMrcLugMrc_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TSolMat.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
