@@ -570,3 +570,4 @@ namespace GeneXus.Summary { }
 namespace GeneXus.Preferences { }
 namespace GeneXus.Submit { }
 namespace GeneXus.Events { }
+namespace NetAuxEnc { }
