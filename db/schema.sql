@@ -475,9 +475,9 @@ CREATE TABLE [ObsPerAl] ([ObsPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [Ob
 CREATE TABLE [Articu] ([AiaAlmCon] INT NOT NULL, [ArtNroPla] CHAR(20) NOT NULL, [AiAConAim] INT NOT NULL, [ArtEstArt] CHAR(1) NULL, [ArtTipArt] SMALLINT NULL, [ArtCenCos] DECIMAL(12,0) NULL, [ArtUbiArt] INT NULL, [ArtModArt] CHAR(30) NULL, [ArtMarArt] CHAR(30) NULL, [ArtSerArt] CHAR(30) NULL, [ArtVenGar] DATETIME NULL, [ArtObsArt] VARCHAR(500) NULL, [ArtEstFis] SMALLINT NULL, [ArtPerCon] INT NULL, PRIMARY KEY ([AiaAlmCon], [ArtNroPla], [AiAConAim]));
 -- part 073
 
--- Part 085
+-- Part 085 (and 349: TmpAdiNr1, TmpAluOb2 of Tmp2Vr1)
 CREATE TABLE [Tmp2Vr] ([TmpValUsu] CHAR(15) NOT NULL, [TmpValNal] SMALLINT NOT NULL, [TmpValPer] INT NULL, [TmpValNom] CHAR(60) NULL, [TmpValGru] CHAR(10) NULL, [TmpValPva] SMALLINT NULL, [MogCodMog] CHAR(12) NULL, [ProConPro] INT NULL, [PeaCodPea] INT NULL, PRIMARY KEY ([TmpValUsu], [TmpValNal]));
-CREATE TABLE [Tmp2Vr1] ([TmpValUsu] CHAR(15) NOT NULL, [TmpValNal] SMALLINT NOT NULL, [TmpAluCon] INT NOT NULL, [TmpAluCod] CHAR(15) NULL, [TmpAluPer] INT NULL, [PerNomCom] CHAR(40) NULL, [TmpAluFal] SMALLINT NULL, [TmpAluVal] CHAR(2) NULL, [TmpAluVcu] DECIMAL(5,2) NULL, [TmpAluAct] CHAR(2) NULL, [TmpAluRes] CHAR(2) NULL, [TmpAluPar] CHAR(2) NULL, [TmpAluRto] CHAR(2) NULL, [TmpAluDis] CHAR(2) NULL, [TmpAluObs] VARCHAR(1000) NULL, PRIMARY KEY ([TmpValUsu], [TmpValNal], [TmpAluCon]));
+CREATE TABLE [Tmp2Vr1] ([TmpValUsu] CHAR(15) NOT NULL, [TmpValNal] SMALLINT NOT NULL, [TmpAluCon] INT NOT NULL, [TmpAluCod] CHAR(15) NULL, [TmpAluPer] INT NULL, [PerNomCom] CHAR(40) NULL, [TmpAluFal] SMALLINT NULL, [TmpAluVal] CHAR(2) NULL, [TmpAluVcu] DECIMAL(5,2) NULL, [TmpAluAct] CHAR(2) NULL, [TmpAluRes] CHAR(2) NULL, [TmpAluPar] CHAR(2) NULL, [TmpAluRto] CHAR(2) NULL, [TmpAluDis] CHAR(2) NULL, [TmpAluObs] VARCHAR(1000) NULL, [TmpAdiNr1] DECIMAL(5,2) NULL, [TmpAluOb2] VARCHAR(1000) NULL, PRIMARY KEY ([TmpValUsu], [TmpValNal], [TmpAluCon]));
 CREATE TABLE [Tmp2Vr2] ([TmpValUsu] CHAR(15) NOT NULL, [TmpValNal] SMALLINT NOT NULL, [TmpValLog] CHAR(15) NOT NULL, PRIMARY KEY ([TmpValUsu], [TmpValNal], [TmpValLog]));
 CREATE TABLE [TmpCod] ([TmpCodUsu] CHAR(20) NOT NULL, [TmpCodVal] CHAR(2) NOT NULL, [TmpDesVal] CHAR(40) NULL, PRIMARY KEY ([TmpCodUsu], [TmpCodVal]));
 -- Part 068
