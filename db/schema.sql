@@ -702,7 +702,7 @@ CREATE TABLE [TmpEntIn] ([TmpUsuCod] CHAR(20) NOT NULL, [TmpUsuPc] CHAR(10) NOT 
 -- section) may name its transport supplier ProveedoresTransporte; a route (Ruta) naming a vehicle
 -- keeps it from being deleted, as policies (Polizas) and maintenance sheets (FichaMan) do.
 CREATE TABLE [ProveedoresTransporte] ([PrvCodTra] CHAR(13) NOT NULL, [PrvNomTra] CHAR(60) NULL, PRIMARY KEY ([PrvCodTra]));
-CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, [PeaCodPea] INT NULL, [TraCodRec] CHAR(5) NULL, PRIMARY KEY ([TraCodRut]));
+CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, [PeaCodPea] INT NULL, [TraCodRec] CHAR(5) NULL, [TraNomCon] CHAR(40) NULL, [TraNomAsi] CHAR(40) NULL, [TraTimRut] DATETIME NULL, [TraTimRec] DATETIME NULL, PRIMARY KEY ([TraCodRut]));
 
 -- Part 136
 -- prpp006 (family accounts or students holding an active coupon of a period, into the user's
@@ -956,8 +956,10 @@ CREATE TABLE [Conven] ([ConConCov] INT NOT NULL, [ConEstCon] CHAR(1) NULL, [ConN
 -- on a route of Ruta to a stop of Paradero, at the stop's time on that route in Ruta1); DesEspec's
 -- and Ruta's other columns are added in place. No file gives the lengths of the texts (taken
 -- here; Ruta's and Recorrid's codes as they stand).
-CREATE TABLE [Paradero] ([ParConPar] CHAR(10) NOT NULL, [ParAbrPar] CHAR(20) NULL, [PeaCodPea] INT NULL, PRIMARY KEY ([ParConPar]));
-CREATE TABLE [Ruta1] ([TraCodRut] CHAR(10) NOT NULL, [ParConPar] CHAR(10) NOT NULL, [TraHraPar] DATETIME NULL, [ParTotPas] SMALLINT NULL, PRIMARY KEY ([TraCodRut], [ParConPar]));
+CREATE TABLE [Paradero] ([ParConPar] CHAR(10) NOT NULL, [ParAbrPar] CHAR(20) NULL, [PeaCodPea] INT NULL, [ZonTraZon] CHAR(5) NULL, [ParPtaPta] SMALLINT NULL, [BarCodBar] CHAR(5) NULL, PRIMARY KEY ([ParConPar]));
+CREATE TABLE [BarRut] ([BarCodBar] CHAR(5) NOT NULL, [ZonTraZon] CHAR(5) NOT NULL, [BarNomBar] CHAR(20) NULL, PRIMARY KEY ([BarCodBar], [ZonTraZon]));
+CREATE TABLE [RutMap] ([TraCodMap] CHAR(10) NOT NULL, [TraCodRut] CHAR(10) NOT NULL, PRIMARY KEY ([TraCodMap], [TraCodRut]));
+CREATE TABLE [Ruta1] ([TraCodRut] CHAR(10) NOT NULL, [ParConPar] CHAR(10) NOT NULL, [TraHraPar] DATETIME NULL, [ParTotPas] SMALLINT NULL, [ParKmmKmm] DECIMAL(4,2) NULL, PRIMARY KEY ([TraCodRut], [ParConPar]));
 
 -- Part 242
 -- tctgmar2 (the catalogue record screen): its record in CtgMar (leader, record type, fixed

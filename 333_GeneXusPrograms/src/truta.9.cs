@@ -19,116 +19,6 @@ namespace GeneXus.Programs
 {
     public partial class truta : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
     {
-        private short nRcdDeleted_449 ;
-        private int nRC_GXsfl_75 ;
-        private short O4067TraCupAsi ;
-        private short O4065TraNroPar ;
-        private short Z3307ParTotPas ;
-        private int edtavnRcdDeleted_449_Enabled ;
-        private int edtParConPar_Enabled ;
-        private int edtParAbrPar_Enabled ;
-        private int edtTraHraPar_Enabled ;
-        private int edtBarNomBar_Enabled ;
-        private int edtBarCodBar_Enabled ;
-        private int edtParTotPas_Enabled ;
-        private int edtParKmmKmm_Enabled ;
-        private short nIsMod_449 ;
-        private short O3307ParTotPas ;
-        private short nRcdExists_449 ;
-        private short GxWebError ;
-        private short IsConfirmed ;
-        private short IsModified ;
-        private short AnyError ;
-        private short A3305TraFreRec ;
-        private short A2205VehTipVeh ;
-        private short A3304VehCapVeh ;
-        private short A3296ParPtaPta ;
-        private short A3307ParTotPas ;
-        private short A4067TraCupAsi ;
-        private short A4065TraNroPar ;
-        private short A4066TraCupDis ;
-        private short T3307ParTotPas ;
-        private short gxajaxcallmode ;
-        private int defedtParConPar_Enabled ;
-        private int idxLst ;
-        private int Z129PeaCodPea ;
-        private int A129PeaCodPea ;
-        private int A2207VehNroVeh ;
-        private decimal O4070TraTotKms ;
-        private decimal Z4061ParKmmKmm ;
-        private decimal O4061ParKmmKmm ;
-        private decimal A4061ParKmmKmm ;
-        private decimal A4070TraTotKms ;
-        private decimal T4061ParKmmKmm ;
-        private string sPrefix ;
-        private string Z1549TraCodRut ;
-        private string Z4059TraNomCon ;
-        private string Z4060TraNomAsi ;
-        private string Z1550TraCodRec ;
-        private string Z1551VehPlaVeh ;
-        private string Z1552ParConPar ;
-        private string A1549TraCodRut ;
-        private string A1550TraCodRec ;
-        private string A1551VehPlaVeh ;
-        private string A1552ParConPar ;
-        private string A730BarCodBar ;
-        private string A732ZonTraZon ;
-        private string Gx_mode ;
-        private string GXKey ;
-        private string GX_FocusControl ;
-        private string imgprompt_129_Link ;
-        private string A3712TraNomRec ;
-        private string A4059TraNomCon ;
-        private string A4060TraNomAsi ;
-        private string A1553ParAbrPar ;
-        private string A731BarNomBar ;
-        private string sDynURL ;
-        private string FormProcess ;
-        private string bodyStyle ;
-        private string edtParConPar_Internalname ;
-        private string GXCCtl ;
-        private string edtavnRcdDeleted_449_Internalname ;
-        private string edtParAbrPar_Internalname ;
-        private string edtTraHraPar_Internalname ;
-        private string chkParPtaPta_Internalname ;
-        private string edtBarNomBar_Internalname ;
-        private string edtBarCodBar_Internalname ;
-        private string edtParTotPas_Internalname ;
-        private string edtParKmmKmm_Internalname ;
-        private DateTime Z4062TraTimRut ;
-        private DateTime Z4068TraTimRec ;
-        private DateTime Z1554TraHraPar ;
-        private DateTime A4068TraTimRec ;
-        private DateTime A4064TraLasHra ;
-        private DateTime A4063TraHraIni ;
-        private DateTime A1554TraHraPar ;
-        private DateTime A4062TraTimRut ;
-        private DateTime A4069TraTimHra ;
-        private bool n1549TraCodRut ;
-        private bool n129PeaCodPea ;
-        private bool n1550TraCodRec ;
-        private bool n1551VehPlaVeh ;
-        private bool n1552ParConPar ;
-        private bool n730BarCodBar ;
-        private bool n732ZonTraZon ;
-        private bool toggleJsOutput ;
-        private bool wbErr ;
-        private bool n3305TraFreRec ;
-        private bool n2205VehTipVeh ;
-        private bool n4059TraNomCon ;
-        private bool n4060TraNomAsi ;
-        private bool n4062TraTimRut ;
-        private bool n3712TraNomRec ;
-        private bool n2207VehNroVeh ;
-        private bool n3304VehCapVeh ;
-        private bool n1553ParAbrPar ;
-        private bool n1554TraHraPar ;
-        private bool n3296ParPtaPta ;
-        private bool n731BarNomBar ;
-        private bool n3307ParTotPas ;
-        private bool n4061ParKmmKmm ;
-        private GXCheckbox chkParPtaPta ;
-        private GXWebForm Form ;
         private int nGXsfl_75_idx ;
         private string sGXsfl_75_idx ;
 
@@ -463,7 +353,7 @@ namespace GeneXus.Programs
             return true ;
          }
 
-         public override GeneXus.Http.GXWebForm GetForm( )
+         public override GeneXus.WebControls.GXWebForm GetForm( )
          {
             return Form ;
          }

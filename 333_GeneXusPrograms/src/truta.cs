@@ -688,7 +688,7 @@ namespace GeneXus.Programs {
 		private bool[] T00D444_n1552ParConPar ;
 		private int[] T00D445_A129PeaCodPea ;
 		private bool[] T00D445_n129PeaCodPea ;
-		private GeneXus.Http.GXWebForm Form ;
+		private GeneXus.WebControls.GXWebForm Form ;
 		#endregion
 	}
 }
