@@ -329,11 +329,6 @@ namespace GeneXus.Programs {
 			context.WriteHtmlText( "<td>") ;
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtPeaCodPea_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A129PeaCodPea), 5, 0, ",", "")), ((edtPeaCodPea_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A129PeaCodPea), "ZZZZ9")) : context.localUtil.Format( (decimal)(A129PeaCodPea), "ZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtPeaCodPea_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtPeaCodPea_Enabled, 0, "number", "1", 5, "chr", 1, "row", 5, 0, 0, 0, 1, -1, -1, true, "", "right", false, "", "HLP_TRuta.htm");
-			/* Static images/pictures */
-			ClassString = "Image";
-			StyleString = "";
-			sImgUrl = (string)(context.GetImagePath( "f5b04895-0024-488b-8e3b-b687ca4598ee", "", context.GetTheme( )));
-			GxWebStd.gx_bitmap( context, imgprompt_129_Internalname, sImgUrl, imgprompt_129_Link, "", "", context.GetTheme( ), imgprompt_129_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "", "", ""+TempTags, "", "", 1, false, false, context.GetImageSrcSet( sImgUrl), "HLP_TRuta.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "</tr>") ;
 			context.WriteHtmlText( "<tr>") ;
@@ -344,11 +339,6 @@ namespace GeneXus.Programs {
 			context.WriteHtmlText( "<td>") ;
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtTraCodRec_Internalname, StringUtil.RTrim( A1550TraCodRec), StringUtil.RTrim( context.localUtil.Format( A1550TraCodRec, "")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtTraCodRec_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtTraCodRec_Enabled, 0, "text", "", 5, "chr", 1, "row", 5, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TRuta.htm");
-			/* Static images/pictures */
-			ClassString = "Image";
-			StyleString = "";
-			sImgUrl = (string)(context.GetImagePath( "f5b04895-0024-488b-8e3b-b687ca4598ee", "", context.GetTheme( )));
-			GxWebStd.gx_bitmap( context, imgprompt_1550_Internalname, sImgUrl, imgprompt_1550_Link, "", "", context.GetTheme( ), imgprompt_1550_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "", "", ""+TempTags, "", "", 1, false, false, context.GetImageSrcSet( sImgUrl), "HLP_TRuta.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "</tr>") ;
 			context.WriteHtmlText( "<tr>") ;
@@ -381,11 +371,6 @@ namespace GeneXus.Programs {
 			context.WriteHtmlText( "<td>") ;
 			/* Single line edit */
 			GxWebStd.gx_single_line_edit( context, edtVehPlaVeh_Internalname, StringUtil.RTrim( A1551VehPlaVeh), StringUtil.RTrim( context.localUtil.Format( A1551VehPlaVeh, "")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtVehPlaVeh_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtVehPlaVeh_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_TRuta.htm");
-			/* Static images/pictures */
-			ClassString = "Image";
-			StyleString = "";
-			sImgUrl = (string)(context.GetImagePath( "f5b04895-0024-488b-8e3b-b687ca4598ee", "", context.GetTheme( )));
-			GxWebStd.gx_bitmap( context, imgprompt_1551_Internalname, sImgUrl, imgprompt_1551_Link, "", "", context.GetTheme( ), imgprompt_1551_Visible, 1, "", "", 0, 0, 0, "", 0, "", 0, 0, 0, "", "", StyleString, ClassString, "", "", "", "", ""+TempTags, "", "", 1, false, false, context.GetImageSrcSet( sImgUrl), "HLP_TRuta.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "</tr>") ;
 			context.WriteHtmlText( "<tr>") ;
@@ -719,13 +704,10 @@ namespace GeneXus.Programs {
 			GxWebStd.gx_button_ctrl( context, bttBtn_check_Internalname, "", "Verificar", bttBtn_check_Jsonclick, 5, "Verificar", "", StyleString, ClassString, bttBtn_check_Visible, bttBtn_check_Enabled, "standard", "'"+""+"'"+",false,"+"'"+"ECHECK."+"'", TempTags, "", context.GetButtonType( ), "HLP_TRuta.htm");
 			ClassString = "BtnCancel";
 			StyleString = "";
-			GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "", "Cerrar", bttBtn_cancel_Jsonclick, 5, "Cerrar", "", StyleString, ClassString, bttBtn_cancel_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"ECANCEL."+"'", TempTags, "", context.GetButtonType( ), "HLP_TRuta.htm");
+			GxWebStd.gx_button_ctrl( context, bttBtn_cancel_Internalname, "", "Cancelar", bttBtn_cancel_Jsonclick, 5, "Cancelar", "", StyleString, ClassString, bttBtn_cancel_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"ECANCEL."+"'", TempTags, "", context.GetButtonType( ), "HLP_TRuta.htm");
 			ClassString = "BtnDelete";
 			StyleString = "";
 			GxWebStd.gx_button_ctrl( context, bttBtn_delete_Internalname, "", "Eliminar", bttBtn_delete_Jsonclick, 5, "Eliminar", "", StyleString, ClassString, bttBtn_delete_Visible, bttBtn_delete_Enabled, "standard", "'"+""+"'"+",false,"+"'"+"EDELETE."+"'", TempTags, "", context.GetButtonType( ), "HLP_TRuta.htm");
-			ClassString = "BtnHelp";
-			StyleString = "";
-			GxWebStd.gx_button_ctrl( context, bttBtn_help_Internalname, "", "Ayuda", bttBtn_help_Jsonclick, 5, "Ayuda", "", StyleString, ClassString, bttBtn_help_Visible, 1, "standard", "'"+""+"'"+",false,"+"'"+"EHELP."+"'", TempTags, "", context.GetButtonType( ), "HLP_TRuta.htm");
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "</tr>") ;
 			context.WriteHtmlText( "</tbody>") ;

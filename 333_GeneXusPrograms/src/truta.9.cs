@@ -45,7 +45,7 @@ namespace GeneXus.Programs
             edtBarCodBar_Enabled = (int)(context.localUtil.CToN( cgiGet( "BARCODBAR_"+sGXsfl_75_idx+"Enabled"), ",", "."));
             edtParTotPas_Enabled = (int)(context.localUtil.CToN( cgiGet( "PARTOTPAS_"+sGXsfl_75_idx+"Enabled"), ",", "."));
             edtParKmmKmm_Enabled = (int)(context.localUtil.CToN( cgiGet( "PARKMMKMM_"+sGXsfl_75_idx+"Enabled"), ",", "."));
-            imgprompt_129_Link = cgiGet( "PROMPT_1552_"+sGXsfl_75_idx+"Link");
+            imgprompt_1552_Link = cgiGet( "PROMPT_1552_"+sGXsfl_75_idx+"Link");
             // The deleted-row count accepts 0 to 9999. Anything outside is reported against the
             // field, focus moves to it, and the value falls back to 0.
             if ( ( ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_449_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtavnRcdDeleted_449_Internalname), ",", ".") > Convert.ToDecimal( 9999 )) ) )
