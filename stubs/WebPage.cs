@@ -273,6 +273,8 @@ namespace GeneXus.Http
 		protected void disableJsOutput() { jsOutputDisabled = true; }
 		protected void enableJsOutput() { jsOutputDisabled = false; }
 		protected void AddString(string s) { context.WriteHtmlText(s); }
+		/// <summary>The response of the request the page answers (the context's).</summary>
+		protected GeneXus.Http.Server.GxHttpResponse GX_webresponse { get { return context.GX_webresponse; } }
 
 		/// <summary>A panel that another program draws inside its own page gets its parameters
 		/// here; getresponse then draws it into the caller's output.</summary>
@@ -657,22 +659,11 @@ namespace GeneXus.WebControls
 namespace GeneXus.Utils
 {
 	/// <summary>Texts numbered from 1.</summary>
-	public class GxStringCollection
+	public class GxStringCollection : System.Collections.Specialized.StringCollection
 	{
-		readonly List<string> items = new List<string>();
-		public int Count { get { return items.Count; } }
-		public void Add(string s) { items.Add(s); }
-		public void Clear() { items.Clear(); }
-		public string Item(int i) { return items[i - 1]; }
-
-		/// <summary>The texts as the framework's collection, in their order.</summary>
-		public static explicit operator System.Collections.Specialized.StringCollection(GxStringCollection c)
-		{
-			var s = new System.Collections.Specialized.StringCollection();
-			foreach (string t in c.items)
-				s.Add(t);
-			return s;
-		}
+		/// <summary>The text at a position counted from 1. The collection is the framework's own, so
+		/// code that casts it to StringCollection adds to and clears this same list.</summary>
+		public string Item(int i) { return this[i - 1]; }
 	}
 
 	/// <summary>Named values, in the order added.</summary>
