@@ -130,6 +130,7 @@ public class Part333Tests
 		TestDb.Exec("INSERT INTO [DesEspec] ([DesEspNro], [TraCodRut], [ParConPar]) VALUES (1, 'RUTA1', 'P1')");
 		r = Post(Post(r, session, "EGET.", new Dictionary<string, string> { { "TRACODRUT", "RUTA1" } }), session, "EDELETE.");
 		Assert.DoesNotContain("Los datos se eliminaron", Text(r));
+		Assert.Contains("relacionada en DesEspeciales", Text(r));
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Ruta]"));
 	}
 }

@@ -204,7 +204,7 @@ namespace GeneXus.Programs
 				// AnyError here stops delete() before any stop row is removed.
 				if ( (pr_default.getStatus(24) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_del", "RutMap"), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"RutMap"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(24);
@@ -214,7 +214,7 @@ namespace GeneXus.Programs
 				// the user can see both messages at once.
 				if ( (pr_default.getStatus(25) != 101) )
 				{
-					GX_msglist.addItem(context.GetMessage( "GXM_del", "DesEspeciales"), "CannotDeleteReferencedRecord", 1, "");
+					GX_msglist.addItem(context.GetMessage( "GXM_del", new Object[] {"DesEspeciales"}), "CannotDeleteReferencedRecord", 1, "");
 					AnyError = 1;
 				}
 				pr_default.close(25);
