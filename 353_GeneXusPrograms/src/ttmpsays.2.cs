@@ -2899,7 +2899,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_label_ctrl( context, lblTextblock1_Internalname, "SaysNumero", "", "", lblTextblock1_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TTmpsays.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_single_line_edit( context, edtSaysNumero_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A4637SaysNumero), 6, 0, ",", "")), ((edtSaysNumero_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A4637SaysNumero), "ZZZZZ9")) : context.localUtil.Format( (decimal)(A4637SaysNumero), "ZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtSaysNumero_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtSaysNumero_Enabled, 0, "number", "1", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TTmpsays.htm");
+         GxWebStd.gx_single_line_edit( context, edtSaysNumero_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A4637SaysNumero), 4, 0, ",", "")), ((edtSaysNumero_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A4637SaysNumero), "ZZZ9")) : context.localUtil.Format( (decimal)(A4637SaysNumero), "ZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtSaysNumero_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtSaysNumero_Enabled, 0, "number", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TTmpsays.htm");
          TempTags = "";
          ClassString = "BtnGet";
          StyleString = "";
