@@ -735,7 +735,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Checks the header and its lines without writing (a delete asked from the link).
+      /// Checks the header without writing: its references, or in delete mode what holds it.
       /// </summary>
       protected void CONFIRM_FW0( )
       {
