@@ -386,7 +386,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Answers a client request for the item's current quantity and average value. The
+		/// Answers a client request for the item's current quantity and place. The
 		/// parameters hide the fields of the same name, but the query binds the parameters while
 		/// the null flags come from the class fields.
 		/// </summary>
@@ -414,16 +414,14 @@ namespace GeneXus.Programs
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[" );
 			AddString( "\"" );
-			// Quantity goes out with 7 integer digits and value with 15 digits and 2 decimals,
-			// each with "." as separator and left-trimmed; for example a value of 12.5 is sent as
-			// "12.50".
+			// Quantity goes out with 7 integer digits, left-trimmed; the place as text.
 			AddString( GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A95AiaCanAct), 7, 0, ".", ""))) );
 			AddString( "\",\"" );
 			AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A96AiaLocIte)) );
 			AddString( "\"" );
 			AddString( "]" );
 			// The "101" marker is appended only when the row was found, so the client sees
-			// ["qty","value"] for a match and ["qty","value"],101 otherwise; the test reads
+			// ["qty","place"] for a match and ["qty","place"],101 otherwise; the test reads
 			// inverted next to the 101 "not found" status used above, so keep both in step with
 			// the client.
 			if ( (pr_default.getStatus(8) != 101) )
@@ -518,7 +516,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Returns the code and name of the assigned person using the same reply and marker rules
+		/// Returns the code and name of the destination warehouse using the same reply and marker rules
 		/// as gxLoad_7.
 		/// </summary>
 		protected void gxLoad_8( int A4733MovAlDeCn )

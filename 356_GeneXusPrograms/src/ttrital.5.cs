@@ -81,7 +81,7 @@ namespace GeneXus.Programs
          A90AiaUniMed = "";
          n90AiaUniMed = false;
          AssignAttri("", false, "A90AiaUniMed", A90AiaUniMed);
-         // Unlike the keys, current stock and average value only get their null flags cleared and
+         // Unlike the keys, current stock and place only get their null flags cleared and
          // are never re-derived. Both are display-only fields (Enabled = 0 in
          // initialize_properties).
          A95AiaCanAct = 0;
@@ -97,7 +97,7 @@ namespace GeneXus.Programs
          A3093MovNroRem = 0;
          n3093MovNroRem = false;
          AssignAttri("", false, "A3093MovNroRem", StringUtil.LTrimStr( (decimal)(A3093MovNroRem), 8, 0));
-         // A zero total value is treated as "not entered" and stored as null.
+         // A zero delivery note number is treated as "not entered" and stored as null.
          n3093MovNroRem = ((0==A3093MovNroRem) ? true : false);
          A97MovObserv = "";
          n97MovObserv = false;

@@ -136,8 +136,6 @@ namespace GeneXus.Programs {
          T00H99_n95AiaCanAct = new bool[] {false} ;
          T00H99_A94MovCanSal = new int[1] ;
          T00H99_n94MovCanSal = new bool[] {false} ;
-         // Average value and total value use decimal buffers, so money amounts are not rounded
-         // through floating point.
          T00H99_A96AiaLocIte = new string[] {""} ;
          T00H99_n96AiaLocIte = new bool[] {false} ;
          T00H99_A3093MovNroRem = new int[1] ;

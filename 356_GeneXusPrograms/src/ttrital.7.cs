@@ -8,8 +8,8 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Members of ttrital that none of its pieces holds, written here in the style of the pieces and
-   /// of the other stock movement screens (tsalrep, tsaacfi): the web entry and the drawing order,
-   /// the two lookups of INITTRN that no piece answers (cost centre and item), the start of a
+   /// of the other stock movement screens (048's tsalcon): the web entry and the drawing order,
+   /// the lookup of INITTRN that no piece answers (item), the start of a
    /// request (the posted values or the viewer link, the mode), the dispatch of the form's buttons,
    /// the read, browse, insert, update and delete of the movement with their rules and the check of
    /// a change by another user, the page around the form with its hidden values, and the form itself
@@ -60,8 +60,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The movement type and the cost centre take one of their lists' values, as Valid_Movconmov
-      /// does, when the lists hold items.
+      /// The movement type takes one of its list's values, as Valid_Movconmov does, when the list
+      /// holds items.
       /// </summary>
       protected void fix_multi_value_controls( )
       {
@@ -1343,8 +1343,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The descriptions of the movement being deleted: warehouse, stock, item, the two persons
-      /// and the cost centre.
+      /// The descriptions of the movement being deleted: warehouse, stock, item, the person
+      /// and the destination warehouse.
       /// </summary>
       protected void OnDeleteControlsH99( )
       {
@@ -1616,7 +1616,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The movement's values as read (Z), the confirmation, the mode and the cost centre's name,
+      /// The movement's values as read (Z), the confirmation, and the mode,
       /// which no field of the form holds; standaloneStartupServer reads them back on the next
       /// post. Numbers use "," as the decimal point and dates the format 0 it reads them with.
       /// </summary>
@@ -1694,11 +1694,11 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// The form of the movement: the toolbar, then the key with its Get button, type, date and
-      /// time, the warehouse, the person who withdraws and the one assigned (each with its prompt,
-      /// code and name), the origin cost centre, the item with its code, description and unit, the
-      /// stock on hand, the quantity issued, the average and total values and the remarks; then the
-      /// Confirm, Check, Cancel, Delete and Help buttons. The labels are written from the fields'
-      /// names and the screen's messages.
+      /// time, the person who withdraws, the source and destination warehouses (each with its
+      /// prompt, code and name), the item with its code, description and unit, the stock on hand and
+      /// the item's place, the quantity, the delivery note number and the remarks, in the order of
+      /// the pieces' text blocks; then the Confirm, Check, Cancel, Delete and Help buttons. The labels
+      /// are tsalcon's for the same fields and the attribute names elsewhere.
       /// </summary>
       protected void DrawControls( )
       {
@@ -1884,7 +1884,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "<td>") ;
          /* Single line edit */
          TempTags = "  onfocus=\"gx.evt.onfocus(this, 28,'',false,'',0)\"";
-         GxWebStd.gx_single_line_edit( context, edtMovAlDeCo_Internalname, StringUtil.RTrim( A4734MovAlDeCo), StringUtil.RTrim( context.localUtil.Format( A4734MovAlDeCo, "")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,28);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMovAlDeCo_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMovAlDeCo_Enabled, 0, "text", "", 15, "chr", 1, "row", 15, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_ttrital.htm");
+         GxWebStd.gx_single_line_edit( context, edtMovAlDeCo_Internalname, StringUtil.RTrim( A4734MovAlDeCo), StringUtil.RTrim( context.localUtil.Format( A4734MovAlDeCo, "")), TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" "+" onblur=\""+""+";gx.evt.onblur(this,28);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtMovAlDeCo_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtMovAlDeCo_Enabled, 0, "text", "", 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, -1, true, "", "left", true, "", "HLP_ttrital.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
