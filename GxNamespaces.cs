@@ -551,6 +551,7 @@ namespace GeneXus.Environment { }
 namespace GeneXus.Procedures { }
 namespace GeneXus.Media { }
 namespace GeneXus.Validation { }
+namespace GeneXus.Values { }
 namespace GeneXus.Server.ABM { }
 namespace GeneXus.Server.Aplication { }
 namespace GeneXus.Handlers { }

@@ -1,6 +1,7 @@
 using GeneXus;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 using System;
 namespace GeneXus.Programs {
    using System.Web.Services;

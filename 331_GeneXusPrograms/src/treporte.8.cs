@@ -268,7 +268,7 @@ namespace GeneXus.Programs {
          return true ;
       }
 
-      public override GeneXus.Http.GXWebForm GetForm( )
+      public override GXWebForm GetForm( )
       {
          return Form ;
       }

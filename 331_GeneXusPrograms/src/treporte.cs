@@ -7,6 +7,7 @@ using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Web.Security;
+using GeneXus.WebControls;
 using System.Data.Common;
 using System.Web.SessionState;
 using System.Web.UI;
