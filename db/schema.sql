@@ -475,9 +475,9 @@ CREATE TABLE [ObsPerAl] ([ObsPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [Ob
 CREATE TABLE [Articu] ([AiaAlmCon] INT NOT NULL, [ArtNroPla] CHAR(20) NOT NULL, [AiAConAim] INT NOT NULL, [ArtEstArt] CHAR(1) NULL, [ArtTipArt] SMALLINT NULL, [ArtCenCos] DECIMAL(12,0) NULL, [ArtUbiArt] INT NULL, [ArtModArt] CHAR(30) NULL, [ArtMarArt] CHAR(30) NULL, [ArtSerArt] CHAR(30) NULL, [ArtVenGar] DATETIME NULL, [ArtObsArt] VARCHAR(500) NULL, [ArtEstFis] SMALLINT NULL, [ArtPerCon] INT NULL, PRIMARY KEY ([AiaAlmCon], [ArtNroPla], [AiAConAim]));
 -- part 073
 
--- Part 085
+-- Part 085 (and 349: TmpAdiNr1, TmpAluOb2 of Tmp2Vr1)
 CREATE TABLE [Tmp2Vr] ([TmpValUsu] CHAR(15) NOT NULL, [TmpValNal] SMALLINT NOT NULL, [TmpValPer] INT NULL, [TmpValNom] CHAR(60) NULL, [TmpValGru] CHAR(10) NULL, [TmpValPva] SMALLINT NULL, [MogCodMog] CHAR(12) NULL, [ProConPro] INT NULL, [PeaCodPea] INT NULL, PRIMARY KEY ([TmpValUsu], [TmpValNal]));
-CREATE TABLE [Tmp2Vr1] ([TmpValUsu] CHAR(15) NOT NULL, [TmpValNal] SMALLINT NOT NULL, [TmpAluCon] INT NOT NULL, [TmpAluCod] CHAR(15) NULL, [TmpAluPer] INT NULL, [PerNomCom] CHAR(40) NULL, [TmpAluFal] SMALLINT NULL, [TmpAluVal] CHAR(2) NULL, [TmpAluVcu] DECIMAL(5,2) NULL, [TmpAluAct] CHAR(2) NULL, [TmpAluRes] CHAR(2) NULL, [TmpAluPar] CHAR(2) NULL, [TmpAluRto] CHAR(2) NULL, [TmpAluDis] CHAR(2) NULL, [TmpAluObs] VARCHAR(1000) NULL, PRIMARY KEY ([TmpValUsu], [TmpValNal], [TmpAluCon]));
+CREATE TABLE [Tmp2Vr1] ([TmpValUsu] CHAR(15) NOT NULL, [TmpValNal] SMALLINT NOT NULL, [TmpAluCon] INT NOT NULL, [TmpAluCod] CHAR(15) NULL, [TmpAluPer] INT NULL, [PerNomCom] CHAR(40) NULL, [TmpAluFal] SMALLINT NULL, [TmpAluVal] CHAR(2) NULL, [TmpAluVcu] DECIMAL(5,2) NULL, [TmpAluAct] CHAR(2) NULL, [TmpAluRes] CHAR(2) NULL, [TmpAluPar] CHAR(2) NULL, [TmpAluRto] CHAR(2) NULL, [TmpAluDis] CHAR(2) NULL, [TmpAluObs] VARCHAR(1000) NULL, [TmpAdiNr1] DECIMAL(5,2) NULL, [TmpAluOb2] VARCHAR(1000) NULL, PRIMARY KEY ([TmpValUsu], [TmpValNal], [TmpAluCon]));
 CREATE TABLE [Tmp2Vr2] ([TmpValUsu] CHAR(15) NOT NULL, [TmpValNal] SMALLINT NOT NULL, [TmpValLog] CHAR(15) NOT NULL, PRIMARY KEY ([TmpValUsu], [TmpValNal], [TmpValLog]));
 CREATE TABLE [TmpCod] ([TmpCodUsu] CHAR(20) NOT NULL, [TmpCodVal] CHAR(2) NOT NULL, [TmpDesVal] CHAR(40) NULL, PRIMARY KEY ([TmpCodUsu], [TmpCodVal]));
 -- Part 068
@@ -704,7 +704,7 @@ CREATE TABLE [TmpEntIn] ([TmpUsuCod] CHAR(20) NOT NULL, [TmpUsuPc] CHAR(10) NOT 
 -- section) may name its transport supplier ProveedoresTransporte; a route (Ruta) naming a vehicle
 -- keeps it from being deleted, as policies (Polizas) and maintenance sheets (FichaMan) do.
 CREATE TABLE [ProveedoresTransporte] ([PrvCodTra] CHAR(13) NOT NULL, [PrvNomTra] CHAR(60) NULL, PRIMARY KEY ([PrvCodTra]));
-CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, [PeaCodPea] INT NULL, [TraCodRec] CHAR(5) NULL, PRIMARY KEY ([TraCodRut]));
+CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, [PeaCodPea] INT NULL, [TraCodRec] CHAR(5) NULL, [TraNomCon] CHAR(40) NULL, [TraNomAsi] CHAR(40) NULL, [TraTimRut] DATETIME NULL, [TraTimRec] DATETIME NULL, PRIMARY KEY ([TraCodRut]));
 
 -- Part 136
 -- prpp006 (family accounts or students holding an active coupon of a period, into the user's
@@ -958,8 +958,10 @@ CREATE TABLE [Conven] ([ConConCov] INT NOT NULL, [ConEstCon] CHAR(1) NULL, [ConN
 -- on a route of Ruta to a stop of Paradero, at the stop's time on that route in Ruta1); DesEspec's
 -- and Ruta's other columns are added in place. No file gives the lengths of the texts (taken
 -- here; Ruta's and Recorrid's codes as they stand).
-CREATE TABLE [Paradero] ([ParConPar] CHAR(10) NOT NULL, [ParAbrPar] CHAR(20) NULL, [PeaCodPea] INT NULL, PRIMARY KEY ([ParConPar]));
-CREATE TABLE [Ruta1] ([TraCodRut] CHAR(10) NOT NULL, [ParConPar] CHAR(10) NOT NULL, [TraHraPar] DATETIME NULL, [ParTotPas] SMALLINT NULL, PRIMARY KEY ([TraCodRut], [ParConPar]));
+CREATE TABLE [Paradero] ([ParConPar] CHAR(10) NOT NULL, [ParAbrPar] CHAR(20) NULL, [PeaCodPea] INT NULL, [ZonTraZon] CHAR(5) NULL, [ParPtaPta] SMALLINT NULL, [BarCodBar] CHAR(5) NULL, PRIMARY KEY ([ParConPar]));
+CREATE TABLE [BarRut] ([BarCodBar] CHAR(5) NOT NULL, [ZonTraZon] CHAR(5) NOT NULL, [BarNomBar] CHAR(20) NULL, PRIMARY KEY ([BarCodBar], [ZonTraZon]));
+CREATE TABLE [RutMap] ([TraCodMap] CHAR(10) NOT NULL, [TraCodRut] CHAR(10) NOT NULL, PRIMARY KEY ([TraCodMap], [TraCodRut]));
+CREATE TABLE [Ruta1] ([TraCodRut] CHAR(10) NOT NULL, [ParConPar] CHAR(10) NOT NULL, [TraHraPar] DATETIME NULL, [ParTotPas] SMALLINT NULL, [ParKmmKmm] DECIMAL(4,2) NULL, PRIMARY KEY ([TraCodRut], [ParConPar]));
 
 -- Part 242
 -- tctgmar2 (the catalogue record screen): its record in CtgMar (leader, record type, fixed
