@@ -13,6 +13,7 @@ using GeneXus.Http.Server;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs
 {
