@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    public partial class tvainho : GXDataArea, System.Web.SessionState.IRequiresSessionState {
