@@ -10,9 +10,9 @@ using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Programs
 {
-public class TaskCapacityCheck : GXProcedure
+public class ppgp098 : GXProcedure
 {
-   public TaskCapacityCheck( )
+   public ppgp098( )
    {
       context = new GxContext(  );
       DataStoreUtil.LoadDataStores( context);
@@ -21,7 +21,7 @@ public class TaskCapacityCheck : GXProcedure
       context.SetDefaultTheme("GeneXusX");
    }
 
-   public TaskCapacityCheck( IGxContext context )
+   public ppgp098( IGxContext context )
    {
       this.context = context;
       IsMain = false;
@@ -95,19 +95,19 @@ public class TaskCapacityCheck : GXProcedure
                               ref short aP6_modo ,
                               ref int aP7_TarNroTar )
    {
-      TaskCapacityCheck objTaskCapacityCheck;
-      objTaskCapacityCheck = new TaskCapacityCheck();
-      objTaskCapacityCheck.AV12TarCodGru = aP0_TarCodGru;
-      objTaskCapacityCheck.AV13TarPerTar = aP1_TarPerTar;
-      objTaskCapacityCheck.AV10Fecha = aP2_Fecha;
-      objTaskCapacityCheck.AV11TarHorTar = aP3_TarHorTar;
-      objTaskCapacityCheck.AV15okt = aP4_okt;
-      objTaskCapacityCheck.AV14okh = aP5_okh;
-      objTaskCapacityCheck.AV16modo = aP6_modo;
-      objTaskCapacityCheck.AV18TarNroTar = aP7_TarNroTar;
-      objTaskCapacityCheck.context.SetSubmitInitialConfig(context);
-      objTaskCapacityCheck.initialize();
-      ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objTaskCapacityCheck);
+      ppgp098 objppgp098;
+      objppgp098 = new ppgp098();
+      objppgp098.AV12TarCodGru = aP0_TarCodGru;
+      objppgp098.AV13TarPerTar = aP1_TarPerTar;
+      objppgp098.AV10Fecha = aP2_Fecha;
+      objppgp098.AV11TarHorTar = aP3_TarHorTar;
+      objppgp098.AV15okt = aP4_okt;
+      objppgp098.AV14okh = aP5_okh;
+      objppgp098.AV16modo = aP6_modo;
+      objppgp098.AV18TarNroTar = aP7_TarNroTar;
+      objppgp098.context.SetSubmitInitialConfig(context);
+      objppgp098.initialize();
+      ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objppgp098);
       aP0_TarCodGru=this.AV12TarCodGru;
       aP1_TarPerTar=this.AV13TarPerTar;
       aP2_Fecha=this.AV10Fecha;
@@ -126,7 +126,7 @@ public class TaskCapacityCheck : GXProcedure
    {
       try
       {
-         ((TaskCapacityCheck)stateInfo).executePrivate();
+         ((ppgp098)stateInfo).executePrivate();
       }
       catch ( Exception e )
       {
@@ -294,7 +294,7 @@ public class TaskCapacityCheck : GXProcedure
       P00234_A4309TarHorTar = new decimal[1] ;
       P00234_n4309TarHorTar = new bool[] {false} ;
       P00235_AV19sumat = new int[1] ;
-      pr_default = new DataStoreProvider(context, new TaskCapacityCheck__default(),
+      pr_default = new DataStoreProvider(context, new ppgp098__default(),
          new Object[][] {
              new Object[] {
             P00232_A1359SisMaxHor, P00232_n1359SisMaxHor, P00232_A1358SisMaxTar, P00232_n1358SisMaxTar, P00232_A1265SisCodSis
@@ -372,7 +372,7 @@ public class TaskCapacityCheck : GXProcedure
    private int aP7_TarNroTar ;
 }
 
-public class TaskCapacityCheck__default : DataStoreHelperBase, IDataStoreHelper
+public class ppgp098__default : DataStoreHelperBase, IDataStoreHelper
 {
  private static CursorDef[] def;
 
