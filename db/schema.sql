@@ -1237,3 +1237,5 @@ CREATE TABLE [Tmpsays] ([SaysNumero] SMALLINT NOT NULL, [SaysIdenti] CHAR(15) NU
 -- the variation reasons MoVaEm, named by its "No existe 'MoVaEm'." message (no file gives the
 -- description's length: VARCHAR(40), as CcpNov's).
 CREATE TABLE [MoVaEm] ([MVEConMVE] INT NOT NULL, [MVEDesMVE] VARCHAR(40) NULL, PRIMARY KEY ([MVEConMVE]));
+CREATE TABLE [Tareas] ([TarNroTar] INT NOT NULL, [TarCodGru] CHAR(10) NULL, [TarPerTar] INT NULL, [TarCodPro] INT NULL, [TarConDoc] INT NULL, [TarFchPro] DATETIME NULL, [TarFchEnt] DATETIME NULL, [TarNomTar] CHAR(60) NULL, [TarDesCri] VARCHAR(2000) NULL, [TarResTar] VARCHAR(2000) NULL, [TarBibTar] VARCHAR(2000) NULL, [TarTipEnt] CHAR(1) NULL, [TarTipTar] CHAR(1) NULL, [TarValTar] CHAR(1) NULL, [TarHorTar] DECIMAL(5,2) NULL, PRIMARY KEY ([TarNroTar]));
+CREATE TABLE [TareasAdjuntos] ([TarNroTar] INT NOT NULL, [TarConTar] INT NOT NULL, PRIMARY KEY ([TarNroTar], [TarConTar]));
