@@ -112,6 +112,9 @@ namespace GeneXus.Programs {
             new ParDef("TmpValNom",GXType.Char,60,0){Nullable=true} ,
             new ParDef("TmpValGru",GXType.Char,10,0){Nullable=true} ,
             new ParDef("TmpValPva",GXType.Int16,1,0){Nullable=true} ,
+            new ParDef("MogCodMog",GXType.Char,12,0){Nullable=true} ,
+            new ParDef("ProConPro",GXType.Int32,6,0){Nullable=true} ,
+            new ParDef("PeaCodPea",GXType.Int32,5,0){Nullable=true} ,
             new ParDef("TmpValCod",GXType.Char,2,0){Nullable=true} ,
             new ParDef("TmpValMcu",GXType.Decimal,5,2){Nullable=true} ,
             new ParDef("TmpValFal",GXType.Int16,3,0){Nullable=true} ,
@@ -124,10 +127,7 @@ namespace GeneXus.Programs {
             new ParDef("TmpValAut",GXType.Char,2,0){Nullable=true} ,
             new ParDef("TmpValObs",GXType.VarChar,1000,0){Nullable=true} ,
             new ParDef("TmpVFinNu",GXType.Decimal,5,2){Nullable=true} ,
-            new ParDef("TmoVFinLe",GXType.Char,2,0){Nullable=true} ,
-            new ParDef("MogCodMog",GXType.Char,12,0){Nullable=true} ,
-            new ParDef("ProConPro",GXType.Int32,6,0){Nullable=true} ,
-            new ParDef("PeaCodPea",GXType.Int32,5,0){Nullable=true}
+            new ParDef("TmoVFinLe",GXType.Char,2,0){Nullable=true}
             };
             Object[] prmT00FY22;
             prmT00FY22 = new Object[] {
@@ -135,6 +135,9 @@ namespace GeneXus.Programs {
             new ParDef("TmpValNom",GXType.Char,60,0){Nullable=true} ,
             new ParDef("TmpValGru",GXType.Char,10,0){Nullable=true} ,
             new ParDef("TmpValPva",GXType.Int16,1,0){Nullable=true} ,
+            new ParDef("MogCodMog",GXType.Char,12,0){Nullable=true} ,
+            new ParDef("ProConPro",GXType.Int32,6,0){Nullable=true} ,
+            new ParDef("PeaCodPea",GXType.Int32,5,0){Nullable=true} ,
             new ParDef("TmpValCod",GXType.Char,2,0){Nullable=true} ,
             new ParDef("TmpValMcu",GXType.Decimal,5,2){Nullable=true} ,
             new ParDef("TmpValFal",GXType.Int16,3,0){Nullable=true} ,
@@ -148,9 +151,6 @@ namespace GeneXus.Programs {
             new ParDef("TmpValObs",GXType.VarChar,1000,0){Nullable=true} ,
             new ParDef("TmpVFinNu",GXType.Decimal,5,2){Nullable=true} ,
             new ParDef("TmoVFinLe",GXType.Char,2,0){Nullable=true} ,
-            new ParDef("MogCodMog",GXType.Char,12,0){Nullable=true} ,
-            new ParDef("ProConPro",GXType.Int32,6,0){Nullable=true} ,
-            new ParDef("PeaCodPea",GXType.Int32,5,0){Nullable=true} ,
             new ParDef("TmpValUsu",GXType.Char,15,0) ,
             new ParDef("TmpValNal",GXType.Int16,3,0)
             };
@@ -198,8 +198,8 @@ namespace GeneXus.Programs {
                ,new CursorDef("T00FY18", "SELECT [TmpValUsu], [TmpValNal] FROM [Tmp2Vr] WITH (NOLOCK) WHERE [TmpValUsu] = @TmpValUsu AND [TmpValNal] = @TmpValNal  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00FY4,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00FY19", "SELECT TOP 1 [TmpValUsu], [TmpValNal] FROM [Tmp2Vr] WITH (NOLOCK) WHERE ( [TmpValUsu] > @TmpValUsu or [TmpValUsu] = @TmpValUsu and [TmpValNal] > @TmpValNal) ORDER BY [TmpValUsu], [TmpValNal]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00FY19,1, GxCacheFrequency.OFF ,true,true )
                ,new CursorDef("T00FY20", "SELECT TOP 1 [TmpValUsu], [TmpValNal] FROM [Tmp2Vr] WITH (NOLOCK) WHERE ( [TmpValUsu] < @TmpValUsu or [TmpValUsu] = @TmpValUsu and [TmpValNal] < @TmpValNal) ORDER BY [TmpValUsu] DESC, [TmpValNal] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00FY19,1, GxCacheFrequency.OFF ,true,true )
-               ,new CursorDef("T00FY21", "INSERT INTO [Tmp2Vr]([TmpValUsu], [TmpValNal], [TmpValPer], [TmpValNom], [TmpValGru], [TmpValPva], [TmpValCod], [TmpValMcu], [TmpValFal], [TmpValRe1], [TmpValFr1], [TmpValAc1], [TmpValRe2], [TmpValFr2], [TmpValAc2], [TmpValAut], [TmpValObs], [TmpVFinNu], [TmoVFinLe], [MogCodMog], [ProConPro], [PeaCodPea]) VALUES(@TmpValUsu, @TmpValNal, @TmpValPer, @TmpValNom, @TmpValGru, @TmpValPva, @TmpValCod, @TmpValMcu, @TmpValFal, @TmpValRe1, @TmpValFr1, @TmpValAc1, @TmpValRe2, @TmpValFr2, @TmpValAc2, @TmpValAut, @TmpValObs, @TmpVFinNu, @TmoVFinLe, @MogCodMog, @ProConPro, @PeaCodPea)", GxErrorMask.GX_NOMASK,prmT00FY21)
-               ,new CursorDef("T00FY22", "UPDATE [Tmp2Vr] SET [TmpValPer]=@TmpValPer, [TmpValNom]=@TmpValNom, [TmpValGru]=@TmpValGru, [TmpValPva]=@TmpValPva, [TmpValCod]=@TmpValCod, [TmpValMcu]=@TmpValMcu, [TmpValFal]=@TmpValFal, [TmpValRe1]=@TmpValRe1, [TmpValFr1]=@TmpValFr1, [TmpValAc1]=@TmpValAc1, [TmpValRe2]=@TmpValRe2, [TmpValFr2]=@TmpValFr2, [TmpValAc2]=@TmpValAc2, [TmpValAut]=@TmpValAut, [TmpValObs]=@TmpValObs, [TmpVFinNu]=@TmpVFinNu, [TmoVFinLe]=@TmoVFinLe, [MogCodMog]=@MogCodMog, [ProConPro]=@ProConPro, [PeaCodPea]=@PeaCodPea  WHERE [TmpValUsu] = @TmpValUsu AND [TmpValNal] = @TmpValNal", GxErrorMask.GX_NOMASK,prmT00FY22)
+               ,new CursorDef("T00FY21", "INSERT INTO [Tmp2Vr]([TmpValUsu], [TmpValNal], [TmpValPer], [TmpValNom], [TmpValGru], [TmpValPva], [MogCodMog], [ProConPro], [PeaCodPea], [TmpValCod], [TmpValMcu], [TmpValFal], [TmpValRe1], [TmpValFr1], [TmpValAc1], [TmpValRe2], [TmpValFr2], [TmpValAc2], [TmpValAut], [TmpValObs], [TmpVFinNu], [TmoVFinLe]) VALUES(@TmpValUsu, @TmpValNal, @TmpValPer, @TmpValNom, @TmpValGru, @TmpValPva, @MogCodMog, @ProConPro, @PeaCodPea, @TmpValCod, @TmpValMcu, @TmpValFal, @TmpValRe1, @TmpValFr1, @TmpValAc1, @TmpValRe2, @TmpValFr2, @TmpValAc2, @TmpValAut, @TmpValObs, @TmpVFinNu, @TmoVFinLe)", GxErrorMask.GX_NOMASK,prmT00FY21)
+               ,new CursorDef("T00FY22", "UPDATE [Tmp2Vr] SET [TmpValPer]=@TmpValPer, [TmpValNom]=@TmpValNom, [TmpValGru]=@TmpValGru, [TmpValPva]=@TmpValPva, [MogCodMog]=@MogCodMog, [ProConPro]=@ProConPro, [PeaCodPea]=@PeaCodPea, [TmpValCod]=@TmpValCod, [TmpValMcu]=@TmpValMcu, [TmpValFal]=@TmpValFal, [TmpValRe1]=@TmpValRe1, [TmpValFr1]=@TmpValFr1, [TmpValAc1]=@TmpValAc1, [TmpValRe2]=@TmpValRe2, [TmpValFr2]=@TmpValFr2, [TmpValAc2]=@TmpValAc2, [TmpValAut]=@TmpValAut, [TmpValObs]=@TmpValObs, [TmpVFinNu]=@TmpVFinNu, [TmoVFinLe]=@TmoVFinLe  WHERE [TmpValUsu] = @TmpValUsu AND [TmpValNal] = @TmpValNal", GxErrorMask.GX_NOMASK,prmT00FY22)
                ,new CursorDef("T00FY23", "DELETE FROM [Tmp2Vr]  WHERE [TmpValUsu] = @TmpValUsu AND [TmpValNal] = @TmpValNal", GxErrorMask.GX_NOMASK,prmT00FY4)
                ,new CursorDef("T00FY25", "SELECT COALESCE( T1.[TmpValSpo], 0) AS TmpValSpo, COALESCE( T1.[TmpValPxV], 0) AS TmpValPxV FROM (SELECT SUM([TmpValPor]) AS TmpValSpo, SUM([TmpPorXVa]) AS TmpValPxV, [TmpValUsu], [TmpValNal] FROM [Tmp2Vr2] WITH (NOLOCK) GROUP BY [TmpValUsu], [TmpValNal] ) T1 WHERE T1.[TmpValUsu] = @TmpValUsu AND T1.[TmpValNal] = @TmpValNal ",true, GxErrorMask.GX_NOMASK, false, this,prmT00FY4,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00FY26", "SELECT [MogNomMog] FROM [ModGra] WITH (NOLOCK) WHERE [MogCodMog] = @MogCodMog ",true, GxErrorMask.GX_NOMASK, false, this,prmT00FY6,1, GxCacheFrequency.OFF ,true,false )
