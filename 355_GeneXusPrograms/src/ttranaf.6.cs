@@ -12,6 +12,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs.Common;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class ttranaf : GXDataArea , System.Web.SessionState.IRequiresSessionState
