@@ -572,3 +572,5 @@ namespace GeneXus.Preferences { }
 namespace GeneXus.Submit { }
 namespace GeneXus.Events { }
 namespace NetAuxEnc { }
+namespace GeneXus.Meta { }
+namespace GeneXus.Colors { }

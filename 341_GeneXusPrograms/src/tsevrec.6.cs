@@ -5,6 +5,7 @@ using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 namespace GeneXus.Programs
 {
