@@ -266,6 +266,10 @@ namespace GeneXus.Programs {
             bttBtn_delete_Enabled = 0;
             AssignProp("", false, bttBtn_delete_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(bttBtn_delete_Enabled), 5, 0), true);
          }
+         if ( IsDlt( ) || IsDsp( ) )
+         {
+            DisableAttributesDV471( ) ;
+         }
       }
 
       protected void set_caption( )
@@ -407,7 +411,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_label_ctrl( context, lblTextblock7_Internalname, "SevRdiFhr", "", "", lblTextblock7_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_TSevRec.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "<td>") ;
-         GxWebStd.gx_single_line_edit( context, edtSevRdiFhr_Internalname, context.localUtil.TToC( A4215SevRdiFhr, 10, 8, 0, 3, "/", ":", " "), context.localUtil.Format( A4215SevRdiFhr, "99/99/99 99:99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtSevRdiFhr_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtSevRdiFhr_Enabled, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TSevRec.htm");
+         GxWebStd.gx_single_line_edit( context, edtSevRdiFhr_Internalname, context.localUtil.TToC( A4215SevRdiFhr, 8, 5, 0, 3, "/", ":", " "), context.localUtil.Format( A4215SevRdiFhr, "99/99/99 99:99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtSevRdiFhr_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtSevRdiFhr_Enabled, 0, "text", "", 14, "chr", 1, "row", 14, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_TSevRec.htm");
          context.WriteHtmlText( "</td>") ;
          context.WriteHtmlText( "</tr>") ;
          context.WriteHtmlText( "<tr>") ;
