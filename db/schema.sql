@@ -1242,3 +1242,8 @@ CREATE TABLE [Tmpsays] ([SaysNumero] SMALLINT NOT NULL, [SaysIdenti] CHAR(15) NU
 CREATE TABLE [MoVaEm] ([MVEConMVE] INT NOT NULL, [MVEDesMVE] VARCHAR(40) NULL, PRIMARY KEY ([MVEConMVE]));
 CREATE TABLE [Tareas] ([TarNroTar] INT NOT NULL, [TarCodGru] CHAR(10) NULL, [TarPerTar] INT NULL, [TarCodPro] INT NULL, [TarConDoc] INT NULL, [TarFchPro] DATETIME NULL, [TarFchEnt] DATETIME NULL, [TarNomTar] CHAR(60) NULL, [TarDesCri] VARCHAR(2000) NULL, [TarResTar] VARCHAR(2000) NULL, [TarBibTar] VARCHAR(2000) NULL, [TarTipEnt] CHAR(1) NULL, [TarTipTar] CHAR(1) NULL, [TarValTar] CHAR(1) NULL, [TarHorTar] DECIMAL(5,2) NULL, PRIMARY KEY ([TarNroTar]));
 CREATE TABLE [TareasAdjuntos] ([TarNroTar] INT NOT NULL, [TarConTar] INT NOT NULL, PRIMARY KEY ([TarNroTar], [TarConTar]));
+
+-- part 341
+-- tsevrec ("Seven Recaudos Directos"): SevRec, keyed by SevConRdi; no file gives the text
+-- columns' lengths (chosen here).
+CREATE TABLE [SevRec] ([SevConRdi] INT NOT NULL, [SevRdiTop] CHAR(2) NULL, [SevRdiNdo] CHAR(20) NULL, [SevRdiFop] CHAR(10) NULL, [SevRdiFco] CHAR(10) NULL, [SevRdiDop] VARCHAR(200) NULL, [SevRdiFhr] DATETIME NULL, [SevRdiTer] CHAR(20) NULL, [SevRdiFpa] CHAR(10) NULL, [SevRdiMon] SMALLINT NULL, [SevRdiTsa] CHAR(10) NULL, [SevRdiSuc] CHAR(10) NULL, [SevRdiCta] CHAR(20) NULL, [SevRdiSop] CHAR(20) NULL, [SevRdiCcc] CHAR(20) NULL, [SevRdiVlr] DECIMAL(10,0) NULL, [SevRdiCco] CHAR(20) NULL, [SevRdiAre] CHAR(10) NULL, [SevRdiRef] CHAR(40) NULL, [SevRdiEst] CHAR(10) NULL, [SevNumOpe] CHAR(20) NULL, [SevRdiAnu] CHAR(1) NULL, [SevRdiErr] VARCHAR(2000) NULL, PRIMARY KEY ([SevConRdi]));
