@@ -488,7 +488,7 @@ CREATE TABLE [TmpCod] ([TmpCodUsu] CHAR(20) NOT NULL, [TmpCodVal] CHAR(2) NOT NU
 -- read only by its delete checks (a person is not deleted while one of their rows names it), in their
 -- plainest form: the key columns the checks select and the column that names the person.
 CREATE TABLE [OcuEsc] ([OcuFchNum] INT NOT NULL, [OcuPerEnc] INT NULL, [EscConEsc] INT NULL, PRIMARY KEY ([OcuFchNum]));
-CREATE TABLE [TmpAfiSa] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpSalSol] INT NULL, [TmpSalRet] INT NULL, [TmpSalFec] DATETIME NULL, [TmpSalHor] DATETIME NULL, [TmpSalTip] CHAR(2) NULL, [TmpSalNom] CHAR(60) NULL, [TmpSalIde] CHAR(20) NULL, [TmpSalRem] INT NULL, [TmpSalObs] VARCHAR(MAX) NULL, [TmpWrkSta] NCHAR(30) NULL, [TmpNroPc] CHAR(10) NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm]));
+CREATE TABLE [TmpAfiSa] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpSalSol] INT NULL, [TmpSalRet] INT NULL, [TmpSalFec] DATETIME NULL, [TmpSalHor] DATETIME NULL, [TmpSalTip] CHAR(2) NULL, [TmpSalNom] CHAR(60) NULL, [TmpSalIde] CHAR(20) NULL, [TmpSalRem] INT NULL, [TmpSalObs] VARCHAR(MAX) NULL, [TmpWrkSta] NCHAR(30) NULL, [TmpNroPc] CHAR(10) NULL, [CenCosCod] DECIMAL(12,0) NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm]));
 CREATE TABLE [ReAdEs] ([EscConEsc] INT NOT NULL, [EscReACon] INT NOT NULL, [EscReARCn] INT NULL, PRIMARY KEY ([EscConEsc], [EscReACon]));
 CREATE TABLE [ProMan] ([EscConEsc] INT NOT NULL, [ManConMan] INT NOT NULL, [ManEmpCon] INT NULL, [ManConCon] INT NULL, [ManTipMan] SMALLINT NULL, [ManFecIni] DATETIME NULL, [ManFecFin] DATETIME NULL, [ManDesMan] VARCHAR(200) NULL, [ManCosMan] DECIMAL(12,0) NULL, [ManTipCon] SMALLINT NULL, [ManObsMan] VARCHAR(2000) NULL, PRIMARY KEY ([EscConEsc], [ManConMan]));
 CREATE TABLE [PerEve] ([PerEveCon] INT NOT NULL, [PerFchEve] DATETIME NOT NULL, [PerGruSer] INT NOT NULL, [PerCodInv] CHAR(20) NOT NULL, [PerSerGru] INT NOT NULL, PRIMARY KEY ([PerEveCon], [PerFchEve], [PerGruSer], [PerCodInv], [PerSerGru]));
@@ -647,7 +647,7 @@ CREATE TABLE [Valoracion] ([ValIndCod] CHAR(10) NOT NULL, [IndCodInd] CHAR(10) N
 -- key; its columns added in place), its lines TmpSalA1; TmpAfiS1 (ttmpafisal's lines) is read by its
 -- delete check.
 CREATE TABLE [TmpSalA1] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpSalArt] CHAR(20) NOT NULL, [TmpSalDar] CHAR(60) NULL, [TmpSalUme] CHAR(10) NULL, [TmpSalCre] INT NULL, [TmpSalUni] BIGINT NULL, [TmpSalCac] INT NULL, [TmpSalCAr] INT NULL, [TmpSalPun] DECIMAL(17,2) NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalArt]));
-CREATE TABLE [TmpAfiS1] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpAfiArt] CHAR(20) NOT NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpAfiArt]));
+CREATE TABLE [TmpAfiS1] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpAfiArt] CHAR(20) NOT NULL, [TmpAfiDar] CHAR(60) NULL, [TmpAfiCac] INT NULL, [TmpAfiCre] INT NULL, [TmpAfiLoc] CHAR(20) NULL, [TmpAfiPla] CHAR(20) NULL, [TmpAfiUme] CHAR(10) NULL, [TmpAfiCar] INT NULL, [TmpAfiEsc] CHAR(50) NULL, [TmpAfiDes] CHAR(60) NULL, [TmpAfiCes] INT NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpAfiArt]));
 
 -- Part 097
 -- pro230a (records a cash document and applies a user's pending payment): the user's pending

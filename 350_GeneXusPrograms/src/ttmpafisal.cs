@@ -796,7 +796,7 @@ namespace GeneXus.Programs {
 		protected GXWebGrid Grid1Container;
 		protected GXWebRow Grid1Row;
 		protected GXWebColumn Grid1Column;
-		protected GeneXus.Http.GXWebForm Form;
+		protected GXWebForm Form;
 	}
 
 }
