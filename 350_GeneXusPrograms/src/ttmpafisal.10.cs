@@ -253,7 +253,7 @@ namespace GeneXus.Programs {
             {
                ReadRowG3544( ) ;
                edtTmpAfiArt_Enabled = (((nRcdExists_544==0)&&!IsDsp( )&&!IsDlt( )) ? 1 : 0);
-               AddRowG3544( ) ;
+               SendRowG3544( ) ;
             }
          }
          else
