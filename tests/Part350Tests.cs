@@ -84,7 +84,7 @@ public class Part350Tests
 		Assert.Equal(1, Count("TmpAfiS1"));
 		got = Post(updated, session, "EGET.", new Dictionary<string, string> { { "TMPUSUSAL", "ADMIN" }, { "TMPNPCSAL", "PC01" }, { "TMPSALALM", "3" } });
 		WebRequest deleted = Post(got, session, "EDELETE.", new Dictionary<string, string>());
-		deleted = Post(deleted, session, "EDELETE.", new Dictionary<string, string>());
+		Assert.Contains("Los datos se eliminaron", HttpUtility.HtmlDecode(deleted.Body));
 		Assert.Equal(0, Count("TmpAfiSa"));
 		Assert.Equal(0, Count("TmpAfiS1"));
 	}
