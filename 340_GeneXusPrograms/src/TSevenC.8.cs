@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
          return true ;
       }
 
-      public override GXWebForm GetForm( )
+      public override GeneXus.WebControls.GXWebForm GetForm( )
       {
          return Form ;
       }

@@ -29,7 +29,6 @@ using GeneXus.WebServices;
 using GeneXus.XML;
 using GeneXus.XML.Schema;
 using GeneXus.XML.Serialization;
-using GxWebStd;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 

@@ -14,7 +14,7 @@ namespace GeneXus.Programs
 		/// ASP.NET gives each request read and write access to session state. It also holds the
 		/// per-session lock, so concurrent requests from one session are served one at a time.
 		/// </summary>
-		private GeneXus.Http.GXWebForm Form;
+		private GeneXus.WebControls.GXWebForm Form;
 		private string sPrefix;
 		/// <summary>
 		/// The Z fields mirror the A fields one for one, from Z5229SevCofCod to Z6084SevCofRec,
