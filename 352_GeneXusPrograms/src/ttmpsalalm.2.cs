@@ -30,8 +30,8 @@ public partial class ttmpsalalm : GXDataArea , System.Web.SessionState.IRequires
       Z4437TmpSalFec = DateTime.MinValue;
       Z4438TmpSalHor = DateTime.MinValue;
       Z4439TmpSalTip = "";
-      Z4680TmpSalNom = "";
-      Z4681TmpSalIde = "";
+      Z106CenCosCod = 0;
+      Z4443TmpSalSol = 0;
       Z4625TmpSalArt = "";
       Z4626TmpSalDar = "";
       Z4627TmpSalUme = "";
@@ -66,9 +66,9 @@ public partial class ttmpsalalm : GXDataArea , System.Web.SessionState.IRequires
       A4438TmpSalHor = DateTime.MinValue;
       lblTextblock6_Jsonclick = "";
       lblTextblock7_Jsonclick = "";
-      A4680TmpSalNom = "";
+      A106CenCosCod = 0;
       lblTextblock8_Jsonclick = "";
-      A4681TmpSalIde = "";
+      A4443TmpSalSol = 0;
       lblTextblock9_Jsonclick = "";
       // The grid takes the page context, and so does the data store at the end of this method, so
       // it relies on context already being set when it runs.
@@ -110,12 +110,12 @@ public partial class ttmpsalalm : GXDataArea , System.Web.SessionState.IRequires
       T00GV9_n4438TmpSalHor = new bool[] {false} ;
       T00GV9_A4439TmpSalTip = new string[] {""} ;
       T00GV9_n4439TmpSalTip = new bool[] {false} ;
-      T00GV9_A4680TmpSalNom = new string[] {""} ;
-      T00GV9_n4680TmpSalNom = new bool[] {false} ;
-      T00GV9_A4681TmpSalIde = new string[] {""} ;
-      T00GV9_n4681TmpSalIde = new bool[] {false} ;
-      T00GV9_A4682TmpSalRem = new int[1] ;
-      T00GV9_n4682TmpSalRem = new bool[] {false} ;
+      T00GV9_A106CenCosCod = new long[1] ;
+      T00GV9_n106CenCosCod = new bool[] {false} ;
+      T00GV9_A4443TmpSalSol = new int[1] ;
+      T00GV9_n4443TmpSalSol = new bool[] {false} ;
+      T00GV9_A4440TmpSalRet = new int[1] ;
+      T00GV9_n4440TmpSalRet = new bool[] {false} ;
       T00GV9_A4636TmpSalObs = new string[] {""} ;
       T00GV9_n4636TmpSalObs = new bool[] {false} ;
       T00GV9_A4633TmpSalTot = new decimal[1] ;
@@ -136,12 +136,12 @@ public partial class ttmpsalalm : GXDataArea , System.Web.SessionState.IRequires
       T00GV5_n4438TmpSalHor = new bool[] {false} ;
       T00GV5_A4439TmpSalTip = new string[] {""} ;
       T00GV5_n4439TmpSalTip = new bool[] {false} ;
-      T00GV5_A4680TmpSalNom = new string[] {""} ;
-      T00GV5_n4680TmpSalNom = new bool[] {false} ;
-      T00GV5_A4681TmpSalIde = new string[] {""} ;
-      T00GV5_n4681TmpSalIde = new bool[] {false} ;
-      T00GV5_A4682TmpSalRem = new int[1] ;
-      T00GV5_n4682TmpSalRem = new bool[] {false} ;
+      T00GV5_A106CenCosCod = new long[1] ;
+      T00GV5_n106CenCosCod = new bool[] {false} ;
+      T00GV5_A4443TmpSalSol = new int[1] ;
+      T00GV5_n4443TmpSalSol = new bool[] {false} ;
+      T00GV5_A4440TmpSalRet = new int[1] ;
+      T00GV5_n4440TmpSalRet = new bool[] {false} ;
       T00GV5_A4636TmpSalObs = new string[] {""} ;
       T00GV5_n4636TmpSalObs = new bool[] {false} ;
       T00GV13_A4434TmpUsuSal = new string[] {""} ;
@@ -159,12 +159,12 @@ public partial class ttmpsalalm : GXDataArea , System.Web.SessionState.IRequires
       T00GV4_n4438TmpSalHor = new bool[] {false} ;
       T00GV4_A4439TmpSalTip = new string[] {""} ;
       T00GV4_n4439TmpSalTip = new bool[] {false} ;
-      T00GV4_A4680TmpSalNom = new string[] {""} ;
-      T00GV4_n4680TmpSalNom = new bool[] {false} ;
-      T00GV4_A4681TmpSalIde = new string[] {""} ;
-      T00GV4_n4681TmpSalIde = new bool[] {false} ;
-      T00GV4_A4682TmpSalRem = new int[1] ;
-      T00GV4_n4682TmpSalRem = new bool[] {false} ;
+      T00GV4_A106CenCosCod = new long[1] ;
+      T00GV4_n106CenCosCod = new bool[] {false} ;
+      T00GV4_A4443TmpSalSol = new int[1] ;
+      T00GV4_n4443TmpSalSol = new bool[] {false} ;
+      T00GV4_A4440TmpSalRet = new int[1] ;
+      T00GV4_n4440TmpSalRet = new bool[] {false} ;
       T00GV4_A4636TmpSalObs = new string[] {""} ;
       T00GV4_n4636TmpSalObs = new bool[] {false} ;
       T00GV19_A4633TmpSalTot = new decimal[1] ;
@@ -251,8 +251,8 @@ public partial class ttmpsalalm : GXDataArea , System.Web.SessionState.IRequires
       ZZ4437TmpSalFec = DateTime.MinValue;
       ZZ4438TmpSalHor = DateTime.MinValue;
       ZZ4439TmpSalTip = "";
-      ZZ4680TmpSalNom = "";
-      ZZ4681TmpSalIde = "";
+      ZZ106CenCosCod = 0;
+      ZZ4443TmpSalSol = 0;
       ZZ4636TmpSalObs = "";
       // The provider gets the buffers by position only. The outer array has one entry per
       // statement, and each inner array lists that statement's buffers column by column, with a
@@ -272,19 +272,19 @@ public partial class ttmpsalalm : GXDataArea , System.Web.SessionState.IRequires
             T00GV3_A4635TmpSalUni, T00GV3_n4635TmpSalUni, T00GV3_A4631TmpSalCac, T00GV3_n4631TmpSalCac, T00GV3_A4632TmpSalCAr, T00GV3_n4632TmpSalCAr, T00GV3_A4629TmpSalPun, T00GV3_n4629TmpSalPun
             }
             , new Object[] {
-            T00GV4_A4434TmpUsuSal, T00GV4_A4435TmpNpcSal, T00GV4_A4436TmpSalAlm, T00GV4_A4437TmpSalFec, T00GV4_n4437TmpSalFec, T00GV4_A4438TmpSalHor, T00GV4_n4438TmpSalHor, T00GV4_A4439TmpSalTip, T00GV4_n4439TmpSalTip, T00GV4_A4680TmpSalNom,
-            T00GV4_n4680TmpSalNom, T00GV4_A4681TmpSalIde, T00GV4_n4681TmpSalIde, T00GV4_A4682TmpSalRem, T00GV4_n4682TmpSalRem, T00GV4_A4636TmpSalObs, T00GV4_n4636TmpSalObs
+            T00GV4_A4434TmpUsuSal, T00GV4_A4435TmpNpcSal, T00GV4_A4436TmpSalAlm, T00GV4_A4437TmpSalFec, T00GV4_n4437TmpSalFec, T00GV4_A4438TmpSalHor, T00GV4_n4438TmpSalHor, T00GV4_A4439TmpSalTip, T00GV4_n4439TmpSalTip, T00GV4_A106CenCosCod,
+            T00GV4_n106CenCosCod, T00GV4_A4443TmpSalSol, T00GV4_n4443TmpSalSol, T00GV4_A4440TmpSalRet, T00GV4_n4440TmpSalRet, T00GV4_A4636TmpSalObs, T00GV4_n4636TmpSalObs
             }
             , new Object[] {
-            T00GV5_A4434TmpUsuSal, T00GV5_A4435TmpNpcSal, T00GV5_A4436TmpSalAlm, T00GV5_A4437TmpSalFec, T00GV5_n4437TmpSalFec, T00GV5_A4438TmpSalHor, T00GV5_n4438TmpSalHor, T00GV5_A4439TmpSalTip, T00GV5_n4439TmpSalTip, T00GV5_A4680TmpSalNom,
-            T00GV5_n4680TmpSalNom, T00GV5_A4681TmpSalIde, T00GV5_n4681TmpSalIde, T00GV5_A4682TmpSalRem, T00GV5_n4682TmpSalRem, T00GV5_A4636TmpSalObs, T00GV5_n4636TmpSalObs
+            T00GV5_A4434TmpUsuSal, T00GV5_A4435TmpNpcSal, T00GV5_A4436TmpSalAlm, T00GV5_A4437TmpSalFec, T00GV5_n4437TmpSalFec, T00GV5_A4438TmpSalHor, T00GV5_n4438TmpSalHor, T00GV5_A4439TmpSalTip, T00GV5_n4439TmpSalTip, T00GV5_A106CenCosCod,
+            T00GV5_n106CenCosCod, T00GV5_A4443TmpSalSol, T00GV5_n4443TmpSalSol, T00GV5_A4440TmpSalRet, T00GV5_n4440TmpSalRet, T00GV5_A4636TmpSalObs, T00GV5_n4636TmpSalObs
             }
             , new Object[] {
             T00GV7_A4633TmpSalTot, T00GV7_n4633TmpSalTot
             }
             , new Object[] {
-            T00GV9_A4434TmpUsuSal, T00GV9_A4435TmpNpcSal, T00GV9_A4436TmpSalAlm, T00GV9_A4437TmpSalFec, T00GV9_n4437TmpSalFec, T00GV9_A4438TmpSalHor, T00GV9_n4438TmpSalHor, T00GV9_A4439TmpSalTip, T00GV9_n4439TmpSalTip, T00GV9_A4680TmpSalNom,
-            T00GV9_n4680TmpSalNom, T00GV9_A4681TmpSalIde, T00GV9_n4681TmpSalIde, T00GV9_A4682TmpSalRem, T00GV9_n4682TmpSalRem, T00GV9_A4636TmpSalObs, T00GV9_n4636TmpSalObs, T00GV9_A4633TmpSalTot, T00GV9_n4633TmpSalTot
+            T00GV9_A4434TmpUsuSal, T00GV9_A4435TmpNpcSal, T00GV9_A4436TmpSalAlm, T00GV9_A4437TmpSalFec, T00GV9_n4437TmpSalFec, T00GV9_A4438TmpSalHor, T00GV9_n4438TmpSalHor, T00GV9_A4439TmpSalTip, T00GV9_n4439TmpSalTip, T00GV9_A106CenCosCod,
+            T00GV9_n106CenCosCod, T00GV9_A4443TmpSalSol, T00GV9_n4443TmpSalSol, T00GV9_A4440TmpSalRet, T00GV9_n4440TmpSalRet, T00GV9_A4636TmpSalObs, T00GV9_n4636TmpSalObs, T00GV9_A4633TmpSalTot, T00GV9_n4633TmpSalTot
             }
             , new Object[] {
             T00GV11_A4633TmpSalTot, T00GV11_n4633TmpSalTot

@@ -199,9 +199,9 @@ namespace GeneXus.Programs {
                Z4437TmpSalFec = T00GV5_A4437TmpSalFec[0];
                Z4438TmpSalHor = T00GV5_A4438TmpSalHor[0];
                Z4439TmpSalTip = T00GV5_A4439TmpSalTip[0];
-               Z4680TmpSalNom = T00GV5_A4680TmpSalNom[0];
-               Z4681TmpSalIde = T00GV5_A4681TmpSalIde[0];
-               Z4682TmpSalRem = T00GV5_A4682TmpSalRem[0];
+               Z106CenCosCod = T00GV5_A106CenCosCod[0];
+               Z4443TmpSalSol = T00GV5_A4443TmpSalSol[0];
+               Z4440TmpSalRet = T00GV5_A4440TmpSalRet[0];
                Z4636TmpSalObs = T00GV5_A4636TmpSalObs[0];
             }
             else
@@ -209,9 +209,9 @@ namespace GeneXus.Programs {
                Z4437TmpSalFec = A4437TmpSalFec;
                Z4438TmpSalHor = A4438TmpSalHor;
                Z4439TmpSalTip = A4439TmpSalTip;
-               Z4680TmpSalNom = A4680TmpSalNom;
-               Z4681TmpSalIde = A4681TmpSalIde;
-               Z4682TmpSalRem = A4682TmpSalRem;
+               Z106CenCosCod = A106CenCosCod;
+               Z4443TmpSalSol = A4443TmpSalSol;
+               Z4440TmpSalRet = A4440TmpSalRet;
                Z4636TmpSalObs = A4636TmpSalObs;
             }
          }
@@ -223,9 +223,9 @@ namespace GeneXus.Programs {
             Z4437TmpSalFec = A4437TmpSalFec;
             Z4438TmpSalHor = A4438TmpSalHor;
             Z4439TmpSalTip = A4439TmpSalTip;
-            Z4680TmpSalNom = A4680TmpSalNom;
-            Z4681TmpSalIde = A4681TmpSalIde;
-            Z4682TmpSalRem = A4682TmpSalRem;
+            Z106CenCosCod = A106CenCosCod;
+            Z4443TmpSalSol = A4443TmpSalSol;
+            Z4440TmpSalRet = A4440TmpSalRet;
             Z4636TmpSalObs = A4636TmpSalObs;
             Z4633TmpSalTot = A4633TmpSalTot;
          }
@@ -303,15 +303,15 @@ namespace GeneXus.Programs {
             A4439TmpSalTip = T00GV9_A4439TmpSalTip[0] ;
             n4439TmpSalTip = T00GV9_n4439TmpSalTip[0] ;
             AssignAttri("", false, "A4439TmpSalTip", A4439TmpSalTip);
-            A4680TmpSalNom = T00GV9_A4680TmpSalNom[0] ;
-            n4680TmpSalNom = T00GV9_n4680TmpSalNom[0] ;
-            AssignAttri("", false, "A4680TmpSalNom", A4680TmpSalNom);
-            A4681TmpSalIde = T00GV9_A4681TmpSalIde[0] ;
-            n4681TmpSalIde = T00GV9_n4681TmpSalIde[0] ;
-            AssignAttri("", false, "A4681TmpSalIde", A4681TmpSalIde);
-            A4682TmpSalRem = T00GV9_A4682TmpSalRem[0] ;
-            n4682TmpSalRem = T00GV9_n4682TmpSalRem[0] ;
-            AssignAttri("", false, "A4682TmpSalRem", StringUtil.LTrimStr( (decimal)(A4682TmpSalRem), 6, 0));
+            A106CenCosCod = T00GV9_A106CenCosCod[0] ;
+            n106CenCosCod = T00GV9_n106CenCosCod[0] ;
+            AssignAttri("", false, "A106CenCosCod", StringUtil.LTrimStr( (decimal)(A106CenCosCod), 12, 0));
+            A4443TmpSalSol = T00GV9_A4443TmpSalSol[0] ;
+            n4443TmpSalSol = T00GV9_n4443TmpSalSol[0] ;
+            AssignAttri("", false, "A4443TmpSalSol", StringUtil.LTrimStr( (decimal)(A4443TmpSalSol), 6, 0));
+            A4440TmpSalRet = T00GV9_A4440TmpSalRet[0] ;
+            n4440TmpSalRet = T00GV9_n4440TmpSalRet[0] ;
+            AssignAttri("", false, "A4440TmpSalRet", StringUtil.LTrimStr( (decimal)(A4440TmpSalRet), 6, 0));
             A4636TmpSalObs = T00GV9_A4636TmpSalObs[0] ;
             n4636TmpSalObs = T00GV9_n4636TmpSalObs[0] ;
             AssignAttri("", false, "A4636TmpSalObs", A4636TmpSalObs);

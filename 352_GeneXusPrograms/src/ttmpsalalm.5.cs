@@ -51,15 +51,15 @@ namespace GeneXus.Programs {
             A4439TmpSalTip = T00GV5_A4439TmpSalTip[0] ;
             n4439TmpSalTip = T00GV5_n4439TmpSalTip[0] ;
             AssignAttri("", false, "A4439TmpSalTip", A4439TmpSalTip);
-            A4680TmpSalNom = T00GV5_A4680TmpSalNom[0] ;
-            n4680TmpSalNom = T00GV5_n4680TmpSalNom[0] ;
-            AssignAttri("", false, "A4680TmpSalNom", A4680TmpSalNom);
-            A4681TmpSalIde = T00GV5_A4681TmpSalIde[0] ;
-            n4681TmpSalIde = T00GV5_n4681TmpSalIde[0] ;
-            AssignAttri("", false, "A4681TmpSalIde", A4681TmpSalIde);
-            A4682TmpSalRem = T00GV5_A4682TmpSalRem[0] ;
-            n4682TmpSalRem = T00GV5_n4682TmpSalRem[0] ;
-            AssignAttri("", false, "A4682TmpSalRem", StringUtil.LTrimStr( (decimal)(A4682TmpSalRem), 6, 0));
+            A106CenCosCod = T00GV5_A106CenCosCod[0] ;
+            n106CenCosCod = T00GV5_n106CenCosCod[0] ;
+            AssignAttri("", false, "A106CenCosCod", StringUtil.LTrimStr( (decimal)(A106CenCosCod), 12, 0));
+            A4443TmpSalSol = T00GV5_A4443TmpSalSol[0] ;
+            n4443TmpSalSol = T00GV5_n4443TmpSalSol[0] ;
+            AssignAttri("", false, "A4443TmpSalSol", StringUtil.LTrimStr( (decimal)(A4443TmpSalSol), 6, 0));
+            A4440TmpSalRet = T00GV5_A4440TmpSalRet[0] ;
+            n4440TmpSalRet = T00GV5_n4440TmpSalRet[0] ;
+            AssignAttri("", false, "A4440TmpSalRet", StringUtil.LTrimStr( (decimal)(A4440TmpSalRet), 6, 0));
             A4636TmpSalObs = T00GV5_A4636TmpSalObs[0] ;
             n4636TmpSalObs = T00GV5_n4636TmpSalObs[0] ;
             AssignAttri("", false, "A4636TmpSalObs", A4636TmpSalObs);
@@ -585,13 +585,13 @@ namespace GeneXus.Programs {
                Gx_longc = false ;
                // Status 101 means the row is gone. That counts as changed, the same as a
                // difference in any of these fields.
-               if ( (pr_default.getStatus(2) == 101) || ( Z4437TmpSalFec != T00GV4_A4437TmpSalFec[0] ) || ( Z4438TmpSalHor != T00GV4_A4438TmpSalHor[0] ) || ( StringUtil.StrCmp(Z4439TmpSalTip, T00GV4_A4439TmpSalTip[0]) != 0 ) || ( StringUtil.StrCmp(Z4680TmpSalNom, T00GV4_A4680TmpSalNom[0]) != 0 ) || ( StringUtil.StrCmp(Z4681TmpSalIde, T00GV4_A4681TmpSalIde[0]) != 0 ) )
+               if ( (pr_default.getStatus(2) == 101) || ( Z4437TmpSalFec != T00GV4_A4437TmpSalFec[0] ) || ( Z4438TmpSalHor != T00GV4_A4438TmpSalHor[0] ) || ( StringUtil.StrCmp(Z4439TmpSalTip, T00GV4_A4439TmpSalTip[0]) != 0 ) || ( Z106CenCosCod != T00GV4_A106CenCosCod[0] ) || ( Z4443TmpSalSol != T00GV4_A4443TmpSalSol[0] ) )
                {
                   Gx_longc = true ;
                }
                // the save. Each differing field is logged with its loaded (Z) value and the
                // current database value before the error is raised.
-               if ( Gx_longc || ( Z4682TmpSalRem != T00GV4_A4682TmpSalRem[0] ) || ( StringUtil.StrCmp(Z4636TmpSalObs, T00GV4_A4636TmpSalObs[0]) != 0 ) )
+               if ( Gx_longc || ( Z4440TmpSalRet != T00GV4_A4440TmpSalRet[0] ) || ( StringUtil.StrCmp(Z4636TmpSalObs, T00GV4_A4636TmpSalObs[0]) != 0 ) )
                {
                   if ( Z4437TmpSalFec != T00GV4_A4437TmpSalFec[0] )
                   {
@@ -611,23 +611,23 @@ namespace GeneXus.Programs {
                      GXUtil.WriteLogRaw("Old: ",Z4439TmpSalTip);
                      GXUtil.WriteLogRaw("Current: ",T00GV4_A4439TmpSalTip[0]);
                   }
-                  if ( StringUtil.StrCmp(Z4680TmpSalNom, T00GV4_A4680TmpSalNom[0]) != 0 )
+                  if ( Z106CenCosCod != T00GV4_A106CenCosCod[0] )
                   {
-                     GXUtil.WriteLog("ttmpsalalm:[seudo value changed for attri]"+"TmpSalNom");
-                     GXUtil.WriteLogRaw("Old: ",Z4680TmpSalNom);
-                     GXUtil.WriteLogRaw("Current: ",T00GV4_A4680TmpSalNom[0]);
+                     GXUtil.WriteLog("ttmpsalalm:[seudo value changed for attri]"+"CenCosCod");
+                     GXUtil.WriteLogRaw("Old: ",Z106CenCosCod);
+                     GXUtil.WriteLogRaw("Current: ",T00GV4_A106CenCosCod[0]);
                   }
-                  if ( StringUtil.StrCmp(Z4681TmpSalIde, T00GV4_A4681TmpSalIde[0]) != 0 )
+                  if ( Z4443TmpSalSol != T00GV4_A4443TmpSalSol[0] )
                   {
-                     GXUtil.WriteLog("ttmpsalalm:[seudo value changed for attri]"+"TmpSalIde");
-                     GXUtil.WriteLogRaw("Old: ",Z4681TmpSalIde);
-                     GXUtil.WriteLogRaw("Current: ",T00GV4_A4681TmpSalIde[0]);
+                     GXUtil.WriteLog("ttmpsalalm:[seudo value changed for attri]"+"TmpSalSol");
+                     GXUtil.WriteLogRaw("Old: ",Z4443TmpSalSol);
+                     GXUtil.WriteLogRaw("Current: ",T00GV4_A4443TmpSalSol[0]);
                   }
-                  if ( Z4682TmpSalRem != T00GV4_A4682TmpSalRem[0] )
+                  if ( Z4440TmpSalRet != T00GV4_A4440TmpSalRet[0] )
                   {
-                     GXUtil.WriteLog("ttmpsalalm:[seudo value changed for attri]"+"TmpSalRem");
-                     GXUtil.WriteLogRaw("Old: ",Z4682TmpSalRem);
-                     GXUtil.WriteLogRaw("Current: ",T00GV4_A4682TmpSalRem[0]);
+                     GXUtil.WriteLog("ttmpsalalm:[seudo value changed for attri]"+"TmpSalRet");
+                     GXUtil.WriteLogRaw("Old: ",Z4440TmpSalRet);
+                     GXUtil.WriteLogRaw("Current: ",T00GV4_A4440TmpSalRet[0]);
                   }
                   if ( StringUtil.StrCmp(Z4636TmpSalObs, T00GV4_A4636TmpSalObs[0]) != 0 )
                   {

@@ -37,7 +37,7 @@ namespace GeneXus.Programs {
                   if ( AnyError == 0 )
                   {
                      /* Using cursor T00GV15 */
-                     pr_default.execute(10, new Object[] {A4434TmpUsuSal, A4435TmpNpcSal, A4436TmpSalAlm, n4437TmpSalFec, A4437TmpSalFec, n4438TmpSalHor, A4438TmpSalHor, n4439TmpSalTip, A4439TmpSalTip, n4680TmpSalNom, A4680TmpSalNom, n4681TmpSalIde, A4681TmpSalIde, n4682TmpSalRem, A4682TmpSalRem, n4636TmpSalObs, A4636TmpSalObs});
+                     pr_default.execute(10, new Object[] {A4434TmpUsuSal, A4435TmpNpcSal, A4436TmpSalAlm, n4437TmpSalFec, A4437TmpSalFec, n4438TmpSalHor, A4438TmpSalHor, n4439TmpSalTip, A4439TmpSalTip, n106CenCosCod, A106CenCosCod, n4443TmpSalSol, A4443TmpSalSol, n4440TmpSalRet, A4440TmpSalRet, n4636TmpSalObs, A4636TmpSalObs});
                      pr_default.close(10);
                      // The cache is marked as changed right after each write to this table, so
                      // cached reads of it are invalidated.
@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
                   if ( AnyError == 0 )
                   {
                      /* Using cursor T00GV16 */
-                     pr_default.execute(11, new Object[] {n4437TmpSalFec, A4437TmpSalFec, n4438TmpSalHor, A4438TmpSalHor, n4439TmpSalTip, A4439TmpSalTip, n4680TmpSalNom, A4680TmpSalNom, n4681TmpSalIde, A4681TmpSalIde, n4682TmpSalRem, A4682TmpSalRem, n4636TmpSalObs, A4636TmpSalObs, A4434TmpUsuSal, A4435TmpNpcSal, A4436TmpSalAlm});
+                     pr_default.execute(11, new Object[] {n4437TmpSalFec, A4437TmpSalFec, n4438TmpSalHor, A4438TmpSalHor, n4439TmpSalTip, A4439TmpSalTip, n106CenCosCod, A106CenCosCod, n4443TmpSalSol, A4443TmpSalSol, n4440TmpSalRet, A4440TmpSalRet, n4636TmpSalObs, A4636TmpSalObs, A4434TmpUsuSal, A4435TmpNpcSal, A4436TmpSalAlm});
                      pr_default.close(11);
                      dsDefault.SmartCacheProvider.SetUpdated("TmpAfiSa") ;
                      // Status 103 means another session holds a lock on the row. The update is
@@ -514,12 +514,12 @@ namespace GeneXus.Programs {
          AssignProp("", false, edtTmpSalHor_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTmpSalHor_Enabled), 5, 0), true);
          cmbTmpSalTip.Enabled = 0;
          AssignProp("", false, cmbTmpSalTip_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(cmbTmpSalTip.Enabled), 5, 0), true);
-         edtTmpSalNom_Enabled = 0;
-         AssignProp("", false, edtTmpSalNom_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTmpSalNom_Enabled), 5, 0), true);
-         edtTmpSalIde_Enabled = 0;
-         AssignProp("", false, edtTmpSalIde_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTmpSalIde_Enabled), 5, 0), true);
-         edtTmpSalRem_Enabled = 0;
-         AssignProp("", false, edtTmpSalRem_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTmpSalRem_Enabled), 5, 0), true);
+         edtCenCosCod_Enabled = 0;
+         AssignProp("", false, edtCenCosCod_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtCenCosCod_Enabled), 5, 0), true);
+         edtTmpSalSol_Enabled = 0;
+         AssignProp("", false, edtTmpSalSol_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTmpSalSol_Enabled), 5, 0), true);
+         edtTmpSalRet_Enabled = 0;
+         AssignProp("", false, edtTmpSalRet_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTmpSalRet_Enabled), 5, 0), true);
          edtTmpSalObs_Enabled = 0;
          AssignProp("", false, edtTmpSalObs_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtTmpSalObs_Enabled), 5, 0), true);
          edtTmpSalTot_Enabled = 0;

@@ -309,9 +309,9 @@ namespace GeneXus.Programs {
 			GxWebStd.gx_hidden_field( context, "Z4437TmpSalFec", context.localUtil.DToC( Z4437TmpSalFec, 0, "/"));
 			GxWebStd.gx_hidden_field( context, "Z4438TmpSalHor", context.localUtil.TToC( Z4438TmpSalHor, 10, 8, 0, 0, "/", ":", " "));
 			GxWebStd.gx_hidden_field( context, "Z4439TmpSalTip", StringUtil.RTrim( Z4439TmpSalTip));
-			GxWebStd.gx_hidden_field( context, "Z4680TmpSalNom", StringUtil.RTrim( Z4680TmpSalNom));
-			GxWebStd.gx_hidden_field( context, "Z4681TmpSalIde", StringUtil.RTrim( Z4681TmpSalIde));
-			GxWebStd.gx_hidden_field( context, "Z4682TmpSalRem", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z4682TmpSalRem), 6, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z106CenCosCod", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z106CenCosCod), 12, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z4443TmpSalSol", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z4443TmpSalSol), 6, 0, ",", "")));
+			GxWebStd.gx_hidden_field( context, "Z4440TmpSalRet", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z4440TmpSalRet), 6, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "Z4636TmpSalObs", Z4636TmpSalObs);
 			GxWebStd.gx_hidden_field( context, "IsConfirmed", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsConfirmed), 4, 0, ",", "")));
 			GxWebStd.gx_hidden_field( context, "IsModified", StringUtil.LTrim( StringUtil.NToC( (decimal)(IsModified), 4, 0, ",", "")));
@@ -403,18 +403,18 @@ namespace GeneXus.Programs {
 			Z4437TmpSalFec = DateTime.MinValue;
 			Z4438TmpSalHor = (DateTime)(DateTime.MinValue);
 			Z4439TmpSalTip = "";
-			A4680TmpSalNom = "";
-			n4680TmpSalNom = false;
-			AssignAttri("", false, "A4680TmpSalNom", A4680TmpSalNom);
-			n4680TmpSalNom = (String.IsNullOrEmpty(StringUtil.RTrim( A4680TmpSalNom)) ? true : false);
-			A4681TmpSalIde = "";
-			n4681TmpSalIde = false;
-			AssignAttri("", false, "A4681TmpSalIde", A4681TmpSalIde);
-			n4681TmpSalIde = (String.IsNullOrEmpty(StringUtil.RTrim( A4681TmpSalIde)) ? true : false);
-			A4682TmpSalRem = 0;
-			n4682TmpSalRem = false;
-			AssignAttri("", false, "A4682TmpSalRem", StringUtil.LTrimStr( (decimal)(A4682TmpSalRem), 6, 0));
-			n4682TmpSalRem = ((0==A4682TmpSalRem) ? true : false);
+			A106CenCosCod = 0;
+			n106CenCosCod = false;
+			AssignAttri("", false, "A106CenCosCod", StringUtil.LTrimStr( (decimal)(A106CenCosCod), 12, 0));
+			n106CenCosCod = ((0==A106CenCosCod) ? true : false);
+			A4443TmpSalSol = 0;
+			n4443TmpSalSol = false;
+			AssignAttri("", false, "A4443TmpSalSol", StringUtil.LTrimStr( (decimal)(A4443TmpSalSol), 6, 0));
+			n4443TmpSalSol = ((0==A4443TmpSalSol) ? true : false);
+			A4440TmpSalRet = 0;
+			n4440TmpSalRet = false;
+			AssignAttri("", false, "A4440TmpSalRet", StringUtil.LTrimStr( (decimal)(A4440TmpSalRet), 6, 0));
+			n4440TmpSalRet = ((0==A4440TmpSalRet) ? true : false);
 			A4636TmpSalObs = "";
 			n4636TmpSalObs = false;
 			AssignAttri("", false, "A4636TmpSalObs", A4636TmpSalObs);
@@ -422,9 +422,9 @@ namespace GeneXus.Programs {
 			A4633TmpSalTot = 0;
 			n4633TmpSalTot = false;
 			AssignAttri("", false, "A4633TmpSalTot", StringUtil.LTrimStr( A4633TmpSalTot, 17, 2));
-			Z4680TmpSalNom = "";
-			Z4681TmpSalIde = "";
-			Z4682TmpSalRem = 0;
+			Z106CenCosCod = 0;
+			Z4443TmpSalSol = 0;
+			Z4440TmpSalRet = 0;
 			Z4636TmpSalObs = "";
 		}
 

@@ -81,11 +81,11 @@ namespace GeneXus.Programs {
          lblTextblock6_Internalname = "TEXTBLOCK6";
          cmbTmpSalTip_Internalname = "TMPSALTIP";
          lblTextblock7_Internalname = "TEXTBLOCK7";
-         edtTmpSalNom_Internalname = "TMPSALNOM";
+         edtCenCosCod_Internalname = "CENCOSCOD";
          lblTextblock8_Internalname = "TEXTBLOCK8";
-         edtTmpSalIde_Internalname = "TMPSALIDE";
+         edtTmpSalSol_Internalname = "TMPSALSOL";
          lblTextblock9_Internalname = "TEXTBLOCK9";
-         edtTmpSalRem_Internalname = "TMPSALREM";
+         edtTmpSalRet_Internalname = "TMPSALRET";
          edtavnRcdDeleted_569_Internalname = "vNRCDDELETED_569";
          edtTmpSalArt_Internalname = "TMPSALART";
          edtTmpSalDar_Internalname = "TMPSALDAR";
@@ -124,7 +124,7 @@ namespace GeneXus.Programs {
          Form.Textcolor = 0;
          // 0xFFFFFF is white in RGB.
          Form.Backcolor = (int)(0xFFFFFF);
-         Form.Caption = "Tmp Vnt LAlm";
+         Form.Caption = "Tmp Sal Alm";
          edtTmpSalCAr_Jsonclick = "";
          edtTmpSalUme_Jsonclick = "";
          edtTmpSalCre_Jsonclick = "";
@@ -159,12 +159,12 @@ namespace GeneXus.Programs {
          edtTmpSalTot_Jsonclick = "";
          edtTmpSalTot_Enabled = 0;
          edtTmpSalObs_Enabled = 1;
-         edtTmpSalRem_Jsonclick = "";
-         edtTmpSalRem_Enabled = 1;
-         edtTmpSalIde_Jsonclick = "";
-         edtTmpSalIde_Enabled = 1;
-         edtTmpSalNom_Jsonclick = "";
-         edtTmpSalNom_Enabled = 1;
+         edtTmpSalRet_Jsonclick = "";
+         edtTmpSalRet_Enabled = 1;
+         edtTmpSalSol_Jsonclick = "";
+         edtTmpSalSol_Enabled = 1;
+         edtCenCosCod_Jsonclick = "";
+         edtCenCosCod_Enabled = 1;
          cmbTmpSalTip_Jsonclick = "";
          cmbTmpSalTip.Enabled = 1;
          edtTmpSalHor_Jsonclick = "";
@@ -331,9 +331,9 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "A4439TmpSalTip", StringUtil.RTrim( A4439TmpSalTip));
          cmbTmpSalTip.CurrentValue = StringUtil.RTrim( A4439TmpSalTip);
          AssignProp("", false, cmbTmpSalTip_Internalname, "Values", cmbTmpSalTip.ToJavascriptSource(), true);
-         AssignAttri("", false, "A4680TmpSalNom", StringUtil.RTrim( A4680TmpSalNom));
-         AssignAttri("", false, "A4681TmpSalIde", StringUtil.RTrim( A4681TmpSalIde));
-         AssignAttri("", false, "A4682TmpSalRem", StringUtil.LTrim( StringUtil.NToC( (decimal)(A4682TmpSalRem), 6, 0, ".", "")));
+         AssignAttri("", false, "A106CenCosCod", StringUtil.LTrim( StringUtil.NToC( (decimal)(A106CenCosCod), 12, 0, ".", "")));
+         AssignAttri("", false, "A4443TmpSalSol", StringUtil.LTrim( StringUtil.NToC( (decimal)(A4443TmpSalSol), 6, 0, ".", "")));
+         AssignAttri("", false, "A4440TmpSalRet", StringUtil.LTrim( StringUtil.NToC( (decimal)(A4440TmpSalRet), 6, 0, ".", "")));
          AssignAttri("", false, "A4636TmpSalObs", A4636TmpSalObs);
          AssignAttri("", false, "A4633TmpSalTot", StringUtil.LTrim( StringUtil.NToC( A4633TmpSalTot, 17, 2, ".", "")));
          AssignAttri("", false, "Gx_mode", StringUtil.RTrim( Gx_mode));
@@ -345,9 +345,9 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "Z4437TmpSalFec", context.localUtil.Format(Z4437TmpSalFec, "99/99/99"));
          GxWebStd.gx_hidden_field( context, "Z4438TmpSalHor", context.localUtil.TToC( Z4438TmpSalHor, 10, 8, 0, 3, "/", ":", " "));
          GxWebStd.gx_hidden_field( context, "Z4439TmpSalTip", StringUtil.RTrim( Z4439TmpSalTip));
-         GxWebStd.gx_hidden_field( context, "Z4680TmpSalNom", StringUtil.RTrim( Z4680TmpSalNom));
-         GxWebStd.gx_hidden_field( context, "Z4681TmpSalIde", StringUtil.RTrim( Z4681TmpSalIde));
-         GxWebStd.gx_hidden_field( context, "Z4682TmpSalRem", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z4682TmpSalRem), 6, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "Z106CenCosCod", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z106CenCosCod), 12, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z4443TmpSalSol", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z4443TmpSalSol), 6, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "Z4440TmpSalRet", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z4440TmpSalRet), 6, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "Z4636TmpSalObs", Z4636TmpSalObs);
          // The button states may change with the mode the load set, so they are sent back with the
          // fields.

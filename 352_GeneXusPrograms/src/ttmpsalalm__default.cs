@@ -119,9 +119,9 @@ namespace GeneXus.Programs {
             new ParDef("@TmpSalFec",GXType.Date,8,0){Nullable=true},
             new ParDef("@TmpSalHor",GXType.DateTime,8,5){Nullable=true},
             new ParDef("@TmpSalTip",GXType.NChar,2,0){Nullable=true},
-            new ParDef("@TmpSalNom",GXType.NChar,60,0){Nullable=true},
-            new ParDef("@TmpSalIde",GXType.NChar,20,0){Nullable=true},
-            new ParDef("@TmpSalRem",GXType.Int32,6,0){Nullable=true},
+            new ParDef("@CenCosCod",GXType.Int64,12,0){Nullable=true},
+            new ParDef("@TmpSalSol",GXType.Int32,6,0){Nullable=true},
+            new ParDef("@TmpSalRet",GXType.Int32,6,0){Nullable=true},
             new ParDef("@TmpSalObs",GXType.NVarChar,2097152,0){Nullable=true}
             };
             Object[] prmT00GV16;
@@ -129,9 +129,9 @@ namespace GeneXus.Programs {
             new ParDef("@TmpSalFec",GXType.Date,8,0){Nullable=true},
             new ParDef("@TmpSalHor",GXType.DateTime,8,5){Nullable=true},
             new ParDef("@TmpSalTip",GXType.NChar,2,0){Nullable=true},
-            new ParDef("@TmpSalNom",GXType.NChar,60,0){Nullable=true},
-            new ParDef("@TmpSalIde",GXType.NChar,20,0){Nullable=true},
-            new ParDef("@TmpSalRem",GXType.Int32,6,0){Nullable=true},
+            new ParDef("@CenCosCod",GXType.Int64,12,0){Nullable=true},
+            new ParDef("@TmpSalSol",GXType.Int32,6,0){Nullable=true},
+            new ParDef("@TmpSalRet",GXType.Int32,6,0){Nullable=true},
             new ParDef("@TmpSalObs",GXType.NVarChar,2097152,0){Nullable=true},
             new ParDef("@TmpUsuSal",GXType.NChar,20,0),
             new ParDef("@TmpNpcSal",GXType.NChar,20,0),
@@ -216,16 +216,16 @@ namespace GeneXus.Programs {
             def= new CursorDef[] {
                 new CursorDef("T00GV2", "SELECT [TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalArt], [TmpSalDar], [TmpSalUme], [TmpSalCre], [TmpSalUni], [TmpSalCac], [TmpSalCAr], [TmpSalPun] FROM [TmpSalA1] WITH (UPDLOCK) WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm AND [TmpSalArt] = @TmpSalArt ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV2,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00GV3", "SELECT [TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalArt], [TmpSalDar], [TmpSalUme], [TmpSalCre], [TmpSalUni], [TmpSalCac], [TmpSalCAr], [TmpSalPun] FROM [TmpSalA1] WITH (NOLOCK) WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm AND [TmpSalArt] = @TmpSalArt ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV3,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00GV4", "SELECT [TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalFec], [TmpSalHor], [TmpSalTip], [TmpSalNom], [TmpSalIde], [TmpSalRem], [TmpSalObs] FROM [TmpAfiSa] WITH (UPDLOCK) WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV4,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00GV5", "SELECT [TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalFec], [TmpSalHor], [TmpSalTip], [TmpSalNom], [TmpSalIde], [TmpSalRem], [TmpSalObs] FROM [TmpAfiSa] WITH (NOLOCK) WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV5,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00GV4", "SELECT [TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalFec], [TmpSalHor], [TmpSalTip], [CenCosCod], [TmpSalSol], [TmpSalRet], [TmpSalObs] FROM [TmpAfiSa] WITH (UPDLOCK) WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV4,1, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00GV5", "SELECT [TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalFec], [TmpSalHor], [TmpSalTip], [CenCosCod], [TmpSalSol], [TmpSalRet], [TmpSalObs] FROM [TmpAfiSa] WITH (NOLOCK) WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV5,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00GV7", "SELECT COALESCE( T1.[TmpSalTot], 0) AS TmpSalTot FROM (SELECT SUM([TmpSalCre] * [TmpSalPun]) AS TmpSalTot, [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] FROM [TmpSalA1] WITH (NOLOCK) GROUP BY [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] ) T1 WHERE T1.[TmpUsuSal] = @TmpUsuSal AND T1.[TmpNpcSal] = @TmpNpcSal AND T1.[TmpSalAlm] = @TmpSalAlm ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV7,1, GxCacheFrequency.OFF ,true,false )
-               ,new CursorDef("T00GV9", "SELECT TM1.[TmpUsuSal], TM1.[TmpNpcSal], TM1.[TmpSalAlm], TM1.[TmpSalFec], TM1.[TmpSalHor], TM1.[TmpSalTip], TM1.[TmpSalNom], TM1.[TmpSalIde], TM1.[TmpSalRem], TM1.[TmpSalObs], COALESCE( T2.[TmpSalTot], 0) AS TmpSalTot FROM ([TmpAfiSa] TM1 WITH (NOLOCK) LEFT JOIN (SELECT SUM([TmpSalCre] * [TmpSalPun]) AS TmpSalTot, [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] FROM [TmpSalA1] WITH (NOLOCK) GROUP BY [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] ) T2 ON T2.[TmpUsuSal] = TM1.[TmpUsuSal] AND T2.[TmpNpcSal] = TM1.[TmpNpcSal] AND T2.[TmpSalAlm] = TM1.[TmpSalAlm]) WHERE TM1.[TmpUsuSal] = @TmpUsuSal and TM1.[TmpNpcSal] = @TmpNpcSal and TM1.[TmpSalAlm] = @TmpSalAlm ORDER BY TM1.[TmpUsuSal], TM1.[TmpNpcSal], TM1.[TmpSalAlm]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV9,100, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00GV9", "SELECT TM1.[TmpUsuSal], TM1.[TmpNpcSal], TM1.[TmpSalAlm], TM1.[TmpSalFec], TM1.[TmpSalHor], TM1.[TmpSalTip], TM1.[CenCosCod], TM1.[TmpSalSol], TM1.[TmpSalRet], TM1.[TmpSalObs], COALESCE( T2.[TmpSalTot], 0) AS TmpSalTot FROM ([TmpAfiSa] TM1 WITH (NOLOCK) LEFT JOIN (SELECT SUM([TmpSalCre] * [TmpSalPun]) AS TmpSalTot, [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] FROM [TmpSalA1] WITH (NOLOCK) GROUP BY [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] ) T2 ON T2.[TmpUsuSal] = TM1.[TmpUsuSal] AND T2.[TmpNpcSal] = TM1.[TmpNpcSal] AND T2.[TmpSalAlm] = TM1.[TmpSalAlm]) WHERE TM1.[TmpUsuSal] = @TmpUsuSal and TM1.[TmpNpcSal] = @TmpNpcSal and TM1.[TmpSalAlm] = @TmpSalAlm ORDER BY TM1.[TmpUsuSal], TM1.[TmpNpcSal], TM1.[TmpSalAlm]  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV9,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00GV11", "SELECT COALESCE( T1.[TmpSalTot], 0) AS TmpSalTot FROM (SELECT SUM([TmpSalCre] * [TmpSalPun]) AS TmpSalTot, [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] FROM [TmpSalA1] WITH (NOLOCK) GROUP BY [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] ) T1 WHERE T1.[TmpUsuSal] = @TmpUsuSal AND T1.[TmpNpcSal] = @TmpNpcSal AND T1.[TmpSalAlm] = @TmpSalAlm ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV11,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00GV12", "SELECT [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] FROM [TmpAfiSa] WITH (NOLOCK) WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV12,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00GV13", "SELECT TOP 1 [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] FROM [TmpAfiSa] WITH (NOLOCK) WHERE ( [TmpUsuSal] > @TmpUsuSal or [TmpUsuSal] = @TmpUsuSal and [TmpNpcSal] > @TmpNpcSal or [TmpNpcSal] = @TmpNpcSal and [TmpUsuSal] = @TmpUsuSal and [TmpSalAlm] > @TmpSalAlm) ORDER BY [TmpUsuSal], [TmpNpcSal], [TmpSalAlm]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV13,1, GxCacheFrequency.OFF ,true,true )
                ,new CursorDef("T00GV14", "SELECT TOP 1 [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] FROM [TmpAfiSa] WITH (NOLOCK) WHERE ( [TmpUsuSal] < @TmpUsuSal or [TmpUsuSal] = @TmpUsuSal and [TmpNpcSal] < @TmpNpcSal or [TmpNpcSal] = @TmpNpcSal and [TmpUsuSal] = @TmpUsuSal and [TmpSalAlm] < @TmpSalAlm) ORDER BY [TmpUsuSal] DESC, [TmpNpcSal] DESC, [TmpSalAlm] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV14,1, GxCacheFrequency.OFF ,true,true )
-               ,new CursorDef("T00GV15", "INSERT INTO [TmpAfiSa]([TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalFec], [TmpSalHor], [TmpSalTip], [TmpSalNom], [TmpSalIde], [TmpSalRem], [TmpSalObs]) VALUES(@TmpUsuSal, @TmpNpcSal, @TmpSalAlm, @TmpSalFec, @TmpSalHor, @TmpSalTip, @TmpSalNom, @TmpSalIde, @TmpSalRem, @TmpSalObs)", GxErrorMask.GX_NOMASK,prmT00GV15)
-               ,new CursorDef("T00GV16", "UPDATE [TmpAfiSa] SET [TmpSalFec]=@TmpSalFec, [TmpSalHor]=@TmpSalHor, [TmpSalTip]=@TmpSalTip, [TmpSalNom]=@TmpSalNom, [TmpSalIde]=@TmpSalIde, [TmpSalRem]=@TmpSalRem, [TmpSalObs]=@TmpSalObs  WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm", GxErrorMask.GX_NOMASK,prmT00GV16)
+               ,new CursorDef("T00GV15", "INSERT INTO [TmpAfiSa]([TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalFec], [TmpSalHor], [TmpSalTip], [CenCosCod], [TmpSalSol], [TmpSalRet], [TmpSalObs]) VALUES(@TmpUsuSal, @TmpNpcSal, @TmpSalAlm, @TmpSalFec, @TmpSalHor, @TmpSalTip, @CenCosCod, @TmpSalSol, @TmpSalRet, @TmpSalObs)", GxErrorMask.GX_NOMASK,prmT00GV15)
+               ,new CursorDef("T00GV16", "UPDATE [TmpAfiSa] SET [TmpSalFec]=@TmpSalFec, [TmpSalHor]=@TmpSalHor, [TmpSalTip]=@TmpSalTip, [CenCosCod]=@CenCosCod, [TmpSalSol]=@TmpSalSol, [TmpSalRet]=@TmpSalRet, [TmpSalObs]=@TmpSalObs  WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm", GxErrorMask.GX_NOMASK,prmT00GV16)
                ,new CursorDef("T00GV17", "DELETE FROM [TmpAfiSa]  WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm", GxErrorMask.GX_NOMASK,prmT00GV17)
                ,new CursorDef("T00GV19", "SELECT COALESCE( T1.[TmpSalTot], 0) AS TmpSalTot FROM (SELECT SUM([TmpSalCre] * [TmpSalPun]) AS TmpSalTot, [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] FROM [TmpSalA1] WITH (NOLOCK) GROUP BY [TmpUsuSal], [TmpNpcSal], [TmpSalAlm] ) T1 WHERE T1.[TmpUsuSal] = @TmpUsuSal AND T1.[TmpNpcSal] = @TmpNpcSal AND T1.[TmpSalAlm] = @TmpSalAlm ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV19,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00GV20", "SELECT TOP 1 [TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpAfiArt] FROM [TmpAfiS1] WITH (NOLOCK) WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV20,1, GxCacheFrequency.OFF ,true,true )
@@ -283,9 +283,9 @@ namespace GeneXus.Programs {
                   ((bool[]) buf[6])[0] = rslt.wasNull(5);
                   ((string[]) buf[7])[0] = rslt.getString(6, 2) ;
                   ((bool[]) buf[8])[0] = rslt.wasNull(6);
-                  ((string[]) buf[9])[0] = rslt.getString(7, 60) ;
+                  ((long[]) buf[9])[0] = rslt.getLong(7) ;
                   ((bool[]) buf[10])[0] = rslt.wasNull(7);
-                  ((string[]) buf[11])[0] = rslt.getString(8, 20) ;
+                  ((int[]) buf[11])[0] = rslt.getInt(8) ;
                   ((bool[]) buf[12])[0] = rslt.wasNull(8);
                   ((int[]) buf[13])[0] = rslt.getInt(9) ;
                   ((bool[]) buf[14])[0] = rslt.wasNull(9);
