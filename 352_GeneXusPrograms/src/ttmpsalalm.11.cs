@@ -568,6 +568,10 @@ namespace GeneXus.Programs {
 		protected int[] T00GV2_A4632TmpSalCAr ;
 		protected bool[] T00GV2_n4632TmpSalCAr ;
 		protected string[] T00GV27_A4434TmpUsuSal ;
+		protected string[] T00GV28_A107CenCosNom ;
+		protected bool[] T00GV28_n107CenCosNom ;
+		protected string A107CenCosNom ;
+		protected bool n107CenCosNom ;
 		protected string[] T00GV27_A4435TmpNpcSal ;
 		protected int[] T00GV27_A4436TmpSalAlm ;
 		protected string[] T00GV27_A4625TmpSalArt ;

@@ -238,6 +238,9 @@ public partial class ttmpsalalm : GXDataArea , System.Web.SessionState.IRequires
       T00GV27_A4435TmpNpcSal = new string[] {""} ;
       T00GV27_A4436TmpSalAlm = new int[1] ;
       T00GV27_A4625TmpSalArt = new string[] {""} ;
+      T00GV28_A107CenCosNom = new string[] {""} ;
+      T00GV28_n107CenCosNom = new bool[] {false} ;
+      A107CenCosNom = "";
       Grid1Row = new GXWebRow();
       subGrid1_Linesclass = "";
       ROClassString = "";
@@ -328,6 +331,9 @@ public partial class ttmpsalalm : GXDataArea , System.Web.SessionState.IRequires
             }
             , new Object[] {
             T00GV27_A4434TmpUsuSal, T00GV27_A4435TmpNpcSal, T00GV27_A4436TmpSalAlm, T00GV27_A4625TmpSalArt
+            }
+            , new Object[] {
+            T00GV28_A107CenCosNom, T00GV28_n107CenCosNom
             }
          }
       );

@@ -374,15 +374,31 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A4633TmpSalTot", StringUtil.LTrimStr( A4633TmpSalTot, 17, 2));
          }
          pr_default.close(4);
+         /* Using cursor T00GV28 */
+         pr_default.execute(22, new Object[] {n106CenCosCod, A106CenCosCod});
+         if ( (pr_default.getStatus(22) == 101) )
+         {
+            if ( ! ( (0==A106CenCosCod) ) )
+            {
+               GX_msglist.addItem("No existe 'Centro de Costos'.", "ForeignKeyNotFound", 1, "CENCOSCOD");
+               AnyError = 1;
+               GX_FocusControl = edtCenCosCod_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+            }
+         }
+         A107CenCosNom = T00GV28_A107CenCosNom[0] ;
+         n107CenCosNom = T00GV28_n107CenCosNom[0] ;
+         pr_default.close(22);
       }
 
       /// <summary>
-      /// Closes the total's cursor opened in CheckExtendedTableGV543. Callers run it even
+      /// Closes the total's and the cost centre's cursors opened in CheckExtendedTableGV543. Callers run it even
       /// after a failed check, so later executions start from closed cursors.
       /// </summary>
       protected void CloseExtendedTableCursorsGV543( )
       {
          pr_default.close(4);
+         pr_default.close(22);
       }
 
       protected void enableDisable( )

@@ -41,6 +41,7 @@ namespace GeneXus.Programs {
          ,new UpdateCursor(def[19])
          ,new UpdateCursor(def[20])
          ,new ForEachCursor(def[21])
+         ,new ForEachCursor(def[22])
        };
       }
 
@@ -213,6 +214,10 @@ namespace GeneXus.Programs {
             new ParDef("@TmpNpcSal",GXType.NChar,20,0),
             new ParDef("@TmpSalAlm",GXType.Int32,6,0)
             };
+            Object[] prmT00GV28;
+            prmT00GV28 = new Object[] {
+            new ParDef("@CenCosCod",GXType.Int64,12,0){Nullable=true}
+            };
             def= new CursorDef[] {
                 new CursorDef("T00GV2", "SELECT [TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalArt], [TmpSalDar], [TmpSalUme], [TmpSalCre], [TmpSalUni], [TmpSalCac], [TmpSalCAr], [TmpSalPun] FROM [TmpSalA1] WITH (UPDLOCK) WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm AND [TmpSalArt] = @TmpSalArt ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV2,1, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("T00GV3", "SELECT [TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalArt], [TmpSalDar], [TmpSalUme], [TmpSalCre], [TmpSalUni], [TmpSalCac], [TmpSalCAr], [TmpSalPun] FROM [TmpSalA1] WITH (NOLOCK) WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm AND [TmpSalArt] = @TmpSalArt ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV3,1, GxCacheFrequency.OFF ,true,false )
@@ -236,6 +241,7 @@ namespace GeneXus.Programs {
                ,new CursorDef("T00GV25", "UPDATE [TmpSalA1] SET [TmpSalDar]=@TmpSalDar, [TmpSalUme]=@TmpSalUme, [TmpSalCre]=@TmpSalCre, [TmpSalUni]=@TmpSalUni, [TmpSalCac]=@TmpSalCac, [TmpSalCAr]=@TmpSalCAr, [TmpSalPun]=@TmpSalPun  WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm AND [TmpSalArt] = @TmpSalArt", GxErrorMask.GX_NOMASK,prmT00GV25)
                ,new CursorDef("T00GV26", "DELETE FROM [TmpSalA1]  WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm AND [TmpSalArt] = @TmpSalArt", GxErrorMask.GX_NOMASK,prmT00GV26)
                ,new CursorDef("T00GV27", "SELECT [TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalArt] FROM [TmpSalA1] WITH (NOLOCK) WHERE [TmpUsuSal] = @TmpUsuSal AND [TmpNpcSal] = @TmpNpcSal AND [TmpSalAlm] = @TmpSalAlm ORDER BY [TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalArt]  OPTION (FAST 11)",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV27,100, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("T00GV28", "SELECT [CenCosNom] FROM [CenCos] WITH (NOLOCK) WHERE [CenCosCod] = @CenCosCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GV28,1, GxCacheFrequency.OFF ,true,false )
             };
          }
       }
@@ -318,6 +324,10 @@ namespace GeneXus.Programs {
                   ((string[]) buf[1])[0] = rslt.getString(2, 20) ;
                   ((int[]) buf[2])[0] = rslt.getInt(3) ;
                   ((string[]) buf[3])[0] = rslt.getString(4, 20) ;
+                  return;
+               case 22 :
+                  ((string[]) buf[0])[0] = rslt.getString(1, 40) ;
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
                   return;
          }
       }
