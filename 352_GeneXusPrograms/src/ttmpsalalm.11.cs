@@ -211,7 +211,7 @@ namespace GeneXus.Programs {
 				{
 					Form.Meta.addItem("generator", "GeneXus C# 16_0_10-142546", 0) ;
 				}
-				Form.Meta.addItem("description", "Tmp Vnt LAlm", 0) ;
+				Form.Meta.addItem("description", "Tmp Sal Alm", 0) ;
 			}
 			// Cleared here so that a redirect or user return happens only if something sets it
 			// while this request is handled.

@@ -374,12 +374,12 @@ namespace GeneXus.Programs {
 
 		public override String GetPgmname( )
 		{
-			return "TTmpVntLAlm" ;
+			return "TTmpSalAlm" ;
 		}
 
 		public override String GetPgmdesc( )
 		{
-			return "Tmp Vnt LAlm" ;
+			return "Tmp Sal Alm" ;
 		}
 
 		protected void InitializeNonKeyGV543( )

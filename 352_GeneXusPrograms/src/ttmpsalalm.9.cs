@@ -324,7 +324,7 @@ namespace GeneXus.Programs {
             n4439TmpSalTip = false;
             cmbTmpSalTip.CurrentValue = A4439TmpSalTip;
          }
-         // Dates go out in the "99/99/99" picture. The remission number is formatted with no
+         // Dates go out in the "99/99/99" picture. The withdrawer is formatted with no
          // decimals at width 6, matching the ZZZZZ9 picture in the event metadata.
          AssignAttri("", false, "A4437TmpSalFec", context.localUtil.Format(A4437TmpSalFec, "99/99/99"));
          AssignAttri("", false, "A4438TmpSalHor", context.localUtil.TToC( A4438TmpSalHor, 10, 8, 0, 3, "/", ":", " "));

@@ -4,12 +4,12 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    /// <summary>
    /// Written for this build (no file of the project holds it): the statements of the temporary
-   /// sale of a warehouse screen (ttmpsalalm). Its header is a row of TmpAfiSa keyed by user,
+   /// issue of a warehouse screen (ttmpsalalm). Its header is a row of TmpAfiSa keyed by user,
    /// computer and warehouse (TmpUsuSal, TmpNpcSal, TmpSalAlm), the table the other screens with
    /// that key use (ttmpafisal's delete checks name it); its lines are rows of TmpSalA1 keyed by
    /// article (TmpSalArt); TmpSalTot is the header's total, the sum of the lines' quantity times
    /// unit price. A header with rows in TmpAfiS1 (TmpAfiArt) cannot be deleted. The cursor numbers
-   /// are those ttmpsalalm passes to pr_default: T00GV2 is cursor 0, T00GV27 is cursor 21; each
+   /// are those ttmpsalalm passes to pr_default: T00GV2 is cursor 0, T00GV27 is cursor 21, T00GV28 (the cost centre) cursor 22; each
    /// cursor reads the columns of the buffers ttmpsalalm gives it, in that order, and takes each
    /// nullable value after its null flag.
    /// </summary>
