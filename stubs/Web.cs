@@ -329,10 +329,12 @@ namespace GeneXus.Encryption
 				{
 					aes.Key = KeyBytes(key);
 					aes.IV = new byte[16];
-					return Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(cipher, 0, cipher.Length));
+					return new UTF8Encoding(false, true).GetString(aes.CreateDecryptor().TransformFinalBlock(cipher, 0, cipher.Length));
 				}
 			}
-			// A text that is not whole blocks of cipher fails with ArgumentException under Mono.
+			// A text that is not whole blocks of cipher fails with ArgumentException under Mono; one
+			// whose blocks decrypt to bytes that are no UTF-8 text (a plain name such as
+			// "gxajaxExecAct_gxLoad_5" read as cipher, whose padding can check by chance) too.
 			catch (Exception e) when (e is FormatException || e is CryptographicException || e is ArgumentException)
 			{
 				return "";
