@@ -1247,3 +1247,8 @@ CREATE TABLE [TareasAdjuntos] ([TarNroTar] INT NOT NULL, [TarConTar] INT NOT NUL
 -- tsevrec ("Seven Recaudos Directos"): SevRec, keyed by SevConRdi; no file gives the text
 -- columns' lengths (chosen here).
 CREATE TABLE [SevRec] ([SevConRdi] INT NOT NULL, [SevRdiTop] CHAR(2) NULL, [SevRdiNdo] CHAR(20) NULL, [SevRdiFop] CHAR(10) NULL, [SevRdiFco] CHAR(10) NULL, [SevRdiDop] VARCHAR(200) NULL, [SevRdiFhr] DATETIME NULL, [SevRdiTer] CHAR(20) NULL, [SevRdiFpa] CHAR(10) NULL, [SevRdiMon] SMALLINT NULL, [SevRdiTsa] CHAR(10) NULL, [SevRdiSuc] CHAR(10) NULL, [SevRdiCta] CHAR(20) NULL, [SevRdiSop] CHAR(20) NULL, [SevRdiCcc] CHAR(20) NULL, [SevRdiVlr] DECIMAL(10,0) NULL, [SevRdiCco] CHAR(20) NULL, [SevRdiAre] CHAR(10) NULL, [SevRdiRef] CHAR(40) NULL, [SevRdiEst] CHAR(10) NULL, [SevNumOpe] CHAR(20) NULL, [SevRdiAnu] CHAR(1) NULL, [SevRdiErr] VARCHAR(2000) NULL, PRIMARY KEY ([SevConRdi]));
+
+-- part 370
+-- ClearIndicatorReference (an indicator's rows deleted from ActInd, part 171, and ActIndLe) and
+-- RefreshUserSession (from AcEvaIn, part 171): ActIndLe with the one column its statement names.
+CREATE TABLE [ActIndLe] ([IndCodInd] CHAR(15) NOT NULL);
