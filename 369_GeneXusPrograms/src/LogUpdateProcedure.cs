@@ -9,13 +9,13 @@ using GeneXus.Procedure;
 using System.Web;
 using System.Security;
 namespace GeneXus.Programs {
-   public class LogUpdateProcedure : GXProcedure
+   public class pvlp192 : GXProcedure
    {
       /// <summary>
       /// The standalone constructor builds its own context, and IsMain makes cleanup close its
       /// connections.
       /// </summary>
-      public LogUpdateProcedure( )
+      public pvlp192( )
       {
          /* Constructor for standalone usage */
          context = new GxContext( );
@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
       /// This constructor shares the caller's context. Connections stay open for the caller to
       /// manage.
       /// </summary>
-      public LogUpdateProcedure( IGxContext context )
+      public pvlp192( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -114,8 +114,8 @@ namespace GeneXus.Programs {
                                 ref int aP10_Edaperiod ,
                                 ref string aP11_esgcodgru )
       {
-         LogUpdateProcedure objLogUpdateProcedure;
-         objLogUpdateProcedure = new LogUpdateProcedure();
+         pvlp192 objLogUpdateProcedure;
+         objLogUpdateProcedure = new pvlp192();
          objLogUpdateProcedure.AV14LogCodLog = aP0_LogCodLog;
          objLogUpdateProcedure.AV15LogCodMod = aP1_LogCodMod;
          objLogUpdateProcedure.AV18LogConPro = aP2_LogConPro;
@@ -156,7 +156,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            LogUpdateProcedure stateinfoInner = (LogUpdateProcedure) stateInfo;
+            pvlp192 stateinfoInner = (pvlp192) stateInfo;
             stateinfoInner.executePrivate();
          }
          catch (Exception e )
