@@ -11,7 +11,7 @@ using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs
 {
-    public class RegisterPaymentDocument : GXProcedure
+    public class pro258v2 : GXProcedure
     {
         private short AV9CobMesCob ;
         private short AV10CobAnoCob ;
@@ -126,7 +126,7 @@ namespace GeneXus.Programs
         /// cleanup also closes the connections. The other constructor shares the caller's context
         /// and leaves the connections open.
         /// </summary>
-        public RegisterPaymentDocument( )
+        public pro258v2( )
         {
             context = new GxContext( ) ;
             DataStoreUtil.LoadDataStores( context);
@@ -135,7 +135,7 @@ namespace GeneXus.Programs
             context.SetDefaultTheme("GeneXusX");
          }
 
-         public RegisterPaymentDocument( IGxContext context )
+         public pro258v2( IGxContext context )
          {
             this.context = context;
             IsMain = false ;
@@ -222,8 +222,8 @@ namespace GeneXus.Programs
                                     short aP18_CobMesCob ,
                                     short aP19_CobAnoCob )
          {
-            RegisterPaymentDocument objRegisterPaymentDocument;
-            objRegisterPaymentDocument = new RegisterPaymentDocument();
+            pro258v2 objRegisterPaymentDocument;
+            objRegisterPaymentDocument = new pro258v2();
             objRegisterPaymentDocument.AV36DCrUsuCod = aP0_DCrUsuCod;
             objRegisterPaymentDocument.AV15DCrTipDCr = aP1_DCrTipDCr;
             objRegisterPaymentDocument.AV16DCrFchRec = aP2_DCrFchRec;
@@ -256,7 +256,7 @@ namespace GeneXus.Programs
          {
             try
             {
-               ((RegisterPaymentDocument)stateInfo).executePrivate();
+               ((pro258v2)stateInfo).executePrivate();
             }
             catch ( Exception e )
             {
