@@ -647,7 +647,7 @@ CREATE TABLE [Valoracion] ([ValIndCod] CHAR(10) NOT NULL, [IndCodInd] CHAR(10) N
 -- key; its columns added in place), its lines TmpSalA1; TmpAfiS1 (ttmpafisal's lines) is read by its
 -- delete check.
 CREATE TABLE [TmpSalA1] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpSalArt] CHAR(20) NOT NULL, [TmpSalDar] CHAR(60) NULL, [TmpSalUme] CHAR(10) NULL, [TmpSalCre] INT NULL, [TmpSalUni] BIGINT NULL, [TmpSalCac] INT NULL, [TmpSalCAr] INT NULL, [TmpSalPun] DECIMAL(17,2) NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpSalArt]));
-CREATE TABLE [TmpAfiS1] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpAfiArt] CHAR(20) NOT NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpAfiArt]));
+CREATE TABLE [TmpAfiS1] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpAfiArt] CHAR(20) NOT NULL, [TmpAfiDar] CHAR(60) NULL, [TmpAfiCac] INT NULL, [TmpAfiCre] INT NULL, [TmpAfiLoc] CHAR(20) NULL, [TmpAfiPla] CHAR(20) NULL, [TmpAfiUme] CHAR(10) NULL, [TmpAfiCar] INT NULL, [TmpAfiEsc] CHAR(50) NULL, [TmpAfiDes] CHAR(60) NULL, [TmpAfiCes] INT NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm], [TmpAfiArt]));
 
 -- Part 097
 -- pro230a (records a cash document and applies a user's pending payment): the user's pending
