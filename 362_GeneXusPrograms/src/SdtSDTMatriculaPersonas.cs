@@ -267,6 +267,18 @@ namespace GeneXus.Programs
 			}
 		}
 
+		[DataMember(Name="SDTCuotas", Order=5, EmitDefaultValue=false)]
+		public GxGenericCollection<SdtSDTFechaCuotas_RESTInterface> gxTpr_Sdtcuotas
+		{
+			get { 
+				return new GxGenericCollection<SdtSDTFechaCuotas_RESTInterface>(sdt.gxTpr_Sdtcuotas) ;
+			}
+
+			set { 
+				value.LoadCollection(sdt.gxTpr_Sdtcuotas);
+			}
+		}
+
 		#endregion
 		public SdtSDTMatriculaPersonas sdt
 		{
