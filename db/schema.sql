@@ -1017,7 +1017,7 @@ CREATE TABLE [Ocupac] ([OcPCodOcP] CHAR(4) NOT NULL, [OcPDesOcP] CHAR(40) NULL, 
 -- Docente in place); 381's pcreusu and
 -- GroupAuthorizationProcedure and 481's paut001: the objects of a group ObjGru and the grant's
 -- columns of ObjUsu (added in place).
-CREATE TABLE [ObjGru] ([GruCodGru] CHAR(10) NOT NULL, [GruObjCod] CHAR(10) NOT NULL, [GruNvlAcc] CHAR(3) NULL, PRIMARY KEY ([GruCodGru], [GruObjCod]));
+CREATE TABLE [ObjGru] ([GruCodGru] CHAR(10) NOT NULL, [GruObjCod] CHAR(10) NOT NULL, [GruNvlAcc] CHAR(3) NULL, [AutGHora] CHAR(8) NULL, [AuGFecha] DATETIME NULL, [AuGUsuCod] CHAR(20) NULL, PRIMARY KEY ([GruCodGru], [GruObjCod]));
 -- Part 257
 -- Costing by product (tentcodpro): the costs of a contract's programmed product and group on EntCodPr (part 056), added in place; it reads CoEnEx, Provee, ProPro, MatGru and RegInst.
 -- tfxflco (part 269): the fixed-length data elements of a catalogue record, keyed by FixDatCon (CtgMar's MrcDatCon names such a number, and its MrcFixDat holds them as 40 characters). No file gives the lengths: each column takes its element's width in the catalogue format's 40-character fixed field (entry date 6, type of date 1, dates 4, place 3, illustrations 4, nature of contents 4, language 3, the indicators 1).

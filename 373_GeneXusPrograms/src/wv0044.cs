@@ -13,12 +13,12 @@ namespace GeneXus.Programs {
 	/// Updates the access level, acting user, date and time on an ObjUsu row when the action is 1,
 	/// or on an ObjGru row when it is 2.
 	/// </summary>
-	public class AuthorizationUpdateProcedure : GXProcedure {
+	public class pauusnv : GXProcedure {
 		/// <summary>
 		/// Builds its own context and data stores, so IsMain is true and cleanup closes the
 		/// connections it opened.
 		/// </summary>
-		public AuthorizationUpdateProcedure( ) {
+		public pauusnv( ) {
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores(context);
 			IsMain = true;
@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
 		/// Shares the caller's context, so cleanup commits but leaves the caller's connections
 		/// open.
 		/// </summary>
-		public AuthorizationUpdateProcedure( IGxContext context ) {
+		public pauusnv( IGxContext context ) {
 			this.context = context;
 			IsMain = false;
 			dsDefault = this.context.GetDataStore("Default");
@@ -81,18 +81,18 @@ namespace GeneXus.Programs {
 		                           ref string aP3_NvAut ,
 		                           ref short aP4_accion )
 		{
-			AuthorizationUpdateProcedure objAuthorizationUpdateProcedure;
-			objAuthorizationUpdateProcedure = new AuthorizationUpdateProcedure();
-			objAuthorizationUpdateProcedure.AV8UsuCodAct = aP0_UsuCodAct;
-			objAuthorizationUpdateProcedure.AV11Usucod = aP1_Usucod;
-			objAuthorizationUpdateProcedure.AV9ObjCod = aP2_ObjCod;
-			objAuthorizationUpdateProcedure.AV10NvAut = aP3_NvAut;
-			objAuthorizationUpdateProcedure.AV12accion = aP4_accion;
-			objAuthorizationUpdateProcedure.context.SetSubmitInitialConfig(context);
+			pauusnv objpauusnv;
+			objpauusnv = new pauusnv();
+			objpauusnv.AV8UsuCodAct = aP0_UsuCodAct;
+			objpauusnv.AV11Usucod = aP1_Usucod;
+			objpauusnv.AV9ObjCod = aP2_ObjCod;
+			objpauusnv.AV10NvAut = aP3_NvAut;
+			objpauusnv.AV12accion = aP4_accion;
+			objpauusnv.context.SetSubmitInitialConfig(context);
 			// Initializing here, before queuing, fixes the recorded date and time at submit time,
 			// not at the time the thread runs.
-			objAuthorizationUpdateProcedure.initialize();
-			System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objAuthorizationUpdateProcedure);
+			objpauusnv.initialize();
+			System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objpauusnv);
 			aP0_UsuCodAct=this.AV8UsuCodAct;
 			aP1_Usucod=this.AV11Usucod;
 			aP2_ObjCod=this.AV9ObjCod;
@@ -108,7 +108,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((AuthorizationUpdateProcedure)stateInfo).executePrivate();
+				((pauusnv)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
