@@ -574,3 +574,4 @@ namespace GeneXus.Events { }
 namespace NetAuxEnc { }
 namespace GeneXus.Meta { }
 namespace GeneXus.Colors { }
+namespace GeneXus.HttpClient { }

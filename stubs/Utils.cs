@@ -754,6 +754,12 @@ namespace GeneXus.Utils
 				return path ?? "";
 			return path.Replace('\\', '/');
 		}
+
+		/// <summary>The same, for a caller that names the file's storage (none here: null).</summary>
+		public static string PathToUrl(string path, object storage)
+		{
+			return PathToUrl(path);
+		}
 	}
 }
 

@@ -23,7 +23,7 @@ using System.Web.SessionState;
 using System.Web.Security;
 namespace GeneXus.Programs
 {
-	public partial class AchievementGridPanel : GXHttpHandler, IRequiresSessionState
+	public partial class wv0005 : GXHttpHandler, IRequiresSessionState
 	{
 		protected void gxnrGrilla1_newrow( )
 		{
@@ -62,23 +62,23 @@ namespace GeneXus.Programs
 		string AV43Add3 ,
 		string achievementReturnImage3 ,
 		string AV50Ades3 ,
-		int A4774EdAPerAca ,
-		short A131EdAPerEva ,
+		int PeriodAcademicYear ,
+		short EvaluationPeriod ,
 		short AV7Periodo ,
-		int AV15ProConPro ,
+		int SelectedProgramConsecutive ,
 		string AV26IndCodVal ,
-		short A4398EdAFalPer ,
+		short PeriodAbsences ,
 		decimal A4776EdANotPer ,
 		string A4778EdAValClv ,
 		string editionObservations ,
-		string A4787EdAObsPer ,
-		string AV21EdaObsPer2 ,
-		string A4788EdaObsPe2 ,
+		string ObservationValue ,
+		string Observation2 ,
+		string Observation2Value ,
 		int A1559LoAPeriod ,
 		short A1560LoAPerVal ,
 		string A1561LoACodLog ,
-		string AV25AluCodAlu ,
-		int AV24PerConPer ,
+		string StudentCode ,
+		int SelectedPersonConsecutive ,
 		string A250InVCodVal )
 		{
 			initialize_formulas( ) ;
@@ -175,14 +175,14 @@ namespace GeneXus.Programs
 				// still renders the grid body.
 				while ( (pr_default.getStatus(1) != 101) )
 				{
-					studentCode = H00I03_A125AluCodAlu[0];
-					personConsecutive = H00I03_A122PerConPer[0];
+					studentCode = Query03StudentIdentifiers[0];
+					personConsecutive = Query03PersonKeys[0];
 					// The nullable student number is read along with its null flag.
 					// LoadStudentRows compares it against 9999.
 					A246EdaNumAlu = H00I03_A246EdaNumAlu[0];
 					n246EdaNumAlu = H00I03_n246EdaNumAlu[0];
-					personFullName = H00I03_A124PerNomCom[0];
-					personNameIsNull = H00I03_n124PerNomCom[0];
+					personFullName = Query03PersonFullNames[0];
+					personNameIsNull = Query03PersonFullNamesIsNull[0];
 					LoadStudentRows ();
 					pr_default.readNext(1);
 				}
@@ -248,8 +248,8 @@ namespace GeneXus.Programs
 			AssignProp("", false, edtavEsgnompro_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtavEsgnompro_Enabled), 5, 0), true);
 			/* Using cursor H00I04 */
 			pr_default.execute(2, new Object[] {editionProductConsecutive});
-			editionProductCode = H00I04_A242EdACodPro[0];
-			educationProgramIsNull = H00I04_n242EdACodPro[0];
+			editionProductCode = Query04ProgramCodes[0];
+			educationProgramIsNull = Query04ProgramCodesIsNull[0];
 			pr_default.close(2);
 		}
 
@@ -300,12 +300,12 @@ namespace GeneXus.Programs
 		protected void LoadUnitAndIcons( )
 		{
 			/* Start Routine */
-			AV55ID = AV56SESSION.Get("UNIDAD");
-			new UserUnitLookup(context ).execute(  userCode, out  AV57idr) ;
+			RecordId = AV56SESSION.Get("UNIDAD");
+			new pro008(context ).execute(  userCode, out  RecordReference) ;
 			// If the unit stored in the session differs from the one looked up for this user, the
 			// browser is sent to spw.aspx and the form is disabled. The rest of this routine still
 			// runs.
-			if ( StringUtil.StrCmp(AV55ID, AV57idr) != 0 )
+			if ( StringUtil.StrCmp(RecordId, RecordReference) != 0 )
 			{
 				CallWebObject(formatLink("spw.aspx") );
 				context.wjLocDisableFrm = 1;
@@ -313,72 +313,72 @@ namespace GeneXus.Programs
 			AV41Add1 = "/Imagenesweb/adicionar.gif";
 			AV60Add1_GXI = GXDbFile.PathToUrl( "/Imagenesweb/adicionar.gif", null);
 			achievementReturnImage1 = "/Imagenesweb/retirar.gif";
-			AV61Ret1_GXI = GXDbFile.PathToUrl( "/Imagenesweb/retirar.gif", null);
+			Withdraw1GxImage = GXDbFile.PathToUrl( "/Imagenesweb/retirar.gif", null);
 			AV47Ades1 = "/Imagenesweb/verl.gif";
 			AV62Ades1_GXI = GXDbFile.PathToUrl( "/Imagenesweb/verl.gif", null);
 			AV42Add2 = "/Imagenesweb/adicionar.gif";
 			AV63Add2_GXI = GXDbFile.PathToUrl( "/Imagenesweb/adicionar.gif", null);
 			achievementReturnImage2 = "/Imagenesweb/retirar.gif";
-			AV64Ret2_GXI = GXDbFile.PathToUrl( "/Imagenesweb/retirar.gif", null);
+			Withdraw2GxImage = GXDbFile.PathToUrl( "/Imagenesweb/retirar.gif", null);
 			AV49Ades2 = "/Imagenesweb/verl.gif";
 			AV65Ades2_GXI = GXDbFile.PathToUrl( "/Imagenesweb/verl.gif", null);
 			AV43Add3 = "/Imagenesweb/adicionar.gif";
 			AV66Add3_GXI = GXDbFile.PathToUrl( "/Imagenesweb/adicionar.gif", null);
 			achievementReturnImage3 = "/Imagenesweb/retirar.gif";
-			AV67Ret3_GXI = GXDbFile.PathToUrl( "/Imagenesweb/retirar.gif", null);
+			Withdraw3GxImage = GXDbFile.PathToUrl( "/Imagenesweb/retirar.gif", null);
 			AV50Ades3 = "/Imagenesweb/verl.gif";
 			AV68Ades3_GXI = GXDbFile.PathToUrl( "/Imagenesweb/verl.gif", null);
-			AV15ProConPro = editionProductConsecutive;
-			AssignAttri("", false, "AV15ProConPro", StringUtil.LTrimStr( (decimal)(AV15ProConPro), 6, 0));
+			SelectedProgramConsecutive = editionProductConsecutive;
+			AssignAttri("", false, "AV15ProConPro", StringUtil.LTrimStr( (decimal)(SelectedProgramConsecutive), 6, 0));
 			// The signed token is computed over the value formatted with the six-position pattern
 			// ZZZZZ9. The value must be formatted the same way wherever it is compared.
-			GxWebStd.gx_hidden_field( context, "gxhash_vPROCONPRO", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV15ProConPro), "ZZZZZ9"), context));
+			GxWebStd.gx_hidden_field( context, "gxhash_vPROCONPRO", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(SelectedProgramConsecutive), "ZZZZZ9"), context));
 		}
 
 		private void LoadStudentRows( )
 		{
 			/* Load Routine */
 			/* Using cursor H00I05 */
-			pr_default.execute(3, new Object[] {A126EdACodMod, editionGroupCode, A245EdAPeriod, AV15ProConPro, studentCode, personConsecutive, AV7Periodo});
+			pr_default.execute(3, new Object[] {A126EdACodMod, editionGroupCode, A245EdAPeriod, SelectedProgramConsecutive, studentCode, personConsecutive, AV7Periodo});
 			while ( (pr_default.getStatus(3) != 101) )
 			{
 				// These are the period fields for this student row. Null flags are kept next to
 				// the nullable columns.
-				A4774EdAPerAca = H00I05_A4774EdAPerAca[0];
-				A131EdAPerEva = H00I05_A131EdAPerEva[0];
-				editionProductConsecutive = H00I05_A241EdAConPro[0];
-				A4398EdAFalPer = H00I05_A4398EdAFalPer[0];
-				n4398EdAFalPer = H00I05_n4398EdAFalPer[0];
+				PeriodAcademicYear = Query05PeriodAcademicYears[0];
+				EvaluationPeriod = Query05EvaluationPeriods[0];
+				editionProductConsecutive = Query05ProgramConsecutives[0];
+				PeriodAbsences = Query05PeriodAbsences[0];
+				PeriodAbsencesIsNull = Query05PeriodAbsencesIsNull[0];
 				A4776EdANotPer = H00I05_A4776EdANotPer[0];
 				n4776EdANotPer = H00I05_n4776EdANotPer[0];
 				A4778EdAValClv = H00I05_A4778EdAValClv[0];
 				n4778EdAValClv = H00I05_n4778EdAValClv[0];
-				A4787EdAObsPer = H00I05_A4787EdAObsPer[0];
-				n4787EdAObsPer = H00I05_n4787EdAObsPer[0];
-				A4788EdaObsPe2 = H00I05_A4788EdaObsPe2[0];
-				n4788EdaObsPe2 = H00I05_n4788EdaObsPe2[0];
+				ObservationValue = Query05Observations[0];
+				ObservationIsNull = Query05ObservationsIsNull[0];
+				Observation2Value = Query05Observations2[0];
+				Observation2IsNull = Query05Observations2IsNull[0];
 				AV26IndCodVal = "";
-				AV27Fallas = (short)(A4398EdAFalPer);
+				AV27Fallas = (short)(PeriodAbsences);
 				AV28NotaNum = (decimal)(A4776EdANotPer);
 				// The indicator code is cleared and then set from the row, so a null column still
 				// leaves a defined value.
 				AV26IndCodVal = A4778EdAValClv;
-				AV25AluCodAlu = studentCode;
-				AssignAttri("", false, "AV25AluCodAlu", AV25AluCodAlu);
-				GxWebStd.gx_hidden_field( context, "gxhash_vALUCODALU", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV25AluCodAlu, "")), context));
-				AV24PerConPer = personConsecutive;
-				AssignAttri("", false, "AV24PerConPer", StringUtil.LTrimStr( (decimal)(AV24PerConPer), 6, 0));
-				GxWebStd.gx_hidden_field( context, "gxhash_vPERCONPER", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV24PerConPer), "ZZZZZ9"), context));
+				StudentCode = studentCode;
+				AssignAttri("", false, "AV25AluCodAlu", StudentCode);
+				GxWebStd.gx_hidden_field( context, "gxhash_vALUCODALU", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( StudentCode, "")), context));
+				SelectedPersonConsecutive = personConsecutive;
+				AssignAttri("", false, "AV24PerConPer", StringUtil.LTrimStr( (decimal)(SelectedPersonConsecutive), 6, 0));
+				GxWebStd.gx_hidden_field( context, "gxhash_vPERCONPER", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(SelectedPersonConsecutive), "ZZZZZ9"), context));
 				editionObservations = "";
-				editionObservations = A4787EdAObsPer;
+				editionObservations = ObservationValue;
 				// The token for EDAOBSPER2 is emitted once for the cleared value and again for the
 				// loaded one. The second emission carries the value that ends up on the client.
-				AV21EdaObsPer2 = "";
-				AssignAttri("", false, "AV21EdaObsPer2", AV21EdaObsPer2);
-				GxWebStd.gx_hidden_field( context, "gxhash_vEDAOBSPER2", GetSecureSignedToken( "", AV21EdaObsPer2, context));
-				AV21EdaObsPer2 = A4788EdaObsPe2;
-				AssignAttri("", false, "AV21EdaObsPer2", AV21EdaObsPer2);
-				GxWebStd.gx_hidden_field( context, "gxhash_vEDAOBSPER2", GetSecureSignedToken( "", AV21EdaObsPer2, context));
+				Observation2 = "";
+				AssignAttri("", false, "AV21EdaObsPer2", Observation2);
+				GxWebStd.gx_hidden_field( context, "gxhash_vEDAOBSPER2", GetSecureSignedToken( "", Observation2, context));
+				Observation2 = Observation2Value;
+				AssignAttri("", false, "AV21EdaObsPer2", Observation2);
+				GxWebStd.gx_hidden_field( context, "gxhash_vEDAOBSPER2", GetSecureSignedToken( "", Observation2, context));
 				AV22EdaNumAlu = (short)(A246EdaNumAlu);
 				// Rows with student number 9999 skip the achievement lookup. The three code and
 				// grade fields then keep whatever they already held.
@@ -425,7 +425,7 @@ namespace GeneXus.Programs
 			// This counter is 1-based. Slot n of the arrays is index n-1.
 			achievementLoopIndex = 1;
 			/* Using cursor H00I06 */
-			pr_default.execute(4, new Object[] {AV25AluCodAlu, AV24PerConPer, A126EdACodMod, editionProductConsecutive, editionGroupCode, A245EdAPeriod, AV7Periodo});
+			pr_default.execute(4, new Object[] {StudentCode, SelectedPersonConsecutive, A126EdACodMod, editionProductConsecutive, editionGroupCode, A245EdAPeriod, AV7Periodo});
 			while ( (pr_default.getStatus(4) != 101) )
 			{
 				A1559LoAPeriod = H00I06_A1559LoAPeriod[0];
@@ -433,8 +433,8 @@ namespace GeneXus.Programs
 				// These assignments overwrite studentCode and personConsecutive with this cursor's
 				// values. The grade pop-ups and PeriodChangeProcedure later read those same
 				// fields.
-				personConsecutive = H00I06_A122PerConPer[0];
-				studentCode = H00I06_A125AluCodAlu[0];
+				personConsecutive = Query06PersonKeys[0];
+				studentCode = Query06StudentIdentifiers[0];
 				A250InVCodVal = H00I06_A250InVCodVal[0];
 				n250InVCodVal = H00I06_n250InVCodVal[0];
 				A1561LoACodLog = H00I06_A1561LoACodLog[0];

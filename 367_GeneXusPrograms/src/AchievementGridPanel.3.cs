@@ -24,7 +24,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-   public partial class AchievementGridPanel : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0005 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Reads every posted row of grid 48 and saves it. For each row it saves the absences, the

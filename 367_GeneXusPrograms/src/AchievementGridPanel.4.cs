@@ -5,7 +5,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-    public partial class AchievementGridPanel : GXHttpHandler, IRequiresSessionState
+    public partial class wv0005 : GXHttpHandler, IRequiresSessionState
     {
         private const string HelpFile = "HLP_Wv0005.htm";
         private const string HeaderLabelStyle = "font-family:'Verdana'; font-size:12.0pt; font-weight:bold; font-style:normal; color:#FFFFFF;";

@@ -4,7 +4,7 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-   public partial class AchievementGridPanel : GXHttpHandler, IRequiresSessionState
+   public partial class wv0005 : GXHttpHandler, IRequiresSessionState
    {
       protected void SendGridRow( )
       {
@@ -211,8 +211,8 @@ namespace GeneXus.Programs {
          /* Static images/pictures */
          ClassString = "Image";
          StyleString = "font-family:'Arial'; font-size:9.0pt; font-weight:normal; font-style:normal;";
-         AV52Ret1_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage1)) && String.IsNullOrEmpty(StringUtil.RTrim( AV61Ret1_GXI))) || !String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage1)));
-         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage1)) ? AV61Ret1_GXI : context.PathToRelativeUrl( achievementReturnImage1));
+         AV52Ret1_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage1)) && String.IsNullOrEmpty(StringUtil.RTrim( Withdraw1GxImage))) || !String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage1)));
+         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage1)) ? Withdraw1GxImage : context.PathToRelativeUrl( achievementReturnImage1));
          // The remove button for slot 1 raises RETIRAR1 tagged with this row's suffix.
          Grilla1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavRet1_Internalname,(String)sImgUrl,(String)"",(String)"",(String)"",(String)context.GetTheme( ),(short)-1,(short)1,(String)"",(String)"Retirar logro",(short)0,(short)-1,(short)0,(String)"px",(short)0,(String)"px",(short)0,(short)0,(short)5,(String)edtavRet1_Jsonclick,"'',false,'E\\'RETIRAR1\\'."+gridRowIndex+"'",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"",(String)"",(String)TempTags,(String)"",(String)"",(short)1,(bool)AV52Ret1_IsBlob,(bool)false,context.GetImageSrcSet( sImgUrl)});
          if ( Grilla1Container.GetWrapped() == 1 )
@@ -284,8 +284,8 @@ namespace GeneXus.Programs {
          /* Static images/pictures */
          ClassString = "Image";
          StyleString = "font-family:'Arial'; font-size:9.0pt; font-weight:normal; font-style:normal;";
-         AV53Ret2_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage2)) && String.IsNullOrEmpty(StringUtil.RTrim( AV64Ret2_GXI))) || !String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage2)));
-         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage2)) ? AV64Ret2_GXI : context.PathToRelativeUrl( achievementReturnImage2));
+         AV53Ret2_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage2)) && String.IsNullOrEmpty(StringUtil.RTrim( Withdraw2GxImage))) || !String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage2)));
+         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage2)) ? Withdraw2GxImage : context.PathToRelativeUrl( achievementReturnImage2));
          Grilla1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavRet2_Internalname,(String)sImgUrl,(String)"",(String)"",(String)"",(String)context.GetTheme( ),(short)-1,(short)1,(String)"",(String)"Retirar logro",(short)0,(short)-1,(short)0,(String)"px",(short)0,(String)"px",(short)0,(short)0,(short)5,(String)edtavRet2_Jsonclick,"'',false,'E\\'RETIRAR2\\'."+gridRowIndex+"'",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"",(String)"",(String)TempTags,(String)"",(String)"",(short)1,(bool)AV53Ret2_IsBlob,(bool)false,context.GetImageSrcSet( sImgUrl)});
          if ( Grilla1Container.GetWrapped() == 1 )
          {
@@ -354,8 +354,8 @@ namespace GeneXus.Programs {
          /* Static images/pictures */
          ClassString = "Image";
          StyleString = "font-family:'Arial'; font-size:9.0pt; font-weight:normal; font-style:normal;";
-         AV54Ret3_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage3)) && String.IsNullOrEmpty(StringUtil.RTrim( AV67Ret3_GXI))) || !String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage3)));
-         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage3)) ? AV67Ret3_GXI : context.PathToRelativeUrl( achievementReturnImage3));
+         AV54Ret3_IsBlob = (bool)((String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage3)) && String.IsNullOrEmpty(StringUtil.RTrim( Withdraw3GxImage))) || !String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage3)));
+         sImgUrl = (String.IsNullOrEmpty(StringUtil.RTrim( achievementReturnImage3)) ? Withdraw3GxImage : context.PathToRelativeUrl( achievementReturnImage3));
          Grilla1Row.AddColumnProperties("bitmap", 1, isAjaxCallMode( ), new Object[] {(String)edtavRet3_Internalname,(String)sImgUrl,(String)"",(String)"",(String)"",(String)context.GetTheme( ),(short)-1,(short)1,(String)"",(String)"Retirar logro",(short)0,(short)-1,(short)0,(String)"px",(short)0,(String)"px",(short)0,(short)0,(short)5,(String)edtavRet3_Jsonclick,"'',false,'E\\'RETIRAR3\\'."+gridRowIndex+"'",(String)StyleString,(String)ClassString,(String)"",(String)"",(String)"",(String)"",(String)TempTags,(String)"",(String)"",(short)1,(bool)AV54Ret3_IsBlob,(bool)false,context.GetImageSrcSet( sImgUrl)});
          if ( Grilla1Container.GetWrapped() == 1 )
          {

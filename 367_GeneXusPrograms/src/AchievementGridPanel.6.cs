@@ -13,7 +13,7 @@ using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-	public partial class AchievementGridPanel : GXHttpHandler, IRequiresSessionState
+	public partial class wv0005 : GXHttpHandler, IRequiresSessionState
 	{
 		/// <summary>
 		/// Resets every field of the page to a known empty state before a request is served.
@@ -63,7 +63,7 @@ namespace GeneXus.Programs
 			// this method runs.
 			this.Grilla1Container = new GeneXus.WebControls.GXWebGrid( context);
 			this.sStyleString = "";
-			this.Form = new GeneXus.Http.GXWebForm();
+			this.Form = new GeneXus.WebControls.GXWebForm();
 			this.EventName = "";
 			this.EvtGridId = "";
 			this.EvtRowId = "";

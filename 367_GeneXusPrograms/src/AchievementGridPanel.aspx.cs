@@ -16,7 +16,7 @@ using GeneXus.Encryption;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {
-   public partial class AchievementGridPanel : GXHttpHandler, System.Web.SessionState.IRequiresSessionState{
+   public partial class wv0005 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState{
       protected override bool IsSpaSupported( )
       {
          // Returning false turns off single-page navigation for this page, so it always loads as a

@@ -16,13 +16,13 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
-   public partial class AchievementGridPanel : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0005 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Entry point for a direct request. It builds its own context, loads the data stores, marks
       /// itself as main and sets the theme.
       /// </summary>
-      public AchievementGridPanel( )
+      public wv0005( )
       {
          context = new GeneXus.Application.GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
       /// Used when another object calls this one. It shares the caller's context and takes that
       /// context's Default store, and it does not reload data stores or set a theme.
       /// </summary>
-      public AchievementGridPanel( IGxContext context )
+      public wv0005( IGxContext context )
       {
          this.context = context;
          IsMain = false;
