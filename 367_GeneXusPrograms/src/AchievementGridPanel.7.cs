@@ -149,7 +149,7 @@ namespace GeneXus.Programs {
                      {
                         sEvtType = StringUtil.Right( EventName, 4);
                         EventName = StringUtil.Left( EventName, (short)(StringUtil.Len( EventName)-4));
-                        if ( ( StringUtil.StrCmp(EventName, "'FOTO'.") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( EventName, 8), "'LOGROS") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( EventName, 9), "'RETIRAR") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( EventName, 10), "'DESLOGRO") == 0 ) )
+                        if ( ( StringUtil.StrCmp(EventName, "'FOTO'.") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( EventName, 7), "'LOGROS") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( EventName, 8), "'RETIRAR") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( EventName, 9), "'DESLOGRO") == 0 ) )
                         {
                            nGXsfl_48_idx = (int)(NumberUtil.Val( sEvtType, "."));
                            gridRowIndex = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_48_idx), 4, 0), 4, "0");
