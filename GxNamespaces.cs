@@ -574,4 +574,5 @@ namespace GeneXus.Events { }
 namespace NetAuxEnc { }
 namespace GeneXus.Meta { }
 namespace GeneXus.Colors { }
+namespace GeneXus.Processes { }
 namespace GeneXus.HttpClient { }
