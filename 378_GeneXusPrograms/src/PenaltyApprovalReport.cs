@@ -7,9 +7,9 @@ using System;
 using System.Data.Common;
 
 namespace GeneXus.Programs {
-	public class PenaltyApprovalReport : GXProcedure
+	public class pro681 : GXProcedure
 	{
-		public PenaltyApprovalReport( )
+		public pro681( )
 		{
 			context = ( IGxContext )(new GxContext( )) ;
 			DataStoreUtil.LoadDataStores( context);
@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public PenaltyApprovalReport( IGxContext context )
+		public pro681( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -38,21 +38,21 @@ namespace GeneXus.Programs {
 
 		public void executeSubmit( int aP0_PerConPer )
 		{
-			PenaltyApprovalReport objPenaltyApprovalReport;
-			objPenaltyApprovalReport = new PenaltyApprovalReport();
-			objPenaltyApprovalReport.AV8PerConPer = aP0_PerConPer;
-			objPenaltyApprovalReport.context.SetSubmitInitialConfig(context);
-			objPenaltyApprovalReport.initialize();
+			pro681 objpro681;
+			objpro681 = new pro681();
+			objpro681.AV8PerConPer = aP0_PerConPer;
+			objpro681.context.SetSubmitInitialConfig(context);
+			objpro681.initialize();
 			// Runs on a thread pool thread with its own instance, which takes the caller's context
 			// settings.
-			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objPenaltyApprovalReport);
+			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objpro681);
 		}
 
 		private void executePrivateCatch( object stateInfo )
 		{
 			try
 			{
-				((PenaltyApprovalReport)stateInfo).executePrivate();
+				((pro681)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
@@ -87,8 +87,8 @@ namespace GeneXus.Programs {
 				// so only the short value is compared.
 				if ( AV11PerAprPen != 1 )
 				{
-					new ConsultationPenaltyUpdater(context ).execute(  AV8PerConPer,  AV9PenCodPro);
-					new ConsultationPenaltyNotifier(context ).execute(  AV8PerConPer,  AV9PenCodPro);
+					new pro708b(context ).execute(  AV8PerConPer,  AV9PenCodPro);
+					new pro708d(context ).execute(  AV8PerConPer,  AV9PenCodPro);
 				}
 				LookUpPatientName ();
 				if ( returnInSub )
