@@ -569,6 +569,8 @@ namespace GeneXus.Navigation { }
 namespace GeneXus.Cryptography.GxEncryption { }
 namespace GeneXus.Summary { }
 namespace GeneXus.Preferences { }
+namespace GeneXus.Private { }
+namespace GeneXus.Subscription { }
 namespace GeneXus.Submit { }
 namespace GeneXus.Events { }
 namespace NetAuxEnc { }

@@ -754,6 +754,12 @@ namespace GeneXus.Utils
 				return path ?? "";
 			return path.Replace('\\', '/');
 		}
+
+		/// <summary>The same, for a caller that names its context (the address does not depend on it).</summary>
+		public static string PathToUrl(string path, GeneXus.Application.IGxContext context)
+		{
+			return PathToUrl(path);
+		}
 	}
 }
 

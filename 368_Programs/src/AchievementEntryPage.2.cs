@@ -13,7 +13,8 @@ using System.Web.Services.Protocols;
 using System.Web;
 using GeneXus.Programs;
 
-public partial class AchievementEntryPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0010 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
    protected void OpenSummaryPopup( )
    {
@@ -466,4 +467,5 @@ public partial class AchievementEntryPage : GXHttpHandler, System.Web.SessionSta
          wb_table3_10_ID2( false) ;
       }
    }
+}
 }

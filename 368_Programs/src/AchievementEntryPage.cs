@@ -26,7 +26,8 @@ using GxClasses.Helpers;
 using GxClasses.Data;
 using GeneXus.Programs;
 
-public partial class AchievementEntryPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState {
+namespace GeneXus.Programs {
+public partial class wv0010 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState {
 	/// <summary>
 	/// Two passes over the posted grid rows. The first pass only reads and range-checks every row.
 	/// The second pass, which saves, runs only if the first pass leaves AV63ok2 at "S". So a single
@@ -494,7 +495,7 @@ public partial class AchievementEntryPage : GXHttpHandler, System.Web.SessionSta
 					AssignAttri("", false, "AV58EdAValClv", AV58EdAValClv);
 					// Refreshes period data before the individual achievements are written, using
 					// the period values returned just above.
-					new PeriodUpdater(context ).execute( ref  studentCode, ref  personPeriod, ref  A126EdACodMod, ref  conceptProcessId, ref  groupCode, ref  A245EdAPeriod, ref  AV35Periodo) ;
+					new LogAluDeletionMarker(context ).execute( ref  studentCode, ref  personPeriod, ref  A126EdACodMod, ref  conceptProcessId, ref  groupCode, ref  A245EdAPeriod, ref  AV35Periodo) ;
 					AssignAttri("", false, "A245EdAPeriod", StringUtil.LTrimStr( (decimal)(A245EdAPeriod), 5, 0));
 					AssignAttri("", false, "AV35Periodo", StringUtil.LTrimStr( (decimal)(AV35Periodo), 2, 0));
 					while ( AV62Max <= 10 )
@@ -512,7 +513,7 @@ public partial class AchievementEntryPage : GXHttpHandler, System.Web.SessionSta
 						// written with its level and value.
 						if ( ! ( ( StringUtil.StrCmp(AV64logro, "") == 0 ) || ( StringUtil.StrCmp(AV64logro, "AN") == 0 ) ) )
 						{
-							new pvlp201(context ).execute( ref  studentCode, ref  personPeriod, ref  A126EdACodMod, ref  conceptProcessId, ref  groupCode, ref  A245EdAPeriod, ref  AV35Periodo, ref  AV64logro, ref  AV65valor) ;
+							new LoaLogProcedure(context ).execute( ref  studentCode, ref  personPeriod, ref  A126EdACodMod, ref  conceptProcessId, ref  groupCode, ref  A245EdAPeriod, ref  AV35Periodo, ref  AV64logro, ref  AV65valor) ;
 							AssignAttri("", false, "A245EdAPeriod", StringUtil.LTrimStr( (decimal)(A245EdAPeriod), 5, 0));
 							AssignAttri("", false, "AV35Periodo", StringUtil.LTrimStr( (decimal)(AV35Periodo), 2, 0));
 							AssignAttri("", false, "AV64logro", AV64logro);
@@ -522,7 +523,7 @@ public partial class AchievementEntryPage : GXHttpHandler, System.Web.SessionSta
 						AssignAttri("", false, "AV62Max", StringUtil.LTrimStr( (decimal)(AV62Max), 4, 0));
 					}
 					// Runs once per row, after all ten slots have been written.
-					new PeriodFinalizer(context ).execute( ref  studentCode, ref  personPeriod, ref  A126EdACodMod, ref  conceptProcessId, ref  groupCode, ref  A245EdAPeriod, ref  AV35Periodo) ;
+					new StudentLogPurge(context ).execute( ref  studentCode, ref  personPeriod, ref  A126EdACodMod, ref  conceptProcessId, ref  groupCode, ref  A245EdAPeriod, ref  AV35Periodo) ;
 					AssignAttri("", false, "A245EdAPeriod", StringUtil.LTrimStr( (decimal)(A245EdAPeriod), 5, 0));
 					AssignAttri("", false, "AV35Periodo", StringUtil.LTrimStr( (decimal)(AV35Periodo), 2, 0));
 				}
@@ -542,9 +543,10 @@ public partial class AchievementEntryPage : GXHttpHandler, System.Web.SessionSta
 			// The group-level recalculation runs once, after all rows are saved. It uses the
 			// module, concept, group and period values left by the last row read, so it assumes
 			// every row in the grid shares them.
-			new ModuleGroupPeriodProcessor(context ).execute( ref  A126EdACodMod, ref  conceptProcessId, ref  groupCode, ref  AV35Periodo, ref  A245EdAPeriod) ;
+			new StudentEvaluationProcedure(context ).execute( ref  A126EdACodMod, ref  conceptProcessId, ref  groupCode, ref  AV35Periodo, ref  A245EdAPeriod) ;
 			AssignAttri("", false, "AV35Periodo", StringUtil.LTrimStr( (decimal)(AV35Periodo), 2, 0));
 			AssignAttri("", false, "A245EdAPeriod", StringUtil.LTrimStr( (decimal)(A245EdAPeriod), 5, 0));
 		}
 	}
+}
 }

@@ -20,15 +20,13 @@ using GeneXus.Preferences;
 using GeneXus.Subscription;
 using GeneXus.Utils;
 using GeneXus.Web;
-using GxClassR = GeneXus.Http.GxClassRequest;
-using WebSpeedContext = GeneXus.WebComponents.WebSpeedContext;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml.Serialization;
 using Jayrock.Json;
 namespace GeneXus.Programs
 {
-	public partial class AchievementEntryPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0010 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// This reads the posted event name and, for grid events, the values of the addressed row,

@@ -8,7 +8,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-	public partial class AchievementEntryPage : GXHttpHandler, IRequiresSessionState
+	public partial class wv0010 : GXHttpHandler, IRequiresSessionState
 	{
       protected void gxgrGrilla1_refresh(string A126EdACodMod,
                                          int conceptProcessId,
@@ -298,7 +298,7 @@ namespace GeneXus.Programs
       {
          /* Start Routine */
          unitId = AV76SESSION.Get("UNIDAD");
-         new UserUnitLookup(context ).execute(  userCode, out  userUnitId) ;
+         new pro008(context ).execute(  userCode, out  userUnitId) ;
          if ( StringUtil.StrCmp(unitId, userUnitId) != 0 )
          {
             // The rest of this routine still runs after the redirect is set up, so the icons and

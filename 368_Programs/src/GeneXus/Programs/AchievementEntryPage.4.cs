@@ -16,7 +16,7 @@ using GeneXus.XML;
 using GeneXus.Search;
 
 namespace GeneXus.Programs {
-	public partial class AchievementEntryPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0010 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Writes the middle of the page: the achievement description label, the message list, the

@@ -32,7 +32,7 @@ using GeneXus.Configuration;
 using GeneXus.Application;
 namespace GeneXus.Programs
 {
-   public partial class AchievementEntryPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0010 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       protected void SendGridRow( )
       {

@@ -14,7 +14,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs {
-   public partial class AchievementEntryPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0010 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// The site key read here is kept in GXKey, which initialize() first sets to an empty string;

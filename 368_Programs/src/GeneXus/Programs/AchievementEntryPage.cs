@@ -21,14 +21,14 @@ using GeneXus.Programs;
 using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
-   public partial class AchievementEntryPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0010 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Standalone entry point used when the page is requested directly. It builds its own
       /// context, loads the data stores before asking for "Default", and marks itself as the main
       /// object so it owns the request.
       /// </summary>
-      public AchievementEntryPage( )
+      public wv0010( )
       {
          context = new GxContext() ;
          DataStoreUtil.LoadDataStores( context);
@@ -42,7 +42,7 @@ namespace GeneXus.Programs {
       /// instead of creating one and sets IsMain to false, so the data stores and theme stay
       /// whatever the caller already set.
       /// </summary>
-      public AchievementEntryPage( IGxContext context )
+      public wv0010( IGxContext context )
       {
          this.context = context;
          IsMain = false ;

@@ -195,7 +195,7 @@ namespace GeneXus.Programs {
 			P001F3_A474PacCodPac = new string[] {""} ;
 			A3512PacCodMog = "";
 			A474PacCodPac = "";
-			pr_default = new DataStoreProvider(context, new StudentEvaluationProcedure__default(),
+			pr_default = new DataStoreProvider(context, new pro006__default(),
 				new Object[][] {
 					new Object[] {
 					P001F2_A126EdACodMod, P001F2_A241EdAConPro, P001F2_A130EdaCodGru, P001F2_A131EdAPerEva, P001F2_A4774EdAPerAca, P001F2_A125AluCodAlu, P001F2_A122PerConPer
@@ -256,7 +256,7 @@ namespace GeneXus.Programs {
 
 		private static CursorDef[] def;
 
-		public override bool getCacheable(  Object[] cursor )
+		public bool getCacheable(  Object[] cursor )
 		{
 			return true ;
 		}
