@@ -92,7 +92,6 @@ namespace GeneXus.Programs
 									dynload_actions( ) ;
 								}
 							}
-						}
 						else
 						{
 							// Grid events carry the row number in their last four characters. For
@@ -410,6 +409,7 @@ namespace GeneXus.Programs
 									}
 								}
 							}
+						}
 						}
 						// The event is marked handled even when no name matched, so an unknown
 						// event does not fall through to other handling.

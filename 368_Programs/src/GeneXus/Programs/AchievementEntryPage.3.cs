@@ -376,10 +376,11 @@ namespace GeneXus.Programs
             if (true) break;
          }
          pr_default.close(1);
-         // With no evaluation row, the observation edit copies are blanked so they hold nothing
-         // from the previous student; absences and the value key are not reset here.
+         // With no evaluation row, the absences are set to 0 and the observation edit copies are
+         // blanked so they hold nothing from the previous student; the value key is not reset here.
          if ( (0==AV92GXLvl27) )
          {
+            AV14Fallas = 0;
             AV59Obser1a = "";
             AV60Obser2a = "";
             AssignAttri("", false, "AV60Obser2a", AV60Obser2a);
