@@ -576,3 +576,4 @@ namespace GeneXus.Events { }
 namespace NetAuxEnc { }
 namespace GeneXus.Meta { }
 namespace GeneXus.Colors { }
+namespace GeneXus.Processes { }
