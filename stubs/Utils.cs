@@ -757,6 +757,8 @@ namespace GeneXus.Utils
 
 		/// <summary>The same, for a caller that names the file's storage (none here: null).</summary>
 		public static string PathToUrl(string path, object storage)
+		/// <summary>The same, for a caller that names its context (the address does not depend on it).</summary>
+		public static string PathToUrl(string path, GeneXus.Application.IGxContext context)
 		{
 			return PathToUrl(path);
 		}
