@@ -755,10 +755,9 @@ namespace GeneXus.Utils
 			return path.Replace('\\', '/');
 		}
 
-		/// <summary>The same, for a caller that names the file's storage (none here: null).</summary>
-		public static string PathToUrl(string path, object storage)
-		/// <summary>The same, for a caller that names its context (the address does not depend on it).</summary>
-		public static string PathToUrl(string path, GeneXus.Application.IGxContext context)
+		/// <summary>The same, for a caller that names the file's storage or its context (the address
+		/// depends on neither).</summary>
+		public static string PathToUrl(string path, object storageOrContext)
 		{
 			return PathToUrl(path);
 		}
