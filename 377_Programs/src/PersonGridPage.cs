@@ -9,15 +9,14 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.WebControls;
 using GeneXus.Http.Client;
-using GeneXus.Base64;
 using System.Web;
 using GeneXus.Http;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
 using GeneXus.Mail;
 using GeneXus.Mime;
-
-public partial class PersonGridPage : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0082 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 {
 	/// <summary>
 	/// Returns 2 when already on the first page, so no move happens; otherwise steps back one page.
@@ -249,9 +248,9 @@ public partial class PersonGridPage : GXWebComponent, System.Web.SessionState.IR
 		pr_default.execute(1);
 		while ( (pr_default.getStatus(1) != 101) )
 		{
-			ServiceCode = H00KC3_A4179SerCodCon[0];
-			ServiceDescription = H00KC3_A3486SerDesCon[0];
-			n3486SerDesCon = H00KC3_n3486SerDesCon[0];
+			ServiceCode = firstServiceQueryCode[0];
+			ServiceDescription = firstServiceQueryDescription[0];
+			n3486SerDesCon = firstServiceQueryDescriptionIsNull[0];
 			ServiceDescription1 = ServiceDescription;
 			AssignAttri(sPrefix, false, "AV16SerDesCon1", ServiceDescription1);
 			/* Exiting from a For First loop. */
@@ -262,9 +261,9 @@ public partial class PersonGridPage : GXWebComponent, System.Web.SessionState.IR
 		pr_default.execute(2);
 		while ( (pr_default.getStatus(2) != 101) )
 		{
-			ServiceCode = H00KC4_A4179SerCodCon[0];
-			ServiceDescription = H00KC4_A3486SerDesCon[0];
-			n3486SerDesCon = H00KC4_n3486SerDesCon[0];
+			ServiceCode = secondServiceQueryCode[0];
+			ServiceDescription = secondServiceQueryDescription[0];
+			n3486SerDesCon = secondServiceQueryDescriptionIsNull[0];
 			ServiceDescription2 = ServiceDescription;
 			AssignAttri(sPrefix, false, "AV17SerDesCon2", ServiceDescription2);
 			/* Exiting from a For First loop. */
@@ -275,9 +274,9 @@ public partial class PersonGridPage : GXWebComponent, System.Web.SessionState.IR
 		pr_default.execute(3);
 		while ( (pr_default.getStatus(3) != 101) )
 		{
-			ServiceCode = H00KC5_A4179SerCodCon[0];
-			ServiceDescription = H00KC5_A3486SerDesCon[0];
-			n3486SerDesCon = H00KC5_n3486SerDesCon[0];
+			ServiceCode = thirdServiceQueryCode[0];
+			ServiceDescription = thirdServiceQueryDescription[0];
+			n3486SerDesCon = thirdServiceQueryDescriptionIsNull[0];
 			ServiceDescription3 = ServiceDescription;
 			AssignAttri(sPrefix, false, "AV18SerDesCon3", ServiceDescription3);
 			/* Exiting from a For First loop. */
@@ -395,7 +394,7 @@ public partial class PersonGridPage : GXWebComponent, System.Web.SessionState.IR
 						new PersonContractLookup(context ).execute( ref  PersonId, out  EmployerCode, out  contractCode) ;
 						// The document lookup needs the employer code, so it must run after the
 						// contract lookup.
-						new ContractDocumentLookup(context ).execute( ref  PersonId, ref  EmployerCode, out  AV26DocConDoc) ;
+						new pro026(context ).execute( ref  PersonId, ref  EmployerCode, out  AV26DocConDoc) ;
 						GXKey = Crypto.GetSiteKey( );
 						GXEncryptionTmp = "tdocext.aspx"+UrlEncode(StringUtil.RTrim(UserCode)) + "," + UrlEncode("" +PersonId) + "," + UrlEncode(StringUtil.RTrim(EmployerCode)) + "," + UrlEncode("" +AV26DocConDoc) + "," + UrlEncode("" +1) + "," + UrlEncode(StringUtil.RTrim("UPD"));
 						context.PopUp(formatLink("tdocext.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {"AV12UsuCod","A122PerConPer","AV22EmpConEmp","AV26DocConDoc","",""});
@@ -462,7 +461,7 @@ public partial class PersonGridPage : GXWebComponent, System.Web.SessionState.IR
 				if ( A146PerTiDoce == 1 )
 				{
 					new PersonContractLookup(context ).execute( ref  PersonId, out  EmployerCode, out  contractCode) ;
-					new ContractDocumentLookup(context ).execute( ref  PersonId, ref  EmployerCode, out  AV26DocConDoc) ;
+					new pro026(context ).execute( ref  PersonId, ref  EmployerCode, out  AV26DocConDoc) ;
 					GXKey = Crypto.GetSiteKey( );
 					GXEncryptionTmp = "tdocext.aspx"+UrlEncode(StringUtil.RTrim(UserCode)) + "," + UrlEncode("" +PersonId) + "," + UrlEncode(StringUtil.RTrim(EmployerCode)) + "," + UrlEncode("" +AV26DocConDoc) + "," + UrlEncode("" +1) + "," + UrlEncode(StringUtil.RTrim("DSP"));
 					context.PopUp(formatLink("tdocext.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {"AV12UsuCod","A122PerConPer","AV22EmpConEmp","AV26DocConDoc","",""});
@@ -480,4 +479,5 @@ public partial class PersonGridPage : GXWebComponent, System.Web.SessionState.IR
 		}
 	}
 
+}
 }

@@ -14,13 +14,13 @@ namespace GeneXus.Programs
 	/// Returns the DocConDoc of the Docente row that matches a PerConPer and EmpConEmp pair. The
 	/// result is 0 when no row matches.
 	/// </summary>
-	public class DocumentContractLookup : GXProcedure
+	public class pro026 : GXProcedure
 	{
 		/// <summary>
 		/// Creates its own context and data stores. Because IsMain is true, cleanup closes the
 		/// connections.
 		/// </summary>
-		public DocumentContractLookup( )
+		public pro026( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -33,7 +33,7 @@ namespace GeneXus.Programs
 		/// Shares the caller's context. Because IsMain is false, the caller's connections stay open
 		/// after cleanup.
 		/// </summary>
-		public DocumentContractLookup( IGxContext context )
+		public pro026( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -80,8 +80,8 @@ namespace GeneXus.Programs
 								   ref string aP1_EmpConEmp ,
 								   out int aP2_DocConDoc )
 		{
-			DocumentContractLookup objpro026;
-			objpro026 = new DocumentContractLookup();
+			pro026 objpro026;
+			objpro026 = new pro026();
 			objpro026.A122PerConPer = aP0_PerConPer;
 			objpro026.A1646EmpConEmp = aP1_EmpConEmp;
 			objpro026.AV9DocConDoc = 0 ;
@@ -101,7 +101,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((DocumentContractLookup)stateInfo).executePrivate();
+				((pro026)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

@@ -7,7 +7,7 @@ using GeneXus.Data.NTier;
 using System.Web.UI;
 namespace GeneXus.Programs
 {
-	public partial class PersonGridPage : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0082 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Each event's metadata is registered in two calls under the same key: the first fragment

@@ -11,9 +11,9 @@ using GeneXus.XML;
 using System;
 namespace GeneXus.Programs {
    /// <summary>
-   /// PersonGridPage
+   /// wv0082
    /// </summary>
-   public partial class PersonGridPage : GXWebComponent
+   public partial class wv0082 : GXWebComponent
    {
      //Command handling
      protected void OpenDeleteOption( )
@@ -70,7 +70,7 @@ namespace GeneXus.Programs {
                       if ( A146PerTiDoce == 1 )
                       {
                          new PersonContractLookup(context ).execute(  ref  PersonId, out  EmployerCode, out  contractCode) ;
-                         new ContractDocumentLookup(context ).execute(  ref  PersonId, ref  EmployerCode, out  AV26DocConDoc) ;
+                         new pro026(context ).execute(  ref  PersonId, ref  EmployerCode, out  AV26DocConDoc) ;
                          GXKey = Crypto.GetSiteKey( );
                          GXEncryptionTmp = "tdocext.aspx"+UrlEncode(StringUtil.RTrim(UserCode)) + "," + UrlEncode(PersonId.ToString()) + "," + UrlEncode(StringUtil.RTrim(EmployerCode)) + "," + UrlEncode(AV26DocConDoc.ToString()) + "," + UrlEncode(StringUtil.LTrimStr(1,1,0)) + "," + UrlEncode(StringUtil.RTrim("DLT"));
                          context.PopUp(formatLink("tdocext.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {"AV12UsuCod","A122PerConPer","AV22EmpConEmp","AV26DocConDoc","","",});
