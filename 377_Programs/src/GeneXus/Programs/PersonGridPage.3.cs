@@ -658,9 +658,10 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// A line of the grid: the person's number, document, names, the type flags (check boxes)
-      /// and, hidden, the photo's location, the document type and the legal employer; then the
-      /// line's signature.
+      /// A line of the grid: the person's number, document, names, the type flags (check boxes,
+      /// enabled so that the chosen line posts them, as the post reads them; the line's signature
+      /// refuses one changed) and, hidden, the photo's location, the document type and the legal
+      /// employer; then the line's signature.
       /// </summary>
       protected void SendGridRow( )
       {
@@ -678,10 +679,10 @@ namespace GeneXus.Programs {
             Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtPerPriApe_Internalname,StringUtil.RTrim( RecordFirstSurname),StringUtil.RTrim( context.localUtil.Format( RecordFirstSurname, "@!")),"","'"+sPrefix+"'"+",false,''","","","","","",(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)15,(short)0,(short)0,(short)52,(short)1,(short)-1,(short)-1,(bool)true,"","left",(bool)true,""});
             Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtPerSegApe_Internalname,StringUtil.RTrim( RecordSecondSurname),StringUtil.RTrim( context.localUtil.Format( RecordSecondSurname, "@!")),"","'"+sPrefix+"'"+",false,''","","","","","",(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)15,(short)0,(short)0,(short)52,(short)1,(short)-1,(short)-1,(bool)true,"","left",(bool)true,""});
             Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtPerNomCom_Internalname,StringUtil.RTrim( personFullName),StringUtil.RTrim( context.localUtil.Format( personFullName, "@!")),"","'"+sPrefix+"'"+",false,''","","","","","",(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)52,(short)1,(short)-1,(short)-1,(bool)true,"","left",(bool)true,""});
-            Grid1Row.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(String)chkPerTipAlu_Internalname,StringUtil.Str( (decimal)(IsStudent), 1, 0),"","",(short)1,(short)0,"1","",StyleString,ClassString,"","",""});
-            Grid1Row.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(String)chkPerTipEmp_Internalname,StringUtil.Str( (decimal)(EmployeeType), 1, 0),"","",(short)1,(short)0,"1","",StyleString,ClassString,"","",""});
-            Grid1Row.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(String)chkPerTipRes_Internalname,StringUtil.Str( (decimal)(A2717PerTipRes), 1, 0),"","",(short)1,(short)0,"1","",StyleString,ClassString,"","",""});
-            Grid1Row.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(String)chkPerTiDoce_Internalname,StringUtil.Str( (decimal)(A146PerTiDoce), 1, 0),"","",(short)1,(short)0,"1","",StyleString,ClassString,"","",""});
+            Grid1Row.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(String)chkPerTipAlu_Internalname,StringUtil.Str( (decimal)(IsStudent), 1, 0),"","",(short)1,(short)1,"1","",StyleString,ClassString,"","",""});
+            Grid1Row.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(String)chkPerTipEmp_Internalname,StringUtil.Str( (decimal)(EmployeeType), 1, 0),"","",(short)1,(short)1,"1","",StyleString,ClassString,"","",""});
+            Grid1Row.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(String)chkPerTipRes_Internalname,StringUtil.Str( (decimal)(A2717PerTipRes), 1, 0),"","",(short)1,(short)1,"1","",StyleString,ClassString,"","",""});
+            Grid1Row.AddColumnProperties("checkbox", 1, isAjaxCallMode( ), new Object[] {(String)chkPerTiDoce_Internalname,StringUtil.Str( (decimal)(A146PerTiDoce), 1, 0),"","",(short)1,(short)1,"1","",StyleString,ClassString,"","",""});
             Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtPerUbiFot_Internalname,PhotoLocation,"","","'"+sPrefix+"'"+",false,''","","","","","",(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)256,(short)0,(short)0,(short)52,(short)1,(short)-1,(short)-1,(bool)true,"","left",(bool)true,""});
             Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtPerTipDoc_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A226PerTipDoc), 9, 0, ",", "")),context.localUtil.Format( (decimal)(A226PerTipDoc), "ZZZZZZZZ9"),"","'"+sPrefix+"'"+",false,''","","","","","",(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"text","1",(short)0,"px",(short)17,"px",(short)9,(short)0,(short)0,(short)52,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false,""});
             Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtPerEmpJur_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(LegalEmployerId), 4, 0, ",", "")),context.localUtil.Format( (decimal)(LegalEmployerId), "ZZZ9"),"","'"+sPrefix+"'"+",false,''","","","","","",(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"text","1",(short)0,"px",(short)17,"px",(short)4,(short)0,(short)0,(short)52,(short)1,(short)-1,(short)0,(bool)true,"","right",(bool)false,""});
