@@ -48,6 +48,9 @@ namespace GeneXus.Mail
 			Text = "";
 			HTMLText = "";
 			To = new GXMailRecipientCollection();
+			CC = new GXMailRecipientCollection();
+			BCC = new GXMailRecipientCollection();
+			Attachments = new List<string>();
 		}
 
 		public string Subject { get; set; }
@@ -57,6 +60,11 @@ namespace GeneXus.Mail
 		/// plain-text alternative).</summary>
 		public string HTMLText { get; set; }
 		public GXMailRecipientCollection To { get; private set; }
+		public GXMailRecipientCollection CC { get; private set; }
+		public GXMailRecipientCollection BCC { get; private set; }
+		/// <summary>The files sent with the message: a name without a folder is looked for in the
+		/// session's AttachDir, else in the application's folder.</summary>
+		public List<string> Attachments { get; private set; }
 	}
 
 	/// <summary>An SMTP session: Login makes the client for the server, Send hands a message to it,
@@ -66,12 +74,15 @@ namespace GeneXus.Mail
 	public class GXSMTPSession
 	{
 		SmtpClient client;
+		string path;
 		short errCode;
 		string errDescription = "";
 
 		/// <summary>path: the application's folder, where attachments named without one are looked for.</summary>
 		public GXSMTPSession(string path)
 		{
+			this.path = path ?? "";
+			AttachDir = "";
 			Host = "";
 			UserName = "";
 			Password = "";
@@ -90,6 +101,8 @@ namespace GeneXus.Mail
 		public short Authentication { get; set; }
 		/// <summary>1: the connection is encrypted (STARTTLS).</summary>
 		public short Secure { get; set; }
+		/// <summary>The folder where the attachments named without one are looked for.</summary>
+		public string AttachDir { get; set; }
 
 		public void Login()
 		{
@@ -123,6 +136,12 @@ namespace GeneXus.Mail
 					mail.From = new MailAddress(Sender.Address, Sender.Name, Encoding.UTF8);
 					foreach (GXMailRecipient to in message.To)
 						mail.To.Add(new MailAddress(to.Address, to.Name, Encoding.UTF8));
+					foreach (GXMailRecipient cc in message.CC)
+						mail.CC.Add(new MailAddress(cc.Address, cc.Name, Encoding.UTF8));
+					foreach (GXMailRecipient bcc in message.BCC)
+						mail.Bcc.Add(new MailAddress(bcc.Address, bcc.Name, Encoding.UTF8));
+					foreach (string file in message.Attachments)
+						mail.Attachments.Add(new Attachment(System.IO.Path.IsPathRooted(file) ? file : System.IO.Path.Combine(AttachDir.Trim().Length > 0 ? AttachDir.Trim() : path, file)));
 					mail.Subject = message.Subject;
 					mail.SubjectEncoding = Encoding.UTF8;
 					bool html = !string.IsNullOrEmpty(message.HTMLText);
@@ -136,7 +155,7 @@ namespace GeneXus.Mail
 				errCode = 0;
 				errDescription = "";
 			}
-			catch (Exception e) when (e is SmtpException || e is SocketException || e is FormatException || e is ArgumentException || e is InvalidOperationException)
+			catch (Exception e) when (e is SmtpException || e is SocketException || e is FormatException || e is ArgumentException || e is InvalidOperationException || e is System.IO.IOException)
 			{
 				Fail(2, e.Message);
 			}

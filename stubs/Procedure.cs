@@ -52,6 +52,13 @@ namespace GeneXus.Procedure
 			return GeneXus.Encryption.Crypto.Decrypt64(value, key);
 		}
 
+		/// <summary>Runs the procedure's method with the state on a pool thread, with the culture of
+		/// the calling thread (the submitted run of executeSubmit).</summary>
+		protected void Submit(Action<object> executeMethod, object state)
+		{
+			ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(executeMethod)), state);
+		}
+
 		/// <summary>A callback that runs with the culture of the thread that made it.</summary>
 		public static WaitCallback PropagateCulture(WaitCallback callback)
 		{

@@ -7,9 +7,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs{
-	public class PeriodPageMailer : GXProcedure
+	public class pro070 : GXProcedure
 	{
-		public PeriodPageMailer( )
+		public pro070( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -18,7 +18,7 @@ namespace GeneXus.Programs{
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public PeriodPageMailer( IGxContext context )
+		public pro070( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -54,16 +54,16 @@ namespace GeneXus.Programs{
 								   ref string aP1_Asunto ,
 								   ref string aP2_Texto )
 		{
-			PeriodPageMailer objPeriodPageMailer;
-			objPeriodPageMailer = new PeriodPageMailer();
-			objPeriodPageMailer.AV23Adjuntar = aP0_Adjuntar;
-			objPeriodPageMailer.AV25Asunto = aP1_Asunto;
-			objPeriodPageMailer.AV24Texto = aP2_Texto;
-			objPeriodPageMailer.context.SetSubmitInitialConfig(context);
-			objPeriodPageMailer.initialize();
+			pro070 objpro070;
+			objpro070 = new pro070();
+			objpro070.AV23Adjuntar = aP0_Adjuntar;
+			objpro070.AV25Asunto = aP1_Asunto;
+			objpro070.AV24Texto = aP2_Texto;
+			objpro070.context.SetSubmitInitialConfig(context);
+			objpro070.initialize();
 			// The copy has its own context and runs on a pool thread. The ref arguments get back
 			// this instance's fields, not results from the queued run.
-			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objPeriodPageMailer);
+			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpro070);
 			aP0_Adjuntar=this.AV23Adjuntar;
 			aP1_Asunto=this.AV25Asunto;
 			aP2_Texto=this.AV24Texto;
@@ -73,7 +73,7 @@ namespace GeneXus.Programs{
 		{
 			try
 			{
-				((PeriodPageMailer)stateInfo).executePrivate();
+				((pro070)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
@@ -86,9 +86,9 @@ namespace GeneXus.Programs{
 
 		void executePrivate( )
 		{
-			// Server settings are fetched once, before any query, and every EmailSender call
+			// Server settings are fetched once, before any query, and every pro066 call
 			// reuses them.
-			new MailSettingsLoader(context ).execute( ref AV13SisEmaRet, ref AV14SisLogin, ref AV15SisPasswo, ref AV16SisStmp, ref AV17SisUsuEma, ref AV18SisEncTar, ref AV19SisVerSer, ref AV20SisPorSis) ;
+			new pro065(context ).execute( ref AV13SisEmaRet, ref AV14SisLogin, ref AV15SisPasswo, ref AV16SisStmp, ref AV17SisUsuEma, ref AV18SisEncTar, ref AV19SisVerSer, ref AV20SisPorSis) ;
 			// The send counter starts at 1 and is compared with AV12Tope before it is incremented.
 			// With AV12Tope = 3, the third send sees 3 == 3 and ends the whole run.
 			AV21Cant = 1;
@@ -196,7 +196,7 @@ namespace GeneXus.Programs{
 				if ( AV30x > 5 )
 				{
 					AV27To = StringUtil.Trim( A2663PerPagWeb);
-					new EmailSender(context ).execute(  AV25Asunto,  AV24Texto,  AV23Adjuntar,  AV27To,  AV13SisEmaRet,  AV14SisLogin,  AV15SisPasswo,  AV16SisStmp,  AV17SisUsuEma,  AV18SisEncTar,  AV19SisVerSer,  AV20SisPorSis) ;
+					new pro066(context ).execute(  AV25Asunto,  AV24Texto,  AV23Adjuntar,  AV27To,  AV13SisEmaRet,  AV14SisLogin,  AV15SisPasswo,  AV16SisStmp,  AV17SisUsuEma,  AV18SisEncTar,  AV19SisVerSer,  AV20SisPorSis) ;
 					// Once the number of messages sent equals the counted total, the cursor is
 					// closed and returnInSub ends executePrivate, so no later company is visited.
 					if ( AV21Cant == AV12Tope )

@@ -18,9 +18,9 @@ namespace GeneXus.Programs
 	/// Sends one message to one address through a new SMTP session. The attachment folder comes
 	/// from a system table through cursor P003F2.
 	/// </summary>
-	public class SmtpMailSender : GXProcedure
+	public class pro066 : GXProcedure
 	{
-		public SmtpMailSender( )
+		public pro066( )
 		{
 			context = new GxContext( );
 			context.SetDefaultTheme("GeneXusX");
@@ -33,7 +33,7 @@ namespace GeneXus.Programs
 		/// Uses the caller's context. Connections are then left open in cleanup, because IsMain is
 		/// false.
 		/// </summary>
-		public SmtpMailSender( IGxContext context )
+		public pro066( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -90,30 +90,30 @@ namespace GeneXus.Programs
 								   short aP10_SisVerSer ,
 								   int aP11_SisPorSis )
 		{
-			SmtpMailSender objSmtpMailSender;
-			objSmtpMailSender = new SmtpMailSender();
-			objSmtpMailSender.AV8subject = aP0_subject;
-			objSmtpMailSender.AV9body = aP1_body;
-			objSmtpMailSender.AV10attach = aP2_attach;
-			objSmtpMailSender.AV11to = aP3_to;
-			objSmtpMailSender.AV12SisEmaRet = aP4_SisEmaRet;
-			objSmtpMailSender.AV13SisLogin = aP5_SisLogin;
-			objSmtpMailSender.AV14SisPasswo = aP6_SisPasswo;
-			objSmtpMailSender.AV15SisStmp = aP7_SisStmp;
-			objSmtpMailSender.AV16SisUsuEma = aP8_SisUsuEma;
-			objSmtpMailSender.AV17SisEncTar = aP9_SisEncTar;
-			objSmtpMailSender.AV18SisVerSer = aP10_SisVerSer;
-			objSmtpMailSender.AV19SisPorSis = aP11_SisPorSis;
-			objSmtpMailSender.context.SetSubmitInitialConfig(context);
-			objSmtpMailSender.initialize();
-			Submit( executePrivateCatch,objSmtpMailSender);
+			pro066 objpro066;
+			objpro066 = new pro066();
+			objpro066.AV8subject = aP0_subject;
+			objpro066.AV9body = aP1_body;
+			objpro066.AV10attach = aP2_attach;
+			objpro066.AV11to = aP3_to;
+			objpro066.AV12SisEmaRet = aP4_SisEmaRet;
+			objpro066.AV13SisLogin = aP5_SisLogin;
+			objpro066.AV14SisPasswo = aP6_SisPasswo;
+			objpro066.AV15SisStmp = aP7_SisStmp;
+			objpro066.AV16SisUsuEma = aP8_SisUsuEma;
+			objpro066.AV17SisEncTar = aP9_SisEncTar;
+			objpro066.AV18SisVerSer = aP10_SisVerSer;
+			objpro066.AV19SisPorSis = aP11_SisPorSis;
+			objpro066.context.SetSubmitInitialConfig(context);
+			objpro066.initialize();
+			Submit( executePrivateCatch,objpro066);
 		}
 
 		private void executePrivateCatch( object stateInfo )
 		{
 			try
 			{
-				((SmtpMailSender)stateInfo).executePrivate();
+				((pro066)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

@@ -10,9 +10,9 @@ namespace GeneXus.Programs {
    /// Reads the mail and server settings from the system table and returns them through ref
    /// arguments.
    /// </summary>
-   public class SystemSettingsLoader : GXProcedure
+   public class pro065 : GXProcedure
    {
-      public SystemSettingsLoader( )
+      public pro065( )
       {
          context = new GeneXus.Application.GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public SystemSettingsLoader( IGxContext context )
+      public pro065( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -94,19 +94,19 @@ namespace GeneXus.Programs {
                                  ref short aP6_SisVerSer ,
                                  ref int aP7_SisPorSis )
       {
-         SystemSettingsLoader objSystemSettingsLoader;
-         objSystemSettingsLoader = new SystemSettingsLoader();
-         objSystemSettingsLoader.AV8SisEmaRet = aP0_SisEmaRet;
-         objSystemSettingsLoader.AV9SisLogin = aP1_SisLogin;
-         objSystemSettingsLoader.AV10SisPasswo = aP2_SisPasswo;
-         objSystemSettingsLoader.AV11SisStmp = aP3_SisStmp;
-         objSystemSettingsLoader.AV12SisUsuEma = aP4_SisUsuEma;
-         objSystemSettingsLoader.AV13SisEncTar = aP5_SisEncTar;
-         objSystemSettingsLoader.AV14SisVerSer = aP6_SisVerSer;
-         objSystemSettingsLoader.AV15SisPorSis = aP7_SisPorSis;
-         objSystemSettingsLoader.context.SetSubmitInitialConfig(context);
-         objSystemSettingsLoader.initialize();
-         ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objSystemSettingsLoader);
+         pro065 objpro065;
+         objpro065 = new pro065();
+         objpro065.AV8SisEmaRet = aP0_SisEmaRet;
+         objpro065.AV9SisLogin = aP1_SisLogin;
+         objpro065.AV10SisPasswo = aP2_SisPasswo;
+         objpro065.AV11SisStmp = aP3_SisStmp;
+         objpro065.AV12SisUsuEma = aP4_SisUsuEma;
+         objpro065.AV13SisEncTar = aP5_SisEncTar;
+         objpro065.AV14SisVerSer = aP6_SisVerSer;
+         objpro065.AV15SisPorSis = aP7_SisPorSis;
+         objpro065.context.SetSubmitInitialConfig(context);
+         objpro065.initialize();
+         ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpro065);
          aP0_SisEmaRet=this.AV8SisEmaRet;
          aP1_SisLogin=this.AV9SisLogin;
          aP2_SisPasswo=this.AV10SisPasswo;
@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((SystemSettingsLoader)stateInfo).executePrivate();
+            ((pro065)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
