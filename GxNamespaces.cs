@@ -569,9 +569,12 @@ namespace GeneXus.Navigation { }
 namespace GeneXus.Cryptography.GxEncryption { }
 namespace GeneXus.Summary { }
 namespace GeneXus.Preferences { }
+namespace GeneXus.Private { }
+namespace GeneXus.Subscription { }
 namespace GeneXus.Submit { }
 namespace GeneXus.Events { }
 namespace NetAuxEnc { }
 namespace GeneXus.Meta { }
 namespace GeneXus.Colors { }
 namespace GeneXus.Processes { }
+namespace GeneXus.HttpClient { }

@@ -376,7 +376,7 @@ CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [Ch
 -- (activities) and ActEva (evaluation acts). pdsp010 reads the periods of Periodo.
 CREATE TABLE [Logros] ([LogCodLog] CHAR(15) NOT NULL, [LogCodSug] CHAR(15) NULL, [LogDesLog] VARCHAR(1000) NULL, [LogTitLog] VARCHAR(200) NULL, [LogProces] INT NULL, [LogExpect] VARCHAR(1000) NULL, [LogNroInd] SMALLINT NULL, [LogTipVal] SMALLINT NULL, [LogNumLog] CHAR(10) NULL, [LogNumAct] SMALLINT NULL, [LogUtiSug] SMALLINT NULL, [LogDesPer] SMALLINT NULL, [LogDesPor] DECIMAL(6,2) NULL, [LogCodMod] CHAR(12) NULL, [LogConPro] INT NULL, [LogSuPoIn] SMALLINT NOT NULL, [LogPorLog] DECIMAL(10,2) NULL, [LogNumCla] INT NULL, [LogFecCla] DATETIME NULL, [LogNovus] VARCHAR(2000) NULL, PRIMARY KEY ([LogCodLog]));
 CREATE TABLE [Logros1] ([LogCodLog] CHAR(15) NOT NULL, [LogIndCon] SMALLINT NOT NULL, [IndValDes] CHAR(2) NULL, [LogInPoPe] SMALLINT NULL, [IndCodInd] CHAR(15) NULL, [LogIncCal] INT NULL, PRIMARY KEY ([LogCodLog], [LogIndCon]));
-CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, [InvAplLog] CHAR(1) NULL, [InvPorMin] DECIMAL(6,2) NULL, [InvPorMax] DECIMAL(6,2) NULL, [InVIndApr] SMALLINT NULL, PRIMARY KEY ([InVCodVal]));
+CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, [InvAplLog] CHAR(1) NULL, [InvPorMin] DECIMAL(6,2) NULL, [InvPorMax] DECIMAL(6,2) NULL, [InVIndApr] SMALLINT NULL, [InVAplPrA] CHAR(1) NULL, PRIMARY KEY ([InVCodVal]));
 CREATE TABLE [IndLog] ([IndCodInd] CHAR(15) NOT NULL, [IndDesInd] VARCHAR(500) NOT NULL, [IndResInd] SMALLINT NULL, [IndNumLog] CHAR(2) NULL, [IndConPro] INT NULL, [IndCodMod] CHAR(12) NULL, PRIMARY KEY ([IndCodInd]));
 CREATE TABLE [LogPro] ([ProConPro] INT NOT NULL, [ProCodLog] CHAR(15) NOT NULL, [ProPerLog] SMALLINT NULL, [ProPorLog] DECIMAL(6,2) NULL, PRIMARY KEY ([ProConPro], [ProCodLog]));
 CREATE TABLE [ModGra1] ([MogCodMog] CHAR(12) NOT NULL, [MogCodLog] CHAR(15) NOT NULL, PRIMARY KEY ([MogCodMog], [MogCodLog]));
@@ -1017,7 +1017,7 @@ CREATE TABLE [Ocupac] ([OcPCodOcP] CHAR(4) NOT NULL, [OcPDesOcP] CHAR(40) NULL, 
 -- Docente in place); 381's pcreusu and
 -- GroupAuthorizationProcedure and 481's paut001: the objects of a group ObjGru and the grant's
 -- columns of ObjUsu (added in place).
-CREATE TABLE [ObjGru] ([GruCodGru] CHAR(10) NOT NULL, [GruObjCod] CHAR(10) NOT NULL, [GruNvlAcc] CHAR(3) NULL, PRIMARY KEY ([GruCodGru], [GruObjCod]));
+CREATE TABLE [ObjGru] ([GruCodGru] CHAR(10) NOT NULL, [GruObjCod] CHAR(10) NOT NULL, [GruNvlAcc] CHAR(3) NULL, [AutGHora] CHAR(8) NULL, [AuGFecha] DATETIME NULL, [AuGUsuCod] CHAR(20) NULL, PRIMARY KEY ([GruCodGru], [GruObjCod]));
 -- Part 257
 -- Costing by product (tentcodpro): the costs of a contract's programmed product and group on EntCodPr (part 056), added in place; it reads CoEnEx, Provee, ProPro, MatGru and RegInst.
 -- tfxflco (part 269): the fixed-length data elements of a catalogue record, keyed by FixDatCon (CtgMar's MrcDatCon names such a number, and its MrcFixDat holds them as 40 characters). No file gives the lengths: each column takes its element's width in the catalogue format's 40-character fixed field (entry date 6, type of date 1, dates 4, place 3, illustrations 4, nature of contents 4, language 3, the indicators 1).
@@ -1258,3 +1258,7 @@ CREATE TABLE [ActIndLe] ([IndCodInd] CHAR(15) NOT NULL);
 -- whose EntCosTa1 and EncCosTa2 are added in place; the export reads TipGar's description of
 -- EscMagCod (no file gives its length: chosen here), EjeConSe, CoEnEx and CONSIS as they are.
 CREATE TABLE [TipGar] ([TiGCodTiG] CHAR(10) NOT NULL, [TiGDesTiG] VARCHAR(100) NULL, PRIMARY KEY ([TiGCodTiG]));
+
+-- Part 368
+-- wv0010 (entry of a group's achievements) and the procedures it runs: WeightedValueProcedure
+-- (pvlp191) reads a band's use InVAplPrA, added to IndVal in place; the rest are in place.
