@@ -405,7 +405,27 @@ namespace GeneXus.Data.NTier
 			int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: this(name, stmt, hold, errMask, xmlRead, parent, null, blockSize, cacheFrequency, hasNestedCursor, isForFirst)
 		{
-			ParmNames = new List<string>();
+			ParmNames = NamesIn(stmt);
+		}
+
+		/// <summary>An update whose helper gives no parameter list: the values passed go to the
+		/// statement's @names in the order they first appear.</summary>
+		public CursorDef(string name, string stmt, GxErrorMask errMask) : this(name, stmt, errMask, (Object[])null)
+		{
+			ParmNames = NamesIn(stmt);
+		}
+
+		/// <summary>A query of the form with the cache and block settings after the parameter list;
+		/// they change nothing here.</summary>
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int cacheFrequency, bool cacheable, bool prepared, int blockSize, bool hasNestedCursor, bool isForFirst)
+			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst)
+		{
+		}
+
+		static List<string> NamesIn(string stmt)
+		{
+			var names = new List<string>();
 			bool quoted = false;
 			for (int i = 0; i < stmt.Length; i++)
 			{
@@ -417,10 +437,11 @@ namespace GeneXus.Data.NTier
 				while (j < stmt.Length && (char.IsLetterOrDigit(stmt[j]) || stmt[j] == '_'))
 					j++;
 				string n = stmt.Substring(i, j - i);
-				if (n.Length > 1 && !ParmNames.Contains(n))
-					ParmNames.Add(n);
+				if (n.Length > 1 && !names.Contains(n))
+					names.Add(n);
 				i = j - 1;
 			}
+			return names;
 		}
 
 		/// <summary>A statement of the older form, with positional '?' parameters: they become
@@ -766,6 +787,10 @@ namespace GeneXus.Data.NTier.ADO
 	{
 		public CursorDef(string name, string stmt, GxErrorMask errMask, Object[] parmDefs) : base(name, stmt, errMask, parmDefs) { }
 		public CursorDef(string name, string stmt, Object[] parmDefs) : base(name, stmt, parmDefs) { }
+		public CursorDef(string name, string stmt, GxErrorMask errMask) : base(name, stmt, errMask) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int cacheFrequency, bool cacheable, bool prepared, int blockSize, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, cacheFrequency, cacheable, prepared, blockSize, hasNestedCursor, isForFirst) { }
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
@@ -807,6 +832,10 @@ namespace GeneXus.Programs
 	{
 		public CursorDef(string name, string stmt, GxErrorMask errMask, Object[] parmDefs) : base(name, stmt, errMask, parmDefs) { }
 		public CursorDef(string name, string stmt, Object[] parmDefs) : base(name, stmt, parmDefs) { }
+		public CursorDef(string name, string stmt, GxErrorMask errMask) : base(name, stmt, errMask) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int cacheFrequency, bool cacheable, bool prepared, int blockSize, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, cacheFrequency, cacheable, prepared, blockSize, hasNestedCursor, isForFirst) { }
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }

@@ -239,7 +239,7 @@ namespace GeneXus.Programs {
          // The page name is appended with no separator, so the configured prefix must already end
          // with one.
          AV14Webservice1 = StringUtil.Trim( AV92SevCofFac) + "SFaFactu.asmx";
-         new pro338(context ).execute(  AV11usucod,  "Generación de archivo Facturacion Seven errores", out  AV72ProBatCon,  7) ;
+         new pro338a(context ).execute(  AV11usucod,  "Generación de archivo Facturacion Seven errores", out  AV72ProBatCon,  7) ;
          // For example, batch number 57 gives "57_FacturacionSevenErrores.xlsx" in the folder
          // taken from SisUrlDoc.
          AV66Ubicacion = StringUtil.Trim( StringUtil.Str( (decimal)(AV72ProBatCon), 10, 0)) + "_FacturacionSevenErrores.xlsx";

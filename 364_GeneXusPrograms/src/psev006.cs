@@ -125,7 +125,7 @@ namespace GeneXus.Programs
 				pr_default.readNext(1);
 			}
 			pr_default.close(1);
-			new pro338(context ).execute(  AV11usucod,  "Generación de archivo Resumen Facturacion Seven", out  AV72ProBatCon,  0) ;
+			new pro338a(context ).execute(  AV11usucod,  "Generación de archivo Resumen Facturacion Seven", out  AV72ProBatCon,  0) ;
 			// The batch number from pro338 makes the file name unique per job. Batch 7 gives
 			// "7_ResumenFacturacionSeven.xlsx".
 			AV66Ubicacion = StringUtil.Trim( StringUtil.Str( (decimal)(AV72ProBatCon), 10, 0)) + "_ResumenFacturacionSeven.xlsx";

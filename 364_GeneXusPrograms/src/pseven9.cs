@@ -255,7 +255,7 @@ namespace GeneXus.Programs
 			AV14Webservice1 = StringUtil.Trim( AV112SevCofRec)+"WTsRecad.asmx";
 			// pro338 receives the user, a description and 8. Its out value numbers both the report
 			// file and the pro339 record.
-			new GeneXus.Programs.pro338(context ).execute(  AV11usucod,  "Generación de archivo Recaudo Seven errores", out  AV72ProBatCon,  8) ;
+			new GeneXus.Programs.pro338a(context ).execute(  AV11usucod,  "Generación de archivo Recaudo Seven errores", out  AV72ProBatCon,  8) ;
 			// The file is named by the batch number from pro338. For example 125 gives
 			// "125_RecaudoSevenErrores.xlsx": Str pads to 10 characters and Trim removes the
 			// padding.

@@ -152,7 +152,7 @@ namespace GeneXus.Programs {
          pr_default.close(1);
          // The number returned here becomes the prefix of the file name and is passed again with
          // the download URL, so each run writes to its own file.
-         new pro338(context ).execute(  AV11usucod,  "Generación de archivo Resumen Recaudo Seven", out  AV72ProBatCon,  0) ;
+         new pro338a(context ).execute(  AV11usucod,  "Generación de archivo Resumen Recaudo Seven", out  AV72ProBatCon,  0) ;
          AV66Ubicacion = StringUtil.Trim( StringUtil.Str( (decimal)(AV72ProBatCon), 10, 0)) + "_ResumenRecaudoSeven.xlsx";
          AV67file = StringUtil.Trim( AV65SisUrlDoc) + "\\" + StringUtil.Trim( AV66Ubicacion);
          AV68res = context.FileExists(AV67file);
