@@ -555,7 +555,7 @@ CREATE TABLE [CobXConGasCom] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL
 CREATE TABLE [SerEcoCon] ([SerEcoCon] INT NOT NULL, PRIMARY KEY ([SerEcoCon]));
 CREATE TABLE [PerConPer] ([PerConPer] INT NOT NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [PagXConGasCom] ([PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(2) NOT NULL, [PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [PagMesPag] SMALLINT NOT NULL, [PagAnoPag] SMALLINT NOT NULL, [PagCuoNro] INT NOT NULL, [PagVlrAbo] DECIMAL(15,2) NULL, PRIMARY KEY ([PagNrDoCr], [PagTiDoCr], [PerConPer], [SerEcoCon], [PagMesPag], [PagAnoPag], [PagCuoNro]));
-CREATE TABLE [DocCre] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [DCrFchRec] DATETIME NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
+CREATE TABLE [DocCre] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [DCrFchRec] DATETIME NULL, [DCrVlrEfe] DECIMAL(14,2) NULL, [DCrVlrChe] DECIMAL(14,2) NULL, [DCrVlrTCr] DECIMAL(14,2) NULL, [DCrVlrOtr] DECIMAL(14,2) NULL, [DcrSitPag] INT NULL, [PerConPer] INT NULL, [DcrCodSed] INT NULL, [DcrEnvSev] SMALLINT NULL, [DcrFchSev] DATETIME NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
 CREATE TABLE [DocCrePer] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr], [PerConPer]));
 CREATE TABLE [PERSERAPROBADO] ([PerConPer] INT NOT NULL, [PerAprAca] CHAR(30) NOT NULL, [PerAprCon] INT NOT NULL, [PerAprCod] CHAR(30) NULL, [PerSerAprEst] CHAR(1) NULL, [PerAprFec] DATETIME NULL, [PerAprFli] DATETIME NULL, [PerAprHra] SMALLINT NULL, [PerAprFac] BIGINT NULL, [PerAprTot] DECIMAL(15,2) NULL, PRIMARY KEY ([PerConPer], [PerAprAca], [PerAprCon]));
 CREATE TABLE [REGCOBNOMINA] ([RegConReg] INT NOT NULL, [RegNomReg] VARCHAR(50) NULL, PRIMARY KEY ([RegConReg]));
@@ -1247,3 +1247,25 @@ CREATE TABLE [TareasAdjuntos] ([TarNroTar] INT NOT NULL, [TarConTar] INT NOT NUL
 -- tsevrec ("Seven Recaudos Directos"): SevRec, keyed by SevConRdi; no file gives the text
 -- columns' lengths (chosen here).
 CREATE TABLE [SevRec] ([SevConRdi] INT NOT NULL, [SevRdiTop] CHAR(2) NULL, [SevRdiNdo] CHAR(20) NULL, [SevRdiFop] CHAR(10) NULL, [SevRdiFco] CHAR(10) NULL, [SevRdiDop] VARCHAR(200) NULL, [SevRdiFhr] DATETIME NULL, [SevRdiTer] CHAR(20) NULL, [SevRdiFpa] CHAR(10) NULL, [SevRdiMon] SMALLINT NULL, [SevRdiTsa] CHAR(10) NULL, [SevRdiSuc] CHAR(10) NULL, [SevRdiCta] CHAR(20) NULL, [SevRdiSop] CHAR(20) NULL, [SevRdiCcc] CHAR(20) NULL, [SevRdiVlr] DECIMAL(10,0) NULL, [SevRdiCco] CHAR(20) NULL, [SevRdiAre] CHAR(10) NULL, [SevRdiRef] CHAR(40) NULL, [SevRdiEst] CHAR(10) NULL, [SevNumOpe] CHAR(20) NULL, [SevRdiAnu] CHAR(1) NULL, [SevRdiErr] VARCHAR(2000) NULL, PRIMARY KEY ([SevConRdi]));
+
+-- Part 364
+-- The Seven procedures (pseven4 invoices, pseven9 receipts, psev006 and psev010 summaries): the
+-- receipts' values, payment place, person, campus and sending to Seven added to 081's DocCre in
+-- place; the Seven settings SevCofig are tsevenc's TSevenC; the charges Cobranza are TCobros (their
+-- service code SerCodCon is the service's SerEcoCon), the services ServicioEco SerEco, the campuses
+-- Registros and TblRegSede RegInst, the payment places TblModPag MediosPago, the persons TblPersonalN
+-- 081's Persona (as pseven4 reads them) and the academic periods PeriodosAcademico PerAPr. Servicio
+-- maps a service code to its service (SerUltNum 1 writes the SOAP request to a file instead of
+-- sending it), ConEco holds a person's contract of a service (ConConsec 1: the one invoiced) and
+-- NivelEducativo the levels.
+CREATE VIEW [SevCofig] AS SELECT * FROM [TSevenC];
+CREATE VIEW [Cobranza] AS SELECT *, [SerEcoCon] AS [SerCodCon] FROM [TCobros];
+CREATE VIEW [ServicioEco] AS SELECT * FROM [SerEco];
+CREATE VIEW [Registros] AS SELECT * FROM [RegInst];
+CREATE VIEW [TblRegSede] AS SELECT [RegConReg], [RegNomReg] FROM [RegInst];
+CREATE VIEW [TblModPag] AS SELECT [MPgConMPg], [MPgDesMPg] FROM [MediosPago];
+CREATE VIEW [TblPersonalN] AS SELECT [PerConPer], [PerNumDoc], [PerNomCom] FROM [Persona];
+CREATE VIEW [PeriodosAcademico] AS SELECT * FROM [PerAPr];
+CREATE TABLE [Servicio] ([SerCodCon] CHAR(4) NOT NULL, [SerEcoCon] INT NULL, [SerUltNum] INT NULL, PRIMARY KEY ([SerCodCon]));
+CREATE TABLE [ConEco] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [ConConsec] INT NULL, PRIMARY KEY ([PerConPer], [SerEcoCon]));
+CREATE TABLE [NivelEducativo] ([PerAprAca] CHAR(2) NOT NULL, PRIMARY KEY ([PerAprAca]));

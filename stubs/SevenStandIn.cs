@@ -6,7 +6,9 @@
 // digit, registers the client under the next client code, or updates the client already there
 // with that document and keeps its code, and answers RETORNO 0 with CLI_CODI; otherwise it
 // answers RETORNO 1 with the mistake in TXTERROR and CLI_CODI 0. The result is XML sent as text
-// in SyncFaClienResult. It keeps every call received. The program reaches it through the setting
+// in SyncFaClienResult. It also takes invoices (InsertarFactura, answered with FAC_CONT and
+// FAC_NUME) and receipts (InsertarTsRecad, answered with Tra_cont and Tra_nume) of a company it
+// knows whose third party is a document of digits. It keeps every call received. The program reaches it through the setting
 // HttpServiceStandIn (see HttpClient.cs and SevenThirdPartyClient.cs); tests start it in their own
 // process, and web/bin/sevenstandin.exe starts it from the command line.
 using System;
@@ -42,6 +44,11 @@ namespace StandIns
 			/// <summary>The answer given.</summary>
 			public string Retorno, TxtError;
 			public long ClientCode;
+			/// <summary>The operation of a document call (InsertarFactura, InsertarTsRecad); null for a client.</summary>
+			public string Operation;
+			/// <summary>The counter and number a document accepted was kept under.</summary>
+			public long Counter;
+			public string Number;
 		}
 
 		const string Sev = "http://seven/";
@@ -124,6 +131,15 @@ namespace StandIns
 			XElement request = null;
 			try
 			{
+				if (c.Request.HttpMethod == "POST" && (action == Sev + "InsertarFactura" || action == Sev + "InsertarTsRecad"))
+				{
+					XElement sent = XDocument.Parse(body).Descendants(XName.Get(action.Substring(Sev.Length), Sev)).FirstOrDefault();
+					if (sent != null)
+					{
+						AnswerDocument(c, action.Substring(Sev.Length), sent);
+						return;
+					}
+				}
 				request = XDocument.Parse(body).Descendants(XName.Get("SyncFaClien", Sev)).FirstOrDefault();
 			}
 			catch (System.Xml.XmlException)
@@ -184,6 +200,58 @@ namespace StandIns
 
 		/// <summary>The check digit of a NIT: the digits weighted from the right, the sum's
 		/// remainder by 11, and 11 less it when it is above 1.</summary>
+		/// <summary>InsertarFactura (an invoice, answered with FAC_CONT and FAC_NUME) and InsertarTsRecad
+		/// (a receipt, answered with Tra_cont and Tra_nume): a document of a company it knows, with its
+		/// number and the document of its third party (digits), is kept under the next counter and
+		/// answered 0 (RETORNO, or Retorno for a receipt); otherwise 1 with the mistake.</summary>
+		void AnswerDocument(HttpListenerContext c, string operation, XElement document)
+		{
+			bool invoice = operation == "InsertarFactura";
+			var call = new Call
+			{
+				Path = c.Request.Url.AbsolutePath,
+				Operation = operation,
+				Fields = document.Descendants().Where(e => !e.HasElements).GroupBy(e => e.Name.LocalName).ToDictionary(g => g.Key, g => g.First().Value.Trim())
+			};
+			Func<string, string> field = name => { string v; return call.Fields.TryGetValue(name, out v) ? v : ""; };
+			long company;
+			long.TryParse(field("Emp_codi"), NumberStyles.Integer, CultureInfo.InvariantCulture, out company);
+			string number = field(invoice ? "Fac_nume" : "Mte_nume");
+			string third = field(invoice ? "Cli_coda" : "Ter_coda");
+			lock (received)
+			{
+				call.Retorno = "1";
+				call.TxtError = "";
+				if (!companies.Contains((int)company))
+					call.TxtError = "La empresa " + field("Emp_codi") + " no existe";
+				else if (number.Length == 0 || !number.All(char.IsDigit))
+					call.TxtError = "El numero del documento (" + number + ") no es valido";
+				else if (third.Length == 0 || !third.All(char.IsDigit))
+					call.TxtError = "El tercero (" + third + ") no existe";
+				else
+				{
+					call.Retorno = "0";
+					call.Counter = nextCode++;
+					call.Number = number;
+				}
+				received.Add(call);
+			}
+			var result = invoice
+				? new XElement("RESULTADO",
+					new XElement("RETORNO", call.Retorno),
+					new XElement("TXTERROR", call.TxtError),
+					new XElement("FAC_CONT", call.Counter),
+					new XElement("FAC_NUME", call.Number ?? "0"))
+				: new XElement("Resultado",
+					new XElement("Retorno", call.Retorno),
+					new XElement("TxtError", call.TxtError),
+					new XElement("Tra_cont", call.Counter),
+					new XElement("Tra_nume", call.Number ?? "0"));
+			XNamespace sev = Sev;
+			Send(c, 200, Envelope(new XElement(sev + (operation + "Response"),
+				new XElement(sev + (operation + "Result"), result.ToString(SaveOptions.DisableFormatting)))));
+		}
+
 		public static int CheckDigit(string nit)
 		{
 			int sum = 0;

@@ -119,8 +119,6 @@ namespace GeneXus.Programs
 
 		public override void initialize( )
 		{
-			AV13FacCont = "";
-			AV14FacNume = "";
 			A6081CobNroSev = "";
 			A1007ConFecCon = DateTime.MinValue;
 			pr_default = new DataStoreProvider(context, new GeneXus.Programs.pseven5__default(),

@@ -174,19 +174,17 @@ namespace GeneXus.Programs
 					return;
 				case 7 :
 					((int[]) buf[0])[0] = rslt.getInt(1);
-					((bool[]) buf[1])[0] = rslt.wasNull(1);
-					((int[]) buf[2])[0] = rslt.getInt(2);
-					((bool[]) buf[3])[0] = rslt.wasNull(2);
-					((int[]) buf[4])[0] = rslt.getInt(3);
-					((bool[]) buf[5])[0] = rslt.wasNull(3);
-					((string[]) buf[6])[0] = rslt.getString(4, 15);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((bool[]) buf[2])[0] = rslt.wasNull(2);
+					((int[]) buf[3])[0] = rslt.getInt(3);
+					((bool[]) buf[4])[0] = rslt.wasNull(3);
+					((string[]) buf[5])[0] = rslt.getString(4, 15);
 					return;
 				case 8 :
 				case 9 :
 					((int[]) buf[0])[0] = rslt.getInt(1);
-					((bool[]) buf[1])[0] = rslt.wasNull(1);
-					((string[]) buf[2])[0] = rslt.getString(2, 15);
-					((bool[]) buf[3])[0] = rslt.wasNull(2);
+					((string[]) buf[1])[0] = rslt.getString(2, 15);
+					((bool[]) buf[2])[0] = rslt.wasNull(2);
 					return;
 				case 10 :
 					((int[]) buf[0])[0] = rslt.getInt(1);
