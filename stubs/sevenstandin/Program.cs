@@ -36,9 +36,17 @@ static class Program
 			for (; shown < calls.Count; shown++)
 			{
 				string document;
-				calls[shown].Fields.TryGetValue("cli_coda", out document);
-				Console.WriteLine("SyncFaClien " + document + ": RETORNO " + calls[shown].Retorno +
-					(calls[shown].Retorno == "0" ? " CLI_CODI " + calls[shown].ClientCode : " " + calls[shown].TxtError));
+				var call = calls[shown];
+				if (call.Operation != null)
+				{
+					// An invoice or a receipt (part 364): its number, and the counter it was kept under.
+					call.Fields.TryGetValue(call.Operation == "InsertarFactura" ? "Fac_nume" : "Mte_nume", out document);
+					Console.WriteLine(call.Operation + " " + document + ": " + (call.Retorno == "0" ? "0 counter " + call.Counter : "1 " + call.TxtError));
+					continue;
+				}
+				call.Fields.TryGetValue("cli_coda", out document);
+				Console.WriteLine("SyncFaClien " + document + ": RETORNO " + call.Retorno +
+					(call.Retorno == "0" ? " CLI_CODI " + call.ClientCode : " " + call.TxtError));
 			}
 			Console.Out.Flush();
 		}
