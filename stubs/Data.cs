@@ -332,9 +332,11 @@ namespace GeneXus.Data.NTier
 				// flag and its value.
 				bool pair = p.Nullable && i + 1 < defs.Length && defs[i + 1] is ParDef && ((ParDef)defs[i + 1]).Name == p.Name;
 				// A nullable parameter of a where clause may come as its value alone, with no flag.
-				// A parameter that is no Boolean and comes as a bool is its null flag too (a list that
-				// does not mark the parameter nullable, as psev010__default's).
-				bool flagged = parms[k] is bool && (p.Type != GXType.Boolean || p.Nullable && k + 1 < parms.Length && parms[k + 1] is bool);
+				// A parameter that is no Boolean, comes as a bool and leaves more values than parameters
+				// is taken with its null flag too (a list that marks no parameter nullable, as
+				// psev010__default's).
+				bool flagged = parms[k] is bool && (p.Nullable ? p.Type != GXType.Boolean || k + 1 < parms.Length && parms[k + 1] is bool
+					: p.Type != GXType.Boolean && parms.Length - k > defs.Length - i);
 				bool isNull = flagged && (bool)parms[k++];
 				object v = k < parms.Length ? parms[k++] : null;
 				int id = i + 1;
