@@ -1258,3 +1258,4 @@ CREATE TABLE [ActIndLe] ([IndCodInd] CHAR(15) NOT NULL);
 -- whose EntCosTa1 and EncCosTa2 are added in place; the export reads TipGar's description of
 -- EscMagCod (no file gives its length: chosen here), EjeConSe, CoEnEx and CONSIS as they are.
 CREATE TABLE [TipGar] ([TiGCodTiG] CHAR(10) NOT NULL, [TiGDesTiG] VARCHAR(100) NULL, PRIMARY KEY ([TiGCodTiG]));
+CREATE TABLE [Bancos] ([BanCodBan] SMALLINT NOT NULL, [BanNomBan] CHAR(30) NULL, PRIMARY KEY ([BanCodBan]));

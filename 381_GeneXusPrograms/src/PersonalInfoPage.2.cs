@@ -22,7 +22,7 @@ using GeneXus.WebControls;
 
 namespace GeneXus.Programs
 {
-	public partial class PersonalInfoPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0099 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Sets panel and button visibility by user type, then forces a redirect when the session's
@@ -67,7 +67,7 @@ namespace GeneXus.Programs
 			// An empty or missing "UNIDAD" entry compares unequal to any non-empty resolved unit,
 			// so it redirects.
 			unitId = AV75SESSION.Get("UNIDAD");
-			new UserUnitResolver(context).execute( userCode, out userUnitId);
+			new pro008(context).execute( userCode, out userUnitId);
 			if ( StringUtil.StrCmp(unitId, userUnitId) != 0 )
 			{
 				CallWebObject(formatLink("spw.aspx"));

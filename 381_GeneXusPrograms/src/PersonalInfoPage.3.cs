@@ -6,7 +6,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-	public partial class PersonalInfoPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0099 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Registers one person according to AV60Tipo: 1 saves only the person record, 2 also saves
@@ -71,7 +71,7 @@ namespace GeneXus.Programs
                                           // PersonSaver returns personContractKey. For types 2 and
                                           // 3 the employee and teacher savers then use that key,
                                           // so the person must be saved first.
-                                          new PersonSaver(context ).execute( ref  AV7PerNumDoc, ref  AV8PerTipDoc, ref  personFirstSurname, ref  personSecondSurname, ref  AV12PerNombre, ref  AV13PerLugExp, ref  personSex, ref  personBirthDate, ref  personMaritalStatus, ref  AV18PerActEst, ref  AV19PerPagWeb, ref  personMobilePhone, ref  AV21PerDirecc, ref  AV22PerTelefo, ref  personBirthPlace, ref  personFullName, ref  AV60Tipo, out  personContractKey, ref  personSecondName) ;
+                                          new PersonCreateProcedure(context ).execute( ref  AV7PerNumDoc, ref  AV8PerTipDoc, ref  personFirstSurname, ref  personSecondSurname, ref  AV12PerNombre, ref  AV13PerLugExp, ref  personSex, ref  personBirthDate, ref  personMaritalStatus, ref  AV18PerActEst, ref  AV19PerPagWeb, ref  personMobilePhone, ref  AV21PerDirecc, ref  AV22PerTelefo, ref  personBirthPlace, ref  personFullName, ref  AV60Tipo, out  personContractKey, ref  personSecondName) ;
                                           AssignAttri("", false, "AV7PerNumDoc", AV7PerNumDoc);
                                           AssignAttri("", false, "AV8PerTipDoc", StringUtil.LTrimStr( (decimal)(AV8PerTipDoc), 6, 0));
                                           AssignAttri("", false, "AV9PerPriApe", personFirstSurname);
@@ -98,7 +98,7 @@ namespace GeneXus.Programs
                                           procedureStatus = 2;
                                           // The photo is looked up again after the save so that
                                           // AV71Foto7 shows the record just stored.
-                                          new PersonPhotoLookup(context ).execute( ref  userCode, ref  AV7PerNumDoc, out  AV71Foto7, ref  procedureStatus) ;
+                                          new pro014(context ).execute( ref  userCode, ref  AV7PerNumDoc, out  AV71Foto7, ref  procedureStatus) ;
                                           AssignAttri("", false, "AV73UsuCod", userCode);
                                           AssignAttri("", false, "AV7PerNumDoc", AV7PerNumDoc);
                                           AssignAttri("", false, "AV71Foto7", AV71Foto7);
@@ -214,7 +214,7 @@ namespace GeneXus.Programs
                                        if ( StringUtil.StrCmp(contractCode, "") != 0 )
                                        {
                                           personFullName = StringUtil.Trim( personFirstSurname) + " " + StringUtil.Trim( personSecondSurname) + " " + StringUtil.Trim( AV12PerNombre) + " " + StringUtil.Trim( personSecondName);
-                                          new PersonSaver(context ).execute( ref  AV7PerNumDoc, ref  AV8PerTipDoc, ref  personFirstSurname, ref  personSecondSurname, ref  AV12PerNombre, ref  AV13PerLugExp, ref  personSex, ref  personBirthDate, ref  personMaritalStatus, ref  AV18PerActEst, ref  AV19PerPagWeb, ref  personMobilePhone, ref  AV21PerDirecc, ref  AV22PerTelefo, ref  personBirthPlace, ref  personFullName, ref  AV60Tipo, out  personContractKey, ref  personSecondName) ;
+                                          new PersonCreateProcedure(context ).execute( ref  AV7PerNumDoc, ref  AV8PerTipDoc, ref  personFirstSurname, ref  personSecondSurname, ref  AV12PerNombre, ref  AV13PerLugExp, ref  personSex, ref  personBirthDate, ref  personMaritalStatus, ref  AV18PerActEst, ref  AV19PerPagWeb, ref  personMobilePhone, ref  AV21PerDirecc, ref  AV22PerTelefo, ref  personBirthPlace, ref  personFullName, ref  AV60Tipo, out  personContractKey, ref  personSecondName) ;
                                           AssignAttri("", false, "AV7PerNumDoc", AV7PerNumDoc);
                                           AssignAttri("", false, "AV8PerTipDoc", StringUtil.LTrimStr( (decimal)(AV8PerTipDoc), 6, 0));
                                           AssignAttri("", false, "AV9PerPriApe", personFirstSurname);
@@ -236,7 +236,7 @@ namespace GeneXus.Programs
                                           // personContractKey, which the PersonSaver call just
                                           // above has produced. EmployeeSaver returns AV66ConsEmp,
                                           // which the type 3 path passes on to the teacher record.
-                                          new EmployeeSaver(context ).execute( ref  personContractKey, ref  jobOfficeCode, ref  contractCode, ref  employeeCostCenter, ref  employeeWorkSchedule, ref  employeeHireDate, ref  employeeType, ref  employeeMonthlySalary, ref  employeeBankCode, ref  employeeAccountType, ref  employeeOfficeAccount, ref  employeeCheckingAccount, ref  employeeHealthProviderCode, ref  severanceFundCode, ref  employeePensionFundCode, out  AV66ConsEmp) ;
+                                          new EmployeeUpdateProcedure(context ).execute( ref  personContractKey, ref  jobOfficeCode, ref  contractCode, ref  employeeCostCenter, ref  employeeWorkSchedule, ref  employeeHireDate, ref  employeeType, ref  employeeMonthlySalary, ref  employeeBankCode, ref  employeeAccountType, ref  employeeOfficeAccount, ref  employeeCheckingAccount, ref  employeeHealthProviderCode, ref  severanceFundCode, ref  employeePensionFundCode, out  AV66ConsEmp) ;
                                           AssignAttri("", false, "AV33OfiCodCom", jobOfficeCode);
                                           AssignAttri("", false, "AV36ConCodCon", contractCode);
                                           AssignAttri("", false, "AV38EmpCenFro", StringUtil.LTrimStr( (decimal)(employeeCostCenter), 12, 0));
@@ -255,7 +255,7 @@ namespace GeneXus.Programs
                                           AssignAttri("", false, "AV51CesCodCes", StringUtil.LTrimStr( (decimal)(severanceFundCode), 2, 0));
                                           AssignAttri("", false, "AV54EmpCodFon", StringUtil.LTrimStr( (decimal)(employeePensionFundCode), 2, 0));
                                           procedureStatus = 2;
-                                          new PersonPhotoLookup(context ).execute( ref  userCode, ref  AV7PerNumDoc, out  AV71Foto7, ref  procedureStatus) ;
+                                          new pro014(context ).execute( ref  userCode, ref  AV7PerNumDoc, out  AV71Foto7, ref  procedureStatus) ;
                                           AssignAttri("", false, "AV73UsuCod", userCode);
                                           AssignAttri("", false, "AV7PerNumDoc", AV7PerNumDoc);
                                           AssignAttri("", false, "AV71Foto7", AV71Foto7);
@@ -360,7 +360,7 @@ namespace GeneXus.Programs
                                              if ( StringUtil.StrCmp(AV67existe, "N") == 0 )
                                              {
                                                 personFullName = StringUtil.Trim( personFirstSurname) + " " + StringUtil.Trim( personSecondSurname) + " " + StringUtil.Trim( AV12PerNombre) + " " + StringUtil.Trim( personSecondName);
-                                                new PersonSaver(context ).execute( ref  AV7PerNumDoc, ref  AV8PerTipDoc, ref  personFirstSurname, ref  personSecondSurname, ref  AV12PerNombre, ref  AV13PerLugExp, ref  personSex, ref  personBirthDate, ref  personMaritalStatus, ref  AV18PerActEst, ref  AV19PerPagWeb, ref  personMobilePhone, ref  AV21PerDirecc, ref  AV22PerTelefo, ref  personBirthPlace, ref  personFullName, ref  AV60Tipo, out  personContractKey, ref  personSecondName) ;
+                                                new PersonCreateProcedure(context ).execute( ref  AV7PerNumDoc, ref  AV8PerTipDoc, ref  personFirstSurname, ref  personSecondSurname, ref  AV12PerNombre, ref  AV13PerLugExp, ref  personSex, ref  personBirthDate, ref  personMaritalStatus, ref  AV18PerActEst, ref  AV19PerPagWeb, ref  personMobilePhone, ref  AV21PerDirecc, ref  AV22PerTelefo, ref  personBirthPlace, ref  personFullName, ref  AV60Tipo, out  personContractKey, ref  personSecondName) ;
                                                 AssignAttri("", false, "AV7PerNumDoc", AV7PerNumDoc);
                                                 AssignAttri("", false, "AV8PerTipDoc", StringUtil.LTrimStr( (decimal)(AV8PerTipDoc), 6, 0));
                                                 AssignAttri("", false, "AV9PerPriApe", personFirstSurname);
@@ -378,7 +378,7 @@ namespace GeneXus.Programs
                                                 AssignAttri("", false, "AV32PerLugNom", personBirthPlace);
                                                 AssignAttri("", false, "AV60Tipo", StringUtil.Str( (decimal)(AV60Tipo), 1, 0));
                                                 AssignAttri("", false, "AV78PerSegNom", personSecondName);
-                                                new EmployeeSaver(context ).execute( ref  personContractKey, ref  jobOfficeCode, ref  contractCode, ref  employeeCostCenter, ref  employeeWorkSchedule, ref  employeeHireDate, ref  employeeType, ref  employeeMonthlySalary, ref  employeeBankCode, ref  employeeAccountType, ref  employeeOfficeAccount, ref  employeeCheckingAccount, ref  employeeHealthProviderCode, ref  severanceFundCode, ref  employeePensionFundCode, out  AV66ConsEmp) ;
+                                                new EmployeeUpdateProcedure(context ).execute( ref  personContractKey, ref  jobOfficeCode, ref  contractCode, ref  employeeCostCenter, ref  employeeWorkSchedule, ref  employeeHireDate, ref  employeeType, ref  employeeMonthlySalary, ref  employeeBankCode, ref  employeeAccountType, ref  employeeOfficeAccount, ref  employeeCheckingAccount, ref  employeeHealthProviderCode, ref  severanceFundCode, ref  employeePensionFundCode, out  AV66ConsEmp) ;
                                                 AssignAttri("", false, "AV33OfiCodCom", jobOfficeCode);
                                                 AssignAttri("", false, "AV36ConCodCon", contractCode);
                                                 AssignAttri("", false, "AV38EmpCenFro", StringUtil.LTrimStr( (decimal)(employeeCostCenter), 12, 0));
@@ -397,7 +397,7 @@ namespace GeneXus.Programs
                                                 // earlier saves: personContractKey from PersonSaver
                                                 // and AV66ConsEmp from EmployeeSaver. It must
                                                 // therefore come after both of them.
-                                                new TeacherDocumentSaver(context ).execute( ref  personContractKey, ref  AV66ConsEmp, ref  AV55DocTipDoc, ref  AV56DocEscDoc, ref  AV57DocCodSed, ref  AV59DocCodUsu) ;
+                                                new TeacherRecordInsert(context ).execute( ref  personContractKey, ref  AV66ConsEmp, ref  AV55DocTipDoc, ref  AV56DocEscDoc, ref  AV57DocCodSed, ref  AV59DocCodUsu) ;
                                                 AssignAttri("", false, "AV55DocTipDoc", StringUtil.Str( (decimal)(AV55DocTipDoc), 1, 0));
                                                 AssignAttri("", false, "AV56DocEscDoc", AV56DocEscDoc);
                                                 AssignAttri("", false, "AV57DocCodSed", AV57DocCodSed);
@@ -414,7 +414,7 @@ namespace GeneXus.Programs
                                                 new pcreusu(context ).execute( ref  AV59DocCodUsu, ref  personFullName, ref  procedureCounter) ;
                                                 AssignAttri("", false, "AV59DocCodUsu", AV59DocCodUsu);
                                                 procedureStatus = 2;
-                                                new PersonPhotoLookup(context ).execute( ref  userCode, ref  AV7PerNumDoc, out  AV71Foto7, ref  procedureStatus) ;
+                                                new pro014(context ).execute( ref  userCode, ref  AV7PerNumDoc, out  AV71Foto7, ref  procedureStatus) ;
                                                 AssignAttri("", false, "AV73UsuCod", userCode);
                                                 AssignAttri("", false, "AV7PerNumDoc", AV7PerNumDoc);
                                                 AssignAttri("", false, "AV71Foto7", AV71Foto7);

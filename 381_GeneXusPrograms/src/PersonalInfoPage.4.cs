@@ -15,7 +15,7 @@ using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;
 namespace GeneXus.Programs {
-   public partial class PersonalInfoPage : GXHttpHandler, IRequiresSessionState
+   public partial class wv0099 : GXHttpHandler, IRequiresSessionState
    {
       public override void initialize_properties( )
       {

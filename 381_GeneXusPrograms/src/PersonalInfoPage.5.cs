@@ -8,8 +8,9 @@ using System.Data.SqlClient;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
+using GeneXus.WebControls;
 namespace GeneXus.Programs {
-   public partial class PersonalInfoPage : GXHttpHandler, IRequiresSessionState
+   public partial class wv0099 : GXHttpHandler, IRequiresSessionState
    {
       public override void InitializeDynEvents( )
       {

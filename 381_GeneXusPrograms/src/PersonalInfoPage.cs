@@ -14,7 +14,7 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs {
-   public partial class PersonalInfoPage : GXHttpHandler, IRequiresSessionState
+   public partial class wv0099 : GXHttpHandler, IRequiresSessionState
    {
       /// <summary>
       /// Forces each list-bound variable to a value its control actually offers, so a stale or
