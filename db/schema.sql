@@ -1284,3 +1284,6 @@ CREATE VIEW [PeriodosAcademico] AS SELECT * FROM [PerAPr];
 CREATE TABLE [Servicio] ([SerCodCon] CHAR(4) NOT NULL, [SerEcoCon] INT NULL, [SerUltNum] INT NULL, PRIMARY KEY ([SerCodCon]));
 CREATE TABLE [ConEco] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [ConConsec] INT NULL, PRIMARY KEY ([PerConPer], [SerEcoCon]));
 CREATE TABLE [NivelEducativo] ([PerAprAca] CHAR(2) NOT NULL, PRIMARY KEY ([PerAprAca]));
+-- part 381
+-- wv0099's bank list (BanCodBan, BanNomBan as its cursor reads them; no file names the table).
+CREATE TABLE [Bancos] ([BanCodBan] SMALLINT NOT NULL, [BanNomBan] CHAR(30) NULL, PRIMARY KEY ([BanCodBan]));
