@@ -14,12 +14,12 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs {
-public class GroupCreationForm : GeneXus.Http.GXDataArea, IRequiresSessionState
+public class wv0126 : GeneXus.Http.GXDataArea, IRequiresSessionState
 {
 	/// <summary>
 	/// Standalone entry point: it owns a new context and its data stores, so cleanup closes them.
 	/// </summary>
-	public GroupCreationForm()
+	public wv0126()
 	{
 		context = new GeneXus.Application.GxContext();
 		DataStoreUtil.LoadDataStores(context);
@@ -32,7 +32,7 @@ public class GroupCreationForm : GeneXus.Http.GXDataArea, IRequiresSessionState
 	/// Embedded entry point: it shares the caller's context, so IsMain is false and connections
 	/// stay open.
 	/// </summary>
-	public GroupCreationForm(IGxContext context)
+	public wv0126(IGxContext context)
 	{
 		this.context = context;	
 		IsMain = false;
@@ -1448,7 +1448,7 @@ public class GroupCreationForm : GeneXus.Http.GXDataArea, IRequiresSessionState
                      // GroupInserter takes the capacity as a short passed by ref, so it goes
                      // through this temporary and is copied back afterwards.
                      GXt_int1 = (short)(AV14MagCupTot);
-                     new GroupInserter(context ).execute( ref  AV6PacCodPac, ref  AV45ProConpro2, ref  AV7PeaCodPea, ref  GXt_int1, ref  AV8MagCodGru, ref  AV15CenCosCod, ref  AV11MagFchIni, ref  AV38MagFchFin, ref  AV12MagFcInMa, ref  AV13MagFcFiMa, ref  AV9MagEstGru, ref  AV24EscConEsc, ref  AV22perConPer, ref  AV10RegconReg, ref  AV51MagChkTms, ref  AV60MagNroEst) ;
+                     new ProgramProductCreator(context ).execute( ref  AV6PacCodPac, ref  AV45ProConpro2, ref  AV7PeaCodPea, ref  GXt_int1, ref  AV8MagCodGru, ref  AV15CenCosCod, ref  AV11MagFchIni, ref  AV38MagFchFin, ref  AV12MagFcInMa, ref  AV13MagFcFiMa, ref  AV9MagEstGru, ref  AV24EscConEsc, ref  AV22perConPer, ref  AV10RegconReg, ref  AV51MagChkTms, ref  AV60MagNroEst) ;
                      AV14MagCupTot = GXt_int1;
                      AssignAttri("", false, "AV6PacCodPac", AV6PacCodPac);
                      AssignAttri("", false, "AV45ProConpro2", StringUtil.LTrimStr( (decimal)(AV45ProConpro2), 6, 0));
@@ -1472,7 +1472,7 @@ public class GroupCreationForm : GeneXus.Http.GXDataArea, IRequiresSessionState
                      GXt_char2 = "Crea Grupo";
                      GXt_char3 = "INS";
                      GXt_char4 = "";
-                     new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char3, ref  AV16usucod, ref  AV61LogRegAfe, ref  GXt_char4) ;
+                     new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char3, ref  AV16usucod, ref  AV61LogRegAfe, ref  GXt_char4) ;
                      // These lines finish the page and return to the caller with no output
                      // parameters. returnInSub stops the rest of the event handling for this
                      // request.
@@ -1713,7 +1713,7 @@ public class GroupCreationForm : GeneXus.Http.GXDataArea, IRequiresSessionState
    {
       AV45ProConpro2 = AV41ProConpro;
       AssignAttri("", false, "AV45ProConpro2", StringUtil.LTrimStr( (decimal)(AV45ProConpro2), 6, 0));
-      new GroupCodeGenerator(context ).execute(  AV45ProConpro2,  AV11MagFchIni,  AV38MagFchFin,  AV24EscConEsc,  AV22perConPer, out  AV8MagCodGru, out  AV50errorE, out  AV47mensaje) ;
+      new OccupancyConflictChecker(context ).execute(  AV45ProConpro2,  AV11MagFchIni,  AV38MagFchFin,  AV24EscConEsc,  AV22perConPer, out  AV8MagCodGru, out  AV50errorE, out  AV47mensaje) ;
       AssignAttri("", false, "AV8MagCodGru", AV8MagCodGru);
       AssignAttri("", false, "AV50errorE", StringUtil.LTrimStr( (decimal)(AV50errorE), 4, 0));
       if ( AV50errorE > 0 )
