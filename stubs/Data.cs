@@ -211,6 +211,8 @@ namespace GeneXus.Data.NTier
 		public static long GetLong(this IFieldGetter rslt, int id) { return rslt.getLong(id); }
 		public static decimal GetDecimal(this IFieldGetter rslt, int id) { return rslt.getDecimal(id); }
 		public static DateTime GetGXDate(this IFieldGetter rslt, int id) { return rslt.getGXDate(id); }
+		/// <summary>A date column, its time of day dropped (as getGXDate).</summary>
+		public static DateTime getDate(this IFieldGetter rslt, int id) { return rslt.getGXDate(id); }
 	}
 
 	public interface IFieldSetter
@@ -421,6 +423,13 @@ namespace GeneXus.Data.NTier
 					ParmNames.Add(n);
 				i = j - 1;
 			}
+		}
+
+		/// <summary>The same query without the for-first flag (given as not for-first).</summary>
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			int blockSize, int cacheFrequency, bool hasNestedCursor)
+			: this(name, stmt, hold, errMask, xmlRead, parent, blockSize, cacheFrequency, hasNestedCursor, false)
+		{
 		}
 
 		/// <summary>A statement of the older form, with positional '?' parameters: they become
@@ -778,6 +787,9 @@ namespace GeneXus.Data.NTier.ADO
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, errMask, xmlRead, parent, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			int blockSize, int cacheFrequency, bool hasNestedCursor)
+			: base(name, stmt, hold, errMask, xmlRead, parent, blockSize, cacheFrequency, hasNestedCursor) { }
 	}
 
 	public abstract class Cursor : NTier.Cursor
@@ -819,6 +831,9 @@ namespace GeneXus.Programs
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, errMask, xmlRead, parent, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			int blockSize, int cacheFrequency, bool hasNestedCursor)
+			: base(name, stmt, hold, errMask, xmlRead, parent, blockSize, cacheFrequency, hasNestedCursor) { }
 	}
 
 	public abstract class Cursor : GeneXus.Data.NTier.Cursor

@@ -292,6 +292,18 @@ namespace GeneXus.Utils
 		/// <summary>Day of the week, 1 for Sunday to 7 for Saturday; 0 for the empty date.</summary>
 		public static short Dow(DateTime d) { return (short)(d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1); }
 
+		/// <summary>The name of the day of the week in the language given ("spa": Spanish, else
+		/// English); empty for the empty date.</summary>
+		public static string CDow(DateTime d, string lang)
+		{
+			if (d == DateTime.MinValue)
+				return "";
+			string[] spa = { "Domingo", "Lunes", "Martes", "Miércoles", "Jueves", "Viernes", "Sábado" };
+			if (lang != null && lang.Trim().ToLowerInvariant() == "spa")
+				return spa[(int)d.DayOfWeek];
+			return d.DayOfWeek.ToString();
+		}
+
 		/// <summary>Only the time of day, on the empty date.</summary>
 		public static DateTime ResetDate(DateTime d) { return DateTime.MinValue + d.TimeOfDay; }
 

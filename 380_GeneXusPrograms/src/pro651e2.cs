@@ -123,7 +123,7 @@ namespace GeneXus.Programs {
 			AV56Texto1 = "InformacionNegaciones";
 			// The value returned through the out parameter is passed to pro339 at the end,
 			// together with the same user.
-			new pro338(context ).execute( AV33usucod,  AV56Texto1, out  AV50ProBatCon,  3) ;
+			new pro338a(context ).execute( AV33usucod,  AV56Texto1, out  AV50ProBatCon,  3) ;
 			// An existing file of the same name is deleted first, so the workbook starts empty
 			// instead of keeping rows from an earlier run.
 			AV11res = context.FileExists( AV12file);

@@ -118,7 +118,7 @@ public class pro651e5 : GXProcedure
 		AV59Texto1 = "InformacionNegacionesGeneral";
 		// pro338 returns AV48ProBatCon, which is passed together with the download link to pro339
 		// after the file is saved. The same user code goes to both calls.
-		new pro338(context ).execute(  AV32usucod,  AV59Texto1, out  AV48ProBatCon,  3) ;
+		new pro338a(context ).execute(  AV32usucod,  AV59Texto1, out  AV48ProBatCon,  3) ;
 		AV49ii = GXUtil.Sleep(1);
 		AV50ProgressIndicator.gxTpr_Type = 1;
 		AV50ProgressIndicator.showwithtitle("Generando Reporte");
