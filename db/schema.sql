@@ -1258,3 +1258,26 @@ CREATE TABLE [ActIndLe] ([IndCodInd] CHAR(15) NOT NULL);
 -- whose EntCosTa1 and EncCosTa2 are added in place; the export reads TipGar's description of
 -- EscMagCod (no file gives its length: chosen here), EjeConSe, CoEnEx and CONSIS as they are.
 CREATE TABLE [TipGar] ([TiGCodTiG] CHAR(10) NOT NULL, [TiGDesTiG] VARCHAR(100) NULL, PRIMARY KEY ([TiGCodTiG]));
+-- part 380
+-- pro615e5, pro651e4 and pro651e5 name the tables of 012 (OcuGen, Sistemas, CONSIS, NegAsig,
+-- ProAsi, ModGra, Programa, RegInst) under other names: views give them those names. A campus
+-- (OcuGenSed, NegAsiSed) is a RegInst row, so SedesOcupacion, NegacionAsistenciaSedes and
+-- NegAsiSedesXRegional lead a campus to the same RegInst row.
+CREATE VIEW [OcupacionesGenerales] AS SELECT [OcuGenSed], [OcuGenFec], [OcuGenBlo], [OcuGenHor], [OcuGenTes], [OcuGenTeo] FROM [OcuGen];
+CREATE VIEW [SedesOcupacion] AS SELECT [RegConReg] AS [SedConSed], [RegConReg] FROM [RegInst];
+CREATE VIEW [Proyectos] AS SELECT [ProConPro], [ProCodPro], [ProNomPro] FROM [ProAsi];
+CREATE VIEW [ModosGestion] AS SELECT [MogCodMog], [MogNomMog] FROM [ModGra];
+CREATE VIEW [Pacientes] AS SELECT [PacCodPac], [PacNomPac] FROM [Programa];
+CREATE VIEW [Regionales] AS SELECT [RegConReg], [RegCodReg], [RegNomReg] FROM [RegInst];
+CREATE VIEW [SYSDA] AS SELECT [SisCodSis], [SisUrlDoc], [SisPagCab], [SisHorAus] FROM [CONSIS];
+CREATE VIEW [MODGPR] AS SELECT [MogCodMog], [MogNomMog] FROM [ModGra];
+CREATE VIEW [PROGRA] AS SELECT [ProConPro], [ProCodPro], [ProNomPro] FROM [ProAsi];
+CREATE VIEW [REGION] AS SELECT [RegConReg], [RegCodReg], [RegNomReg] FROM [RegInst];
+CREATE VIEW [SistemaAdministrativo] AS SELECT [SisCodSis], [SisUrlDoc], [SisPagCab] FROM [Sistemas];
+CREATE VIEW [NegacionAsistencia] AS SELECT * FROM [NegAsig];
+CREATE VIEW [NegacionAsistenciaSedes] AS SELECT [NegAsiCon], [NegAsiSed] AS [RegConReg] FROM [NegAsig];
+CREATE VIEW [Programas] AS SELECT [ProConPro], [ProCodPro], [ProNomPro], [ProUsoExc] FROM [ProAsi];
+CREATE VIEW [ModalidadGrupo] AS SELECT [MogCodMog], [MogNomMog] FROM [ModGra];
+CREATE VIEW [NegAsiXRealiza] AS SELECT [PacCodPac], [PacNomPac] FROM [Programa];
+CREATE VIEW [NegAsiSedesXRegional] AS SELECT [RegConReg] AS [NegSedNegAsiReg], [RegConReg] AS [NegSedReg] FROM [RegInst];
+CREATE VIEW [RegionalCon] AS SELECT [RegConReg], [RegCodReg], [RegNomReg] FROM [RegInst];

@@ -876,7 +876,7 @@ public class pro651e4__default : DataStoreHelperBase, IDataStoreHelper
          };
          Object[] prmP00SA7;
          prmP00SA7 = new Object[] {
-         new ParDef("@AV53AluConRe",GXType.Int32,6,0)
+         new ParDef("@AV53AluConRes",GXType.Int32,6,0)
          };
          Object[] prmP00SA8;
          prmP00SA8 = new Object[] {
