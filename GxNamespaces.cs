@@ -575,3 +575,4 @@ namespace NetAuxEnc { }
 namespace GeneXus.Meta { }
 namespace GeneXus.Colors { }
 namespace GeneXus.Processes { }
+namespace GeneXus.Copies { }

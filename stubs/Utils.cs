@@ -301,6 +301,7 @@ namespace GeneXus.Utils
 		public static DateTime AddMth(DateTime d, int months) { return d == DateTime.MinValue ? d : d.AddMonths(months); }
 		/// <summary>The date some days later (earlier when negative).</summary>
 		public static DateTime DAdd(DateTime d, int days) { return d.AddDays(days); }
+		public static DateTime DAdd(DateTime d, decimal days) { return d.AddDays((double)days); }
 
 		/// <summary>Parts of a date; 0 for the empty date.</summary>
 		public static int Year(DateTime d) { return d == DateTime.MinValue ? 0 : d.Year; }

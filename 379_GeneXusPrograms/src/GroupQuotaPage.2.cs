@@ -18,7 +18,7 @@ using GeneXus.Resources;
 using GeneXus.Encryption;
 using GeneXus.Http;
 namespace GeneXus.Programs {
-   public partial class GroupQuotaPage : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0096 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       protected void LoadGridRows( )
       {
@@ -485,7 +485,7 @@ namespace GeneXus.Programs {
       protected void InitializeDefaults( )
       {
          /* Start Routine */
-         new GetPeriodProcedure(context ).execute( out  AV9Periodo) ;
+         new DefaultPeriodLookup(context ).execute( out  AV9Periodo) ;
          AssignAttri(sPrefix, false, "AV9Periodo", StringUtil.LTrimStr( (decimal)(AV9Periodo), 5, 0));
          // The status filter starts on "1" rather than blank, so the first load is already
          // narrowed to that status.

@@ -14,7 +14,7 @@ using System.Web;
 using GeneXus.XML;
 namespace GeneXus.Programs
 {
-   public partial class GroupQuotaPage : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0096 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       protected void ShowGroupPopUp( )
       {

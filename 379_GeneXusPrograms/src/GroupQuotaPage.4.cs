@@ -18,7 +18,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {
-	public partial class GroupQuotaPage : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0096 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Builds the filter and grid-row dropdowns; the period and row region lists are refilled
@@ -265,8 +265,8 @@ namespace GeneXus.Programs
 			A2349MaGEstGru = "";
 			providerCode = "";
 			GXDecQS = "";
-			gxdynajaxctrlcodr = new GxStringCollection();
-			gxdynajaxctrldescr = new GxStringCollection();
+			dynAjaxCodes = new GxStringCollection();
+			dynAjaxDescriptions = new GxStringCollection();
 			gxwrpcisep = "";
 			scmdbuf = "";
 			// Each cursor fetches into one-element arrays, with a parallel bool array flagging a

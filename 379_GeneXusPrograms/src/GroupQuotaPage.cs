@@ -7,7 +7,7 @@ using GeneXus.Encryption;
 
 namespace GeneXus.Programs
 {
-	public partial class GroupQuotaPage : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0096 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void HandleWebEvent( )
 		{
@@ -573,8 +573,8 @@ namespace GeneXus.Programs
 			{
 				// Periods use the same number as both the code and the description, formatted
 				// without thousands separators and trimmed on the left.
-				dynAjaxCodes.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(peaCodeRows[0]), 5, 0, ".", "")));
-				dynAjaxDescriptions.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(peaCodeRows[0]), 5, 0, ".", "")));
+				dynAjaxCodes.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(H00KW2_A129PeaCodPea[0]), 5, 0, ".", "")));
+				dynAjaxDescriptions.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(H00KW2_A129PeaCodPea[0]), 5, 0, ".", "")));
 				pr_default.readNext(0);
 			}
 			pr_default.close(0);
