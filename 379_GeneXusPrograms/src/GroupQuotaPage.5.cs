@@ -306,8 +306,8 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "<div id=\""+sPrefix+"Grid1ContainerDiv"+"\">") ;
             context.httpAjaxContext.ajax_rsp_assign_grid(sPrefix+"_"+"Grid1", Grid1Container);
             context.WriteHtmlText( "</div>") ;
-            // The pager: the first, previous, next and last pages of the grid, when it has more
-            // than one.
+            // The pager, when the grid has more than one page: the list chooses the first,
+            // previous, next or last page (GRID1PAGING) and Página posts it.
             if ( ( GRID1_nFirstRecordOnPage > 0 ) || ( GRID1_nEOF == 0 ) )
             {
                ClassString = "BtnText";
