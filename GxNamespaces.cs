@@ -575,4 +575,5 @@ namespace NetAuxEnc { }
 namespace GeneXus.Meta { }
 namespace GeneXus.Colors { }
 namespace GeneXus.Processes { }
+namespace GeneXus.HttpClient { }
 namespace GeneXus.Copies { }
