@@ -376,7 +376,7 @@ CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [Ch
 -- (activities) and ActEva (evaluation acts). pdsp010 reads the periods of Periodo.
 CREATE TABLE [Logros] ([LogCodLog] CHAR(15) NOT NULL, [LogCodSug] CHAR(15) NULL, [LogDesLog] VARCHAR(1000) NULL, [LogTitLog] VARCHAR(200) NULL, [LogProces] INT NULL, [LogExpect] VARCHAR(1000) NULL, [LogNroInd] SMALLINT NULL, [LogTipVal] SMALLINT NULL, [LogNumLog] CHAR(10) NULL, [LogNumAct] SMALLINT NULL, [LogUtiSug] SMALLINT NULL, [LogDesPer] SMALLINT NULL, [LogDesPor] DECIMAL(6,2) NULL, [LogCodMod] CHAR(12) NULL, [LogConPro] INT NULL, [LogSuPoIn] SMALLINT NOT NULL, [LogPorLog] DECIMAL(10,2) NULL, [LogNumCla] INT NULL, [LogFecCla] DATETIME NULL, [LogNovus] VARCHAR(2000) NULL, PRIMARY KEY ([LogCodLog]));
 CREATE TABLE [Logros1] ([LogCodLog] CHAR(15) NOT NULL, [LogIndCon] SMALLINT NOT NULL, [IndValDes] CHAR(2) NULL, [LogInPoPe] SMALLINT NULL, [IndCodInd] CHAR(15) NULL, [LogIncCal] INT NULL, PRIMARY KEY ([LogCodLog], [LogIndCon]));
-CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, [InvAplLog] CHAR(1) NULL, [InvPorMin] DECIMAL(6,2) NULL, [InvPorMax] DECIMAL(6,2) NULL, [InVIndApr] SMALLINT NULL, PRIMARY KEY ([InVCodVal]));
+CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, [InvAplLog] CHAR(1) NULL, [InvPorMin] DECIMAL(6,2) NULL, [InvPorMax] DECIMAL(6,2) NULL, [InVIndApr] SMALLINT NULL, [InVAplPrA] CHAR(1) NULL, PRIMARY KEY ([InVCodVal]));
 CREATE TABLE [IndLog] ([IndCodInd] CHAR(15) NOT NULL, [IndDesInd] VARCHAR(500) NOT NULL, [IndResInd] SMALLINT NULL, [IndNumLog] CHAR(2) NULL, [IndConPro] INT NULL, [IndCodMod] CHAR(12) NULL, PRIMARY KEY ([IndCodInd]));
 CREATE TABLE [LogPro] ([ProConPro] INT NOT NULL, [ProCodLog] CHAR(15) NOT NULL, [ProPerLog] SMALLINT NULL, [ProPorLog] DECIMAL(6,2) NULL, PRIMARY KEY ([ProConPro], [ProCodLog]));
 CREATE TABLE [ModGra1] ([MogCodMog] CHAR(12) NOT NULL, [MogCodLog] CHAR(15) NOT NULL, PRIMARY KEY ([MogCodMog], [MogCodLog]));
@@ -521,7 +521,7 @@ CREATE TABLE [GruFam] ([PerConPer] INT NOT NULL, [GrFPerCon] INT NOT NULL, [GrFP
 CREATE TABLE [FicTec] ([FicCodAlu] CHAR(20) NOT NULL, [PerConPer] INT NOT NULL, [FicConEnt] INT NULL, [FicSisOpe] SMALLINT NULL, [FicPacOfi] SMALLINT NULL, [FicNavIn] SMALLINT NULL, [FicCoEle] SMALLINT NULL, [FicOtHer] VARCHAR(250) NULL, [FicImEs] SMALLINT NULL, [FicAcCa] SMALLINT NULL, [FicAcAm] SMALLINT NULL, [FicAcCaf] SMALLINT NULL, [FicAcFa] SMALLINT NULL, [FicResNo] VARCHAR(250) NULL, [FicEsSuf] SMALLINT NULL, [FicResEs] VARCHAR(250) NULL, [FicNumPer] SMALLINT NULL, [FicTipFam] SMALLINT NULL, [FicAcoFam] VARCHAR(250) NULL, [FicTraEmo] SMALLINT NULL, [FicNecCog] SMALLINT NULL, [FicDefAte] SMALLINT NULL, [FicDifApr] CHAR(40) NULL, [FicAprGlo] CHAR(40) NULL, [FicDisSen] SMALLINT NULL, [FicDisMot] SMALLINT NULL, [FicDisMul] CHAR(40) NULL, [FicIntMus] SMALLINT NULL, [FicIntTea] SMALLINT NULL, [FicIntPla] SMALLINT NULL, [FicIntApl] SMALLINT NULL, [FicIntPoe] SMALLINT NULL, [FicIntCue] SMALLINT NULL, [FicOraFlu] SMALLINT NULL, [FicLenIng] SMALLINT NULL, [FicLenFra] SMALLINT NULL, [FicLenMan] SMALLINT NULL, [FicLetOtr] CHAR(40) NULL, [FicIntCal] SMALLINT NULL, [FicLecDia] SMALLINT NULL, [FicLogOtr] CHAR(40) NULL, [FicIntInt] CHAR(40) NULL, [FicIntItr] CHAR(40) NULL, [FicIntTra] CHAR(40) NULL, [FicUbiEsp] CHAR(40) NULL, [FicDibtec] CHAR(40) NULL, [FicLecGra] CHAR(40) NULL, [FicIntDep] CHAR(40) NULL, [FicIntNat] CHAR(40) NULL, [FicCreTeo] CHAR(40) NULL, [FicCreIde] CHAR(40) NULL, [FicIntTec] CHAR(40) NULL, [FicTalSub] CHAR(40) NULL, [FicObsAdi] VARCHAR(250) NULL, [FicFecEnt] DATETIME NULL, [FicObs1] VARCHAR(250) NULL, [FicFecOb1] DATETIME NULL, [FicEst1] VARCHAR(250) NULL, [FicObs2] VARCHAR(250) NULL, [FicFecOb2] DATETIME NULL, [FicEst2] VARCHAR(250) NULL, [FicObs3] VARCHAR(250) NULL, [FicFecOb3] DATETIME NULL, [FicEst3] VARCHAR(250) NULL, PRIMARY KEY ([FicCodAlu], [PerConPer]));
 CREATE TABLE [Experi] ([ExpConExp] INT NOT NULL, [PerConPer] INT NOT NULL, [ExpNomEmp] CHAR(60) NULL, [ExpJefInm] CHAR(60) NULL, [ExpCarExp] VARCHAR(60) NULL, [ExpFchIni] DATETIME NULL, [ExpFchRet] DATETIME NULL, [ExpMotRet] VARCHAR(200) NULL, [ExpTelExp] CHAR(20) NULL, [ExpActExp] VARCHAR(200) NULL, [ExpDirExp] VARCHAR(100) NULL, [ExpSalIni] DECIMAL(15,2) NULL, [ExpSalFin] DECIMAL(15,2) NULL, [ExpHorSem] SMALLINT NULL, [ExpCodDiv] CHAR(10) NULL, PRIMARY KEY ([ExpConExp], [PerConPer]));
 CREATE TABLE [EntEmp] ([PerConPer] INT NOT NULL, [EntExpNro] INT NOT NULL, [EntConEnt] INT NOT NULL, [EntPerRes] INT NULL, [EntEstEve] CHAR(1) NULL, PRIMARY KEY ([PerConPer], [EntExpNro], [EntConEnt]));
-CREATE TABLE [DocPer] ([PerConPer] INT NOT NULL, [DocPerCon] INT NOT NULL, PRIMARY KEY ([PerConPer], [DocPerCon]));
+CREATE TABLE [DocPer] ([PerConPer] INT NOT NULL, [DocPerCon] INT NOT NULL, [DocUbiMag] CHAR(100) NULL, PRIMARY KEY ([PerConPer], [DocPerCon]));
 CREATE TABLE [DirTra] ([PerConPer] INT NOT NULL, [PerRecTra] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerRecTra]));
 CREATE TABLE [DiPeIn] ([PerConPer] INT NOT NULL, [DPIDiaDPI] SMALLINT NOT NULL, [DPIHorIni] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [DPIDiaDPI], [DPIHorIni]));
 CREATE TABLE [CrPeEm] ([PerConPer] INT NOT NULL, [CepConCor] INT NOT NULL, PRIMARY KEY ([PerConPer], [CepConCor]));
@@ -555,7 +555,7 @@ CREATE TABLE [CobXConGasCom] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL
 CREATE TABLE [SerEcoCon] ([SerEcoCon] INT NOT NULL, PRIMARY KEY ([SerEcoCon]));
 CREATE TABLE [PerConPer] ([PerConPer] INT NOT NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [PagXConGasCom] ([PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(2) NOT NULL, [PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [PagMesPag] SMALLINT NOT NULL, [PagAnoPag] SMALLINT NOT NULL, [PagCuoNro] INT NOT NULL, [PagVlrAbo] DECIMAL(15,2) NULL, PRIMARY KEY ([PagNrDoCr], [PagTiDoCr], [PerConPer], [SerEcoCon], [PagMesPag], [PagAnoPag], [PagCuoNro]));
-CREATE TABLE [DocCre] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [DCrFchRec] DATETIME NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
+CREATE TABLE [DocCre] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [DCrFchRec] DATETIME NULL, [DCrVlrEfe] DECIMAL(14,2) NULL, [DCrVlrChe] DECIMAL(14,2) NULL, [DCrVlrTCr] DECIMAL(14,2) NULL, [DCrVlrOtr] DECIMAL(14,2) NULL, [DcrSitPag] INT NULL, [PerConPer] INT NULL, [DcrCodSed] INT NULL, [DcrEnvSev] SMALLINT NULL, [DcrFchSev] DATETIME NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
 CREATE TABLE [DocCrePer] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr], [PerConPer]));
 CREATE TABLE [PERSERAPROBADO] ([PerConPer] INT NOT NULL, [PerAprAca] CHAR(30) NOT NULL, [PerAprCon] INT NOT NULL, [PerAprCod] CHAR(30) NULL, [PerSerAprEst] CHAR(1) NULL, [PerAprFec] DATETIME NULL, [PerAprFli] DATETIME NULL, [PerAprHra] SMALLINT NULL, [PerAprFac] BIGINT NULL, [PerAprTot] DECIMAL(15,2) NULL, PRIMARY KEY ([PerConPer], [PerAprAca], [PerAprCon]));
 CREATE TABLE [REGCOBNOMINA] ([RegConReg] INT NOT NULL, [RegNomReg] VARCHAR(50) NULL, PRIMARY KEY ([RegConReg]));
@@ -1258,3 +1258,29 @@ CREATE TABLE [ActIndLe] ([IndCodInd] CHAR(15) NOT NULL);
 -- whose EntCosTa1 and EncCosTa2 are added in place; the export reads TipGar's description of
 -- EscMagCod (no file gives its length: chosen here), EjeConSe, CoEnEx and CONSIS as they are.
 CREATE TABLE [TipGar] ([TiGCodTiG] CHAR(10) NOT NULL, [TiGDesTiG] VARCHAR(100) NULL, PRIMARY KEY ([TiGCodTiG]));
+
+-- Part 368
+-- wv0010 (entry of a group's achievements) and the procedures it runs: WeightedValueProcedure
+-- (pvlp191) reads a band's use InVAplPrA, added to IndVal in place; the rest are in place.
+
+-- Part 364
+-- The Seven procedures (pseven4 invoices, pseven9 receipts, psev006 and psev010 summaries): the
+-- receipts' values, payment place, person, campus and sending to Seven added to 081's DocCre in
+-- place; the Seven settings SevCofig are tsevenc's TSevenC; the charges Cobranza are TCobros (their
+-- service code SerCodCon is the service's SerEcoCon), the services ServicioEco SerEco, the campuses
+-- Registros and TblRegSede RegInst, the payment places TblModPag MediosPago, the persons TblPersonalN
+-- 081's Persona (as pseven4 reads them) and the academic periods PeriodosAcademico PerAPr. Servicio
+-- maps a service code to its service (SerUltNum 1 writes the SOAP request to a file instead of
+-- sending it), ConEco holds a person's contract of a service (ConConsec 1: the one invoiced) and
+-- NivelEducativo the levels.
+CREATE VIEW [SevCofig] AS SELECT * FROM [TSevenC];
+CREATE VIEW [Cobranza] AS SELECT *, [SerEcoCon] AS [SerCodCon] FROM [TCobros];
+CREATE VIEW [ServicioEco] AS SELECT * FROM [SerEco];
+CREATE VIEW [Registros] AS SELECT * FROM [RegInst];
+CREATE VIEW [TblRegSede] AS SELECT [RegConReg], [RegNomReg] FROM [RegInst];
+CREATE VIEW [TblModPag] AS SELECT [MPgConMPg], [MPgDesMPg] FROM [MediosPago];
+CREATE VIEW [TblPersonalN] AS SELECT [PerConPer], [PerNumDoc], [PerNomCom] FROM [Persona];
+CREATE VIEW [PeriodosAcademico] AS SELECT * FROM [PerAPr];
+CREATE TABLE [Servicio] ([SerCodCon] CHAR(4) NOT NULL, [SerEcoCon] INT NULL, [SerUltNum] INT NULL, PRIMARY KEY ([SerCodCon]));
+CREATE TABLE [ConEco] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [ConConsec] INT NULL, PRIMARY KEY ([PerConPer], [SerEcoCon]));
+CREATE TABLE [NivelEducativo] ([PerAprAca] CHAR(2) NOT NULL, PRIMARY KEY ([PerAprAca]));

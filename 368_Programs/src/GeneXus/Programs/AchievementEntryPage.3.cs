@@ -8,7 +8,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-	public partial class AchievementEntryPage : GXHttpHandler, IRequiresSessionState
+	public partial class wv0010 : GXHttpHandler, IRequiresSessionState
 	{
       protected void gxgrGrilla1_refresh(string A126EdACodMod,
                                          int conceptProcessId,
@@ -298,7 +298,7 @@ namespace GeneXus.Programs
       {
          /* Start Routine */
          unitId = AV76SESSION.Get("UNIDAD");
-         new UserUnitLookup(context ).execute(  userCode, out  userUnitId) ;
+         new pro008(context ).execute(  userCode, out  userUnitId) ;
          if ( StringUtil.StrCmp(unitId, userUnitId) != 0 )
          {
             // The rest of this routine still runs after the redirect is set up, so the icons and
@@ -376,10 +376,11 @@ namespace GeneXus.Programs
             if (true) break;
          }
          pr_default.close(1);
-         // With no evaluation row, the observation edit copies are blanked so they hold nothing
-         // from the previous student; absences and the value key are not reset here.
+         // With no evaluation row, the absences are set to 0 and the observation edit copies are
+         // blanked so they hold nothing from the previous student; the value key is not reset here.
          if ( (0==AV92GXLvl27) )
          {
+            AV14Fallas = 0;
             AV59Obser1a = "";
             AV60Obser2a = "";
             AssignAttri("", false, "AV60Obser2a", AV60Obser2a);
