@@ -578,3 +578,4 @@ namespace GeneXus.Meta { }
 namespace GeneXus.Colors { }
 namespace GeneXus.Processes { }
 namespace GeneXus.HttpClient { }
+namespace GeneXus.Copies { }
