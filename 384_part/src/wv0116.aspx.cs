@@ -19,19 +19,20 @@ using GeneXus.Http;
 using GeneXus.Programs;
 using System.Threading;
 using System.Security.Claims;
+namespace GeneXus.Programs {
 
 /// <summary>
 /// Records one attendance event. A type of 99 removes a date's entries; any other type updates or
 /// inserts an entry. Either way it then recounts type-1 entries for the period and stores the count
 /// on the student's evaluation row.
 /// </summary>
-public class AbsenceRecorder : GXProcedure
+public class pro101 : GXProcedure
 {
 	/// <summary>
 	/// Builds its own context and data store. IsMain is true, so cleanup also closes the
 	/// connections.
 	/// </summary>
-	public AbsenceRecorder( )
+	public pro101( )
 	{
 		context = new GxContext( );
 		DataStoreUtil.LoadDataStores( context);
@@ -44,7 +45,7 @@ public class AbsenceRecorder : GXProcedure
 	/// Shares the caller's context. IsMain is false, so cleanup commits but leaves the caller's
 	/// connections open.
 	/// </summary>
-	public AbsenceRecorder( IGxContext context )
+	public pro101( IGxContext context )
 	{
 	      this.context = context;
        	      IsMain = false;
@@ -110,8 +111,8 @@ public class AbsenceRecorder : GXProcedure
                                 string aP12_aluCodalu ,
                                 string aP13_EdaCodGru )
      {
-        AbsenceRecorder objAbsenceRecorder;
-        objAbsenceRecorder = new AbsenceRecorder();
+        pro101 objAbsenceRecorder;
+        objAbsenceRecorder = new pro101();
         objAbsenceRecorder.AV9AusTipAus = aP0_AusTipAus;
         objAbsenceRecorder.AV10AusPerCon = aP1_AusPerCon;
         objAbsenceRecorder.AV11AusPerAca = aP2_AusPerAca;
@@ -141,7 +142,7 @@ public class AbsenceRecorder : GXProcedure
      {
         try
         {
-           ((AbsenceRecorder)stateInfo).executePrivate();
+           ((pro101)stateInfo).executePrivate();
         }
         catch ( Exception e )
         {
@@ -524,4 +525,5 @@ public class AbsenceRecorder : GXProcedure
      private DateTime[] P008R6_A641AusFecIni ;
      private bool[] P008R6_n641AusFecIni ;
      private int[] P008R6_A635AusConAus ;
+}
 }
