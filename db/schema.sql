@@ -7,7 +7,7 @@ CREATE TABLE [Serial] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL,
 
 -- part 214
 CREATE TABLE [LogTrn] ([LogConLog] INT NOT NULL, [LogObjLog] CHAR(10) NULL, [LogOpeLog] CHAR(3) NULL, [LogUsuCod] CHAR(20) NULL, [LogFchLog] DATETIME NULL, [LogHorLog] CHAR(8) NULL, [LogRegAfe] VARCHAR(100) NULL, [LogEstTra] CHAR(20) NULL, [LogError] VARCHAR(3000) NULL, PRIMARY KEY ([LogConLog]));
-CREATE TABLE [Usuari] ([UsuCod] CHAR(20) NOT NULL, [UsuNombre] CHAR(30) NULL, [UsuPass] CHAR(20) NULL, [UsuFchCam] DATETIME NULL, [UsuNewFch] DATETIME NULL, [GruCodGru] CHAR(10) NULL, [UsuEst] SMALLINT NULL, [UsuCrf] DECIMAL(12,0) NULL, [UsuTip] SMALLINT NULL, [UsuPerCod] INT NULL, PRIMARY KEY ([UsuCod]));
+CREATE TABLE [Usuari] ([UsuCod] CHAR(20) NOT NULL, [UsuNombre] CHAR(30) NULL, [UsuPass] CHAR(20) NULL, [UsuFchCam] DATETIME NULL, [UsuNewFch] DATETIME NULL, [GruCodGru] CHAR(10) NULL, [UsuEst] SMALLINT NULL, [UsuCrf] DECIMAL(12,0) NULL, [UsuTip] SMALLINT NULL, [UsuPerCod] INT NULL, [UsuSede] INT NULL, PRIMARY KEY ([UsuCod]));
 CREATE TABLE [ObjUsu] ([UsuCod] CHAR(20) NOT NULL, [ObjCodAut] CHAR(10) NOT NULL, [ObjNivAcc] CHAR(3) NULL, [AutUsuCod] CHAR(20) NULL, [AutFecha] DATETIME NULL, [AutHora] CHAR(8) NULL, PRIMARY KEY ([UsuCod], [ObjCodAut]));
 CREATE TABLE [Objeto] ([ObjCod] CHAR(10) NOT NULL, [ObjDsc] CHAR(45) NULL, [ModCodMod] CHAR(10) NULL, PRIMARY KEY ([ObjCod]));
 
@@ -521,7 +521,7 @@ CREATE TABLE [GruFam] ([PerConPer] INT NOT NULL, [GrFPerCon] INT NOT NULL, [GrFP
 CREATE TABLE [FicTec] ([FicCodAlu] CHAR(20) NOT NULL, [PerConPer] INT NOT NULL, [FicConEnt] INT NULL, [FicSisOpe] SMALLINT NULL, [FicPacOfi] SMALLINT NULL, [FicNavIn] SMALLINT NULL, [FicCoEle] SMALLINT NULL, [FicOtHer] VARCHAR(250) NULL, [FicImEs] SMALLINT NULL, [FicAcCa] SMALLINT NULL, [FicAcAm] SMALLINT NULL, [FicAcCaf] SMALLINT NULL, [FicAcFa] SMALLINT NULL, [FicResNo] VARCHAR(250) NULL, [FicEsSuf] SMALLINT NULL, [FicResEs] VARCHAR(250) NULL, [FicNumPer] SMALLINT NULL, [FicTipFam] SMALLINT NULL, [FicAcoFam] VARCHAR(250) NULL, [FicTraEmo] SMALLINT NULL, [FicNecCog] SMALLINT NULL, [FicDefAte] SMALLINT NULL, [FicDifApr] CHAR(40) NULL, [FicAprGlo] CHAR(40) NULL, [FicDisSen] SMALLINT NULL, [FicDisMot] SMALLINT NULL, [FicDisMul] CHAR(40) NULL, [FicIntMus] SMALLINT NULL, [FicIntTea] SMALLINT NULL, [FicIntPla] SMALLINT NULL, [FicIntApl] SMALLINT NULL, [FicIntPoe] SMALLINT NULL, [FicIntCue] SMALLINT NULL, [FicOraFlu] SMALLINT NULL, [FicLenIng] SMALLINT NULL, [FicLenFra] SMALLINT NULL, [FicLenMan] SMALLINT NULL, [FicLetOtr] CHAR(40) NULL, [FicIntCal] SMALLINT NULL, [FicLecDia] SMALLINT NULL, [FicLogOtr] CHAR(40) NULL, [FicIntInt] CHAR(40) NULL, [FicIntItr] CHAR(40) NULL, [FicIntTra] CHAR(40) NULL, [FicUbiEsp] CHAR(40) NULL, [FicDibtec] CHAR(40) NULL, [FicLecGra] CHAR(40) NULL, [FicIntDep] CHAR(40) NULL, [FicIntNat] CHAR(40) NULL, [FicCreTeo] CHAR(40) NULL, [FicCreIde] CHAR(40) NULL, [FicIntTec] CHAR(40) NULL, [FicTalSub] CHAR(40) NULL, [FicObsAdi] VARCHAR(250) NULL, [FicFecEnt] DATETIME NULL, [FicObs1] VARCHAR(250) NULL, [FicFecOb1] DATETIME NULL, [FicEst1] VARCHAR(250) NULL, [FicObs2] VARCHAR(250) NULL, [FicFecOb2] DATETIME NULL, [FicEst2] VARCHAR(250) NULL, [FicObs3] VARCHAR(250) NULL, [FicFecOb3] DATETIME NULL, [FicEst3] VARCHAR(250) NULL, PRIMARY KEY ([FicCodAlu], [PerConPer]));
 CREATE TABLE [Experi] ([ExpConExp] INT NOT NULL, [PerConPer] INT NOT NULL, [ExpNomEmp] CHAR(60) NULL, [ExpJefInm] CHAR(60) NULL, [ExpCarExp] VARCHAR(60) NULL, [ExpFchIni] DATETIME NULL, [ExpFchRet] DATETIME NULL, [ExpMotRet] VARCHAR(200) NULL, [ExpTelExp] CHAR(20) NULL, [ExpActExp] VARCHAR(200) NULL, [ExpDirExp] VARCHAR(100) NULL, [ExpSalIni] DECIMAL(15,2) NULL, [ExpSalFin] DECIMAL(15,2) NULL, [ExpHorSem] SMALLINT NULL, [ExpCodDiv] CHAR(10) NULL, PRIMARY KEY ([ExpConExp], [PerConPer]));
 CREATE TABLE [EntEmp] ([PerConPer] INT NOT NULL, [EntExpNro] INT NOT NULL, [EntConEnt] INT NOT NULL, [EntPerRes] INT NULL, [EntEstEve] CHAR(1) NULL, PRIMARY KEY ([PerConPer], [EntExpNro], [EntConEnt]));
-CREATE TABLE [DocPer] ([PerConPer] INT NOT NULL, [DocPerCon] INT NOT NULL, PRIMARY KEY ([PerConPer], [DocPerCon]));
+CREATE TABLE [DocPer] ([PerConPer] INT NOT NULL, [DocPerCon] INT NOT NULL, [DocUbiMag] CHAR(100) NULL, PRIMARY KEY ([PerConPer], [DocPerCon]));
 CREATE TABLE [DirTra] ([PerConPer] INT NOT NULL, [PerRecTra] INT NOT NULL, PRIMARY KEY ([PerConPer], [PerRecTra]));
 CREATE TABLE [DiPeIn] ([PerConPer] INT NOT NULL, [DPIDiaDPI] SMALLINT NOT NULL, [DPIHorIni] DATETIME NOT NULL, PRIMARY KEY ([PerConPer], [DPIDiaDPI], [DPIHorIni]));
 CREATE TABLE [CrPeEm] ([PerConPer] INT NOT NULL, [CepConCor] INT NOT NULL, PRIMARY KEY ([PerConPer], [CepConCor]));
@@ -555,7 +555,7 @@ CREATE TABLE [CobXConGasCom] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL
 CREATE TABLE [SerEcoCon] ([SerEcoCon] INT NOT NULL, PRIMARY KEY ([SerEcoCon]));
 CREATE TABLE [PerConPer] ([PerConPer] INT NOT NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [PagXConGasCom] ([PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(2) NOT NULL, [PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [PagMesPag] SMALLINT NOT NULL, [PagAnoPag] SMALLINT NOT NULL, [PagCuoNro] INT NOT NULL, [PagVlrAbo] DECIMAL(15,2) NULL, PRIMARY KEY ([PagNrDoCr], [PagTiDoCr], [PerConPer], [SerEcoCon], [PagMesPag], [PagAnoPag], [PagCuoNro]));
-CREATE TABLE [DocCre] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [DCrFchRec] DATETIME NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
+CREATE TABLE [DocCre] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [DCrFchRec] DATETIME NULL, [DCrVlrEfe] DECIMAL(14,2) NULL, [DCrVlrChe] DECIMAL(14,2) NULL, [DCrVlrTCr] DECIMAL(14,2) NULL, [DCrVlrOtr] DECIMAL(14,2) NULL, [DcrSitPag] INT NULL, [PerConPer] INT NULL, [DcrCodSed] INT NULL, [DcrEnvSev] SMALLINT NULL, [DcrFchSev] DATETIME NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
 CREATE TABLE [DocCrePer] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr], [PerConPer]));
 CREATE TABLE [PERSERAPROBADO] ([PerConPer] INT NOT NULL, [PerAprAca] CHAR(30) NOT NULL, [PerAprCon] INT NOT NULL, [PerAprCod] CHAR(30) NULL, [PerSerAprEst] CHAR(1) NULL, [PerAprFec] DATETIME NULL, [PerAprFli] DATETIME NULL, [PerAprHra] SMALLINT NULL, [PerAprFac] BIGINT NULL, [PerAprTot] DECIMAL(15,2) NULL, PRIMARY KEY ([PerConPer], [PerAprAca], [PerAprCon]));
 CREATE TABLE [REGCOBNOMINA] ([RegConReg] INT NOT NULL, [RegNomReg] VARCHAR(50) NULL, PRIMARY KEY ([RegConReg]));
@@ -1262,6 +1262,31 @@ CREATE TABLE [TipGar] ([TiGCodTiG] CHAR(10) NOT NULL, [TiGDesTiG] VARCHAR(100) N
 -- Part 368
 -- wv0010 (entry of a group's achievements) and the procedures it runs: WeightedValueProcedure
 -- (pvlp191) reads a band's use InVAplPrA, added to IndVal in place; the rest are in place.
+
+-- Part 364
+-- The Seven procedures (pseven4 invoices, pseven9 receipts, psev006 and psev010 summaries): the
+-- receipts' values, payment place, person, campus and sending to Seven added to 081's DocCre in
+-- place; the Seven settings SevCofig are tsevenc's TSevenC; the charges Cobranza are TCobros (their
+-- service code SerCodCon is the service's SerEcoCon), the services ServicioEco SerEco, the campuses
+-- Registros and TblRegSede RegInst, the payment places TblModPag MediosPago, the persons TblPersonalN
+-- 081's Persona (as pseven4 reads them) and the academic periods PeriodosAcademico PerAPr. Servicio
+-- maps a service code to its service (SerUltNum 1 writes the SOAP request to a file instead of
+-- sending it), ConEco holds a person's contract of a service (ConConsec 1: the one invoiced) and
+-- NivelEducativo the levels.
+CREATE VIEW [SevCofig] AS SELECT * FROM [TSevenC];
+CREATE VIEW [Cobranza] AS SELECT *, [SerEcoCon] AS [SerCodCon] FROM [TCobros];
+CREATE VIEW [ServicioEco] AS SELECT * FROM [SerEco];
+CREATE VIEW [Registros] AS SELECT * FROM [RegInst];
+CREATE VIEW [TblRegSede] AS SELECT [RegConReg], [RegNomReg] FROM [RegInst];
+CREATE VIEW [TblModPag] AS SELECT [MPgConMPg], [MPgDesMPg] FROM [MediosPago];
+CREATE VIEW [TblPersonalN] AS SELECT [PerConPer], [PerNumDoc], [PerNomCom] FROM [Persona];
+CREATE VIEW [PeriodosAcademico] AS SELECT * FROM [PerAPr];
+CREATE TABLE [Servicio] ([SerCodCon] CHAR(4) NOT NULL, [SerEcoCon] INT NULL, [SerUltNum] INT NULL, PRIMARY KEY ([SerCodCon]));
+CREATE TABLE [ConEco] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [ConConsec] INT NULL, PRIMARY KEY ([PerConPer], [SerEcoCon]));
+CREATE TABLE [NivelEducativo] ([PerAprAca] CHAR(2) NOT NULL, PRIMARY KEY ([PerAprAca]));
+-- part 381
+-- wv0099's bank list (BanCodBan, BanNomBan as its cursor reads them; no file names the table).
+CREATE TABLE [Bancos] ([BanCodBan] SMALLINT NOT NULL, [BanNomBan] CHAR(30) NULL, PRIMARY KEY ([BanCodBan]));
 
 -- part 380
 -- pro615e5, pro651e4 and pro651e5 name the tables of 012 (OcuGen, Sistemas, CONSIS, NegAsig,
