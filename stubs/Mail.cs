@@ -48,6 +48,9 @@ namespace GeneXus.Mail
 			Text = "";
 			HTMLText = "";
 			To = new GXMailRecipientCollection();
+			CC = new GXMailRecipientCollection();
+			BCC = new GXMailRecipientCollection();
+			Attachments = new GXMailAttachments();
 		}
 
 		public string Subject { get; set; }
@@ -57,6 +60,16 @@ namespace GeneXus.Mail
 		/// plain-text alternative).</summary>
 		public string HTMLText { get; set; }
 		public GXMailRecipientCollection To { get; private set; }
+		public GXMailRecipientCollection CC { get; private set; }
+		public GXMailRecipientCollection BCC { get; private set; }
+		/// <summary>The files sent with the message, each by its name: one without a folder is
+		/// looked for in the session's AttachDir.</summary>
+		public GXMailAttachments Attachments { get; private set; }
+	}
+
+	/// <summary>A message's list of attached files (Add takes a file's name or path).</summary>
+	public class GXMailAttachments : List<string>
+	{
 	}
 
 	/// <summary>An SMTP session: Login makes the client for the server, Send hands a message to it,
@@ -68,6 +81,7 @@ namespace GeneXus.Mail
 		SmtpClient client;
 		short errCode;
 		string errDescription = "";
+		string appPath;
 
 		/// <summary>path: the application's folder, where attachments named without one are looked for.</summary>
 		public GXSMTPSession(string path)
@@ -77,9 +91,13 @@ namespace GeneXus.Mail
 			Password = "";
 			Port = 25;
 			Sender = new GXMailRecipient();
+			AttachDir = "";
+			appPath = path ?? "";
 		}
 
 		public string Host { get; set; }
+		/// <summary>The folder of the attachments named without one.</summary>
+		public string AttachDir { get; set; }
 		public int Port { get; set; }
 		public GXMailRecipient Sender { get; set; }
 		/// <summary>1: a failure is shown (written to the error output); 0: it is only kept.</summary>
@@ -123,6 +141,12 @@ namespace GeneXus.Mail
 					mail.From = new MailAddress(Sender.Address, Sender.Name, Encoding.UTF8);
 					foreach (GXMailRecipient to in message.To)
 						mail.To.Add(new MailAddress(to.Address, to.Name, Encoding.UTF8));
+					foreach (GXMailRecipient cc in message.CC)
+						mail.CC.Add(new MailAddress(cc.Address, cc.Name, Encoding.UTF8));
+					foreach (GXMailRecipient bcc in message.BCC)
+						mail.Bcc.Add(new MailAddress(bcc.Address, bcc.Name, Encoding.UTF8));
+					foreach (string name in message.Attachments)
+						mail.Attachments.Add(new Attachment(AttachmentPath(name)));
 					mail.Subject = message.Subject;
 					mail.SubjectEncoding = Encoding.UTF8;
 					bool html = !string.IsNullOrEmpty(message.HTMLText);
@@ -136,7 +160,7 @@ namespace GeneXus.Mail
 				errCode = 0;
 				errDescription = "";
 			}
-			catch (Exception e) when (e is SmtpException || e is SocketException || e is FormatException || e is ArgumentException || e is InvalidOperationException)
+			catch (Exception e) when (e is SmtpException || e is SocketException || e is FormatException || e is ArgumentException || e is InvalidOperationException || e is System.IO.IOException)
 			{
 				Fail(2, e.Message);
 			}
@@ -147,6 +171,19 @@ namespace GeneXus.Mail
 			if (client != null)
 				client.Dispose();
 			client = null;
+		}
+
+		/// <summary>The attachment's file: a name without a folder is taken from AttachDir, or without
+		/// one from the application's folder ('\\' separators are this machine's).</summary>
+		string AttachmentPath(string name)
+		{
+			string file = name.Trim().Replace('\\', System.IO.Path.DirectorySeparatorChar);
+			string dir = AttachDir.Trim().Replace('\\', System.IO.Path.DirectorySeparatorChar);
+			if (dir.Length == 0)
+				dir = appPath;
+			if (System.IO.Path.IsPathRooted(file) || dir.Length == 0)
+				return file;
+			return System.IO.Path.Combine(dir, file);
 		}
 
 		void Fail(short code, string description)

@@ -52,6 +52,13 @@ namespace GeneXus.Procedure
 			return GeneXus.Encryption.Crypto.Decrypt64(value, key);
 		}
 
+		/// <summary>A submitted run: the callback runs on a pool thread with this thread's culture,
+		/// and the caller goes on without waiting for it.</summary>
+		protected static void Submit(WaitCallback callback, object state)
+		{
+			ThreadPool.QueueUserWorkItem(PropagateCulture(callback), state);
+		}
+
 		/// <summary>A callback that runs with the culture of the thread that made it.</summary>
 		public static WaitCallback PropagateCulture(WaitCallback callback)
 		{

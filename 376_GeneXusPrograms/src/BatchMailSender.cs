@@ -15,7 +15,7 @@ namespace GeneXus.Programs
 {
 	/// <summary>
 	/// Sends one message to each of the first Tope addresses, one SMTP session per recipient,
-	/// through SmtpMailSender.
+	/// through pro066.
 	/// </summary>
 	public class BatchMailSender : GXProcedure
 	{
@@ -189,7 +189,7 @@ namespace GeneXus.Programs
 				AV26contar = (int)(StringUtil.Len( StringUtil.Trim( AV27To)));
 				if ( AV26contar > 5 )
 				{
-					new SmtpMailSender(context ).execute(  AV25Asunto,  AV24Texto,  AV23Adjuntar,  AV27To,  AV13SisEmaRet,  AV14SisLogin,  AV15SisPasswo,  AV16SisStmp,  AV17SisUsuEma,  AV18SisEncTar,  AV19SisVerSer,  AV20SisPorSis) ;
+					new pro066(context ).execute(  AV25Asunto,  AV24Texto,  AV23Adjuntar,  AV27To,  AV13SisEmaRet,  AV14SisLogin,  AV15SisPasswo,  AV16SisStmp,  AV17SisUsuEma,  AV18SisEncTar,  AV19SisVerSer,  AV20SisPorSis) ;
 				}
 				// Cant and y advance together, so this stop happens at the same point as the while
 				// condition.

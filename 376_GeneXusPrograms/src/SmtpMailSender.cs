@@ -18,9 +18,9 @@ namespace GeneXus.Programs
 	/// Sends one message to one address through a new SMTP session. The attachment folder comes
 	/// from a system table through cursor P003F2.
 	/// </summary>
-	public class SmtpMailSender : GXProcedure
+	public class pro066 : GXProcedure
 	{
-		public SmtpMailSender( )
+		public pro066( )
 		{
 			context = new GxContext( );
 			context.SetDefaultTheme("GeneXusX");
@@ -33,7 +33,7 @@ namespace GeneXus.Programs
 		/// Uses the caller's context. Connections are then left open in cleanup, because IsMain is
 		/// false.
 		/// </summary>
-		public SmtpMailSender( IGxContext context )
+		public pro066( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -90,8 +90,8 @@ namespace GeneXus.Programs
 								   short aP10_SisVerSer ,
 								   int aP11_SisPorSis )
 		{
-			SmtpMailSender objSmtpMailSender;
-			objSmtpMailSender = new SmtpMailSender();
+			pro066 objSmtpMailSender;
+			objSmtpMailSender = new pro066();
 			objSmtpMailSender.AV8subject = aP0_subject;
 			objSmtpMailSender.AV9body = aP1_body;
 			objSmtpMailSender.AV10attach = aP2_attach;
@@ -113,7 +113,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((SmtpMailSender)stateInfo).executePrivate();
+				((pro066)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

@@ -10,9 +10,9 @@ namespace GeneXus.Programs {
    /// Reads the mail and server settings from the system table and returns them through ref
    /// arguments.
    /// </summary>
-   public class SystemSettingsLoader : GXProcedure
+   public class pro065 : GXProcedure
    {
-      public SystemSettingsLoader( )
+      public pro065( )
       {
          context = new GeneXus.Application.GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public SystemSettingsLoader( IGxContext context )
+      public pro065( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -94,8 +94,8 @@ namespace GeneXus.Programs {
                                  ref short aP6_SisVerSer ,
                                  ref int aP7_SisPorSis )
       {
-         SystemSettingsLoader objSystemSettingsLoader;
-         objSystemSettingsLoader = new SystemSettingsLoader();
+         pro065 objSystemSettingsLoader;
+         objSystemSettingsLoader = new pro065();
          objSystemSettingsLoader.AV8SisEmaRet = aP0_SisEmaRet;
          objSystemSettingsLoader.AV9SisLogin = aP1_SisLogin;
          objSystemSettingsLoader.AV10SisPasswo = aP2_SisPasswo;
@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((SystemSettingsLoader)stateInfo).executePrivate();
+            ((pro065)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
