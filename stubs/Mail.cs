@@ -151,7 +151,7 @@ namespace GeneXus.Mail
 					mail.SubjectEncoding = Encoding.UTF8;
 					bool html = !string.IsNullOrEmpty(message.HTMLText);
 					mail.Body = html ? message.HTMLText : message.Text;
-					mail.BodyEncoding = Encoding.UTF8;
+					mail.BodyEncoding = new UTF8Encoding(false);
 					mail.IsBodyHtml = html;
 					if (html && !string.IsNullOrEmpty(message.Text))
 						mail.AlternateViews.Add(AlternateView.CreateAlternateViewFromString(message.Text, Encoding.UTF8, "text/plain"));
