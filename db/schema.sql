@@ -376,7 +376,7 @@ CREATE TABLE [ChePost] ([ChePosNro] INT NOT NULL, [ChePosFIn] DATETIME NULL, [Ch
 -- (activities) and ActEva (evaluation acts). pdsp010 reads the periods of Periodo.
 CREATE TABLE [Logros] ([LogCodLog] CHAR(15) NOT NULL, [LogCodSug] CHAR(15) NULL, [LogDesLog] VARCHAR(1000) NULL, [LogTitLog] VARCHAR(200) NULL, [LogProces] INT NULL, [LogExpect] VARCHAR(1000) NULL, [LogNroInd] SMALLINT NULL, [LogTipVal] SMALLINT NULL, [LogNumLog] CHAR(10) NULL, [LogNumAct] SMALLINT NULL, [LogUtiSug] SMALLINT NULL, [LogDesPer] SMALLINT NULL, [LogDesPor] DECIMAL(6,2) NULL, [LogCodMod] CHAR(12) NULL, [LogConPro] INT NULL, [LogSuPoIn] SMALLINT NOT NULL, [LogPorLog] DECIMAL(10,2) NULL, [LogNumCla] INT NULL, [LogFecCla] DATETIME NULL, [LogNovus] VARCHAR(2000) NULL, PRIMARY KEY ([LogCodLog]));
 CREATE TABLE [Logros1] ([LogCodLog] CHAR(15) NOT NULL, [LogIndCon] SMALLINT NOT NULL, [IndValDes] CHAR(2) NULL, [LogInPoPe] SMALLINT NULL, [IndCodInd] CHAR(15) NULL, [LogIncCal] INT NULL, PRIMARY KEY ([LogCodLog], [LogIndCon]));
-CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, [InvAplLog] CHAR(1) NULL, [InvPorMin] DECIMAL(6,2) NULL, [InvPorMax] DECIMAL(6,2) NULL, [InVIndApr] SMALLINT NULL, PRIMARY KEY ([InVCodVal]));
+CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, [InvAplLog] CHAR(1) NULL, [InvPorMin] DECIMAL(6,2) NULL, [InvPorMax] DECIMAL(6,2) NULL, [InVIndApr] SMALLINT NULL, [InVAplPrA] CHAR(1) NULL, PRIMARY KEY ([InVCodVal]));
 CREATE TABLE [IndLog] ([IndCodInd] CHAR(15) NOT NULL, [IndDesInd] VARCHAR(500) NOT NULL, [IndResInd] SMALLINT NULL, [IndNumLog] CHAR(2) NULL, [IndConPro] INT NULL, [IndCodMod] CHAR(12) NULL, PRIMARY KEY ([IndCodInd]));
 CREATE TABLE [LogPro] ([ProConPro] INT NOT NULL, [ProCodLog] CHAR(15) NOT NULL, [ProPerLog] SMALLINT NULL, [ProPorLog] DECIMAL(6,2) NULL, PRIMARY KEY ([ProConPro], [ProCodLog]));
 CREATE TABLE [ModGra1] ([MogCodMog] CHAR(12) NOT NULL, [MogCodLog] CHAR(15) NOT NULL, PRIMARY KEY ([MogCodMog], [MogCodLog]));
@@ -418,7 +418,7 @@ CREATE TABLE [ProveeExt] ([PrvCodPrv] CHAR(13) NOT NULL, PRIMARY KEY ([PrvCodPrv
 CREATE TABLE [Poliza] ([CexIdeCex] CHAR(20) NOT NULL, [PolConsec] INT NOT NULL, [PolEmpSeg] CHAR(40) NULL, [PolFhInPl] DATETIME NULL, [PolFhFnPl] DATETIME NULL, [PolValPol] DECIMAL(15,2) NULL, PRIMARY KEY ([CexIdeCex], [PolConsec]));
 CREATE TABLE [EjeConSe] ([LibSedNpl] INT NOT NULL, [CexIdeCex] CHAR(20) NULL, [LibSedSed] INT NULL, [LibSedFec] DATETIME NULL, [LibSedHor] CHAR(8) NULL, [LibSedTej] SMALLINT NULL, [LibSedEst] SMALLINT NULL, [LibSedCod] INT NULL, [LibSedTip] CHAR(10) NULL, [LibSedgru] CHAR(10) NULL, [LibSedPer] INT NULL, [LibSedDes] VARCHAR(MAX) NULL, [LibSeCant] INT NULL, [LibSedVal] INT NULL, [LibSedObs] VARCHAR(MAX) NULL, [LibSedMus] CHAR(40) NULL, [LibSedMpc] CHAR(40) NULL, [LibSedTa1] INT NULL, [LibSedTa2] INT NULL, [LibSedTa3] INT NULL, [LibSedOtr] INT NULL, [LibSecFor] SMALLINT NULL, [LibSedInt] DECIMAL(6,1) NULL, [LibSedTf1] INT NULL, [LibSedTf2] INT NULL, [LibSedTf3] INT NULL, [LibSedCdi] DECIMAL(6,1) NULL, [LibSedCan] DECIMAL(6,1) NULL, [LibSedTit] CHAR(40) NULL, [LibSedFmo] DATETIME NULL, [LibSedNfa] CHAR(20) NULL, [LibSedIva] SMALLINT NULL, [LibSedRet] SMALLINT NULL, [LibSedNat] SMALLINT NULL, PRIMARY KEY ([LibSedNpl]));
 CREATE TABLE [DisOrd] ([OrdNumOrd] INT NOT NULL, [CexIdeCex] CHAR(20) NULL, [OrdValPag] DECIMAL(14,2) NULL, [OrdCcpPag] INT NULL, [OrdFchCau] DATETIME NULL, [OrdFchPag] DATETIME NULL, [OrdTipOrd] SMALLINT NULL, [OrdValBas] DECIMAL(14,2) NULL, [OrdValLiq] DECIMAL(14,2) NULL, [OrdValDes] DECIMAL(12,2) NULL, [OrdValIva] DECIMAL(12,2) NULL, [OrdValRet] DECIMAL(12,2) NULL, [OrdValRiv] DECIMAL(12,2) NULL, [OrdTipPro] SMALLINT NULL, [OrdConTiv] SMALLINT NULL, [OrdEstOrd] SMALLINT NULL, [OrdAreOrd] INT NULL, [OrdNumFac] CHAR(20) NULL, [OrdPagEli] CHAR(1) NULL, [OrdDisTri] CHAR(1) NULL, [OrdFljCaj] SMALLINT NULL, [OrdFecMov] DATETIME NULL, [OrdUsuCod] CHAR(20) NULL, [OrdNomPc] CHAR(40) NULL, [OrdEstPrn] CHAR(1) NULL, [OrdCeCoCo] DECIMAL(12,0) NULL, PRIMARY KEY ([OrdNumOrd]));
-CREATE TABLE [EntCosEs] ([CexIdeCex] CHAR(20) NOT NULL, [EscPrpCod] INT NOT NULL, [EscMagCod] CHAR(10) NOT NULL, PRIMARY KEY ([CexIdeCex], [EscPrpCod], [EscMagCod]));
+CREATE TABLE [EntCosEs] ([CexIdeCex] CHAR(20) NOT NULL, [EscPrpCod] INT NOT NULL, [EscMagCod] CHAR(10) NOT NULL, [EntCosTa1] INT NULL, [EncCosTa2] INT NULL, PRIMARY KEY ([CexIdeCex], [EscPrpCod], [EscMagCod]));
 CREATE TABLE [EntCosDo] ([CexIdeCex] CHAR(20) NOT NULL, [ConDocExt] INT NOT NULL, [EnGDocCon] INT NOT NULL, [EntIntTot] DECIMAL(6,2) NULL, [EntDocFor] SMALLINT NULL, [EntDocTa1] INT NULL, [EntDocTa2] INT NULL, [EntDocTa3] INT NULL, [EntDocUni] INT NULL, [EntDocHor] INT NULL, [EntDocGru] INT NULL, [EntDocHdi] DECIMAL(5,1) NULL, [EntDocIva] SMALLINT NULL, [EntDocRet] SMALLINT NULL, [EnGCodGru] CHAR(10) NULL, [EnGCodMod] CHAR(12) NULL, [EnGConPro] INT NULL, [EnGPerAca] INT NULL, PRIMARY KEY ([CexIdeCex], [ConDocExt], [EnGDocCon]));
 CREATE TABLE [EntCodPr] ([CexIdeCex] CHAR(20) NOT NULL, [ProProCos] INT NOT NULL, [ProProGru] CHAR(10) NOT NULL, [ProCosFor] SMALLINT NULL, [ProCosTa1] INT NULL, [ProCosTa2] INT NULL, [ProCosTa3] INT NULL, [ProTarUni] INT NULL, [ProCosHor] INT NULL, [ProCoHoDi] DECIMAL(6,2) NULL, [ProCosGru] INT NULL, [ProCosIva] SMALLINT NULL, [ProCosRet] SMALLINT NULL, PRIMARY KEY ([CexIdeCex], [ProProCos], [ProProGru]));
 CREATE TABLE [EjeConHo] ([CexIdeCex] CHAR(20) NOT NULL, [EjeHorNfa] CHAR(20) NOT NULL, [EjeFecFac] DATETIME NULL, [EjeHorHre] CHAR(8) NULL, [EjeHorFre] DATETIME NULL, [EjeFacEst] SMALLINT NULL, [EjeTotFac] DECIMAL(13,0) NULL, [LibC13Usu] CHAR(40) NULL, [LibC14Npc] CHAR(40) NULL, PRIMARY KEY ([CexIdeCex], [EjeHorNfa]));
@@ -1017,7 +1017,7 @@ CREATE TABLE [Ocupac] ([OcPCodOcP] CHAR(4) NOT NULL, [OcPDesOcP] CHAR(40) NULL, 
 -- Docente in place); 381's pcreusu and
 -- GroupAuthorizationProcedure and 481's paut001: the objects of a group ObjGru and the grant's
 -- columns of ObjUsu (added in place).
-CREATE TABLE [ObjGru] ([GruCodGru] CHAR(10) NOT NULL, [GruObjCod] CHAR(10) NOT NULL, [GruNvlAcc] CHAR(3) NULL, PRIMARY KEY ([GruCodGru], [GruObjCod]));
+CREATE TABLE [ObjGru] ([GruCodGru] CHAR(10) NOT NULL, [GruObjCod] CHAR(10) NOT NULL, [GruNvlAcc] CHAR(3) NULL, [AutGHora] CHAR(8) NULL, [AuGFecha] DATETIME NULL, [AuGUsuCod] CHAR(20) NULL, PRIMARY KEY ([GruCodGru], [GruObjCod]));
 -- Part 257
 -- Costing by product (tentcodpro): the costs of a contract's programmed product and group on EntCodPr (part 056), added in place; it reads CoEnEx, Provee, ProPro, MatGru and RegInst.
 -- tfxflco (part 269): the fixed-length data elements of a catalogue record, keyed by FixDatCon (CtgMar's MrcDatCon names such a number, and its MrcFixDat holds them as 40 characters). No file gives the lengths: each column takes its element's width in the catalogue format's 40-character fixed field (entry date 6, type of date 1, dates 4, place 3, illustrations 4, nature of contents 4, language 3, the indicators 1).
@@ -1252,3 +1252,13 @@ CREATE TABLE [SevRec] ([SevConRdi] INT NOT NULL, [SevRdiTop] CHAR(2) NULL, [SevR
 -- ClearIndicatorReference (an indicator's rows deleted from ActInd, part 171, and ActIndLe) and
 -- RefreshUserSession (from AcEvaIn, part 171): ActIndLe with the one column its statement names.
 CREATE TABLE [ActIndLe] ([IndCodInd] CHAR(15) NOT NULL);
+
+-- part 372
+-- EntCosEsDeleteProcedure and StatisticsExportProcedure: a period's rows of EntCosEs (part 056),
+-- whose EntCosTa1 and EncCosTa2 are added in place; the export reads TipGar's description of
+-- EscMagCod (no file gives its length: chosen here), EjeConSe, CoEnEx and CONSIS as they are.
+CREATE TABLE [TipGar] ([TiGCodTiG] CHAR(10) NOT NULL, [TiGDesTiG] VARCHAR(100) NULL, PRIMARY KEY ([TiGCodTiG]));
+
+-- Part 368
+-- wv0010 (entry of a group's achievements) and the procedures it runs: WeightedValueProcedure
+-- (pvlp191) reads a band's use InVAplPrA, added to IndVal in place; the rest are in place.

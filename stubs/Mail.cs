@@ -50,7 +50,7 @@ namespace GeneXus.Mail
 			To = new GXMailRecipientCollection();
 			CC = new GXMailRecipientCollection();
 			BCC = new GXMailRecipientCollection();
-			Attachments = new GXMailAttachments();
+			Attachments = new List<string>();
 		}
 
 		public string Subject { get; set; }
@@ -62,14 +62,9 @@ namespace GeneXus.Mail
 		public GXMailRecipientCollection To { get; private set; }
 		public GXMailRecipientCollection CC { get; private set; }
 		public GXMailRecipientCollection BCC { get; private set; }
-		/// <summary>The files sent with the message, each by its name: one without a folder is
-		/// looked for in the session's AttachDir.</summary>
-		public GXMailAttachments Attachments { get; private set; }
-	}
-
-	/// <summary>A message's list of attached files (Add takes a file's name or path).</summary>
-	public class GXMailAttachments : List<string>
-	{
+		/// <summary>The files sent with the message: a name without a folder is looked for in the
+		/// session's AttachDir, else in the application's folder.</summary>
+		public List<string> Attachments { get; private set; }
 	}
 
 	/// <summary>An SMTP session: Login makes the client for the server, Send hands a message to it,
@@ -79,25 +74,23 @@ namespace GeneXus.Mail
 	public class GXSMTPSession
 	{
 		SmtpClient client;
+		string path;
 		short errCode;
 		string errDescription = "";
-		string appPath;
 
 		/// <summary>path: the application's folder, where attachments named without one are looked for.</summary>
 		public GXSMTPSession(string path)
 		{
+			this.path = path ?? "";
+			AttachDir = "";
 			Host = "";
 			UserName = "";
 			Password = "";
 			Port = 25;
 			Sender = new GXMailRecipient();
-			AttachDir = "";
-			appPath = path ?? "";
 		}
 
 		public string Host { get; set; }
-		/// <summary>The folder of the attachments named without one.</summary>
-		public string AttachDir { get; set; }
 		public int Port { get; set; }
 		public GXMailRecipient Sender { get; set; }
 		/// <summary>1: a failure is shown (written to the error output); 0: it is only kept.</summary>
@@ -108,6 +101,8 @@ namespace GeneXus.Mail
 		public short Authentication { get; set; }
 		/// <summary>1: the connection is encrypted (STARTTLS).</summary>
 		public short Secure { get; set; }
+		/// <summary>The folder where the attachments named without one are looked for.</summary>
+		public string AttachDir { get; set; }
 
 		public void Login()
 		{
@@ -145,8 +140,8 @@ namespace GeneXus.Mail
 						mail.CC.Add(new MailAddress(cc.Address, cc.Name, Encoding.UTF8));
 					foreach (GXMailRecipient bcc in message.BCC)
 						mail.Bcc.Add(new MailAddress(bcc.Address, bcc.Name, Encoding.UTF8));
-					foreach (string name in message.Attachments)
-						mail.Attachments.Add(new Attachment(AttachmentPath(name)));
+					foreach (string file in message.Attachments)
+						mail.Attachments.Add(new Attachment(System.IO.Path.IsPathRooted(file) ? file : System.IO.Path.Combine(AttachDir.Trim().Length > 0 ? AttachDir.Trim() : path, file)));
 					mail.Subject = message.Subject;
 					mail.SubjectEncoding = Encoding.UTF8;
 					bool html = !string.IsNullOrEmpty(message.HTMLText);
@@ -171,19 +166,6 @@ namespace GeneXus.Mail
 			if (client != null)
 				client.Dispose();
 			client = null;
-		}
-
-		/// <summary>The attachment's file: a name without a folder is taken from AttachDir, or without
-		/// one from the application's folder ('\\' separators are this machine's).</summary>
-		string AttachmentPath(string name)
-		{
-			string file = name.Trim().Replace('\\', System.IO.Path.DirectorySeparatorChar);
-			string dir = AttachDir.Trim().Replace('\\', System.IO.Path.DirectorySeparatorChar);
-			if (dir.Length == 0)
-				dir = appPath;
-			if (System.IO.Path.IsPathRooted(file) || dir.Length == 0)
-				return file;
-			return System.IO.Path.Combine(dir, file);
 		}
 
 		void Fail(short code, string description)

@@ -52,11 +52,11 @@ namespace GeneXus.Procedure
 			return GeneXus.Encryption.Crypto.Decrypt64(value, key);
 		}
 
-		/// <summary>A submitted run: the callback runs on a pool thread with this thread's culture,
-		/// and the caller goes on without waiting for it.</summary>
-		protected static void Submit(WaitCallback callback, object state)
+		/// <summary>Runs the procedure's method with the state on a pool thread, with the culture of
+		/// the calling thread (the submitted run of executeSubmit).</summary>
+		protected void Submit(Action<object> executeMethod, object state)
 		{
-			ThreadPool.QueueUserWorkItem(PropagateCulture(callback), state);
+			ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(executeMethod)), state);
 		}
 
 		/// <summary>A callback that runs with the culture of the thread that made it.</summary>

@@ -754,6 +754,13 @@ namespace GeneXus.Utils
 				return path ?? "";
 			return path.Replace('\\', '/');
 		}
+
+		/// <summary>The same, for a caller that names the file's storage or its context (the address
+		/// depends on neither).</summary>
+		public static string PathToUrl(string path, object storageOrContext)
+		{
+			return PathToUrl(path);
+		}
 	}
 }
 

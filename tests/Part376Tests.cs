@@ -5,30 +5,13 @@ using GeneXus.Programs;
 using StandIns;
 using Xunit;
 
-/// <summary>Part 376: pro065 (the system's mail settings from SISTEMA), and BatchMailSender, which
-/// sends one message to each of the first Tope addresses through pro066 (one SMTP session a mail,
-/// the attachment taken from CONSIS's folder SisDirLoc). Nothing in the build calls them: they run
-/// through execute. The mail server is its local stand-in.</summary>
+/// <summary>Part 376: BatchMailSender, which sends one message to each of the first Tope addresses
+/// through pro066 (one SMTP session a mail, the attachment taken from CONSIS's folder SisDirLoc),
+/// with the settings pro065 reads from SISTEMA (pro065 and pro066 came in with 375's pro070).
+/// Nothing in the build calls BatchMailSender: it runs through execute. The mail server is its
+/// local stand-in.</summary>
 public class Part376Tests
 {
-	[Fact]
-	public void Pro065ReturnsTheLastSystemRowsMailSettings()
-	{
-		TestDb.Fresh();
-		string sis = "INSERT INTO [Sistema] ([SisCodSis], [SisStmp], [SisLogin], [SisPasswo], [SisUsuEma], [SisVerSer], [SisEncTar], [SisPorSis], [SisEmaRet]) VALUES (";
-		TestDb.Exec(sis + "1, 'viejo.test', 'viejo@colegio.test', 'x', 'viejo', 0, 0, 25, 'v@colegio.test')");
-		TestDb.Exec(sis + "2, '127.0.0.1', 'avisos@colegio.test', 's3creto', 'usuario.smtp', 1, 0, 2525, 'retorno@colegio.test')");
-		string emaRet = "", login = "", passwo = "", stmp = "", usuEma = "";
-		short encTar = 9, verSer = 0;
-		int porSis = 0;
-		new pro065().execute(ref emaRet, ref login, ref passwo, ref stmp, ref usuEma, ref encTar, ref verSer, ref porSis);
-		Assert.Equal(new[] { "retorno@colegio.test", "avisos@colegio.test", "s3creto", "127.0.0.1", "usuario.smtp" },
-			new[] { emaRet.Trim(), login.Trim(), passwo.Trim(), stmp.Trim(), usuEma.Trim() });
-		Assert.Equal(0, encTar);
-		Assert.Equal(1, verSer);
-		Assert.Equal(2525, porSis);
-	}
-
 	[Fact]
 	public void WithNoSystemRowPro065KeepsTheValuesGiven()
 	{
