@@ -8,7 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Web.Security;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs {
-   public partial class AchievementIndicatorForm : GXHttpHandler, IRequiresSessionState
+   public partial class wv0113 : GXHttpHandler, IRequiresSessionState
    {
       protected void PAML2( )
       {

@@ -5,14 +5,14 @@ using GeneXus.Utils;
 using String = System.String;
 namespace GeneXus.Programs
 {
-	public partial class AchievementIndicatorForm : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0113 : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void LoadPageData( )
 		{
 			// The session unit is compared with the unit looked up for the user. On a mismatch the
 			// page redirects to spw.aspx, but the loading below still runs in this call.
 			AV7ID = AV9SESSION.Get("UNIDAD");
-			new UserUnitLookup( context ).execute(  AV5usucod, out  AV8idr) ;
+			new pro008( context ).execute(  AV5usucod, out  AV8idr) ;
 			if ( StringUtil.StrCmp(AV7ID, AV8idr) != 0 )
 			{
 				CallWebObject( formatLink("spw.aspx") );
@@ -75,11 +75,11 @@ namespace GeneXus.Programs
 				// when no row matches is the value added.
 				AV35suma = (long)(AV35suma+c5058PClaHorCla);
 				AssignAttri("", false, "AV35suma", StringUtil.LTrimStr( (decimal)(AV35suma), 10, 0));
-				new PlanStandardLookup( context ).execute(  SchoolYearCode,  SubjectControlCode, out  StandardPlanText) ;
+				new pro028( context ).execute(  SchoolYearCode,  SubjectControlCode, out  StandardPlanText) ;
 				AssignAttri("", false, "AV19PlaEstMed", StandardPlanText);
 				// AV29Digito must be set before the code below is built, because it is the first
 				// part of that code.
-				new DigitGenerator( context ).execute( ref  AV29Digito) ;
+				new pro032( context ).execute( ref  AV29Digito) ;
 				AssignAttri("", false, "AV29Digito", AV29Digito);
 				// Builds the achievement code by joining, in order: the generated digit, the
 				// trimmed program prefix, the trimmed module prefix, a literal "1", and the
@@ -174,7 +174,7 @@ namespace GeneXus.Programs
 							// The saver runs before the updater. Both take their arguments by ref,
 							// so every value that might have changed is pushed back to the client
 							// after each call.
-							new AchievementSaver( context ).execute( ref  AV12EsGCodMod, ref  SubjectControlCode, ref  AV21LogDesLog, ref  AV22LogNovus, ref  AV23LogExpect, ref  AV25LogDesPor, ref  EvaluationPeriod, ref  AV26LogPrLoPr, ref  AV27LogPrLoMo, ref  AV28LogCodLog) ;
+							new pro031( context ).execute( ref  AV12EsGCodMod, ref  SubjectControlCode, ref  AV21LogDesLog, ref  AV22LogNovus, ref  AV23LogExpect, ref  AV25LogDesPor, ref  EvaluationPeriod, ref  AV26LogPrLoPr, ref  AV27LogPrLoMo, ref  AV28LogCodLog) ;
 							AssignAttri("", false, "AV12EsGCodMod", AV12EsGCodMod);
 							AssignAttri("", false, "AV14EsGConPro", StringUtil.LTrimStr( (decimal)(SubjectControlCode), 6, 0));
 							AssignAttri("", false, "AV21LogDesLog", AV21LogDesLog);
@@ -185,7 +185,7 @@ namespace GeneXus.Programs
 							AssignAttri("", false, "AV26LogPrLoPr", AV26LogPrLoPr);
 							AssignAttri("", false, "AV27LogPrLoMo", AV27LogPrLoMo);
 							AssignAttri("", false, "AV28LogCodLog", AV28LogCodLog);
-							new AchievementUpdater( context ).execute( ref  SubjectControlCode, ref  AV28LogCodLog, ref  EvaluationPeriod, ref  AV25LogDesPor) ;
+							new pro033( context ).execute( ref  SubjectControlCode, ref  AV28LogCodLog, ref  EvaluationPeriod, ref  AV25LogDesPor) ;
 							AssignAttri("", false, "AV14EsGConPro", StringUtil.LTrimStr( (decimal)(SubjectControlCode), 6, 0));
 							AssignAttri("", false, "AV28LogCodLog", AV28LogCodLog);
 							AssignAttri("", false, "AV11EdaPerEva", StringUtil.LTrimStr( (decimal)(EvaluationPeriod), 2, 0));
@@ -300,7 +300,7 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "AV11EdaPerEva", StringUtil.LTrimStr( (decimal)(EvaluationPeriod), 2, 0));
 			if ( StringUtil.StrCmp(AV44Existe, "N") == 0 )
 			{
-				new IndicatorDeleter( context ).execute( ref  A10LogCodLog, ref  A2927LogIndCon, ref  IndicatorCode) ;
+				new pro038( context ).execute( ref  A10LogCodLog, ref  A2927LogIndCon, ref  IndicatorCode) ;
 				context.DoAjaxRefresh();
 			}
 			else

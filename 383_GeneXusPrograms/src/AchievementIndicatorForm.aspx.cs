@@ -9,7 +9,8 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Encryption;
 
-public partial class AchievementIndicatorForm : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0113 : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
       protected void SendGridRow( )
       {
@@ -375,4 +376,5 @@ public partial class AchievementIndicatorForm : GeneXus.Http.GXHttpHandler, Syst
       protected void CloseOpenCursors( )
       {
       }
+}
 }

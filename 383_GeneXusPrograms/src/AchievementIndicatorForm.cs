@@ -7,14 +7,14 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
-	public partial class AchievementIndicatorForm : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0113 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// This is the entry point when the page runs as the main request. It builds its own
 		/// context, loads the data stores and sets the theme. The theme is set only here, not when
 		/// a caller supplies a context.
 		/// </summary>
-		public AchievementIndicatorForm()
+		public wv0113()
 		{
 			context = new GeneXus.Application.GxContext();
 			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
 		/// Used when another object calls this page with its own context. IsMain is false, and the
 		/// data store comes from the caller's context.
 		/// </summary>
-		public AchievementIndicatorForm( IGxContext context )
+		public wv0113( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -693,35 +693,35 @@ namespace GeneXus.Programs {
 		private IDataStoreProvider pr_default ;
 		private short[] H00ML2_A2919LogInPoPe ;
 		private bool[] H00ML2_n2919LogInPoPe ;
-		private string[] indicatorDescriptions ;
-		private string[] indicatorCodes ;
-		private bool[] indicatorCodeIsNull ;
+		private string[] H00ML2_A2628IndDesInd ;
+		private string[] H00ML2_A4IndCodInd ;
+		private bool[] H00ML2_n4IndCodInd ;
 		private short[] H00ML2_A2927LogIndCon ;
 		private string[] H00ML2_A10LogCodLog ;
-		private short[] classHours ;
+		private short[] H00ML3_A5058PClaHorCla ;
 		private bool[] H00ML3_n5058PClaHorCla ;
-		private string[] classThemes ;
+		private string[] H00ML3_A5060PClaTemCla ;
 		private bool[] H00ML3_n5060PClaTemCla ;
-		private DateTime[] classDates ;
+		private DateTime[] H00ML3_A5057PClaFecCla ;
 		private bool[] H00ML3_n5057PClaFecCla ;
-		private int[] classNumbers ;
-		private string[] classGroupCodes ;
+		private int[] H00ML3_A5056PClaNroCla ;
+		private string[] H00ML3_A5053PClaCodGru ;
 		private string[] H00ML3_A5069PClaCodMod ;
-		private int[] classPeriodCodes ;
-		private int[] classProgramCodes ;
-		private short[] classEvaluationPeriods ;
-		private int[] programCodes ;
-		private int[] programAcademicAreas ;
+		private int[] H00ML3_A5054PClaCodPea ;
+		private int[] H00ML3_A5052PClaConPro ;
+		private short[] H00ML3_A5055PClaPerEva ;
+		private int[] H00ML4_A265ProConPro ;
+		private int[] H00ML4_A3529ProAreAca ;
 		private bool[] H00ML4_n3529ProAreAca ;
-		private string[] programLogCodes ;
+		private string[] H00ML4_A2626ProCoPrLo ;
 		private bool[] H00ML4_n2626ProCoPrLo ;
-		private string[] modeCodes ;
-		private string[] modeLogCodes ;
+		private string[] H00ML5_A133MogCodMog ;
+		private string[] H00ML5_A2627MogCoPrLo ;
 		private bool[] H00ML5_n2627MogCoPrLo ;
-		private int[] areaCodes ;
-		private string[] areaDescriptions ;
+		private int[] H00ML6_A306ArACodAre ;
+		private string[] H00ML6_A307ArADesAre ;
 		private bool[] H00ML6_n307ArADesAre ;
-		private long[] classHoursTotal ;
+		private long[] H00ML7_A5058PClaHorCla ;
 		private bool[] H00ML7_n5058PClaHorCla ;
 		/// <summary>
 		/// Row indices start at 1. Each text form is the same index padded to four digits, so row 1

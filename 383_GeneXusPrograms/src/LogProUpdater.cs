@@ -8,12 +8,12 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Writes the period and percentage of the LogPro entry keyed by ProConPro and ProCodLog. When
-	/// the update touches no row, the entry is inserted instead.
+	/// Writes the period and percentage of the LogPro entry keyed by ProConPro and ProCodLog: the
+	/// entry is inserted, and updated instead when it stands already.
 	/// </summary>
-	public class LogProUpdater : GXProcedure
+	public class pro033 : GXProcedure
 	{
-		public LogProUpdater( )
+		public pro033( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -22,7 +22,7 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public LogProUpdater( IGxContext context )
+		public pro033( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -65,8 +65,8 @@ namespace GeneXus.Programs
 								   ref short aP2_ProPerLog ,
 								   ref decimal aP3_ProPorLog )
 		{
-			LogProUpdater objLogProUpdater;
-			objLogProUpdater = new LogProUpdater();
+			pro033 objLogProUpdater;
+			objLogProUpdater = new pro033();
 			objLogProUpdater.AV8ProConPro = aP0_ProConPro;
 			objLogProUpdater.AV9ProCodLog = aP1_ProCodLog;
 			objLogProUpdater.AV10ProPerLog = aP2_ProPerLog;
@@ -84,7 +84,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((LogProUpdater)stateInfo).executePrivate();
+				((pro033)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
@@ -106,20 +106,20 @@ namespace GeneXus.Programs
 			/* Using cursor P008I2 */
 			pr_default.execute(0, new Object[] {A265ProConPro, A2894ProCodLog, n2896ProPerLog, A2896ProPerLog, n2897ProPorLog, A2897ProPorLog});
 			pr_default.close(0);
-			// Marks LogPro as changed in the data store's cache after the update.
+			// Marks LogPro as changed in the data store's cache after the insert.
 			dsDefault.SmartCacheProvider.SetUpdated("LogPro") ;
-			/* End optimized UPDATE. */
+			/* End optimized INSERT. */
 			if ( (pr_default.getStatus(0) == 1) )
 			{
-				// Status 1 from the update means no row matched the key. Gx_err and the
-				// GXM_noupdate message are set here and stay set after the insert below runs.
+				// Status 1 from the insert means the key stands already. Gx_err and the
+				// GXM_noupdate message are set here and stay set after the update below runs.
 				context.Gx_err = 1;
 				Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
 				/* Using cursor P008I3 */
 				pr_default.execute(1, new Object[] {n2897ProPorLog, AV11ProPorLog, n2896ProPerLog, AV10ProPerLog, A265ProConPro, A2894ProCodLog});
 				pr_default.close(1);
 				dsDefault.SmartCacheProvider.SetUpdated("LogPro") ;
-				/* End optimized INSERT. */
+				/* End optimized UPDATE. */
 			}
 			else
 			{
@@ -131,7 +131,7 @@ namespace GeneXus.Programs
 
 		public override void cleanup( )
 		{
-			// The update or insert is committed here, after execution ends, so both paths share
+			// The insert or update is committed here, after execution ends, so both paths share
 			// one commit.
 			context.CommitDataStores( "pro033",pr_default);
 			CloseOpenCursors();
@@ -150,7 +150,7 @@ namespace GeneXus.Programs
 		{
 			A2894ProCodLog = "";
 			Gx_emsg = "";
-			// Cursor 0 is the update and cursor 1 is the insert. Neither returns rows, so neither
+			// Cursor 0 is the insert and cursor 1 is the update. Neither returns rows, so neither
 			// has buffers.
 			pr_default = new DataStoreProvider(context, new pro033__default(),
 				new Object[][ ]

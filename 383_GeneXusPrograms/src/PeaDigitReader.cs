@@ -10,9 +10,9 @@ namespace GeneXus.Programs
 	/// <summary>
 	/// Scans every PeaCodPea row and returns two characters of the code from the last row read.
 	/// </summary>
-	public class PeaDigitReader : GXProcedure
+	public class pro032 : GXProcedure
 	{
-		public PeaDigitReader( )
+		public pro032( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -21,7 +21,7 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public PeaDigitReader( IGxContext context )
+		public pro032( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -49,8 +49,8 @@ namespace GeneXus.Programs
 
 		public void executeSubmit( ref string aP0_digito )
 		{
-			PeaDigitReader objPeaDigitReader;
-			objPeaDigitReader = new PeaDigitReader();
+			pro032 objPeaDigitReader;
+			objPeaDigitReader = new pro032();
 			objPeaDigitReader.AV9digito = aP0_digito;
 			objPeaDigitReader.context.SetSubmitInitialConfig(context);
 			objPeaDigitReader.initialize();
@@ -62,7 +62,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((PeaDigitReader)stateInfo).executePrivate();
+				((pro032)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

@@ -11,9 +11,9 @@ namespace GeneXus.Programs
 	/// Looks up the PlaEstMed value for one PeACodPeA and EsGConPro pair. The output is an empty
 	/// string when no row matches.
 	/// </summary>
-	public class PlanEstimateLookup : GXProcedure
+	public class pro028 : GXProcedure
 	{
-		public PlanEstimateLookup( )
+		public pro028( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -22,7 +22,7 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public PlanEstimateLookup( IGxContext context )
+		public pro028( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -58,10 +58,10 @@ namespace GeneXus.Programs
 								   int aP1_EsGConPro ,
 								   out string aP2_PlaEstMed )
 		{
-			PlanEstimateLookup objPlanEstimateLookup;
+			pro028 objPlanEstimateLookup;
 			// The queued copy is built with the parameterless constructor. It owns its own context
 			// and has IsMain set, so its cleanup closes that context's connections.
-			objPlanEstimateLookup = new PlanEstimateLookup();
+			objPlanEstimateLookup = new pro028();
 			objPlanEstimateLookup.AV9PeACodPeA = aP0_PeACodPeA;
 			objPlanEstimateLookup.AV8EsGConPro = aP1_EsGConPro;
 			objPlanEstimateLookup.AV10PlaEstMed = "" ;
@@ -76,7 +76,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((PlanEstimateLookup)stateInfo).executePrivate();
+				((pro028)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

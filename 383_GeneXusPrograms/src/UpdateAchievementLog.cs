@@ -11,9 +11,9 @@ namespace GeneXus.Programs
 	/// Saves one achievement record and, when the first write reports status 1, rewrites its text
 	/// and weighting fields instead.
 	/// </summary>
-	public class UpdateAchievementLog : GXProcedure
+	public class pro031 : GXProcedure
 	{
-		public UpdateAchievementLog( )
+		public pro031( )
 		{
 			context = new GxContext();
 			DataStoreUtil.LoadDataStores( context);
@@ -25,7 +25,7 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Shares the caller's context, so connections stay open for the caller to close.
 		/// </summary>
-		public UpdateAchievementLog( IGxContext context )
+		public pro031( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -99,8 +99,8 @@ namespace GeneXus.Programs
 								   ref string aP8_LogPrLoMo ,
 								   ref string aP9_LogCodLog )
 		{
-			UpdateAchievementLog objUpdateAchievementLog;
-			objUpdateAchievementLog = new UpdateAchievementLog();
+			pro031 objUpdateAchievementLog;
+			objUpdateAchievementLog = new pro031();
 			objUpdateAchievementLog.AV16EsGCodMod = aP0_EsGCodMod;
 			objUpdateAchievementLog.AV19EsGConPro = aP1_EsGConPro;
 			objUpdateAchievementLog.AV20LogDesLog = aP2_LogDesLog;
@@ -132,7 +132,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((UpdateAchievementLog)stateInfo).executePrivate();
+				((pro031)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

@@ -8,11 +8,11 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Sets an achievement's indicator link, then refreshes the indicator log for that indicator.
+	/// Deletes an achievement's indicator line (Logros1), then the indicator itself (IndLog).
 	/// </summary>
-	public class UpdateIndicatorLog : GXProcedure
+	public class pro038 : GXProcedure
 	{
-		public UpdateIndicatorLog( )
+		public pro038( )
 		{
 			context = new GxContext();
 			DataStoreUtil.LoadDataStores( context);
@@ -21,7 +21,7 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public UpdateIndicatorLog( IGxContext context )
+		public pro038( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -60,8 +60,8 @@ namespace GeneXus.Programs
 								   ref short aP1_LogIndCon ,
 								   ref string aP2_IndCodInd )
 		{
-			UpdateIndicatorLog objUpdateIndicatorLog;
-			objUpdateIndicatorLog = new UpdateIndicatorLog();
+			pro038 objUpdateIndicatorLog;
+			objUpdateIndicatorLog = new pro038();
 			objUpdateIndicatorLog.A10LogCodLog = aP0_LogCodLog;
 			objUpdateIndicatorLog.A2927LogIndCon = aP1_LogIndCon;
 			objUpdateIndicatorLog.A4IndCodInd = aP2_IndCodInd;
@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((UpdateIndicatorLog)stateInfo).executePrivate();
+				((pro038)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
