@@ -398,7 +398,6 @@ namespace GeneXus.Programs
 				 wbStart = 118 ;
 			}
 			SendGridRow( ) ;
-			SendSecurityRow( ) ;
 		}
 
 	}
