@@ -10,12 +10,12 @@ namespace GeneXus.Programs {
 	/// target group (AV8EsGCodGru, passed as aP0). Subject, module, academic period and evaluation
 	/// period stay the same, and each row keeps its class number.
 	/// </summary>
-	public class DuplicateSubjectProcedure : GXProcedure
+	public class pro078 : GXProcedure
 	{
 		/// <summary>
 		/// Standalone entry that owns its context, so IsMain makes cleanup close the connections.
 		/// </summary>
-		public DuplicateSubjectProcedure( )
+		public pro078( )
 		{
 			context = new GxContext() ;
 			DataStoreUtil.LoadDataStores( (GxContext)context) ;
@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Runs inside the caller's context, and connections stay open for the caller.
 		/// </summary>
-		public DuplicateSubjectProcedure( IGxContext context )
+		public pro078( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -87,17 +87,17 @@ namespace GeneXus.Programs {
 		                           ref int aP4_EsGConPro ,
 		                           ref String aP5_EsGCodGru2 )
 		{
-			DuplicateSubjectProcedure objDuplicateSubjectProcedure;
-			objDuplicateSubjectProcedure = new DuplicateSubjectProcedure();
-			objDuplicateSubjectProcedure.AV8EsGCodGru = aP0_EsGCodGru;
-			objDuplicateSubjectProcedure.AV10PeACodPeA = aP1_PeACodPeA;
-			objDuplicateSubjectProcedure.AV11EdaPerEva = aP2_EdaPerEva;
-			objDuplicateSubjectProcedure.AV12EsGCodMod = aP3_EsGCodMod;
-			objDuplicateSubjectProcedure.AV13EsGConPro = aP4_EsGConPro;
-			objDuplicateSubjectProcedure.AV9EsGCodGru2 = aP5_EsGCodGru2;
-			objDuplicateSubjectProcedure.context.SetSubmitInitialConfig(context);
-			objDuplicateSubjectProcedure.initialize();
-			System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), (Object)(objDuplicateSubjectProcedure));
+			pro078 objpro078;
+			objpro078 = new pro078();
+			objpro078.AV8EsGCodGru = aP0_EsGCodGru;
+			objpro078.AV10PeACodPeA = aP1_PeACodPeA;
+			objpro078.AV11EdaPerEva = aP2_EdaPerEva;
+			objpro078.AV12EsGCodMod = aP3_EsGCodMod;
+			objpro078.AV13EsGConPro = aP4_EsGConPro;
+			objpro078.AV9EsGCodGru2 = aP5_EsGCodGru2;
+			objpro078.context.SetSubmitInitialConfig(context);
+			objpro078.initialize();
+			System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), (Object)(objpro078));
 			aP0_EsGCodGru=this.AV8EsGCodGru;
 			aP1_PeACodPeA=this.AV10PeACodPeA;
 			aP2_EdaPerEva=this.AV11EdaPerEva;
@@ -114,7 +114,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((DuplicateSubjectProcedure)stateInfo).executePrivate();
+				((pro078)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
