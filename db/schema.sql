@@ -1262,3 +1262,11 @@ CREATE TABLE [TipGar] ([TiGCodTiG] CHAR(10) NOT NULL, [TiGDesTiG] VARCHAR(100) N
 -- Part 368
 -- wv0010 (entry of a group's achievements) and the procedures it runs: WeightedValueProcedure
 -- (pvlp191) reads a band's use InVAplPrA, added to IndVal in place; the rest are in place.
+
+-- part 385
+-- PeriodValidation reads a year, period and module's planning dates from FechasValor: the view of
+-- FecVal, the table of 199's prompt gx0h90 (its columns and types as that prompt reads them).
+CREATE TABLE [FecVal] ([FecValAno] INT NOT NULL, [FecValPer] SMALLINT NOT NULL, [FecValMod] CHAR(12) NOT NULL,
+  [FecValIni] DATETIME NULL, [FecValFin] DATETIME NULL, [FecPlaIni] DATETIME NULL, [FecPlaFin] DATETIME NULL,
+  PRIMARY KEY ([FecValAno], [FecValPer], [FecValMod]));
+CREATE VIEW [FechasValor] AS SELECT * FROM [FecVal];

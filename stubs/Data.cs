@@ -289,8 +289,27 @@ namespace GeneXus.Data.NTier
 			return "Default";
 		}
 
+		/// <summary>The row of a query without a parameter list whose helper reads no results: the
+		/// buffers take the columns in order, a bool[] after a value taking that column's null
+		/// flag (PeriodValidation__default).</summary>
 		public virtual void getResults(int cursor, IFieldGetter rslt, Object[] buf)
 		{
+			Cursor c = rslt as Cursor;
+			if (c == null || c.Definition.ParmDefs != null || c.Definition.ParmNames == null || buf == null)
+				return;
+			int col = 0;
+			for (int i = 0; i < buf.Length; i++)
+			{
+				if (buf[i] is bool[] && i > 0 && !(buf[i - 1] is bool[]))
+					((bool[])buf[i])[0] = rslt.wasNull(col);
+				else if (buf[i] is short[]) ((short[])buf[i])[0] = rslt.getShort(++col);
+				else if (buf[i] is int[]) ((int[])buf[i])[0] = rslt.getInt(++col);
+				else if (buf[i] is long[]) ((long[])buf[i])[0] = rslt.getLong(++col);
+				else if (buf[i] is decimal[]) ((decimal[])buf[i])[0] = rslt.getDecimal(++col);
+				else if (buf[i] is DateTime[]) ((DateTime[])buf[i])[0] = rslt.getGXDateTime(++col);
+				else if (buf[i] is bool[]) ((bool[])buf[i])[0] = rslt.getBool(++col);
+				else if (buf[i] is string[]) ((string[])buf[i])[0] = rslt.getVarchar(++col);
+			}
 		}
 
 		/// <summary>The statement of a cursor built at run time, with the flags of the parameters
@@ -400,7 +419,8 @@ namespace GeneXus.Data.NTier
 		}
 
 		/// <summary>A query whose helper gives no parameter list: the values passed go to the
-		/// statement's @names in the order they first appear (a name used twice takes one value).</summary>
+		/// statement's @names (or :names) in the order they first appear (a name used twice takes
+		/// one value).</summary>
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: this(name, stmt, hold, errMask, xmlRead, parent, null, blockSize, cacheFrequency, hasNestedCursor, isForFirst)
@@ -411,7 +431,7 @@ namespace GeneXus.Data.NTier
 			{
 				if (stmt[i] == '\'')
 					quoted = !quoted;
-				if (stmt[i] != '@' || quoted)
+				if (stmt[i] != '@' && stmt[i] != ':' || quoted)
 					continue;
 				int j = i + 1;
 				while (j < stmt.Length && (char.IsLetterOrDigit(stmt[j]) || stmt[j] == '_'))
