@@ -7,7 +7,7 @@ CREATE TABLE [Serial] ([SerCodCon] CHAR(10) NOT NULL, [SerDesCon] CHAR(30) NULL,
 
 -- part 214
 CREATE TABLE [LogTrn] ([LogConLog] INT NOT NULL, [LogObjLog] CHAR(10) NULL, [LogOpeLog] CHAR(3) NULL, [LogUsuCod] CHAR(20) NULL, [LogFchLog] DATETIME NULL, [LogHorLog] CHAR(8) NULL, [LogRegAfe] VARCHAR(100) NULL, [LogEstTra] CHAR(20) NULL, [LogError] VARCHAR(3000) NULL, PRIMARY KEY ([LogConLog]));
-CREATE TABLE [Usuari] ([UsuCod] CHAR(20) NOT NULL, [UsuNombre] CHAR(30) NULL, [UsuPass] CHAR(20) NULL, [UsuFchCam] DATETIME NULL, [UsuNewFch] DATETIME NULL, [GruCodGru] CHAR(10) NULL, [UsuEst] SMALLINT NULL, [UsuCrf] DECIMAL(12,0) NULL, [UsuTip] SMALLINT NULL, [UsuPerCod] INT NULL, PRIMARY KEY ([UsuCod]));
+CREATE TABLE [Usuari] ([UsuCod] CHAR(20) NOT NULL, [UsuNombre] CHAR(30) NULL, [UsuPass] CHAR(20) NULL, [UsuFchCam] DATETIME NULL, [UsuNewFch] DATETIME NULL, [GruCodGru] CHAR(10) NULL, [UsuEst] SMALLINT NULL, [UsuCrf] DECIMAL(12,0) NULL, [UsuTip] SMALLINT NULL, [UsuPerCod] INT NULL, [UsuSede] INT NULL, PRIMARY KEY ([UsuCod]));
 CREATE TABLE [ObjUsu] ([UsuCod] CHAR(20) NOT NULL, [ObjCodAut] CHAR(10) NOT NULL, [ObjNivAcc] CHAR(3) NULL, [AutUsuCod] CHAR(20) NULL, [AutFecha] DATETIME NULL, [AutHora] CHAR(8) NULL, PRIMARY KEY ([UsuCod], [ObjCodAut]));
 CREATE TABLE [Objeto] ([ObjCod] CHAR(10) NOT NULL, [ObjDsc] CHAR(45) NULL, [ModCodMod] CHAR(10) NULL, PRIMARY KEY ([ObjCod]));
 
@@ -555,7 +555,7 @@ CREATE TABLE [CobXConGasCom] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL
 CREATE TABLE [SerEcoCon] ([SerEcoCon] INT NOT NULL, PRIMARY KEY ([SerEcoCon]));
 CREATE TABLE [PerConPer] ([PerConPer] INT NOT NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [PagXConGasCom] ([PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(2) NOT NULL, [PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [PagMesPag] SMALLINT NOT NULL, [PagAnoPag] SMALLINT NOT NULL, [PagCuoNro] INT NOT NULL, [PagVlrAbo] DECIMAL(15,2) NULL, PRIMARY KEY ([PagNrDoCr], [PagTiDoCr], [PerConPer], [SerEcoCon], [PagMesPag], [PagAnoPag], [PagCuoNro]));
-CREATE TABLE [DocCre] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [DCrFchRec] DATETIME NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
+CREATE TABLE [DocCre] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [DCrFchRec] DATETIME NULL, [DCrVlrEfe] DECIMAL(14,2) NULL, [DCrVlrChe] DECIMAL(14,2) NULL, [DCrVlrTCr] DECIMAL(14,2) NULL, [DCrVlrOtr] DECIMAL(14,2) NULL, [DcrSitPag] INT NULL, [PerConPer] INT NULL, [DcrCodSed] INT NULL, [DcrEnvSev] SMALLINT NULL, [DcrFchSev] DATETIME NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr]));
 CREATE TABLE [DocCrePer] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(2) NOT NULL, [PerConPer] INT NOT NULL, PRIMARY KEY ([DCrNroDCr], [DCrTipDCr], [PerConPer]));
 CREATE TABLE [PERSERAPROBADO] ([PerConPer] INT NOT NULL, [PerAprAca] CHAR(30) NOT NULL, [PerAprCon] INT NOT NULL, [PerAprCod] CHAR(30) NULL, [PerSerAprEst] CHAR(1) NULL, [PerAprFec] DATETIME NULL, [PerAprFli] DATETIME NULL, [PerAprHra] SMALLINT NULL, [PerAprFac] BIGINT NULL, [PerAprTot] DECIMAL(15,2) NULL, PRIMARY KEY ([PerConPer], [PerAprAca], [PerAprCon]));
 CREATE TABLE [REGCOBNOMINA] ([RegConReg] INT NOT NULL, [RegNomReg] VARCHAR(50) NULL, PRIMARY KEY ([RegConReg]));
@@ -1263,6 +1263,54 @@ CREATE TABLE [TipGar] ([TiGCodTiG] CHAR(10) NOT NULL, [TiGDesTiG] VARCHAR(100) N
 -- wv0010 (entry of a group's achievements) and the procedures it runs: WeightedValueProcedure
 -- (pvlp191) reads a band's use InVAplPrA, added to IndVal in place; the rest are in place.
 
+-- Part 364
+-- The Seven procedures (pseven4 invoices, pseven9 receipts, psev006 and psev010 summaries): the
+-- receipts' values, payment place, person, campus and sending to Seven added to 081's DocCre in
+-- place; the Seven settings SevCofig are tsevenc's TSevenC; the charges Cobranza are TCobros (their
+-- service code SerCodCon is the service's SerEcoCon), the services ServicioEco SerEco, the campuses
+-- Registros and TblRegSede RegInst, the payment places TblModPag MediosPago, the persons TblPersonalN
+-- 081's Persona (as pseven4 reads them) and the academic periods PeriodosAcademico PerAPr. Servicio
+-- maps a service code to its service (SerUltNum 1 writes the SOAP request to a file instead of
+-- sending it), ConEco holds a person's contract of a service (ConConsec 1: the one invoiced) and
+-- NivelEducativo the levels.
+CREATE VIEW [SevCofig] AS SELECT * FROM [TSevenC];
+CREATE VIEW [Cobranza] AS SELECT *, [SerEcoCon] AS [SerCodCon] FROM [TCobros];
+CREATE VIEW [ServicioEco] AS SELECT * FROM [SerEco];
+CREATE VIEW [Registros] AS SELECT * FROM [RegInst];
+CREATE VIEW [TblRegSede] AS SELECT [RegConReg], [RegNomReg] FROM [RegInst];
+CREATE VIEW [TblModPag] AS SELECT [MPgConMPg], [MPgDesMPg] FROM [MediosPago];
+CREATE VIEW [TblPersonalN] AS SELECT [PerConPer], [PerNumDoc], [PerNomCom] FROM [Persona];
+CREATE VIEW [PeriodosAcademico] AS SELECT * FROM [PerAPr];
+CREATE TABLE [Servicio] ([SerCodCon] CHAR(4) NOT NULL, [SerEcoCon] INT NULL, [SerUltNum] INT NULL, PRIMARY KEY ([SerCodCon]));
+CREATE TABLE [ConEco] ([PerConPer] INT NOT NULL, [SerEcoCon] INT NOT NULL, [ConConsec] INT NULL, PRIMARY KEY ([PerConPer], [SerEcoCon]));
+CREATE TABLE [NivelEducativo] ([PerAprAca] CHAR(2) NOT NULL, PRIMARY KEY ([PerAprAca]));
+-- part 381
+-- wv0099's bank list (BanCodBan, BanNomBan as its cursor reads them; no file names the table).
+CREATE TABLE [Bancos] ([BanCodBan] SMALLINT NOT NULL, [BanNomBan] CHAR(30) NULL, PRIMARY KEY ([BanCodBan]));
+
+-- part 380
+-- pro615e5, pro651e4 and pro651e5 name the tables of 012 (OcuGen, Sistemas, CONSIS, NegAsig,
+-- ProAsi, ModGra, Programa, RegInst) under other names: views give them those names. A campus
+-- (OcuGenSed, NegAsiSed) is a RegInst row, so SedesOcupacion, NegacionAsistenciaSedes and
+-- NegAsiSedesXRegional lead a campus to the same RegInst row.
+CREATE VIEW [OcupacionesGenerales] AS SELECT [OcuGenSed], [OcuGenFec], [OcuGenBlo], [OcuGenHor], [OcuGenTes], [OcuGenTeo] FROM [OcuGen];
+CREATE VIEW [SedesOcupacion] AS SELECT [RegConReg] AS [SedConSed], [RegConReg] FROM [RegInst];
+CREATE VIEW [Proyectos] AS SELECT [ProConPro], [ProCodPro], [ProNomPro] FROM [ProAsi];
+CREATE VIEW [ModosGestion] AS SELECT [MogCodMog], [MogNomMog] FROM [ModGra];
+CREATE VIEW [Pacientes] AS SELECT [PacCodPac], [PacNomPac] FROM [Programa];
+CREATE VIEW [Regionales] AS SELECT [RegConReg], [RegCodReg], [RegNomReg] FROM [RegInst];
+CREATE VIEW [SYSDA] AS SELECT [SisCodSis], [SisUrlDoc], [SisPagCab], [SisHorAus] FROM [CONSIS];
+CREATE VIEW [MODGPR] AS SELECT [MogCodMog], [MogNomMog] FROM [ModGra];
+CREATE VIEW [PROGRA] AS SELECT [ProConPro], [ProCodPro], [ProNomPro] FROM [ProAsi];
+CREATE VIEW [REGION] AS SELECT [RegConReg], [RegCodReg], [RegNomReg] FROM [RegInst];
+CREATE VIEW [SistemaAdministrativo] AS SELECT [SisCodSis], [SisUrlDoc], [SisPagCab] FROM [Sistemas];
+CREATE VIEW [NegacionAsistencia] AS SELECT * FROM [NegAsig];
+CREATE VIEW [NegacionAsistenciaSedes] AS SELECT [NegAsiCon], [NegAsiSed] AS [RegConReg] FROM [NegAsig];
+CREATE VIEW [Programas] AS SELECT [ProConPro], [ProCodPro], [ProNomPro], [ProUsoExc] FROM [ProAsi];
+CREATE VIEW [ModalidadGrupo] AS SELECT [MogCodMog], [MogNomMog] FROM [ModGra];
+CREATE VIEW [NegAsiXRealiza] AS SELECT [PacCodPac], [PacNomPac] FROM [Programa];
+CREATE VIEW [NegAsiSedesXRegional] AS SELECT [RegConReg] AS [NegSedNegAsiReg], [RegConReg] AS [NegSedReg] FROM [RegInst];
+CREATE VIEW [RegionalCon] AS SELECT [RegConReg], [RegCodReg], [RegNomReg] FROM [RegInst];
 -- part 385
 -- PeriodValidation reads a year, period and module's planning dates from FechasValor: the view of
 -- FecVal, the table of 199's prompt gx0h90 (its columns and types as that prompt reads them).
