@@ -6,8 +6,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// Enrols a student from a registration request. It removes the student's earlier module
-	/// enrolment, then enrols them in every course of the module (type 1) or in one course (type
+	/// Enrols a student from a registration request. It records the student's module enrolment,
+	/// then enrols them in every course of the module (type 1) or in one course (type
 	/// 2). Each enrolment raises the group's head count. All changes are committed together in
 	/// cleanup.
 	/// </summary>
@@ -129,8 +129,8 @@ namespace GeneXus.Programs {
 				AV15ProConPro = A265ProConPro;
 				AV16peacodpea = A129PeaCodPea;
 				// The stored request type replaces the caller's value and is returned through the
-				// ref parameter. Any type other than 1 or 2 enrols nothing, but the earlier
-				// enrolment is still removed.
+				// ref parameter. Any type other than 1 or 2 enrols in no course, but the module
+				// enrolment is still recorded.
 				AV13PrpTipPro = A1954PrpTipPro;
 				// Only the first matching request row is used.
 				break;
@@ -139,7 +139,7 @@ namespace GeneXus.Programs {
 			A125AluCodAlu = AV20AluCodAlu;
 			A122PerConPer = AV8PrpPerCon;
 			A126EdACodMod = AV11MogCodMog;
-			// Removes the student's earlier enrolment in this module before new rows are added.
+			// Records the student's enrolment in this module (AluMod) before the course rows are added.
 			pr_default.execute(1, new Object[] {A125AluCodAlu, A122PerConPer, A126EdACodMod});
 			pr_default.close(1);
 			// Marks the table as changed so that cached query results for it are discarded.

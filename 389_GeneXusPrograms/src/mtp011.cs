@@ -17,13 +17,13 @@ namespace GeneXus.Programs
    /// rows for a seat number, flags one enrollment row and takes one from the group's free-seat
    /// count. All writes go through one data store and are committed together in cleanup.
    /// </summary>
-   public class UpdateEnrollmentStatus : GXProcedure
+   public class mtp011 : GXProcedure
    {
       /// <summary>
       /// Stand-alone entry. It builds its own context and loads the data stores, so IsMain is true
       /// and cleanup also closes the connections.
       /// </summary>
-      public UpdateEnrollmentStatus( )
+      public mtp011( )
       {
          context = new GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -35,7 +35,7 @@ namespace GeneXus.Programs
       /// <summary>
       /// Nested entry. It runs on the caller's context, and cleanup leaves its connections open.
       /// </summary>
-      public UpdateEnrollmentStatus( IGxContext context )
+      public mtp011( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -73,8 +73,8 @@ namespace GeneXus.Programs
                                  string aP2_MaGCodGru ,
                                  int aP3_PrpCodPrp )
       {
-         UpdateEnrollmentStatus objmtp011;
-         objmtp011 = new UpdateEnrollmentStatus();
+         mtp011 objmtp011;
+         objmtp011 = new mtp011();
          objmtp011.AV8PerConPer = aP0_PerConPer;
          objmtp011.AV9AsiCupnro = aP1_AsiCupnro;
          objmtp011.AV10MaGCodGru = aP2_MaGCodGru;
@@ -92,7 +92,7 @@ namespace GeneXus.Programs
       {
          try
          {
-            ((UpdateEnrollmentStatus)stateInfo).executePrivate();
+            ((mtp011)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
@@ -286,7 +286,7 @@ namespace GeneXus.Programs
    }
 
    /// <summary>
-   /// Cursor definitions and parameter binding for UpdateEnrollmentStatus. The positions in
+   /// Cursor definitions and parameter binding for mtp011. The positions in
    /// getCursors are the numbers passed to pr_default.execute.
    /// </summary>
    public class mtp011__default : DataStoreHelperBase, IDataStoreHelper
