@@ -190,7 +190,7 @@ namespace GeneXus.Programs {
                GXt_char1 = "TAsiCup";
                GXt_char2 = "DLT";
                // The same text is passed for both of the last two log arguments.
-               new pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV21UsuCod, ref  AV19RegAfec, ref  AV19RegAfec) ;
+               new pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV21UsuCod, ref  AV19RegAfec, ref  AV19RegAfec) ;
                // The enrolment, balance and passenger updates run before statement 3 deletes the
                // row. They receive the values copied into the AV variables above, not the row
                // itself.
@@ -247,7 +247,7 @@ namespace GeneXus.Programs {
                GXt_char1 = "DLT";
                // Logged with the same "DLT" action as the physical delete, so the log does not
                // show which path ran.
-               new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV21UsuCod, ref  AV19RegAfec, ref  AV19RegAfec) ;
+               new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV21UsuCod, ref  AV19RegAfec, ref  AV19RegAfec) ;
                new StudentProgramUpdate(context ).execute( ref  AV13PrpPerCon, ref  A336PrPCodPrP, ref  A337MaGCodGru, ref  AV16PeACodPeA) ;
                new pboalpr(context ).execute( ref  AV14PrpPerCod, ref  AV13PrpPerCon, ref  A336PrPCodPrP, ref  A337MaGCodGru, ref  AV16PeACodPeA) ;
                new PassengerCleanup(context ).execute( ref  AV13PrpPerCon, ref  AV16PeACodPeA) ;
