@@ -1311,3 +1311,10 @@ CREATE VIEW [ModalidadGrupo] AS SELECT [MogCodMog], [MogNomMog] FROM [ModGra];
 CREATE VIEW [NegAsiXRealiza] AS SELECT [PacCodPac], [PacNomPac] FROM [Programa];
 CREATE VIEW [NegAsiSedesXRegional] AS SELECT [RegConReg] AS [NegSedNegAsiReg], [RegConReg] AS [NegSedReg] FROM [RegInst];
 CREATE VIEW [RegionalCon] AS SELECT [RegConReg], [RegCodReg], [RegNomReg] FROM [RegInst];
+-- part 385
+-- PeriodValidation reads a year, period and module's planning dates from FechasValor: the view of
+-- FecVal, the table of 199's prompt gx0h90 (its columns and types as that prompt reads them).
+CREATE TABLE [FecVal] ([FecValAno] INT NOT NULL, [FecValPer] SMALLINT NOT NULL, [FecValMod] CHAR(12) NOT NULL,
+  [FecValIni] DATETIME NULL, [FecValFin] DATETIME NULL, [FecPlaIni] DATETIME NULL, [FecPlaFin] DATETIME NULL,
+  PRIMARY KEY ([FecValAno], [FecValPer], [FecValMod]));
+CREATE VIEW [FechasValor] AS SELECT * FROM [FecVal];
