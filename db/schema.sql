@@ -487,7 +487,8 @@ CREATE TABLE [TmpCod] ([TmpCodUsu] CHAR(20) NOT NULL, [TmpCodVal] CHAR(2) NOT NU
 -- tinfperemp (person screen "Inf. Personal"): Person gets the columns its insert names; the tables below are
 -- read only by its delete checks (a person is not deleted while one of their rows names it), in their
 -- plainest form: the key columns the checks select and the column that names the person.
-CREATE TABLE [OcuEsc] ([OcuFchNum] INT NOT NULL, [OcuPerEnc] INT NULL, [EscConEsc] INT NULL, PRIMARY KEY ([OcuFchNum]));
+-- OcuEsc: the booking columns (start, end, program, group, day and weekday) added for part 387 (444's pro662).
+CREATE TABLE [OcuEsc] ([OcuFchNum] INT NOT NULL, [OcuPerEnc] INT NULL, [EscConEsc] INT NULL, [OcuFchIni] DATETIME NULL, [OcuFchFin] DATETIME NULL, [ProConPro] INT NULL, [OcuGruOcu] CHAR(10) NULL, [OcuFecDia] DATETIME NULL, [OcuDiaOcu] SMALLINT NULL, PRIMARY KEY ([OcuFchNum]));
 CREATE TABLE [TmpAfiSa] ([TmpUsuSal] CHAR(20) NOT NULL, [TmpNpcSal] CHAR(20) NOT NULL, [TmpSalAlm] INT NOT NULL, [TmpSalSol] INT NULL, [TmpSalRet] INT NULL, [TmpSalFec] DATETIME NULL, [TmpSalHor] DATETIME NULL, [TmpSalTip] CHAR(2) NULL, [TmpSalNom] CHAR(60) NULL, [TmpSalIde] CHAR(20) NULL, [TmpSalRem] INT NULL, [TmpSalObs] VARCHAR(MAX) NULL, [TmpWrkSta] NCHAR(30) NULL, [TmpNroPc] CHAR(10) NULL, [CenCosCod] DECIMAL(10,0) NULL, PRIMARY KEY ([TmpUsuSal], [TmpNpcSal], [TmpSalAlm]));
 CREATE TABLE [ReAdEs] ([EscConEsc] INT NOT NULL, [EscReACon] INT NOT NULL, [EscReARCn] INT NULL, PRIMARY KEY ([EscConEsc], [EscReACon]));
 CREATE TABLE [ProMan] ([EscConEsc] INT NOT NULL, [ManConMan] INT NOT NULL, [ManEmpCon] INT NULL, [ManConCon] INT NULL, [ManTipMan] SMALLINT NULL, [ManFecIni] DATETIME NULL, [ManFecFin] DATETIME NULL, [ManDesMan] VARCHAR(200) NULL, [ManCosMan] DECIMAL(12,0) NULL, [ManTipCon] SMALLINT NULL, [ManObsMan] VARCHAR(2000) NULL, PRIMARY KEY ([EscConEsc], [ManConMan]));
