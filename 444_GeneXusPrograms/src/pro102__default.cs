@@ -143,8 +143,8 @@ namespace GeneXus.Programs {
             } ;
             Object[] prmP009A12 ;
             prmP009A12 = new Object[] {
-            new Object[] {"@AV12PacCodPac",SqlDbType.Char,8,0} ,
-            new Object[] {"@AV34PacCodMog",SqlDbType.Char,12,0}
+            new Object[] {"@AV34PacCodMog",SqlDbType.Char,12,0} ,
+            new Object[] {"@AV12PacCodPac",SqlDbType.Char,8,0}
             } ;
             def= new CursorDef[] {
                 new CursorDef("P009A2", "SELECT [PrpTipPro], [PacCodPac], [ProConPro], [PrpTipEdu], [PeaCodPea], [PrpCodPro], [PrPCodPrP], [MogCodMog] FROM [ProPro] WITH (NOLOCK) WHERE ([PacCodPac] = @AV12PacCodPac) AND ([ProConPro] = @AV25ProConPro) AND ([PeaCodPea] = @AV13PeaCodPea) ORDER BY [PrPCodPrP] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009A2,100, GxCacheFrequency.OFF ,false,false )
@@ -157,7 +157,7 @@ namespace GeneXus.Programs {
                ,new CursorDef("P009A9", "INSERT INTO [EstGru]([EsGCodGru], [EsGCodMod], [EsGConPro], [EsGPerAca], [EsGNroAlu], [EsGPerCon], [EsgRegCon]) VALUES(@EsGCodGru, @EsGCodMod, @EsGConPro, @EsGPerAca, @EsGNroAlu, @EsGPerCon, @EsgRegCon)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKDUPKEY,prmP009A9)
                ,new CursorDef("P009A10", "UPDATE [EstGru] SET [EsGPerCon]=@EsGPerCon  WHERE [EsGCodGru] = @EsGCodGru and [EsGCodMod] = @EsGCodMod and [EsGConPro] = @EsGConPro and [EsGPerAca] = @EsGPerAca", GxErrorMask.GX_NOMASK,prmP009A10)
                ,new CursorDef("P009A11", "SELECT TOP 1 [ProConPro], [ProNomPro], [ProCodPro] FROM [ProAsi] WITH (NOLOCK) WHERE [ProConPro] = @AV25ProConPro ORDER BY [ProConPro] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009A11,1, GxCacheFrequency.OFF ,true,true )
-               ,new CursorDef("P009A12", "SELECT [PacCodMog], [PacCodPac] FROM [ProAca1] WITH (NOLOCK) WHERE ([PacCodPac] = @AV12PacCodPac) AND ([PacCodMog] = @AV34PacCodMog) ORDER BY [PacCodPac], [PacCodMog] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009A12,100, GxCacheFrequency.OFF ,false,false )
+               ,new CursorDef("P009A12", "SELECT [PacCodMog], [PacCodPac] FROM [ProAca1] WITH (NOLOCK) WHERE ([PacCodMog] = @AV34PacCodMog) AND ([PacCodPac] = @AV12PacCodPac) ORDER BY [PacCodPac], [PacCodMog] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009A12,100, GxCacheFrequency.OFF ,false,false )
             };
          }
       }
