@@ -3,8 +3,9 @@ using GeneXus.Programs;
 using Xunit;
 
 /// <summary>Part 389: mtp011 (a seat reinstated), pcaedac (a student enrolled in a module's
-/// courses from an offering) and pboalpr (that enrolment removed unless the student has
-/// evaluations), each through execute: nothing in the build calls them.</summary>
+/// courses from an offering), pboalpr (that enrolment removed unless the student has
+/// evaluations), pcancup (a seat confirmed) and pretcup (a seat taken back), each through
+/// execute: nothing in the build calls them.</summary>
 public class Part389Tests
 {
 	static string S(string sql) { return Convert.ToString(TestDb.Scalar(sql)); }
@@ -98,5 +99,70 @@ public class Part389Tests
 		Remove();
 		Assert.Equal("2", S("SELECT COUNT(*) FROM [AluPro]"));
 		Assert.Equal("1", S("SELECT COUNT(*) FROM [AluMod]"));
+	}
+
+	static void Seat()
+	{
+		Offering(1);
+		TestDb.Exec("UPDATE [ProPro] SET [PrpCodPro] = 'ING-A1' WHERE [PrPCodPrP] = 10");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluFchRet]) VALUES ('ALU8', 8, '2026-03-01')");
+		TestDb.Exec("INSERT INTO [AsiCup] ([AsiCupNro], [PrPCodPrP], [MaGCodGru], [PrpPerCon], [PrpPerCod], [AsiEstCup], [AsiTipAsi]) VALUES (5, 10, 'G1', 7, 'ALU7', '3', 1)");
+		TestDb.Exec("INSERT INTO [MatGru] ([PrPCodPrP], [MaGCodGru], [MaGCupDis]) VALUES (10, 'G1', 12)");
+	}
+
+	[Fact]
+	public void ConfirmingASeatEnrolsAndReactivatesTheStudent()
+	{
+		TestDb.Fresh();
+		Seat();
+		TestDb.Exec("UPDATE [Alumno] SET [AluFchRet] = '2026-03-01' WHERE [AluCodAlu] = 'ALU7'");
+		string usu = "ADMON", code = ""; int cup = 5;
+		new pcancup().execute(ref usu, ref cup, ref code);
+		Assert.Equal("ING-A1", code.Trim());
+		Assert.Equal("1", S("SELECT [AsiEstCup] FROM [AsiCup] WHERE [AsiCupNro] = 5"));
+		Assert.Equal("5;6", S("SELECT GROUP_CONCAT([EdAConPro], ';') FROM (SELECT [EdAConPro] FROM [AluPro] WHERE [AluCodAlu] = 'ALU7' AND [EdaCodGru] = 'G1' ORDER BY [EdAConPro])"));
+		Assert.Equal("1", S("SELECT [PerActEst] FROM [Person] WHERE [PerConPer] = 7"));
+		Assert.Contains("1753", S("SELECT [AluFchRet] FROM [Alumno] WHERE [AluCodAlu] = 'ALU7'"));
+		Assert.Contains("2026", S("SELECT [AluFchRet] FROM [Alumno] WHERE [AluCodAlu] = 'ALU8'"));
+	}
+
+	static void TakeBack()
+	{
+		string usu = "ADMON", gru = "G1"; int prp = 10, cup = 5; short tip = 1;
+		new pretcup().execute(ref usu, ref gru, ref prp, ref cup, ref tip);
+	}
+
+	[Fact]
+	public void TakingBackASeatDeletesItAndUndoesTheEnrolment()
+	{
+		TestDb.Fresh();
+		Seat();
+		Enrol();
+		TestDb.Exec("INSERT INTO [Ruta] ([TraCodRut], [PeaCodPea]) VALUES ('R26', 2026)");
+		TestDb.Exec("INSERT INTO [Ruta] ([TraCodRut], [PeaCodPea]) VALUES ('R25', 2025)");
+		TestDb.Exec("INSERT INTO [Pasajero] ([TraCupNro], [PerConPer], [TraCodRut]) VALUES (1, 7, 'R26')");
+		TestDb.Exec("INSERT INTO [Pasajero] ([TraCupNro], [PerConPer], [TraCodRut]) VALUES (2, 7, 'R25')");
+		TakeBack();
+		Assert.Equal("0", S("SELECT COUNT(*) FROM [AsiCup]"));
+		Assert.Equal("0", S("SELECT COUNT(*) FROM [AluPro]"));
+		Assert.Equal("0", S("SELECT COUNT(*) FROM [AluMod]"));
+		Assert.Equal("13", S("SELECT [MaGCupDis] FROM [MatGru] WHERE [PrPCodPrP] = 10"));
+		Assert.Equal("24;3", S("SELECT GROUP_CONCAT([EsGNroAlu], ';') FROM (SELECT [EsGNroAlu] FROM [EstGru] ORDER BY [EsGConPro])"));
+		Assert.Equal("R25", S("SELECT GROUP_CONCAT(TRIM([TraCodRut])) FROM [Pasajero]"));
+		Assert.Equal("0", S("SELECT [SerUltNum] FROM [Serial] WHERE [SerCodCon] = 'EliminaCup'"));
+		Assert.Equal("1", S("SELECT COUNT(*) FROM [LogTrn] WHERE TRIM([LogRegAfe]) = 'Cupo 5'"));
+	}
+
+	[Fact]
+	public void WithTheSettingAboveZeroTheSeatIsMarkedNotDeleted()
+	{
+		TestDb.Fresh();
+		Seat();
+		Enrol();
+		TestDb.Exec("INSERT INTO [Serial] ([SerCodCon], [SerDesCon], [SerUltNum]) VALUES ('EliminaCup', 'Elimina cupo logicamente', 1)");
+		TakeBack();
+		Assert.Equal("4", S("SELECT [AsiEstCup] FROM [AsiCup] WHERE [AsiCupNro] = 5"));
+		Assert.Equal("0", S("SELECT COUNT(*) FROM [AluPro]"));
+		Assert.Equal("13", S("SELECT [MaGCupDis] FROM [MatGru] WHERE [PrPCodPrP] = 10"));
 	}
 }
