@@ -8,12 +8,12 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-	public class TeacherAvailabilityExport : GXProcedure {
+	public class cor009r : GXProcedure {
 		/// <summary>
 		/// Standalone entry. It builds its own context and marks itself main, so cleanup closes the
 		/// connections it opened.
 		/// </summary>
-		public TeacherAvailabilityExport( )
+		public cor009r( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
 		/// Runs inside a caller's context. IsMain stays false, which leaves the caller's
 		/// connections open at cleanup.
 		/// </summary>
-		public TeacherAvailabilityExport( IGxContext context )
+		public cor009r( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -62,22 +62,22 @@ namespace GeneXus.Programs {
 				string aP2_RegNomReg ,
 				DateTime aP3_Fecha1 )
 		{
-			TeacherAvailabilityExport objTeacherAvailabilityExport;
-			objTeacherAvailabilityExport = new TeacherAvailabilityExport();
-			objTeacherAvailabilityExport.AV46Usucod = aP0_Usucod;
-			objTeacherAvailabilityExport.AV11RegConReg = aP1_RegConReg;
-			objTeacherAvailabilityExport.AV34RegNomReg = aP2_RegNomReg;
-			objTeacherAvailabilityExport.AV51Fecha1 = aP3_Fecha1;
-			objTeacherAvailabilityExport.context.SetSubmitInitialConfig(context);
-			objTeacherAvailabilityExport.initialize();
-			System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture( new System.Threading.WaitCallback( executePrivateCatch)), (object)(objTeacherAvailabilityExport));
+			cor009r objcor009r;
+			objcor009r = new cor009r();
+			objcor009r.AV46Usucod = aP0_Usucod;
+			objcor009r.AV11RegConReg = aP1_RegConReg;
+			objcor009r.AV34RegNomReg = aP2_RegNomReg;
+			objcor009r.AV51Fecha1 = aP3_Fecha1;
+			objcor009r.context.SetSubmitInitialConfig(context);
+			objcor009r.initialize();
+			System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture( new System.Threading.WaitCallback( executePrivateCatch)), (object)(objcor009r));
 		}
 
 		private void executePrivateCatch( object stateInfo )
 		{
 			try
 			{
-				((TeacherAvailabilityExport)stateInfo).executePrivate();
+				((cor009r)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
