@@ -714,7 +714,7 @@ namespace GeneXus.Programs
 					{
 						// This block records a registration and does not navigate. The page stays
 						// in place and wjLocDisableFrm is not set.
-						new RegistrationSubmitter(context ).execute(  userCode,  AV42RegConReg,  AV44RegNomReg,  AV35Fecha1) ;
+						new cor009r(context ).execute(  userCode,  AV42RegConReg,  AV44RegNomReg,  AV35Fecha1) ;
 					}
 					else
 					{
