@@ -5,13 +5,14 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 
-public partial class StudentEvaluationPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0251 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
    /// <summary>
    /// Standalone entry point. It builds its own context, so the data stores must be loaded before
    /// "Default" can be fetched from it.
    /// </summary>
-   public StudentEvaluationPage()
+   public wv0251()
    {
       context = new GxContext( );
       // Must run before GetDataStore below, because that call looks up a store this step loads.
@@ -29,7 +30,7 @@ public partial class StudentEvaluationPage : GXHttpHandler, System.Web.SessionSt
    /// Embedded entry point. It reuses the caller's context and never calls LoadDataStores, so that
    /// context must already hold the "Default" store.
    /// </summary>
-   public StudentEvaluationPage( IGxContext context )
+   public wv0251( IGxContext context )
    {
       this.context = context;
       IsMain = false;
@@ -733,4 +734,5 @@ public partial class StudentEvaluationPage : GXHttpHandler, System.Web.SessionSt
    private string sGXsfl_59_idx="0001" ;
    private string sGXsfl_59_fel_idx="0001" ;
    private bool bGXsfl_59_Refreshing=false ;
+}
 }

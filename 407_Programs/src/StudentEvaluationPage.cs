@@ -1,9 +1,12 @@
+using System;
 using GeneXus.Programs;
+using GeneXus.Http;
 
-public partial class StudentEvaluationPage : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0251 : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
     /// <summary>
-    /// Writes the integrity hash for one grid row. It must run while SubfileRowIndex and
+    /// Writes the integrity hash for one grid row. It must run while sGXsfl_59_idx and
     /// A241EdAConPro still hold the values of the row being rendered.
     /// </summary>
     protected void SendSecurityRow()
@@ -14,14 +17,14 @@ public partial class StudentEvaluationPage : GeneXus.Http.GXHttpHandler, System.
         forbiddenHiddens = new GeneXus.Utils.GXProperties();
         // The salt joins the grid number, the row index and the program name, so a hash made for
         // one row cannot be replayed on another row or on another page.
-        forbiddenHiddens.Add("hshsalt", "hsh" + "_59_" + SubfileRowIndex+"Wv0251");
+        forbiddenHiddens.Add("hshsalt", "hsh" + "_59_" + sGXsfl_59_idx+"Wv0251");
         // Only the EdAConPro value is protected. It is formatted with the same "ZZZZZ9" picture
         // the posted value must match, so changing the picture here alone makes every row fail the
         // check.
         forbiddenHiddens.Add("EdAConPro", context.localUtil.Format( (decimal)(A241EdAConPro), "ZZZZZ9"));
         // The hidden field name repeats the salt prefix and row index, which ties each hash to its
         // own row in the posted form.
-        GxWebStd.gx_hidden_field( context, "hsh"+"_59_" + SubfileRowIndex, GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+        GxWebStd.gx_hidden_field( context, "hsh"+"_59_" + sGXsfl_59_idx, GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
         // This logs the protected values in plain form, so whatever is added to forbiddenHiddens
         // also ends up in the info log.
         GeneXus.Utils.GXUtil.WriteLogInfo("wv0251:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
@@ -413,7 +416,7 @@ public partial class StudentEvaluationPage : GeneXus.Http.GXHttpHandler, System.
         sPrefix = "";
         Grilla1Container = new GeneXus.WebControls.GXWebGrid( context);
         sStyleString = "";
-        Form = new GeneXus.Http.GXWebForm();
+        Form = new GeneXus.WebControls.GXWebForm();
         sEvt = "";
         EvtGridId = "";
         EvtRowId = "";
@@ -612,4 +615,5 @@ public partial class StudentEvaluationPage : GeneXus.Http.GXHttpHandler, System.
         edtavEdanotper_Enabled = 0;
         edtavIe1_Enabled = 0;
     }
+}
 }

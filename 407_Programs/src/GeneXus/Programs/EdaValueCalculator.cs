@@ -11,12 +11,12 @@ namespace GeneXus.Programs {
 	/// writes each score, value and average onto the matching indicator, value and achievement
 	/// rows, then saves remarks, absences and the period grade, and commits everything in cleanup.
 	/// </summary>
-	public class EdaValueCalculator : GXProcedure {
+	public class vlp303 : GXProcedure {
 		/// <summary>
 		/// A standalone instance creates its own context and loads the data stores itself. IsMain =
 		/// true makes cleanup close the connections.
 		/// </summary>
-		public EdaValueCalculator() {
+		public vlp303() {
 			context = new GxContext();
 			DataStoreUtil.LoadDataStores( context);
 			dsDefault = context.GetDataStore("Default");
@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
 		/// This instance shares the caller's context and data stores, and leaves the connections
 		/// open when it finishes.
 		/// </summary>
-		public EdaValueCalculator( IGxContext context) {
+		public vlp303( IGxContext context) {
 			this.context = context;
 			IsMain = false;
 			dsDefault = context.GetDataStore("Default");
@@ -273,7 +273,7 @@ namespace GeneXus.Programs {
 								   ref decimal aP40_e4 ,
 								   ref decimal aP41_e5 )
 		{
-			EdaValueCalculator executePrivateObject = new EdaValueCalculator();
+			vlp303 executePrivateObject = new vlp303();
 			executePrivateObject.AV9AluCodAlu = aP0_AluCodAlu;
 			executePrivateObject.AV48PerConPer = aP1_PerConPer;
 			executePrivateObject.AV38EdACodMod = aP2_EdACodMod;
@@ -375,7 +375,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((EdaValueCalculator)stateInfo).executePrivate();
+				((vlp303)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

@@ -6,7 +6,7 @@ namespace GeneXus.Programs {
    using GeneXus.Mime;
    using GeneXus.WebControls;
    using GeneXus.Security;
-   public partial class StudentEvaluationPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0251 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       protected void RenderHtmlCloseFormR02( )
       {

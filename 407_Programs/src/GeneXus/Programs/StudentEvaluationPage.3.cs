@@ -3,7 +3,7 @@ using System;
 using GeneXus.Http;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-   public partial class StudentEvaluationPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0251 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// This method decodes the posted event name and runs the matching handler. Row events first
@@ -100,10 +100,10 @@ namespace GeneXus.Programs {
                            // The suffix is turned into the row index. For example, "0003" gives 3.
                            nGXsfl_59_idx = (int)(NumberUtil.Val( sEvtType, "."));
                            // The index is padded back to four digits (3 becomes "0003"). It must
-                           // be set before SetSubfileControlNames so that every internal field
+                           // be set before subsflControlProps_592 so that every internal field
                            // name read below refers to this row.
-                           SubfileRowIndex = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_59_idx), 4, 0), 4, "0");
-                           SetSubfileControlNames( ) ;
+                           sGXsfl_59_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_59_idx), 4, 0), 4, "0");
+                           subsflControlProps_592( ) ;
                            // Key values are converted with CToN using the separators given. The
                            // result is truncated to int by the cast.
                            A246EdaNumAlu = (int)(context.localUtil.CToN( cgiGet( edtEdaNumAlu_Internalname), ",", "."));
@@ -117,7 +117,7 @@ namespace GeneXus.Programs {
                            A126EdACodMod = cgiGet( edtEdACodMod_Internalname);
                            A241EdAConPro = (int)(context.localUtil.CToN( cgiGet( edtEdAConPro_Internalname), ",", "."));
                            // The group code is kept as posted, without case conversion.
-                           EvaluationGroupCode = cgiGet( edtEdaCodGru_Internalname);
+                           A130EdaCodGru = cgiGet( edtEdaCodGru_Internalname);
                            // This code is uppercased like the name. Its n-flag is cleared so it
                            // counts as present.
                            A242EdACodPro = StringUtil.Upper( cgiGet( edtEdACodPro_Internalname));
@@ -643,7 +643,7 @@ namespace GeneXus.Programs {
                            // The row check runs only after all posted row values have been read.
                            // If it sets GxWebError, the method returns at once: no event runs and
                            // the request is not marked handled.
-                           CheckSecurityRowR059( SubfileRowIndex) ;
+                           CheckSecurityRowR059( sGXsfl_59_idx) ;
                            if ( GxWebError != 0 )
                            {
                               // Returning here skips the handled flag at the end, unlike every

@@ -25,7 +25,7 @@ using GeneXus.Encryption;
 
 namespace GeneXus.Programs
 {
-	public partial class StudentEvaluationPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0251 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void HandleRedirect( )
 		{
@@ -81,8 +81,8 @@ namespace GeneXus.Programs
 						gxfirstwebparm = GetNextPar( );
 						if ( ! ( entryPointCalled || isAjaxCallMode( ) || isFullAjaxMode( ) ) )
 						{
-							UserCode = gxfirstwebparm;
-							AssignAttri("", false, "AV76UsuCod", UserCode);
+							AV76UsuCod = gxfirstwebparm;
+							AssignAttri("", false, "AV76UsuCod", AV76UsuCod);
 							// When the first parameter is "viewer", none of the remaining
 							// parameters are read and the subject, group, concept and period keep
 							// whatever values they already hold.
@@ -92,17 +92,17 @@ namespace GeneXus.Programs
 								// Values that do not parse as numbers are truncated by the cast.
 								// The concept code is shown with up to 6 digits, the academic
 								// period with 5 and the period number with 2.
-								EvaluationConceptCode = (int)(NumberUtil.Val( GetNextPar( ), "."));
-								AssignAttri("", false, "AV40EdAConPro", StringUtil.LTrimStr( (decimal)(EvaluationConceptCode), 6, 0));
-								EvaluationGroupCode = GetNextPar( );
+								AV40EdAConPro = (int)(NumberUtil.Val( GetNextPar( ), "."));
+								AssignAttri("", false, "AV40EdAConPro", StringUtil.LTrimStr( (decimal)(AV40EdAConPro), 6, 0));
+								A130EdaCodGru = GetNextPar( );
 								A245EdAPeriod = (int)(NumberUtil.Val( GetNextPar( ), "."));
 								AssignAttri("", false, "A245EdAPeriod", StringUtil.LTrimStr( (decimal)(A245EdAPeriod), 5, 0));
 								AV71periodo = (short)(NumberUtil.Val( GetNextPar( ), "."));
 								AssignAttri("", false, "AV71periodo", StringUtil.LTrimStr( (decimal)(AV71periodo), 2, 0));
-								ProgramName = GetNextPar( );
-								AssignAttri("", false, "AV44EsgNomPro", ProgramName);
-								PeriodName = GetNextPar( );
-								AssignAttri("", false, "AV45EsGPerNom", PeriodName);
+								AV44EsgNomPro = GetNextPar( );
+								AssignAttri("", false, "AV44EsgNomPro", AV44EsgNomPro);
+								AV45EsGPerNom = GetNextPar( );
+								AssignAttri("", false, "AV45EsGPerNom", AV45EsGPerNom);
 							}
 						}
 					}
@@ -127,7 +127,7 @@ namespace GeneXus.Programs
 		protected void gxnrGrilla1_newrow( )
 		{
 			GxWebStd.set_html_headers( context, 0, "", "");
-			SetSubfileControlNames( ) ;
+			subsflControlProps_592( ) ;
 			while ( ( nGXsfl_59_idx <= nRC_GXsfl_59 ) )
 			{
 				SendGridRow( ) ;
@@ -138,16 +138,16 @@ namespace GeneXus.Programs
 				// when that condition does not hold.
 				nGXsfl_59_idx = ((subGrilla1_Islastpage==1)&&(nGXsfl_59_idx+1>subGrilla1_fnc_Recordsperpage( )) ? 1 : nGXsfl_59_idx+1);
 				// The row suffix is the index padded to 4 digits; row 7 becomes "0007".
-				SubfileRowIndex = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_59_idx), 4, 0), 4, "0");
-				SetSubfileControlNames( ) ;
+				sGXsfl_59_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_59_idx), 4, 0), 4, "0");
+				subsflControlProps_592( ) ;
 			}
 			context.httpAjaxContext.ajax_rspEndCmp();
 			AddString( context.httpAjaxContext.getJSONContainerResponse( Grilla1Container)) ;
 		}
 
-		protected void gxgrGrilla1_refresh( int EvaluationConceptCode ,
+		protected void gxgrGrilla1_refresh( int AV40EdAConPro ,
                                            string A126EdACodMod ,
-                                           string EvaluationGroupCode ,
+                                           string A130EdaCodGru ,
                                            int A245EdAPeriod ,
                                            short A131EdAPerEva ,
                                            int A4774EdAPerAca ,
@@ -268,8 +268,8 @@ namespace GeneXus.Programs
 			}
 			wbStart = 59;
 			nGXsfl_59_idx = 1;
-			SubfileRowIndex = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_59_idx), 4, 0), 4, "0");
-			SetSubfileControlNames( ) ;
+			sGXsfl_59_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_59_idx), 4, 0), 4, "0");
+			subsflControlProps_592( ) ;
 			bGXsfl_59_Refreshing = true;
 			Grilla1Container.AddObjectProperty("GridName", "Grilla1");
 			Grilla1Container.AddObjectProperty("CmpContext", "");
@@ -288,9 +288,9 @@ namespace GeneXus.Programs
 			// already returned. Otherwise the grid keeps its properties but gets no rows.
 			if ( ! ( context.WillRedirect( ) || ( context.nUserReturn == 1 ) ) )
 			{
-				SetSubfileControlNames( ) ;
+				subsflControlProps_592( ) ;
 				/* Using cursor H00R02 */
-				pr_default.execute(0, new Object[] {A126EdACodMod, EvaluationGroupCode, A245EdAPeriod, EvaluationConceptCode});
+				pr_default.execute(0, new Object[] {A126EdACodMod, A130EdaCodGru, A245EdAPeriod, AV40EdAConPro});
 				// Status 101 marks the end of the cursor. Each row is loaded into the attributes
 				// before the Load event runs for that student.
 				while ( (pr_default.getStatus(0) != 101) )
@@ -403,7 +403,7 @@ namespace GeneXus.Programs
 				AssignAttri("", false, "A245EdAPeriod", StringUtil.LTrimStr( (decimal)(A245EdAPeriod), 5, 0));
 				AV71periodo = (short)(context.localUtil.CToN( cgiGet( edtavPeriodo_Internalname), ",", "."));
 				AssignAttri("", false, "AV71periodo", StringUtil.LTrimStr( (decimal)(AV71periodo), 2, 0));
-				EvaluationGroupCode = cgiGet( edtEdaCodGru_Internalname);
+				A130EdaCodGru = cgiGet( edtEdaCodGru_Internalname);
 				A126EdACodMod = cgiGet( edtEdACodMod_Internalname);
 				// The error counter must lie in 0 to 999999. Out-of-range or malformed input is
 				// reported against vERRORG, focus moves there and the value is reset to 0.
@@ -445,7 +445,7 @@ namespace GeneXus.Programs
 			// The page looks up the unit belonging to the user code from the query string. When it
 			// differs from the session unit, the page sends the user to spw.aspx and disables the
 			// form. The rest of this routine still runs afterwards.
-			new pro008(context ).execute( UserCode, out  AV57idr) ;
+			new pro008(context ).execute( AV76UsuCod, out  AV57idr) ;
 			if ( StringUtil.StrCmp(AV51ID, AV57idr) != 0 )
 			{
 				CallWebObject(formatLink("spw.aspx") );
@@ -558,7 +558,7 @@ namespace GeneXus.Programs
 			AV78y = 6;
 			AssignAttri("", false, "AV78y", StringUtil.LTrimStr( (decimal)(AV78y), 4, 0));
 			/* Using cursor H00R03 */
-			pr_default.execute(1, new Object[] {EvaluationConceptCode, AV71periodo});
+			pr_default.execute(1, new Object[] {AV40EdAConPro, AV71periodo});
 			while ( (pr_default.getStatus(1) != 101) )
 			{
 				A2896ProPerLog = H00R03_A2896ProPerLog[0];

@@ -15,11 +15,11 @@ using System.Xml.Serialization;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-	public partial class StudentEvaluationPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0251 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Reads every posted row of grid 59, checks each numeric cell's format range, then zeroes
-		/// grades outside the configured min/max and passes the row to EdaValueCalculator. Rows are
+		/// grades outside the configured min/max and passes the row to vlp303. Rows are
 		/// saved one at a time inside the loop, so a row saved earlier is not undone when a later
 		/// row stops the method. After the loop a single pop-up reports either success or that some
 		/// values were reset.
@@ -57,7 +57,7 @@ namespace GeneXus.Programs
 				A122PerConPer = (int)(context.localUtil.CToN( cgiGet( edtPerConPer_Internalname), ",", "."));
 				A126EdACodMod = cgiGet( edtEdACodMod_Internalname);
 				A241EdAConPro = (int)(context.localUtil.CToN( cgiGet( edtEdAConPro_Internalname), ",", "."));
-				EvaluationGroupCode = cgiGet( edtEdaCodGru_Internalname);
+				A130EdaCodGru = cgiGet( edtEdaCodGru_Internalname);
 				A242EdACodPro = StringUtil.Upper( cgiGet( edtEdACodPro_Internalname));
 				n242EdACodPro = false;
 				// Each grade cell is parsed twice, once per bound. The upper bound is decimal(999,
@@ -737,11 +737,11 @@ namespace GeneXus.Programs
 				// grades it receives are the ones already zeroed above, so a reset value is stored
 				// as 0. Period, concept code and periodo are pushed back to the client right after
 				// the call.
-				new EdaValueCalculator(context ).execute( ref  A125AluCodAlu,  ref  A122PerConPer,  ref  A126EdACodMod,  ref  EvaluationGroupCode,  ref  A245EdAPeriod,  ref  EvaluationConceptCode,  ref  AV71periodo,  ref  AV46Fallas,  ref  AV65logroD,  ref  AV59IndCodInd,  ref  AV6a1,  ref  AV38e1,  ref  AV13d1,  ref  AV24d2,  ref  AV31d3,  ref  AV32d4,  ref  AV33d5,  ref  AV34d6,  ref  AV35d7,  ref  AV36d8,  ref  AV37d9,  ref  AV14d10,  ref  AV15d11,  ref  AV16d12,  ref  AV17d13,  ref  AV18d14,  ref  AV19d15,  ref  AV20d16,  ref  AV21d17,  ref  AV22d18,  ref  AV23d19,  ref  AV25d20,  ref  AV26d21,  ref  AV27d22,  ref  AV28d23,  ref  AV29d24,  ref  AV30d25,  ref  AV80EdaObsPer,  ref  AV83e2,  ref  AV84e3,  ref  AV85e4,  ref  AV86e5 ) ;
+				new vlp303(context ).execute( ref  A125AluCodAlu,  ref  A122PerConPer,  ref  A126EdACodMod,  ref  A130EdaCodGru,  ref  A245EdAPeriod,  ref  AV40EdAConPro,  ref  AV71periodo,  ref  AV46Fallas,  ref  AV65logroD,  ref  AV59IndCodInd,  ref  AV6a1,  ref  AV38e1,  ref  AV13d1,  ref  AV24d2,  ref  AV31d3,  ref  AV32d4,  ref  AV33d5,  ref  AV34d6,  ref  AV35d7,  ref  AV36d8,  ref  AV37d9,  ref  AV14d10,  ref  AV15d11,  ref  AV16d12,  ref  AV17d13,  ref  AV18d14,  ref  AV19d15,  ref  AV20d16,  ref  AV21d17,  ref  AV22d18,  ref  AV23d19,  ref  AV25d20,  ref  AV26d21,  ref  AV27d22,  ref  AV28d23,  ref  AV29d24,  ref  AV30d25,  ref  AV80EdaObsPer,  ref  AV83e2,  ref  AV84e3,  ref  AV85e4,  ref  AV86e5 ) ;
 				AssignAttri("", false, "A245EdAPeriod", StringUtil.LTrimStr( (decimal)(A245EdAPeriod), 5, 0));
 				// The client attribute is named AV40EdAConPro, while the value sent comes from
-				// EvaluationConceptCode.
-				AssignAttri("", false, "AV40EdAConPro", StringUtil.LTrimStr( (decimal)(EvaluationConceptCode), 6, 0));
+				// AV40EdAConPro.
+				AssignAttri("", false, "AV40EdAConPro", StringUtil.LTrimStr( (decimal)(AV40EdAConPro), 6, 0));
 				AssignAttri("", false, "AV71periodo", StringUtil.LTrimStr( (decimal)(AV71periodo), 2, 0));
 			}
 			// An index still at 0 means no row was read. Row 1's control names are set up anyway,
@@ -750,8 +750,8 @@ namespace GeneXus.Programs
 			{
 				nGXsfl_59_idx = 1;
 				// Same four-digit padding as in the loop: 1 becomes "0001".
-				SubfileRowIndex = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_59_idx), 4, 0), 4, "0");
-				SetSubfileControlNames( ) ;
+				sGXsfl_59_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_59_idx), 4, 0), 4, "0");
+				subsflControlProps_592( ) ;
 			}
 			// Whatever row the loop stopped on, the row index is left at 1 after processing.
 			nGXsfl_59_fel_idx = 1;

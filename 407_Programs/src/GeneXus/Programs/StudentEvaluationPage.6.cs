@@ -14,7 +14,7 @@ using GeneXus.Encryption;
 using GeneXus.Http.HttpMultipartParser;
 namespace GeneXus.Programs
 {
-   public partial class StudentEvaluationPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0251 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Loads at most one evaluation row for the student, subject, group and period, then resets
@@ -24,12 +24,12 @@ namespace GeneXus.Programs
       private void LoadStudentEvaluation( )
       {
          /* Using cursor H00R05 */
-         pr_default.execute(3, new Object[] {A125AluCodAlu, A122PerConPer, A126EdACodMod, EvaluationConceptCode, EvaluationGroupCode, AV71periodo, A245EdAPeriod});
+         pr_default.execute(3, new Object[] {A125AluCodAlu, A122PerConPer, A126EdACodMod, AV40EdAConPro, A130EdaCodGru, AV71periodo, A245EdAPeriod});
          while ( (pr_default.getStatus(3) != 101) )
          {
             A4774EdAPerAca = H00R05_A4774EdAPerAca[0] ;
             A131EdAPerEva = H00R05_A131EdAPerEva[0] ;
-            EvaluationGroupCode = H00R05_A130EdaCodGru[0] ;
+            A130EdaCodGru = H00R05_A130EdaCodGru[0] ;
             A241EdAConPro = H00R05_A241EdAConPro[0] ;
             A126EdACodMod = H00R05_A126EdACodMod[0] ;
             A122PerConPer = H00R05_A122PerConPer[0] ;
@@ -52,7 +52,7 @@ namespace GeneXus.Programs
             AV5EdACodMod = A126EdACodMod;
             AssignAttri("", false, "AV5EdACodMod", AV5EdACodMod);
             GxWebStd.gx_hidden_field( context, "gxhash_vEDACODMOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV5EdACodMod, "")), context));
-            AV39EdaCodGru = EvaluationGroupCode;
+            AV39EdaCodGru = A130EdaCodGru;
             AssignAttri("", false, "AV39EdaCodGru", AV39EdaCodGru);
             GxWebStd.gx_hidden_field( context, "gxhash_vEDACODGRU", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV39EdaCodGru, "")), context));
             AV43EdaPeriod = A245EdAPeriod;
@@ -96,7 +96,7 @@ namespace GeneXus.Programs
       protected void LoadLogValues( )
       {
          /* Using cursor H00R06 */
-         pr_default.execute(4, new Object[] {AV7AluCodAlu, AV70PerConPer, AV5EdACodMod, EvaluationConceptCode, AV39EdaCodGru, AV43EdaPeriod, AV71periodo});
+         pr_default.execute(4, new Object[] {AV7AluCodAlu, AV70PerConPer, AV5EdACodMod, AV40EdAConPro, AV39EdaCodGru, AV43EdaPeriod, AV71periodo});
          while ( (pr_default.getStatus(4) != 101) )
          {
             A1561LoACodLog = H00R06_A1561LoACodLog[0] ;
@@ -134,7 +134,7 @@ namespace GeneXus.Programs
             AssignAttri("", false, "AV12carga", StringUtil.LTrimStr( (decimal)(AV12carga), 4, 0));
             GxWebStd.gx_hidden_field( context, "gxhash_vCARGA", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV12carga), "ZZZ9"), context));
             /* Using cursor H00R07 */
-            pr_default.execute(5, new Object[] {AV7AluCodAlu, AV70PerConPer, AV5EdACodMod, EvaluationConceptCode, AV39EdaCodGru, AV43EdaPeriod, AV71periodo});
+            pr_default.execute(5, new Object[] {AV7AluCodAlu, AV70PerConPer, AV5EdACodMod, AV40EdAConPro, AV39EdaCodGru, AV43EdaPeriod, AV71periodo});
             while ( (pr_default.getStatus(5) != 101) )
             {
                A125AluCodAlu = H00R07_A125AluCodAlu[0] ;
@@ -220,7 +220,7 @@ namespace GeneXus.Programs
       protected void LoadDesignationValues( )
       {
          /* Using cursor H00R08 */
-         pr_default.execute(6, new Object[] {AV7AluCodAlu, AV70PerConPer, AV5EdACodMod, EvaluationConceptCode, AV43EdaPeriod, AV71periodo});
+         pr_default.execute(6, new Object[] {AV7AluCodAlu, AV70PerConPer, AV5EdACodMod, AV40EdAConPro, AV43EdaPeriod, AV71periodo});
          while ( (pr_default.getStatus(6) != 101) )
          {
             A4IndCodInd = H00R08_A4IndCodInd[0] ;
@@ -691,8 +691,8 @@ namespace GeneXus.Programs
          // The link parameters are joined with commas and carry a 6-character checksum. The whole
          // string is then encrypted with the site key, so the target page gets its parameters in a
          // form that can be checked.
-         GXEncryptionTmp = "wv0039.aspx"+UrlEncode(""+A122PerConPer)+","+UrlEncode(StringUtil.RTrim(A125AluCodAlu))+","+UrlEncode(StringUtil.RTrim(A124PerNomCom))+","+UrlEncode(StringUtil.RTrim(EvaluationGroupCode)) ;
-         context.PopUp(formatLink("wv0039.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {"A122PerConPer","A125AluCodAlu","A124PerNomCom","EvaluationGroupCode"});
+         GXEncryptionTmp = "wv0039.aspx"+UrlEncode(""+A122PerConPer)+","+UrlEncode(StringUtil.RTrim(A125AluCodAlu))+","+UrlEncode(StringUtil.RTrim(A124PerNomCom))+","+UrlEncode(StringUtil.RTrim(A130EdaCodGru)) ;
+         context.PopUp(formatLink("wv0039.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {"A122PerConPer","A125AluCodAlu","A124PerNomCom","A130EdaCodGru"});
       }
    }
 }

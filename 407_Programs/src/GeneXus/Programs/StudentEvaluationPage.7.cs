@@ -8,7 +8,7 @@ using System.Web.SessionState;
 
 namespace GeneXus.Programs
 {
-	public partial class StudentEvaluationPage : GXHttpHandler, IRequiresSessionState
+	public partial class wv0251 : GXHttpHandler, IRequiresSessionState
 	{
 		/// <summary>
 		/// Writes the tail of the inner layout table: the upper save and back buttons, the message
@@ -45,10 +45,10 @@ namespace GeneXus.Programs
 				// The back button raises the CANCEL event. It is repeated at lines 44, 596 and
 				// 606, and all four copies must be kept in step.
 				GxWebStd.gx_button_ctrl( context, bttButton2_Internalname, "gx.evt.setGridEvt("+StringUtil.Str( (decimal)(59), 2, 0)+",null);", "Regresar", bttButton2_Jsonclick, 1, "Regresar o Cancelar", "", StyleString, ClassString, 1, 1, "standard", "'',false,'ECANCEL.'", TempTags, "", context.GetButtonType( ), "HLP_Wv0251.htm");
-				// Unlike the buttons, this focus handler carries SubfileRowIndex. The field's
+				// Unlike the buttons, this focus handler carries sGXsfl_59_idx. The field's
 				// focus event is therefore tied to whatever grid row index is current when the
 				// page is drawn.
-				TempTags = "  onfocus=\"gx.evt.onfocus(this, 48,'',false,'"+SubfileRowIndex+"',0)\"" ;
+				TempTags = "  onfocus=\"gx.evt.onfocus(this, 48,'',false,'"+sGXsfl_59_idx+"',0)\"" ;
 				// Integer field for AV89errorG, six digits wide ("ZZZZZ9", up to 999999), checked
 				// as an integer on change and on blur. It is shown only while edtavErrorg_Visible
 				// is nonzero.
@@ -365,9 +365,9 @@ namespace GeneXus.Programs
 					Grilla1Column.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( (decimal)(A241EdAConPro), 6, 0, ".", "")));
 					Grilla1Container.AddColumnProperties(Grilla1Column);
 					Grilla1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
-					// The group code column takes EvaluationGroupCode, while its neighbours take
+					// The group code column takes A130EdaCodGru, while its neighbours take
 					// the record attributes.
-					Grilla1Column.AddObjectProperty("Value", StringUtil.RTrim( EvaluationGroupCode));
+					Grilla1Column.AddObjectProperty("Value", StringUtil.RTrim( A130EdaCodGru));
 					Grilla1Container.AddColumnProperties(Grilla1Column);
 					Grilla1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
 					Grilla1Column.AddObjectProperty("Value", StringUtil.RTrim( A242EdACodPro));

@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
    using System.Web.SessionState;
    using System.Web;
 
-   public partial class StudentEvaluationPage : GXHttpHandler, IRequiresSessionState
+   public partial class wv0251 : GXHttpHandler, IRequiresSessionState
    {
       /// <summary>
       /// Writes every hidden field the client needs to rebuild page state on the next postback. The
@@ -36,8 +36,8 @@ namespace GeneXus.Programs {
          // Integer fields are formatted with NToC at a fixed width and scale and then
          // left-trimmed, so the field holds only the digits. For example, a code of 42 at width 6
          // is written as "42".
-         GxWebStd.gx_hidden_field(context, "vEDACONPRO", StringUtil.LTrim( StringUtil.NToC( (decimal)(EvaluationConceptCode), 6, 0, ",", "")));
-         GxWebStd.gx_hidden_field(context, "vESGPERNOM", StringUtil.RTrim( PeriodName));
+         GxWebStd.gx_hidden_field(context, "vEDACONPRO", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV40EdAConPro), 6, 0, ",", "")));
+         GxWebStd.gx_hidden_field(context, "vESGPERNOM", StringUtil.RTrim( AV45EsGPerNom));
          // The record values from here on are sent without a signed token, so the page does not
          // treat them as protected against client edits.
          GxWebStd.gx_hidden_field(context, "EDAPEREVA", StringUtil.LTrim( StringUtil.NToC( (decimal)(A131EdAPerEva), 2, 0, ",", "")));

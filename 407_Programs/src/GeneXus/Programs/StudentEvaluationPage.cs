@@ -2,7 +2,7 @@ namespace GeneXus.Programs {
    using GeneXus.Encryption;
    using GeneXus.Http;
    using GeneXus.Utils;
-   public partial class StudentEvaluationPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0251 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Entry point for every request to this page. It reads the first URL parameter and decides
@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
                      nGXsfl_59_idx = (int)(NumberUtil.Val( GetNextPar( ), "."));
                      // Kept as text. Unlike the two values before it, it is not converted to a
                      // number.
-                     SubfileRowIndex = GetNextPar( );
+                     sGXsfl_59_idx = GetNextPar( );
                      // From here on, each control setting arrives as a number. Visible and enabled
                      // flags, and back colours, are all truncated to int.
                      edtavFallas_Enabled = (int)(NumberUtil.Val( GetNextPar( ), "."));
@@ -230,9 +230,9 @@ namespace GeneXus.Programs {
                      // the same block of visibility, enabled, colour, title and tooltip settings,
                      // then the record and variable values the refresh needs. Both blocks must
                      // stay in the same order as the client sends them.
-                     EvaluationConceptCode = (int)(NumberUtil.Val( GetNextPar( ), "."));
+                     AV40EdAConPro = (int)(NumberUtil.Val( GetNextPar( ), "."));
                      A126EdACodMod = GetNextPar( );
-                     EvaluationGroupCode = GetNextPar( );
+                     A130EdaCodGru = GetNextPar( );
                      A245EdAPeriod = (int)(NumberUtil.Val( GetNextPar( ), "."));
                      edtavFallas_Enabled = (int)(NumberUtil.Val( GetNextPar( ), "."));
                      edtavE1_Visible = (int)(NumberUtil.Val( GetNextPar( ), "."));
@@ -428,7 +428,7 @@ namespace GeneXus.Programs {
                         // The arguments are passed in exactly the order they were read above. If a
                         // parameter is added to the request, it has to be read in its matching
                         // place and passed here as well.
-                        gxgrGrilla1_refresh( EvaluationConceptCode, A126EdACodMod, EvaluationGroupCode, A245EdAPeriod, A131EdAPerEva, A4774EdAPerAca, AV71periodo, A4398EdAFalPer, A4776EdANotPer, A4787EdAObsPer, AV6a1, AV38e1, AV83e2, AV84e3, AV85e4, AV86e5, AV13d1, AV15d11, AV16d12, AV17d13, AV18d14, AV19d15, AV20d16, AV21d17, AV22d18, AV23d19, AV24d2, AV25d20, AV26d21, AV27d22, AV28d23, AV29d24, AV30d25, AV31d3, AV32d4, AV33d5, AV34d6, AV35d7, AV36d8, AV37d9, AV51ID, AV52id1, AV53id2, AV54Id3, AV55Id4, AV56Id5, A1559LoAPeriod, A1560LoAPerVal, AV7AluCodAlu, AV70PerConPer, AV5EdACodMod, AV39EdaCodGru, AV43EdaPeriod, A1561LoACodLog, A2885LoAVlrCtv, A4IndCodInd, A2608ValCodVca, AV12carga, A1540DesIndCod, A1562DesIndVlr) ;
+                        gxgrGrilla1_refresh( AV40EdAConPro, A126EdACodMod, A130EdaCodGru, A245EdAPeriod, A131EdAPerEva, A4774EdAPerAca, AV71periodo, A4398EdAFalPer, A4776EdANotPer, A4787EdAObsPer, AV6a1, AV38e1, AV83e2, AV84e3, AV85e4, AV86e5, AV13d1, AV15d11, AV16d12, AV17d13, AV18d14, AV19d15, AV20d16, AV21d17, AV22d18, AV23d19, AV24d2, AV25d20, AV26d21, AV27d22, AV28d23, AV29d24, AV30d25, AV31d3, AV32d4, AV33d5, AV34d6, AV35d7, AV36d8, AV37d9, AV51ID, AV52id1, AV53id2, AV54Id3, AV55Id4, AV56Id5, A1559LoAPeriod, A1560LoAPerVal, AV7AluCodAlu, AV70PerConPer, AV5EdACodMod, AV39EdaCodGru, AV43EdaPeriod, A1561LoACodLog, A2885LoAVlrCtv, A4IndCodInd, A2608ValCodVca, AV12carga, A1540DesIndCod, A1562DesIndVlr) ;
                         // The site key is loaded before the integrity footer hashes are written.
                         // It is loaded again before the JSON response is added, so the response is
                         // produced with the site key in place.
