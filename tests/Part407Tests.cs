@@ -117,6 +117,10 @@ public class Part407Tests
 		Assert.Equal("D1=5.00,D2=2.00,N1=4.00|BIM01=4.00,LOG01=3.50|IND1=3.50,IND2=4.00|1=Mejora=3.63", Saved("A002"));
 		Assert.Equal("D1=4.00,D2=3.00,N1=4.50|BIM01=4.50,LOG01=3.50|IND1=3.50,IND2=4.50|2=Participa=3.75", Saved("A001"));
 		Assert.Equal("5,0", Form(saved.Body)["vD1_0002"]);
+
+		// A student's name opens the photo (wv0039) with the student's person, code, name and group.
+		string photo = HttpUtility.HtmlDecode(Regex.Match(Post(saved, session, "E'FOTO'.0002").Body, "href=\"[^\"]*wv0039.aspx\\?([^\"]*)\"").Groups[1].Value);
+		Assert.StartsWith("wv0039.aspx8,A002,ACOSTA+LUIS,G1", Crypto.Decrypt64(photo, Key));
 	}
 
 	[Fact]
