@@ -1319,3 +1319,14 @@ CREATE TABLE [FecVal] ([FecValAno] INT NOT NULL, [FecValPer] SMALLINT NOT NULL, 
   [FecValIni] DATETIME NULL, [FecValFin] DATETIME NULL, [FecPlaIni] DATETIME NULL, [FecPlaFin] DATETIME NULL,
   PRIMARY KEY ([FecValAno], [FecValPer], [FecValMod]));
 CREATE VIEW [FechasValor] AS SELECT * FROM [FecVal];
+-- Part 405 (cash register and interest procedures): the cashier's shift hours by weekday (CCaja),
+-- the register's opening/closing movements (ICaja), the month's cut dates (FcCoMe); TCobranza and
+-- TPacientes as InstallmentTempSalesLoader reads them (the charges with their state, the programs).
+CREATE TABLE [CCaja] ([CajUsuCod] CHAR(20) NOT NULL, [CajSedDia] SMALLINT NOT NULL, [CajHorIni] DATETIME NULL,
+  [CajHorFin] DATETIME NULL, PRIMARY KEY ([CajUsuCod], [CajSedDia]));
+CREATE TABLE [ICaja] ([IcaConIca] INT NOT NULL, [IcaUsuIca] CHAR(20) NULL, [IcaFecIca] DATETIME NULL,
+  [IcaTipMov] CHAR(1) NULL, PRIMARY KEY ([IcaConIca]));
+CREATE TABLE [FcCoMe] ([FcCAnoFcM] SMALLINT NOT NULL, [FcCMesFcM] SMALLINT NOT NULL, [FcCCobUno] DATETIME NULL,
+  [FcCCobDos] DATETIME NULL, [FcCCobTre] DATETIME NULL, [FcCFchCau] DATETIME NULL, PRIMARY KEY ([FcCAnoFcM], [FcCMesFcM]));
+CREATE VIEW [TCobranza] AS SELECT *, [CobEstado] AS [CobEstEdo] FROM [TCobros];
+CREATE VIEW [TPacientes] AS SELECT [PacCodPac], [PacNomPac] FROM [Programa];

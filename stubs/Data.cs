@@ -470,6 +470,14 @@ namespace GeneXus.Data.NTier
 			return names;
 		}
 
+		/// <summary>A query without a parameter list nor block size, given its cache frequency and
+		/// nested-cursor flag (InstallmentTempSalesLoader__default): values go to the @names in order.</summary>
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			int cacheFrequency, bool hasNestedCursor)
+			: this(name, stmt, hold, errMask, xmlRead, parent, 1, cacheFrequency, hasNestedCursor, false)
+		{
+		}
+
 		/// <summary>The same query without the for-first flag (given as not for-first).</summary>
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			int blockSize, int cacheFrequency, bool hasNestedCursor)
@@ -839,6 +847,9 @@ namespace GeneXus.Data.NTier.ADO
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			int blockSize, int cacheFrequency, bool hasNestedCursor)
 			: base(name, stmt, hold, errMask, xmlRead, parent, blockSize, cacheFrequency, hasNestedCursor) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			int cacheFrequency, bool hasNestedCursor)
+			: base(name, stmt, hold, errMask, xmlRead, parent, cacheFrequency, hasNestedCursor) { }
 	}
 
 	public abstract class Cursor : NTier.Cursor
@@ -887,6 +898,9 @@ namespace GeneXus.Programs
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			int blockSize, int cacheFrequency, bool hasNestedCursor)
 			: base(name, stmt, hold, errMask, xmlRead, parent, blockSize, cacheFrequency, hasNestedCursor) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			int cacheFrequency, bool hasNestedCursor)
+			: base(name, stmt, hold, errMask, xmlRead, parent, cacheFrequency, hasNestedCursor) { }
 	}
 
 	public abstract class Cursor : GeneXus.Data.NTier.Cursor
