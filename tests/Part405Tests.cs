@@ -1,0 +1,198 @@
+using System;
+using GeneXus.Programs;
+using Xunit;
+
+/// <summary>Part 405: the cash register's procedures, each through execute (the page that calls
+/// them, CashRegisterPage, is not in the build): the shift check, the loaders of the user's working
+/// list of charges (TmpPagos) and of the sale of a person's installments, and the interest
+/// procedures that price that list.</summary>
+public class Part405Tests
+{
+	static string S(string sql) { return Convert.ToString(TestDb.Scalar(sql)); }
+
+	/// <summary>Person 7's two charges of service 10 (one with a balance, one paid), the service and
+	/// the program's approval code.</summary>
+	static void Charges()
+	{
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoNom], [SerEcoCod]) VALUES (10, 'PENSION', 'PEN')");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobFchVen], [CobFchGen], [CobNivCob], [CobFacNro], [CobValDes], [CobEstado]) VALUES (7, 1, 3, 2026, 10, 1, 300000, 50000, '2000-03-10', '2026-02-20', 'PRG1', 501, 1000, 'A')");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobFchVen], [CobFchGen], [CobNivCob], [CobFacNro], [CobValDes], [CobEstado]) VALUES (7, 2, 4, 2026, 10, 1, 100000, 100000, '2999-04-10', '2026-03-20', 'PRG1', 502, 0, 'A')");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (8, 1, 3, 2026, 10, 1, 90000, 0)");
+		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod], [PerAdmCon]) VALUES (7, 'PRG1', 'APR-1', 1)");
+	}
+
+	static string List()
+	{
+		return S("SELECT GROUP_CONCAT(x, ';') FROM (SELECT TRIM([TpaUsuCod]) || '|' || [TpaNroCuo] || '|' || TRIM([TpaNomSer]) || '|' || TRIM([TpaSerCod]) || '|' || [TpaValCob] || '|' || [TpaValAbo] || '|' || TRIM([TpaNombre]) || '|' || TRIM([TpaConTra]) || '|' || [TpaFacNro] || '|' || [TpaNroDia] || '|' || [TpaValInt] AS x FROM [TmpPagos] ORDER BY [TpaNroCuo])");
+	}
+
+	[Fact]
+	public void PaymentsTempLoaderCopiesThePersonsChargesIntoTheUsersList()
+	{
+		TestDb.Fresh();
+		Charges();
+		new PaymentsTempLoader().execute("CAJERO", 7);
+		Assert.Equal("CAJERO|1|PENSION|PEN|300000|50000|PRG1|APR-1|501|0|0;CAJERO|2|PENSION|PEN|100000|100000|PRG1|APR-1|502|0|0", List());
+	}
+
+	[Fact]
+	public void CollectionPaymentsProcedureMarksTheOverdueCharges()
+	{
+		TestDb.Fresh();
+		Charges();
+		new CollectionPaymentsProcedure().execute("CAJERO", 7);
+		Assert.Equal("CAJERO|1|PENSION|PEN|300000|50000|PRG1|APR-1|501|1|0;CAJERO|2|PENSION|PEN|100000|100000|PRG1|APR-1|502|0|0", List());
+	}
+
+	[Fact]
+	public void TempPaymentLoaderTakesOnlyTheApprovalCodeOfTheChargesConcept()
+	{
+		TestDb.Fresh();
+		Charges();
+		TestDb.Exec("UPDATE [PerAPr] SET [PerAdmCon] = 9");
+		new TempPaymentLoader().execute("CAJERO", 7);
+		Assert.Equal("CAJERO|1|PENSION|PEN|300000|50000|PRG1||501|0|0;CAJERO|2|PENSION|PEN|100000|100000|PRG1||502|0|0", List());
+	}
+
+	[Fact]
+	public void TmpPagosUpdateProcedureCarriesTheDiscount()
+	{
+		TestDb.Fresh();
+		Charges();
+		new TmpPagosUpdateProcedure().execute("CAJERO", 7);
+		Assert.Equal("1000;0", S("SELECT GROUP_CONCAT([TpaValDes], ';') FROM (SELECT [TpaValDes] FROM [TmpPagos] ORDER BY [TpaNroCuo])"));
+		Assert.Equal("2", S("SELECT COUNT(*) FROM [TmpPagos] WHERE [TpaPerCon] = 7 AND TRIM([TpaConTra]) = 'APR-1'"));
+	}
+
+	[Fact]
+	public void InstallmentTempSalesLoaderListsTheOpenChargesOfThePerson()
+	{
+		TestDb.Fresh();
+		Charges();
+		TestDb.Exec("INSERT INTO [Programa] ([PacCodPac], [PacNomPac]) VALUES ('PRG1', 'BACHILLERATO')");
+		TestDb.Exec("INSERT INTO [TTmpVent] ([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor]) VALUES ('WV0267', '7', 'OLD', 1)");
+		new InstallmentTempSalesLoader().execute(7);
+		Assert.Equal("0", S("SELECT COUNT(*) FROM [TTmpVent] WHERE [TmpCodArt] = 'OLD'"));
+		Assert.Equal("1", S("SELECT COUNT(*) FROM [TTmpVent] WHERE [TmpUsuVta] = 'WV0267' AND [TmpPcVta] = '7'"));
+		Assert.Contains("BACHILLERATO", S("SELECT [TmpDesArt] || '|' || IFNULL([TmpCalVta], '') FROM [TTmpVent]"));
+	}
+
+	/// <summary>The shift of today's weekday, open all day; the day's latest movement given.</summary>
+	static string Shift(string lastMovement)
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [CCaja] ([CajUsuCod], [CajSedDia], [CajHorIni], [CajHorFin]) VALUES ('CAJERO', " + ((int)DateTime.Today.DayOfWeek + 1) + ", '1753-01-01 00:00:00', '1753-01-01 23:59:59')");
+		string today = DateTime.Today.ToString("yyyy-MM-dd 00:00:00");
+		TestDb.Exec("INSERT INTO [ICaja] ([IcaConIca], [IcaUsuIca], [IcaFecIca], [IcaTipMov]) VALUES (1, 'CAJERO', '" + today + "', 'I')");
+		TestDb.Exec("INSERT INTO [ICaja] ([IcaConIca], [IcaUsuIca], [IcaFecIca], [IcaTipMov]) VALUES (2, 'CAJERO', '" + today + "', '" + lastMovement + "')");
+		string ok;
+		new CashShiftChecker().execute("CAJERO", out ok);
+		return ok;
+	}
+
+	[Fact]
+	public void CashShiftCheckerOpensWhenTheDaysLastMovementIsAnOpening()
+	{
+		Assert.Equal("S", Shift("I"));
+	}
+
+	[Fact]
+	public void CashShiftCheckerRefusesAClosedRegister()
+	{
+		Assert.Equal("N", Shift("C"));
+		string ok;
+		new CashShiftChecker().execute("OTRO", out ok);
+		Assert.Equal("N", ok);
+	}
+
+	/// <summary>User CAJERO's list for person 7: a charge of 2026/03 with 300000 due, one paid; the
+	/// service's interest settings and the month's cut dates.</summary>
+	static void WorkingList(int year, int month, string lastPayment)
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConVlCaFi], [SerIntMor], [ConIntMor], [ConCarFij], [SerPorIdm], [SerIntDms]) VALUES (10, 5000, 2, 1, 1, 3, 1)");
+		TestDb.Exec("INSERT INTO [TmpPagos] ([TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco], [TpaSerCon], [TpaValCob], [TpaValAbo], [TpaFecUpa]) VALUES ('CAJERO', 7, " + year + ", " + month + ", 1, 10, 1, 300000, 0, " + (lastPayment == null ? "NULL" : "'" + lastPayment + "'") + ")");
+		TestDb.Exec("INSERT INTO [TmpPagos] ([TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco], [TpaSerCon], [TpaValCob], [TpaValAbo]) VALUES ('CAJERO', 7, " + year + ", " + month + ", 2, 10, 1, 100000, 100000)");
+		TestDb.Exec("INSERT INTO [FcCoMe] ([FcCAnoFcM], [FcCMesFcM], [FcCCobUno], [FcCCobDos], [FcCCobTre], [FcCFchCau]) VALUES (2026, 3, '2026-03-10', '2026-03-25', '2026-03-31', '2026-03-05')");
+	}
+
+	static string Priced() { return S("SELECT GROUP_CONCAT(x, ';') FROM (SELECT IFNULL([TpaValInt], '-') || '|' || IFNULL([TpaNroDia], '-') AS x FROM [TmpPagos] ORDER BY [TpaNroCuo])"); }
+
+	[Fact]
+	public void InterestProcedureChargesDailyInterestSinceTheFirstCut()
+	{
+		WorkingList(2026, 3, null);
+		new InterestProcedure().execute("CAJERO", 7, new DateTime(2026, 3, 20));
+		Assert.Equal("3000|10;-|-", Priced());
+	}
+
+	[Fact]
+	public void OverdueInterestProcedureCountsTheDaysSinceTheLastPayment()
+	{
+		WorkingList(2026, 3, "2026-04-05");
+		new OverdueInterestProcedure().execute("CAJERO", 7, new DateTime(2026, 4, 15));
+		Assert.Equal("3000|10;-|-", Priced());
+	}
+
+	[Fact]
+	public void PaymentInterestProcedureChargesUpToTheSecondCut()
+	{
+		WorkingList(2026, 3, null);
+		new PaymentInterestProcedure().execute("CAJERO", 7, new DateTime(2026, 3, 20));
+		Assert.Equal("5000|25;-|-", Priced());
+	}
+
+	[Fact]
+	public void PaymentInterestProcedure3ChargesTheMonthsRateBetweenTheCuts()
+	{
+		WorkingList(2026, 3, null);
+		new PaymentInterestProcedure3().execute("CAJERO", 7, new DateTime(2026, 3, 20));
+		Assert.Equal("9000|15;-|-", Priced());
+	}
+
+	[Fact]
+	public void PaymentInterestProcedure2ChargesDailyInterestBetweenTheCuts()
+	{
+		WorkingList(2026, 3, null);
+		new PaymentInterestProcedure2().execute("CAJERO", 7, new DateTime(2026, 3, 20));
+		Assert.Equal("4500|15;-|-", Priced());
+	}
+
+	[Fact]
+	public void PaymentInterestCalculatorChargesThisMonthsDays()
+	{
+		DateTime t = DateTime.Today;
+		WorkingList(t.Year, t.Month, null);
+		TestDb.Exec("INSERT INTO [FcCoMe] ([FcCAnoFcM], [FcCMesFcM], [FcCCobUno]) VALUES (" + t.Year + ", " + t.Month + ", '" + t.AddDays(-1).ToString("yyyy-MM-dd") + "')");
+		new PaymentInterestCalculator().execute("CAJERO", 7, t);
+		Assert.Equal((300 * t.Day) + "|" + t.Day + ";-|-", Priced());
+	}
+
+	[Fact]
+	public void InterestCalculationProcedureCountsTheDaysFromTheFirstCut()
+	{
+		WorkingList(2026, 3, null);
+		new InterestCalculationProcedure().execute("CAJERO", 7, new DateTime(2026, 3, 20));
+		Assert.Equal("4800|16;-|-", Priced());
+	}
+
+	[Fact]
+	public void InterestCalculatorChargesTheFixedChargeAfterThisMonthsCut()
+	{
+		DateTime t = DateTime.Today;
+		WorkingList(t.Year, t.Month, null);
+		TestDb.Exec("INSERT INTO [FcCoMe] ([FcCAnoFcM], [FcCMesFcM], [FcCCobUno]) VALUES (" + t.Year + ", " + t.Month + ", '" + t.AddDays(-1).ToString("yyyy-MM-dd") + "')");
+		new InterestCalculator().execute("CAJERO", 7);
+		Assert.Equal("5000|" + t.Day + ";-|-", Priced());
+	}
+
+	[Fact]
+	public void CollectionInterestProcedureChargesNothingBeforeTheCut()
+	{
+		DateTime t = DateTime.Today;
+		WorkingList(t.Year, t.Month, null);
+		TestDb.Exec("INSERT INTO [FcCoMe] ([FcCAnoFcM], [FcCMesFcM], [FcCCobUno]) VALUES (" + t.Year + ", " + t.Month + ", '" + t.AddDays(1).ToString("yyyy-MM-dd") + "')");
+		new CollectionInterestProcedure().execute("CAJERO", 7);
+		Assert.Equal("0|0;-|-", Priced());
+	}
+}
