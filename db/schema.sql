@@ -1319,3 +1319,10 @@ CREATE TABLE [FecVal] ([FecValAno] INT NOT NULL, [FecValPer] SMALLINT NOT NULL, 
   [FecValIni] DATETIME NULL, [FecValFin] DATETIME NULL, [FecPlaIni] DATETIME NULL, [FecPlaFin] DATETIME NULL,
   PRIMARY KEY ([FecValAno], [FecValPer], [FecValMod]));
 CREATE VIEW [FechasValor] AS SELECT * FROM [FecVal];
+-- part 393
+-- SaveGroupSchedule writes a group's timetable slot (group, year, product, day, hour): the key is
+-- the five parts its update names; teacher, room and times as its insert gives them.
+CREATE TABLE [GruHor] ([GruGruCod] CHAR(10) NOT NULL, [GruAnoCod] INT NOT NULL, [GruProCod] INT NOT NULL,
+  [GruDiaCod] SMALLINT NOT NULL, [GruHorCod] SMALLINT NOT NULL, [GruDocCon] INT NULL, [GruAulCod] INT NULL,
+  [GruHorIni] DATETIME NULL, [GruHorFin] DATETIME NULL,
+  PRIMARY KEY ([GruGruCod], [GruAnoCod], [GruProCod], [GruDiaCod], [GruHorCod]));
