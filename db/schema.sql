@@ -1330,3 +1330,10 @@ CREATE TABLE [FcCoMe] ([FcCAnoFcM] SMALLINT NOT NULL, [FcCMesFcM] SMALLINT NOT N
   [FcCCobDos] DATETIME NULL, [FcCCobTre] DATETIME NULL, [FcCFchCau] DATETIME NULL, PRIMARY KEY ([FcCAnoFcM], [FcCMesFcM]));
 CREATE VIEW [TCobranza] AS SELECT *, [CobEstado] AS [CobEstEdo] FROM [TCobros];
 CREATE VIEW [TPacientes] AS SELECT [PacCodPac], [PacNomPac] FROM [Programa];
+-- part 393
+-- SaveGroupSchedule writes a group's timetable slot (group, year, product, day, hour): the key is
+-- the five parts its update names; teacher, room and times as its insert gives them.
+CREATE TABLE [GruHor] ([GruGruCod] CHAR(10) NOT NULL, [GruAnoCod] INT NOT NULL, [GruProCod] INT NOT NULL,
+  [GruDiaCod] SMALLINT NOT NULL, [GruHorCod] SMALLINT NOT NULL, [GruDocCon] INT NULL, [GruAulCod] INT NULL,
+  [GruHorIni] DATETIME NULL, [GruHorFin] DATETIME NULL,
+  PRIMARY KEY ([GruGruCod], [GruAnoCod], [GruProCod], [GruDiaCod], [GruHorCod]));
