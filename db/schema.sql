@@ -715,7 +715,7 @@ CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, [P
 -- TmpConEc rows): reads Alumno and Persona (columns added in place), the period's loans
 -- PrestamoPersona with their coupon Asignacion and group MateriaGrupoDocente; clears TmpAfiSa.
 CREATE TABLE [PrestamoPersona] ([PrPCodPrP] INT NOT NULL, [PeACodPea] INT NULL, [PrpPerCon] INT NULL, PRIMARY KEY ([PrPCodPrP]));
-CREATE TABLE [Asignacion] ([PeACodPea] INT NOT NULL, [PrpPerCon] INT NOT NULL, [AsiCupNro] INT NOT NULL, [AsiEstCup] CHAR(1) NULL, PRIMARY KEY ([PeACodPea], [PrpPerCon], [AsiCupNro]));
+CREATE TABLE [Asignacion] ([PeACodPea] INT NOT NULL, [PrpPerCon] INT NOT NULL, [AsiCupNro] INT NOT NULL, [AsiEstCup] CHAR(1) NULL, [PrPCodPrP] INT NULL, [MaGCodGru] CHAR(10) NULL, PRIMARY KEY ([PeACodPea], [PrpPerCon], [AsiCupNro]));
 CREATE TABLE [MateriaGrupoDocente] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, PRIMARY KEY ([PrPCodPrP]));
 -- Part 133
 -- ConMPerMedicineInsert records a medicine (MedCodMed) given in a person's consultation (ConMPer):

@@ -213,6 +213,9 @@ namespace GeneXus.Data.NTier
 		public static DateTime GetGXDate(this IFieldGetter rslt, int id) { return rslt.getGXDate(id); }
 		/// <summary>A date column, its time of day dropped (as getGXDate).</summary>
 		public static DateTime getDate(this IFieldGetter rslt, int id) { return rslt.getGXDate(id); }
+		/// <summary>Whether the getter stands on a row, for a helper that asks before reading it
+		/// (pvepagr__default): the runtime moves to the row before it hands the getter over.</summary>
+		public static bool next(this IFieldGetter rslt) { Cursor c = rslt as Cursor; return c == null || c.HasRow; }
 	}
 
 	public interface IFieldSetter
@@ -321,6 +324,35 @@ namespace GeneXus.Data.NTier
 			return null;
 		}
 
+		/// <summary>A definition of the form {name, SqlDbType, length, decimals}, for a helper that
+		/// binds no values itself (pvepagr__default); a name given twice in a row takes its null
+		/// flag and its value once.</summary>
+		static ParDef AsParDef(Object[] defs, int i)
+		{
+			Object[] d = defs[i] as Object[];
+			if (d == null || d.Length < 4 || !(d[1] is SqlDbType))
+				return null;
+			GXType t;
+			switch ((SqlDbType)d[1])
+			{
+				case SqlDbType.TinyInt: t = GXType.Byte; break;
+				case SqlDbType.SmallInt: t = GXType.Int16; break;
+				case SqlDbType.Int: t = GXType.Int32; break;
+				case SqlDbType.BigInt: t = GXType.Int64; break;
+				case SqlDbType.Decimal: t = GXType.Decimal; break;
+				case SqlDbType.Bit: t = GXType.Boolean; break;
+				case SqlDbType.Date: t = GXType.Date; break;
+				case SqlDbType.DateTime: t = GXType.DateTime; break;
+				case SqlDbType.Char: t = GXType.Char; break;
+				case SqlDbType.NChar: t = GXType.NChar; break;
+				default: t = GXType.VarChar; break;
+			}
+			var p = new ParDef((string)d[0], t, Convert.ToInt32(d[2]), Convert.ToInt32(d[3]));
+			Object[] next = i + 1 < defs.Length ? defs[i + 1] as Object[] : null;
+			p.Nullable = next != null && next.Length > 0 && Equals(next[0], d[0]);
+			return p;
+		}
+
 		public virtual void setParameters(int cursor, IFieldSetter stmt, Object[] parms)
 		{
 			Object[] defs = ((Cursor)stmt).Definition.ParmDefs;
@@ -343,7 +375,7 @@ namespace GeneXus.Data.NTier
 			// A nullable parameter takes two values: its null flag, then the value.
 			for (int i = 0, k = 0; defs != null && i < defs.Length && k < parms.Length; i++)
 			{
-				ParDef p = defs[i] as ParDef;
+				ParDef p = defs[i] as ParDef ?? AsParDef(defs, i);
 				if (p == null)
 				{
 					k++;
@@ -351,7 +383,7 @@ namespace GeneXus.Data.NTier
 				}
 				// An older list names a nullable parameter twice in a row: the pair takes its null
 				// flag and its value.
-				bool pair = p.Nullable && i + 1 < defs.Length && defs[i + 1] is ParDef && ((ParDef)defs[i + 1]).Name == p.Name;
+				bool pair = p.Nullable && i + 1 < defs.Length && (defs[i + 1] as ParDef ?? AsParDef(defs, i + 1)) != null && (defs[i + 1] as ParDef ?? AsParDef(defs, i + 1)).Name == p.Name;
 				// A nullable parameter of a where clause may come as its value alone, with no flag.
 				// A parameter that is no Boolean, comes as a bool and leaves more values than parameters
 				// is taken with its null flag too (a list that marks no parameter nullable, as
@@ -446,6 +478,14 @@ namespace GeneXus.Data.NTier
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int cacheFrequency, bool cacheable, bool prepared, int blockSize, bool hasNestedCursor, bool isForFirst)
 			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst)
+		{
+		}
+
+		/// <summary>A query of the form with a type (its name, SqlDbType, length and decimals) and a
+		/// flag a buffer after the parameter list (pvepagr__default); they change nothing here.</summary>
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, string typeName, SqlDbType type, int length, int decimals, bool[] flags)
+			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, 1, 0, false, false)
 		{
 		}
 
@@ -623,6 +663,7 @@ namespace GeneXus.Data.NTier
 		}
 
 		internal void Close() { rows = null; current = null; }
+		internal bool HasRow { get { return current != null; } }
 
 		void Set(int id, object value) { parms[def.ParmName(id, ActiveParmDefs)] = value ?? DBNull.Value; }
 
@@ -818,6 +859,9 @@ namespace GeneXus.Data.NTier.ADO
 {
 	public class CursorDef : NTier.CursorDef
 	{
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, string typeName, SqlDbType type, int length, int decimals, bool[] flags)
+			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, typeName, type, length, decimals, flags) { }
 		public CursorDef(string name, string stmt, GxErrorMask errMask, Object[] parmDefs) : base(name, stmt, errMask, parmDefs) { }
 		public CursorDef(string name, string stmt, Object[] parmDefs) : base(name, stmt, parmDefs) { }
 		public CursorDef(string name, string stmt, GxErrorMask errMask) : base(name, stmt, errMask) { }
@@ -866,6 +910,9 @@ namespace GeneXus.Programs
 {
 	public class CursorDef : GeneXus.Data.NTier.ADO.CursorDef
 	{
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, string typeName, System.Data.SqlDbType type, int length, int decimals, bool[] flags)
+			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, typeName, type, length, decimals, flags) { }
 		public CursorDef(string name, string stmt, GxErrorMask errMask, Object[] parmDefs) : base(name, stmt, errMask, parmDefs) { }
 		public CursorDef(string name, string stmt, Object[] parmDefs) : base(name, stmt, parmDefs) { }
 		public CursorDef(string name, string stmt, GxErrorMask errMask) : base(name, stmt, errMask) { }

@@ -289,7 +289,7 @@ namespace GeneXus.Programs {
 			AV20RegAfec = "Cupo Nro.:" + StringUtil.Trim( StringUtil.Str( (decimal)(AV13AsiCupNro), 10, 0)) ;
 			GXt_char3 = "AsigCupo";
 			GXt_char2 = "INS";
-			new pcarlognew(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  AV15Usucod, ref  AV20RegAfec, ref  AV20RegAfec) ;
+			new pcarlog(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  AV15Usucod, ref  AV20RegAfec, ref  AV20RegAfec) ;
 		}
 
 		public override void cleanup( )
