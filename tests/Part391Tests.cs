@@ -22,10 +22,10 @@ public class Part391Tests
 		TestDb.Exec("INSERT INTO [MatGru] ([PrPCodPrP], [MaGCodGru], [MaGCupDis], [MagCuPaDi]) VALUES (10, 'G1', 5, 3), (10, 'G2', 1, 1)");
 		Assert.Equal("S", Assign(10, "G1", 2026));
 		Assert.Equal("S", Assign(10, "G2", 2026));
-		Assert.Equal(4L, TestDb.Scalar("SELECT [MaGCupDis] FROM [MatGru] WHERE [MaGCodGru] = 'G1'"));
-		Assert.Equal(2L, TestDb.Scalar("SELECT [MagCuPaDi] FROM [MatGru] WHERE [MaGCodGru] = 'G1'"));
+		Assert.Equal(4, Convert.ToInt32(TestDb.Scalar("SELECT [MaGCupDis] FROM [MatGru] WHERE [MaGCodGru] = 'G1'")));
+		Assert.Equal(2, Convert.ToInt32(TestDb.Scalar("SELECT [MagCuPaDi] FROM [MatGru] WHERE [MaGCodGru] = 'G1'")));
 		Assert.Equal("G1|2026|7|2|3", TestDb.Scalar("SELECT [MaGCodGru] || '|' || [PrpPerCon] || '|' || [AsiPeACod] || '|' || [AsiEstCup] || '|' || [AsiTipAsi] FROM [AsiCup] WHERE [AsiCupNro] = 1"));
-		Assert.Equal(2L, TestDb.Scalar("SELECT COUNT(*) FROM [AsiCup]"));
+		Assert.Equal(2, Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM [AsiCup]")));
 		Assert.Equal("Cupo Nro.:2", TestDb.Scalar("SELECT [LogRegAfe] FROM [LogTrn] WHERE [LogObjLog] = 'AsigCupo' AND [LogOpeLog] = 'INS' ORDER BY [LogConLog] DESC LIMIT 1"));
 	}
 
@@ -36,8 +36,8 @@ public class Part391Tests
 		TestDb.Exec("INSERT INTO [ProPro] ([PrPCodPrP], [PeaCodPea]) VALUES (10, 7)");
 		TestDb.Exec("INSERT INTO [MatGru] ([PrPCodPrP], [MaGCodGru], [MaGCupDis], [MagCuPaDi]) VALUES (10, 'G1', 0, 0)");
 		Assert.Equal("", Assign(10, "G1", 2026));
-		Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM [AsiCup]"));
-		Assert.Equal(0L, TestDb.Scalar("SELECT [MaGCupDis] FROM [MatGru]"));
+		Assert.Equal(0, Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM [AsiCup]")));
+		Assert.Equal(0, Convert.ToInt32(TestDb.Scalar("SELECT [MaGCupDis] FROM [MatGru]")));
 	}
 
 	[Fact]
