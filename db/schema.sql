@@ -715,7 +715,7 @@ CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, [P
 -- TmpConEc rows): reads Alumno and Persona (columns added in place), the period's loans
 -- PrestamoPersona with their coupon Asignacion and group MateriaGrupoDocente; clears TmpAfiSa.
 CREATE TABLE [PrestamoPersona] ([PrPCodPrP] INT NOT NULL, [PeACodPea] INT NULL, [PrpPerCon] INT NULL, PRIMARY KEY ([PrPCodPrP]));
-CREATE TABLE [Asignacion] ([PeACodPea] INT NOT NULL, [PrpPerCon] INT NOT NULL, [AsiCupNro] INT NOT NULL, [AsiEstCup] CHAR(1) NULL, PRIMARY KEY ([PeACodPea], [PrpPerCon], [AsiCupNro]));
+CREATE TABLE [Asignacion] ([PeACodPea] INT NOT NULL, [PrpPerCon] INT NOT NULL, [AsiCupNro] INT NOT NULL, [AsiEstCup] CHAR(1) NULL, [PrPCodPrP] INT NULL, [MaGCodGru] CHAR(10) NULL, PRIMARY KEY ([PeACodPea], [PrpPerCon], [AsiCupNro]));
 CREATE TABLE [MateriaGrupoDocente] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, PRIMARY KEY ([PrPCodPrP]));
 -- Part 133
 -- ConMPerMedicineInsert records a medicine (MedCodMed) given in a person's consultation (ConMPer):
@@ -1330,3 +1330,10 @@ CREATE TABLE [FcCoMe] ([FcCAnoFcM] SMALLINT NOT NULL, [FcCMesFcM] SMALLINT NOT N
   [FcCCobDos] DATETIME NULL, [FcCCobTre] DATETIME NULL, [FcCFchCau] DATETIME NULL, PRIMARY KEY ([FcCAnoFcM], [FcCMesFcM]));
 CREATE VIEW [TCobranza] AS SELECT *, [CobEstado] AS [CobEstEdo] FROM [TCobros];
 CREATE VIEW [TPacientes] AS SELECT [PacCodPac], [PacNomPac] FROM [Programa];
+-- part 393
+-- SaveGroupSchedule writes a group's timetable slot (group, year, product, day, hour): the key is
+-- the five parts its update names; teacher, room and times as its insert gives them.
+CREATE TABLE [GruHor] ([GruGruCod] CHAR(10) NOT NULL, [GruAnoCod] INT NOT NULL, [GruProCod] INT NOT NULL,
+  [GruDiaCod] SMALLINT NOT NULL, [GruHorCod] SMALLINT NOT NULL, [GruDocCon] INT NULL, [GruAulCod] INT NULL,
+  [GruHorIni] DATETIME NULL, [GruHorFin] DATETIME NULL,
+  PRIMARY KEY ([GruGruCod], [GruAnoCod], [GruProCod], [GruDiaCod], [GruHorCod]));
