@@ -1337,3 +1337,14 @@ CREATE TABLE [GruHor] ([GruGruCod] CHAR(10) NOT NULL, [GruAnoCod] INT NOT NULL, 
   [GruDiaCod] SMALLINT NOT NULL, [GruHorCod] SMALLINT NOT NULL, [GruDocCon] INT NULL, [GruAulCod] INT NULL,
   [GruHorIni] DATETIME NULL, [GruHorFin] DATETIME NULL,
   PRIMARY KEY ([GruGruCod], [GruAnoCod], [GruProCod], [GruDiaCod], [GruHorCod]));
+-- Part 399 (GetPacRecord, a programme's record): its statement's tables as views over ProAca, the
+-- programme (the renewal, cohort, letter, state and plan columns it reads are ProAca's, each joined
+-- on the code); NivelEduEst (programme by school, department and place) only joins and orders,
+-- and no statement reads its columns: their types are not given by any file.
+CREATE VIEW [PacienteRenovacion] AS SELECT [PacCodPac], [PacNomPac], [PacNumApr], [PacResApr], [PacFecRes] FROM [ProAca];
+CREATE VIEW [PacienteRenCohortes] AS SELECT [PacCodPac] AS [PacCodPax], [PacConSec], [PacAreDpt], [PacCatEdu], [PacNumMod], [PacNroHor], [PacMesCie], [PacCobHor] FROM [ProAca];
+CREATE VIEW [PacienteRenLetra] AS SELECT [PacCodPac] AS [PacBimCodPx], [PacConSer], [PacLanIdi], [PacSerDoc], [PacSerTra] FROM [ProAca];
+CREATE VIEW [PacientesEstado] AS SELECT [PacCodPac] AS [PacCodPx], [PacEstPac] FROM [ProAca];
+CREATE VIEW [PlandeTrabajo] AS SELECT [PacCodPac] AS [PacCodPje], [PacTipUni] FROM [ProAca];
+CREATE TABLE [NivelEduEst] ([PacCodPne] CHAR(8) NOT NULL, [PacEscCod] INT NOT NULL, [PacDepCod] INT NOT NULL,
+  [PacLocCod] INT NOT NULL, PRIMARY KEY ([PacCodPne], [PacEscCod], [PacDepCod], [PacLocCod]));

@@ -518,6 +518,14 @@ namespace GeneXus.Data.NTier
 		{
 		}
 
+		/// <summary>A query given its parameter list, cache frequency and nested-cursor flag, without
+		/// block size (GetPacRecord__default).</summary>
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int cacheFrequency, bool hasNestedCursor)
+			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, 1, cacheFrequency, hasNestedCursor, false)
+		{
+		}
+
 		/// <summary>The same query without the for-first flag (given as not for-first).</summary>
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			int blockSize, int cacheFrequency, bool hasNestedCursor)
@@ -894,6 +902,9 @@ namespace GeneXus.Data.NTier.ADO
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			int cacheFrequency, bool hasNestedCursor)
 			: base(name, stmt, hold, errMask, xmlRead, parent, cacheFrequency, hasNestedCursor) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int cacheFrequency, bool hasNestedCursor)
+			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, cacheFrequency, hasNestedCursor) { }
 	}
 
 	public abstract class Cursor : NTier.Cursor
@@ -948,6 +959,9 @@ namespace GeneXus.Programs
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			int cacheFrequency, bool hasNestedCursor)
 			: base(name, stmt, hold, errMask, xmlRead, parent, cacheFrequency, hasNestedCursor) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int cacheFrequency, bool hasNestedCursor)
+			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, cacheFrequency, hasNestedCursor) { }
 	}
 
 	public abstract class Cursor : GeneXus.Data.NTier.Cursor
