@@ -332,6 +332,8 @@ namespace GeneXus.WebControls
 		public void Clear() { props = new GXProperties(); columns.Clear(); rows.Clear(); }
 
 		public void AddObjectProperty(string name, string value) { props.Add(name, value); }
+		/// <summary>A number (the paging state) kept as its digits.</summary>
+		public void AddObjectProperty(string name, long value) { props.Add(name, value.ToString(CultureInfo.InvariantCulture)); }
 		public void AddColumnProperties(GXWebColumn column) { columns.Add(column); }
 		public void AddRow(GXWebRow row) { rows.Add(row); }
 

@@ -35,6 +35,28 @@ namespace GeneXus.Utils
 			return c < 0 ? -1 : (c > 0 ? 1 : 0);
 		}
 
+		/// <summary>The LIKE test of a character value in memory, as the statement it mirrors: % any
+		/// text, _ one character, trailing blanks not counted; the escape character makes the next one
+		/// plain, except a blank, which escapes nothing (the statements carry no ESCAPE).</summary>
+		public static bool Like(string s, string pattern, char escape)
+		{
+			var b = new StringBuilder("^");
+			string p = (pattern ?? "").TrimEnd(' ');
+			for (int i = 0; i < p.Length; i++)
+			{
+				char c = p[i];
+				if (c == escape && escape != ' ' && i + 1 < p.Length)
+					b.Append(Regex.Escape(p[++i].ToString()));
+				else if (c == '%')
+					b.Append(".*");
+				else if (c == '_')
+					b.Append('.');
+				else
+					b.Append(Regex.Escape(c.ToString()));
+			}
+			return Regex.IsMatch((s ?? "").TrimEnd(' '), b.Append('$').ToString(), RegexOptions.Singleline);
+		}
+
 		public static string Trim(string s) { return (s ?? "").Trim(' '); }
 		public static string LTrim(string s) { return (s ?? "").TrimStart(' '); }
 		public static string RTrim(string s) { return (s ?? "").TrimEnd(' '); }

@@ -12,9 +12,9 @@ using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
-   public class QuotaSearchPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public class wv0207 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
-      public QuotaSearchPage( )
+      public wv0207( )
       {
          context = new GeneXus.Application.GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public QuotaSearchPage( IGxContext context )
+      public wv0207( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -1202,10 +1202,10 @@ namespace GeneXus.Programs {
       protected void OnStartEvent( )
       {
          /* Start Routine */
-         new GetCurrentPeriod( context).execute( out  AV20PeriAcad) ;
+         new DefaultPeriodLookup( context).execute( out  AV20PeriAcad) ;
          AssignAttri("", false, "AV20PeriAcad", StringUtil.LTrimStr( (decimal)(AV20PeriAcad), 5, 0));
          AV7ID = (string)(AV8SESSION.Get("UNIDAD"));
-         new GetUserUnitId(context ).execute( AV5usucod, out  AV9idr) ;
+         new pro008(context ).execute( AV5usucod, out  AV9idr) ;
          // The unit stored in session must equal the unit looked up for the user code in the
          // parameters; on mismatch the user is sent to spw.aspx, so a changed user code cannot be
          // used from another unit's session.
