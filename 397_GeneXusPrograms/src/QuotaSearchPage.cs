@@ -776,7 +776,6 @@ namespace GeneXus.Programs {
          while ( nGXsfl_75_idx <= nRC_GXsfl_75 )
          {
             SendGridRow( ) ;
-            SendGridRowSecurity( ) ;
             nGXsfl_75_idx = ((subO_Islastpage==1)&&(nGXsfl_75_idx+1>subO_fnc_Recordsperpage( )) ? 1 : nGXsfl_75_idx+1);
             sGXsfl_75_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_75_idx), 4, 0), 4, "0");
             SetGridRowControlNames( ) ;
@@ -1280,7 +1279,6 @@ namespace GeneXus.Programs {
             if ( ( subO_Islastpage == 1 ) || ( O_nCurrentRecord >= O_nFirstRecordOnPage ) && ( O_nCurrentRecord < O_nFirstRecordOnPage + subO_fnc_Recordsperpage( )) )
             {
                SendGridRow( ) ;
-               SendGridRowSecurity( ) ;
                O_nEOF = 1;
                // In last-page mode the window start moves up at every multiple of 10, so after the
                // cursor ends it points at the start of the final page, for example 30 when there
@@ -1344,7 +1342,6 @@ namespace GeneXus.Programs {
                   if ( ( subO_Islastpage == 1 ) || ( O_nCurrentRecord >= O_nFirstRecordOnPage ) && ( O_nCurrentRecord < O_nFirstRecordOnPage + subO_fnc_Recordsperpage( )) )
                   {
                      SendGridRow( ) ;
-                     SendGridRowSecurity( ) ;
                      O_nEOF = 1;
                      // Same last-page rule as in the no-code branch: the window start follows each
                      // multiple of 10 so it ends on the final page.
