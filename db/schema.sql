@@ -1319,3 +1319,5 @@ CREATE TABLE [FecVal] ([FecValAno] INT NOT NULL, [FecValPer] SMALLINT NOT NULL, 
   [FecValIni] DATETIME NULL, [FecValFin] DATETIME NULL, [FecPlaIni] DATETIME NULL, [FecPlaFin] DATETIME NULL,
   PRIMARY KEY ([FecValAno], [FecValPer], [FecValMod]));
 CREATE VIEW [FechasValor] AS SELECT * FROM [FecVal];
+CREATE TABLE [CCaja] ([CajUsuCod] CHAR(20) NOT NULL, [CajSedDia] SMALLINT NOT NULL, [CajHorIni] DATETIME NULL, [CajHorFin] DATETIME NULL, PRIMARY KEY ([CajUsuCod], [CajSedDia]));
+CREATE TABLE [ICaja] ([IcaConIca] INT NOT NULL, [IcaUsuIca] CHAR(20) NULL, [IcaFecIca] DATETIME NULL, [IcaTipMov] CHAR(1) NULL, PRIMARY KEY ([IcaConIca]));

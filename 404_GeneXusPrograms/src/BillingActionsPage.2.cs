@@ -2,10 +2,11 @@ using System;
 using System.Web.UI;
 using GeneXus.Utils;
 using GeneXus.Encryption;
+using GeneXus.Http;
 
 namespace GeneXus.Programs
 {
-	public partial class BillingActionsPage : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0249 : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		#region Support routines
 
@@ -201,12 +202,12 @@ namespace GeneXus.Programs
 				// action.
 				if ( StringUtil.StrCmp(A141PerNumDoc, "") != 0 )
 				{
-					new CashBoxOpenCheck(context ).execute(  AV5usucod, out  secondAuthorizationResult) ;
+					new CashShiftChecker(context ).execute(  AV5usucod, out  secondAuthorizationResult) ;
 					// A userType of 1 skips the open-box check, so that user can register entries
-					// even when CashBoxOpenCheck does not return "S".
+					// even when CashShiftChecker does not return "S".
 					if ( ( StringUtil.StrCmp(secondAuthorizationResult, "S") == 0 ) || ( userType == 1 ) )
 					{
-						new PrepareStudentRecord(context ).execute(  AV5usucod) ;
+						new pro218(context ).execute(  AV5usucod) ;
 						new StudentEntryPreparerA(context ).execute(  AV5usucod,  personContractId) ;
 						// There is no branch for code 5 or for values outside 1–10. For those
 						// codes no type-specific routine runs, but FeeRecorder and the popup still
@@ -281,10 +282,10 @@ namespace GeneXus.Programs
 			{
 				if ( StringUtil.StrCmp(A141PerNumDoc, "") != 0 )
 				{
-					new CashBoxOpenCheck(context ).execute(  AV5usucod, out  secondAuthorizationResult) ;
+					new CashShiftChecker(context ).execute(  AV5usucod, out  secondAuthorizationResult) ;
 					if ( ( StringUtil.StrCmp(secondAuthorizationResult, "S") == 0 ) || ( userType == 1 ) )
 					{
-						new PrepareStudentRecord(context ).execute(  AV5usucod) ;
+						new pro218(context ).execute(  AV5usucod) ;
 						new StudentEntryPreparerA(context ).execute(  AV5usucod,  personContractId) ;
 						if ( systemTypeCode == 1 )
 						{
@@ -386,10 +387,10 @@ namespace GeneXus.Programs
 			{
 				if ( StringUtil.StrCmp(A141PerNumDoc, "") != 0 )
 				{
-					new CashBoxOpenCheck(context ).execute(  AV5usucod, out  secondAuthorizationResult) ;
+					new CashShiftChecker(context ).execute(  AV5usucod, out  secondAuthorizationResult) ;
 					if ( ( StringUtil.StrCmp(secondAuthorizationResult, "S") == 0 ) || ( userType == 1 ) )
 					{
-						new PrepareStudentRecord(context ).execute(  AV5usucod) ;
+						new pro218(context ).execute(  AV5usucod) ;
 						// Any value other than "N" blocks the whole entry, and no routine runs
 						// until the pending online payments are resolved.
 						new CheckPendingOnlinePayments(context ).execute(  personContractId, out  AV31ExistePago) ;

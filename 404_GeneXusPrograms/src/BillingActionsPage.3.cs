@@ -13,7 +13,7 @@ using GeneXus.WebControls;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {
-   public partial class BillingActionsPage : GXWebComponent, IRequiresSessionState
+   public partial class wv0249 : GXWebComponent, IRequiresSessionState
    {
       public override void initialize( )
       {
@@ -80,15 +80,15 @@ namespace GeneXus.Programs
          // DateTime cannot be null, so DateTime.MinValue is the starting value for every date and
          // time field, including the one-element date buffers.
          AV11FchDefault = DateTime.MinValue;
-         querySystemCode = new short[1] ;
+         H00R84_A1265SisCodSis = new short[1] ;
          H00R84_A1294SisFchDft = new short[1] ;
          H00R84_n1294SisFchDft = new bool[] {false} ;
-         querySystemInterestType = new short[1] ;
+         H00R84_A236SisTipInt = new short[1] ;
          H00R84_n236SisTipInt = new bool[] {false} ;
          bttButton11_Jsonclick = "";
          bttButton10_Jsonclick = "";
          H00R85_A11UsuCod = new string[] {""} ;
-         queryUserType = new short[1] ;
+         H00R85_A4770UsuTip = new short[1] ;
          H00R85_n4770UsuTip = new bool[] {false} ;
          dbUserCode = "";
          AV19FechaH = DateTime.MinValue;
@@ -191,10 +191,10 @@ namespace GeneXus.Programs
                H00R83_AGRID1_nRecordCount
                }
                , new Object[] {
-               querySystemCode, H00R84_A1294SisFchDft, H00R84_n1294SisFchDft, querySystemInterestType, H00R84_n236SisTipInt
+               H00R84_A1265SisCodSis, H00R84_A1294SisFchDft, H00R84_n1294SisFchDft, H00R84_A236SisTipInt, H00R84_n236SisTipInt
                }
                , new Object[] {
-               H00R85_A11UsuCod, queryUserType, H00R85_n4770UsuTip
+               H00R85_A11UsuCod, H00R85_A4770UsuTip, H00R85_n4770UsuTip
                }
                , new Object[] {
                H00R86_A4179SerCodCon, H00R86_A961SerUltNum, H00R86_n961SerUltNum

@@ -24,7 +24,7 @@ using GeneXus.Http;
 using GeneXus.Http.Server;
 
 namespace GeneXus.Programs {
-   public partial class BillingActionsPage : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0249 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Advances one page only when the count covers at least a full page and the grid has not hit
@@ -450,12 +450,12 @@ namespace GeneXus.Programs {
          {
             if ( StringUtil.StrCmp(A141PerNumDoc, "") != 0 )
             {
-               new CashBoxOpenCheck(context ).execute(  AV5usucod, out  secondAuthorizationResult) ;
+               new CashShiftChecker(context ).execute(  AV5usucod, out  secondAuthorizationResult) ;
                // userType 1 skips the open-cash-box result; every other user type needs
-               // CashBoxOpenCheck to answer "S".
+               // CashShiftChecker to answer "S".
                if ( ( StringUtil.StrCmp(secondAuthorizationResult, "S") == 0 ) || ( userType == 1 ) )
                {
-                  new PrepareStudentRecord(context ).execute(  AV5usucod) ;
+                  new pro218(context ).execute(  AV5usucod) ;
                   new CheckPendingOnlinePayments(context ).execute(  personContractId, out  AV31ExistePago) ;
                   // Only the literal "N" lets registration proceed; any other value, including an
                   // empty one, is treated as pending payments.
