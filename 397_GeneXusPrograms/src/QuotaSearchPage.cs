@@ -12,9 +12,9 @@ using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
-   public class QuotaSearchPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public class wv0207 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
-      public QuotaSearchPage( )
+      public wv0207( )
       {
          context = new GeneXus.Application.GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public QuotaSearchPage( IGxContext context )
+      public wv0207( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -776,7 +776,6 @@ namespace GeneXus.Programs {
          while ( nGXsfl_75_idx <= nRC_GXsfl_75 )
          {
             SendGridRow( ) ;
-            SendGridRowSecurity( ) ;
             nGXsfl_75_idx = ((subO_Islastpage==1)&&(nGXsfl_75_idx+1>subO_fnc_Recordsperpage( )) ? 1 : nGXsfl_75_idx+1);
             sGXsfl_75_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_75_idx), 4, 0), 4, "0");
             SetGridRowControlNames( ) ;
@@ -1202,10 +1201,10 @@ namespace GeneXus.Programs {
       protected void OnStartEvent( )
       {
          /* Start Routine */
-         new GetCurrentPeriod( context).execute( out  AV20PeriAcad) ;
+         new DefaultPeriodLookup( context).execute( out  AV20PeriAcad) ;
          AssignAttri("", false, "AV20PeriAcad", StringUtil.LTrimStr( (decimal)(AV20PeriAcad), 5, 0));
          AV7ID = (string)(AV8SESSION.Get("UNIDAD"));
-         new GetUserUnitId(context ).execute( AV5usucod, out  AV9idr) ;
+         new pro008(context ).execute( AV5usucod, out  AV9idr) ;
          // The unit stored in session must equal the unit looked up for the user code in the
          // parameters; on mismatch the user is sent to spw.aspx, so a changed user code cannot be
          // used from another unit's session.
@@ -1280,7 +1279,6 @@ namespace GeneXus.Programs {
             if ( ( subO_Islastpage == 1 ) || ( O_nCurrentRecord >= O_nFirstRecordOnPage ) && ( O_nCurrentRecord < O_nFirstRecordOnPage + subO_fnc_Recordsperpage( )) )
             {
                SendGridRow( ) ;
-               SendGridRowSecurity( ) ;
                O_nEOF = 1;
                // In last-page mode the window start moves up at every multiple of 10, so after the
                // cursor ends it points at the start of the final page, for example 30 when there
@@ -1344,7 +1342,6 @@ namespace GeneXus.Programs {
                   if ( ( subO_Islastpage == 1 ) || ( O_nCurrentRecord >= O_nFirstRecordOnPage ) && ( O_nCurrentRecord < O_nFirstRecordOnPage + subO_fnc_Recordsperpage( )) )
                   {
                      SendGridRow( ) ;
-                     SendGridRowSecurity( ) ;
                      O_nEOF = 1;
                      // Same last-page rule as in the no-code branch: the window start follows each
                      // multiple of 10 so it ends on the final page.
