@@ -291,6 +291,9 @@ namespace GeneXus.Application
 		/// <summary>The grid's lines have been sent: no line is being sent.</summary>
 		public void ajax_sending_grid_row(object container) { SendingRow = container as GXWebRow; }
 
+		/// <summary>The same, for a grid the code hands over as an object.</summary>
+		public void ajax_rsp_assign_grid(string name, object grid) { ajax_rsp_assign_grid(name, (GXWebGrid)grid); }
+
 		/// <summary>The grid goes to the answer: as JSON to an Ajax request, else drawn in the page
 		/// as a table of form fields.</summary>
 		public void ajax_rsp_assign_grid(string name, GXWebGrid grid)

@@ -16,6 +16,9 @@ namespace GeneXus.WebControls
 		/// <summary>1 when the control shows, 0 when it is hidden.</summary>
 		public int Visible { get; set; }
 
+		/// <summary>The text shown when the pointer rests on the control.</summary>
+		public string TooltipText { get; set; } = "";
+
 		/// <summary>The control's values as JSON for the client: a list control gives its items
 		/// and the chosen one; a control without items has none.</summary>
 		public virtual string ToJavascriptSource() { return "{}"; }

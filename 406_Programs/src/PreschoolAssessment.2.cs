@@ -8,7 +8,8 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Programs;
 
-public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0250 : GXHttpHandler, IRequiresSessionState
 {
    /// <summary>
    /// Writes the dropdown items as JSON of the form [[{"c":code,"d":description},...]]. A ",101"
@@ -23,21 +24,21 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
          context.GX_webresponse.AppendHeader("Cache-Control", "no-store");
       }
       AddString( "[[") ;
-      // Loading refills the shared gxdynajaxctrlcodr/gxdynajaxctrldescr lists, so it must come
+      // Loading refills the shared dynamicAjaxCodeCollection/dynamicAjaxDescriptionCollection lists, so it must come
       // before the loop that reads them.
       LoadLogro9Data( pacCode) ;
-      gxdynajaxindex = 1;
+      dynamicAjaxIndex = 1;
       // These collections are 1-based: the index runs from 1 to Count inclusive.
-      while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
+      while ( dynamicAjaxIndex <= dynamicAjaxCodeCollection.Count )
       {
-         // The first item is prefixed with whatever gxwrpcisep holds on entry. Every later item is
+         // The first item is prefixed with whatever wrappedCallSeparator holds on entry. Every later item is
          // prefixed with a comma, set at the end of each pass.
-         AddString( gxwrpcisep + "{\"c\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\",\"d\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex))+"\"}") ;
-         gxdynajaxindex = (int)(gxdynajaxindex+1);
-         gxwrpcisep = ",";
+         AddString( wrappedCallSeparator + "{\"c\":\"" + GXUtil.EncodeJSConstant( dynamicAjaxCodeCollection.Item(dynamicAjaxIndex))+"\",\"d\":\"" + GXUtil.EncodeJSConstant( dynamicAjaxDescriptionCollection.Item(dynamicAjaxIndex))+"\"}") ;
+         dynamicAjaxIndex = (int)(dynamicAjaxIndex+1);
+         wrappedCallSeparator = ",";
       }
       AddString( "]") ;
-      if ( gxdynajaxctrlcodr.Count == 0 )
+      if ( dynamicAjaxCodeCollection.Count == 0 )
       {
          AddString( ",101") ;
       }
@@ -48,30 +49,30 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
    {
       string gxdynajaxvalue ;
       LoadLogro9Data( pacCode) ;
-      gxdynajaxindex = 1;
+      dynamicAjaxIndex = 1;
       // Existing items are kept only during an AJAX refresh of dynamic controls. In every other
       // case the combo is emptied first so items are not duplicated.
       if ( ! ( gxdyncontrolsrefreshing && context.isAjaxRequest( ) ) )
       {
          dynavLogro9.removeAllItems();
       }
-      while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
+      while ( dynamicAjaxIndex <= dynamicAjaxCodeCollection.Count )
       {
-         gxdynajaxvalue = gxdynajaxctrlcodr.Item(gxdynajaxindex);
-         dynavLogro9.addItem(gxdynajaxvalue, gxdynajaxctrldescr.Item(gxdynajaxindex), 0);
-         gxdynajaxindex = (int)(gxdynajaxindex+1);
+         gxdynajaxvalue = dynamicAjaxCodeCollection.Item(dynamicAjaxIndex);
+         dynavLogro9.addItem(gxdynajaxvalue, dynamicAjaxDescriptionCollection.Item(dynamicAjaxIndex), 0);
+         dynamicAjaxIndex = (int)(dynamicAjaxIndex+1);
       }
    }
 
    protected void LoadLogro9Data( string pacCode )
    {
       // Both lists are cleared together so codes and descriptions stay aligned by position.
-      gxdynajaxctrlcodr.Clear();
-      gxdynajaxctrldescr.Clear();
+      dynamicAjaxCodeCollection.Clear();
+      dynamicAjaxDescriptionCollection.Clear();
       // The first entry is always an empty code shown as "(Ninguno)". The dropdown therefore
       // always offers a "no value" choice, and Count is at least 1 after loading.
-      gxdynajaxctrlcodr.Add("");
-      gxdynajaxctrldescr.Add("(Ninguno)");
+      dynamicAjaxCodeCollection.Add("");
+      dynamicAjaxDescriptionCollection.Add("(Ninguno)");
       /* Using cursor H00QZ11 */
       pr_default.execute(9, new Object[] {pacCode});
       // Status 101 marks the end of the cursor. A parameter matching no rows leaves only the
@@ -80,8 +81,8 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
       {
          // RTrim strips the padding of fixed-width columns, so stored codes can match the combo
          // values.
-         gxdynajaxctrlcodr.Add(StringUtil.RTrim( H00QZ11_A250InVCodVal[0]));
-         gxdynajaxctrldescr.Add(StringUtil.RTrim( H00QZ11_A251InVDesVal[0]));
+         dynamicAjaxCodeCollection.Add(StringUtil.RTrim( H00QZ11_A250InVCodVal[0]));
+         dynamicAjaxDescriptionCollection.Add(StringUtil.RTrim( H00QZ11_A251InVDesVal[0]));
          pr_default.readNext(9);
       }
       // The cursor slot is closed so it can be executed again on the next call.
@@ -99,15 +100,15 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
       }
       AddString( "[[") ;
       LoadLogro10Data( pacCode) ;
-      gxdynajaxindex = 1;
-      while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
+      dynamicAjaxIndex = 1;
+      while ( dynamicAjaxIndex <= dynamicAjaxCodeCollection.Count )
       {
-         AddString( gxwrpcisep + "{\"c\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrlcodr.Item(gxdynajaxindex))+"\",\"d\":\"" + GXUtil.EncodeJSConstant( gxdynajaxctrldescr.Item(gxdynajaxindex))+"\"}") ;
-         gxdynajaxindex = (int)(gxdynajaxindex+1);
-         gxwrpcisep = ",";
+         AddString( wrappedCallSeparator + "{\"c\":\"" + GXUtil.EncodeJSConstant( dynamicAjaxCodeCollection.Item(dynamicAjaxIndex))+"\",\"d\":\"" + GXUtil.EncodeJSConstant( dynamicAjaxDescriptionCollection.Item(dynamicAjaxIndex))+"\"}") ;
+         dynamicAjaxIndex = (int)(dynamicAjaxIndex+1);
+         wrappedCallSeparator = ",";
       }
       AddString( "]") ;
-      if ( gxdynajaxctrlcodr.Count == 0 )
+      if ( dynamicAjaxCodeCollection.Count == 0 )
       {
          AddString( ",101") ;
       }
@@ -121,16 +122,16 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
    {
       string gxdynajaxvalue ;
       LoadLogro10Data( pacCode) ;
-      gxdynajaxindex = 1;
+      dynamicAjaxIndex = 1;
       if ( ! ( gxdyncontrolsrefreshing && context.isAjaxRequest( ) ) )
       {
          dynavLogro10.removeAllItems();
       }
-      while ( gxdynajaxindex <= gxdynajaxctrlcodr.Count )
+      while ( dynamicAjaxIndex <= dynamicAjaxCodeCollection.Count )
       {
-         gxdynajaxvalue = gxdynajaxctrlcodr.Item(gxdynajaxindex);
-         dynavLogro10.addItem(gxdynajaxvalue, gxdynajaxctrldescr.Item(gxdynajaxindex), 0);
-         gxdynajaxindex = (int)(gxdynajaxindex+1);
+         gxdynajaxvalue = dynamicAjaxCodeCollection.Item(dynamicAjaxIndex);
+         dynavLogro10.addItem(gxdynajaxvalue, dynamicAjaxDescriptionCollection.Item(dynamicAjaxIndex), 0);
+         dynamicAjaxIndex = (int)(dynamicAjaxIndex+1);
       }
    }
 
@@ -140,16 +141,16 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
    /// </summary>
    protected void LoadLogro10Data( string pacCode )
    {
-      gxdynajaxctrlcodr.Clear();
-      gxdynajaxctrldescr.Clear();
-      gxdynajaxctrlcodr.Add("");
-      gxdynajaxctrldescr.Add("(Ninguno)");
+      dynamicAjaxCodeCollection.Clear();
+      dynamicAjaxDescriptionCollection.Clear();
+      dynamicAjaxCodeCollection.Add("");
+      dynamicAjaxDescriptionCollection.Add("(Ninguno)");
       /* Using cursor H00QZ12 */
       pr_default.execute(10, new Object[] {pacCode});
       while ( (pr_default.getStatus(10) != 101) )
       {
-         gxdynajaxctrlcodr.Add(StringUtil.RTrim( H00QZ12_A250InVCodVal[0]));
-         gxdynajaxctrldescr.Add(StringUtil.RTrim( H00QZ12_A251InVDesVal[0]));
+         dynamicAjaxCodeCollection.Add(StringUtil.RTrim( H00QZ12_A250InVCodVal[0]));
+         dynamicAjaxDescriptionCollection.Add(StringUtil.RTrim( H00QZ12_A251InVDesVal[0]));
          pr_default.readNext(10);
       }
       pr_default.close(10);
@@ -179,12 +180,12 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
                                      int edaConceptNumber ,
                                      string edaGroupCode ,
                                      int A245EdAPeriod ,
-                                     short A131EdAPerEva ,
-                                     int A4774EdAPerAca ,
+                                     short evaluationPeriodValue ,
+                                     int academicPeriod ,
                                      short AV9periodo ,
-                                     short A4398EdAFalPer ,
+                                     short failedPeriods ,
                                      decimal A4776EdANotPer ,
-                                     string A4787EdAObsPer ,
+                                     string observationPeriod ,
                                      string AV21Logro1 ,
                                      string AV22Logro2 ,
                                      string AV23Logro3 ,
@@ -198,15 +199,15 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
                                      short logroCount ,
                                      int A1559LoAPeriod ,
                                      short A1560LoAPerVal ,
-                                     string AV11AluCodAlu ,
-                                     int AV12PerConPer ,
+                                     string studentCode ,
+                                     int personConceptPeriod ,
                                      string AV13EdACodMod ,
-                                     int AV6EdAConPro ,
-                                     string AV14EdaCodGru ,
+                                     int conceptProgramSelected ,
+                                     string groupCodeSelected ,
                                      int AV15EdAPeriod ,
                                      string A1561LoACodLog ,
                                      string A250InVCodVal ,
-                                     decimal A2885LoAVlrCtv ,
+                                     decimal achievementValue ,
                                      string pacCode )
    {
       initialize_formulas( ) ;
@@ -295,10 +296,10 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
          {
             A246EdaNumAlu = H00QZ13_A246EdaNumAlu[0];
             n246EdaNumAlu = H00QZ13_n246EdaNumAlu[0];
-            PersonPeriodConcept = H00QZ13_A122PerConPer[0];
-            PersonFullName = H00QZ13_A124PerNomCom[0];
-            PersonNameIsNull = H00QZ13_n124PerNomCom[0];
-            StudentCode = H00QZ13_A125AluCodAlu[0];
+            PersonPeriodConcept = personConceptResults13[0];
+            PersonFullName = personFullNameResults13[0];
+            PersonNameIsNull = personFullNameNullFlags13[0];
+            StudentCode = studentCodeResults13[0];
             /* Execute user event: LoadGridRowData */
             LoadGridRowData ();
             pr_default.readNext(11);
@@ -348,19 +349,19 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
       AssignProp("", false, edtavEsgpernom_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtavEsgpernom_Enabled), 5, 0), true);
       /* Using cursor H00QZ14 */
       pr_default.execute(12, new Object[] {EdaConceptNumber});
-      EdaProgramCode = H00QZ14_A242EdACodPro[0];
-      ProgramCodeIsNull = H00QZ14_n242EdACodPro[0];
+      EdaProgramCode = programCodeResults14[0];
+      ProgramCodeIsNull = programCodeNullFlags14[0];
       pr_default.close(12);
       // The combos are filled after the program code is read and before the page renders, all with
       // the same PacCode parameter.
-      GXVvLOGRO1_htmlQZ2( PacCode) ;
-      GXVvLOGRO2_htmlQZ2( PacCode) ;
-      GXVvLOGRO3_htmlQZ2( PacCode) ;
-      GXVvLOGRO4_htmlQZ2( PacCode) ;
-      GXVvLOGRO5_htmlQZ2( PacCode) ;
-      GXVvLOGRO6_htmlQZ2( PacCode) ;
-      GXVvLOGRO7_htmlQZ2( PacCode) ;
-      GXVvLOGRO8_htmlQZ2( PacCode) ;
+      FillLogro1Dropdown( PacCode) ;
+      FillLogro2Dropdown( PacCode) ;
+      FillLogro3Dropdown( PacCode) ;
+      FillLogro4Dropdown( PacCode) ;
+      FillLogro5Dropdown( PacCode) ;
+      FillLogro6Dropdown( PacCode) ;
+      FillLogro7Dropdown( PacCode) ;
+      FillLogro8Dropdown( PacCode) ;
       FillLogro9Combo( PacCode) ;
       FillLogro10Combo( PacCode) ;
    }
@@ -414,29 +415,29 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
       /* Execute user subroutine: HideLogroControls */
       HideLogroControls ();
       if (returnInSub) return;
-      AV6EdAConPro = EdaConceptNumber;
-      AssignAttri("", false, "AV6EdAConPro", StringUtil.LTrimStr( (decimal)(AV6EdAConPro), 6, 0));
-      GxWebStd.gx_hidden_field( context, "gxhash_vEDACONPRO", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV6EdAConPro), "ZZZZZ9"), context));
+      conceptProgramSelected = EdaConceptNumber;
+      AssignAttri("", false, "AV6EdAConPro", StringUtil.LTrimStr( (decimal)(conceptProgramSelected), 6, 0));
+      GxWebStd.gx_hidden_field( context, "gxhash_vEDACONPRO", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(conceptProgramSelected), "ZZZZZ9"), context));
       /* Using cursor H00QZ15 */
-      pr_default.execute(13, new Object[] {AV6EdAConPro});
+      pr_default.execute(13, new Object[] {conceptProgramSelected});
       while ( (pr_default.getStatus(13) != 101) )
       {
-         A265ProConPro = H00QZ15_A265ProConPro[0];
-         A267ProNomPro = H00QZ15_A267ProNomPro[0];
-         n267ProNomPro = H00QZ15_n267ProNomPro[0];
-         ProgramName = A267ProNomPro;
+         programConceptCode = programConceptCodeResults15[0];
+         programName = programNameResults15[0];
+         programNameIsNull = programNameNullFlags15[0];
+         ProgramName = programName;
          AssignAttri("", false, "AV31ProNomPro", ProgramName);
          // Only the first matching program row is used for the program name.
          if (true) break;
       }
       pr_default.close(13);
       /* Using cursor H00QZ16 */
-      pr_default.execute(14, new Object[] {AV6EdAConPro, AV9periodo});
+      pr_default.execute(14, new Object[] {conceptProgramSelected, AV9periodo});
       while ( (pr_default.getStatus(14) != 101) )
       {
          A2896ProPerLog = H00QZ16_A2896ProPerLog[0];
          n2896ProPerLog = H00QZ16_n2896ProPerLog[0];
-         A265ProConPro = H00QZ16_A265ProConPro[0];
+         programConceptCode = programConceptCodeResults16[0];
          A2895ProDesLog = H00QZ16_A2895ProDesLog[0];
          n2895ProDesLog = H00QZ16_n2895ProDesLog[0];
          A2894ProCodLog = H00QZ16_A2894ProCodLog[0];
@@ -477,39 +478,39 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
       pr_default.execute(15, new Object[] {StudentCode, PersonPeriodConcept, A126EdACodMod, EdaConceptNumber, EdaGroupCode, AV9periodo, A245EdAPeriod});
       while ( (pr_default.getStatus(15) != 101) )
       {
-         A4774EdAPerAca = H00QZ17_A4774EdAPerAca[0];
-         A131EdAPerEva = H00QZ17_A131EdAPerEva[0];
-         EdaGroupCode = H00QZ17_A130EdaCodGru[0];
-         EdaConceptNumber = H00QZ17_A241EdAConPro[0];
+         academicPeriod = academicPeriodResults17[0];
+         evaluationPeriodValue = evaluationPeriodResults17[0];
+         EdaGroupCode = groupCodeResults17[0];
+         EdaConceptNumber = conceptProgramCodeResults17[0];
          A126EdACodMod = H00QZ17_A126EdACodMod[0];
-         PersonPeriodConcept = H00QZ17_A122PerConPer[0];
-         StudentCode = H00QZ17_A125AluCodAlu[0];
-         A4398EdAFalPer = H00QZ17_A4398EdAFalPer[0];
-         n4398EdAFalPer = H00QZ17_n4398EdAFalPer[0];
+         PersonPeriodConcept = personConceptResults17[0];
+         StudentCode = studentCodeResults17[0];
+         failedPeriods = failedPeriodsResults17[0];
+         failedPeriodsIsNull = failedPeriodsNullFlags17[0];
          A4776EdANotPer = H00QZ17_A4776EdANotPer[0];
          n4776EdANotPer = H00QZ17_n4776EdANotPer[0];
-         A4787EdAObsPer = H00QZ17_A4787EdAObsPer[0];
-         n4787EdAObsPer = H00QZ17_n4787EdAObsPer[0];
-         AV10Fallas = A4398EdAFalPer;
-         AV11AluCodAlu = StudentCode;
-         AssignAttri("", false, "AV11AluCodAlu", AV11AluCodAlu);
+         observationPeriod = observationPeriodResults17[0];
+         observationPeriodIsNull = observationPeriodNullFlags17[0];
+         AV10Fallas = failedPeriods;
+         studentCode = StudentCode;
+         AssignAttri("", false, "AV11AluCodAlu", studentCode);
          // Each key is published together with a signed token. LoadLogroValues queries with these
          // AV values, not with the cursor fields.
-         GxWebStd.gx_hidden_field( context, "gxhash_vALUCODALU", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV11AluCodAlu, "")), context));
-         AV12PerConPer = PersonPeriodConcept;
-         AssignAttri("", false, "AV12PerConPer", StringUtil.LTrimStr( (decimal)(AV12PerConPer), 6, 0));
-         GxWebStd.gx_hidden_field( context, "gxhash_vPERCONPER", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV12PerConPer), "ZZZZZ9"), context));
+         GxWebStd.gx_hidden_field( context, "gxhash_vALUCODALU", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( studentCode, "")), context));
+         personConceptPeriod = PersonPeriodConcept;
+         AssignAttri("", false, "AV12PerConPer", StringUtil.LTrimStr( (decimal)(personConceptPeriod), 6, 0));
+         GxWebStd.gx_hidden_field( context, "gxhash_vPERCONPER", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(personConceptPeriod), "ZZZZZ9"), context));
          AV13EdACodMod = A126EdACodMod;
          AssignAttri("", false, "AV13EdACodMod", AV13EdACodMod);
          GxWebStd.gx_hidden_field( context, "gxhash_vEDACODMOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV13EdACodMod, "")), context));
-         AV14EdaCodGru = EdaGroupCode;
-         AssignAttri("", false, "AV14EdaCodGru", AV14EdaCodGru);
-         GxWebStd.gx_hidden_field( context, "gxhash_vEDACODGRU", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV14EdaCodGru, "")), context));
+         groupCodeSelected = EdaGroupCode;
+         AssignAttri("", false, "AV14EdaCodGru", groupCodeSelected);
+         GxWebStd.gx_hidden_field( context, "gxhash_vEDACODGRU", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( groupCodeSelected, "")), context));
          AV15EdAPeriod = A245EdAPeriod;
          AssignAttri("", false, "AV15EdAPeriod", StringUtil.LTrimStr( (decimal)(AV15EdAPeriod), 5, 0));
          GxWebStd.gx_hidden_field( context, "gxhash_vEDAPERIOD", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV15EdAPeriod), "ZZZZ9"), context));
          AV16EdaNotPer = A4776EdANotPer;
-         EdaPeriodObservation = A4787EdAObsPer;
+         EdaPeriodObservation = observationPeriod;
          /* Execute user subroutine: ClearAchievements */
          ClearAchievements ();
          if ( returnInSub )
@@ -546,19 +547,19 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
       while ( LogroIndex <= LogroCount )
       {
          /* Using cursor H00QZ18 */
-         pr_default.execute(16, new Object[] {AV11AluCodAlu, AV12PerConPer, AV13EdACodMod, AV6EdAConPro, AV14EdaCodGru, AV15EdAPeriod, AV9periodo});
+         pr_default.execute(16, new Object[] {studentCode, personConceptPeriod, AV13EdACodMod, conceptProgramSelected, groupCodeSelected, AV15EdAPeriod, AV9periodo});
          while ( (pr_default.getStatus(16) != 101) )
          {
             A1561LoACodLog = H00QZ18_A1561LoACodLog[0];
             A1560LoAPerVal = H00QZ18_A1560LoAPerVal[0];
             A1559LoAPeriod = H00QZ18_A1559LoAPeriod[0];
-            PersonPeriodConcept = H00QZ18_A122PerConPer[0];
-            StudentCode = H00QZ18_A125AluCodAlu[0];
+            PersonPeriodConcept = personConceptResults18[0];
+            StudentCode = studentCodeResults18[0];
             A250InVCodVal = H00QZ18_A250InVCodVal[0];
             n250InVCodVal = H00QZ18_n250InVCodVal[0];
-            A2885LoAVlrCtv = H00QZ18_A2885LoAVlrCtv[0];
-            n2885LoAVlrCtv = H00QZ18_n2885LoAVlrCtv[0];
-            // If several rows match the same code, the last one read wins. AV34LoAVlrCtv likewise
+            achievementValue = achievementValueResults18[0];
+            achievementValueIsNull = achievementValueNullFlags18[0];
+            // If several rows match the same code, the last one read wins. achievementValueSelected likewise
             // keeps the value of the last match across all slots.
             if ( StringUtil.StrCmp(A1561LoACodLog, AV33logroD[LogroIndex-1]) == 0 )
             {
@@ -604,7 +605,7 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
                {
                   AV30Logro10 = AV35InvCodVal;
                }
-               AV34LoAVlrCtv = A2885LoAVlrCtv;
+               achievementValueSelected = achievementValue;
             }
             pr_default.readNext(16);
          }
@@ -632,4 +633,5 @@ public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
       dynavLogro9.Visible = 0;
       dynavLogro10.Visible = 0;
    }
+}
 }

@@ -17,7 +17,8 @@ using GeneXus.Search;
 using GxClasses.Web;
 using GeneXus.Printer;
 
-public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0250 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
     /// <summary>
     /// Emits one grid row: resets per-row control names, lays out every cell of the row, then moves
@@ -161,7 +162,7 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
       Grid1Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtEdaCodGru_Internalname,StringUtil.RTrim( EdaGroupCode),"","","'',false,''","","","","",edtEdaCodGru_Jsonclick,(short)0,"Attribute","font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;",ROClassString,"","",(short)0,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)48,(short)1,(short)-1,(short)-1,(bool)true,"","left",(bool)true,""});
       // Each achievement combo has its items refilled from PacCode before its cell is written, so
       // every row can show a different list. The value is then set after the column is added.
-      GXVvLOGRO1_htmlQZ2( PacCode) ;
+      FillLogro1Dropdown( PacCode) ;
       if ( Grid1Container.GetWrapped() == 1 )
       {
          // A hidden combo still gets its <td>, with display:none, so the columns stay lined up
@@ -171,8 +172,8 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
       TempTags = " " + ((((GXWebControl)dynavLogro1).Enabled!=0)&&(((GXWebControl)dynavLogro1).Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 58,'',false,'"+GridRowIndex+"',48)\"" : " ");
       // The combo control is shared by all rows. Its name gets the row suffix so each row posts
       // its own field, for example vLOGRO1_0003.
-      GXCCtl = "vLOGRO1_" + GridRowIndex;
-      dynavLogro1.Name = GXCCtl;
+      controlCollectionName = "vLOGRO1_" + GridRowIndex;
+      dynavLogro1.Name = controlCollectionName;
       dynavLogro1.WebTags = "";
       Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXWebControl)dynavLogro1,(String)dynavLogro1_Internalname,StringUtil.RTrim( AV21Logro1),(short)1,(String)dynavLogro1_Jsonclick,(short)0,"'',false,''","char",(String)((GXWebControl)dynavLogro1).TooltipText,((GXWebControl)dynavLogro1).Visible,((GXWebControl)dynavLogro1).Enabled,(short)1,(short)0,(short)85,"px",(short)0,"px","font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((((GXWebControl)dynavLogro1).Enabled!=0)&&(((GXWebControl)dynavLogro1).Visible!=0) ? " onblur=\";gx.evt.onblur(this,58);\"" : " "),"",true});
       // The current value is set once the items have been filled. Setting it earlier could point
@@ -181,86 +182,86 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
       // The item list is sent to the client as a property of the control. The last argument is
       // false while the grid is refreshing.
       AssignProp("", false, dynavLogro1_Internalname, "Values", dynavLogro1.ToJavascriptSource(), !bGXsfl_48_Refreshing);
-      GXVvLOGRO2_htmlQZ2( PacCode) ;
+      FillLogro2Dropdown( PacCode) ;
       if ( Grid1Container.GetWrapped() == 1 )
       {
          context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(((GXWebControl)dynavLogro2).Visible==0 ? "display:none;" : "")+"\">") ;
       }
       TempTags = " " + ((((GXWebControl)dynavLogro2).Enabled!=0)&&(((GXWebControl)dynavLogro2).Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 59,'',false,'"+GridRowIndex+"',48)\"" : " ");
-      GXCCtl = "vLOGRO2_" + GridRowIndex;
-      dynavLogro2.Name = GXCCtl;
+      controlCollectionName = "vLOGRO2_" + GridRowIndex;
+      dynavLogro2.Name = controlCollectionName;
       dynavLogro2.WebTags = "";
       Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXWebControl)dynavLogro2,(String)dynavLogro2_Internalname,StringUtil.RTrim( AV22Logro2),(short)1,(String)dynavLogro2_Jsonclick,(short)0,"'',false,''","char",(String)((GXWebControl)dynavLogro2).TooltipText,((GXWebControl)dynavLogro2).Visible,((GXWebControl)dynavLogro2).Enabled,(short)1,(short)0,(short)85,"px",(short)0,"px","font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((((GXWebControl)dynavLogro2).Enabled!=0)&&(((GXWebControl)dynavLogro2).Visible!=0) ? " onblur=\";gx.evt.onblur(this,59);\"" : " "),"",true});
       dynavLogro2.CurrentValue = StringUtil.RTrim( AV22Logro2);
       AssignProp("", false, dynavLogro2_Internalname, "Values", dynavLogro2.ToJavascriptSource(), !bGXsfl_48_Refreshing);
-      GXVvLOGRO3_htmlQZ2( PacCode) ;
+      FillLogro3Dropdown( PacCode) ;
       if ( Grid1Container.GetWrapped() == 1 )
       {
          context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(((GXWebControl)dynavLogro3).Visible==0 ? "display:none;" : "")+"\">") ;
       }
       TempTags = " " + ((((GXWebControl)dynavLogro3).Enabled!=0)&&(((GXWebControl)dynavLogro3).Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 60,'',false,'"+GridRowIndex+"',48)\"" : " ");
-      GXCCtl = "vLOGRO3_" + GridRowIndex;
-      dynavLogro3.Name = GXCCtl;
+      controlCollectionName = "vLOGRO3_" + GridRowIndex;
+      dynavLogro3.Name = controlCollectionName;
       dynavLogro3.WebTags = "";
       Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXWebControl)dynavLogro3,(String)dynavLogro3_Internalname,StringUtil.RTrim( AV23Logro3),(short)1,(String)dynavLogro3_Jsonclick,(short)0,"'',false,''","char",(String)((GXWebControl)dynavLogro3).TooltipText,((GXWebControl)dynavLogro3).Visible,((GXWebControl)dynavLogro3).Enabled,(short)1,(short)0,(short)85,"px",(short)0,"px","font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((((GXWebControl)dynavLogro3).Enabled!=0)&&(((GXWebControl)dynavLogro3).Visible!=0) ? " onblur=\";gx.evt.onblur(this,60);\"" : " "),"",true});
       dynavLogro3.CurrentValue = StringUtil.RTrim( AV23Logro3);
       AssignProp("", false, dynavLogro3_Internalname, "Values", dynavLogro3.ToJavascriptSource(), !bGXsfl_48_Refreshing);
-      GXVvLOGRO4_htmlQZ2( PacCode) ;
+      FillLogro4Dropdown( PacCode) ;
       if ( Grid1Container.GetWrapped() == 1 )
       {
          context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(((GXWebControl)dynavLogro4).Visible==0 ? "display:none;" : "")+"\">") ;
       }
       TempTags = " " + ((((GXWebControl)dynavLogro4).Enabled!=0)&&(((GXWebControl)dynavLogro4).Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 61,'',false,'"+GridRowIndex+"',48)\"" : " ");
-      GXCCtl = "vLOGRO4_" + GridRowIndex;
-      dynavLogro4.Name = GXCCtl;
+      controlCollectionName = "vLOGRO4_" + GridRowIndex;
+      dynavLogro4.Name = controlCollectionName;
       dynavLogro4.WebTags = "";
       Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXWebControl)dynavLogro4,(String)dynavLogro4_Internalname,StringUtil.RTrim( AV24Logro4),(short)1,(String)dynavLogro4_Jsonclick,(short)0,"'',false,''","char",(String)((GXWebControl)dynavLogro4).TooltipText,((GXWebControl)dynavLogro4).Visible,((GXWebControl)dynavLogro4).Enabled,(short)1,(short)0,(short)85,"px",(short)0,"px","font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((((GXWebControl)dynavLogro4).Enabled!=0)&&(((GXWebControl)dynavLogro4).Visible!=0) ? " onblur=\";gx.evt.onblur(this,61);\"" : " "),"",true});
       dynavLogro4.CurrentValue = StringUtil.RTrim( AV24Logro4);
       AssignProp("", false, dynavLogro4_Internalname, "Values", dynavLogro4.ToJavascriptSource(), !bGXsfl_48_Refreshing);
-      GXVvLOGRO5_htmlQZ2( PacCode) ;
+      FillLogro5Dropdown( PacCode) ;
       if ( Grid1Container.GetWrapped() == 1 )
       {
          context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(((GXWebControl)dynavLogro5).Visible==0 ? "display:none;" : "")+"\">") ;
       }
       TempTags = " " + ((((GXWebControl)dynavLogro5).Enabled!=0)&&(((GXWebControl)dynavLogro5).Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 62,'',false,'"+GridRowIndex+"',48)\"" : " ");
-      GXCCtl = "vLOGRO5_" + GridRowIndex;
-      dynavLogro5.Name = GXCCtl;
+      controlCollectionName = "vLOGRO5_" + GridRowIndex;
+      dynavLogro5.Name = controlCollectionName;
       dynavLogro5.WebTags = "";
       Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXWebControl)dynavLogro5,(String)dynavLogro5_Internalname,StringUtil.RTrim( AV25Logro5),(short)1,(String)dynavLogro5_Jsonclick,(short)0,"'',false,''","char",(String)((GXWebControl)dynavLogro5).TooltipText,((GXWebControl)dynavLogro5).Visible,((GXWebControl)dynavLogro5).Enabled,(short)1,(short)0,(short)85,"px",(short)0,"px","font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((((GXWebControl)dynavLogro5).Enabled!=0)&&(((GXWebControl)dynavLogro5).Visible!=0) ? " onblur=\";gx.evt.onblur(this,62);\"" : " "),"",true});
       dynavLogro5.CurrentValue = StringUtil.RTrim( AV25Logro5);
       AssignProp("", false, dynavLogro5_Internalname, "Values", dynavLogro5.ToJavascriptSource(), !bGXsfl_48_Refreshing);
-      GXVvLOGRO6_htmlQZ2( PacCode) ;
+      FillLogro6Dropdown( PacCode) ;
       if ( Grid1Container.GetWrapped() == 1 )
       {
          context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(((GXWebControl)dynavLogro6).Visible==0 ? "display:none;" : "")+"\">") ;
       }
       TempTags = " " + ((((GXWebControl)dynavLogro6).Enabled!=0)&&(((GXWebControl)dynavLogro6).Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 63,'',false,'"+GridRowIndex+"',48)\"" : " ");
-      GXCCtl = "vLOGRO6_" + GridRowIndex;
-      dynavLogro6.Name = GXCCtl;
+      controlCollectionName = "vLOGRO6_" + GridRowIndex;
+      dynavLogro6.Name = controlCollectionName;
       dynavLogro6.WebTags = "";
       Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXWebControl)dynavLogro6,(String)dynavLogro6_Internalname,StringUtil.RTrim( AV26Logro6),(short)1,(String)dynavLogro6_Jsonclick,(short)0,"'',false,''","char",(String)((GXWebControl)dynavLogro6).TooltipText,((GXWebControl)dynavLogro6).Visible,((GXWebControl)dynavLogro6).Enabled,(short)1,(short)0,(short)85,"px",(short)0,"px","font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((((GXWebControl)dynavLogro6).Enabled!=0)&&(((GXWebControl)dynavLogro6).Visible!=0) ? " onblur=\";gx.evt.onblur(this,63);\"" : " "),"",true});
       dynavLogro6.CurrentValue = StringUtil.RTrim( AV26Logro6);
       AssignProp("", false, dynavLogro6_Internalname, "Values", dynavLogro6.ToJavascriptSource(), !bGXsfl_48_Refreshing);
-      GXVvLOGRO7_htmlQZ2( PacCode) ;
+      FillLogro7Dropdown( PacCode) ;
       if ( Grid1Container.GetWrapped() == 1 )
       {
          context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(((GXWebControl)dynavLogro7).Visible==0 ? "display:none;" : "")+"\">") ;
       }
       TempTags = " " + ((((GXWebControl)dynavLogro7).Enabled!=0)&&(((GXWebControl)dynavLogro7).Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 64,'',false,'"+GridRowIndex+"',48)\"" : " ");
-      GXCCtl = "vLOGRO7_" + GridRowIndex;
-      dynavLogro7.Name = GXCCtl;
+      controlCollectionName = "vLOGRO7_" + GridRowIndex;
+      dynavLogro7.Name = controlCollectionName;
       dynavLogro7.WebTags = "";
       Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXWebControl)dynavLogro7,(String)dynavLogro7_Internalname,StringUtil.RTrim( AV27Logro7),(short)1,(String)dynavLogro7_Jsonclick,(short)0,"'',false,''","char",(String)((GXWebControl)dynavLogro7).TooltipText,((GXWebControl)dynavLogro7).Visible,((GXWebControl)dynavLogro7).Enabled,(short)1,(short)0,(short)85,"px",(short)0,"px","font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((((GXWebControl)dynavLogro7).Enabled!=0)&&(((GXWebControl)dynavLogro7).Visible!=0) ? " onblur=\";gx.evt.onblur(this,64);\"" : " "),"",true});
       dynavLogro7.CurrentValue = StringUtil.RTrim( AV27Logro7);
       AssignProp("", false, dynavLogro7_Internalname, "Values", dynavLogro7.ToJavascriptSource(), !bGXsfl_48_Refreshing);
-      GXVvLOGRO8_htmlQZ2( PacCode) ;
+      FillLogro8Dropdown( PacCode) ;
       if ( Grid1Container.GetWrapped() == 1 )
       {
          context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(((GXWebControl)dynavLogro8).Visible==0 ? "display:none;" : "")+"\">") ;
       }
       TempTags = " " + ((((GXWebControl)dynavLogro8).Enabled!=0)&&(((GXWebControl)dynavLogro8).Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 65,'',false,'"+GridRowIndex+"',48)\"" : " ");
-      GXCCtl = "vLOGRO8_" + GridRowIndex;
-      dynavLogro8.Name = GXCCtl;
+      controlCollectionName = "vLOGRO8_" + GridRowIndex;
+      dynavLogro8.Name = controlCollectionName;
       dynavLogro8.WebTags = "";
       Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXWebControl)dynavLogro8,(String)dynavLogro8_Internalname,StringUtil.RTrim( AV28Logro8),(short)1,(String)dynavLogro8_Jsonclick,(short)0,"'',false,''","char",(String)((GXWebControl)dynavLogro8).TooltipText,((GXWebControl)dynavLogro8).Visible,((GXWebControl)dynavLogro8).Enabled,(short)1,(short)0,(short)85,"px",(short)0,"px","font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((((GXWebControl)dynavLogro8).Enabled!=0)&&(((GXWebControl)dynavLogro8).Visible!=0) ? " onblur=\";gx.evt.onblur(this,65);\"" : " "),"",true});
       dynavLogro8.CurrentValue = StringUtil.RTrim( AV28Logro8);
@@ -273,8 +274,8 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
          context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(((GXWebControl)dynavLogro9).Visible==0 ? "display:none;" : "")+"\">") ;
       }
       TempTags = " " + ((((GXWebControl)dynavLogro9).Enabled!=0)&&(((GXWebControl)dynavLogro9).Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 66,'',false,'"+GridRowIndex+"',48)\"" : " ");
-      GXCCtl = "vLOGRO9_" + GridRowIndex;
-      dynavLogro9.Name = GXCCtl;
+      controlCollectionName = "vLOGRO9_" + GridRowIndex;
+      dynavLogro9.Name = controlCollectionName;
       dynavLogro9.WebTags = "";
       Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXWebControl)dynavLogro9,(String)dynavLogro9_Internalname,StringUtil.RTrim( AV29Logro9),(short)1,(String)dynavLogro9_Jsonclick,(short)0,"'',false,''","char",(String)((GXWebControl)dynavLogro9).TooltipText,((GXWebControl)dynavLogro9).Visible,((GXWebControl)dynavLogro9).Enabled,(short)1,(short)0,(short)85,"px",(short)0,"px","font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((((GXWebControl)dynavLogro9).Enabled!=0)&&(((GXWebControl)dynavLogro9).Visible!=0) ? " onblur=\";gx.evt.onblur(this,66);\"" : " "),"",true});
       dynavLogro9.CurrentValue = StringUtil.RTrim( AV29Logro9);
@@ -285,8 +286,8 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
          context.WriteHtmlText( "<td valign=\"middle\" align=\"left\" style=\""+(((GXWebControl)dynavLogro10).Visible==0 ? "display:none;" : "")+"\">") ;
       }
       TempTags = " " + ((((GXWebControl)dynavLogro10).Enabled!=0)&&(((GXWebControl)dynavLogro10).Visible!=0) ? " onfocus=\"gx.evt.onfocus(this, 67,'',false,'"+GridRowIndex+"',48)\"" : " ");
-      GXCCtl = "vLOGRO10_" + GridRowIndex;
-      dynavLogro10.Name = GXCCtl;
+      controlCollectionName = "vLOGRO10_" + GridRowIndex;
+      dynavLogro10.Name = controlCollectionName;
       dynavLogro10.WebTags = "";
       Grid1Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXWebControl)dynavLogro10,(String)dynavLogro10_Internalname,StringUtil.RTrim( AV30Logro10),(short)1,(String)dynavLogro10_Jsonclick,(short)0,"'',false,''","char",(String)((GXWebControl)dynavLogro10).TooltipText,((GXWebControl)dynavLogro10).Visible,((GXWebControl)dynavLogro10).Enabled,(short)1,(short)0,(short)85,"px",(short)0,"px","font-family:'Arial'; font-size:8.0pt; font-weight:normal; font-style:normal;","Attribute","","",TempTags+" onchange=\";gx.evt.onchange(this, event)\" "+((((GXWebControl)dynavLogro10).Enabled!=0)&&(((GXWebControl)dynavLogro10).Visible!=0) ? " onblur=\";gx.evt.onblur(this,67);\"" : " "),"",true});
       dynavLogro10.CurrentValue = StringUtil.RTrim( AV30Logro10);
@@ -324,4 +325,5 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
       ApplyGridRowInputNames( ) ;
       /* End function SendRow */
     }
+}
 }

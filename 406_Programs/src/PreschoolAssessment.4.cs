@@ -15,8 +15,9 @@ using GeneXus.WebServices;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Http.Client;
+namespace GeneXus.Programs {
 using GxEncryptionKey = GeneXus.Encryption.Crypto;
-public partial class PreschoolAssessment : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+public partial class wv0250 : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
    public override void initialize_properties( )
    {
@@ -168,35 +169,35 @@ public partial class PreschoolAssessment : GeneXus.Http.GXHttpHandler, System.We
       // The grid row index is appended to each combo's name, so every row posts its ten ratings
       // under distinct field names. For example, row 3 gives "vLOGRO1_3". GridRowIndex must be set
       // to the current row before this method runs, or all rows share one name.
-      GXCCtl = "vLOGRO1_" + GridRowIndex;
-      dynavLogro1.Name = GXCCtl;
+      controlCollectionName = "vLOGRO1_" + GridRowIndex;
+      dynavLogro1.Name = controlCollectionName;
       dynavLogro1.WebTags = "";
-      GXCCtl = "vLOGRO2_" + GridRowIndex;
-      dynavLogro2.Name = GXCCtl;
+      controlCollectionName = "vLOGRO2_" + GridRowIndex;
+      dynavLogro2.Name = controlCollectionName;
       dynavLogro2.WebTags = "";
-      GXCCtl = "vLOGRO3_" + GridRowIndex;
-      dynavLogro3.Name = GXCCtl;
+      controlCollectionName = "vLOGRO3_" + GridRowIndex;
+      dynavLogro3.Name = controlCollectionName;
       dynavLogro3.WebTags = "";
-      GXCCtl = "vLOGRO4_" + GridRowIndex;
-      dynavLogro4.Name = GXCCtl;
+      controlCollectionName = "vLOGRO4_" + GridRowIndex;
+      dynavLogro4.Name = controlCollectionName;
       dynavLogro4.WebTags = "";
-      GXCCtl = "vLOGRO5_" + GridRowIndex;
-      dynavLogro5.Name = GXCCtl;
+      controlCollectionName = "vLOGRO5_" + GridRowIndex;
+      dynavLogro5.Name = controlCollectionName;
       dynavLogro5.WebTags = "";
-      GXCCtl = "vLOGRO6_" + GridRowIndex;
-      dynavLogro6.Name = GXCCtl;
+      controlCollectionName = "vLOGRO6_" + GridRowIndex;
+      dynavLogro6.Name = controlCollectionName;
       dynavLogro6.WebTags = "";
-      GXCCtl = "vLOGRO7_" + GridRowIndex;
-      dynavLogro7.Name = GXCCtl;
+      controlCollectionName = "vLOGRO7_" + GridRowIndex;
+      dynavLogro7.Name = controlCollectionName;
       dynavLogro7.WebTags = "";
-      GXCCtl = "vLOGRO8_" + GridRowIndex;
-      dynavLogro8.Name = GXCCtl;
+      controlCollectionName = "vLOGRO8_" + GridRowIndex;
+      dynavLogro8.Name = controlCollectionName;
       dynavLogro8.WebTags = "";
-      GXCCtl = "vLOGRO9_" + GridRowIndex;
-      dynavLogro9.Name = GXCCtl;
+      controlCollectionName = "vLOGRO9_" + GridRowIndex;
+      dynavLogro9.Name = controlCollectionName;
       dynavLogro9.WebTags = "";
-      GXCCtl = "vLOGRO10_" + GridRowIndex;
-      dynavLogro10.Name = GXCCtl;
+      controlCollectionName = "vLOGRO10_" + GridRowIndex;
+      dynavLogro10.Name = controlCollectionName;
       dynavLogro10.WebTags = "";
    }
 
@@ -251,4 +252,5 @@ public partial class PreschoolAssessment : GeneXus.Http.GXHttpHandler, System.We
       GXKey = GxEncryptionKey.GetSiteKey( ) ;
    }
 
+}
 }

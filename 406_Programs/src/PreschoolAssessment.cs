@@ -3,7 +3,8 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Programs;
 
-public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0250 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
    /// <summary>
    /// This writes every hidden field the page needs on postback: grid row count, context keys with
@@ -19,12 +20,12 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
       GxWebStd.gx_hidden_field( context, "nRC_GXsfl_48", StringUtil.LTrim( StringUtil.NToC( (decimal)(RecordCount), 8, 0, ",", "")));
       GxWebStd.gx_hidden_field( context, "vUSUCOD", StringUtil.RTrim( UserCode));
       GxWebStd.gx_hidden_field( context, "vESGNOMPRO", TeacherProgramName);
-      GxWebStd.gx_hidden_field( context, "EDAPEREVA", StringUtil.LTrim( StringUtil.NToC( (decimal)(A131EdAPerEva), 2, 0, ",", "")));
-      GxWebStd.gx_hidden_field( context, "EDAPERACA", StringUtil.LTrim( StringUtil.NToC( (decimal)(A4774EdAPerAca), 5, 0, ",", "")));
-      GxWebStd.gx_hidden_field( context, "EDAFALPER", StringUtil.LTrim( StringUtil.NToC( (decimal)(A4398EdAFalPer), 3, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "EDAPEREVA", StringUtil.LTrim( StringUtil.NToC( (decimal)(evaluationPeriodValue), 2, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "EDAPERACA", StringUtil.LTrim( StringUtil.NToC( (decimal)(academicPeriod), 5, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "EDAFALPER", StringUtil.LTrim( StringUtil.NToC( (decimal)(failedPeriods), 3, 0, ",", "")));
       // The grade is sent with two decimals in a six-character picture, for example 4.50.
       GxWebStd.gx_hidden_field( context, "EDANOTPER", StringUtil.LTrim( StringUtil.NToC( A4776EdANotPer, 6, 2, ",", "")));
-      GxWebStd.gx_hidden_field( context, "EDAOBSPER", A4787EdAObsPer);
+      GxWebStd.gx_hidden_field( context, "EDAOBSPER", observationPeriod);
       GxWebStd.gx_hidden_field( context, "vX", StringUtil.LTrim( StringUtil.NToC( (decimal)(LogroCount), 4, 0, ",", "")));
       // Each "gxhash_" field is a token signed over the value formatted with the given picture
       // (here "ZZZ9"). If the picture changes, the signed text changes too. The plain field and
@@ -32,23 +33,23 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
       GxWebStd.gx_hidden_field( context, "gxhash_vX", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(LogroCount), "ZZZ9"), context));
       GxWebStd.gx_hidden_field( context, "LOAPERIOD", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1559LoAPeriod), 5, 0, ",", "")));
       GxWebStd.gx_hidden_field( context, "LOAPERVAL", StringUtil.LTrim( StringUtil.NToC( (decimal)(A1560LoAPerVal), 1, 0, ",", "")));
-      GxWebStd.gx_hidden_field( context, "vALUCODALU", StringUtil.RTrim( AV11AluCodAlu));
+      GxWebStd.gx_hidden_field( context, "vALUCODALU", StringUtil.RTrim( studentCode));
       // The code fields are right-trimmed before signing, so trailing blanks do not change the
       // token.
-      GxWebStd.gx_hidden_field( context, "gxhash_vALUCODALU", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV11AluCodAlu, "")), context));
-      GxWebStd.gx_hidden_field( context, "vPERCONPER", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV12PerConPer), 6, 0, ",", "")));
-      GxWebStd.gx_hidden_field( context, "gxhash_vPERCONPER", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV12PerConPer), "ZZZZZ9"), context));
+      GxWebStd.gx_hidden_field( context, "gxhash_vALUCODALU", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( studentCode, "")), context));
+      GxWebStd.gx_hidden_field( context, "vPERCONPER", StringUtil.LTrim( StringUtil.NToC( (decimal)(personConceptPeriod), 6, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "gxhash_vPERCONPER", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(personConceptPeriod), "ZZZZZ9"), context));
       GxWebStd.gx_hidden_field( context, "vEDACODMOD", StringUtil.RTrim( AV13EdACodMod));
       GxWebStd.gx_hidden_field( context, "gxhash_vEDACODMOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV13EdACodMod, "")), context));
-      GxWebStd.gx_hidden_field( context, "vEDACONPRO", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV6EdAConPro), 6, 0, ",", "")));
-      GxWebStd.gx_hidden_field( context, "gxhash_vEDACONPRO", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV6EdAConPro), "ZZZZZ9"), context));
-      GxWebStd.gx_hidden_field( context, "vEDACODGRU", StringUtil.RTrim( AV14EdaCodGru));
-      GxWebStd.gx_hidden_field( context, "gxhash_vEDACODGRU", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV14EdaCodGru, "")), context));
+      GxWebStd.gx_hidden_field( context, "vEDACONPRO", StringUtil.LTrim( StringUtil.NToC( (decimal)(conceptProgramSelected), 6, 0, ",", "")));
+      GxWebStd.gx_hidden_field( context, "gxhash_vEDACONPRO", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(conceptProgramSelected), "ZZZZZ9"), context));
+      GxWebStd.gx_hidden_field( context, "vEDACODGRU", StringUtil.RTrim( groupCodeSelected));
+      GxWebStd.gx_hidden_field( context, "gxhash_vEDACODGRU", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( groupCodeSelected, "")), context));
       GxWebStd.gx_hidden_field( context, "vEDAPERIOD", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV15EdAPeriod), 5, 0, ",", "")));
       GxWebStd.gx_hidden_field( context, "gxhash_vEDAPERIOD", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV15EdAPeriod), "ZZZZ9"), context));
       GxWebStd.gx_hidden_field( context, "LOACODLOG", StringUtil.RTrim( A1561LoACodLog));
       GxWebStd.gx_hidden_field( context, "INVCODVAL", StringUtil.RTrim( A250InVCodVal));
-      GxWebStd.gx_hidden_field( context, "LOAVLRCTV", StringUtil.LTrim( StringUtil.NToC( A2885LoAVlrCtv, 6, 2, ",", "")));
+      GxWebStd.gx_hidden_field( context, "LOAVLRCTV", StringUtil.LTrim( StringUtil.NToC( achievementValue, 6, 2, ",", "")));
       GxWebStd.gx_hidden_field( context, "vPACCODPAC", StringUtil.RTrim( PacCode));
       // The control state fields below use "." as the decimal separator, while the data fields
       // above use ",". Both are integers written with zero decimals, so the separator never
@@ -233,30 +234,30 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
          // wbErr.
          if ( ! context.WillRedirect( ) && ( context.nUserReturn != 1 ) && ! wbErr )
          {
-            sEvt = cgiGet( "_EventName") ;
+            eventName = cgiGet( "_EventName") ;
             EvtGridId = cgiGet( "_EventGridId") ;
             EvtRowId = cgiGet( "_EventRowId") ;
             // An empty event name posts nothing to dispatch.
-            if ( StringUtil.Len( sEvt) > 0 )
+            if ( StringUtil.Len( eventName) > 0 )
             {
                // The first character is the event kind, and only "E" events are dispatched. The
                // rest either ends in "." (a form-level event such as "'GRABAR'.") or in a
                // four-digit row index (a grid event). For example, "ELOAD.0003" becomes
                // "LOAD.0003" after this step.
-               sEvtType = StringUtil.Left( sEvt, 1) ;
-               sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1)) ;
+               sEvtType = StringUtil.Left( eventName, 1) ;
+               eventName = StringUtil.Right( eventName, (short)(StringUtil.Len( eventName)-1)) ;
                if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
                {
-                  sEvtType = StringUtil.Right( sEvt, 1) ;
+                  sEvtType = StringUtil.Right( eventName, 1) ;
                   if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
                   {
-                     sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1)) ;
-                     if ( StringUtil.StrCmp(sEvt, "RFR") == 0 )
+                     eventName = StringUtil.Left( eventName, (short)(StringUtil.Len( eventName)-1)) ;
+                     if ( StringUtil.StrCmp(eventName, "RFR") == 0 )
                      {
                         context.wbHandled = 1 ;
                         dynload_actions( ) ;
                      }
-                     else if ( StringUtil.StrCmp(sEvt, "'GRABAR'") == 0 )
+                     else if ( StringUtil.StrCmp(eventName, "'GRABAR'") == 0 )
                      {
                         context.wbHandled = 1 ;
                         dynload_actions( ) ;
@@ -264,7 +265,7 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
                         // row is read first.
                         ProcessGridRows ();
                      }
-                     else if ( StringUtil.StrCmp(sEvt, "'FOTO'") == 0 )
+                     else if ( StringUtil.StrCmp(eventName, "'FOTO'") == 0 )
                      {
                         context.wbHandled = 1 ;
                         dynload_actions( ) ;
@@ -272,7 +273,7 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
                         // reads the row's student first.
                         OpenStudentReportPopUp ();
                      }
-                     else if ( StringUtil.StrCmp(sEvt, "LSCR") == 0 )
+                     else if ( StringUtil.StrCmp(eventName, "LSCR") == 0 )
                      {
                         context.wbHandled = 1 ;
                         dynload_actions( ) ;
@@ -282,13 +283,13 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
                   else
                   {
                      // This is a grid event, so the last four characters are the zero-padded row
-                     // number. With "LOAD.0003", sEvtType becomes "0003" and sEvt becomes "LOAD.",
+                     // number. With "LOAD.0003", sEvtType becomes "0003" and eventName becomes "LOAD.",
                      // which is checked again below for the trailing ".".
-                     sEvtType = StringUtil.Right( sEvt, 4) ;
-                     sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4)) ;
+                     sEvtType = StringUtil.Right( eventName, 4) ;
+                     eventName = StringUtil.Left( eventName, (short)(StringUtil.Len( eventName)-4)) ;
                      // Only these prefixes load a grid row. Any other grid event is still marked
                      // handled at the end, but no row is read.
-                     if ( ( StringUtil.StrCmp(StringUtil.Left( sEvt, 5), "START") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 4), "LOAD") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 5), "ENTER") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( sEvt, 6), "'FOTO'") == 0 ) )
+                     if ( ( StringUtil.StrCmp(StringUtil.Left( eventName, 5), "START") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( eventName, 4), "LOAD") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( eventName, 5), "ENTER") == 0 ) || ( StringUtil.StrCmp(StringUtil.Left( eventName, 6), "'FOTO'") == 0 ) )
                      {
                         // Values like "0003" turn into row index 3, and the next line pads it back
                         // to "0003". The padded form has to match the suffix used in the row's
@@ -366,42 +367,42 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
                         {
                            return ;
                         }
-                        sEvtType = StringUtil.Right( sEvt, 1) ;
+                        sEvtType = StringUtil.Right( eventName, 1) ;
                         if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
                         {
-                           sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1)) ;
-                           if ( StringUtil.StrCmp(sEvt, "START") == 0 )
+                           eventName = StringUtil.Left( eventName, (short)(StringUtil.Len( eventName)-1)) ;
+                           if ( StringUtil.StrCmp(eventName, "START") == 0 )
                            {
                               context.wbHandled = 1 ;
                               dynload_actions( ) ;
                               InitializeLogroState ();
                            }
-                           else if ( StringUtil.StrCmp(sEvt, "LOAD") == 0 )
+                           else if ( StringUtil.StrCmp(eventName, "LOAD") == 0 )
                            {
                               context.wbHandled = 1 ;
                               dynload_actions( ) ;
                               LoadGridRowData ();
                            }
-                           else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
+                           else if ( StringUtil.StrCmp(eventName, "ENTER") == 0 )
                            {
                               context.wbHandled = 1 ;
                               // After a validation error, ENTER does nothing, so the rejected
                               // values are not acted on.
                               if ( ! wbErr )
                               {
-                                 // Clearing Rfr0gs here tells the later Refresh that the request
+                                 // Clearing refreshRequested here tells the later Refresh that the request
                                  // came from ENTER. RenderPageEnd sets it back to true.
-                                 Rfr0gs = false ;
+                                 refreshRequested = false ;
                                  dynload_actions( ) ;
                               }
                            }
-                           else if ( StringUtil.StrCmp(sEvt, "'FOTO'") == 0 )
+                           else if ( StringUtil.StrCmp(eventName, "'FOTO'") == 0 )
                            {
                               context.wbHandled = 1 ;
                               dynload_actions( ) ;
                               OpenStudentReportPopUp ();
                            }
-                           else if ( StringUtil.StrCmp(sEvt, "LSCR") == 0 )
+                           else if ( StringUtil.StrCmp(eventName, "LSCR") == 0 )
                            {
                               context.wbHandled = 1 ;
                               dynload_actions( ) ;
@@ -424,7 +425,7 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
       // In that case the closing form is not written.
       if ( ! GxWebStd.gx_redirect( context) )
       {
-         Rfr0gs = true ;
+         refreshRequested = true ;
          Refresh( ) ;
          if ( ! GxWebStd.gx_redirect( context) )
          {
@@ -432,4 +433,5 @@ public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionStat
          }
       }
    }
+}
 }

@@ -14,7 +14,7 @@ using GeneXus.Programs;
 using System.Data.SqlClient;
 namespace GeneXus.Programs
 {
-	public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0250 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void InitializeFromRequest( )
 		{

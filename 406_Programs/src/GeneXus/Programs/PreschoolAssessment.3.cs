@@ -23,7 +23,7 @@ using GeneXus.XML;
 using GeneXus.WebControls;
 using Model;
 namespace GeneXus.Programs {
-	public partial class PreschoolAssessment : GXHttpHandler, IRequiresSessionState
+	public partial class wv0250 : GXHttpHandler, IRequiresSessionState
 	{
 		protected void ShowAchievementCombos( )
 		{
@@ -198,7 +198,7 @@ namespace GeneXus.Programs {
 				GXt_decimal1 = 0;
 				// The row update runs before the achievement values, and the period fields it sets
 				// by reference feed each achievement save below.
-				new StudentPeriodUpdater(context ).execute( ref  StudentCode, ref  PersonPeriodConcept, ref  EdaGroupCode, ref  A126EdACodMod, ref  EdaConceptNumber, ref  A245EdAPeriod, ref  AV9periodo, ref  EdaPeriodObservation, ref  AV41Obser2a, ref  AV42Obser3a, ref  AV10Fallas, ref  AV40EdAValClv, ref  GXt_decimal1) ;
+				new ValueRangeCalculator(context ).execute( ref  StudentCode, ref  PersonPeriodConcept, ref  EdaGroupCode, ref  A126EdACodMod, ref  EdaConceptNumber, ref  A245EdAPeriod, ref  AV9periodo, ref  EdaPeriodObservation, ref  AV41Obser2a, ref  AV42Obser3a, ref  AV10Fallas, ref  AV40EdAValClv, ref  GXt_decimal1) ;
 				AssignAttri("", false, "A245EdAPeriod", StringUtil.LTrimStr( (decimal)(A245EdAPeriod), 5, 0));
 				AssignAttri("", false, "AV9periodo", StringUtil.LTrimStr( (decimal)(AV9periodo), 2, 0));
 				AssignAttri("", false, "AV41Obser2a", AV41Obser2a);
@@ -266,7 +266,7 @@ namespace GeneXus.Programs {
 						AV35InvCodVal = AV30Logro10;
 						AssignAttri("", false, "AV35InvCodVal", AV35InvCodVal);
 					}
-					new LogroValueSaver(context ).execute( ref  StudentCode, ref  PersonPeriodConcept, ref  A126EdACodMod, ref  EdaConceptNumber, ref  EdaGroupCode, ref  A245EdAPeriod, ref  AV9periodo, ref  AV19ProCodLog, ref  AV35InvCodVal) ;
+					new vlp087(context ).execute( ref  StudentCode, ref  PersonPeriodConcept, ref  A126EdACodMod, ref  EdaConceptNumber, ref  EdaGroupCode, ref  A245EdAPeriod, ref  AV9periodo, ref  AV19ProCodLog, ref  AV35InvCodVal) ;
 					AssignAttri("", false, "A245EdAPeriod", StringUtil.LTrimStr( (decimal)(A245EdAPeriod), 5, 0));
 					AssignAttri("", false, "AV9periodo", StringUtil.LTrimStr( (decimal)(AV9periodo), 2, 0));
 					AssignAttri("", false, "AV19ProCodLog", AV19ProCodLog);

@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
     /// <summary>
     /// Description of PreschoolAssessment.
     /// </summary>
-    public partial class PreschoolAssessment : GXHttpHandler, System.Web.SessionState.IRequiresSessionState {
+    public partial class wv0250 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState {
 
         /// <summary>
         /// Gives every field a non-null start value before any request work runs, so later code can

@@ -17,7 +17,7 @@ using System.Web.SessionState;
 
 namespace GeneXus.Programs
 {
-	public partial class PreschoolAssessment : GXHttpHandler , System.Web.SessionState.IRequiresSessionState
+	public partial class wv0250 : GXHttpHandler , System.Web.SessionState.IRequiresSessionState
 	{
 		protected void INITWEB( )
 		{
@@ -27,14 +27,14 @@ namespace GeneXus.Programs
 			if ( nGotPars == 0 )
 			{
 				entryPointCalled = false ;
-				gxfirstwebparm = GetNextPar( );
+				firstWebParameter = GetNextPar( );
 				// The raw value is kept so that an ordinary page request can restore it after
 				// decryption has replaced it.
-				gxfirstwebparm_bkp = gxfirstwebparm;
-				gxfirstwebparm = DecryptAjaxCall( gxfirstwebparm);
+				firstWebParameterBackup = firstWebParameter;
+				firstWebParameter = DecryptAjaxCall( firstWebParameter);
 				// Each branch below handles one asynchronous request kind and returns early, so
 				// the normal page render never runs for it.
-				if ( StringUtil.StrCmp(gxfirstwebparm, "dyncall") == 0 )
+				if ( StringUtil.StrCmp(firstWebParameter, "dyncall") == 0 )
 				{
 					setAjaxCallMode();
 					if ( ! IsValidAjaxCall( true) )
@@ -45,7 +45,7 @@ namespace GeneXus.Programs
 					dyncall( GetNextPar( )) ;
 					return  ;
 				}
-				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxCallCrl_vLOGRO1") == 0 )
+				else if ( StringUtil.StrCmp(firstWebParameter, "gxajaxCallCrl_vLOGRO1") == 0 )
 				{
 					// The scheme code is read and published before the validity check, so the
 					// combo loader below receives the scheme chosen on the client.
@@ -59,10 +59,10 @@ namespace GeneXus.Programs
 					}
 					// Writes the option list of the first rating drop-down for that scheme as the
 					// whole response.
-					GXDLVvLOGRO1QZ2( PacCode) ;
+					AjaxLoadLogro1Json( PacCode) ;
 					return  ;
 				}
-				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxCallCrl_vLOGRO2") == 0 )
+				else if ( StringUtil.StrCmp(firstWebParameter, "gxajaxCallCrl_vLOGRO2") == 0 )
 				{
 					PacCode = GetNextPar( );
 					AssignAttri("", false, "AV38PacCodPac", PacCode);
@@ -72,10 +72,10 @@ namespace GeneXus.Programs
 						GxWebError = 1;
 						return  ;
 					}
-					GXDLVvLOGRO2QZ2( PacCode) ;
+					AjaxLoadLogro2Json( PacCode) ;
 					return  ;
 				}
-				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxCallCrl_vLOGRO3") == 0 )
+				else if ( StringUtil.StrCmp(firstWebParameter, "gxajaxCallCrl_vLOGRO3") == 0 )
 				{
 					PacCode = GetNextPar( );
 					AssignAttri("", false, "AV38PacCodPac", PacCode);
@@ -85,10 +85,10 @@ namespace GeneXus.Programs
 						GxWebError = 1;
 						return  ;
 					}
-					GXDLVvLOGRO3QZ2( PacCode) ;
+					AjaxLoadLogro3Json( PacCode) ;
 					return  ;
 				}
-				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxCallCrl_vLOGRO4") == 0 )
+				else if ( StringUtil.StrCmp(firstWebParameter, "gxajaxCallCrl_vLOGRO4") == 0 )
 				{
 					PacCode = GetNextPar( );
 					AssignAttri("", false, "AV38PacCodPac", PacCode);
@@ -98,10 +98,10 @@ namespace GeneXus.Programs
 						GxWebError = 1;
 						return  ;
 					}
-					GXDLVvLOGRO4QZ2( PacCode) ;
+					AjaxLoadLogro4Json( PacCode) ;
 					return  ;
 				}
-				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxCallCrl_vLOGRO5") == 0 )
+				else if ( StringUtil.StrCmp(firstWebParameter, "gxajaxCallCrl_vLOGRO5") == 0 )
 				{
 					PacCode = GetNextPar( );
 					AssignAttri("", false, "AV38PacCodPac", PacCode);
@@ -111,10 +111,10 @@ namespace GeneXus.Programs
 						GxWebError = 1;
 						return  ;
 					}
-					GXDLVvLOGRO5QZ2( PacCode) ;
+					AjaxLoadLogro5Json( PacCode) ;
 					return  ;
 				}
-				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxCallCrl_vLOGRO6") == 0 )
+				else if ( StringUtil.StrCmp(firstWebParameter, "gxajaxCallCrl_vLOGRO6") == 0 )
 				{
 					PacCode = GetNextPar( );
 					AssignAttri("", false, "AV38PacCodPac", PacCode);
@@ -124,10 +124,10 @@ namespace GeneXus.Programs
 						GxWebError = 1;
 						return  ;
 					}
-					GXDLVvLOGRO6QZ2( PacCode) ;
+					AjaxLoadLogro6Json( PacCode) ;
 					return  ;
 				}
-				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxCallCrl_vLOGRO7") == 0 )
+				else if ( StringUtil.StrCmp(firstWebParameter, "gxajaxCallCrl_vLOGRO7") == 0 )
 				{
 					PacCode = GetNextPar( );
 					AssignAttri("", false, "AV38PacCodPac", PacCode);
@@ -137,10 +137,10 @@ namespace GeneXus.Programs
 						GxWebError = 1;
 						return  ;
 					}
-					GXDLVvLOGRO7QZ2( PacCode) ;
+					AjaxLoadLogro7Json( PacCode) ;
 					return  ;
 				}
-				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxCallCrl_vLOGRO8") == 0 )
+				else if ( StringUtil.StrCmp(firstWebParameter, "gxajaxCallCrl_vLOGRO8") == 0 )
 				{
 					PacCode = GetNextPar( );
 					AssignAttri("", false, "AV38PacCodPac", PacCode);
@@ -150,10 +150,10 @@ namespace GeneXus.Programs
 						GxWebError = 1;
 						return  ;
 					}
-					GXDLVvLOGRO8QZ2( PacCode) ;
+					AjaxLoadLogro8Json( PacCode) ;
 					return  ;
 				}
-				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxCallCrl_vLOGRO9") == 0 )
+				else if ( StringUtil.StrCmp(firstWebParameter, "gxajaxCallCrl_vLOGRO9") == 0 )
 				{
 					PacCode = GetNextPar( );
 					AssignAttri("", false, "AV38PacCodPac", PacCode);
@@ -168,7 +168,7 @@ namespace GeneXus.Programs
 					WriteLogro9ComboJson( PacCode) ;
 					return  ;
 				}
-				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxCallCrl_vLOGRO10") == 0 )
+				else if ( StringUtil.StrCmp(firstWebParameter, "gxajaxCallCrl_vLOGRO10") == 0 )
 				{
 					PacCode = GetNextPar( );
 					AssignAttri("", false, "AV38PacCodPac", PacCode);
@@ -181,7 +181,7 @@ namespace GeneXus.Programs
 					WriteLogro10ComboJson( PacCode) ;
 					return  ;
 				}
-				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxEvt") == 0 )
+				else if ( StringUtil.StrCmp(firstWebParameter, "gxajaxEvt") == 0 )
 				{
 					// Unlike the full event branch below, this one switches to event mode before
 					// validating.
@@ -193,18 +193,18 @@ namespace GeneXus.Programs
 					}
 					// The next parameter replaces the request kind and processing continues past
 					// the dispatch, unlike the branches that return.
-					gxfirstwebparm = GetNextPar( );
+					firstWebParameter = GetNextPar( );
 				}
-				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxfullajaxEvt") == 0 )
+				else if ( StringUtil.StrCmp(firstWebParameter, "gxfullajaxEvt") == 0 )
 				{
 					if ( ! IsValidAjaxCall( true) )
 					{
 						GxWebError = 1;
 						return  ;
 					}
-					gxfirstwebparm = GetNextPar( );
+					firstWebParameter = GetNextPar( );
 				}
-				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxNewRow_Grid1") == 0 )
+				else if ( StringUtil.StrCmp(firstWebParameter, "gxajaxNewRow_Grid1") == 0 )
 				{
 					// Every GetNextPar call consumes the next positional value, so the order here
 					// must match the order the client sends. Inserting or removing one read shifts
@@ -268,7 +268,7 @@ namespace GeneXus.Programs
 					gxnrGrid1_newrow ();
 					return  ;
 				}
-				else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxGridRefresh_Grid1") == 0 )
+				else if ( StringUtil.StrCmp(firstWebParameter, "gxajaxGridRefresh_Grid1") == 0 )
 				{
 					// The refresh call carries the grid filter values, the column states and the
 					// current row values in one fixed positional order, which must match the
@@ -319,17 +319,17 @@ namespace GeneXus.Programs
 					dynavLogro10.Title.Text = GetNextPar( );
 					dynavLogro10.TooltipText = GetNextPar( );
 					dynavLogro10.Enabled = (int)(NumberUtil.Val( GetNextPar( ), "."));
-					A131EdAPerEva = (short)(NumberUtil.Val( GetNextPar( ), "."));
-					A4774EdAPerAca = (int)(NumberUtil.Val( GetNextPar( ), "."));
+					evaluationPeriodValue = (short)(NumberUtil.Val( GetNextPar( ), "."));
+					academicPeriod = (int)(NumberUtil.Val( GetNextPar( ), "."));
 					AV9periodo = (short)(NumberUtil.Val( GetNextPar( ), "."));
-					A4398EdAFalPer = (short)(NumberUtil.Val( GetNextPar( ), "."));
+					failedPeriods = (short)(NumberUtil.Val( GetNextPar( ), "."));
 					// Clearing the null flag marks the value just read as present even when the
 					// client sent an empty value.
-					n4398EdAFalPer = false;
+					failedPeriodsIsNull = false;
 					A4776EdANotPer = NumberUtil.Val( GetNextPar( ), ".");
 					n4776EdANotPer = false;
-					A4787EdAObsPer = GetNextPar( );
-					n4787EdAObsPer = false;
+					observationPeriod = GetNextPar( );
+					observationPeriodIsNull = false;
 					AV21Logro1 = GetNextPar( );
 					AV22Logro2 = GetNextPar( );
 					AV23Logro3 = GetNextPar( );
@@ -343,17 +343,17 @@ namespace GeneXus.Programs
 					LogroCount = (short)(NumberUtil.Val( GetNextPar( ), "."));
 					A1559LoAPeriod = (int)(NumberUtil.Val( GetNextPar( ), "."));
 					A1560LoAPerVal = (short)(NumberUtil.Val( GetNextPar( ), "."));
-					AV11AluCodAlu = GetNextPar( );
-					AV12PerConPer = (int)(NumberUtil.Val( GetNextPar( ), "."));
+					studentCode = GetNextPar( );
+					personConceptPeriod = (int)(NumberUtil.Val( GetNextPar( ), "."));
 					AV13EdACodMod = GetNextPar( );
-					AV6EdAConPro = (int)(NumberUtil.Val( GetNextPar( ), "."));
-					AV14EdaCodGru = GetNextPar( );
+					conceptProgramSelected = (int)(NumberUtil.Val( GetNextPar( ), "."));
+					groupCodeSelected = GetNextPar( );
 					AV15EdAPeriod = (int)(NumberUtil.Val( GetNextPar( ), "."));
 					A1561LoACodLog = GetNextPar( );
 					A250InVCodVal = GetNextPar( );
 					n250InVCodVal = false;
-					A2885LoAVlrCtv = NumberUtil.Val( GetNextPar( ), ".");
-					n2885LoAVlrCtv = false;
+					achievementValue = NumberUtil.Val( GetNextPar( ), ".");
+					achievementValueIsNull = false;
 					PacCode = GetNextPar( );
 					setAjaxCallMode();
 					if ( ! IsValidAjaxCall( true) )
@@ -363,7 +363,7 @@ namespace GeneXus.Programs
 					}
 					// Argument order must mirror the reads above, since the refresh signature is
 					// positional.
-					gxgrGrid1_refresh ( A126EdACodMod, EdaConceptNumber, EdaGroupCode, A245EdAPeriod, A131EdAPerEva, A4774EdAPerAca, AV9periodo, A4398EdAFalPer, A4776EdANotPer, A4787EdAObsPer, AV21Logro1, AV22Logro2, AV23Logro3, AV24Logro4, AV25Logro5, AV26Logro6, AV27Logro7, AV28Logro8, AV29Logro9, AV30Logro10, LogroCount, A1559LoAPeriod, A1560LoAPerVal, AV11AluCodAlu, AV12PerConPer, AV13EdACodMod, AV6EdAConPro, AV14EdaCodGru, AV15EdAPeriod, A1561LoACodLog, A250InVCodVal, A2885LoAVlrCtv, PacCode) ;
+					gxgrGrid1_refresh ( A126EdACodMod, EdaConceptNumber, EdaGroupCode, A245EdAPeriod, evaluationPeriodValue, academicPeriod, AV9periodo, failedPeriods, A4776EdANotPer, observationPeriod, AV21Logro1, AV22Logro2, AV23Logro3, AV24Logro4, AV25Logro5, AV26Logro6, AV27Logro7, AV28Logro8, AV29Logro9, AV30Logro10, LogroCount, A1559LoAPeriod, A1560LoAPerVal, studentCode, personConceptPeriod, AV13EdACodMod, conceptProgramSelected, groupCodeSelected, AV15EdAPeriod, A1561LoACodLog, A250InVCodVal, achievementValue, PacCode) ;
 					GXKey = Crypto.GetSiteKey( );
 					// Hashes are emitted before the JSON response is appended, so they become part
 					// of that response.
@@ -381,7 +381,7 @@ namespace GeneXus.Programs
 						GxWebError = 1;
 						return  ;
 					}
-					gxfirstwebparm = gxfirstwebparm_bkp;
+					firstWebParameter = firstWebParameterBackup;
 				}
 			}
 			// Without local storage support, the current URL is pushed on the server side to keep
@@ -407,7 +407,7 @@ namespace GeneXus.Programs
 				// The full page path runs only for non-callback requests; callbacks already wrote
 				// their response in INITWEB.
 				ValidateSpaRequest();
-				PAQZ2( ) ;
+				InitializeFromRequest( ) ;
 				if ( ( GxWebError == 0 ) && ! isAjaxCallMode( ) )
 				{
 					context.Gx_err = 0 ;
@@ -420,20 +420,20 @@ namespace GeneXus.Programs
 					pr_default.execute(0, new Object[] {EdaConceptNumber});
 					// Only the first row of the cursor is used; the null flag is kept alongside so
 					// a missing program code stays distinguishable from an empty one.
-					EdaProgramCode = H00QZ2_A242EdACodPro[0];
-					ProgramCodeIsNull = H00QZ2_n242EdACodPro[0];
+					EdaProgramCode = programCodeResults2[0];
+					ProgramCodeIsNull = programCodeNullFlags2[0];
 					// The cursor is closed right away so it is free for later use in this request.
 					pr_default.close(0);
 					// All ten rating drop-downs are filled for the current scheme before the start
 					// request handling, so the rendered page already holds their options.
-					GXVvLOGRO1_htmlQZ2( PacCode) ;
-					GXVvLOGRO2_htmlQZ2( PacCode) ;
-					GXVvLOGRO3_htmlQZ2( PacCode) ;
-					GXVvLOGRO4_htmlQZ2( PacCode) ;
-					GXVvLOGRO5_htmlQZ2( PacCode) ;
-					GXVvLOGRO6_htmlQZ2( PacCode) ;
-					GXVvLOGRO7_htmlQZ2( PacCode) ;
-					GXVvLOGRO8_htmlQZ2( PacCode) ;
+					FillLogro1Dropdown( PacCode) ;
+					FillLogro2Dropdown( PacCode) ;
+					FillLogro3Dropdown( PacCode) ;
+					FillLogro4Dropdown( PacCode) ;
+					FillLogro5Dropdown( PacCode) ;
+					FillLogro6Dropdown( PacCode) ;
+					FillLogro7Dropdown( PacCode) ;
+					FillLogro8Dropdown( PacCode) ;
 					FillLogro9Combo( PacCode) ;
 					FillLogro10Combo( PacCode) ;
 					HandleStartRequest( ) ;

@@ -12,7 +12,7 @@ using GeneXus.Http.Client;
 using GeneXus.Application;
 namespace GeneXus.Programs
 {
-	public partial class PreschoolAssessment : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0250 : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Page handler for grading one group in one subject and period. It implements
@@ -20,7 +20,7 @@ namespace GeneXus.Programs
 		/// used when the page is the request's entry point. It builds its own context and loads
 		/// every data store before asking for "Default", so the load must stay ahead of the lookup.
 		/// </summary>
-		public PreschoolAssessment()
+		public wv0250()
 		{
 			context = new GeneXus.Application.GxContext();
 			DataStoreUtil.LoadDataStores( context);
@@ -34,7 +34,7 @@ namespace GeneXus.Programs
 		/// stores are loaded and no theme is set here. The context passed in must already hold a
 		/// store named "Default". IsMain false marks this page as not being the entry point.
 		/// </summary>
-		public PreschoolAssessment( IGxContext context )
+		public wv0250( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
