@@ -474,6 +474,9 @@ public partial class wv0250 : GXHttpHandler, IRequiresSessionState
    private void LoadGridRowData( )
    {
       /* Grid1_Load Routine */
+      AV10Fallas = 0;
+      EdaPeriodObservation = "";
+      ClearAchievements ();
       /* Using cursor H00QZ17 */
       pr_default.execute(15, new Object[] {StudentCode, PersonPeriodConcept, A126EdACodMod, EdaConceptNumber, EdaGroupCode, AV9periodo, A245EdAPeriod});
       while ( (pr_default.getStatus(15) != 101) )
@@ -531,8 +534,7 @@ public partial class wv0250 : GXHttpHandler, IRequiresSessionState
          if (true) break;
       }
       pr_default.close(15);
-      // A row is sent even when no period record was found. In that case it carries the values
-      // left from earlier processing.
+      // A row is sent even when no period record was found: no absences, observation or values.
       SendRow( ) ;
       SendSecurityRow( ) ;
    }
