@@ -1319,3 +1319,23 @@ CREATE TABLE [FecVal] ([FecValAno] INT NOT NULL, [FecValPer] SMALLINT NOT NULL, 
   [FecValIni] DATETIME NULL, [FecValFin] DATETIME NULL, [FecPlaIni] DATETIME NULL, [FecPlaFin] DATETIME NULL,
   PRIMARY KEY ([FecValAno], [FecValPer], [FecValMod]));
 CREATE VIEW [FechasValor] AS SELECT * FROM [FecVal];
+-- Part 401 (wv0223b, "Programar clases") reads its tables under other names; each is a view of
+-- the table that holds those columns. ProAsiPre holds a class's prerequisites (ProPreCon), which
+-- no other statement names.
+CREATE TABLE [ProAsiPre] ([ProConPro] INT NOT NULL, [ProPreCon] INT NOT NULL, PRIMARY KEY ([ProConPro], [ProPreCon]));
+CREATE VIEW [PlanEstBarras] AS SELECT [PacCodPac], [PacNomPac] FROM [Pac];
+CREATE VIEW [SistemaInfor] AS SELECT [SiPerAct], [SisCodSis] FROM [CONSIS];
+CREATE VIEW [Service] AS SELECT [SerCodCon], [SerDesExt] FROM [Serial];
+CREATE VIEW [ProgEstudianteClas] AS SELECT [TPeCodUsu], [TPeConPer], [TPeCodPro], [TpeCodMod], [TPecodAsi], [TpeAprobo], [TpeRegVal] FROM [TmpPensu];
+CREATE VIEW [AsignaMateria] AS SELECT [TPeCodUsu] AS [AluCodAlu], [TPecodAsi] AS [ProConPro], [TpeOrdTab], [TpeOrdASi], [TpeMatGru], [TpeFecCla] FROM [TmpPensu];
+CREATE VIEW [Admisiones] AS SELECT L.[AdmConCot] AS [AdmConCot], L.[AdmConse] AS [AdmConse], A.[AdmNroDoc] AS [AdmNroDoc], L.[AdmProgra] AS [AdmProgra] FROM [AdmisioL] L LEFT JOIN [Admisio] A ON A.[AdmConse] = L.[AdmConse];
+CREATE VIEW [ProgramasUsuPro] AS SELECT [AdmConse] AS [pusUsuCod], [AdmProgra] AS [pusStsTab], [AdmDocNat] FROM [AdmisioL];
+CREATE VIEW [UsuarioProgEstados] AS SELECT [AdmConse] AS [UsuUsuCod], [AdmProgra] AS [UsuProCod], [AdmEstCup] FROM [AdmisioL];
+CREATE VIEW [Programacion] AS SELECT A.[ProConPro] AS [ProConPro], A.[ProTipFor] AS [ProTipFor], A.[ProTipPro] AS [ProTipPro], A.[ProExcHor] AS [ProExcHor], A.[ProNomPro] AS [ProNomPro], P.[ProPreCon] AS [ProPreCon] FROM [ProAsi] A LEFT JOIN [ProAsiPre] P ON P.[ProConPro] = A.[ProConPro];
+CREATE VIEW [TipoProgramacion] AS SELECT [TipProCod], [TipProEva] FROM [TipoPrograma];
+CREATE VIEW [PlanEsPerNew] AS SELECT [PeaCodPea] FROM [Periodo];
+CREATE VIEW [PlanEstudioPAct] AS SELECT [PeaCodPea], [ProConPro], [PrPCodPrP] FROM [ProPro];
+CREATE VIEW [PlanEstudioClasePrograma] AS SELECT [PrPCodPrP], [PacCodPac] FROM [ProPro];
+CREATE VIEW [C_PERSONAAPRENDE] AS SELECT [PerAprCon], [PerAprAca], [PerAprHra], [PerAprCod] FROM [PerAPr];
+CREATE VIEW [C_PERSONAPENSUM] AS SELECT [PenConPer], [PenCodPro], [PenTomFec], [PenCodAsi], [PenCodMod] FROM [Pensum];
+CREATE VIEW [C_PROGRAMACURSO] AS SELECT [ProConPro], [ProIntTot], [ProTipFor], [ProExcHor] FROM [ProAsi];

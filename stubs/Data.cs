@@ -132,6 +132,32 @@ namespace GeneXus.Data.NTier
 			Name = name; Type = type; Length = length; Decimals = decimals;
 		}
 
+		/// <summary>The same, its type given as SQL Server's, as some parameter lists give it.</summary>
+		public ParDef(string name, SqlDbType type, int length, int decimals) : this(name, FromDbType(type), length, decimals)
+		{
+		}
+
+		static GXType FromDbType(SqlDbType type)
+		{
+			switch (type)
+			{
+				case SqlDbType.TinyInt: return GXType.Byte;
+				case SqlDbType.SmallInt: return GXType.Int16;
+				case SqlDbType.Int: return GXType.Int32;
+				case SqlDbType.BigInt: return GXType.Int64;
+				case SqlDbType.Decimal: return GXType.Decimal;
+				case SqlDbType.Char: return GXType.Char;
+				case SqlDbType.NChar: return GXType.NChar;
+				case SqlDbType.VarChar:
+				case SqlDbType.NVarChar:
+				case SqlDbType.Text:
+				case SqlDbType.NText: return GXType.VarChar;
+				case SqlDbType.Bit: return GXType.Boolean;
+				case SqlDbType.Date: return GXType.Date;
+				default: return GXType.DateTime;
+			}
+		}
+
 		public string Name { get; private set; }
 		public GXType Type { get; private set; }
 		public int Length { get; private set; }

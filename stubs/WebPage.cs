@@ -446,6 +446,17 @@ namespace GeneXus.Http
 
 		public void setjustcreated() { justCreated = true; }
 
+		/// <summary>The web component of that name (GeneXus.Programs.&lt;name&gt;, in the assembly
+		/// of the screen's type), as a screen asks the component class for it; where the build
+		/// holds no such component, one that draws nothing.</summary>
+		public static new GXWebComponent getWebComponent(Type type, string namespaceName, string componentName, Object[] args)
+		{
+			Type t = type.Assembly.GetType(namespaceName + "." + (componentName ?? "").Trim(), false, true);
+			if (t == null || !typeof(GXWebComponent).IsAssignableFrom(t))
+				return new GXNullWebComponent();
+			return (GXWebComponent)Activator.CreateInstance(t, args);
+		}
+
 		/// <summary>The name its screen gives it.</summary>
 		public string Name { get; set; }
 
@@ -644,7 +655,13 @@ namespace GeneXus.WebControls
 		}
 	}
 
-	public class GXCombobox : GXWebListControl { }
+	public class GXCombobox : GXWebListControl
+	{
+		/// <summary>The list's background colour (-1: none) and style, which the screen sets and
+		/// gives to its drawing as a style.</summary>
+		public int BackColor { get; set; } = -1;
+		public short BackStyle { get; set; }
+	}
 
 	public class GXCheckbox : GXWebControl
 	{

@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
    /// program, level, class and state as eight positional parameters, in the same order as execute,
    /// setparameters and the encrypted query string.
    /// </summary>
-   public class ScheduleClasses : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public class wv0223b : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       private short AV64PenEstApr ;
       private short wcpOAV64PenEstApr ;
@@ -341,7 +341,7 @@ namespace GeneXus.Programs {
       private string[] H015C16_A474PacCodPac ;
       private bool[] H015C16_n474PacCodPac ;
       private string[] H015C16_A614PacNomPac ;
-      public ScheduleClasses( )
+      public wv0223b( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -350,7 +350,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public ScheduleClasses( IGxContext context )
+      public wv0223b( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -1369,7 +1369,7 @@ namespace GeneXus.Programs {
                // pro613c.
                if ( AV35ProExcHor != 1 )
                {
-                  new pro613c(context ).execute(  AV11PerConPer,  AV12PenCodPro, out  AV36okc) ;
+                  new PeriodApprovalCheck(context ).execute(  AV11PerConPer,  AV12PenCodPro, out  AV36okc) ;
                }
                else
                {
@@ -1498,7 +1498,7 @@ namespace GeneXus.Programs {
                AV48LogError = "Intento de programación de clases, estudiante: " + StringUtil.Trim( AV18AluCodALu) + " - " + StringUtil.Trim( AV49PerNomCom) + ", Clase: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV19TPecodAsi), 10, 0)) + "-" + StringUtil.Trim( AV6ProNomPro) + ", Nivel: " + StringUtil.Trim( AV16PenCodMod) + ", Programa: " + StringUtil.Trim( AV12PenCodPro);
                GXt_char1 = "HorarioC";
                GXt_char2 = "INS";
-               new pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV8usucod, ref  AV47LogRegAfe, ref  AV48LogError) ;
+               new pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV8usucod, ref  AV47LogRegAfe, ref  AV48LogError) ;
                AssignAttri("", false, "AV8usucod", AV8usucod);
                GXKey = Crypto.GetSiteKey( );
                // The popup link carries the closed-hours message as its only parameter, encrypted
@@ -1843,7 +1843,7 @@ namespace GeneXus.Programs {
                         AV48LogError = "Cancela clase a estudiante: " + StringUtil.Trim( AV68PerNumDoc) + " - " + StringUtil.Trim( AV49PerNomCom) + ", Clase: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV19TPecodAsi), 10, 0)) + "-" + StringUtil.Trim( AV6ProNomPro) + ", Nivel: " + StringUtil.Trim( AV16PenCodMod) + ", Programa: " + StringUtil.Trim( AV12PenCodPro);
                         GXt_char2 = "CancelaCla";
                         GXt_char1 = "INS";
-                        new pcarlognew(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV8usucod, ref  AV47LogRegAfe, ref  AV48LogError) ;
+                        new pcarlog(context ).execute( ref  GXt_char2, ref  GXt_char1, ref  AV8usucod, ref  AV47LogRegAfe, ref  AV48LogError) ;
                         AssignAttri("", false, "AV8usucod", AV8usucod);
                         // The class assignment is refreshed before alp001 is submitted. alp001 is
                         // started through executeSubmit, so it may finish after this page has

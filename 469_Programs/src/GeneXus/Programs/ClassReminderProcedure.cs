@@ -13,12 +13,12 @@ namespace GeneXus.Programs {
    /// template and mails it. Each instance runs once; its state lives in fields that initialize
    /// resets.
    /// </summary>
-   public class ClassReminderProcedure : GXProcedure
+   public class alp001 : GXProcedure
    {
       /// <summary>
       /// Standalone use: creates and owns its context, so cleanup closes the connections.
       /// </summary>
-      public ClassReminderProcedure( )
+      public alp001( )
       {
          context = new GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
       /// Runs inside the caller's context. IsMain false leaves closing the connections to the
       /// caller.
       /// </summary>
-      public ClassReminderProcedure( IGxContext context )
+      public alp001( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -85,8 +85,8 @@ namespace GeneXus.Programs {
                                  ref decimal aP3_TpeOrdASi ,
                                  ref DateTime aP4_TpeFecCla )
       {
-         ClassReminderProcedure objClassReminderProcedure;
-         objClassReminderProcedure = new ClassReminderProcedure();
+         alp001 objClassReminderProcedure;
+         objClassReminderProcedure = new alp001();
          objClassReminderProcedure.AV64UsuCod = aP0_UsuCod;
          objClassReminderProcedure.AV68PerConPer = aP1_PerConPer;
          objClassReminderProcedure.AV69TPecodAsi = aP2_TPecodAsi;
@@ -110,7 +110,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((ClassReminderProcedure)stateInfo).executePrivate();
+            ((alp001)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

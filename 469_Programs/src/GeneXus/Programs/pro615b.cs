@@ -8,9 +8,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-	public class AssignmentApprovalChecker : GXProcedure
+	public class pro615b : GXProcedure
 	{
-		public AssignmentApprovalChecker( )
+		public pro615b( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -19,7 +19,7 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme(("GeneXusX"));
 		}
 
-		public AssignmentApprovalChecker( IGxContext context )
+		public pro615b( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -53,17 +53,17 @@ namespace GeneXus.Programs
 								   short aP1_TpeOrdTab ,
 								   out string aP2_Ok )
 		{
-			AssignmentApprovalChecker objAssignmentApprovalChecker;
-			objAssignmentApprovalChecker = new AssignmentApprovalChecker();
-			objAssignmentApprovalChecker.AV11Usucod = aP0_Usucod;
-			objAssignmentApprovalChecker.AV17TpeOrdTab = aP1_TpeOrdTab;
-			objAssignmentApprovalChecker.AV8Ok = "" ;
+			pro615b objpro615b;
+			objpro615b = new pro615b();
+			objpro615b.AV11Usucod = aP0_Usucod;
+			objpro615b.AV17TpeOrdTab = aP1_TpeOrdTab;
+			objpro615b.AV8Ok = "" ;
 			// The new instance takes the caller's context settings but runs on a pool thread, so
 			// aP2_Ok gets this instance's AV8Ok, which is the value held before the queued work
 			// runs.
-			objAssignmentApprovalChecker.context.SetSubmitInitialConfig(context);
-			objAssignmentApprovalChecker.initialize();
-			ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(executePrivateCatch)),objAssignmentApprovalChecker);
+			objpro615b.context.SetSubmitInitialConfig(context);
+			objpro615b.initialize();
+			ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(executePrivateCatch)),objpro615b);
 			aP2_Ok=this.AV8Ok;
 		}
 
@@ -71,7 +71,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((AssignmentApprovalChecker)stateInfo).executePrivate();
+				((pro615b)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
@@ -219,7 +219,7 @@ namespace GeneXus.Programs
 			P00S64_A265ProConPro = new int[1] ;
 			P00S64_A5454ProTipFor = new short[1] ;
 			P00S64_n5454ProTipFor = new bool[] {false} ;
-			pr_default = new DataStoreProvider(context, new AssignmentApprovalChecker__default(),
+			pr_default = new DataStoreProvider(context, new pro615b__default(),
 				new Object[][] {
 					new Object[] {
 					P00S62_A5462TPeCodUsu, P00S62_A5510TpeOrdTab, P00S62_n5510TpeOrdTab, P00S62_A5466TPecodAsi, P00S62_A5464TPeCodPro, P00S62_A5463TPeConPer, P00S62_A5468TpeAprobo, P00S62_n5468TpeAprobo, P00S62_A5465TpeCodMod
@@ -281,75 +281,6 @@ namespace GeneXus.Programs
 		private short[] P00S64_A5454ProTipFor ;
 		private bool[] P00S64_n5454ProTipFor ;
 		private string aP2_Ok ;
-	}
-
-	public class AssignmentApprovalChecker__default : DataStoreHelperBase, IDataStoreHelper
-	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-				  new ForEachCursor(def[0])
-				, new ForEachCursor(def[1])
-				, new ForEachCursor(def[2])
-				};
-		}
-
-		private static CursorDef[] def;
-
-		private void cursorDefinitions( )
-		{
-			// The cursor definitions live in a static field and are built once, on the first call,
-			// then shared by all instances.
-			if ( def == null )
-			{
-				def = new CursorDef[] {
-					new CursorDef("P00S62", "SELECT T1.TPeCodUsu, T2.TpeOrdTab, T1.TPecodAsi, T1.TPeCodPro, T1.TPeConPer, T1.TpeAprobo, T2.TpeCodMod FROM (TbProtipEva T2 INNER JOIN TbCambAsistente T1 ON T2.TpeCodAsi = T1.TPecodAsi) WHERE (T1.TPeCodUsu = ( :AV11Usucod)) AND (T2.TpeOrdTab > ( :AV17TpeOrdTab)) ORDER BY T2.TpeOrdTab ",false, true)
-					 ,new CursorDef("P00S63", "SELECT T1.TPeCodUsu, T2.TpeOrdTab, T1.TPecodAsi, T1.TPeCodPro, T1.TPeConPer, T1.TpeAprobo, T2.TpeCodMod FROM (TbProtipEva T2 INNER JOIN TbCambAsistente T1 ON T2.TpeCodAsi = T1.TPecodAsi) WHERE (T1.TPeCodUsu = ( :AV11Usucod)) AND (T2.TpeOrdTab >= ( :AV9TpeOrdASiT)) ORDER BY T2.TpeOrdTab ",false, true)
-					 ,new CursorDef("P00S64", "SELECT ProConPro, ProTipFor FROM TBPROYECTO WHERE ProInveCod = ( :AV12TpeCodAsi) ORDER BY ProInveCod ",true, false)
-				};
-			}
-		}
-
-		public void getResults( int cursor ,
-								IFieldGetter rslt ,
-								Object[] buf )
-		{
-			switch ( cursor )
-			{
-					// The positions in buf follow the arrays passed for each cursor in initialize.
-					// Each nullable column fills a value slot followed by its null flag, so the
-					// two lists have to change together.
-					case 0 :
-						((string[]) buf[0])[0] = rslt.getString(1, 20);
-						((short[]) buf[1])[0] = rslt.getShort(2);
-						((bool[]) buf[2])[0] = rslt.wasNull(2);
-						((int[]) buf[3])[0] = rslt.getInt(3);
-						((string[]) buf[4])[0] = rslt.getString(4, 4);
-						((int[]) buf[5])[0] = rslt.getInt(5);
-						((short[]) buf[6])[0] = rslt.getShort(6);
-						((bool[]) buf[7])[0] = rslt.wasNull(6);
-						((string[]) buf[8])[0] = rslt.getVarchar(7);
-						return;
-					case 1 :
-						((string[]) buf[0])[0] = rslt.getString(1, 20);
-						((short[]) buf[1])[0] = rslt.getShort(2);
-						((bool[]) buf[2])[0] = rslt.wasNull(2);
-						((int[]) buf[3])[0] = rslt.getInt(3);
-						((string[]) buf[4])[0] = rslt.getString(4, 4);
-						((int[]) buf[5])[0] = rslt.getInt(5);
-						((short[]) buf[6])[0] = rslt.getShort(6);
-						((bool[]) buf[7])[0] = rslt.wasNull(6);
-						((string[]) buf[8])[0] = rslt.getVarchar(7);
-						return;
-					case 2 :
-						((int[]) buf[0])[0] = rslt.getInt(1);
-						((short[]) buf[1])[0] = rslt.getShort(2);
-						((bool[]) buf[2])[0] = rslt.wasNull(2);
-						return;
-			}
-		}
-
 	}
 
 }
