@@ -180,6 +180,11 @@ namespace GeneXus.Http
 			if (visible == 0)
 				return;
 			string evtName = EventOf(evt);
+			// A web component's button names its prefix first ('W0033',false,'E...'): the
+			// screen that holds it reads the event posted with that prefix.
+			Match cmp = Regex.Match(evt ?? "", "^'(W[0-9]{4}[^']*)',");
+			if (evtName.Length > 0 && cmp.Success)
+				evtName = cmp.Groups[1].Value + evtName;
 			context.WriteHtmlText("<button type=\"" + (evtName.Length > 0 ? "submit" : "button") + "\" id=\"" + Attr(ctrlName) + "\" name=\"_EventName\" value=\"" + Attr(evtName) + "\" class=\"" + Attr(cssClass) + "\""
 				+ (string.IsNullOrEmpty(tooltip) ? "" : " title=\"" + Attr(tooltip) + "\"") + (string.IsNullOrEmpty(onClick) ? "" : " onclick=\"" + Attr(onClick) + "\"")
 				+ (enabled == 0 ? " disabled" : "") + ">" + HttpUtility.HtmlEncode(caption ?? "") + "</button>" + ClientEventControl(evtName, ctrlName));
@@ -361,8 +366,10 @@ namespace GeneXus.WebControls
 		internal void Render()
 		{
 			string name = props.Get("GridName");
-			// A grid that allows selecting a line posts the chosen line's number as <GRID>_ROW.
+			// A grid that allows selecting a line posts the chosen line's number as <GRID>_ROW,
+			// after the prefix of the web component that draws it (CmpContext).
 			bool selectable = props.Get("Allowselection") == "1";
+			string rowName = (props.Get("CmpContext") ?? "") + name.ToUpperInvariant() + "_ROW";
 			var b = new StringBuilder("<table id=\"" + HttpUtility.HtmlAttributeEncode(name) + "ContainerTbl\" class=\"Grid\"" + (props.Get("Visible") == "0" ? " style=\"display:none\"" : "") + "><thead><tr>");
 			if (selectable)
 				b.Append("<th></th>");
@@ -377,7 +384,7 @@ namespace GeneXus.WebControls
 			for (int i = 0; i < columns.Count; i++)
 				hidden[i] = columns[i].Props.Get("Visible") == "0";
 			for (int i = 0; i < rows.Count; i++)
-				b.Append(rows[i].Html(selectable ? name.ToUpperInvariant() + "_ROW" : null, i + 1, hidden));
+				b.Append(rows[i].Html(selectable ? rowName : null, i + 1, hidden));
 			Context.WriteHtmlText(b.Append("</tbody></table>").ToString());
 		}
 	}

@@ -463,9 +463,10 @@ namespace GeneXus.Http
 		/// <summary>The prefix of its controls' names, which the screen that holds it gives it.</summary>
 		public virtual void SetPrefix(string sPPrefix) { }
 
-		/// <summary>Made ready for the request, and drawn at its place with its scripts, by the
-		/// screen that holds it; a component class overrides those it has.</summary>
-		public virtual void ComponentInit() { }
+		/// <summary>Made ready for the request (its controls made and its fields set, as the
+		/// screen that makes it asks), and drawn at its place with its scripts, by the screen that
+		/// holds it; a component class overrides those it has.</summary>
+		public virtual void ComponentInit() { createObjects(); initialize(); }
 		public virtual void componentdraw() { }
 		public virtual void componentjscripts() { }
 
