@@ -1366,7 +1366,7 @@ namespace GeneXus.Programs {
                   if (true) return;
                }
                // Classes flagged with ProExcHor = 1 skip the monthly hour limit check done by
-               // pro613c.
+               // PeriodApprovalCheck (pro613c).
                if ( AV35ProExcHor != 1 )
                {
                   new PeriodApprovalCheck(context ).execute(  AV11PerConPer,  AV12PenCodPro, out  AV36okc) ;
