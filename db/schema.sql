@@ -50,7 +50,7 @@ CREATE TABLE [AluPro] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, 
 CREATE TABLE [AlVaNu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [EdAPerEva] SMALLINT NOT NULL, [EdAPerAca] INT NOT NULL, [EdAPorPer] DECIMAL(5,2) NULL, [EdANotPer] DECIMAL(6,2) NULL, [EdAFalPer] SMALLINT NULL, [EdAValClv] CHAR(2) NULL, [EdAVaClAu] CHAR(2) NULL, [EdARe1Per] CHAR(2) NULL, [EdAActPer] CHAR(2) NULL, [EdAFecAct] DATETIME NULL, [EdARe2Per] CHAR(2) NULL, [EdAActPe2] CHAR(2) NULL, [EdAFecPe2] DATETIME NULL, [EdAObsPer] VARCHAR(1000) NULL, [EdaObsPe2] VARCHAR(1000) NULL, [EdaObsPe3] VARCHAR(1000) NULL, [EdASuPoLo] DECIMAL(6,2) NULL, [EdASuLoVa] SMALLINT NULL, [EdAValAct] CHAR(2) NULL, [EdAValRes] CHAR(2) NULL, [EdAValPar] CHAR(2) NULL, [EdAValRpt] CHAR(2) NULL, [EdAValDis] CHAR(2) NULL, [EdAValObs] CHAR(2) NULL, [EdALogPen] SMALLINT NULL, [EdaAsiHra] SMALLINT NULL, [EdaRecNum] DECIMAL(6,2) NULL, [EdaRecLet] CHAR(2) NULL, [EdaAdiNr1] DECIMAL(6,2) NULL, [EdaAdiNr2] DECIMAL(6,2) NULL, [EdaAdiNr3] DECIMAL(6,2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPerEva], [EdAPerAca]));
 CREATE TABLE [TMPPOBLA] ([TmpNroPc] CHAR(10) NOT NULL, [TmpWrkSta] CHAR(20) NOT NULL, [TmpNumDoc] CHAR(20) NOT NULL, [TmpNomCom] CHAR(60) NULL, [TmpEstEmp] CHAR(20) NULL, [TmpNomEmp] CHAR(60) NULL, [TmpUbiEmp] CHAR(50) NULL, [TmpFchRet] DATETIME NULL, PRIMARY KEY ([TmpNroPc], [TmpWrkSta], [TmpNumDoc]));
 CREATE TABLE [PerAPr] ([PerAprCon] INT NOT NULL, [PerAprAca] CHAR(10) NOT NULL, [PerAprUlF] DATETIME NULL, [PerAprCod] CHAR(20) NULL, [PerAdmCon] INT NULL, [PerAprFac] DECIMAL(10,0) NULL, [PerAprAdm] INT NULL, [PerAprFli] DATETIME NULL, [PerAprCuo] SMALLINT NULL, [PerAprDef] DECIMAL(15,2) NULL, [PerAprSed] INT NULL, [PerAprFec] DATETIME NULL, [PerAprHra] SMALLINT NULL, [PerAprTot] DECIMAL(15,2) NULL, [PerSedFij] SMALLINT NULL, [PerAprBlo] SMALLINT NULL, [PerAprNro] INT NULL, [PerAprBac] SMALLINT NULL, [PerAprTer] SMALLINT NULL, [PerAprChk] SMALLINT NULL, [PerAprCar] SMALLINT NULL, [PerAprMan] SMALLINT NULL, [PerEstCar] SMALLINT NULL, [PerEstMan] SMALLINT NULL, [PerAprPen] SMALLINT NULL, [PerCodOri] CHAR(9) NULL, [PerRefPer] SMALLINT NULL, [PerConPer] INT NULL, [PAPPrdNua] CHAR(10) NULL, [PAPStaPro] CHAR(2) NULL, PRIMARY KEY ([PerAprCon], [PerAprAca], [PerAprCod]));
-CREATE TABLE [SemFra] ([SemFchDia] DATETIME NOT NULL, [SemCodSed] INT NOT NULL, [SemCodDia] SMALLINT NOT NULL, [SemCodFra] SMALLINT NOT NULL, [SemCodDoc] INT NOT NULL, [SemCodEst] SMALLINT NULL, [SemCodIdi] SMALLINT NULL, [SemFraBonEst] CHAR(1) NULL, PRIMARY KEY ([SemFchDia], [SemCodSed], [SemCodDia], [SemCodFra], [SemCodDoc]));
+CREATE TABLE [SemFra] ([SemFchDia] DATETIME NOT NULL, [SemCodSed] INT NOT NULL, [SemCodDia] SMALLINT NOT NULL, [SemCodFra] SMALLINT NOT NULL, [SemCodDoc] INT NOT NULL, [SemCodEst] SMALLINT NULL, [SemCodIdi] SMALLINT NULL, [SemFraBonEst] CHAR(1) NULL, [SemFraTip] SMALLINT NULL, PRIMARY KEY ([SemFchDia], [SemCodSed], [SemCodDia], [SemCodFra], [SemCodDoc]));
 CREATE TABLE [Convenio] ([PerConPer] INT NOT NULL, [MadModAdm] VARCHAR(20) NOT NULL, [EmpConEmp] CHAR(20) NULL, [DocConDoc] INT NULL, PRIMARY KEY ([PerConPer], [MadModAdm]));
 
 -- part 090
@@ -1319,6 +1319,24 @@ CREATE TABLE [FecVal] ([FecValAno] INT NOT NULL, [FecValPer] SMALLINT NOT NULL, 
   [FecValIni] DATETIME NULL, [FecValFin] DATETIME NULL, [FecPlaIni] DATETIME NULL, [FecPlaFin] DATETIME NULL,
   PRIMARY KEY ([FecValAno], [FecValPer], [FecValMod]));
 CREATE VIEW [FechasValor] AS SELECT * FROM [FecVal];
+-- Part 405 (cash register and interest procedures): the cashier's shift hours by weekday (CCaja),
+-- the register's opening/closing movements (ICaja), the month's cut dates (FcCoMe); TCobranza and
+-- TPacientes as InstallmentTempSalesLoader reads them (the charges with their state, the programs).
+CREATE TABLE [CCaja] ([CajUsuCod] CHAR(20) NOT NULL, [CajSedDia] SMALLINT NOT NULL, [CajHorIni] DATETIME NULL,
+  [CajHorFin] DATETIME NULL, PRIMARY KEY ([CajUsuCod], [CajSedDia]));
+CREATE TABLE [ICaja] ([IcaConIca] INT NOT NULL, [IcaUsuIca] CHAR(20) NULL, [IcaFecIca] DATETIME NULL,
+  [IcaTipMov] CHAR(1) NULL, PRIMARY KEY ([IcaConIca]));
+CREATE TABLE [FcCoMe] ([FcCAnoFcM] SMALLINT NOT NULL, [FcCMesFcM] SMALLINT NOT NULL, [FcCCobUno] DATETIME NULL,
+  [FcCCobDos] DATETIME NULL, [FcCCobTre] DATETIME NULL, [FcCFchCau] DATETIME NULL, PRIMARY KEY ([FcCAnoFcM], [FcCMesFcM]));
+CREATE VIEW [TCobranza] AS SELECT *, [CobEstado] AS [CobEstEdo] FROM [TCobros];
+CREATE VIEW [TPacientes] AS SELECT [PacCodPac], [PacNomPac] FROM [Programa];
+-- part 393
+-- SaveGroupSchedule writes a group's timetable slot (group, year, product, day, hour): the key is
+-- the five parts its update names; teacher, room and times as its insert gives them.
+CREATE TABLE [GruHor] ([GruGruCod] CHAR(10) NOT NULL, [GruAnoCod] INT NOT NULL, [GruProCod] INT NOT NULL,
+  [GruDiaCod] SMALLINT NOT NULL, [GruHorCod] SMALLINT NOT NULL, [GruDocCon] INT NULL, [GruAulCod] INT NULL,
+  [GruHorIni] DATETIME NULL, [GruHorFin] DATETIME NULL,
+  PRIMARY KEY ([GruGruCod], [GruAnoCod], [GruProCod], [GruDiaCod], [GruHorCod]));
 -- Part 401 (wv0223b, "Programar clases") reads its tables under other names; each is a view of
 -- the table that holds those columns. ProAsiPre holds a class's prerequisites (ProPreCon), which
 -- no other statement names.
