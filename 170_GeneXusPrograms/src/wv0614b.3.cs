@@ -248,7 +248,6 @@ namespace GeneXus.Programs {
          if ( ( subGrid1_Islastpage == 1 ) || ( ( ( GRID1_nCurrentRecord >= GRID1_nFirstRecordOnPage ) && ( GRID1_nCurrentRecord < GRID1_nFirstRecordOnPage + subGrid1_fnc_Recordsperpage( ) ) ) ) )
          {
             sendrow_532( ) ;
-            sendsecurityrow_532( ) ;
             GRID1_nEOF = 1;
             // On the last page, when the record count is a whole multiple of the page size, the
             // page start moves up to the current record.
