@@ -191,6 +191,7 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp(AV15existe, "S") == 0 )
                {
                   AV12x = (decimal)(AV12x+0.10m);
+                  AV15existe = "N";
                }
                else
                {
@@ -227,7 +228,7 @@ namespace GeneXus.Programs {
                      context.Gx_err = 0;
                      Gx_emsg = "";
                   }
-                  AV15existe = "N";
+                  AV15existe = "S";
                }
             }
          }
