@@ -7,20 +7,20 @@ using GeneXus.Encryption;
 using GeneXus.Programs;
 using Xunit;
 
-/// <summary>Part 400: pro223a puts a class into a person's pensum (Pensum) for a period at the
+/// <summary>Part 400: pro223a puts a class into a person's pensum (Pensum) of a program at the
 /// first free position after the given one, in steps of 0.10, with approval state 2; a class the
 /// pensum already holds is not put in again, and wv0232 opens with the message.</summary>
 public class Part400Tests
 {
 	const string Key = "0123456789ABCDEF0123456789ABCDEF";
 
-	static GxContext Add(string person, int cls, decimal position, string module)
+	static GxContext Add(string program, int cls, decimal position, string module)
 	{
 		var context = new GxContext();
 		string user = "ADMON", mod = module;
-		int period = 5, origin = 0;
+		int person = 5, origin = 0;
 		short semester = 2;
-		new pro223a(context).execute(ref user, ref period, ref person, ref origin, ref cls, ref semester, ref position, ref mod);
+		new pro223a(context).execute(ref user, ref person, ref program, ref origin, ref cls, ref semester, ref position, ref mod);
 		return context;
 	}
 
