@@ -6,7 +6,7 @@ using GeneXus.Encryption;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
-	public partial class PersonReportPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0145 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Runs every report block in turn against ReportCode. The blocks are plain ifs, not
@@ -23,7 +23,7 @@ namespace GeneXus.Programs
 				// GXt_char1 is passed by ref, so it is reloaded before every call instead of
 				// reusing the value left by an earlier block.
 				GXt_char1 = "RPGR001";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				// userCode is passed by ref and may come back changed, so it is pushed back to the
 				// client state together with the flag.
 				AssignAttri("", false, "AV7UsuCod", userCode);
@@ -60,7 +60,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "2RRPR006") == 0 )
 			{
 				GXt_char1 = "RRPR006";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -85,7 +85,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RPGR011") == 0 )
 			{
 				GXt_char1 = "RPGR011";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -102,7 +102,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RPGR058") == 0 )
 			{
 				GXt_char1 = "RPGR058";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -116,7 +116,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RRPR004") == 0 )
 			{
 				GXt_char1 = "RRPR004";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -139,7 +139,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RRPR005") == 0 )
 			{
 				GXt_char1 = "RRPR005";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -162,7 +162,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RRPR009") == 0 )
 			{
 				GXt_char1 = "RRPR009";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -178,7 +178,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RRPR013") == 0 )
 			{
 				GXt_char1 = "RRPR013";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -201,7 +201,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RRPR001") == 0 )
 			{
 				GXt_char1 = "RRPR001";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -228,7 +228,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RRPR002") == 0 )
 			{
 				GXt_char1 = "RRPR002";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -254,7 +254,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RRPR003") == 0 )
 			{
 				GXt_char1 = "RRPR003";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -337,7 +337,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "PRPR012") == 0 )
 			{
 				GXt_char1 = "PRPR012";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -375,7 +375,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "CERT001") == 0 )
 			{
 				GXt_char1 = "CERT001";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -398,7 +398,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "ORALT001") == 0 )
 			{
 				GXt_char1 = "ORALT001";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -421,7 +421,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "ACAD001") == 0 )
 			{
 				GXt_char1 = "ACAD001";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -444,7 +444,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RTHR009") == 0 )
 			{
 				GXt_char1 = "RTHR009";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -458,7 +458,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RTHR002") == 0 )
 			{
 				GXt_char1 = "RTHR002";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -474,7 +474,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RTHR014") == 0 )
 			{
 				GXt_char1 = "RTHR014";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -488,7 +488,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RTHR008") == 0 )
 			{
 				GXt_char1 = "RTHR008";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -502,7 +502,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RTHR004") == 0 )
 			{
 				GXt_char1 = "RTHR004";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -516,7 +516,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RTHR011") == 0 )
 			{
 				GXt_char1 = "RTHR011";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -538,7 +538,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RTHR017") == 0 )
 			{
 				GXt_char1 = "RTHR017";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -552,7 +552,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RTHR005") == 0 )
 			{
 				GXt_char1 = "RTHR005";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -575,7 +575,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RTHR010") == 0 )
 			{
 				GXt_char1 = "RTHR010";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -596,7 +596,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "WPGW049") == 0 )
 			{
 				GXt_char1 = "RTHR012";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -629,7 +629,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "WTHW014") == 0 )
 			{
 				GXt_char1 = "RTHR006";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -645,7 +645,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RTHR013") == 0 )
 			{
 				GXt_char1 = "RTHR013";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -660,7 +660,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "WTHW008") == 0 )
 			{
 				GXt_char1 = "RTHR003";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -673,7 +673,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "WTHW0081") == 0 )
 			{
 				GXt_char1 = "RTHR015";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -686,7 +686,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "RTHR016") == 0 )
 			{
 				GXt_char1 = "RTHR016";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
@@ -700,7 +700,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(ReportCode, "COR009R") == 0 )
 			{
 				GXt_char1 = "COR009R";
-				new paut000(context ).execute( ref  userCode, ref  GXt_char1, out  confirmOption) ;
+				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
 				AssignAttri("", false, "AV22Ok", confirmOption);
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )

@@ -11,7 +11,7 @@ using System.Web;
 using System.Web.UI;
 namespace GeneXus.Programs
 {
-   public partial class PersonReportPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0145 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       public override void InitializeDynEvents( )
       {

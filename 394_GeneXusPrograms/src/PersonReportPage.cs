@@ -8,7 +8,7 @@ using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-	public partial class PersonReportPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0145 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void LoadOficioOptions( )
 		{
