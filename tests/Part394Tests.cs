@@ -1,6 +1,12 @@
 using System;
 using System.Globalization;
+using System.Collections.Generic;
 using System.IO;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.SessionState;
+using GeneXus.Configuration;
+using GeneXus.Encryption;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Programs;
@@ -14,7 +20,9 @@ using Xunit;
 /// language and one of the teacher's modules (Convenio) has a package (ProAca1, ProAca); and
 /// UserPeriodResolver, DocEstimateUserCodeResolver, DocEstimateUserResolver and cert001, which
 /// hand their values to the reports arthr005, arthr004, arthr014 and acert001, loaded by name and
-/// in no file. Nothing in the build calls them: they run through execute.</summary>
+/// in no file. Nothing in the build calls them: they run through execute. And wv0145
+/// (PersonReportPage), the report launcher web panel: the user's report groups and reports, the
+/// students of Alumno with Person, and Imprimir opening the chosen report as paut000 allows.</summary>
 public class Part394Tests
 {
 	static string D(int year, int month, int day) { return "'" + SqlServerStandIn.DateText(new DateTime(year, month, day)) + "'"; }
@@ -99,5 +107,97 @@ public class Part394Tests
 		Assert.Throws<TypeLoadException>(() => new DocEstimateUserCodeResolver().execute(ref doc, ref usu));
 		Assert.Throws<TypeLoadException>(() => new DocEstimateUserResolver().execute(ref doc, ref usu));
 		Assert.Throws<TypeLoadException>(() => new cert001().execute(7));
+	}
+
+	const string Key = "0123456789ABCDEF0123456789ABCDEF";
+
+	static string Link(string user)
+	{
+		string plain = "wv0145.aspx" + HttpUtility.UrlEncode(user);
+		return "/wv0145.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key);
+	}
+
+	static string Unlink(string location)
+	{
+		string plain = Crypto.Decrypt64(location.Substring(location.IndexOf('?') + 1), Key);
+		return HttpUtility.UrlDecode(plain.Substring(0, plain.Length - 6));
+	}
+
+	static WebRequest Post(WebRequest page, SessionStateItemCollection session, string evt, params string[] nameValue)
+	{
+		var f = new Dictionary<string, string>();
+		foreach (Match m in Regex.Matches(page.Body, "<input ([^>]*)/?>"))
+		{
+			Match name = Regex.Match(m.Groups[1].Value, "name=\"([^\"]*)\""), value = Regex.Match(m.Groups[1].Value, "value=\"([^\"]*)\"");
+			if (name.Success && !m.Groups[1].Value.Contains("type=\"radio\""))
+				f[HttpUtility.HtmlDecode(name.Groups[1].Value)] = value.Success ? HttpUtility.HtmlDecode(value.Groups[1].Value) : "";
+		}
+		foreach (Match m in Regex.Matches(page.Body, "<select [^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+		{
+			Match chosen = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\"[^>]*selected");
+			f[m.Groups[1].Value] = chosen.Success ? HttpUtility.HtmlDecode(chosen.Groups[1].Value) : "";
+		}
+		for (int i = 0; i < nameValue.Length; i += 2)
+			f[nameValue[i]] = nameValue[i + 1];
+		f["_EventName"] = evt;
+		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		return WebRequest.Run("/" + action, session, f);
+	}
+
+	/// <summary>User ADMON may run CERT001 and RRPR003 (ObjUsu); group 1 lists them; ten students
+	/// (A001 to A010), three named GARCIA; periods 20251 and 20261; grades G05 Quinto and G06
+	/// Sexto.</summary>
+	static SessionStateItemCollection Panel()
+	{
+		TestDb.Fresh();
+		Config.SetValue("SiteKey", Key);
+		TestDb.Exec("INSERT INTO [Usuari] ([UsuCod], [UsuEst]) VALUES ('ADMON', 1)");
+		foreach (string obj in new[] { "CERT001", "RRPR003" })
+			TestDb.Exec("INSERT INTO [ObjUsu] ([UsuCod], [ObjCodAut]) VALUES ('ADMON', '" + obj + "')");
+		TestDb.Exec("INSERT INTO [REPORTES_SUB] ([RepCodSub], [RepNomSub], [RepCodMod]) VALUES (1, 'Academicos', 'ACA')");
+		foreach (string rep in new[] { "CERT001", "RRPR003", "RRPR005" })
+			TestDb.Exec("INSERT INTO [REPORTES_REC] ([RepCodSub], [RepCodRep], [RepNomRec]) VALUES (1, '" + rep + "', 'Reporte " + rep + "')");
+		TestDb.Exec("INSERT INTO [Periodo] ([PeaCodPea]) VALUES (20251)");
+		TestDb.Exec("INSERT INTO [Periodo] ([PeaCodPea]) VALUES (20261)");
+		TestDb.Exec("INSERT INTO [ModGra] ([MogCodMog], [MogNomMog]) VALUES ('G05', 'Quinto')");
+		TestDb.Exec("INSERT INTO [ModGra] ([MogCodMog], [MogNomMog]) VALUES ('G06', 'Sexto')");
+		for (int i = 1; i <= 10; i++)
+		{
+			TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNumDoc], [PerTipDoc], [PerPriApe], [PerSegApe], [PerNombre]) VALUES (" + (100 + i) + ", 'D" + i + "', 1, '" + (i <= 3 ? "GARCIA" : "PEREZ") + "', 'LOPEZ', 'ANA')");
+			TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer]) VALUES ('A" + i.ToString("000") + "', " + (100 + i) + ")");
+		}
+		return new SessionStateItemCollection();
+	}
+
+	[Fact]
+	public void ThePanelListsTheReportsAndStudentsAndOpensTheCertificateOfTheChosenStudent()
+	{
+		SessionStateItemCollection session = Panel();
+		WebRequest page = WebRequest.Run(Link("ADMON"), session);
+		Assert.Equal(200, page.Status);
+		Assert.Contains("Reporte CERT001", page.Body);
+		Assert.Contains("<option value=\"20261\" selected>", page.Body);
+		Assert.Equal(8, Regex.Matches(page.Body, "name=\"ALUCODALU_").Count);
+		WebRequest garcia = Post(page, session, "EENTER.", "vPERPRIAPE", "garcia");
+		Assert.Equal(3, Regex.Matches(garcia.Body, "name=\"ALUCODALU_").Count);
+		WebRequest open = Post(garcia, session, "E'IMPRIMIR'.", "vREPCODREP", "CERT001", "GRID1_ROW", "2");
+		Assert.Equal("acert001.aspx102", Unlink(open.Headers["Location"]));
+		Assert.Equal(403, WebRequest.Run(Link("ADMON") + "A", session).Status);
+	}
+
+	[Fact]
+	public void AReportAsksForWhatItNeedsAndOneTheUserMayNotRunDoesNothing()
+	{
+		SessionStateItemCollection session = Panel();
+		WebRequest page = WebRequest.Run(Link("ADMON"), session);
+		Assert.Contains("Debe seleccionar el estudiante", Post(page, session, "E'IMPRIMIR'.", "vREPCODREP", "CERT001").Body);
+		WebRequest grade = Post(page, session, "E'IMPRIMIR'.", "vREPCODREP", "RRPR003", "vGRADO", "G05");
+		Assert.Contains("Debe seleccionar el grado siguiente", grade.Body);
+		Assert.Contains("Debe seleccionar si desea visualizar la ficha medica", Post(page, session, "E'IMPRIMIR'.", "vREPCODREP", "RRPR003", "vGRADO", "G05", "vMOGCODMOG", "G06").Body);
+		WebRequest open = Post(page, session, "E'IMPRIMIR'.", "vREPCODREP", "RRPR003", "vGRADO", "G05", "vMOGCODMOG", "G06", "vOK1", "S", "vFOTO", "N");
+		Assert.Equal("arrpr003.aspxADMON,Sexto,S,N", Unlink(open.Headers["Location"]));
+		WebRequest denied = Post(page, session, "E'IMPRIMIR'.", "vREPCODREP", "RRPR005", "vPEACODPEA", "20251");
+		Assert.Equal(200, denied.Status);
+		Assert.DoesNotContain("Debe seleccionar", denied.Body);
 	}
 }

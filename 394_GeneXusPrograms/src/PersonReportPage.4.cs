@@ -432,10 +432,15 @@ namespace GeneXus.Programs
 			}
 		}
 
+		/// <summary>
+		/// The page is drawn again with the reports of the posted group, also when a posted value
+		/// was refused and no event ran.
+		/// </summary>
 		protected void WENX2( )
 		{
 			if ( ! GxWebStd.gx_redirect( context) )
 			{
+				dynload_actions( ) ;
 				Rfr0gs = true;
 				Refresh( ) ;
 				if ( ! GxWebStd.gx_redirect( context) )
