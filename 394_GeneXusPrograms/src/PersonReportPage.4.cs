@@ -362,7 +362,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// The posted event: 'Imprimir' opens the chosen report, 'Cancelar' returns, Enter and
-		/// Refresh draw the page again with the posted filters, GRID1PAGING moves the grid's page.
+		/// Refresh draw the page again with the posted filters, |< < > >| move the grid's page.
 		/// </summary>
 		protected void EVTNX2( )
 		{
@@ -402,27 +402,29 @@ namespace GeneXus.Programs
 									/* Execute user event: 'Cancelar' */
 									E12NX2 ();
 								}
-								else if ( StringUtil.StrCmp(sEvt, "GRID1PAGING") == 0 )
+								else if ( StringUtil.StrCmp(sEvt, "GRID1_FIRSTPAGE") == 0 )
 								{
 									context.wbHandled = 1;
 									dynload_actions( ) ;
-									sEvt = cgiGet( "GRID1PAGING");
-									if ( StringUtil.StrCmp(sEvt, "FIRST") == 0 )
-									{
-										subgrid1_firstpage( ) ;
-									}
-									else if ( StringUtil.StrCmp(sEvt, "PREV") == 0 )
-									{
-										subgrid1_previouspage( ) ;
-									}
-									else if ( StringUtil.StrCmp(sEvt, "NEXT") == 0 )
-									{
-										subgrid1_nextpage( ) ;
-									}
-									else if ( StringUtil.StrCmp(sEvt, "LAST") == 0 )
-									{
-										subgrid1_lastpage( ) ;
-									}
+									subgrid1_firstpage( ) ;
+								}
+								else if ( StringUtil.StrCmp(sEvt, "GRID1_PREVPAGE") == 0 )
+								{
+									context.wbHandled = 1;
+									dynload_actions( ) ;
+									subgrid1_previouspage( ) ;
+								}
+								else if ( StringUtil.StrCmp(sEvt, "GRID1_NEXTPAGE") == 0 )
+								{
+									context.wbHandled = 1;
+									dynload_actions( ) ;
+									subgrid1_nextpage( ) ;
+								}
+								else if ( StringUtil.StrCmp(sEvt, "GRID1_LASTPAGE") == 0 )
+								{
+									context.wbHandled = 1;
+									dynload_actions( ) ;
+									subgrid1_lastpage( ) ;
 								}
 							}
 						}
@@ -1015,6 +1017,16 @@ namespace GeneXus.Programs
 				context.WriteHtmlText( "<div id=\""+"Grid1ContainerDiv"+"\">") ;
 				context.httpAjaxContext.ajax_rsp_assign_grid("_"+"Grid1", Grid1Container);
 				context.WriteHtmlText( "</div>") ;
+				/* The pager: the first, previous, next and last pages of the grid. */
+				if ( ( GRID1_nFirstRecordOnPage > 0 ) || ( GRID1_nEOF == 0 ) )
+				{
+					ClassString = "BtnText";
+					StyleString = "";
+					GxWebStd.gx_button_ctrl( context, "GRID1_FIRST", "", "|<", "", 5, "|<", "", StyleString, ClassString, 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"EGRID1_FIRSTPAGE."+"'", TempTags, "", context.GetButtonType( ), "HLP_Wv0145.htm");
+					GxWebStd.gx_button_ctrl( context, "GRID1_PREV", "", "<", "", 5, "<", "", StyleString, ClassString, 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"EGRID1_PREVPAGE."+"'", TempTags, "", context.GetButtonType( ), "HLP_Wv0145.htm");
+					GxWebStd.gx_button_ctrl( context, "GRID1_NEXT", "", ">", "", 5, ">", "", StyleString, ClassString, 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"EGRID1_NEXTPAGE."+"'", TempTags, "", context.GetButtonType( ), "HLP_Wv0145.htm");
+					GxWebStd.gx_button_ctrl( context, "GRID1_LAST", "", ">|", "", 5, ">|", "", StyleString, ClassString, 1, 1, "standard", "'"+""+"'"+",false,"+"'"+"EGRID1_LASTPAGE."+"'", TempTags, "", context.GetButtonType( ), "HLP_Wv0145.htm");
+				}
 				context.WriteHtmlText( "</td>") ;
 				EndTable( ) ;
 				StartTable( tblTable6_Internalname, tblTable6_Visible) ;
