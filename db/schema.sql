@@ -378,7 +378,8 @@ CREATE TABLE [Logros] ([LogCodLog] CHAR(15) NOT NULL, [LogCodSug] CHAR(15) NULL,
 CREATE TABLE [Logros1] ([LogCodLog] CHAR(15) NOT NULL, [LogIndCon] SMALLINT NOT NULL, [IndValDes] CHAR(2) NULL, [LogInPoPe] SMALLINT NULL, [IndCodInd] CHAR(15) NULL, [LogIncCal] INT NULL, PRIMARY KEY ([LogCodLog], [LogIndCon]));
 CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, [InvAplLog] CHAR(1) NULL, [InvPorMin] DECIMAL(6,2) NULL, [InvPorMax] DECIMAL(6,2) NULL, [InVIndApr] SMALLINT NULL, [InVAplPrA] CHAR(1) NULL, PRIMARY KEY ([InVCodVal]));
 CREATE TABLE [IndLog] ([IndCodInd] CHAR(15) NOT NULL, [IndDesInd] VARCHAR(500) NOT NULL, [IndResInd] SMALLINT NULL, [IndNumLog] CHAR(2) NULL, [IndConPro] INT NULL, [IndCodMod] CHAR(12) NULL, PRIMARY KEY ([IndCodInd]));
-CREATE TABLE [LogPro] ([ProConPro] INT NOT NULL, [ProCodLog] CHAR(15) NOT NULL, [ProPerLog] SMALLINT NULL, [ProPorLog] DECIMAL(6,2) NULL, PRIMARY KEY ([ProConPro], [ProCodLog]));
+-- Part 406: LogPro's ProDesLog (the achievement's description, the tooltip of its list in wv0250; no file gives its length: VARCHAR(500) taken).
+CREATE TABLE [LogPro] ([ProConPro] INT NOT NULL, [ProCodLog] CHAR(15) NOT NULL, [ProPerLog] SMALLINT NULL, [ProPorLog] DECIMAL(6,2) NULL, [ProDesLog] VARCHAR(500) NULL, PRIMARY KEY ([ProConPro], [ProCodLog]));
 CREATE TABLE [ModGra1] ([MogCodMog] CHAR(12) NOT NULL, [MogCodLog] CHAR(15) NOT NULL, PRIMARY KEY ([MogCodMog], [MogCodLog]));
 CREATE TABLE [LogAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [LoAPorLog] DECIMAL(6,2) NULL, [InVCodVal] CHAR(2) NULL, [InvCoVaRe] CHAR(2) NULL, [InvCoVaAu] CHAR(2) NULL, [LoAVlrCtv] DECIMAL(6,2) NULL, [LoAConAlu] SMALLINT NULL, [LoASuPoIn] SMALLINT NULL, [InvLogCua] DECIMAL(6,2) NULL, [InvLogRec] DECIMAL(6,2) NULL, [LoADebFor] CHAR(15) NULL, [LoAVl1Cua] DECIMAL(6,2) NULL, [LoAVl2Cua] DECIMAL(6,2) NULL, [LoAVl3Cua] DECIMAL(6,2) NULL, [LoAVl4Cua] DECIMAL(6,2) NULL, [LoAVl5Cua] DECIMAL(6,2) NULL, [LoANo1Cua] CHAR(2) NULL, [LoANo2Cua] CHAR(2) NULL, [LoANo3Cua] CHAR(2) NULL, [LoANo4Cua] CHAR(2) NULL, [LoANo5Cua] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog]));
 CREATE TABLE [DesInd] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NULL, [DesIndCod] CHAR(15) NOT NULL, [DesIndVlr] DECIMAL(6,2) NULL, [DesIndLet] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [LoAPeriod], [LoAPerVal], [LoACodLog], [DesIndCod]));
@@ -715,7 +716,7 @@ CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, [P
 -- TmpConEc rows): reads Alumno and Persona (columns added in place), the period's loans
 -- PrestamoPersona with their coupon Asignacion and group MateriaGrupoDocente; clears TmpAfiSa.
 CREATE TABLE [PrestamoPersona] ([PrPCodPrP] INT NOT NULL, [PeACodPea] INT NULL, [PrpPerCon] INT NULL, PRIMARY KEY ([PrPCodPrP]));
-CREATE TABLE [Asignacion] ([PeACodPea] INT NOT NULL, [PrpPerCon] INT NOT NULL, [AsiCupNro] INT NOT NULL, [AsiEstCup] CHAR(1) NULL, PRIMARY KEY ([PeACodPea], [PrpPerCon], [AsiCupNro]));
+CREATE TABLE [Asignacion] ([PeACodPea] INT NOT NULL, [PrpPerCon] INT NOT NULL, [AsiCupNro] INT NOT NULL, [AsiEstCup] CHAR(1) NULL, [PrPCodPrP] INT NULL, [MaGCodGru] CHAR(10) NULL, PRIMARY KEY ([PeACodPea], [PrpPerCon], [AsiCupNro]));
 CREATE TABLE [MateriaGrupoDocente] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, PRIMARY KEY ([PrPCodPrP]));
 -- Part 133
 -- ConMPerMedicineInsert records a medicine (MedCodMed) given in a person's consultation (ConMPer):
@@ -1319,3 +1320,21 @@ CREATE TABLE [FecVal] ([FecValAno] INT NOT NULL, [FecValPer] SMALLINT NOT NULL, 
   [FecValIni] DATETIME NULL, [FecValFin] DATETIME NULL, [FecPlaIni] DATETIME NULL, [FecPlaFin] DATETIME NULL,
   PRIMARY KEY ([FecValAno], [FecValPer], [FecValMod]));
 CREATE VIEW [FechasValor] AS SELECT * FROM [FecVal];
+-- Part 405 (cash register and interest procedures): the cashier's shift hours by weekday (CCaja),
+-- the register's opening/closing movements (ICaja), the month's cut dates (FcCoMe); TCobranza and
+-- TPacientes as InstallmentTempSalesLoader reads them (the charges with their state, the programs).
+CREATE TABLE [CCaja] ([CajUsuCod] CHAR(20) NOT NULL, [CajSedDia] SMALLINT NOT NULL, [CajHorIni] DATETIME NULL,
+  [CajHorFin] DATETIME NULL, PRIMARY KEY ([CajUsuCod], [CajSedDia]));
+CREATE TABLE [ICaja] ([IcaConIca] INT NOT NULL, [IcaUsuIca] CHAR(20) NULL, [IcaFecIca] DATETIME NULL,
+  [IcaTipMov] CHAR(1) NULL, PRIMARY KEY ([IcaConIca]));
+CREATE TABLE [FcCoMe] ([FcCAnoFcM] SMALLINT NOT NULL, [FcCMesFcM] SMALLINT NOT NULL, [FcCCobUno] DATETIME NULL,
+  [FcCCobDos] DATETIME NULL, [FcCCobTre] DATETIME NULL, [FcCFchCau] DATETIME NULL, PRIMARY KEY ([FcCAnoFcM], [FcCMesFcM]));
+CREATE VIEW [TCobranza] AS SELECT *, [CobEstado] AS [CobEstEdo] FROM [TCobros];
+CREATE VIEW [TPacientes] AS SELECT [PacCodPac], [PacNomPac] FROM [Programa];
+-- part 393
+-- SaveGroupSchedule writes a group's timetable slot (group, year, product, day, hour): the key is
+-- the five parts its update names; teacher, room and times as its insert gives them.
+CREATE TABLE [GruHor] ([GruGruCod] CHAR(10) NOT NULL, [GruAnoCod] INT NOT NULL, [GruProCod] INT NOT NULL,
+  [GruDiaCod] SMALLINT NOT NULL, [GruHorCod] SMALLINT NOT NULL, [GruDocCon] INT NULL, [GruAulCod] INT NULL,
+  [GruHorIni] DATETIME NULL, [GruHorFin] DATETIME NULL,
+  PRIMARY KEY ([GruGruCod], [GruAnoCod], [GruProCod], [GruDiaCod], [GruHorCod]));
