@@ -129,7 +129,7 @@ namespace GeneXus.Programs
 				}
 				// The campus found above selects which invoice sequence is advanced. The same
 				// number is then used for the charge, the dispatch entry and the invoice.
-				new NextInvoiceNumberProcedure(context ).execute(  AV19AdmSede,  out  AV15CobFacNro) ;
+				new adp009(context ).execute(  AV19AdmSede,  out  AV15CobFacNro) ;
 				A122PerConPer = AV8PerConPer;
 				A988CobNroCuo = AV18CobNroCuo;
 				A989CobMesCob = AV9CobMesCob;
