@@ -208,47 +208,47 @@ namespace GeneXus.Programs
 					if ( ( StringUtil.StrCmp(secondAuthorizationResult, "S") == 0 ) || ( userType == 1 ) )
 					{
 						new pro218(context ).execute(  AV5usucod) ;
-						new StudentEntryPreparerA(context ).execute(  AV5usucod,  personContractId) ;
+						new TmpPagosUpdateProcedure(context ).execute(  AV5usucod,  personContractId) ;
 						// There is no branch for code 5 or for values outside 1–10. For those
-						// codes no type-specific routine runs, but FeeRecorder and the popup still
+						// codes no type-specific routine runs, but InstallmentTempSalesLoader and the popup still
 						// do.
 						if ( systemTypeCode == 1 )
 						{
-							new ApplyEntryTypeOne(context ).execute(  AV5usucod,  personContractId) ;
+							new InterestCalculator(context ).execute(  AV5usucod,  personContractId) ;
 						}
 						else if ( systemTypeCode == 2 )
 						{
-							new ApplyEntryTypeTwo(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new OverdueInterestProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 3 )
 						{
-							new ApplyEntryTypeThree(context ).execute(  AV5usucod,  personContractId) ;
+							new CollectionInterestProcedure(context ).execute(  AV5usucod,  personContractId) ;
 						}
 						else if ( systemTypeCode == 4 )
 						{
-							new ApplyEntryTypeFour(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new PaymentInterestProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 6 )
 						{
-							new ApplyEntryTypeSix(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new PaymentInterestProcedure3(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 7 )
 						{
-							new ApplyEntryTypeSeven(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new InterestProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 8 )
 						{
-							new ApplyEntryTypeEight(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new PaymentInterestProcedure2(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 9 )
 						{
-							new ApplyEntryTypeNine(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new InterestCalculationProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 10 )
 						{
-							new ApplyEntryTypeTen(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new PaymentInterestCalculator(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
-						new FeeRecorder(context ).execute(  personContractId) ;
+						new InstallmentTempSalesLoader(context ).execute(  personContractId) ;
 						// The timestamp used before the refresh is kept for the popup. So the
 						// popup receives the date that the entry routines ran with, and
 						// AV11FchDefault moves on to the server's current time for the next
@@ -286,44 +286,44 @@ namespace GeneXus.Programs
 					if ( ( StringUtil.StrCmp(secondAuthorizationResult, "S") == 0 ) || ( userType == 1 ) )
 					{
 						new pro218(context ).execute(  AV5usucod) ;
-						new StudentEntryPreparerA(context ).execute(  AV5usucod,  personContractId) ;
+						new TmpPagosUpdateProcedure(context ).execute(  AV5usucod,  personContractId) ;
 						if ( systemTypeCode == 1 )
 						{
-							new ApplyEntryTypeOne(context ).execute(  AV5usucod,  personContractId) ;
+							new InterestCalculator(context ).execute(  AV5usucod,  personContractId) ;
 						}
 						else if ( systemTypeCode == 2 )
 						{
-							new ApplyEntryTypeTwo(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new OverdueInterestProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 3 )
 						{
-							new ApplyEntryTypeThree(context ).execute(  AV5usucod,  personContractId) ;
+							new CollectionInterestProcedure(context ).execute(  AV5usucod,  personContractId) ;
 						}
 						else if ( systemTypeCode == 4 )
 						{
-							new ApplyEntryTypeFour(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new PaymentInterestProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 6 )
 						{
-							new ApplyEntryTypeSix(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new PaymentInterestProcedure3(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 7 )
 						{
-							new ApplyEntryTypeSeven(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new InterestProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 8 )
 						{
-							new ApplyEntryTypeEight(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new PaymentInterestProcedure2(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 9 )
 						{
-							new ApplyEntryTypeNine(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new InterestCalculationProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 10 )
 						{
-							new ApplyEntryTypeTen(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new PaymentInterestCalculator(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
-						new FeeRecorder(context ).execute(  personContractId) ;
+						new InstallmentTempSalesLoader(context ).execute(  personContractId) ;
 						// Here the refresh happens before the copy, so wv0267b receives the new
 						// server time, not the date that the entry routines used. This is the
 						// opposite order to EnterCashEntry.
@@ -393,60 +393,60 @@ namespace GeneXus.Programs
 						new pro218(context ).execute(  AV5usucod) ;
 						// Any value other than "N" blocks the whole entry, and no routine runs
 						// until the pending online payments are resolved.
-						new CheckPendingOnlinePayments(context ).execute(  personContractId, out  AV31ExistePago) ;
+						new PendingOnlinePaymentCheck(context ).execute(  personContractId, out  AV31ExistePago) ;
 						if ( StringUtil.StrCmp(AV31ExistePago, "N") == 0 )
 						{
 							if ( StringUtil.StrCmp(serviceName, "SMART") == 0 )
 							{
-								new RegisterSmartEntry(context ).execute(  AV5usucod,  personContractId) ;
+								new CollectionPaymentsProcedure(context ).execute(  AV5usucod,  personContractId) ;
 							}
 							else
 							{
-								new RegisterStandardEntry(context ).execute(  AV5usucod,  personContractId) ;
+								new PaymentsTempLoader(context ).execute(  AV5usucod,  personContractId) ;
 							}
 							if ( systemTypeCode == 1 )
 							{
-								new ApplyEntryTypeOne(context ).execute(  AV5usucod,  personContractId) ;
+								new InterestCalculator(context ).execute(  AV5usucod,  personContractId) ;
 							}
 							else if ( systemTypeCode == 2 )
 							{
-								new ApplyEntryTypeTwo(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+								new OverdueInterestProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 							}
 							else if ( systemTypeCode == 3 )
 							{
-								new ApplyEntryTypeThree(context ).execute(  AV5usucod,  personContractId) ;
+								new CollectionInterestProcedure(context ).execute(  AV5usucod,  personContractId) ;
 							}
 							else if ( systemTypeCode == 4 )
 							{
-								new ApplyEntryTypeFour(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+								new PaymentInterestProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 							}
 							else if ( systemTypeCode == 6 )
 							{
-								new ApplyEntryTypeSix(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+								new PaymentInterestProcedure3(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 							}
 							else if ( systemTypeCode == 7 )
 							{
-								new ApplyEntryTypeSeven(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+								new InterestProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 							}
 							else if ( systemTypeCode == 8 )
 							{
-								new ApplyEntryTypeEight(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+								new PaymentInterestProcedure2(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 							}
 							else if ( systemTypeCode == 9 )
 							{
-								new ApplyEntryTypeNine(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+								new InterestCalculationProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 							}
 							else if ( systemTypeCode == 10 )
 							{
-								new ApplyEntryTypeTen(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+								new PaymentInterestCalculator(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 							}
 							// The result picks both the fee routine and the follow-up page. "N"
-							// uses FeeRecorder and opens quadetra. Any other value uses
-							// FeeRecorderAlternate and opens wv0267d.
+							// uses InstallmentTempSalesLoader and opens quadetra. Any other value uses
+							// PaymentFinalizeWithBalanceProcedure and opens wv0267d.
 							new FeeExistenceChecker(context ).execute(  personContractId, out  AV36ExistePer) ;
 							if ( StringUtil.StrCmp(AV36ExistePer, "N") == 0 )
 							{
-								new FeeRecorder(context ).execute(  personContractId) ;
+								new InstallmentTempSalesLoader(context ).execute(  personContractId) ;
 								AV37FchDefault2 = AV11FchDefault;
 								AV11FchDefault = DateTimeUtil.ServerNow( context, pr_default);
 								AssignAttri(sPrefix, false, "AV11FchDefault", context.localUtil.TToC( AV11FchDefault, 10, 5, 0, 3, "/", ":", " "));
@@ -456,7 +456,7 @@ namespace GeneXus.Programs
 							}
 							else
 							{
-								new FeeRecorderAlternate(context ).execute(  personContractId) ;
+								new PaymentFinalizeWithBalanceProcedure(context ).execute(  personContractId) ;
 								AV37FchDefault2 = AV11FchDefault;
 								AV11FchDefault = DateTimeUtil.ServerNow( context, pr_default);
 								AssignAttri(sPrefix, false, "AV11FchDefault", context.localUtil.TToC( AV11FchDefault, 10, 5, 0, 3, "/", ":", " "));

@@ -456,7 +456,7 @@ namespace GeneXus.Programs {
                if ( ( StringUtil.StrCmp(secondAuthorizationResult, "S") == 0 ) || ( userType == 1 ) )
                {
                   new pro218(context ).execute(  AV5usucod) ;
-                  new CheckPendingOnlinePayments(context ).execute(  personContractId, out  AV31ExistePago) ;
+                  new PendingOnlinePaymentCheck(context ).execute(  personContractId, out  AV31ExistePago) ;
                   // Only the literal "N" lets registration proceed; any other value, including an
                   // empty one, is treated as pending payments.
                   if ( StringUtil.StrCmp(AV31ExistePago, "N") == 0 )
@@ -466,55 +466,55 @@ namespace GeneXus.Programs {
                      // else, including empty, takes the standard one.
                      if ( StringUtil.StrCmp(serviceName, "SMART") == 0 )
                      {
-                        new RegisterSmartEntry(context ).execute(  AV5usucod,  personContractId) ;
+                        new CollectionPaymentsProcedure(context ).execute(  AV5usucod,  personContractId) ;
                      }
                      else
                      {
-                        new RegisterStandardEntry(context ).execute(  AV5usucod,  personContractId) ;
+                        new PaymentsTempLoader(context ).execute(  AV5usucod,  personContractId) ;
                      }
                      // The fee scheme is chosen by systemTypeCode from the system row. Codes 5 and
                      // any value outside 1-4 and 6-10 apply no scheme but still fall through to
-                     // FeeRecorder below. Codes 1 and 3 take no date; the others also get the
+                     // InstallmentTempSalesLoader below. Codes 1 and 3 take no date; the others also get the
                      // default date.
                      if ( systemTypeCode == 1 )
                      {
-                        new ApplyEntryTypeOne(context ).execute(  AV5usucod,  personContractId) ;
+                        new InterestCalculator(context ).execute(  AV5usucod,  personContractId) ;
                      }
                      else if ( systemTypeCode == 2 )
                      {
-                        new ApplyEntryTypeTwo(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+                        new OverdueInterestProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
                      }
                      else if ( systemTypeCode == 3 )
                      {
-                        new ApplyEntryTypeThree(context ).execute(  AV5usucod,  personContractId) ;
+                        new CollectionInterestProcedure(context ).execute(  AV5usucod,  personContractId) ;
                      }
                      else if ( systemTypeCode == 4 )
                      {
-                        new ApplyEntryTypeFour(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+                        new PaymentInterestProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
                      }
                      else if ( systemTypeCode == 6 )
                      {
-                        new ApplyEntryTypeSix(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+                        new PaymentInterestProcedure3(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
                      }
                      else if ( systemTypeCode == 7 )
                      {
-                        new ApplyEntryTypeSeven(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+                        new InterestProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
                      }
                      else if ( systemTypeCode == 8 )
                      {
-                        new ApplyEntryTypeEight(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+                        new PaymentInterestProcedure2(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
                      }
                      else if ( systemTypeCode == 9 )
                      {
-                        new ApplyEntryTypeNine(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+                        new InterestCalculationProcedure(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
                      }
                      else if ( systemTypeCode == 10 )
                      {
-                        new ApplyEntryTypeTen(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+                        new PaymentInterestCalculator(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
                      }
-                     // FeeRecorder runs after whichever scheme applied, so it sees the scheme's
+                     // InstallmentTempSalesLoader runs after whichever scheme applied, so it sees the scheme's
                      // result.
-                     new FeeRecorder(context ).execute(  personContractId) ;
+                     new InstallmentTempSalesLoader(context ).execute(  personContractId) ;
                      // The date used for this entry is kept in AV37FchDefault2 before the field is
                      // reset to now, so the receipt popup shows the date the entry was registered
                      // with, not the reset one.
@@ -557,8 +557,8 @@ namespace GeneXus.Programs {
             // 0 means no student selected.
             if ( personContractId != 0 )
             {
-               // FinishStudentPayment runs before the popup opens, so the popup sees its result.
-               new FinishStudentPayment(context ).execute(  personContractId) ;
+               // PaymentFinalizeWithBalanceProcedure runs before the popup opens, so the popup sees its result.
+               new PaymentFinalizeWithBalanceProcedure(context ).execute(  personContractId) ;
                GXKey = Crypto.GetSiteKey( );
                GXEncryptionTmp = "wv0604a.aspx"+UrlEncode(StringUtil.RTrim(AV5usucod)) + "," + UrlEncode(StringUtil.LTrimStr( (decimal)(personContractId), 9, 0)) + "," + UrlEncode(StringUtil.RTrim(personFullName)) + "," + UrlEncode(StringUtil.LTrimStr( (decimal)(1), 10, 0));
                context.PopUp(formatLink("wv0604a.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {});
