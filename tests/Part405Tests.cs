@@ -195,4 +195,30 @@ public class Part405Tests
 		new CollectionInterestProcedure().execute("CAJERO", 7);
 		Assert.Equal("0|0;-|-", Priced());
 	}
+
+	[Fact]
+	public void PendingOnlinePaymentCheckFindsTheGatewaysPendingPaymentOfThePerson()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [WePaRe] ([WebNroRes], [WebEstPag]) VALUES (1, 1), (2, 2)");
+		TestDb.Exec("INSERT INTO [WePaDe] ([WebNroCon], [WebPerCon], [WebNroCuo], [WebMesCob], [WebAnoCob], [WebSerCon]) VALUES (1, 7, 1, 3, 2026, 10), (2, 8, 1, 3, 2026, 10)");
+		string seven, eight;
+		new PendingOnlinePaymentCheck().execute(7, out seven);
+		new PendingOnlinePaymentCheck().execute(8, out eight);
+		Assert.Equal("N|S", seven + "|" + eight);
+	}
+
+	[Fact]
+	public void PaymentFinalizeWithBalanceProcedureListsThePersonsProgramsWithABalance()
+	{
+		TestDb.Fresh();
+		Charges();
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobNivCob], [CobEstado]) VALUES (7, 1, 3, 2026, 10, 2, 80000, 80000, 'PRG2', 'A')");
+		TestDb.Exec("INSERT INTO [Programa] ([PacCodPac], [PacNomPac]) VALUES ('PRG1', 'BACHILLERATO'), ('PRG2', 'INGLES')");
+		TestDb.Exec("INSERT INTO [TTmpVent] ([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor]) VALUES ('WV0267', '7', 'OLD', 7)");
+		new PaymentFinalizeWithBalanceProcedure().execute(7);
+		Assert.Equal("7|PRG1|BACHILLERATO", S("SELECT GROUP_CONCAT([TmpConCor] || '|' || TRIM([TmpCodArt]) || '|' || [TmpDesArt], ';') FROM [TTmpVent]"));
+		new ObservationsProcedure().execute(7);
+		Assert.Equal("PRG1;PRG2", S("SELECT GROUP_CONCAT(TRIM([TmpCodArt]), ';') FROM (SELECT * FROM [TTmpVent] WHERE [TmpConCor] = 7 ORDER BY [TmpCodArt])"));
+	}
 }
