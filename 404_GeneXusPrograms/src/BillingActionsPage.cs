@@ -557,8 +557,8 @@ namespace GeneXus.Programs {
             // 0 means no student selected.
             if ( personContractId != 0 )
             {
-               // PaymentFinalizeWithBalanceProcedure runs before the popup opens, so the popup sees its result.
-               new PaymentFinalizeWithBalanceProcedure(context ).execute(  personContractId) ;
+               // ObservationsProcedure runs before the popup opens, so the popup sees its result.
+               new ObservationsProcedure(context ).execute(  personContractId) ;
                GXKey = Crypto.GetSiteKey( );
                GXEncryptionTmp = "wv0604a.aspx"+UrlEncode(StringUtil.RTrim(AV5usucod)) + "," + UrlEncode(StringUtil.LTrimStr( (decimal)(personContractId), 9, 0)) + "," + UrlEncode(StringUtil.RTrim(personFullName)) + "," + UrlEncode(StringUtil.LTrimStr( (decimal)(1), 10, 0));
                context.PopUp(formatLink("wv0604a.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {});
