@@ -667,7 +667,10 @@ CREATE TABLE [SubCos] ([SubCosCod] INT NOT NULL, [SubCosNom] CHAR(40) NULL, PRIM
 CREATE TABLE [AreTes] ([AteCodAte] CHAR(20) NOT NULL, [AteDesAte] CHAR(40) NULL, PRIMARY KEY ([AteCodAte]));
 CREATE TABLE [EveSer] ([EveConSer] INT NOT NULL, [SerEcoCon] INT NULL, PRIMARY KEY ([EveConSer]));
 CREATE TABLE [TarGra] ([MogCodMog] CHAR(12) NOT NULL, [SerEcoCon] INT NOT NULL, PRIMARY KEY ([MogCodMog], [SerEcoCon]));
-CREATE TABLE [SerXGrupo] ([SerEcoCon] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [PeaCodPea] INT NOT NULL, PRIMARY KEY ([SerEcoCon], [MaGCodGru], [PeaCodPea]));
+-- (part 411) the groups' services are the table SerXGrup, whose rows RemoveServiceFromGroup
+-- deletes; SerXGrupo, the name the screens read, is a view of it.
+CREATE TABLE [SerXGrup] ([SerEcoCon] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, [PeaCodPea] INT NOT NULL, PRIMARY KEY ([SerEcoCon], [MaGCodGru], [PeaCodPea]));
+CREATE VIEW [SerXGrupo] AS SELECT * FROM [SerXGrup];
 CREATE TABLE [SERASO] ([IfsCodigo] INT NOT NULL, [SerEcoCon] INT NOT NULL, PRIMARY KEY ([IfsCodigo], [SerEcoCon]));
 -- Part 102
 -- ppro151 links a SAC request to a company and a contact (EmaSac); pro388 reads SISTEMA's mail

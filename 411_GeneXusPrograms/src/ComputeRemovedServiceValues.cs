@@ -7,12 +7,12 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-   public class ComputeRemovedServiceValues : GXProcedure
+   public class pro144 : GXProcedure
    {
       /// <summary>
       /// For standalone use, this builds its own context, so cleanup also closes the connections.
       /// </summary>
-      public ComputeRemovedServiceValues( )
+      public pro144( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -24,7 +24,7 @@ namespace GeneXus.Programs
       /// <summary>
       /// For nested use, this shares the caller's context and leaves its connections open.
       /// </summary>
-      public ComputeRemovedServiceValues( IGxContext context )
+      public pro144( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -76,19 +76,19 @@ namespace GeneXus.Programs
                                  ref decimal aP4_TipPorDes ,
                                  ref int aP5_Tipvaldes )
       {
-         ComputeRemovedServiceValues objComputeRemovedServiceValues;
-         objComputeRemovedServiceValues = new ComputeRemovedServiceValues();
-         objComputeRemovedServiceValues.A337MaGCodGru = aP0_MaGCodGru;
-         objComputeRemovedServiceValues.A355AsiPeACod = aP1_AsiPeACod;
-         objComputeRemovedServiceValues.AV14SerEcoCon = aP2_SerEcoCon;
-         objComputeRemovedServiceValues.AV17SrvAluVal = aP3_SrvAluVal;
-         objComputeRemovedServiceValues.AV24TipPorDes = aP4_TipPorDes;
-         objComputeRemovedServiceValues.AV29Tipvaldes = aP5_Tipvaldes;
+         pro144 objpro144;
+         objpro144 = new pro144();
+         objpro144.A337MaGCodGru = aP0_MaGCodGru;
+         objpro144.A355AsiPeACod = aP1_AsiPeACod;
+         objpro144.AV14SerEcoCon = aP2_SerEcoCon;
+         objpro144.AV17SrvAluVal = aP3_SrvAluVal;
+         objpro144.AV24TipPorDes = aP4_TipPorDes;
+         objpro144.AV29Tipvaldes = aP5_Tipvaldes;
          // The copy-back below gives the caller this instance's values, not results, because the
          // queued run may still be going.
-         objComputeRemovedServiceValues.context.SetSubmitInitialConfig(context);
-         objComputeRemovedServiceValues.initialize();
-         ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objComputeRemovedServiceValues);
+         objpro144.context.SetSubmitInitialConfig(context);
+         objpro144.initialize();
+         ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpro144);
          aP0_MaGCodGru=this.A337MaGCodGru;
          aP1_AsiPeACod=this.A355AsiPeACod;
          aP2_SerEcoCon=this.AV14SerEcoCon;
@@ -101,7 +101,7 @@ namespace GeneXus.Programs
       {
          try
          {
-            ((ComputeRemovedServiceValues)stateInfo).executePrivate();
+            ((pro144)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
