@@ -1361,3 +1361,14 @@ CREATE VIEW [PlanEstudioClasePrograma] AS SELECT [PrPCodPrP], [PacCodPac] FROM [
 CREATE VIEW [C_PERSONAAPRENDE] AS SELECT [PerAprCon], [PerAprAca], [PerAprHra], [PerAprCod] FROM [PerAPr];
 CREATE VIEW [C_PERSONAPENSUM] AS SELECT [PenConPer], [PenCodPro], [PenTomFec], [PenCodAsi], [PenCodMod] FROM [Pensum];
 CREATE VIEW [C_PROGRAMACURSO] AS SELECT [ProConPro], [ProIntTot], [ProTipFor], [ProExcHor] FROM [ProAsi];
+-- Part 399 (GetPacRecord, a programme's record): its statement's tables as views over ProAca, the
+-- programme (the renewal, cohort, letter, state and plan columns it reads are ProAca's, each joined
+-- on the code); NivelEduEst (programme by school, department and place) only joins and orders,
+-- and no statement reads its columns: their types are not given by any file.
+CREATE VIEW [PacienteRenovacion] AS SELECT [PacCodPac], [PacNomPac], [PacNumApr], [PacResApr], [PacFecRes] FROM [ProAca];
+CREATE VIEW [PacienteRenCohortes] AS SELECT [PacCodPac] AS [PacCodPax], [PacConSec], [PacAreDpt], [PacCatEdu], [PacNumMod], [PacNroHor], [PacMesCie], [PacCobHor] FROM [ProAca];
+CREATE VIEW [PacienteRenLetra] AS SELECT [PacCodPac] AS [PacBimCodPx], [PacConSer], [PacLanIdi], [PacSerDoc], [PacSerTra] FROM [ProAca];
+CREATE VIEW [PacientesEstado] AS SELECT [PacCodPac] AS [PacCodPx], [PacEstPac] FROM [ProAca];
+CREATE VIEW [PlandeTrabajo] AS SELECT [PacCodPac] AS [PacCodPje], [PacTipUni] FROM [ProAca];
+CREATE TABLE [NivelEduEst] ([PacCodPne] CHAR(8) NOT NULL, [PacEscCod] INT NOT NULL, [PacDepCod] INT NOT NULL,
+  [PacLocCod] INT NOT NULL, PRIMARY KEY ([PacCodPne], [PacEscCod], [PacDepCod], [PacLocCod]));
