@@ -91,7 +91,7 @@ namespace GeneXus.Programs
 		{
 			// Registers the batch process before any work. AV150ProBatCon is the id the notifier
 			// at 155 needs to attach the link to this run.
-			new BatchProcessLauncher(context ).execute(  AV145UsuCod,  "Generación de archivo estudiantes", out  AV150ProBatCon,  9) ;
+			new pro338a(context ).execute(  AV145UsuCod,  "Generación de archivo estudiantes", out  AV150ProBatCon,  9) ;
 			// Must run before the path is built at 79, which reads AV10SisUrlDoc, and before the
 			// link at 153, which reads AV11SisPagCab.
 			LoadSystemSettings( ) ;
@@ -216,7 +216,7 @@ namespace GeneXus.Programs
 			// "/informacion_estudiantes.csv".
 			AV151ProBatUrl = StringUtil.StringReplace( AV151ProBatUrl, "\\", "");
 			// Sends the link for the batch id registered at 70.
-			new BatchFileNotifier(context ).execute(  AV145UsuCod,  AV150ProBatCon,  AV151ProBatUrl) ;
+			new pro339(context ).execute(  AV145UsuCod,  AV150ProBatCon,  AV151ProBatUrl) ;
 			cleanup();
 		}
 
