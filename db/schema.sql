@@ -378,7 +378,8 @@ CREATE TABLE [Logros] ([LogCodLog] CHAR(15) NOT NULL, [LogCodSug] CHAR(15) NULL,
 CREATE TABLE [Logros1] ([LogCodLog] CHAR(15) NOT NULL, [LogIndCon] SMALLINT NOT NULL, [IndValDes] CHAR(2) NULL, [LogInPoPe] SMALLINT NULL, [IndCodInd] CHAR(15) NULL, [LogIncCal] INT NULL, PRIMARY KEY ([LogCodLog], [LogIndCon]));
 CREATE TABLE [IndVal] ([InVCodVal] CHAR(2) NOT NULL, [InVDesVal] CHAR(20) NULL, [InVEquVal] DECIMAL(4,1) NULL, [InvAplLog] CHAR(1) NULL, [InvPorMin] DECIMAL(6,2) NULL, [InvPorMax] DECIMAL(6,2) NULL, [InVIndApr] SMALLINT NULL, [InVAplPrA] CHAR(1) NULL, PRIMARY KEY ([InVCodVal]));
 CREATE TABLE [IndLog] ([IndCodInd] CHAR(15) NOT NULL, [IndDesInd] VARCHAR(500) NOT NULL, [IndResInd] SMALLINT NULL, [IndNumLog] CHAR(2) NULL, [IndConPro] INT NULL, [IndCodMod] CHAR(12) NULL, PRIMARY KEY ([IndCodInd]));
-CREATE TABLE [LogPro] ([ProConPro] INT NOT NULL, [ProCodLog] CHAR(15) NOT NULL, [ProPerLog] SMALLINT NULL, [ProPorLog] DECIMAL(6,2) NULL, PRIMARY KEY ([ProConPro], [ProCodLog]));
+-- Part 406: LogPro's ProDesLog (the achievement's description, the tooltip of its list in wv0250; no file gives its length: VARCHAR(500) taken).
+CREATE TABLE [LogPro] ([ProConPro] INT NOT NULL, [ProCodLog] CHAR(15) NOT NULL, [ProPerLog] SMALLINT NULL, [ProPorLog] DECIMAL(6,2) NULL, [ProDesLog] VARCHAR(500) NULL, PRIMARY KEY ([ProConPro], [ProCodLog]));
 CREATE TABLE [ModGra1] ([MogCodMog] CHAR(12) NOT NULL, [MogCodLog] CHAR(15) NOT NULL, PRIMARY KEY ([MogCodMog], [MogCodLog]));
 CREATE TABLE [LogAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [EdaCodGru] CHAR(10) NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [LoAPorLog] DECIMAL(6,2) NULL, [InVCodVal] CHAR(2) NULL, [InvCoVaRe] CHAR(2) NULL, [InvCoVaAu] CHAR(2) NULL, [LoAVlrCtv] DECIMAL(6,2) NULL, [LoAConAlu] SMALLINT NULL, [LoASuPoIn] SMALLINT NULL, [InvLogCua] DECIMAL(6,2) NULL, [InvLogRec] DECIMAL(6,2) NULL, [LoADebFor] CHAR(15) NULL, [LoAVl1Cua] DECIMAL(6,2) NULL, [LoAVl2Cua] DECIMAL(6,2) NULL, [LoAVl3Cua] DECIMAL(6,2) NULL, [LoAVl4Cua] DECIMAL(6,2) NULL, [LoAVl5Cua] DECIMAL(6,2) NULL, [LoANo1Cua] CHAR(2) NULL, [LoANo2Cua] CHAR(2) NULL, [LoANo3Cua] CHAR(2) NULL, [LoANo4Cua] CHAR(2) NULL, [LoANo5Cua] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog]));
 CREATE TABLE [DesInd] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [EdACodMod] CHAR(12) NOT NULL, [EdAConPro] INT NOT NULL, [LoAPeriod] INT NOT NULL, [LoAPerVal] SMALLINT NOT NULL, [LoACodLog] CHAR(15) NOT NULL, [IndCodInd] CHAR(15) NULL, [DesIndCod] CHAR(15) NOT NULL, [DesIndVlr] DECIMAL(6,2) NULL, [DesIndLet] CHAR(2) NULL, PRIMARY KEY ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [LoAPeriod], [LoAPerVal], [LoACodLog], [DesIndCod]));
@@ -1337,6 +1338,37 @@ CREATE TABLE [GruHor] ([GruGruCod] CHAR(10) NOT NULL, [GruAnoCod] INT NOT NULL, 
   [GruDiaCod] SMALLINT NOT NULL, [GruHorCod] SMALLINT NOT NULL, [GruDocCon] INT NULL, [GruAulCod] INT NULL,
   [GruHorIni] DATETIME NULL, [GruHorFin] DATETIME NULL,
   PRIMARY KEY ([GruGruCod], [GruAnoCod], [GruProCod], [GruDiaCod], [GruHorCod]));
+-- Part 401 (wv0223b, "Programar clases") reads its tables under other names; each is a view of
+-- the table that holds those columns. ProAsiPre holds a class's prerequisites (ProPreCon), which
+-- no other statement names.
+CREATE TABLE [ProAsiPre] ([ProConPro] INT NOT NULL, [ProPreCon] INT NOT NULL, PRIMARY KEY ([ProConPro], [ProPreCon]));
+CREATE VIEW [PlanEstBarras] AS SELECT [PacCodPac], [PacNomPac] FROM [Pac];
+CREATE VIEW [SistemaInfor] AS SELECT [SiPerAct], [SisCodSis] FROM [CONSIS];
+CREATE VIEW [Service] AS SELECT [SerCodCon], [SerDesExt] FROM [Serial];
+CREATE VIEW [ProgEstudianteClas] AS SELECT [TPeCodUsu], [TPeConPer], [TPeCodPro], [TpeCodMod], [TPecodAsi], [TpeAprobo], [TpeRegVal] FROM [TmpPensu];
+CREATE VIEW [AsignaMateria] AS SELECT [TPeCodUsu] AS [AluCodAlu], [TPecodAsi] AS [ProConPro], [TpeOrdTab], [TpeOrdASi], [TpeMatGru], [TpeFecCla] FROM [TmpPensu];
+CREATE VIEW [Admisiones] AS SELECT L.[AdmConCot] AS [AdmConCot], L.[AdmConse] AS [AdmConse], A.[AdmNroDoc] AS [AdmNroDoc], L.[AdmProgra] AS [AdmProgra] FROM [AdmisioL] L LEFT JOIN [Admisio] A ON A.[AdmConse] = L.[AdmConse];
+CREATE VIEW [ProgramasUsuPro] AS SELECT [AdmConse] AS [pusUsuCod], [AdmProgra] AS [pusStsTab], [AdmDocNat] FROM [AdmisioL];
+CREATE VIEW [UsuarioProgEstados] AS SELECT [AdmConse] AS [UsuUsuCod], [AdmProgra] AS [UsuProCod], [AdmEstCup] FROM [AdmisioL];
+CREATE VIEW [Programacion] AS SELECT A.[ProConPro] AS [ProConPro], A.[ProTipFor] AS [ProTipFor], A.[ProTipPro] AS [ProTipPro], A.[ProExcHor] AS [ProExcHor], A.[ProNomPro] AS [ProNomPro], P.[ProPreCon] AS [ProPreCon] FROM [ProAsi] A LEFT JOIN [ProAsiPre] P ON P.[ProConPro] = A.[ProConPro];
+CREATE VIEW [TipoProgramacion] AS SELECT [TipProCod], [TipProEva] FROM [TipoPrograma];
+CREATE VIEW [PlanEsPerNew] AS SELECT [PeaCodPea] FROM [Periodo];
+CREATE VIEW [PlanEstudioPAct] AS SELECT [PeaCodPea], [ProConPro], [PrPCodPrP] FROM [ProPro];
+CREATE VIEW [PlanEstudioClasePrograma] AS SELECT [PrPCodPrP], [PacCodPac] FROM [ProPro];
+CREATE VIEW [C_PERSONAAPRENDE] AS SELECT [PerAprCon], [PerAprAca], [PerAprHra], [PerAprCod] FROM [PerAPr];
+CREATE VIEW [C_PERSONAPENSUM] AS SELECT [PenConPer], [PenCodPro], [PenTomFec], [PenCodAsi], [PenCodMod] FROM [Pensum];
+CREATE VIEW [C_PROGRAMACURSO] AS SELECT [ProConPro], [ProIntTot], [ProTipFor], [ProExcHor] FROM [ProAsi];
+-- Part 399 (GetPacRecord, a programme's record): its statement's tables as views over ProAca, the
+-- programme (the renewal, cohort, letter, state and plan columns it reads are ProAca's, each joined
+-- on the code); NivelEduEst (programme by school, department and place) only joins and orders,
+-- and no statement reads its columns: their types are not given by any file.
+CREATE VIEW [PacienteRenovacion] AS SELECT [PacCodPac], [PacNomPac], [PacNumApr], [PacResApr], [PacFecRes] FROM [ProAca];
+CREATE VIEW [PacienteRenCohortes] AS SELECT [PacCodPac] AS [PacCodPax], [PacConSec], [PacAreDpt], [PacCatEdu], [PacNumMod], [PacNroHor], [PacMesCie], [PacCobHor] FROM [ProAca];
+CREATE VIEW [PacienteRenLetra] AS SELECT [PacCodPac] AS [PacBimCodPx], [PacConSer], [PacLanIdi], [PacSerDoc], [PacSerTra] FROM [ProAca];
+CREATE VIEW [PacientesEstado] AS SELECT [PacCodPac] AS [PacCodPx], [PacEstPac] FROM [ProAca];
+CREATE VIEW [PlandeTrabajo] AS SELECT [PacCodPac] AS [PacCodPje], [PacTipUni] FROM [ProAca];
+CREATE TABLE [NivelEduEst] ([PacCodPne] CHAR(8) NOT NULL, [PacEscCod] INT NOT NULL, [PacDepCod] INT NOT NULL,
+  [PacLocCod] INT NOT NULL, PRIMARY KEY ([PacCodPne], [PacEscCod], [PacDepCod], [PacLocCod]));
 -- 403 (StudentExportSubmit): a student's courses of a programme (PenCodApr: the contract's
 -- programme), the responsible's phones; the others are views on the tables that hold them.
 CREATE TABLE [PenPcaProYAlu] ([PenConPer] INT NOT NULL, [PenCodApr] CHAR(20) NOT NULL, [PenCodPro] CHAR(8) NOT NULL, [PenCodMod] CHAR(12) NOT NULL, [PenCodAsi] INT NOT NULL, [PenEstApr] SMALLINT NULL, [PenTomFec] DATETIME NULL, [PenOrdAsi] DECIMAL(6,2) NULL, PRIMARY KEY ([PenConPer], [PenCodApr], [PenCodPro], [PenCodMod], [PenCodAsi]));

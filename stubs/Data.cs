@@ -132,6 +132,32 @@ namespace GeneXus.Data.NTier
 			Name = name; Type = type; Length = length; Decimals = decimals;
 		}
 
+		/// <summary>The same, its type given as SQL Server's, as some parameter lists give it.</summary>
+		public ParDef(string name, SqlDbType type, int length, int decimals) : this(name, FromDbType(type), length, decimals)
+		{
+		}
+
+		static GXType FromDbType(SqlDbType type)
+		{
+			switch (type)
+			{
+				case SqlDbType.TinyInt: return GXType.Byte;
+				case SqlDbType.SmallInt: return GXType.Int16;
+				case SqlDbType.Int: return GXType.Int32;
+				case SqlDbType.BigInt: return GXType.Int64;
+				case SqlDbType.Decimal: return GXType.Decimal;
+				case SqlDbType.Char: return GXType.Char;
+				case SqlDbType.NChar: return GXType.NChar;
+				case SqlDbType.VarChar:
+				case SqlDbType.NVarChar:
+				case SqlDbType.Text:
+				case SqlDbType.NText: return GXType.VarChar;
+				case SqlDbType.Bit: return GXType.Boolean;
+				case SqlDbType.Date: return GXType.Date;
+				default: return GXType.DateTime;
+			}
+		}
+
 		public string Name { get; private set; }
 		public GXType Type { get; private set; }
 		public int Length { get; private set; }
@@ -518,6 +544,14 @@ namespace GeneXus.Data.NTier
 		{
 		}
 
+		/// <summary>A query given its parameter list, cache frequency and nested-cursor flag, without
+		/// block size (GetPacRecord__default).</summary>
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int cacheFrequency, bool hasNestedCursor)
+			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, 1, cacheFrequency, hasNestedCursor, false)
+		{
+		}
+
 		/// <summary>The same query without the for-first flag (given as not for-first).</summary>
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			int blockSize, int cacheFrequency, bool hasNestedCursor)
@@ -894,6 +928,9 @@ namespace GeneXus.Data.NTier.ADO
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			int cacheFrequency, bool hasNestedCursor)
 			: base(name, stmt, hold, errMask, xmlRead, parent, cacheFrequency, hasNestedCursor) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int cacheFrequency, bool hasNestedCursor)
+			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, cacheFrequency, hasNestedCursor) { }
 	}
 
 	public abstract class Cursor : NTier.Cursor
@@ -948,6 +985,9 @@ namespace GeneXus.Programs
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			int cacheFrequency, bool hasNestedCursor)
 			: base(name, stmt, hold, errMask, xmlRead, parent, cacheFrequency, hasNestedCursor) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int cacheFrequency, bool hasNestedCursor)
+			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, cacheFrequency, hasNestedCursor) { }
 	}
 
 	public abstract class Cursor : GeneXus.Data.NTier.Cursor

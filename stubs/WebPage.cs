@@ -446,15 +446,27 @@ namespace GeneXus.Http
 
 		public void setjustcreated() { justCreated = true; }
 
+		/// <summary>The web component of that name (GeneXus.Programs.&lt;name&gt;, in the assembly
+		/// of the screen's type), as a screen asks the component class for it; where the build
+		/// holds no such component, one that draws nothing.</summary>
+		public static new GXWebComponent getWebComponent(Type type, string namespaceName, string componentName, Object[] args)
+		{
+			Type t = type.Assembly.GetType(namespaceName + "." + (componentName ?? "").Trim(), false, true);
+			if (t == null || !typeof(GXWebComponent).IsAssignableFrom(t))
+				return new GXNullWebComponent();
+			return (GXWebComponent)Activator.CreateInstance(t, args);
+		}
+
 		/// <summary>The name its screen gives it.</summary>
 		public string Name { get; set; }
 
 		/// <summary>The prefix of its controls' names, which the screen that holds it gives it.</summary>
 		public virtual void SetPrefix(string sPPrefix) { }
 
-		/// <summary>Made ready for the request, and drawn at its place with its scripts, by the
-		/// screen that holds it; a component class overrides those it has.</summary>
-		public virtual void ComponentInit() { }
+		/// <summary>Made ready for the request (its controls made and its fields set, as the
+		/// screen that makes it asks), and drawn at its place with its scripts, by the screen that
+		/// holds it; a component class overrides those it has.</summary>
+		public virtual void ComponentInit() { createObjects(); initialize(); }
 		public virtual void componentdraw() { }
 		public virtual void componentjscripts() { }
 
@@ -644,7 +656,13 @@ namespace GeneXus.WebControls
 		}
 	}
 
-	public class GXCombobox : GXWebListControl { }
+	public class GXCombobox : GXWebListControl
+	{
+		/// <summary>The list's background colour (-1: none) and style, which the screen sets and
+		/// gives to its drawing as a style.</summary>
+		public int BackColor { get; set; } = -1;
+		public short BackStyle { get; set; }
+	}
 
 	public class GXCheckbox : GXWebControl
 	{
