@@ -229,7 +229,7 @@ namespace GeneXus.Programs
       private int subGrid1_Backcolor ;
       private int subGrid1_Backcolorstyle ;
       private int subGrid1_Backstyle ;
-      private int subGrid1_Header ;
+      private string subGrid1_Header ;
       private int subGrid1_Hoveringcolor ;
       private int subGrid1_Islastpage ;
       private int subGrid1_Rows ;
