@@ -823,7 +823,7 @@ CREATE TABLE [RefCom] ([PrvCodPrv] CHAR(13) NOT NULL, [PrvRecCon] INT NOT NULL, 
 -- tables whose rows name a person's service and refuse its delete, with the columns its checks read
 -- (SAFPER, TCobros, SALFA and Pagos are above).
 CREATE TABLE [SerAlu] ([SrvAluCon] INT NOT NULL, [PerConPer] INT NULL, [SerEcoCon] INT NULL, [SrvAluFPg] SMALLINT NULL, [SrvAluCuo] SMALLINT NULL, [SrvAluVal] DECIMAL(15,2) NULL, [SrvSumDes] DECIMAL(6,2) NULL, [SrvFactSN] SMALLINT NULL, [SrvFchAsi] DATETIME NULL, [SrvEstPag] SMALLINT NULL, [SrvFcVnPg] DATETIME NULL, [SrvPagFch] DATETIME NULL, [SrvPeriod] INT NULL, [SrvCmpPag] CHAR(20) NULL, [SrvResPag] CHAR(20) NULL, [SrvCodPrP] CHAR(12) NULL, [SrvModPag] INT NULL, [SrvMagGru] CHAR(10) NULL, [SrvNroCup] INT NULL, [SrvRegCod] CHAR(10) NULL, PRIMARY KEY ([SrvAluCon]));
-CREATE TABLE [DeSeAl] ([SerEcoCon] INT NOT NULL, [PerConPer] INT NOT NULL, [TipDecCon] INT NOT NULL, PRIMARY KEY ([SerEcoCon], [PerConPer], [TipDecCon]));
+CREATE TABLE [DeSeAl] ([SerEcoCon] INT NOT NULL, [PerConPer] INT NOT NULL, [TipDecCon] INT NOT NULL, [DesSerCon] INT NULL, [DesFchAsi] DATETIME NULL, PRIMARY KEY ([SerEcoCon], [PerConPer], [TipDecCon]));
 
 -- Part 163
 -- cylavo (valuation reports) and its procedures: the report rows of a user and workstation
