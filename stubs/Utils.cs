@@ -776,6 +776,7 @@ namespace GeneXus.Utils
 		/// <summary>The file's address as a file: URI.</summary>
 		public string GetURI() { return new Uri(GetAbsoluteName()).AbsoluteUri; }
 		public bool Exists() { return source.Length > 0 && File.Exists(GetAbsoluteName()); }
+		public void Delete() { if (Exists()) File.Delete(GetAbsoluteName()); }
 	}
 
 	/// <summary>Paths of the files that image and blob fields hold.</summary>
