@@ -64,7 +64,7 @@ namespace GeneXus.Application
 		void Redirect(string url);
 		void WriteHtmlText(string text);
 		void WriteHtmlTextNl(string text);
-		void AddJavascriptSource(string file, string query, bool userDefined = false, bool isInlined = true);
+		void AddJavascriptSource(string file, string query, bool userDefined = false, bool isInlined = true, bool endBody = false);
 		GxAjaxContext httpAjaxContext { get; }
 		string getJSONResponse();
 		string SendAdditionalJS();
@@ -74,7 +74,7 @@ namespace GeneXus.Application
 		object[] WebReturnParms { get; }
 		void setWebReturnParms(object[] parms);
 		void setWebReturnParmsMetadata(object[] names);
-		void SetWrapped(bool wrapped);
+		void SetWrapped(bool isWrapped);
 		void PopUp(string url, object[] returnParms);
 		bool IsLocalStorageSupported();
 		bool ExposeMetadata();
@@ -468,7 +468,7 @@ namespace GeneXus.Application
 
 		/// <summary>Set while a program draws inside another's page.</summary>
 		public bool Wrapped { get; private set; }
-		public void SetWrapped(bool wrapped) { Wrapped = wrapped; }
+		public void SetWrapped(bool isWrapped) { Wrapped = isWrapped; }
 
 		/// <summary>Another program opened for the user: shown as a link on the page.</summary>
 		public void PopUp(string url, object[] returnParms)
@@ -510,7 +510,7 @@ namespace GeneXus.Application
 		public string GetImagePath(string imageId, string imageName, string theme) { return ""; }
 
 		/// <summary>A script of the site, when the web folder holds it.</summary>
-		public void AddJavascriptSource(string file, string query, bool userDefined, bool isInlined)
+		public void AddJavascriptSource(string file, string query, bool userDefined, bool isInlined, bool endBody = false)
 		{
 			if (File.Exists(Path.Combine(GetPhysicalPath(), file)))
 				WriteHtmlTextNl("<script type=\"text/javascript\" src=\"" + HttpUtility.HtmlAttributeEncode(file + query) + "\"></script>");

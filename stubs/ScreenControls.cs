@@ -61,7 +61,7 @@ namespace GeneXus.Http
 			return b.ToString();
 		}
 
-		public static void gx_table_start(IGxContext context, string ctrlId, string ctrlName, string caption, string cssClass, int border, string align, string tooltip, int cellPadding, int cellSpacing, string style, string rules, string tableBackground, int visible)
+		public static void gx_table_start(IGxContext context, string ctrlId, string ctrlName, string caption, string cssClass, int border, string align, string tooltip, int cellPadding, int cellSpacing, string style, string rules = "", string tableBackground = "", int visible = 1)
 		{
 			context.WriteHtmlText("<table id=\"" + Attr(ctrlId) + "\" class=\"" + Attr(cssClass) + "\"" + (string.IsNullOrEmpty(style) ? "" : " style=\"" + Attr(style) + "\"") + ">");
 		}
@@ -79,9 +79,11 @@ namespace GeneXus.Http
 
 		/// <summary>An edit field. Read-only and invisible fields are still posted, so the screen
 		/// reads back what it sent.</summary>
-		public static void gx_single_line_edit(IGxContext context, string ctrlName, string value, string formattedValue, string tags, string evt, string link, string linkTarget, string tooltip, string placeholder, string jsonclick, int format, string cssClass, string style, string roClass, string columnClass, string columnHeaderClass, int visible, int enabled, int isPassword, string inputType, string step, int width, string widthUnit, int height, string heightUnit, int maxLength, int autoComplete, int isHtml, int gridId, int onGrid, int isRTL, int autoFill, bool validate, string domain, string align, bool autoTrim, string ajaxEvent, string helpPage)
+		public static void gx_single_line_edit(IGxContext context, string ctrlName, string value, string formattedValue, string tags, string evt, string link, string linkTarget, string tooltip, string placeholder, string jsonclick, int format, string cssClass, string style, string roClass, string columnClass, string columnHeaderClass, int visible, int enabled, int password, string inputType, string step, int width, string widthUnit, int height, string heightUnit, int maxLength, int autoComplete, int isHtml, int gridId, int onGrid, int isRTL, int autoFill, bool validate, string domain, string align, bool isPassword, string ajaxEvent, string helpPage)
 		{
-			string type = visible == 0 ? "hidden" : (isPassword == 1 ? "password" : "text");
+			// The field is drawn as a password when its number "password" is 1, as the callers pass it
+			// for their password fields; the flag named isPassword near the end goes unread.
+			string type = visible == 0 ? "hidden" : (password == 1 ? "password" : "text");
 			context.WriteHtmlText("<input type=\"" + type + "\" id=\"" + Attr(ctrlName) + "\" name=\"" + Attr(ctrlName) + "\" value=\"" + Attr(value) + "\""
 				+ (maxLength > 0 ? " maxlength=\"" + maxLength + "\"" : "") + " class=\"" + Attr(cssClass) + "\"" + (enabled == 0 ? " readonly" : "") + "/>"
 				+ (visible == 0 ? "" : EventButton(EventOf(evt), ctrlName)));

@@ -23,7 +23,7 @@ namespace GeneXus.WebControls
 		}
 
 		/// <summary>A property sent while the request runs: kept for the drawing.</summary>
-		public void SendProperty(IGxContext context, string cmpCtx, bool isMasterPage, string internalName, string propName, string value)
+		public void SendProperty(IGxContext context, string cmpCtx, bool isStatic, string internalName, string propName, string value)
 		{
 			SetProperty(propName, value);
 		}

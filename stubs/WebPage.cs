@@ -205,9 +205,9 @@ namespace GeneXus.Http
 		}
 
 		/// <summary>Records an attribute's new value for the answer to an Ajax request.</summary>
-		protected void AssignAttri(string prefix, bool ajax, string name, string value) { assigned[prefix + name] = value ?? ""; }
+		protected void AssignAttri(string prefix, bool isStatic, string name, string value) { assigned[prefix + name] = value ?? ""; }
 
-		protected void AssignProp(string prefix, bool ajax, string control, string property, string value, bool sendAjax)
+		protected void AssignProp(string prefix, bool isStatic, string control, string property, string value, bool toggleJsOutput)
 		{
 			assigned[prefix + control + "." + property] = value ?? "";
 		}
@@ -232,9 +232,9 @@ namespace GeneXus.Http
 
 		/// <summary>An Ajax call must carry the security token the page was sent with; a page
 		/// request needs none.</summary>
-		protected bool IsValidAjaxCall(bool insideAjaxCall)
+		protected bool IsValidAjaxCall(bool isStatic)
 		{
-			if (!insideAjaxCall)
+			if (!isStatic)
 				return true;
 			string token = context.GetSession().Get("GX_AJAX_SECURITY_TOKEN");
 			return token.Length > 0 && cgiGet("AJAX_SECURITY_TOKEN") == token;
@@ -524,7 +524,7 @@ namespace GeneXus.Http
 
 		/// <summary>The start of a document and of its head, with the page's meta tags; the screen
 		/// writes the rest of the head and closes it.</summary>
-		public static void gx_html_headers(IGxContext context, int nocache, string contentType, string charset, GXMeta meta, GXMeta metaequiv, bool isSpa)
+		public static void gx_html_headers(IGxContext context, int nocache, string contentType, string charset, GXMeta meta, GXMeta metaequiv, bool isSpa = false)
 		{
 			// The document starts: the grid lines loaded before it have all been sent.
 			context.httpAjaxContext.ajax_sending_grid_row(null);

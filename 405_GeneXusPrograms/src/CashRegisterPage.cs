@@ -11,9 +11,9 @@ using System.Web.SessionState;
 
 namespace GeneXus.Programs
 {
-	public class CashRegisterPage : GXWebComponent, IRequiresSessionState
+	public class wv0249e : GXWebComponent, IRequiresSessionState
 	{
-		public CashRegisterPage()
+		public wv0249e()
 		{
 			context = new GxContext();
 			DataStoreUtil.LoadDataStores(context);
@@ -25,7 +25,7 @@ namespace GeneXus.Programs
 			}
 		}
 
-		public CashRegisterPage(IGxContext context)
+		public wv0249e(IGxContext context)
 		{
 			this.context = context;
 			IsMain = false;
@@ -1447,17 +1447,17 @@ namespace GeneXus.Programs
 				new CashShiftChecker(context).execute(AV5usucod, out AV24Ok2);
 				if (StringUtil.StrCmp(AV24Ok2, "S") == 0 || AV25UsuTip == 1)
 				{
-					new SessionPrepareProcedure(context).execute(AV5usucod);
+					new pro218(context).execute(AV5usucod);
 					new PendingOnlinePaymentCheck(context).execute(A122PerConPer, out AV29ExistePago);
 					if (StringUtil.StrCmp(AV29ExistePago, "N") == 0)
 					{
 						if (StringUtil.StrCmp(AV31SerDesCon, "SMART") == 0)
 						{
-							new TariffAssignSmartProcedure(context).execute(AV5usucod, A122PerConPer);
+							new CollectionPaymentsProcedure(context).execute(AV5usucod, A122PerConPer);
 						}
 						else
 						{
-							new TariffAssignAlternateProcedure(context).execute(AV5usucod, A122PerConPer);
+							new pro219e(context).execute(AV5usucod, A122PerConPer);
 						}
 						if (AV14SisTipInt == 1)
 						{
@@ -1465,19 +1465,19 @@ namespace GeneXus.Programs
 						}
 						else if (AV14SisTipInt == 2)
 						{
-							new ServiceTariffType2Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new OverdueInterestProcedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						else if (AV14SisTipInt == 3)
 						{
-							new ServiceTariffType3Procedure(context).execute(AV5usucod, A122PerConPer);
+							new CollectionInterestProcedure(context).execute(AV5usucod, A122PerConPer);
 						}
 						else if (AV14SisTipInt == 4)
 						{
-							new ServiceTariffType4Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new PaymentInterestProcedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						else if (AV14SisTipInt == 6)
 						{
-							new ServiceTariffType6Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new PaymentInterestProcedure3(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						else if (AV14SisTipInt == 7)
 						{
@@ -1485,15 +1485,15 @@ namespace GeneXus.Programs
 						}
 						else if (AV14SisTipInt == 8)
 						{
-							new ServiceTariffType8Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new PaymentInterestProcedure2(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						else if (AV14SisTipInt == 9)
 						{
-							new ServiceTariffType9Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new InterestCalculationProcedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						else if (AV14SisTipInt == 10)
 						{
-							new ServiceTariffType10Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new PaymentInterestCalculator(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						new PaymentFinalizeWithBalanceProcedure(context).execute(A122PerConPer);
 						AV37Fchdefault2 = AV10FchDefault;
@@ -1610,7 +1610,7 @@ namespace GeneXus.Programs
 				}
 				else if (StringUtil.StrCmp(AV23IcaTipMov2, "C") == 0)
 				{
-					new CashBoxMovementRegister(context).execute(AV5usucod, "I");
+					new CashBoxStatusUpdater(context).execute(AV5usucod, "I");
 					GX_msglist.addItem("La caja fue abierta");
 				}
 				else
@@ -1682,7 +1682,7 @@ namespace GeneXus.Programs
 			pr_default.close(8);
 			if (StringUtil.StrCmp(AV22IcaTipMov, "I") == 0)
 			{
-				new CashBoxMovementRegister(context).execute(AV5usucod, "C");
+				new CashBoxStatusUpdater(context).execute(AV5usucod, "C");
 				GX_msglist.addItem("La caja fue cerrada");
 			}
 			else
@@ -1706,27 +1706,27 @@ namespace GeneXus.Programs
 				new CashShiftChecker(context).execute(AV5usucod, out AV24Ok2);
 				if (StringUtil.StrCmp(AV24Ok2, "S") == 0 || AV25UsuTip == 1)
 				{
-					new SessionPrepareProcedure(context).execute(AV5usucod);
-					new TariffAssignAdvanceProcedure(context).execute(AV5usucod, A122PerConPer);
+					new pro218(context).execute(AV5usucod);
+					new TmpPagosUpdateProcedure(context).execute(AV5usucod, A122PerConPer);
 					if (AV14SisTipInt == 1)
 					{
 						new InterestCalculator(context).execute(AV5usucod, A122PerConPer);
 					}
 					else if (AV14SisTipInt == 2)
 					{
-						new ServiceTariffType2Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new OverdueInterestProcedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					else if (AV14SisTipInt == 3)
 					{
-						new ServiceTariffType3Procedure(context).execute(AV5usucod, A122PerConPer);
+						new CollectionInterestProcedure(context).execute(AV5usucod, A122PerConPer);
 					}
 					else if (AV14SisTipInt == 4)
 					{
-						new ServiceTariffType4Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new PaymentInterestProcedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					else if (AV14SisTipInt == 6)
 					{
-						new ServiceTariffType6Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new PaymentInterestProcedure3(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					else if (AV14SisTipInt == 7)
 					{
@@ -1734,15 +1734,15 @@ namespace GeneXus.Programs
 					}
 					else if (AV14SisTipInt == 8)
 					{
-						new ServiceTariffType8Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new PaymentInterestProcedure2(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					else if (AV14SisTipInt == 9)
 					{
-						new ServiceTariffType9Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new InterestCalculationProcedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					else if (AV14SisTipInt == 10)
 					{
-						new ServiceTariffType10Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new PaymentInterestCalculator(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					new InstallmentTempSalesLoader(context).execute(A122PerConPer);
 					AV37Fchdefault2 = AV10FchDefault;
@@ -1778,27 +1778,27 @@ namespace GeneXus.Programs
 				new CashShiftChecker(context).execute(AV5usucod, out AV24Ok2);
 				if (StringUtil.StrCmp(AV24Ok2, "S") == 0 || AV25UsuTip == 1)
 				{
-					new SessionPrepareProcedure(context).execute(AV5usucod);
-					new TariffAssignAdvanceProcedure(context).execute(AV5usucod, A122PerConPer);
+					new pro218(context).execute(AV5usucod);
+					new TmpPagosUpdateProcedure(context).execute(AV5usucod, A122PerConPer);
 					if (AV14SisTipInt == 1)
 					{
 						new InterestCalculator(context).execute(AV5usucod, A122PerConPer);
 					}
 					else if (AV14SisTipInt == 2)
 					{
-						new ServiceTariffType2Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new OverdueInterestProcedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					else if (AV14SisTipInt == 3)
 					{
-						new ServiceTariffType3Procedure(context).execute(AV5usucod, A122PerConPer);
+						new CollectionInterestProcedure(context).execute(AV5usucod, A122PerConPer);
 					}
 					else if (AV14SisTipInt == 4)
 					{
-						new ServiceTariffType4Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new PaymentInterestProcedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					else if (AV14SisTipInt == 6)
 					{
-						new ServiceTariffType6Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new PaymentInterestProcedure3(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					else if (AV14SisTipInt == 7)
 					{
@@ -1806,15 +1806,15 @@ namespace GeneXus.Programs
 					}
 					else if (AV14SisTipInt == 8)
 					{
-						new ServiceTariffType8Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new PaymentInterestProcedure2(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					else if (AV14SisTipInt == 9)
 					{
-						new ServiceTariffType9Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new InterestCalculationProcedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					else if (AV14SisTipInt == 10)
 					{
-						new ServiceTariffType10Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new PaymentInterestCalculator(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					new InstallmentTempSalesLoader(context).execute(A122PerConPer);
 					AV37Fchdefault2 = AV10FchDefault;
@@ -1876,13 +1876,13 @@ namespace GeneXus.Programs
 				new CashShiftChecker(context).execute(AV5usucod, out AV24Ok2);
 				if (StringUtil.StrCmp(AV24Ok2, "S") == 0 || AV25UsuTip == 1)
 				{
-					new SessionPrepareProcedure(context).execute(AV5usucod);
+					new pro218(context).execute(AV5usucod);
 					new PendingOnlinePaymentCheck(context).execute(A122PerConPer, out AV29ExistePago);
 					if (StringUtil.StrCmp(AV29ExistePago, "N") == 0)
 					{
 						if (StringUtil.StrCmp(AV31SerDesCon, "SMART") == 0)
 						{
-							new TariffAssignSmartAlternateProcedure(context).execute(AV5usucod, A122PerConPer);
+							new TempPaymentLoader(context).execute(AV5usucod, A122PerConPer);
 						}
 						else
 						{
@@ -1894,19 +1894,19 @@ namespace GeneXus.Programs
 						}
 						else if (AV14SisTipInt == 2)
 						{
-							new ServiceTariffType2Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new OverdueInterestProcedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						else if (AV14SisTipInt == 3)
 						{
-							new ServiceTariffType3Procedure(context).execute(AV5usucod, A122PerConPer);
+							new CollectionInterestProcedure(context).execute(AV5usucod, A122PerConPer);
 						}
 						else if (AV14SisTipInt == 4)
 						{
-							new ServiceTariffType4Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new PaymentInterestProcedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						else if (AV14SisTipInt == 6)
 						{
-							new ServiceTariffType6Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new PaymentInterestProcedure3(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						else if (AV14SisTipInt == 7)
 						{
@@ -1914,15 +1914,15 @@ namespace GeneXus.Programs
 						}
 						else if (AV14SisTipInt == 8)
 						{
-							new ServiceTariffType8Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new PaymentInterestProcedure2(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						else if (AV14SisTipInt == 9)
 						{
-							new ServiceTariffType9Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new InterestCalculationProcedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						else if (AV14SisTipInt == 10)
 						{
-							new ServiceTariffType10Procedure(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new PaymentInterestCalculator(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						new PaymentFinalizeWithBalanceProcedure(context).execute(A122PerConPer);
 						AV37Fchdefault2 = AV10FchDefault;
