@@ -452,9 +452,10 @@ namespace GeneXus.Http
 		/// <summary>The prefix of its controls' names, which the screen that holds it gives it.</summary>
 		public virtual void SetPrefix(string sPPrefix) { }
 
-		/// <summary>Made ready for the request, and drawn at its place with its scripts, by the
-		/// screen that holds it; a component class overrides those it has.</summary>
-		public virtual void ComponentInit() { }
+		/// <summary>Made ready for the request (its objects created and initialized, as its own
+		/// request would), and drawn at its place with its scripts, by the screen that holds it; a
+		/// component class overrides those it has.</summary>
+		public virtual void ComponentInit() { createObjects(); initialize(); }
 		public virtual void componentdraw() { }
 		public virtual void componentjscripts() { }
 

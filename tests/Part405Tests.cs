@@ -1,4 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Web;
+using System.Web.SessionState;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using Xunit;
 
@@ -220,5 +227,151 @@ public class Part405Tests
 		Assert.Equal("7|PRG1|BACHILLERATO", S("SELECT GROUP_CONCAT([TmpConCor] || '|' || TRIM([TmpCodArt]) || '|' || [TmpDesArt], ';') FROM [TTmpVent]"));
 		new ObservationsProcedure().execute(7);
 		Assert.Equal("PRG1;PRG2", S("SELECT GROUP_CONCAT(TRIM([TmpCodArt]), ';') FROM (SELECT * FROM [TTmpVent] WHERE [TmpConCor] = 7 ORDER BY [TmpCodArt])"));
+	}
+
+	const string P = "W0001";
+
+	/// <summary>One request of the screen that holds the component: a GET draws it afresh with its
+	/// parameters, a POST of the drawn fields runs its event, then it is drawn again.</summary>
+	class Holder : HttpWorkerRequest
+	{
+		readonly byte[] body;
+		readonly string verb;
+		readonly MemoryStream output = new MemoryStream();
+		public string Body { get { return Encoding.UTF8.GetString(output.ToArray()); } }
+
+		Holder(string verb, string form) { this.verb = verb; body = Encoding.UTF8.GetBytes(form ?? ""); }
+
+		public static string Run(SessionStateItemCollection session, object[] parms, Dictionary<string, string> form, string evt)
+		{
+			string posted = null;
+			if (form != null)
+			{
+				var b = new StringBuilder();
+				foreach (var kv in form)
+					b.Append(b.Length > 0 ? "&" : "").Append(HttpUtility.UrlEncode(kv.Key)).Append('=').Append(HttpUtility.UrlEncode(kv.Value));
+				posted = b.ToString();
+			}
+			var w = new Holder(form == null ? "GET" : "POST", posted);
+			var http = new HttpContext(w);
+			SessionStateUtility.AddHttpSessionStateToContext(http, new HttpSessionStateContainer("test", session,
+				new HttpStaticObjectsCollection(), 20, false, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+			HttpContext.Current = http;
+			try
+			{
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				var form0 = new GeneXus.WebControls.GXWebForm();
+				GeneXus.Http.GxWebStd.gx_html_headers(context, 0, "", "", form0.Meta, form0.Metaequiv, false);
+				var c = new wv0249e(context);
+				c.ComponentInit();
+				if (form == null)
+				{
+					c.setjustcreated();
+					c.componentprepare(parms);
+					c.componentstart();
+				}
+				else
+				{
+					c.componentprepare(new object[] {P, ""});
+					c.componentprocess(P, "", evt);
+				}
+				c.componentdraw();
+				c.cleanup();
+				context.CloseConnections();
+				http.Response.Flush();
+			}
+			finally
+			{
+				HttpContext.Current = null;
+			}
+			return HttpUtility.HtmlDecode(w.Body);
+		}
+
+		public override string GetUriPath() { return "/holder.aspx"; }
+		public override string GetQueryString() { return ""; }
+		public override string GetRawUrl() { return "/holder.aspx"; }
+		public override string GetHttpVerbName() { return verb; }
+		public override string GetHttpVersion() { return "HTTP/1.0"; }
+		public override string GetRemoteAddress() { return "127.0.0.1"; }
+		public override int GetRemotePort() { return 50000; }
+		public override string GetLocalAddress() { return "127.0.0.1"; }
+		public override int GetLocalPort() { return 80; }
+		public override string GetFilePath() { return "/holder.aspx"; }
+		public override string GetAppPath() { return "/"; }
+		public override string GetAppPathTranslated() { return AppDomain.CurrentDomain.BaseDirectory; }
+		public override string GetFilePathTranslated() { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "holder.aspx"); }
+		public override string GetKnownRequestHeader(int index)
+		{
+			if (verb != "POST") return null;
+			if (index == HeaderContentType) return "application/x-www-form-urlencoded";
+			if (index == HeaderContentLength) return body.Length.ToString();
+			return null;
+		}
+		public override byte[] GetPreloadedEntityBody() { return body; }
+		public override bool IsEntireEntityBodyIsPreloaded() { return true; }
+		public override void SendStatus(int statusCode, string statusDescription) { }
+		public override void SendKnownResponseHeader(int index, string value) { }
+		public override void SendUnknownResponseHeader(string name, string value) { }
+		public override void SendResponseFromMemory(byte[] data, int length) { output.Write(data, 0, length); }
+		public override void SendResponseFromFile(string filename, long offset, long length) { }
+		public override void SendResponseFromFile(IntPtr handle, long offset, long length) { }
+		public override void FlushResponse(bool finalFlush) { }
+		public override void EndOfRequest() { }
+	}
+
+	static Dictionary<string, string> Form(string html)
+	{
+		var f = new Dictionary<string, string>();
+		foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input ([^>]*)/?>"))
+		{
+			string a = m.Groups[1].Value;
+			string name = Attr(a, "name"), type = Attr(a, "type");
+			if (name != null && type != "submit" && !f.ContainsKey(name))
+				f[name] = Attr(a, "value") ?? "";
+		}
+		foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<select [^>]*name=\"([^\"]*)\"([^>]*)>(.*?)</select>", System.Text.RegularExpressions.RegexOptions.Singleline))
+		{
+			var sel = System.Text.RegularExpressions.Regex.Match(m.Groups[3].Value, "<option value=\"([^\"]*)\" selected");
+			f[m.Groups[1].Value] = sel.Success ? sel.Groups[1].Value : "";
+		}
+		return f;
+	}
+
+	static string Attr(string attrs, string name)
+	{
+		var m = System.Text.RegularExpressions.Regex.Match(attrs, "\\b" + name + "=\"([^\"]*)\"");
+		return m.Success ? m.Groups[1].Value : null;
+	}
+
+	/// <summary>wv0249e, the cash register's student list (a web component that no screen in the
+	/// build holds), held as a screen holds it: drawn for user CAJERO, then its Abrir Caja and
+	/// Cerrar Caja posted through componentprocess.</summary>
+	static string Register(SessionStateItemCollection s, string evt)
+	{
+		string page = Holder.Run(s, new object[] {P, "", "CAJERO"}, null, null);
+		if (evt == null)
+			return page;
+		Dictionary<string, string> f = Form(page);
+		f["_EventName"] = P + evt;
+		return Holder.Run(s, null, f, evt);
+	}
+
+	[Fact]
+	public void CashRegisterPageListsThePersonsAndOpensAndClosesTheBox()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc], [PerTipDoc]) VALUES (7, 'GOMEZ ANA', '1007', 1), (8, 'PEREZ LUIS', '1008', 1)");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc], [PerEmpJur]) VALUES (9, 'EMPRESA SA', '9009', 1)");
+		TestDb.Exec("INSERT INTO [CCaja] ([CajUsuCod], [CajSedDia], [CajHorIni], [CajHorFin]) VALUES ('CAJERO', " + ((int)DateTime.Today.DayOfWeek + 1) + ", '1753-01-01 00:00:00', '1753-01-01 23:59:59')");
+		var s = new SessionStateItemCollection();
+		string page = Register(s, null);
+		Assert.Contains("GOMEZ ANA", page);
+		Assert.Contains("PEREZ LUIS", page);
+		Assert.DoesNotContain("EMPRESA SA", page);
+		Assert.Contains("No es posible cerrar la caja porque no se encuentra el registro de apertura.", Register(s, "E'CERRAR CAJA'."));
+		Assert.Contains("La caja fue abierta", Register(s, "E'ABRIR CAJA'."));
+		Assert.Contains("La caja fue cerrada", Register(s, "E'CERRAR CAJA'."));
+		Assert.Equal("I,C", S("SELECT GROUP_CONCAT([IcaTipMov], ',') FROM (SELECT * FROM [ICaja] ORDER BY [IcaConIca])"));
 	}
 }
