@@ -1380,3 +1380,4 @@ CREATE VIEW [Barrios] AS SELECT [BarCod], [CiuCod], [DptoCod], [BarDes] FROM [Ba
 CREATE VIEW [Departamentos] AS SELECT [DptoCod], [DptoNom] FROM [Departamento];
 CREATE VIEW [GrFamiliar] AS SELECT [PerConPer], [GrFPerCon], [GrFParent] FROM [GruFam];
 CREATE VIEW [PenOrdAsignatura] AS SELECT [ProConPro], [ProNomPro] FROM [ProAsi];
+CREATE TABLE [CobCuo] ([PerConPer] INT NOT NULL, [CobConCor] INT NOT NULL, [CobValCob] DECIMAL(15,2) NULL, [CobValAbo] DECIMAL(15,2) NULL, [CobFcUlPa] DATETIME NULL, [CobFacNro] DECIMAL(10,0) NULL, [CobFchVen] DATETIME NULL, [CobFchGen] DATETIME NULL, [CobUsuCod] CHAR(10) NULL, [CobNivCob] CHAR(10) NULL, [ConConsec] INT NULL, [CobTipDes] INT NULL, [CobPorDes] DECIMAL(15,2) NULL, [CobValDes] DECIMAL(15,2) NULL, [SerEcoCon] INT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobNroCuo] INT NOT NULL, PRIMARY KEY ([PerConPer], [CobConCor], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo]));

@@ -323,7 +323,7 @@ namespace GeneXus.Programs {
 			GXt_char2 = "INS";
 			// The arguments are passed by ref, so the literals go through temporaries that the
 			// callee may change.
-			new pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV8usucod, ref  AV58LogRegAfe, ref  AV57LogError) ;
+			new pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV8usucod, ref  AV58LogRegAfe, ref  AV57LogError) ;
 			cleanup();
 		}
 
