@@ -1380,3 +1380,13 @@ CREATE VIEW [Barrios] AS SELECT [BarCod], [CiuCod], [DptoCod], [BarDes] FROM [Ba
 CREATE VIEW [Departamentos] AS SELECT [DptoCod], [DptoNom] FROM [Departamento];
 CREATE VIEW [GrFamiliar] AS SELECT [PerConPer], [GrFPerCon], [GrFParent] FROM [GruFam];
 CREATE VIEW [PenOrdAsignatura] AS SELECT [ProConPro], [ProNomPro] FROM [ProAsi];
+CREATE TABLE [TSis] ([SisCodSis] SMALLINT NOT NULL, [SisIntDis] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [TFcCierre] ([FcCAnoFcM] SMALLINT NOT NULL, [FcCMesFcM] SMALLINT NOT NULL, [FcCCobUno] DATETIME NULL, [FcCCobDos] DATETIME NULL, [FcCCobTre] DATETIME NULL, PRIMARY KEY ([FcCAnoFcM], [FcCMesFcM]));
+CREATE TABLE [TErrores] ([TerSalInt] DECIMAL(18,2) NULL, [TerPerCon] INT NULL, [TerPlaCuo] INT NULL, [TerMes] SMALLINT NULL, [TerAno] SMALLINT NULL, [TerCorrelId] INT NULL);
+CREATE TABLE [TServicioEco] ([SerEcoCon] INT NOT NULL, [SerEcoIntMor] SMALLINT NULL, [SerIntMor] DECIMAL(7,2) NULL, PRIMARY KEY ([SerEcoCon]));
+CREATE TABLE [TSistema] ([SisCodSis] SMALLINT NOT NULL, [SisIntDis] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
+CREATE TABLE [TPagos] ([PagAnoPag] SMALLINT NOT NULL, [PagMesPag] SMALLINT NOT NULL, [PagTiDoCr] CHAR(1) NOT NULL, [PagNrDoCr] INT NOT NULL, [PerConPer] INT NULL, [SerEcoCon] INT NULL, [PagVlrAbo] DECIMAL(18,2) NULL, [PagCuoNro] INT NULL);
+CREATE TABLE [TServicios] ([SerEcoCon] INT NOT NULL, [ConIntMor] SMALLINT NULL, [SerPorIdm] DECIMAL(7,2) NULL, [SerEcoNom] CHAR(40) NULL, [SerCtaCar] CHAR(20) NULL, [SerCtaIng] CHAR(20) NULL, [SerCtaPas] CHAR(20) NULL, [ConProYec] CHAR(10) NULL, [CenCosCod] BIGINT NULL, [SubCosCod] INT NULL, PRIMARY KEY ([SerEcoCon]));
+CREATE TABLE [TCenCostos] ([CenCosCod] BIGINT NOT NULL, [CenCosAlt] CHAR(25) NULL, PRIMARY KEY ([CenCosCod]));
+CREATE TABLE [TSubCostos] ([SubCosCod] INT NOT NULL, [SubCosAlt] CHAR(25) NULL, PRIMARY KEY ([SubCosCod]));
+CREATE TABLE [TDeudCreditos] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(1) NULL, [DCrFchRec] DATETIME NULL, [PerConPer] INT NULL, PRIMARY KEY ([DCrNroDCr]));
