@@ -1,0 +1,69 @@
+using System;
+using GeneXus.Data;
+using GeneXus.Programs;
+using Xunit;
+
+/// <summary>Part 409: the month closing's late-payment interest procedures. pcep551 writes, for each
+/// open charge of the closing year, an interest charge (service 998, instalment 0) into the month
+/// after the closing month, and a TErrores row where that charge is already there; pgeinpaat
+/// charges interest (service 997) on the closing month's payments whose credit note came after the
+/// first due date, updating the charge where it is already there. Nothing in the build calls them:
+/// they run through execute.</summary>
+public class Part409Tests
+{
+	static string D(int year, int month, int day) { return "'" + SqlServerStandIn.DateText(new DateTime(year, month, day)) + "'"; }
+
+	static decimal Num(string sql) { return Convert.ToDecimal(TestDb.Scalar(sql)); }
+
+	[Fact]
+	public void Pcep551ChargesOneMonthsInterestOnTheOpenChargesAndLogsTheRepeat()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [TSis] ([SisCodSis], [SisIntDis]) VALUES (1, 0)");
+		TestDb.Exec("INSERT INTO [TFcCierre] ([FcCAnoFcM], [FcCMesFcM], [FcCCobUno]) VALUES (2026, 3, " + D(2026, 3, 10) + ")");
+		TestDb.Exec("INSERT INTO [TServicioEco] ([SerEcoCon], [SerEcoIntMor], [SerIntMor]) VALUES (10, 1, 3)");
+		TestDb.Exec("INSERT INTO [TServicioEco] ([SerEcoCon], [SerEcoIntMor], [SerIntMor]) VALUES (20, 0, 3)");
+		// An open charge of January (service 10 with interest), one paid up and one of a service without interest.
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (100, 1, 1, 2026, 10, 7, 150000, 0)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (200, 1, 2, 2026, 10, 8, 90000, 90000)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (300, 1, 2, 2026, 20, 9, 80000, 0)");
+
+		new pcep551().execute(3, 2026, new DateTime(2026, 3, 31), "ADMON");
+
+		// One interest charge: 150000 at 3% into April, due 30 days after the closing date.
+		Assert.Equal(4500m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [CobNroCuo] = 0 AND [CobMesCob] = 4 AND [CobAnoCob] = 2026 AND [SerEcoCon] = 998 AND [CobConCor] = 7"));
+		Assert.Equal("ADMON", Convert.ToString(TestDb.Scalar("SELECT [CobUsuCod] FROM [TCobros] WHERE [SerEcoCon] = 998")).TrimEnd());
+		Assert.Equal(1m, Num("SELECT COUNT(*) FROM [TCobros] WHERE [SerEcoCon] = 998"));
+		Assert.Equal(4m, Num("SELECT COUNT(*) FROM [TCobros]"));
+		// The year-wide pass finds the same charge again: its insert fails and the amount goes to TErrores.
+		Assert.Equal(1m, Num("SELECT COUNT(*) FROM [TErrores]"));
+		Assert.Equal(4500m, Num("SELECT [TerSalInt] FROM [TErrores] WHERE [TerPerCon] = 100 AND [TerMes] = 4 AND [TerAno] = 2026 AND [TerCorrelId] = 7"));
+	}
+
+	[Fact]
+	public void PgeinpaatChargesInterestOnLatePaymentsAndUpdatesTheRepeatedCharge()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [TSistema] ([SisCodSis], [SisIntDis]) VALUES (999, 1)");
+		TestDb.Exec("INSERT INTO [TServicios] ([SerEcoCon], [ConIntMor], [SerPorIdm], [SerEcoNom]) VALUES (10, 1, 2.5, 'Pension')");
+		// Credit notes 1 and 3 came after the first due date (10 March), note 2 before it.
+		TestDb.Exec("INSERT INTO [TDeudCreditos] ([DCrNroDCr], [DCrTipDCr], [DCrFchRec], [PerConPer]) VALUES (1, 'F', " + D(2026, 3, 20) + ", 100)");
+		TestDb.Exec("INSERT INTO [TDeudCreditos] ([DCrNroDCr], [DCrTipDCr], [DCrFchRec], [PerConPer]) VALUES (2, 'F', " + D(2026, 3, 5) + ", 200)");
+		TestDb.Exec("INSERT INTO [TDeudCreditos] ([DCrNroDCr], [DCrTipDCr], [DCrFchRec], [PerConPer]) VALUES (3, 'F', " + D(2026, 3, 25) + ", 100)");
+		TestDb.Exec("INSERT INTO [TPagos] ([PagAnoPag], [PagMesPag], [PagTiDoCr], [PagNrDoCr], [PerConPer], [SerEcoCon], [PagVlrAbo], [PagCuoNro]) VALUES (2026, 3, 'F', 1, 100, 10, 150000, 1)");
+		TestDb.Exec("INSERT INTO [TPagos] ([PagAnoPag], [PagMesPag], [PagTiDoCr], [PagNrDoCr], [PerConPer], [SerEcoCon], [PagVlrAbo], [PagCuoNro]) VALUES (2026, 3, 'F', 2, 200, 10, 100000, 1)");
+
+		new pgeinpaat().execute(3, 2026, new DateTime(2026, 3, 31), new DateTime(2026, 3, 10), "ADMON");
+
+		// 150000 at 2.5% into April under service 997, numbered with the service (SisIntDis 1).
+		Assert.Equal(3750m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [CobNroCuo] = 10 AND [CobMesCob] = 4 AND [CobAnoCob] = 2026 AND [SerEcoCon] = 997"));
+		Assert.Equal(1m, Num("SELECT COUNT(*) FROM [TCobros]"));
+
+		// A second late payment of the same person and service: the charge's insert fails and its amount is replaced.
+		TestDb.Exec("INSERT INTO [TPagos] ([PagAnoPag], [PagMesPag], [PagTiDoCr], [PagNrDoCr], [PerConPer], [SerEcoCon], [PagVlrAbo], [PagCuoNro]) VALUES (2026, 3, 'F', 3, 100, 10, 200000, 2)");
+		TestDb.Exec("DELETE FROM [TPagos] WHERE [PagNrDoCr] = 1");
+		new pgeinpaat().execute(3, 2026, new DateTime(2026, 3, 31), new DateTime(2026, 3, 10), "ADMON");
+		Assert.Equal(1m, Num("SELECT COUNT(*) FROM [TCobros]"));
+		Assert.Equal(5000m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 997"));
+	}
+}
