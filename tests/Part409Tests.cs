@@ -66,4 +66,28 @@ public class Part409Tests
 		Assert.Equal(1m, Num("SELECT COUNT(*) FROM [TCobros]"));
 		Assert.Equal(5000m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 997"));
 	}
+	[Fact]
+	public void Pcep107ChargesInterestOnTheMonthsBalancesOfEachStudentAndUpdatesTheRepeat()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer]) VALUES ('A100', 100)");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer]) VALUES ('A200', 200)");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConIntMor], [SerIntMor]) VALUES (10, 1, 1.5)");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConIntMor], [SerIntMor]) VALUES (20, 0, 1.5)");
+		// Charged 1000, paid 355 at 1.5%: 9.675, rounded to 10. Person 200's service has no interest.
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (100, 1, 3, 2026, 10, 5, 1000, 355)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (200, 1, 3, 2026, 20, 6, 1000, 0)");
+
+		new pcep107().execute(3, 2026, new DateTime(2026, 3, 31), "ADMON");
+
+		Assert.Equal(10m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [CobNroCuo] = 0 AND [CobMesCob] = 3 AND [CobAnoCob] = 2026 AND [SerEcoCon] = 998 AND [CobConCor] = 5"));
+		Assert.Equal(3m, Num("SELECT COUNT(*) FROM [TCobros]"));
+
+		// Run again after a payment: the interest row is there, so its amount is replaced.
+		TestDb.Exec("UPDATE [TCobros] SET [CobValAbo] = 600 WHERE [PerConPer] = 100 AND [SerEcoCon] = 10");
+		new pcep107().execute(3, 2026, new DateTime(2026, 3, 31), "ADMON");
+		Assert.Equal(3m, Num("SELECT COUNT(*) FROM [TCobros]"));
+		Assert.Equal(6m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 998"));
+		Assert.Equal(600m, Num("SELECT [CobValAbo] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 10"));
+	}
 }

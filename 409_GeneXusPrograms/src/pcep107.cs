@@ -38,7 +38,7 @@ namespace GeneXus.Programs
 				 // TOP 1 with NOLOCK returns at most one charge row that has a positive paid
 				 // amount. It is a dirty read and does not wait on writers.
 				 def = new CursorDef[] {
-					 new CursorDef("P00FY2", "SELECT TOP 1 [CobMesCob], [CobAnoCob], [CobValAbo], [SerEcoCon], [CobNroCuo], [PerConPer], [CobConCor] FROM [TCobros] WITH (NOLOCK) WHERE ([CobMesCob] = @CobMesCob and [CobAnoCob] = @CobAnoCob) AND ([CobValAbo] > 0) ORDER BY [CobMesCob], [CobAnoCob], [PerConPer], [CobNroCuo], [SerEcoCon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,cmdBufs[0], 1,GxCacheFrequency.OFF ,false,true )
+					 new CursorDef("P00FY2", "SELECT TOP 1 [CobMesCob], [CobAnoCob], [CobValAbo], [SerEcoCon], [CobNroCuo], [PerConPer], [CobConCor] FROM [TCobros] WITH (NOLOCK) WHERE ([CobMesCob] = @CobMesCob and [CobAnoCob] = @CobAnoCob) AND ([CobValAbo] > 0) ORDER BY [CobMesCob], [CobAnoCob], [PerConPer], [CobNroCuo], [SerEcoCon] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,(Object[])cmdBufs[0], 1,GxCacheFrequency.OFF ,false,true )
 				 };
 			 }
 		}
