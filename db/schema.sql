@@ -809,7 +809,7 @@ CREATE TABLE [Alumnos] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL,
 CREATE TABLE [Personas] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(15) NULL, [PerNomCom] VARCHAR(100) NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(4) NULL, [PerMunNac] CHAR(4) NULL, [PerDepMun] CHAR(4) NULL, [PerPriApe] CHAR(20) NULL, [PerSegApe] CHAR(20) NULL, [PerSegNom] CHAR(20) NULL, [PerNombre] CHAR(20) NULL, [PerDirecc] VARCHAR(100) NULL, [PerTelefo] BIGINT NULL, [PerTelCel] CHAR(20) NULL, [PerTipDoc] INT NULL, [PerPagWeb] VARCHAR(100) NULL, [PerLugExp] CHAR(40) NULL, [PerSAPCon] SMALLINT NULL, [PerCodPos] CHAR(10) NULL, [PerDptRes] CHAR(4) NULL, [PerCiuRes] CHAR(4) NULL, [PerResFis] CHAR(7) NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [ServiciosEconomicos] ([SerEcoCon] INT NOT NULL, [SerCtaCar] CHAR(10) NULL, [SerCtaIng] CHAR(10) NULL, [SerCtaPas] CHAR(10) NULL, [CenCosCod] BIGINT NULL, [SubCosCod] INT NULL, [SerEcoNom] CHAR(60) NULL, [SerEstSer] CHAR(1) NULL, PRIMARY KEY ([SerEcoCon]));
 CREATE TABLE [Centrocosto] ([CenCosCod] BIGINT NOT NULL, [CenCosAlt] CHAR(20) NULL, PRIMARY KEY ([CenCosCod]));
-CREATE TABLE [MediosPago] ([MPgConMPg] INT NOT NULL, [MPgNrCuCo] CHAR(15) NULL, [MpgConFlu] SMALLINT NULL, [MpgCtaNro] CHAR(15) NULL, [MpgCenCos] BIGINT NULL, [MPgDesMPg] CHAR(60) NULL, PRIMARY KEY ([MPgConMPg]));
+CREATE TABLE [MediosPago] ([MPgConMPg] INT NOT NULL, [MPgNrCuCo] CHAR(15) NULL, [MpgConFlu] SMALLINT NULL, [MpgCtaNro] CHAR(15) NULL, [MpgCenCos] BIGINT NULL, [MPgDesMPg] CHAR(60) NULL, [MpgEstMpg] SMALLINT NULL, PRIMARY KEY ([MPgConMPg]));
 -- The movement export reads the charges and cash documents as Cobro and DCr: the same rows as
 -- TCobros and DcoCru, where pcep310/pcep311 and RecordUnmarkProcess mark them exported.
 CREATE VIEW [Cobro] AS SELECT * FROM [TCobros];
@@ -826,7 +826,7 @@ CREATE TABLE [RefCom] ([PrvCodPrv] CHAR(13) NOT NULL, [PrvRecCon] INT NOT NULL, 
 -- tables whose rows name a person's service and refuse its delete, with the columns its checks read
 -- (SAFPER, TCobros, SALFA and Pagos are above).
 CREATE TABLE [SerAlu] ([SrvAluCon] INT NOT NULL, [PerConPer] INT NULL, [SerEcoCon] INT NULL, [SrvAluFPg] SMALLINT NULL, [SrvAluCuo] SMALLINT NULL, [SrvAluVal] DECIMAL(15,2) NULL, [SrvSumDes] DECIMAL(6,2) NULL, [SrvFactSN] SMALLINT NULL, [SrvFchAsi] DATETIME NULL, [SrvEstPag] SMALLINT NULL, [SrvFcVnPg] DATETIME NULL, [SrvPagFch] DATETIME NULL, [SrvPeriod] INT NULL, [SrvCmpPag] CHAR(20) NULL, [SrvResPag] CHAR(20) NULL, [SrvCodPrP] CHAR(12) NULL, [SrvModPag] INT NULL, [SrvMagGru] CHAR(10) NULL, [SrvNroCup] INT NULL, [SrvRegCod] CHAR(10) NULL, PRIMARY KEY ([SrvAluCon]));
-CREATE TABLE [DeSeAl] ([SerEcoCon] INT NOT NULL, [PerConPer] INT NOT NULL, [TipDecCon] INT NOT NULL, PRIMARY KEY ([SerEcoCon], [PerConPer], [TipDecCon]));
+CREATE TABLE [DeSeAl] ([SerEcoCon] INT NOT NULL, [PerConPer] INT NOT NULL, [TipDecCon] INT NOT NULL, [DesSerCon] INT NULL, [DesFchAsi] DATETIME NULL, PRIMARY KEY ([SerEcoCon], [PerConPer], [TipDecCon]));
 
 -- Part 163
 -- cylavo (valuation reports) and its procedures: the report rows of a user and workstation
