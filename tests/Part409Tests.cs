@@ -90,4 +90,31 @@ public class Part409Tests
 		Assert.Equal(6m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 998"));
 		Assert.Equal(600m, Num("SELECT [CobValAbo] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 10"));
 	}
+
+	[Fact]
+	public void Pcep142ChargesInterestByDaysLateOnTheReceiptsAfterTheCollectionStart()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [TSistema] ([SisCodSis], [SisIntDis]) VALUES (999, 0)");
+		TestDb.Exec("INSERT INTO [TServicios] ([SerEcoCon], [ConIntMor], [SerPorIdm]) VALUES (10, 1, 1.5)");
+		// Receipt 1 came 20 days after the collection start (10 March), receipt 2 before it.
+		TestDb.Exec("INSERT INTO [TDeudCreditos] ([DCrNroDCr], [DCrTipDCr], [DCrFchRec], [PerConPer]) VALUES (1, 'F', " + D(2026, 3, 30) + ", 100)");
+		TestDb.Exec("INSERT INTO [TDeudCreditos] ([DCrNroDCr], [DCrTipDCr], [DCrFchRec], [PerConPer]) VALUES (2, 'F', " + D(2026, 3, 5) + ", 200)");
+		TestDb.Exec("INSERT INTO [TPagos] ([PagAnoPag], [PagMesPag], [PagTiDoCr], [PagNrDoCr], [PerConPer], [SerEcoCon], [PagVlrAbo], [PagCuoNro]) VALUES (2026, 3, 'F', 1, 100, 10, 100000, 1)");
+		TestDb.Exec("INSERT INTO [TPagos] ([PagAnoPag], [PagMesPag], [PagTiDoCr], [PagNrDoCr], [PerConPer], [SerEcoCon], [PagVlrAbo], [PagCuoNro]) VALUES (2026, 3, 'F', 2, 200, 10, 100000, 1)");
+
+		short mes = 3, ano = 2026; DateTime cau = new DateTime(2026, 3, 31), cobUno = new DateTime(2026, 3, 10); string usu = "ADMON";
+		new pcep142().execute(ref mes, ref ano, ref cau, ref cobUno, ref usu);
+
+		// 100000 at 1.5% for 20 days: 1000, into April under service 997, installment 0 (SisIntDis 0).
+		Assert.Equal(1000m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [CobNroCuo] = 0 AND [CobMesCob] = 4 AND [CobAnoCob] = 2026 AND [SerEcoCon] = 997"));
+		Assert.Equal(1m, Num("SELECT COUNT(*) FROM [TCobros]"));
+
+		// A second payment on the same receipt: the charge is there, so its amount is replaced.
+		TestDb.Exec("INSERT INTO [TPagos] ([PagAnoPag], [PagMesPag], [PagTiDoCr], [PagNrDoCr], [PerConPer], [SerEcoCon], [PagVlrAbo], [PagCuoNro]) VALUES (2026, 3, 'F', 1, 100, 10, 50000, 2)");
+		TestDb.Exec("DELETE FROM [TCobros]");
+		new pcep142().execute(ref mes, ref ano, ref cau, ref cobUno, ref usu);
+		Assert.Equal(1m, Num("SELECT COUNT(*) FROM [TCobros]"));
+		Assert.Equal(500m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 997"));
+	}
 }
