@@ -117,4 +117,37 @@ public class Part409Tests
 		Assert.Equal(1m, Num("SELECT COUNT(*) FROM [TCobros]"));
 		Assert.Equal(500m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 997"));
 	}
+
+	[Fact]
+	public void PcacoalChargesTheAssignedServicesOfThePeriodsAskedForAndMarksTheAnnualOnesInvoiced()
+	{
+		TestDb.Fresh();
+		// Service 10 is annual, 20 monthly, 30 occasional.
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerPerPag]) VALUES (10, 1)");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerPerPag]) VALUES (20, 2)");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerPerPag]) VALUES (30, 3)");
+		TestDb.Exec("INSERT INTO [AluSer] ([PerConPer], [SerEcoCon], [AlSAluVal], [AlSFactSN]) VALUES (100, 10, 500000, 0)");
+		TestDb.Exec("INSERT INTO [AluSer] ([PerConPer], [SerEcoCon], [AlSAluVal], [AlSFactSN]) VALUES (100, 20, 100000, 0)");
+		TestDb.Exec("INSERT INTO [AluSer] ([PerConPer], [SerEcoCon], [AlSAluVal], [AlSFactSN]) VALUES (200, 30, 20000, 0)");
+
+		short mes = 3, ano = 2026; DateTime ven = new DateTime(2026, 3, 15), gen = new DateTime(2026, 3, 1);
+		int per = 0; string anu = "S", men = "S", oca = "N", usu = "ADMON";
+		new pcacoal().execute(ref mes, ref ano, ref ven, ref per, ref anu, ref men, ref oca, ref gen, ref usu);
+
+		// Annual and monthly charged for March; the occasional one not (its flag is N).
+		Assert.Equal(500000m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 10 AND [CobMesCob] = 3 AND [CobAnoCob] = 2026 AND [CobNroCuo] = 0"));
+		Assert.Equal(100000m, Num("SELECT [CobValCo2] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 20"));
+		Assert.Equal(2m, Num("SELECT COUNT(*) FROM [TCobros]"));
+		Assert.Equal(1m, Num("SELECT [AlSFactSN] FROM [AluSer] WHERE [PerConPer] = 100 AND [SerEcoCon] = 10"));
+		Assert.Equal(0m, Num("SELECT [AlSFactSN] FROM [AluSer] WHERE [PerConPer] = 100 AND [SerEcoCon] = 20"));
+		// The all-persons pass hands back the last person walked.
+		Assert.Equal(200, per);
+
+		// One person, occasional services only.
+		anu = "N"; men = "N"; oca = "S";
+		new pcacoal().execute(ref mes, ref ano, ref ven, ref per, ref anu, ref men, ref oca, ref gen, ref usu);
+		Assert.Equal(20000m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 200 AND [SerEcoCon] = 30"));
+		Assert.Equal(3m, Num("SELECT COUNT(*) FROM [TCobros]"));
+		Assert.Equal(1m, Num("SELECT [AlSFactSN] FROM [AluSer] WHERE [PerConPer] = 200 AND [SerEcoCon] = 30"));
+	}
 }
