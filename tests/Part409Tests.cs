@@ -150,4 +150,25 @@ public class Part409Tests
 		Assert.Equal(3m, Num("SELECT COUNT(*) FROM [TCobros]"));
 		Assert.Equal(1m, Num("SELECT [AlSFactSN] FROM [AluSer] WHERE [PerConPer] = 200 AND [SerEcoCon] = 30"));
 	}
+
+	[Fact]
+	public void PgeincoChargesInterestOnTheMonthsBalancesAndTheServicesFixedCharge()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [TSistema] ([SisCodSis], [SisIntDis]) VALUES (999, 0)");
+		// Service 10 charges 2% interest; service 20 has no interest but a fixed charge of 5000.
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConIntMor], [SerIntMor], [ConCarFij], [ConVlCaFi]) VALUES (10, 1, 2, 0, 0)");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConIntMor], [SerIntMor], [ConCarFij], [ConVlCaFi]) VALUES (20, 0, 0, 1, 5000)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (100, 1, 3, 2026, 10, 4, 100000, 40000)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (200, 1, 3, 2026, 20, 5, 1000, 0)");
+
+		new pgeinco().execute(3, 2026, new DateTime(2026, 3, 31), "ADMON");
+
+		// 60000 still owed at 2%: 1200 into April under service 998.
+		Assert.Equal(1200m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [CobNroCuo] = 0 AND [CobMesCob] = 4 AND [CobAnoCob] = 2026 AND [SerEcoCon] = 998 AND [CobConCor] = 4"));
+		// The fixed charge goes into the closing month itself.
+		Assert.Equal(5000m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 200 AND [CobNroCuo] = 0 AND [CobMesCob] = 3 AND [CobAnoCob] = 2026 AND [SerEcoCon] = 998 AND [CobConCor] = 5"));
+		Assert.Equal(0m, Num("SELECT COUNT(*) FROM [TCobros] WHERE [PerConPer] = 200 AND [CobMesCob] = 4"));
+		Assert.Equal(4m, Num("SELECT COUNT(*) FROM [TCobros]"));
+	}
 }
