@@ -171,4 +171,25 @@ public class Part409Tests
 		Assert.Equal(0m, Num("SELECT COUNT(*) FROM [TCobros] WHERE [PerConPer] = 200 AND [CobMesCob] = 4"));
 		Assert.Equal(4m, Num("SELECT COUNT(*) FROM [TCobros]"));
 	}
+
+	[Fact]
+	public void Pcep246ChargesAMonthsInterestOnTheOpenChargesOfTheYear()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [TSis] ([SisCodSis], [SisIntDis]) VALUES (1, 0)");
+		TestDb.Exec("INSERT INTO [TFcCierre] ([FcCAnoFcM], [FcCMesFcM], [FcCCobUno]) VALUES (2026, 3, " + D(2026, 3, 10) + ")");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConIntMor], [SerIntMor]) VALUES (10, 1, 3)");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConIntMor], [SerIntMor]) VALUES (20, 0, 3)");
+		// An open, unpaid charge of January; one paid up; one of a service without interest.
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (100, 1, 1, 2026, 10, 7, 150000, 0)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (200, 1, 2, 2026, 10, 8, 90000, 90000)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (300, 1, 2, 2026, 20, 9, 80000, 0)");
+
+		new pcep246().execute(3, 2026, new DateTime(2026, 3, 31), "ADMON");
+
+		// One interest charge, 150000 at 3%, into April; the year-wide pass finds it again and sets its amount.
+		Assert.Equal(4500m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [CobNroCuo] = 0 AND [CobMesCob] = 4 AND [CobAnoCob] = 2026 AND [SerEcoCon] = 998 AND [CobConCor] = 7"));
+		Assert.Equal(1m, Num("SELECT COUNT(*) FROM [TCobros] WHERE [SerEcoCon] = 998"));
+		Assert.Equal(4m, Num("SELECT COUNT(*) FROM [TCobros]"));
+	}
 }
