@@ -1395,3 +1395,5 @@ CREATE TABLE [TServicios] ([SerEcoCon] INT NOT NULL, [ConIntMor] SMALLINT NULL, 
 CREATE TABLE [TCenCostos] ([CenCosCod] BIGINT NOT NULL, [CenCosAlt] CHAR(25) NULL, PRIMARY KEY ([CenCosCod]));
 CREATE TABLE [TSubCostos] ([SubCosCod] INT NOT NULL, [SubCosAlt] CHAR(25) NULL, PRIMARY KEY ([SubCosCod]));
 CREATE TABLE [TDeudCreditos] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(1) NULL, [DCrFchRec] DATETIME NULL, [PerConPer] INT NULL, PRIMARY KEY ([DCrNroDCr]));
+-- 410's CreditNoteExporter reads the debit/credit documents as DebitoCredito: DcoCru (004, 015) as it is.
+CREATE VIEW [DebitoCredito] AS SELECT * FROM [DcoCru];

@@ -133,7 +133,7 @@ namespace GeneXus.Programs {
 			AV87Texto1 = "ExportadorNC";
 			// Registers the batch job under the user. The out value identifies the job and is
 			// passed again when the address is published, so this call must come first.
-			new BatchProcessStarter(context ).execute(  AV32usucod,  AV87Texto1, out  AV48ProBatCon,  1) ;
+			new pro338a(context ).execute(  AV32usucod,  AV87Texto1, out  AV48ProBatCon,  1) ;
 			AV49ii = (int)(GXUtil.Sleep( 1));
 			AV50ProgressIndicator.gxTpr_Type = 1;
 			AV50ProgressIndicator.showwithtitle( "Generando Reporte");
@@ -268,7 +268,7 @@ namespace GeneXus.Programs {
 				}
 				// The invoice is looked up for every note, but it is written below only when the
 				// note has both a positive DcrNroFac and a positive DcrMotDia.
-				new InvoiceNumberLookup(context ).execute(  AV54DCrNroDCr,  "NC", out  AV83Factura) ;
+				new fac020(context ).execute(  AV54DCrNroDCr,  "NC", out  AV83Factura) ;
 				AV18excel.get_Cells(AV19x, 1, 1, 1).Number = (double)(AV54DCrNroDCr);
 				AV18excel.get_Cells(AV19x, 2, 1, 1).Text = "NC";
 				GXt_dtime4 = DateTimeUtil.ResetTime( AV56FechaDoc);
@@ -332,7 +332,7 @@ namespace GeneXus.Programs {
 			AV31ProBatUrl = StringUtil.StringReplace( AV31ProBatUrl, "\\", "");
 			// Publishes the download address for the batch job registered at the start, identified
 			// by AV48ProBatCon.
-			new BatchUrlNotifier(context ).execute(  AV32usucod,  AV48ProBatCon,  AV31ProBatUrl) ;
+			new pro339(context ).execute(  AV32usucod,  AV48ProBatCon,  AV31ProBatUrl) ;
 			AV49ii = (int)(GXUtil.Sleep( 2));
 			AV49ii = (int)(GXUtil.Sleep( 2));
 			AV49ii = (int)(GXUtil.Sleep( 2));
