@@ -45,4 +45,78 @@ public class Part410Tests
 		}
 		Assert.Equal("Rep/ExportadorNC57.xlsx", Convert.ToString(TestDb.Scalar("SELECT [ProBatUrl] FROM [PROBATCH] WHERE [ProBatUsu] = 'ADMON'")).Trim());
 	}
+
+	/// <summary>pro304 (commission report): an enrollment up to the cut-off whose charges are paid in
+	/// full gives its seller the slot-1 commission (5% of 1,500,000) and the holder of the slot-2
+	/// position at the seller's site a fixed 20,000; an enrollment still owing gives nothing. Both
+	/// land in TmpConEc and, one row a person, in TTmpVent (the user's earlier rows cleared).</summary>
+	[Fact]
+	public void TheCommissionReportPaysOnlyPaidEnrollments()
+	{
+		TestDb.Fresh();
+		string d = SqlServerStandIn.DateText(new DateTime(2026, 3, 5, 10, 0, 0));
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoNom], [SerNroCuo]) VALUES (40, 'Curso ingles', 1)");
+		TestDb.Exec("INSERT INTO [AsiCup] ([AsiCupNro], [PrPCodPrP], [MaGCodGru], [PrpPerCon], [AsiFcHoCu], [AsiVlrTar], [AsiCupBan], [AsiPerVen], [AsiValPag]) VALUES (1, 1, 'G1', 7, '" + d + "', 40, 900, 50, 1500000), (2, 1, 'G1', 8, '" + d + "', 40, 901, 50, 1500000)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobGruSer]) VALUES (7, 1, 3, 2026, 40, 1, 1500000, 1500000, 1), (8, 1, 3, 2026, 40, 1, 1500000, 1000000, 2)");
+		TestDb.Exec("INSERT INTO [Emplea] ([EmpConEmp], [PerConPer], [EmpSedEmp], [EmpComCar]) VALUES ('E1', 50, 3, 1), ('E2', 60, 3, 2)");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom]) VALUES (50, 'VENDEDOR UNO'), (60, 'COORDINADOR')");
+		TestDb.Exec("INSERT INTO [Comision] ([ComSerEco], [ComCargoV], [ComCa1Tip], [ComCa1Val], [ComCargo2], [ComCa2Tip], [ComCa2Val], [ComCargo3], [ComCa3Tip], [ComCa3Val], [ComCargo4], [ComCa4Tip], [ComCa4Val], [ComCargo5], [ComCa5Tip], [ComCa5Val]) VALUES (40, 1, 1, 5, 2, 2, 20000, 0, 0, 0, 0, 0, 0, 0, 0, 0)");
+		TestDb.Exec("INSERT INTO [TTmpVent] ([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor]) VALUES ('ADMON', 'Comisiones', '99', 0)");
+		new pro304(new GxContext()).execute("ADMON", new DateTime(2026, 3, 1), new DateTime(2026, 3, 5));
+		Assert.Equal(2, Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM [TTmpVent] WHERE [TmpUsuVta] = 'ADMON'")));
+		Assert.Equal(75000m, Convert.ToDecimal(TestDb.Scalar("SELECT [TmpPfiVta] FROM [TTmpVent] WHERE [TmpCodArt] = '50'")));
+		Assert.Equal(20000m, Convert.ToDecimal(TestDb.Scalar("SELECT [TmpVlrImp] FROM [TTmpVent] WHERE [TmpCodArt] = '60'")));
+		Assert.Equal("VENDEDOR UNO", Convert.ToString(TestDb.Scalar("SELECT [TmpCadMes] FROM [TmpConEc] WHERE [TmpNroPc] = 'Comisiones' AND [TmpCodAlu] = '2'")).Trim());
+	}
+
+	/// <summary>pcep110: one row a paying parent of category above '0' with a student's place: the
+	/// first charge due by the cut-off as debt, the payments of receipts taken by then (pcep023; a
+	/// later receipt is left out), the balance, the category and the group of the period.</summary>
+	[Fact]
+	public void ThePeriodDebtTakesOnlyPaymentsUpToTheCutOff()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [Personas] ([PerConPer], [PerNomCom], [PerCatAfi]) VALUES (7, 'PADRE UNO', 'A'), (8, 'PADRE DOS', '0')");
+		TestDb.Exec("INSERT INTO [CupoAlumno] ([CUPAluCod]) VALUES ('101'), ('102')");
+		TestDb.Exec("INSERT INTO [SchCobros] ([CobId], [CobPadPer1], [CobAluCod], [CobBonCoeExe], [CobParEst], [CobCodPea], [CobAnuFla], [CobFecVen]) VALUES (1, 7, '101', 'S', 'S', 2, 'N', NULL), (2, 7, '101', 'N', 'N', 2, 'N', '" + SqlServerStandIn.DateText(new DateTime(2026, 3, 1)) + "'), (3, 8, '102', 'S', 'S', 2, 'N', NULL)");
+		TestDb.Exec("INSERT INTO [SchCobEspecial] ([CobId], [CobValCob]) VALUES (2, 300000)");
+		TestDb.Exec("INSERT INTO [PeriodoAcademico] ([PeaCodPea]) VALUES (2026)");
+		TestDb.Exec("INSERT INTO [ProgramaPerspectiva] ([PrPCodPrP], [MaGCodGru]) VALUES (5, 'G5')");
+		TestDb.Exec("INSERT INTO [Asignaturas] ([AsiCupNro], [PrPCodPrP], [AsiPeACod], [AsiPerCon]) VALUES (1, 5, 2026, 7)");
+		TestDb.Exec("INSERT INTO [DcoCru] ([DCrNroDCr], [DCrTipDCr], [DCrFchRec], [PerConPer]) VALUES (10, 'RC', '" + SqlServerStandIn.DateText(new DateTime(2026, 3, 2)) + "', 7), (11, 'RC', '" + SqlServerStandIn.DateText(new DateTime(2026, 4, 2)) + "', 7)");
+		TestDb.Exec("INSERT INTO [Pagos] ([PerConPer], [PagMesPag], [PagAnoPag], [SerEcoCon], [PagNrDoCr], [PagTiDoCr], [PagCuoNro], [PagVlrAbo]) VALUES (7, 3, 2026, 40, 10, 'RC', 1, 100000), (7, 4, 2026, 40, 11, 'RC', 2, 50000)");
+		string user = "ADMON";
+		DateTime cut = new DateTime(2026, 3, 31);
+		int period = 2026;
+		new pcep110(new GxContext()).execute(ref user, ref cut, ref period);
+		Assert.Equal(1, Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM [TmpConEc] WHERE [TmpWrkSta] = 'ADMON'")));
+		Assert.Equal("300000|100000|200000|A|G5", Convert.ToString(TestDb.Scalar("SELECT CAST([TmpValor1] AS INTEGER) || '|' || CAST([TmpValor2] AS INTEGER) || '|' || CAST([TmpValor3] AS INTEGER) || '|' || trim([Tmpcampo1]) || '|' || trim([TmpCampo2]) FROM [TmpConEc] WHERE [TmpWrkSta] = 'ADMON' AND [TmpCodAlu] = '101'")));
+	}
+
+	/// <summary>DebitNoteExporter writes one row per debit note (ND) of the range to
+	/// ExportadorND<n>.xlsx: an annulled one shows Anulada; the responsible of the student and
+	/// the invoice with its site's prefix; a receipt (RC) of the range is no debit note.</summary>
+	[Fact]
+	public void TheDebitNoteExporterListsTheRangesDebitNotes()
+	{
+		TestDb.Fresh();
+		string folder = Path.Combine(Path.GetTempPath(), "p410d-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		string d = SqlServerStandIn.DateText(new DateTime(2024, 3, 6));
+		TestDb.Exec("INSERT INTO [Sistema] ([SisCodSis], [SisUrlDoc], [SisPagCab]) VALUES (1, '" + folder + "', 'Rep')");
+		TestDb.Exec("INSERT INTO [Serial] ([SerCodCon], [SerDesCon], [SerUltNum]) VALUES ('DescRep', 'Descargas de reportes', 56)");
+		TestDb.Exec("INSERT INTO [DcoCru] ([DCrNroDCr], [DCrTipDCr], [DCrFchRec], [DCrObsDCr], [PerConPer], [DCrVlrEfe], [DCrVlrChe], [DCrVlrTCr], [DCrVlrOtr], [DcrAnuDcr], [DcrNroFac]) VALUES (301, 'ND', '" + d + "', 'Mora', 7, 100, 50, 0, 25, 0, 345), (302, 'ND', '" + d + "', 'Errada', 7, 10, 0, 0, 0, 1, 0), (303, 'RC', '" + d + "', 'Pago', 7, 500, 0, 0, 0, 0, 0)");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNumDoc], [PerNomCom]) VALUES (7, '1001', 'ALUMNO UNO'), (9, '2002', 'MADRE UNO')");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluConRes], [AluSedAlu]) VALUES ('A7', 7, 9, 1)");
+		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegCodInt]) VALUES (1, 'FE')");
+		new DebitNoteExporter(new GxContext()).execute("ADMON", new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+		using (var fs = File.OpenRead(Path.Combine(folder, "ExportadorND57.xlsx")))
+		{
+			var sheet = new XSSFWorkbook(fs).GetSheetAt(0);
+			Assert.Equal("301|Activa|MADRE UNO|ALUMNO UNO|FE-345|175", string.Join("|", sheet.GetRow(5).GetCell(0).NumericCellValue, sheet.GetRow(5).GetCell(3).ToString().Trim(), sheet.GetRow(5).GetCell(5).ToString().Trim(), sheet.GetRow(5).GetCell(7).ToString().Trim(), sheet.GetRow(5).GetCell(9).ToString().Trim(), sheet.GetRow(5).GetCell(12).NumericCellValue));
+			Assert.Equal("Anulada", sheet.GetRow(6).GetCell(3).ToString().Trim());
+			Assert.Null(sheet.GetRow(7));
+		}
+		Assert.Equal("Rep/ExportadorND57.xlsx", Convert.ToString(TestDb.Scalar("SELECT [ProBatUrl] FROM [PROBATCH] WHERE [ProBatUsu] = 'ADMON'")).Trim());
+	}
 }

@@ -9,7 +9,7 @@ namespace GeneXus.Programs
     /// it write a seller row, plus one row per configured supervisory slot, into TmpConEc.
     /// Afterwards every TmpConEc row of the user is copied into TTmpVent.
     /// </summary>
-    public class CommissionReportProcedure : GeneXus.Procedure.GXProcedure
+    public class pro304 : GeneXus.Procedure.GXProcedure
     {
         private short A365AsiPazSal;
         private short AV56contar;
@@ -318,7 +318,7 @@ namespace GeneXus.Programs
         /// Standalone entry point. It creates and owns its context, so IsMain is true and cleanup
         /// closes the connections.
         /// </summary>
-        public CommissionReportProcedure()
+        public pro304()
         {
             context = new GeneXus.Application.GxContext();
             GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
@@ -331,7 +331,7 @@ namespace GeneXus.Programs
         /// Used when called from another procedure. It shares the caller's context, and cleanup
         /// leaves its connections open.
         /// </summary>
-        public CommissionReportProcedure(GeneXus.Application.IGxContext context)
+        public pro304(GeneXus.Application.IGxContext context)
         {
             this.context = context;
             IsMain = false;
@@ -358,14 +358,14 @@ namespace GeneXus.Programs
         /// </summary>
         public void executeSubmit(string aP0_usucod, DateTime aP1_fecha1, DateTime aP2_fecha2)
         {
-            CommissionReportProcedure objCommissionReportProcedure;
-            objCommissionReportProcedure = new CommissionReportProcedure();
-            objCommissionReportProcedure.AV22usucod = aP0_usucod;
-            objCommissionReportProcedure.AV11fecha1 = aP1_fecha1;
-            objCommissionReportProcedure.AV12fecha2 = aP2_fecha2;
-            objCommissionReportProcedure.context.SetSubmitInitialConfig(context);
-            objCommissionReportProcedure.initialize();
-            System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objCommissionReportProcedure);
+            pro304 objpro304;
+            objpro304 = new pro304();
+            objpro304.AV22usucod = aP0_usucod;
+            objpro304.AV11fecha1 = aP1_fecha1;
+            objpro304.AV12fecha2 = aP2_fecha2;
+            objpro304.context.SetSubmitInitialConfig(context);
+            objpro304.initialize();
+            System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objpro304);
         }
 
         /// <summary>
@@ -376,7 +376,7 @@ namespace GeneXus.Programs
         {
             try
             {
-                ((CommissionReportProcedure)stateInfo).executePrivate();
+                ((pro304)stateInfo).executePrivate();
             }
             catch (Exception e)
             {

@@ -10,7 +10,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
 using System.Data.OleDb;
-using System.Data.OracleClient;
 using System.Data.SqlClient;
 using System.Drawing.Imaging;
 using System.Threading;
@@ -134,7 +133,7 @@ namespace GeneXus.Programs {
 			AV77Texto1 = "ExportadorNCND";
 			// The batch job is registered before the file exists. The AV44ProBatCon returned here
 			// identifies that job when the link is published at the end.
-			new GeneXus.Programs.BatchProcessStarter(context ).execute(  AV31usucod,  AV77Texto1, out  AV44ProBatCon,  3) ;
+			new GeneXus.Programs.pro338a(context ).execute(  AV31usucod,  AV77Texto1, out  AV44ProBatCon,  3) ;
 			// An earlier file with the same name is removed first, so the workbook below starts
 			// from an empty file.
 			AV11res = (short)(context.FileExists(AV12file));
@@ -307,7 +306,7 @@ namespace GeneXus.Programs {
 			// backslash inside AV9SisPagCab is removed as well.
 			AV30ProBatUrl = StringUtil.StringReplace( AV30ProBatUrl, "\\", "");
 			// Publishes the link for the job registered at the start, under the same user code.
-			new GeneXus.Programs.BatchUrlNotifier(context ).execute(  AV31usucod,  AV44ProBatCon,  AV30ProBatUrl) ;
+			new GeneXus.Programs.pro339(context ).execute(  AV31usucod,  AV44ProBatCon,  AV30ProBatUrl) ;
 			cleanup();
 		}
 

@@ -461,7 +461,7 @@ namespace GeneXus.Programs {
        {
           Object[] prmP00IN2;
           prmP00IN2 = new Object[] {
-          new ParDef("AV17pc",GXType.NVarchar,100,0) ,
+          new ParDef("AV17pc",GXType.NVarChar,100,0) ,
           new ParDef("AV15Usucod",GXType.NChar,20,0)
           };
           Object[] prmP00IN6;
@@ -480,21 +480,21 @@ namespace GeneXus.Programs {
           };
           Object[] prmP00IN4;
           prmP00IN4 = new Object[] {
-          new ParDef("A4457TmpNroPc",GXType.NVarchar,100,0) ,
+          new ParDef("A4457TmpNroPc",GXType.NVarChar,100,0) ,
           new ParDef("A3857TmpWrkSta",GXType.NChar,20,0) ,
           new ParDef("A4473TmpCodAlu",GXType.Int32,9,0) ,
           new ParDef("A4474TmpNomAlu",GXType.NChar,100,0) ,
           new ParDef("A4478TmpValor1",GXType.Decimal,17,2) ,
           new ParDef("A4480TmpValor2",GXType.Decimal,17,2) ,
           new ParDef("A4481TmpValor3",GXType.Decimal,17,2) ,
-          new ParDef("A4484Tmpcampo1",GXType.NVarchar,100,0) ,
-          new ParDef("A4485TmpCampo2",GXType.NVarchar,100,0)
+          new ParDef("A4484Tmpcampo1",GXType.NVarChar,100,0) ,
+          new ParDef("A4485TmpCampo2",GXType.NVarChar,100,0)
           };
           Object[] prmP00IN5;
           prmP00IN5 = new Object[] {
           new ParDef("AV9Vdeuda",GXType.Int64,15,0) ,
           new ParDef("AV14vabono",GXType.Int64,15,0) ,
-          new ParDef("A4457TmpNroPc",GXType.NVarchar,100,0) ,
+          new ParDef("A4457TmpNroPc",GXType.NVarChar,100,0) ,
           new ParDef("A3857TmpWrkSta",GXType.NChar,20,0) ,
           new ParDef("A4473TmpCodAlu",GXType.Int32,9,0)
           };
