@@ -3,6 +3,7 @@ using GeneXus.Mime;
 using System.Threading;
 using System.Data.Common;
 using GeneXus;
+using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
