@@ -1397,3 +1397,13 @@ CREATE TABLE [TSubCostos] ([SubCosCod] INT NOT NULL, [SubCosAlt] CHAR(25) NULL, 
 CREATE TABLE [TDeudCreditos] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(1) NULL, [DCrFchRec] DATETIME NULL, [PerConPer] INT NULL, PRIMARY KEY ([DCrNroDCr]));
 -- 410's CreditNoteExporter reads the debit/credit documents as DebitoCredito: DcoCru (004, 015) as it is.
 CREATE VIEW [DebitoCredito] AS SELECT * FROM [DcoCru];
+-- 418's pcep010 reads the credit balances and charges under other names: CEPSALEMI is SAFPER (which
+-- pcep006 lowers), CEPCOBRANZA is TCobros (paid by pcep008) with its service as CobPerCob, CEPSISTEMA
+-- is Sistema (SisCod its key), CEPALUMAT and CEPALUMNO are Alumno, and VCEPPERIODOCON gives the
+-- services charged to a person with their names (TCobros and SerEco).
+CREATE VIEW [CEPSALEMI] AS SELECT * FROM [SAFPER];
+CREATE VIEW [CEPCOBRANZA] AS SELECT *, [SerEcoCon] AS [CobPerCob] FROM [TCobros];
+CREATE VIEW [CEPSISTEMA] AS SELECT [SisCodSis] AS [SisCod], [SisCodSis], [SisConFam] FROM [Sistema];
+CREATE VIEW [CEPALUMAT] AS SELECT [PerConPer], [AluCodAlu] FROM [Alumno];
+CREATE VIEW [CEPALUMNO] AS SELECT [AluCodAlu], [AluCodFam] FROM [Alumno];
+CREATE VIEW [VCEPPERIODOCON] AS SELECT DISTINCT T1.[PerConPer], T1.[SerEcoCon], T2.[SerEcoNom] FROM [TCobros] T1 INNER JOIN [SerEco] T2 ON T2.[SerEcoCon] = T1.[SerEcoCon];
