@@ -1404,3 +1404,13 @@ CREATE TABLE [CupoAlumno] ([CUPAluCod] CHAR(20) NOT NULL, PRIMARY KEY ([CUPAluCo
 CREATE TABLE [PeriodoAcademico] ([PeaCodPea] INT NOT NULL, PRIMARY KEY ([PeaCodPea]));
 CREATE TABLE [Asignaturas] ([AsiCupNro] INT NOT NULL, [PrPCodPrP] INT NOT NULL, [AsiPeACod] INT NULL, [AsiPerCon] INT NULL, PRIMARY KEY ([AsiCupNro], [PrPCodPrP]));
 CREATE TABLE [ProgramaPerspectiva] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(15) NULL, PRIMARY KEY ([PrPCodPrP]));
+-- 418's pcep010 reads the credit balances and charges under other names: CEPSALEMI is SAFPER (which
+-- pcep006 lowers), CEPCOBRANZA is TCobros (paid by pcep008) with its service as CobPerCob, CEPSISTEMA
+-- is Sistema (SisCod its key), CEPALUMAT and CEPALUMNO are Alumno, and VCEPPERIODOCON gives the
+-- services charged to a person with their names (TCobros and SerEco).
+CREATE VIEW [CEPSALEMI] AS SELECT * FROM [SAFPER];
+CREATE VIEW [CEPCOBRANZA] AS SELECT *, [SerEcoCon] AS [CobPerCob] FROM [TCobros];
+CREATE VIEW [CEPSISTEMA] AS SELECT [SisCodSis] AS [SisCod], [SisCodSis], [SisConFam] FROM [Sistema];
+CREATE VIEW [CEPALUMAT] AS SELECT [PerConPer], [AluCodAlu] FROM [Alumno];
+CREATE VIEW [CEPALUMNO] AS SELECT [AluCodAlu], [AluCodFam] FROM [Alumno];
+CREATE VIEW [VCEPPERIODOCON] AS SELECT DISTINCT T1.[PerConPer], T1.[SerEcoCon], T2.[SerEcoNom] FROM [TCobros] T1 INNER JOIN [SerEco] T2 ON T2.[SerEcoCon] = T1.[SerEcoCon];
