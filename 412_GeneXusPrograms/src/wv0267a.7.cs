@@ -44,7 +44,7 @@ namespace GeneXus.Programs
          // built here rather than shared between requests.
          Grid1Container = new GeneXus.WebControls.GXWebGrid( context);
          sStyleString = "" ;
-         Form = new GeneXus.Http.GXWebForm();
+         Form = new GeneXus.WebControls.GXWebForm();
          sEvt = "" ;
          EvtGridId = "" ;
          EvtRowId = "" ;

@@ -33,7 +33,7 @@ namespace GeneXus.Programs
       private GXCombobox dynavPencodpro ;
       private GeneXus.Application.msglist BackMsgLst ;
       private GeneXus.Application.msglist LclMsgLst ;
-      private GeneXus.Http.GXWebForm Form ;
+      private GeneXus.WebControls.GXWebForm Form ;
       private GeneXus.Utils.GXProperties forbiddenHiddens ;
       private GeneXus.Utils.GxStringCollection gxdynajaxctrlcodr ;
       private GeneXus.Utils.GxStringCollection gxdynajaxctrldescr ;
