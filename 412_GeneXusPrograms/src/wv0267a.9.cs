@@ -1,5 +1,7 @@
 using System;
 using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Utils;
@@ -7,7 +9,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Written here (the pieces call these members but none holds them), in the way 180's wv0267c
-   /// and 032's wv0267, its siblings, do them: the reading of the link (PA1242), the event dispatch
+   /// and 032's wv0267, its siblings, do them: the constructors and createObjects, the reading of the link (PA1242), the event dispatch
    /// (EVT1242) and the page's close (WE1242), the four lists (the programs of the person from
    /// TTmpVent, the lawyers from Provee, the payment sites from MediosPago, the campuses from
    /// Regional), the grid lines' control names, the styles and scripts, and the drawing of the
@@ -18,6 +20,66 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class wv0267a : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
+      public wv0267a( )
+      {
+         context = new GeneXus.Application.GxContext();
+         DataStoreUtil.LoadDataStores( context);
+         dsDefault = context.GetDataStore("Default");
+         IsMain = true;
+         context.SetDefaultTheme("GeneXusX");
+      }
+
+      public wv0267a( IGxContext context )
+      {
+         this.context = context;
+         IsMain = false;
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public void release( )
+      {
+      }
+
+      /// <summary>
+      /// The callers' six arguments: user, default date, student, name, person and type.
+      /// </summary>
+      public void execute( string aP0_UsuCod ,
+                           DateTime aP1_FchDefault ,
+                           string aP2_AluCodAlu ,
+                           string aP3_PerNomCom ,
+                           int aP4_PerConPer ,
+                           short aP5_tipo )
+      {
+         this.AV51UsuCod = aP0_UsuCod;
+         this.AV23FchDefault = aP1_FchDefault;
+         this.AV6AluCodAlu = aP2_AluCodAlu;
+         this.AV40PerNomCom = aP3_PerNomCom;
+         this.AV39PerConPer = aP4_PerConPer;
+         this.AV49tipo = aP5_tipo;
+         executePrivate();
+      }
+
+      private void executePrivate( )
+      {
+         isStatic = false;
+         webExecute();
+      }
+
+      /// <summary>
+      /// The lists and combos exist before INITWEB runs (the new-line and refresh calls write the
+      /// month combo's title).
+      /// </summary>
+      protected override void createObjects( )
+      {
+         dynavPencodpro = new GXCombobox();
+         dynavAlusedalu = new GXCombobox();
+         cmbavTipod = new GXCombobox();
+         dynavAbogados = new GXCombobox();
+         dynavDcrsitpag = new GXCombobox();
+         dynavDcrcodsed = new GXCombobox();
+         cmbTpaMesCob = new GXCombobox();
+      }
+
       protected void define_styles( )
       {
          AddStyleSheetFile("calendar-system.css", "", false);
@@ -804,6 +866,7 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( "</td>") ;
       }
 
+      private IGxDataStore dsDefault ;
       private short nDonePA ;
       private bool Rfr0gs ;
       private int idxLst ;
