@@ -192,4 +192,36 @@ public class Part409Tests
 		Assert.Equal(1m, Num("SELECT COUNT(*) FROM [TCobros] WHERE [SerEcoCon] = 998"));
 		Assert.Equal(4m, Num("SELECT COUNT(*) FROM [TCobros]"));
 	}
+	[Fact]
+	public void Pcep047WritesTheDiscountsCreditNoteAndPaysItOnTheCharge()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [Sistema] ([SisCodSis], [SisConFam], [SisFchDft]) VALUES (1, 1, 0)");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerPriApe], [PerSegApe]) VALUES (100, 'PEREZ', 'GOMEZ')");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluCodFam]) VALUES ('A100', 100, 'F100')");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (100, 0, 3, 2026, 10, 0, 100000, 0)");
+
+		int ser = 10, val = 100000, per = 100, tipVal = 5000, tipDec = 3; decimal por = 10; short mes = 3, ano = 2026; string cta = "11050599";
+		new pcep047().execute(ref ser, ref val, ref per, ref por, ref tipVal, ref mes, ref ano, ref cta, ref tipDec);
+
+		// 100000 less 10% less 5000 leaves 85000: credit note 1 (series NotaCredit) of 15000, by family.
+		Assert.Equal(15000m, Num("SELECT [DCrVlrEfe] FROM [DcoCru] WHERE [DCrNroDCr] = 1 AND [DCrTipDCr] = 'NC' AND [PerConPer] = 100"));
+		Assert.Equal("F100", Convert.ToString(TestDb.Scalar("SELECT [DcrCodFam] FROM [DcoCru] WHERE [DCrNroDCr] = 1")).TrimEnd());
+		Assert.Equal("PEREZ GOMEZ", Convert.ToString(TestDb.Scalar("SELECT [DcrNomFam] FROM [DcoCru] WHERE [DCrNroDCr] = 1")).TrimEnd());
+		Assert.Equal(1105m, Num("SELECT [DCrCtaCon] FROM [DcoCru] WHERE [DCrNroDCr] = 1"));
+		Assert.Equal("110505", cta);
+		// pcarpag: the note pays the charge.
+		Assert.Equal(15000m, Num("SELECT [PagVlrAbo] FROM [Pagos] WHERE [PerConPer] = 100 AND [PagMesPag] = 3 AND [PagAnoPag] = 2026 AND [SerEcoCon] = 10 AND [PagNrDoCr] = 1 AND [PagTiDoCr] = 'NC' AND [PagCuoNro] = 0"));
+		Assert.Equal(15000m, Num("SELECT [CobValAbo] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 10"));
+
+		// Not by family, and a discount larger than the charge: the note is the whole charge.
+		TestDb.Exec("UPDATE [Sistema] SET [SisConFam] = 0");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (100, 0, 3, 2026, 20, 0, 50000, 0)");
+		ser = 20; val = 50000; por = 50; tipVal = 30000; cta = "";
+		new pcep047().execute(ref ser, ref val, ref per, ref por, ref tipVal, ref mes, ref ano, ref cta, ref tipDec);
+		Assert.Equal(50000m, Num("SELECT [DCrVlrEfe] FROM [DcoCru] WHERE [DCrNroDCr] = 2 AND [DCrTipDCr] = 'NC'"));
+		Assert.Equal("", Convert.ToString(TestDb.Scalar("SELECT [DcrCodFam] FROM [DcoCru] WHERE [DCrNroDCr] = 2")).TrimEnd());
+		Assert.Equal(1m, Num("SELECT [DcrSitPag] FROM [DcoCru] WHERE [DCrNroDCr] = 2"));
+		Assert.Equal(50000m, Num("SELECT [CobValAbo] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 20"));
+	}
 }
