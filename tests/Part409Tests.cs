@@ -224,4 +224,45 @@ public class Part409Tests
 		Assert.Equal(1m, Num("SELECT [DcrSitPag] FROM [DcoCru] WHERE [DCrNroDCr] = 2"));
 		Assert.Equal(50000m, Num("SELECT [CobValAbo] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 20"));
 	}
+
+	[Fact]
+	public void Pcep046ChargesTheServicesWithTheirDiscountsAndTakesOffTheOneTimeDiscounts()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [Sistema] ([SisCodSis], [SisConFam], [SisFchDft]) VALUES (1, 0, 0)");
+		// Service 10 is annual (200000), 20 monthly (100000).
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConValSer], [SerPerPag]) VALUES (10, 200000, 1)");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConValSer], [SerPerPag]) VALUES (20, 100000, 2)");
+		TestDb.Exec("INSERT INTO [AluSer] ([PerConPer], [SerEcoCon], [AlSFactSN]) VALUES (100, 10, 0)");
+		TestDb.Exec("INSERT INTO [AluSer] ([PerConPer], [SerEcoCon], [AlSFactSN]) VALUES (100, 20, 0)");
+		TestDb.Exec("INSERT INTO [AluSer] ([PerConPer], [SerEcoCon], [AlSFactSN]) VALUES (200, 20, 0)");
+		// Person 100 has 10% off the annual service and 10000 off the monthly one.
+		TestDb.Exec("INSERT INTO [TipoDescuento] ([TipDecCon], [TipPorDes], [TipValDes], [TipCtaCon]) VALUES (3, 10, 0, '110505')");
+		TestDb.Exec("INSERT INTO [TipoDescuento] ([TipDecCon], [TipPorDes], [TipValDes], [TipCtaCon]) VALUES (4, 0, 10000, '')");
+		TestDb.Exec("INSERT INTO [DesSer] ([DesSerCon], [SerEcoCon], [TipDecCon]) VALUES (7, 10, 3)");
+		TestDb.Exec("INSERT INTO [DesSer] ([DesSerCon], [SerEcoCon], [TipDecCon]) VALUES (8, 20, 4)");
+		TestDb.Exec("INSERT INTO [DeSeAl] ([SerEcoCon], [PerConPer], [TipDecCon], [DesSerCon]) VALUES (10, 100, 3, 7)");
+		TestDb.Exec("INSERT INTO [DeSeAl] ([SerEcoCon], [PerConPer], [TipDecCon], [DesSerCon]) VALUES (20, 100, 4, 8)");
+
+		short mes = 3, ano = 2026; DateTime ven = new DateTime(2026, 3, 15), gen = new DateTime(2026, 3, 1);
+		int per = 0; string anu = "S", men = "S", oca = "N", usu = "ADMON";
+		new pcep046().execute(ref mes, ref ano, ref ven, ref per, ref anu, ref men, ref oca, ref gen, ref usu);
+
+		Assert.Equal(3m, Num("SELECT COUNT(*) FROM [TCobros] WHERE [CobMesCob] = 3 AND [CobAnoCob] = 2026 AND [CobNroCuo] = 0"));
+		// The discounts' credit notes pay 20000 of the annual charge and 10000 of the monthly one.
+		Assert.Equal(20000m, Num("SELECT [CobValAbo] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 10"));
+		Assert.Equal(10000m, Num("SELECT [CobValAbo] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 20"));
+		Assert.Equal(0m, Num("SELECT [CobValAbo] FROM [TCobros] WHERE [PerConPer] = 200 AND [SerEcoCon] = 20"));
+		Assert.Equal(2m, Num("SELECT COUNT(*) FROM [DcoCru] WHERE [DCrTipDCr] = 'NC'"));
+		// pcep090: the annual discount is used up, the monthly one stays; the annual service is invoiced.
+		Assert.Equal(0m, Num("SELECT COUNT(*) FROM [DeSeAl] WHERE [SerEcoCon] = 10"));
+		Assert.Equal(1m, Num("SELECT COUNT(*) FROM [DeSeAl] WHERE [SerEcoCon] = 20"));
+		Assert.Equal(1m, Num("SELECT [AlSFactSN] FROM [AluSer] WHERE [PerConPer] = 100 AND [SerEcoCon] = 10"));
+
+		// A second run of the month charges nothing again.
+		per = 0;
+		new pcep046().execute(ref mes, ref ano, ref ven, ref per, ref anu, ref men, ref oca, ref gen, ref usu);
+		Assert.Equal(3m, Num("SELECT COUNT(*) FROM [TCobros]"));
+		Assert.Equal(2m, Num("SELECT COUNT(*) FROM [DcoCru]"));
+	}
 }
