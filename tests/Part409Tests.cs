@@ -265,4 +265,28 @@ public class Part409Tests
 		Assert.Equal(3m, Num("SELECT COUNT(*) FROM [TCobros]"));
 		Assert.Equal(2m, Num("SELECT COUNT(*) FROM [DcoCru]"));
 	}
+
+	[Fact]
+	public void Pcep040ChargesInterestOnTheYearsOpenChargesUpToTheClosingMonth()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [TSis] ([SisCodSis], [SisIntDis]) VALUES (1, 0)");
+		// Service 10 charges 2% interest; service 20 a fixed charge of 5000.
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConIntMor], [SerIntMor], [ConCarFij], [ConVlCaFi]) VALUES (10, 1, 2, 0, 0)");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConIntMor], [SerIntMor], [ConCarFij], [ConVlCaFi]) VALUES (20, 0, 0, 1, 5000)");
+		// An open January charge, an open March one, and a paid February one.
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (100, 1, 1, 2026, 10, 7, 100000, 40000)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (200, 1, 3, 2026, 20, 8, 1000, 0)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (300, 1, 2, 2026, 10, 9, 1000, 1000)");
+
+		new pcep040().execute(3, 2026, new DateTime(2026, 3, 31), "ADMON");
+
+		// January's 60000 still owed at 2%: 1200 into April under service 998.
+		Assert.Equal(1200m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [CobNroCuo] = 0 AND [CobMesCob] = 4 AND [CobAnoCob] = 2026 AND [SerEcoCon] = 998 AND [CobConCor] = 7"));
+		// The fixed charge goes into the closing month itself.
+		Assert.Equal(5000m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 200 AND [CobNroCuo] = 0 AND [CobMesCob] = 3 AND [CobAnoCob] = 2026 AND [SerEcoCon] = 998 AND [CobConCor] = 8"));
+		// The original charges keep their amounts; nothing for the paid one.
+		Assert.Equal(1000m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 200 AND [SerEcoCon] = 20"));
+		Assert.Equal(5m, Num("SELECT COUNT(*) FROM [TCobros]"));
+	}
 }
