@@ -1,5 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.SessionState;
+using GeneXus.Configuration;
 using GeneXus.Data;
+using GeneXus.Encryption;
 using GeneXus.Programs;
 using Xunit;
 
@@ -196,7 +202,7 @@ public class Part409Tests
 	public void Pcep047WritesTheDiscountsCreditNoteAndPaysItOnTheCharge()
 	{
 		TestDb.Fresh();
-		TestDb.Exec("INSERT INTO [Sistema] ([SisCodSis], [SisConFam], [SisFchDft]) VALUES (1, 1, 0)");
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisConFam], [SisFchDft]) VALUES (1, 1, 0)");
 		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerPriApe], [PerSegApe]) VALUES (100, 'PEREZ', 'GOMEZ')");
 		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluCodFam]) VALUES ('A100', 100, 'F100')");
 		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (100, 0, 3, 2026, 10, 0, 100000, 0)");
@@ -215,7 +221,7 @@ public class Part409Tests
 		Assert.Equal(15000m, Num("SELECT [CobValAbo] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 10"));
 
 		// Not by family, and a discount larger than the charge: the note is the whole charge.
-		TestDb.Exec("UPDATE [Sistema] SET [SisConFam] = 0");
+		TestDb.Exec("UPDATE [CONSIS] SET [SisConFam] = 0");
 		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (100, 0, 3, 2026, 20, 0, 50000, 0)");
 		ser = 20; val = 50000; por = 50; tipVal = 30000; cta = "";
 		new pcep047().execute(ref ser, ref val, ref per, ref por, ref tipVal, ref mes, ref ano, ref cta, ref tipDec);
@@ -229,7 +235,7 @@ public class Part409Tests
 	public void Pcep046ChargesTheServicesWithTheirDiscountsAndTakesOffTheOneTimeDiscounts()
 	{
 		TestDb.Fresh();
-		TestDb.Exec("INSERT INTO [Sistema] ([SisCodSis], [SisConFam], [SisFchDft]) VALUES (1, 0, 0)");
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisConFam], [SisFchDft]) VALUES (1, 0, 0)");
 		// Service 10 is annual (200000), 20 monthly (100000).
 		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConValSer], [SerPerPag]) VALUES (10, 200000, 1)");
 		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConValSer], [SerPerPag]) VALUES (20, 100000, 2)");
@@ -288,5 +294,118 @@ public class Part409Tests
 		// The original charges keep their amounts; nothing for the paid one.
 		Assert.Equal(1000m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 200 AND [SerEcoCon] = 20"));
 		Assert.Equal(5m, Num("SELECT COUNT(*) FROM [TCobros]"));
+	}
+	// wv0257 (MassOperationsPage) at its own URL: the user code in a link encrypted with the site key.
+	const string Key = "0123456789ABCDEF0123456789ABCDEF";
+
+	static string PageLink(string user)
+	{
+		Config.SetValue("SiteKey", Key);
+		string plain = "wv0257.aspx" + HttpUtility.UrlEncode(user);
+		return "/wv0257.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key);
+	}
+
+	/// <summary>Posts the page's form back with its button's event and the options given.</summary>
+	static WebRequest Run(WebRequest page, SessionStateItemCollection session, params string[] nameValue)
+	{
+		var f = new Dictionary<string, string>();
+		foreach (Match m in Regex.Matches(page.Body, "<input type=\"hidden\" ([^>]*)/?>"))
+		{
+			Match n = Regex.Match(m.Groups[1].Value, "name=\"([^\"]*)\""), v = Regex.Match(m.Groups[1].Value, "value=\"([^\"]*)\"");
+			if (n.Success)
+				f[HttpUtility.HtmlDecode(n.Groups[1].Value)] = v.Success ? HttpUtility.HtmlDecode(v.Groups[1].Value) : "";
+		}
+		for (int i = 0; i < nameValue.Length; i += 2)
+			f[nameValue[i]] = nameValue[i + 1];
+		f["_EventName"] = "E'EJECUTAR'.";
+		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		return WebRequest.Run("/" + action, session, f);
+	}
+
+	static void Closing(int year, int month)
+	{
+		TestDb.Exec("INSERT INTO [TFcCierre] ([FcCAnoFcM], [FcCMesFcM], [FcCCobUno], [FcCFchCau], [FcCChkInt]) VALUES (" + year + ", " + month + ", " + D(year, month, 10) + ", " + D(year, month, 28) + ", 0)");
+	}
+
+	[Fact]
+	public void Wv0257OpensWithTheClosingYearsAndGeneratesAMonthsChargesWithTheirDiscounts()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisConFam], [SisGenInt], [SisTipInt]) VALUES (1, 0, 1, 1)");
+		Closing(2025, 12); Closing(2026, 1); Closing(2026, 3);
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConValSer], [SerPerPag]) VALUES (20, 100000, 2)");
+		TestDb.Exec("INSERT INTO [AluSer] ([PerConPer], [SerEcoCon], [AlSFactSN]) VALUES (100, 20, 0)");
+		TestDb.Exec("INSERT INTO [AluSer] ([PerConPer], [SerEcoCon], [AlSFactSN]) VALUES (200, 20, 0)");
+		TestDb.Exec("INSERT INTO [TipoDescuento] ([TipDecCon], [TipPorDes], [TipValDes], [TipCtaCon]) VALUES (4, 0, 10000, '')");
+		TestDb.Exec("INSERT INTO [DesSer] ([DesSerCon], [SerEcoCon], [TipDecCon]) VALUES (8, 20, 4)");
+		TestDb.Exec("INSERT INTO [DeSeAl] ([SerEcoCon], [PerConPer], [TipDecCon], [DesSerCon]) VALUES (20, 100, 4, 8)");
+		var session = new SessionStateItemCollection();
+
+		WebRequest page = WebRequest.Run(PageLink("ADMON"), session);
+		Assert.Equal(200, page.Status);
+		Assert.Contains("Procesos masivos", page.Body);
+		// The year lists (hidden by the Start until an option is ticked) hold the closing years.
+		Assert.Contains("[\\\"2025\\\",\\\"2025\\\"],[\\\"2026\\\",\\\"2026\\\"]", HttpUtility.HtmlDecode(page.Body));
+		Assert.Contains("'EJECUTAR'", HttpUtility.HtmlDecode(page.Body));
+
+		// Accruals of March 2026, monthly services (SisGenInt 1: pcep046, with the discounts).
+		WebRequest done = Run(page, session, "vGENCAUSACIONES", "1", "vACAU", "2026", "vMCAU", "3", "vSMENSUALES", "S");
+		Assert.Contains("Finalizó el proceso de causación de servicios mensuales.", HttpUtility.HtmlDecode(done.Body));
+		Assert.Equal(2m, Num("SELECT COUNT(*) FROM [TCobros] WHERE [CobMesCob] = 3 AND [CobAnoCob] = 2026 AND [SerEcoCon] = 20"));
+		Assert.Equal("ADMON", Convert.ToString(TestDb.Scalar("SELECT [CobUsuCod] FROM [TCobros] WHERE [PerConPer] = 200")).TrimEnd());
+		// Due on the closing period's first collection date.
+		Assert.Equal(new DateTime(2026, 3, 10), Convert.ToDateTime(TestDb.Scalar("SELECT [CobFchVen] FROM [TCobros] WHERE [PerConPer] = 200")).Date);
+		Assert.Equal(10000m, Num("SELECT [CobValAbo] FROM [TCobros] WHERE [PerConPer] = 100"));
+	}
+
+	[Fact]
+	public void Wv0257ChargesMonthEndInterestAndMovesItsPeriodOn()
+	{
+		TestDb.Fresh();
+		// Interest type 6, "Fin de mes": pcep109, then the period moves on to April.
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisConFam], [SisGenInt], [SisTipInt]) VALUES (1, 0, 0, 6)");
+		Closing(2026, 3); Closing(2026, 4);
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConIntMor], [SerIntMor]) VALUES (10, 1, 2)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (100, 1, 3, 2026, 10, 7, 100000, 40000)");
+		var session = new SessionStateItemCollection();
+		WebRequest page = WebRequest.Run(PageLink("ADMON"), session);
+
+		WebRequest done = Run(page, session, "vGENINTERESES", "1", "vAINT", "2026", "vMINT", "3", "vTIPO", "2");
+		Assert.Equal(200, done.Status);
+		// 60000 owed at 2%: 1200 into April, due 30 days after the closing date (28 March).
+		Assert.Equal(1200m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [CobNroCuo] = 0 AND [CobMesCob] = 4 AND [CobAnoCob] = 2026 AND [SerEcoCon] = 998 AND [CobConCor] = 7"));
+		Assert.Equal(new DateTime(2026, 4, 27), Convert.ToDateTime(TestDb.Scalar("SELECT [CobFchVen] FROM [TCobros] WHERE [SerEcoCon] = 998")).Date);
+		Assert.Contains("name=\"vMINT\" id=\"vMINT\" value=\"4\"", done.Body);
+	}
+
+	[Fact]
+	public void Wv0257OffsetsBalancesInFavourAndRefusesToCancelAPaidMonth()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisConFam], [SisGenInt], [SisTipInt]) VALUES (1, 0, 0, 1)");
+		Closing(2026, 2); Closing(2026, 3);
+		// Person 100 paid 30000 too much in February; March still owes 50000.
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (100, 0, 2, 2026, 20, 0, 100000, 130000)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (100, 0, 3, 2026, 20, 0, 50000, 0)");
+		var session = new SessionStateItemCollection();
+		WebRequest page = WebRequest.Run(PageLink("ADMON"), session);
+
+		WebRequest done = Run(page, session, "vCRUZARSALDOS", "1");
+		Assert.Contains("Finalizó el proceso de cruzar saldos a favor.", HttpUtility.HtmlDecode(done.Body));
+		Assert.Equal(100000m, Num("SELECT [CobValAbo] FROM [TCobros] WHERE [CobMesCob] = 2"));
+		Assert.Equal(30000m, Num("SELECT [CobValAbo] FROM [TCobros] WHERE [CobMesCob] = 3"));
+		Assert.Equal("ADMON", Convert.ToString(TestDb.Scalar("SELECT [Cobusuari] FROM [TCobros] WHERE [CobMesCob] = 3")).TrimEnd());
+
+		// March has a payment now: its cancellation is refused and nothing goes.
+		done = Run(page, session, "vANUCAUSACION", "1", "vANULARANO", "2026", "vANULARMES", "3");
+		Assert.Contains("No se puede anular la generación, ya que uno o más pagos se han realizado.", HttpUtility.HtmlDecode(done.Body));
+		Assert.Equal(2m, Num("SELECT COUNT(*) FROM [TCobros]"));
+		// An unpaid month is cancelled: its charges go and its assignments can be charged again.
+		TestDb.Exec("INSERT INTO [AluSer] ([PerConPer], [SerEcoCon], [AlSFactSN]) VALUES (300, 30, 1)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (300, 0, 2, 2027, 30, 0, 70000, 0)");
+		done = Run(page, session, "vANUCAUSACION", "1", "vANULARANO", "2027", "vANULARMES", "2");
+		Assert.Contains("Finalizó el proceso de anulación de cobros.", HttpUtility.HtmlDecode(done.Body));
+		Assert.Equal(0m, Num("SELECT COUNT(*) FROM [TCobros] WHERE [CobAnoCob] = 2027"));
+		Assert.Equal(0m, Num("SELECT [AlSFactSN] FROM [AluSer] WHERE [PerConPer] = 300"));
 	}
 }

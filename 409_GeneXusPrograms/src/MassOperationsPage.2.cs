@@ -13,7 +13,7 @@ using System.Web.UI.HtmlControls;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-	public partial class MassOperationsPage : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0257 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Coerces each checkbox, radio and drop-down variable to a value its control can show,

@@ -9,7 +9,7 @@ using GeneXus.Http;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-   public partial class MassOperationsPage : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0257 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Runs before each render or postback: rebuilds the month lists from the currently selected

@@ -4,7 +4,7 @@ using GeneXus.Http;
 using GeneXus.WebControls;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
-   public partial class MassOperationsPage : GXWebComponent, IRequiresSessionState
+   public partial class wv0257 : GXWebComponent, IRequiresSessionState
    {
       /// <summary>
       /// Puts the page back to its starting state: hides the option labels, checkboxes, tables and

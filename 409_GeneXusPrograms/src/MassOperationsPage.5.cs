@@ -17,7 +17,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 namespace GeneXus.Programs {
-   public partial class MassOperationsPage : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0257 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       protected void wb_table3_30_RC2( bool wbgen )
       {

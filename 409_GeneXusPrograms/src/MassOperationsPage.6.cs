@@ -16,7 +16,7 @@ using System.Web;
 using System.Web.Security;
 namespace GeneXus.Programs
 {
-	public partial class MassOperationsPage : GXWebComponent, IRequiresSessionState
+	public partial class wv0257 : GXWebComponent, IRequiresSessionState
 	{
 		/// <summary>
 		/// Declares, for each validation handler, which fields are sent from the client (iparms)

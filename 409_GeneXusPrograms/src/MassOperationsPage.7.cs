@@ -14,9 +14,10 @@ using GeneXus.Http.Server;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
+using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-	public partial class MassOperationsPage : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0257 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		public override void initialize( )
 		{

@@ -7,7 +7,7 @@ using GeneXus.WebControls;
 
 namespace GeneXus.Programs
 {
-	public partial class MassOperationsPage : GXWebComponent, IRequiresSessionState
+	public partial class wv0257 : GXWebComponent, IRequiresSessionState
 	{
 		protected void HandleEvent( )
 		{

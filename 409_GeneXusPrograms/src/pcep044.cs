@@ -10,7 +10,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// Reads the system settings that the credit notes need: SisConFam (1 writes the notes by
-   /// family) and SisFchDft, from the first Sistema row. With no row both come back as given.
+   /// family) and SisFchDft, from the first CONSIS row (the system settings of tconsis). With no row both come back as given.
    /// </summary>
    public class pcep044 : GXProcedure
    {

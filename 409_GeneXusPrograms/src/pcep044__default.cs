@@ -25,7 +25,7 @@ namespace GeneXus.Programs
           prmP00FR2 = new Object[] {
           };
           def= new CursorDef[] {
-              new CursorDef("P00FR2", "SELECT TOP 1 [SisCodSis], [SisConFam], [SisFchDft] FROM [Sistema] ORDER BY [SisCodSis] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00FR2,1, GxCacheFrequency.OFF ,true,true )
+              new CursorDef("P00FR2", "SELECT TOP 1 [SisCodSis], [SisConFam], [SisFchDft] FROM [CONSIS] ORDER BY [SisCodSis] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00FR2,1, GxCacheFrequency.OFF ,true,true )
           };
        }
     }
