@@ -174,7 +174,7 @@ CREATE TABLE [TTmpVent] ([TmpUsuVta] CHAR(20) NOT NULL, [TmpPcVta] CHAR(10) NOT 
 -- country, department and city against these tables and the site against RegInst (RegCodReg added
 -- there); writes Person and Alumno (columns added there) and numbers persons through Serial.
 CREATE TABLE [TipDoc] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL, PRIMARY KEY ([DocCodDoc]));
-CREATE TABLE [Pais] ([PaiConPai] INT NOT NULL, [PaiCodPai] CHAR(3) NULL, [PaiIdiPai] CHAR(20) NULL, [PaiMonLoc] CHAR(20) NULL, [PaiMonPai] CHAR(20) NULL, [PaiNacPai] CHAR(30) NULL, [PaiNomPai] CHAR(40) NULL, [PaiSigMon] CHAR(10) NULL, [PaiCodExp] CHAR(5) NULL, PRIMARY KEY ([PaiConPai]));
+CREATE TABLE [Pais] ([PaiConPai] INT NOT NULL, [PaiCodPai] CHAR(3) NULL, [PaiIdiPai] CHAR(20) NULL, [PaiMonLoc] CHAR(20) NULL, [PaiMonPai] CHAR(20) NULL, [PaiNacPai] CHAR(30) NULL, [PaiNomPai] CHAR(40) NULL, [PaiSigMon] CHAR(10) NULL, [PaiCodExp] CHAR(5) NULL, [PaiCodDia] CHAR(5) NULL, PRIMARY KEY ([PaiConPai]));
 CREATE TABLE [Dptos] ([DptoCod] CHAR(2) NOT NULL, [DptoPai] INT NULL, [DptoNom] CHAR(40) NULL, PRIMARY KEY ([DptoCod]));
 -- Part 028
 -- grp005 (the figures of the requests' charts into the user's GRP001 rows of TmpConEc): the

@@ -6,8 +6,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-   public class ElectronicInvoiceExport : GXProcedure {
-      public ElectronicInvoiceExport( )
+   public class fac003pp : GXProcedure {
+      public fac003pp( )
       {
          // This constructor is used for a standalone run or a submitted run. It creates and owns
          // its context, which is why IsMain is true.
@@ -22,7 +22,7 @@ namespace GeneXus.Programs {
       /// This constructor shares the caller's context and its data stores, so cleanup leaves their
       /// connections open.
       /// </summary>
-      public ElectronicInvoiceExport( IGxContext context )
+      public fac003pp( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -65,8 +65,8 @@ namespace GeneXus.Programs {
       public void executeSubmit( int aP0_AluSedAlu ,
                                  long aP1_RegMatInm )
       {
-         ElectronicInvoiceExport objElectronicInvoiceExport;
-         objElectronicInvoiceExport = new ElectronicInvoiceExport();
+         fac003pp objElectronicInvoiceExport;
+         objElectronicInvoiceExport = new fac003pp();
          objElectronicInvoiceExport.AV13AluSedAlu = aP0_AluSedAlu;
          objElectronicInvoiceExport.AV14RegMatInm = aP1_RegMatInm;
          // The new instance has its own context, built by the parameterless constructor. Handing
@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((ElectronicInvoiceExport)stateInfo).executePrivate();
+            ((fac003pp)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
@@ -278,7 +278,7 @@ namespace GeneXus.Programs {
             // and the site; with no match, nothing is emitted and the job ends silently after the
             // lookups. The registration number is narrowed from long to int here, so a value above
             // int.MaxValue wraps in the default unchecked context.
-            new ElectronicInvoiceEmitter(context ).execute( (int)(AV14RegMatInm), AV13AluSedAlu, AV9SDTFacEle) ;
+            new ElectronicInvoiceProcedure(context ).execute( (int)(AV14RegMatInm), AV13AluSedAlu, AV9SDTFacEle) ;
             break;
          }
          pr_default.close(6);
@@ -365,7 +365,7 @@ namespace GeneXus.Programs {
          A5892FacEleUsu = "";
          // A new structure is created on every initialize, so values from a previous run are not
          // carried into the next one.
-         AV9SDTFacEle = new ElectronicInvoiceStructure(context);
+         AV9SDTFacEle = new SdtSdtFacEle(context);
          P01073_A63PaiConPai = new int[1] ;
          P01073_A64PaiNomPai = new string[] {""} ;
          P01073_n64PaiNomPai = new bool[] {false} ;
@@ -601,7 +601,7 @@ namespace GeneXus.Programs {
       private bool[] P01078_n5917FacRemHor ;
       private int[] P01078_A5918FacRemPer ;
       private bool[] P01078_n5918FacRemPer ;
-      private ElectronicInvoiceStructure AV9SDTFacEle ;
+      private SdtSdtFacEle AV9SDTFacEle ;
    }
 
 }
