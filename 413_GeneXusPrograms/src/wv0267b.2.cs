@@ -461,12 +461,18 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Reruns S112 and then works out the amount still to pay from the debt and the partial
-		/// amount.
+		/// Reruns S112, works out the partial amount of the discount chosen (S162, which nothing else
+		/// calls) and then the amount still to pay from the debt and the partial amount.
 		/// </summary>
 		protected void E1112E2( )
 		{
 			S112 ();
+			if (returnInSub)
+			{
+				returnInSub = true;
+				if (true) return;
+			}
+			S162 ();
 			if (returnInSub)
 			{
 				returnInSub = true;
