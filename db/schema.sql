@@ -1407,3 +1407,5 @@ CREATE VIEW [CEPSISTEMA] AS SELECT [SisCodSis] AS [SisCod], [SisCodSis], [SisCon
 CREATE VIEW [CEPALUMAT] AS SELECT [PerConPer], [AluCodAlu] FROM [Alumno];
 CREATE VIEW [CEPALUMNO] AS SELECT [AluCodAlu], [AluCodFam] FROM [Alumno];
 CREATE VIEW [VCEPPERIODOCON] AS SELECT DISTINCT T1.[PerConPer], T1.[SerEcoCon], T2.[SerEcoNom] FROM [TCobros] T1 INNER JOIN [SerEco] T2 ON T2.[SerEcoCon] = T1.[SerEcoCon];
+-- 421 (ReportConfigUpdater, pro297): the report configuration, as 046's tconrep__default reads it.
+CREATE TABLE [ConRep] ([CRepCodi] CHAR(10) NOT NULL, [CRepNomb] CHAR(50) NULL, [CRepUbic] CHAR(150) NULL, [CRepDesc] VARCHAR(250) NULL, [CRepRuti] SMALLINT NULL, [CRepApli] CHAR(1) NULL, PRIMARY KEY ([CRepCodi]));
