@@ -114,6 +114,8 @@ public class Part412Tests
 		Assert.Equal("1,2", Lines(page));
 		Assert.Equal("180,00", Field(page, "vDEUDA"));
 		Assert.Equal("180,00", Field(page, "vVPAGAR"));
+		page = Post(page, session, "E'DOSALDOS'.", "vPENCODPRO", "ING01", "vTIPOD", "1", "vVALORD", "10,00");
+		Assert.Equal("162,00", Field(page, "vVPAGAR"));
 		Assert.Equal(403, WebRequest.Run(Link("ANA") + "A", session).Status);
 	}
 

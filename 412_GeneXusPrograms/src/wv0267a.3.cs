@@ -80,6 +80,9 @@ namespace GeneXus.Programs {
 			/* Execute user subroutine: 'SUMADEUDA' */
 			S112 ();
 			if (returnInSub) return;
+			/* Execute user subroutine: 'CALCULAR' (the discount's partial amount, which nothing else calls) */
+			S162 ();
+			if (returnInSub) return;
 			AV68VPagar = 0;
 			AssignAttri("", false, "AV68VPagar", StringUtil.LTrimStr( AV68VPagar, 11, 2));
 			AV68VPagar = (decimal)(AV16Deuda-AV74VParcial);
