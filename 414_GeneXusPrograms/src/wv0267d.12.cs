@@ -278,7 +278,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The page: the messages, the person and the approval, the program and its refinancings,
+      /// The page: the messages, the person and the approval, the contract and its refinancings,
       /// the embedded statement, the debt with the discount, the down payment, the instalments
       /// and the billing date, the 36 instalments (amount and due date) and the buttons.
       /// </summary>
