@@ -174,7 +174,7 @@ CREATE TABLE [TTmpVent] ([TmpUsuVta] CHAR(20) NOT NULL, [TmpPcVta] CHAR(10) NOT 
 -- country, department and city against these tables and the site against RegInst (RegCodReg added
 -- there); writes Person and Alumno (columns added there) and numbers persons through Serial.
 CREATE TABLE [TipDoc] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL, PRIMARY KEY ([DocCodDoc]));
-CREATE TABLE [Pais] ([PaiConPai] INT NOT NULL, [PaiCodPai] CHAR(3) NULL, [PaiIdiPai] CHAR(20) NULL, [PaiMonLoc] CHAR(20) NULL, [PaiMonPai] CHAR(20) NULL, [PaiNacPai] CHAR(30) NULL, [PaiNomPai] CHAR(40) NULL, [PaiSigMon] CHAR(10) NULL, [PaiCodExp] CHAR(5) NULL, PRIMARY KEY ([PaiConPai]));
+CREATE TABLE [Pais] ([PaiConPai] INT NOT NULL, [PaiCodPai] CHAR(3) NULL, [PaiIdiPai] CHAR(20) NULL, [PaiMonLoc] CHAR(20) NULL, [PaiMonPai] CHAR(20) NULL, [PaiNacPai] CHAR(30) NULL, [PaiNomPai] CHAR(40) NULL, [PaiSigMon] CHAR(10) NULL, [PaiCodExp] CHAR(5) NULL, [PaiCodDia] CHAR(5) NULL, PRIMARY KEY ([PaiConPai]));
 CREATE TABLE [Dptos] ([DptoCod] CHAR(2) NOT NULL, [DptoPai] INT NULL, [DptoNom] CHAR(40) NULL, PRIMARY KEY ([DptoCod]));
 -- Part 028
 -- grp005 (the figures of the requests' charts into the user's GRP001 rows of TmpConEc): the
@@ -1386,7 +1386,7 @@ CREATE TABLE [Pag] ([PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(1) NOT NULL, [Pag
 CREATE TABLE [PagCue] ([PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(1) NOT NULL, [SerEcoCon] INT NOT NULL, [PerConPer] INT NOT NULL, [PagCuoNro] INT NOT NULL, [PagVlrAbo] DECIMAL(14,2) NULL, PRIMARY KEY ([PagNrDoCr], [PagTiDoCr], [SerEcoCon], [PerConPer], [PagCuoNro]));
 CREATE TABLE [CobCuo] ([PerConPer] INT NOT NULL, [CobConCor] INT NOT NULL, [CobValCob] DECIMAL(15,2) NULL, [CobValAbo] DECIMAL(15,2) NULL, [CobFcUlPa] DATETIME NULL, [CobFacNro] DECIMAL(10,0) NULL, [CobFchVen] DATETIME NULL, [CobFchGen] DATETIME NULL, [CobUsuCod] CHAR(10) NULL, [CobNivCob] CHAR(10) NULL, [ConConsec] INT NULL, [CobTipDes] INT NULL, [CobPorDes] DECIMAL(15,2) NULL, [CobValDes] DECIMAL(15,2) NULL, [SerEcoCon] INT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobNroCuo] INT NOT NULL, PRIMARY KEY ([PerConPer], [CobConCor], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo]));
 CREATE TABLE [TSis] ([SisCodSis] SMALLINT NOT NULL, [SisIntDis] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
-CREATE TABLE [TFcCierre] ([FcCAnoFcM] SMALLINT NOT NULL, [FcCMesFcM] SMALLINT NOT NULL, [FcCCobUno] DATETIME NULL, [FcCCobDos] DATETIME NULL, [FcCCobTre] DATETIME NULL, PRIMARY KEY ([FcCAnoFcM], [FcCMesFcM]));
+CREATE TABLE [TFcCierre] ([FcCAnoFcM] SMALLINT NOT NULL, [FcCMesFcM] SMALLINT NOT NULL, [FcCCobUno] DATETIME NULL, [FcCCobDos] DATETIME NULL, [FcCCobTre] DATETIME NULL, [FcCFchCau] DATETIME NULL, [FcCChkInt] SMALLINT NULL, PRIMARY KEY ([FcCAnoFcM], [FcCMesFcM]));
 CREATE TABLE [TErrores] ([TerSalInt] DECIMAL(18,2) NULL, [TerPerCon] INT NULL, [TerPlaCuo] INT NULL, [TerMes] SMALLINT NULL, [TerAno] SMALLINT NULL, [TerCorrelId] INT NULL);
 CREATE TABLE [TServicioEco] ([SerEcoCon] INT NOT NULL, [SerEcoIntMor] SMALLINT NULL, [SerIntMor] DECIMAL(7,2) NULL, PRIMARY KEY ([SerEcoCon]));
 CREATE TABLE [TSistema] ([SisCodSis] SMALLINT NOT NULL, [SisIntDis] SMALLINT NULL, PRIMARY KEY ([SisCodSis]));
@@ -1414,3 +1414,5 @@ CREATE VIEW [CEPSISTEMA] AS SELECT [SisCodSis] AS [SisCod], [SisCodSis], [SisCon
 CREATE VIEW [CEPALUMAT] AS SELECT [PerConPer], [AluCodAlu] FROM [Alumno];
 CREATE VIEW [CEPALUMNO] AS SELECT [AluCodAlu], [AluCodFam] FROM [Alumno];
 CREATE VIEW [VCEPPERIODOCON] AS SELECT DISTINCT T1.[PerConPer], T1.[SerEcoCon], T2.[SerEcoNom] FROM [TCobros] T1 INNER JOIN [SerEco] T2 ON T2.[SerEcoCon] = T1.[SerEcoCon];
+-- 421 (ReportConfigUpdater, pro297): the report configuration, as 046's tconrep__default reads it.
+CREATE TABLE [ConRep] ([CRepCodi] CHAR(10) NOT NULL, [CRepNomb] CHAR(50) NULL, [CRepUbic] CHAR(150) NULL, [CRepDesc] VARCHAR(250) NULL, [CRepRuti] SMALLINT NULL, [CRepApli] CHAR(1) NULL, PRIMARY KEY ([CRepCodi]));
