@@ -1,6 +1,7 @@
 using System;
 using System.Threading;
 using System.Data.SqlTypes;
+using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.Types;
 using GeneXus.Procedure;
@@ -18,7 +19,7 @@ namespace GeneXus.Programs {
    /// Procedure that deletes log rows for one teacher, group, period, period value and log code,
    /// together with their related records, and then commits.
    /// </summary>
-   public class StudentLogPurge : GXProcedure
+   public class pro212 : GXProcedure
    {
       private short AV16LoaPerVal ;
       private short A1560LoAPerVal ;
@@ -56,7 +57,7 @@ namespace GeneXus.Programs {
       /// Standalone use. This instance owns a fresh context, so cleanup also closes its
       /// connections.
       /// </summary>
-      public StudentLogPurge( )
+      public pro212( )
       {
          context = new GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -69,7 +70,7 @@ namespace GeneXus.Programs {
       /// Called from another procedure. It shares the caller's context and leaves its connections
       /// open.
       /// </summary>
-      public StudentLogPurge( IGxContext context )
+      public pro212( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -101,8 +102,8 @@ namespace GeneXus.Programs {
                                  string aP3_ProCodPro ,
                                  string aP4_LoaCodLog )
       {
-         StudentLogPurge objStudentLogPurge;
-         objStudentLogPurge = new StudentLogPurge();
+         pro212 objStudentLogPurge;
+         objStudentLogPurge = new pro212();
          objStudentLogPurge.AV15LoaPeriod = aP0_LoaPeriod;
          objStudentLogPurge.AV16LoaPerVal = aP1_LoaPerVal;
          objStudentLogPurge.AV17EdaCodGru = aP2_EdaCodGru;
@@ -123,7 +124,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((StudentLogPurge)stateInfo).executePrivate();
+            ((pro212)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
