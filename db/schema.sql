@@ -1397,3 +1397,6 @@ CREATE TABLE [TSubCostos] ([SubCosCod] INT NOT NULL, [SubCosAlt] CHAR(25) NULL, 
 CREATE TABLE [TDeudCreditos] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(1) NULL, [DCrFchRec] DATETIME NULL, [PerConPer] INT NULL, PRIMARY KEY ([DCrNroDCr]));
 -- 410's CreditNoteExporter reads the debit/credit documents as DebitoCredito: DcoCru (004, 015) as it is.
 CREATE VIEW [DebitoCredito] AS SELECT * FROM [DcoCru];
+-- 424's UserContextLoader (called by 410's wv0258): the user's TmpAta rows and TTmpArhD.
+CREATE TABLE [TmpAta] ([TmpAtaUsu] CHAR(20) NOT NULL, [TmpAtaDir] CHAR(200) NOT NULL, PRIMARY KEY ([TmpAtaUsu], [TmpAtaDir]));
+CREATE TABLE [TTmpArhD] ([TmpArcNro] INT NOT NULL, [TmpArcUsu] CHAR(20) NULL, PRIMARY KEY ([TmpArcNro]));

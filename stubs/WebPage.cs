@@ -206,6 +206,8 @@ namespace GeneXus.Http
 
 		/// <summary>Records an attribute's new value for the answer to an Ajax request.</summary>
 		protected void AssignAttri(string prefix, bool isStatic, string name, string value) { assigned[prefix + name] = value ?? ""; }
+		/// <summary>A value given as an object (a parameter read back in setparameters) is sent as its text.</summary>
+		protected void AssignAttri(string prefix, bool isStatic, string name, object value) { AssignAttri(prefix, isStatic, name, value == null ? null : Convert.ToString(value)); }
 
 		protected void AssignProp(string prefix, bool isStatic, string control, string property, string value, bool toggleJsOutput)
 		{
@@ -273,6 +275,8 @@ namespace GeneXus.Http
 		protected void disableJsOutput() { jsOutputDisabled = true; }
 		protected void enableJsOutput() { jsOutputDisabled = false; }
 		protected void AddString(string s) { context.WriteHtmlText(s); }
+		/// <summary>The answer of a list's data request (a dynamic list's items) is JSON.</summary>
+		protected void GXSetHeaderInJSon() { if (context.HttpContext != null) context.HttpContext.Response.ContentType = "application/json"; }
 		/// <summary>The response of the request the page answers (the context's).</summary>
 		protected GeneXus.Http.Server.GxHttpResponse GX_webresponse { get { return context.GX_webresponse; } }
 

@@ -12,7 +12,7 @@ using GeneXus.Resources;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs
 {
-	public partial class FinancialReportsPage : GXHttpHandler, IRequiresSessionState
+	public partial class wv0258 : GXHttpHandler, IRequiresSessionState
 	{
       /// <summary>
       /// Shows only the start and end date fields and hides every other filter the method covers.

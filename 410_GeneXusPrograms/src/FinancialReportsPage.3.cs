@@ -13,7 +13,7 @@ using GeneXus.Http;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
-	public partial class FinancialReportsPage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0258 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Default layout shows only the start and end dates and the campus selector; year, month,

@@ -35,7 +35,7 @@ using GeneXus.Themes;
 using GeneXus.Deploy.AzureFunction;
 namespace GeneXus.Programs
 {
-	public partial class FinancialReportsPage : GXHttpHandler, IRequiresSessionState
+	public partial class wv0258 : GXHttpHandler, IRequiresSessionState
 	{
 		/// <summary>
 		/// Objects and defaults must be created before the parameter is read; initialize() resets

@@ -18,7 +18,7 @@ using GeneXus.Http.Client;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {
-	public partial class FinancialReportsPage : GXHttpHandler, IRequiresSessionState
+	public partial class wv0258 : GXHttpHandler, IRequiresSessionState
 	{
 		/// <summary>
 		/// Fills the sub-report dropdown from DynAjaxCodes. On an Ajax refresh of dynamic controls

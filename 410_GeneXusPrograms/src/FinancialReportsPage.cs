@@ -14,7 +14,8 @@ using GeneXus.Web;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Programs;
-public partial class FinancialReportsPage : GXHttpHandler, IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0258 : GXHttpHandler, IRequiresSessionState
 {
    /// <summary>
    /// Dispatches on ReportCode by exact string match; an unmatched code does nothing. Most branches
@@ -25,7 +26,7 @@ public partial class FinancialReportsPage : GXHttpHandler, IRequiresSessionState
    {
       // Runs again before building the RCER140 link, so that report sees the context freshly
       // loaded for UserCode.
-      new UserContextLoader( context).execute(  UserCode) ;
+      new UserContextLoader( context).execute( ref  UserCode) ;
       // AV55fchfin2 is the end date at midnight. Only RCER049 sends it, as its first parameter, in
       // place of StartDate.
       AV54fecha2 = context.localUtil.DToC( AV45FechaF, 2, "/") + " 00:00:00";
@@ -234,7 +235,7 @@ public partial class FinancialReportsPage : GXHttpHandler, IRequiresSessionState
       }
       else if ( StringUtil.StrCmp(ReportCode, "RCER140") == 0 )
       {
-         new UserContextLoader( context).execute(  UserCode) ;
+         new UserContextLoader( context).execute( ref  UserCode) ;
          GXKey = Crypto.GetSiteKey( );
          GXEncryptionTmp = "arcer140.aspx" + UrlEncode(StringUtil.RTrim(UserCode)) + "," + UrlEncode(DateTimeUtil.FormatDateTimeParm( StartDate)) + "," + UrlEncode(DateTimeUtil.FormatDateTimeParm( AV51fchfin));
          CallWebObject(formatLink("arcer140.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6)
@@ -285,7 +286,7 @@ public partial class FinancialReportsPage : GXHttpHandler, IRequiresSessionState
       {
          // Builds the data before the acer400 link opens. The page reads the result for the same
          // user and range.
-         new ReportDataBuilder(context ).execute(  UserCode,  StartDate,  AV51fchfin) ;
+         new pro304(context ).execute(  UserCode,  StartDate,  AV51fchfin) ;
          GXKey = Crypto.GetSiteKey( );
          GXEncryptionTmp = "acer400.aspx" + UrlEncode(StringUtil.RTrim(UserCode)) + "," + UrlEncode(DateTimeUtil.FormatDateTimeParm( StartDate)) + "," + UrlEncode(DateTimeUtil.FormatDateTimeParm( AV51fchfin));
          CallWebObject(formatLink("acer400.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6)
@@ -335,34 +336,34 @@ public partial class FinancialReportsPage : GXHttpHandler, IRequiresSessionState
       {
          // executeSubmit queues the export and returns, so the message only says the job was
          // started. The file appears later under the Processes button.
-         new ReceivedPaymentsExporter(context ).executeSubmit(  UserCode,  AV81RegConReg,  StartDate,  AV51fchfin) ;
+         new aalp031(context ).executeSubmit(  UserCode,  AV81RegConReg,  StartDate,  AV51fchfin) ;
          GX_msglist.addItem("El archivo ha sido generado, por favor ingrese al boton Procesos y verifique - Reporte Pagos Recibidos");
       }
       else if ( StringUtil.StrCmp(ReportCode, "ALP008") == 0 )
       {
-         new CollectionsReportExporter(context ).executeSubmit( UserCode,  StartDate,  AV51fchfin) ;
+         new zentavia(context ).executeSubmit(  UserCode,  StartDate,  AV51fchfin,  AV81RegConReg) ;
          GX_msglist.addItem("El archivo ha sido generado, por favor ingrese al boton Procesos y verifique - Informe Cobranzas");
       }
       else if ( StringUtil.StrCmp(ReportCode, "ALP009") == 0 )
       {
-         new InvoiceListExporter(context ).executeSubmit(  UserCode,  StartDate,  AV51fchfin,  AV81RegConReg) ;
+         new aalp009(context ).executeSubmit(  UserCode,  StartDate,  AV51fchfin,  AV81RegConReg) ;
          GX_msglist.addItem("El archivo ha sido generado, por favor ingrese al boton Procesos y verifique - Relación de Facturas");
       }
       else if ( StringUtil.StrCmp(ReportCode, "ALP0010") == 0 )
       {
-         new StudentRelationExporter(context ).executeSubmit(  UserCode,  AV81RegConReg,  StartDate,  AV51fchfin) ;
+         new aalp0010(context ).executeSubmit(  UserCode,  AV81RegConReg,  StartDate,  AV51fchfin) ;
          GX_msglist.addItem("El archivo ha sido generado, por favor ingrese al boton Procesos y verifique - Relación Estudiantes");
       }
       else if ( StringUtil.StrCmp(ReportCode, "ALP011") == 0 )
       {
          // Uses only the end timestamp. The start date doesn't affect this export.
-         new InvoiceBalanceExporter(context ).executeSubmit(  UserCode,  AV51fchfin,  AV81RegConReg) ;
+         new aalp011(context ).executeSubmit(  UserCode,  AV51fchfin,  AV81RegConReg) ;
          GX_msglist.addItem("El archivo ha sido generado, por favor ingrese al boton Procesos y verifique - Relación Saldos de Factura");
       }
       else if ( StringUtil.StrCmp(ReportCode, "EXP001") == 0 )
       {
          // No message is shown after queuing, unlike the other exports.
-         new ExportRunner(context ).executeSubmit(  UserCode,  StartDate,  AV51fchfin) ;
+         new CreditNoteExporter(context ).executeSubmit(  UserCode,  StartDate,  AV51fchfin) ;
       }
       else if ( StringUtil.StrCmp(ReportCode, "EXP002") == 0 )
       {
@@ -371,8 +372,9 @@ public partial class FinancialReportsPage : GXHttpHandler, IRequiresSessionState
       }
       else if ( StringUtil.StrCmp(ReportCode, "ALP013") == 0 )
       {
-         new OverdueInstallmentsExporter(context ).executeSubmit(  UserCode,  StartDate,  AV51fchfin,  AV81RegConReg) ;
+         new aalp013(context ).executeSubmit(  UserCode,  StartDate,  AV51fchfin,  AV81RegConReg) ;
          GX_msglist.addItem("El archivo ha sido generado, por favor ingrese al boton Procesos y verifique - Exportador de cuotas vencidas");
       }
    }
+}
 }

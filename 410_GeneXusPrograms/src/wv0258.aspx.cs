@@ -6,7 +6,7 @@ using System.Web.SessionState;
 
 namespace GeneXus.Programs
 {
-    public partial class FinancialReportsPage : GXHttpHandler, IRequiresSessionState
+    public partial class wv0258 : GXHttpHandler, IRequiresSessionState
     {
         /// <summary>
         /// Sets the page's initial state: reads the system page header, hides every filter control
@@ -110,7 +110,7 @@ namespace GeneXus.Programs
             AssignProp("", false, dynavRegconreg_Internalname, "Visible", StringUtil.LTrimStr((decimal)(dynavRegconreg.Visible), 5, 0), true);
             // The academic period code is loaded last, after all the controls are hidden. It is
             // formatted with up to 5 digits.
-            new PeriodCodeLoader(context).execute(out peaCode );
+            new DefaultPeriodLookup(context).execute(out peaCode );
             AssignAttri("", false, "AV9PeACodPeA", StringUtil.LTrimStr((decimal)(peaCode), 5, 0));
         }
     }
