@@ -167,7 +167,7 @@ CREATE TABLE [DocIdentidad] ([DocCodDoc] INT NOT NULL, [DocDesDoc] CHAR(50) NULL
 -- Admision, Regional and SerEco, and logs in LogTrn through pcarlog.
 CREATE TABLE [TmpPagos] ([TpaUsuCod] CHAR(20) NOT NULL, [TpaPerCon] INT NOT NULL, [TpaAnoCob] SMALLINT NOT NULL, [TpaMesCob] SMALLINT NOT NULL, [TpaNroCuo] INT NOT NULL, [TpaSerEco] INT NOT NULL, [TpaSerCon] INT NOT NULL, [TpaNomSer] CHAR(100) NULL, [TpaValCob] DECIMAL(11,2) NULL, [TpaValAbo] DECIMAL(11,2) NULL, [TpaNroDia] INT NULL, [TpaValInt] DECIMAL(11,2) NULL, [TpaFecGen] DATETIME NULL, [TpaFecUpa] DATETIME NULL, [TpaNombre] CHAR(50) NULL, [TpaSerCod] CHAR(12) NULL, [TpaFchVen] DATETIME NULL, [TpaAbono] DECIMAL(11,2) NULL, [TpaConTra] CHAR(20) NULL, [TpaFacNro] DECIMAL(10,0) NULL, [TpaVlrNcc] DECIMAL(11,2) NULL, [TpaVlrAbo] DECIMAL(11,2) NULL, [TpaValDes] DECIMAL(11,2) NULL, PRIMARY KEY ([TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco], [TpaSerCon]));
 CREATE TABLE [TTmpPagC] ([TmpPcoUsu] CHAR(20) NOT NULL, [TmpPcoNpc] CHAR(10) NOT NULL, [TmpPcoCon] INT NOT NULL, [TmpPcoCos] INT NOT NULL, [TmpPcoPer] INT NULL, [TmpPcoVde] DECIMAL(15,2) NULL, [TmpPcoAbo] DECIMAL(15,2) NULL, PRIMARY KEY ([TmpPcoUsu], [TmpPcoNpc], [TmpPcoCon], [TmpPcoCos]));
-CREATE TABLE [TTmpVent] ([TmpUsuVta] CHAR(20) NOT NULL, [TmpPcVta] CHAR(10) NOT NULL, [TmpCodArt] CHAR(15) NOT NULL, [TmpConCor] INT NOT NULL, [TmpDesArt] VARCHAR(80) NULL, [TmpVlrUni] DECIMAL(15,2) NULL, [TmpCalVta] CHAR(20) NULL, [TmpCanArt] INT NULL, [TmpPorVta] DECIMAL(6,2) NULL, PRIMARY KEY ([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor]));
+CREATE TABLE [TTmpVent] ([TmpUsuVta] CHAR(20) NOT NULL, [TmpPcVta] CHAR(10) NOT NULL, [TmpCodArt] CHAR(15) NOT NULL, [TmpConCor] INT NOT NULL, [TmpDesArt] VARCHAR(80) NULL, [TmpVlrUni] DECIMAL(15,2) NULL, [TmpCalVta] CHAR(20) NULL, [TmpCanArt] INT NULL, [TmpPorVta] DECIMAL(6,2) NULL, [TmpVlrImp] DECIMAL(15,2) NULL, [TmpPfiVta] DECIMAL(15,2) NULL, PRIMARY KEY ([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor]));
 
 -- part 027
 -- enrollperson (REST service rest/enrollperson): enrols a person, checking the document type,
@@ -806,7 +806,7 @@ CREATE TABLE [PerCon] ([PerConPer] INT NOT NULL, [PerNomCom] CHAR(30) NULL, PRIM
 -- students and persons, service accounts, cost centres and payment means.
 CREATE TABLE [Servicios] ([SerCodCon] INT NOT NULL, [SerDesExt] CHAR(15) NULL, PRIMARY KEY ([SerCodCon]));
 CREATE TABLE [Alumnos] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, [AluCodFam] CHAR(10) NULL, [AluConRes] INT NULL, PRIMARY KEY ([AluCodAlu]));
-CREATE TABLE [Personas] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(15) NULL, [PerNomCom] VARCHAR(100) NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(4) NULL, [PerMunNac] CHAR(4) NULL, [PerDepMun] CHAR(4) NULL, [PerPriApe] CHAR(20) NULL, [PerSegApe] CHAR(20) NULL, [PerSegNom] CHAR(20) NULL, [PerNombre] CHAR(20) NULL, [PerDirecc] VARCHAR(100) NULL, [PerTelefo] BIGINT NULL, [PerTelCel] CHAR(20) NULL, [PerTipDoc] INT NULL, [PerPagWeb] VARCHAR(100) NULL, [PerLugExp] CHAR(40) NULL, [PerSAPCon] SMALLINT NULL, [PerCodPos] CHAR(10) NULL, [PerDptRes] CHAR(4) NULL, [PerCiuRes] CHAR(4) NULL, [PerResFis] CHAR(7) NULL, PRIMARY KEY ([PerConPer]));
+CREATE TABLE [Personas] ([PerConPer] INT NOT NULL, [PerNumDoc] CHAR(15) NULL, [PerNomCom] VARCHAR(100) NULL, [PerPaiNac] INT NULL, [PerDepNac] CHAR(4) NULL, [PerMunNac] CHAR(4) NULL, [PerDepMun] CHAR(4) NULL, [PerPriApe] CHAR(20) NULL, [PerSegApe] CHAR(20) NULL, [PerSegNom] CHAR(20) NULL, [PerNombre] CHAR(20) NULL, [PerDirecc] VARCHAR(100) NULL, [PerTelefo] BIGINT NULL, [PerTelCel] CHAR(20) NULL, [PerTipDoc] INT NULL, [PerPagWeb] VARCHAR(100) NULL, [PerLugExp] CHAR(40) NULL, [PerSAPCon] SMALLINT NULL, [PerCodPos] CHAR(10) NULL, [PerDptRes] CHAR(4) NULL, [PerCiuRes] CHAR(4) NULL, [PerResFis] CHAR(7) NULL, [PerCatAfi] CHAR(1) NULL, PRIMARY KEY ([PerConPer]));
 CREATE TABLE [ServiciosEconomicos] ([SerEcoCon] INT NOT NULL, [SerCtaCar] CHAR(10) NULL, [SerCtaIng] CHAR(10) NULL, [SerCtaPas] CHAR(10) NULL, [CenCosCod] BIGINT NULL, [SubCosCod] INT NULL, [SerEcoNom] CHAR(60) NULL, [SerEstSer] CHAR(1) NULL, PRIMARY KEY ([SerEcoCon]));
 CREATE TABLE [Centrocosto] ([CenCosCod] BIGINT NOT NULL, [CenCosAlt] CHAR(20) NULL, PRIMARY KEY ([CenCosCod]));
 CREATE TABLE [MediosPago] ([MPgConMPg] INT NOT NULL, [MPgNrCuCo] CHAR(15) NULL, [MpgConFlu] SMALLINT NULL, [MpgCtaNro] CHAR(15) NULL, [MpgCenCos] BIGINT NULL, [MPgDesMPg] CHAR(60) NULL, [MpgEstMpg] SMALLINT NULL, PRIMARY KEY ([MPgConMPg]));
@@ -1397,6 +1397,23 @@ CREATE TABLE [TSubCostos] ([SubCosCod] INT NOT NULL, [SubCosAlt] CHAR(25) NULL, 
 CREATE TABLE [TDeudCreditos] ([DCrNroDCr] INT NOT NULL, [DCrTipDCr] CHAR(1) NULL, [DCrFchRec] DATETIME NULL, [PerConPer] INT NULL, PRIMARY KEY ([DCrNroDCr]));
 -- 410's CreditNoteExporter reads the debit/credit documents as DebitoCredito: DcoCru (004, 015) as it is.
 CREATE VIEW [DebitoCredito] AS SELECT * FROM [DcoCru];
+-- 410's pcep110 (debt and payments of the paying parents): its own tables as its SQL names them.
+CREATE TABLE [SchCobros] ([CobId] INT NOT NULL, [CobPadPer1] INT NULL, [CobAluCod] CHAR(20) NULL, [CobBonCoeExe] CHAR(1) NULL, [CobParEst] CHAR(1) NULL, [CobCodPea] INT NULL, [CobAnuFla] CHAR(1) NULL, [CobFecVen] DATETIME NULL, PRIMARY KEY ([CobId]));
+CREATE TABLE [SchCobEspecial] ([CobId] INT NOT NULL, [CobValCob] DECIMAL(15,2) NULL, PRIMARY KEY ([CobId]));
+CREATE TABLE [CupoAlumno] ([CUPAluCod] CHAR(20) NOT NULL, PRIMARY KEY ([CUPAluCod]));
+CREATE TABLE [PeriodoAcademico] ([PeaCodPea] INT NOT NULL, PRIMARY KEY ([PeaCodPea]));
+CREATE TABLE [Asignaturas] ([AsiCupNro] INT NOT NULL, [PrPCodPrP] INT NOT NULL, [AsiPeACod] INT NULL, [AsiPerCon] INT NULL, PRIMARY KEY ([AsiCupNro], [PrPCodPrP]));
+CREATE TABLE [ProgramaPerspectiva] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(15) NULL, PRIMARY KEY ([PrPCodPrP]));
+-- 418's pcep010 reads the credit balances and charges under other names: CEPSALEMI is SAFPER (which
+-- pcep006 lowers), CEPCOBRANZA is TCobros (paid by pcep008) with its service as CobPerCob, CEPSISTEMA
+-- is Sistema (SisCod its key), CEPALUMAT and CEPALUMNO are Alumno, and VCEPPERIODOCON gives the
+-- services charged to a person with their names (TCobros and SerEco).
+CREATE VIEW [CEPSALEMI] AS SELECT * FROM [SAFPER];
+CREATE VIEW [CEPCOBRANZA] AS SELECT *, [SerEcoCon] AS [CobPerCob] FROM [TCobros];
+CREATE VIEW [CEPSISTEMA] AS SELECT [SisCodSis] AS [SisCod], [SisCodSis], [SisConFam] FROM [Sistema];
+CREATE VIEW [CEPALUMAT] AS SELECT [PerConPer], [AluCodAlu] FROM [Alumno];
+CREATE VIEW [CEPALUMNO] AS SELECT [AluCodAlu], [AluCodFam] FROM [Alumno];
+CREATE VIEW [VCEPPERIODOCON] AS SELECT DISTINCT T1.[PerConPer], T1.[SerEcoCon], T2.[SerEcoNom] FROM [TCobros] T1 INNER JOIN [SerEco] T2 ON T2.[SerEcoCon] = T1.[SerEcoCon];
 -- 424's UserContextLoader (called by 410's wv0258): the user's TmpAta rows and TTmpArhD.
 CREATE TABLE [TmpAta] ([TmpAtaUsu] CHAR(20) NOT NULL, [TmpAtaDir] CHAR(200) NOT NULL, PRIMARY KEY ([TmpAtaUsu], [TmpAtaDir]));
 CREATE TABLE [TTmpArhD] ([TmpArcNro] INT NOT NULL, [TmpArcUsu] CHAR(20) NULL, PRIMARY KEY ([TmpArcNro]));
