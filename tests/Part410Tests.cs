@@ -89,7 +89,7 @@ public class Part410Tests
 
 	/// <summary>Report groups 15 and 16 (REPORTES_SUB) with their reports (REPORTES_REC), payment
 	/// sites 5 and 7 (MediosPago, 7 closed), the campus 1 (RegInst), the periods 20261 and 20262
-	/// (the system's, CONSIS.SiPerAct, is 20262).</summary>
+	/// (the system's, Sistema.SiPerAct, is 20261).</summary>
 	static SessionStateItemCollection Panel()
 	{
 		TestDb.Fresh();
@@ -99,7 +99,8 @@ public class Part410Tests
 		TestDb.Exec("INSERT INTO [MediosPago] ([MPgConMPg], [MPgDesMPg], [MpgEstMpg]) VALUES (5, 'Banco Uno', 1), (7, 'Cerrado', 0)");
 		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (1, 'Sede Norte')");
 		TestDb.Exec("INSERT INTO [Periodo] ([PeaCodPea]) VALUES (20261), (20262)");
-		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisPagCab], [SiPerAct]) VALUES (1, 'Rep', 20262)");
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisPagCab]) VALUES (1, 'Rep')");
+		TestDb.Exec("INSERT INTO [Sistema] ([SisCodSis], [SiPerAct]) VALUES (1, 20261)");
 		return new SessionStateItemCollection();
 	}
 
@@ -115,7 +116,7 @@ public class Part410Tests
 		WebRequest page = WebRequest.Run(Link("ADMON"), session);
 		Assert.Equal(200, page.Status);
 		Assert.Contains("<option value=\"16\">Causacion</option>", page.Body);
-		Assert.Contains("name=\"vPEACODPEA\" id=\"vPEACODPEA\" value=\"20262\"", page.Body);
+		Assert.Contains("name=\"vPEACODPEA\" id=\"vPEACODPEA\" value=\"20261\"", page.Body);
 		Assert.DoesNotContain("Reporte de Causacion Mensual", page.Body);
 		WebRequest group = Post(page, session, "vREPCODSUB_client", "vREPCODSUB", "16");
 		Assert.Contains("<option value=\"RCER009\">Reporte de Causacion Mensual</option>", group.Body);
