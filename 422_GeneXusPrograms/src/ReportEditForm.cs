@@ -11,9 +11,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {
-	public class ReportEditForm : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public class wv0286 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
-		public ReportEditForm( )
+		public wv0286( )
 		{
 			context = new GeneXus.Application.GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -22,7 +22,7 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public ReportEditForm( IGxContext context )
+		public wv0286( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -869,14 +869,14 @@ namespace GeneXus.Programs
 							{
 								if ( AV12RepCodSub == 1 )
 								{
-									new SaveReportFile(context ).execute(  ref  AV11RepCodRep, ref  AV13RepNomRec, ref  AV15RepUbiPer, ref  AV33RepFilAgr) ;
+									new ReportConfigUpdater(context ).execute(  ref  AV11RepCodRep, ref  AV13RepNomRec, ref  AV15RepUbiPer, ref  AV33RepFilAgr) ;
 									AssignAttri("", false, "AV11RepCodRep", AV11RepCodRep);
 									AssignAttri("", false, "AV13RepNomRec", AV13RepNomRec);
 									AssignAttri("", false, "AV33RepFilAgr", StringUtil.Str( (decimal)(AV33RepFilAgr), 1, 0));
 								}
 								else
 								{
-									new SaveReportConfig(context ).execute(  ref  AV12RepCodSub, ref  AV11RepCodRep, ref  AV13RepNomRec, ref  AV15RepUbiPer, ref  AV14RepRutPer, ref  AV27RepFilAno, ref  AV28RepFilMes, ref  AV29RepFilFcI, ref  AV30RepFilfcf, ref  AV31RepFilPer, ref  AV33RepFilAgr, ref  AV32RepFilSPa, ref  AV34RepFilSal, ref  AV35RepFilVal, ref  AV37Tipo) ;
+									new ReportSubscriptionUpdater(context ).execute(  ref  AV12RepCodSub, ref  AV11RepCodRep, ref  AV13RepNomRec, ref  AV15RepUbiPer, ref  AV14RepRutPer, ref  AV27RepFilAno, ref  AV28RepFilMes, ref  AV29RepFilFcI, ref  AV30RepFilfcf, ref  AV31RepFilPer, ref  AV33RepFilAgr, ref  AV32RepFilSPa, ref  AV34RepFilSal, ref  AV35RepFilVal, ref  AV37Tipo) ;
 									AssignAttri("", false, "AV12RepCodSub", StringUtil.LTrimStr( (decimal)(AV12RepCodSub), 4, 0));
 									AssignAttri("", false, "AV11RepCodRep", AV11RepCodRep);
 									AssignAttri("", false, "AV13RepNomRec", AV13RepNomRec);
@@ -905,14 +905,14 @@ namespace GeneXus.Programs
 							{
 								if ( AV12RepCodSub == 1 )
 								{
-									new SaveReportFile(context ).execute(  ref  AV11RepCodRep, ref  AV13RepNomRec, ref  AV15RepUbiPer, ref  AV33RepFilAgr) ;
+									new ReportConfigUpdater(context ).execute(  ref  AV11RepCodRep, ref  AV13RepNomRec, ref  AV15RepUbiPer, ref  AV33RepFilAgr) ;
 									AssignAttri("", false, "AV11RepCodRep", AV11RepCodRep);
 									AssignAttri("", false, "AV13RepNomRec", AV13RepNomRec);
 									AssignAttri("", false, "AV33RepFilAgr", StringUtil.Str( (decimal)(AV33RepFilAgr), 1, 0));
 								}
 								else
 								{
-									new SaveReportConfig(context ).execute(  ref  AV12RepCodSub, ref  AV11RepCodRep, ref  AV13RepNomRec, ref  AV23RepUbiPer1, ref  AV14RepRutPer, ref  AV27RepFilAno, ref  AV28RepFilMes, ref  AV29RepFilFcI, ref  AV30RepFilfcf, ref  AV31RepFilPer, ref  AV33RepFilAgr, ref  AV32RepFilSPa, ref  AV34RepFilSal, ref  AV35RepFilVal, ref  AV37Tipo) ;
+									new ReportSubscriptionUpdater(context ).execute(  ref  AV12RepCodSub, ref  AV11RepCodRep, ref  AV13RepNomRec, ref  AV23RepUbiPer1, ref  AV14RepRutPer, ref  AV27RepFilAno, ref  AV28RepFilMes, ref  AV29RepFilFcI, ref  AV30RepFilfcf, ref  AV31RepFilPer, ref  AV33RepFilAgr, ref  AV32RepFilSPa, ref  AV34RepFilSal, ref  AV35RepFilVal, ref  AV37Tipo) ;
 									AssignAttri("", false, "AV12RepCodSub", StringUtil.LTrimStr( (decimal)(AV12RepCodSub), 4, 0));
 									AssignAttri("", false, "AV11RepCodRep", AV11RepCodRep);
 									AssignAttri("", false, "AV13RepNomRec", AV13RepNomRec);
