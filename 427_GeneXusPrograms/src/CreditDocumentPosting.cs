@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
 	/// Posts a credit document, applies it to the user's pending charges and interest, and stores
 	/// any overpayment as a balance in favour. All writes are committed together in cleanup.
 	/// </summary>
-	public class CreditDocumentPosting : GXProcedure {
+	public class pro230 : GXProcedure {
 		private short AV52DcrMotDia ;
 		private short A1265SisCodSis ;
 		private short A1290SisConFam ;
@@ -229,7 +229,7 @@ namespace GeneXus.Programs {
 		/// Builds its own context and marks itself main, so cleanup closes the connections when the
 		/// run ends.
 		/// </summary>
-		public CreditDocumentPosting( )
+		public pro230( )
 		{
 			context = new GeneXus.Application.GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Shares the caller's context, so the caller keeps ownership of the connections.
 		/// </summary>
-		public CreditDocumentPosting( IGxContext context )
+		public pro230( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -356,8 +356,8 @@ namespace GeneXus.Programs {
 								   out string aP18_OK1 ,
 								   out string aP19_OK2 )
 		{
-			CreditDocumentPosting objCreditDocumentPosting;
-			objCreditDocumentPosting = new CreditDocumentPosting();
+			pro230 objCreditDocumentPosting;
+			objCreditDocumentPosting = new pro230();
 			objCreditDocumentPosting.AV36DCrUsuCod = aP0_DCrUsuCod;
 			objCreditDocumentPosting.AV15DCrTipDCr = aP1_DCrTipDCr;
 			objCreditDocumentPosting.AV16DCrFchRec = aP2_DCrFchRec;
@@ -392,7 +392,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((CreditDocumentPosting)stateInfo).executePrivate();
+				((pro230)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
