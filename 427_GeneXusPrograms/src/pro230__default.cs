@@ -14,7 +14,9 @@ namespace GeneXus.Programs {
 	/// TpaAbono is what pro228 records as paid), 2 the document (DcoCru), 4 the charge's payment
 	/// (TCobros), 5-6 and 11-12 the payment rows (Pagos), 7-10 the balance in favour (SALFA and
 	/// SAFPER), 13-14 the interest's charge (TCobros). An update adds the amount to the row that is
-	/// already there.
+	/// already there; the interest's update, as pro230a's, only to a charge not yet paid on that
+	/// date (the charge's key is the paid charge's, which 4 has just dated, so its paid amount stays
+	/// what 4 gave it, and the interest stands in the payment row).
 	/// </summary>
 	public class pro230__default : DataStoreHelperBase, IDataStoreHelper
 	{
@@ -214,7 +216,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P00IH13", "INSERT INTO [Pagos]([PerConPer], [PagMesPag], [PagAnoPag], [SerEcoCon], [PagNrDoCr], [PagTiDoCr], [PagCuoNro], [PagVlrAbo]) VALUES(@PerConPer, @PagMesPag, @PagAnoPag, @SerEcoCon, @PagNrDoCr, @PagTiDoCr, @PagCuoNro, @PagVlrAbo)", GxErrorMask.GX_NOMASK,prmP00IH13)
 					,new CursorDef("P00IH14", "UPDATE [Pagos] SET [PagVlrAbo]=[PagVlrAbo] + @PagVlrAbo  WHERE [PerConPer] = @PerConPer AND [PagMesPag] = @PagMesPag AND [PagAnoPag] = @PagAnoPag AND [SerEcoCon] = @SerEcoCon AND [PagNrDoCr] = @PagNrDoCr AND [PagTiDoCr] = @PagTiDoCr AND [PagCuoNro] = @PagCuoNro", GxErrorMask.GX_NOMASK,prmP00IH14)
 					,new CursorDef("P00IH15", "INSERT INTO [TCobros]([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobFcUlPa], [CobFacNro], [CobFchGen]) VALUES(@PerConPer, @CobNroCuo, @CobMesCob, @CobAnoCob, @SerEcoCon, @CobConCor, @CobValCob, @CobValAbo, @CobFcUlPa, @CobFacNro, @CobFchGen)", GxErrorMask.GX_NOMASK,prmP00IH15)
-					,new CursorDef("P00IH16", "UPDATE [TCobros] SET [CobFcUlPa]=@CobFcUlPa, [CobValAbo]=[CobValAbo] + @CobValAbo  WHERE [PerConPer] = @PerConPer AND [CobNroCuo] = @CobNroCuo AND [CobMesCob] = @CobMesCob AND [CobAnoCob] = @CobAnoCob AND [SerEcoCon] = @SerEcoCon AND [CobConCor] = @CobConCor", GxErrorMask.GX_NOMASK,prmP00IH16)
+					,new CursorDef("P00IH16", "UPDATE [TCobros] SET [CobFcUlPa]=@CobFcUlPa, [CobValAbo]=[CobValAbo] + @CobValAbo  WHERE ([CobFcUlPa] < @CobFcUlPa OR [CobFcUlPa] IS NULL) AND [PerConPer] = @PerConPer AND [CobNroCuo] = @CobNroCuo AND [CobMesCob] = @CobMesCob AND [CobAnoCob] = @CobAnoCob AND [SerEcoCon] = @SerEcoCon AND [CobConCor] = @CobConCor", GxErrorMask.GX_NOMASK,prmP00IH16)
 				};
 			}
 		}
