@@ -2,12 +2,14 @@ using System;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Utils;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 
-public class CupAssignmentUpdate : GXProcedure {
-	public CupAssignmentUpdate( )
+namespace GeneXus.Programs {
+public class pro259 : GXProcedure {
+	public pro259( )
 	{
 		/* Constructor for GXProcedure. */
 		context = new GxContext( );
@@ -17,7 +19,7 @@ public class CupAssignmentUpdate : GXProcedure {
 		context.SetDefaultTheme("GeneXusX");
 	}
 
-	public CupAssignmentUpdate( IGxContext context )
+	public pro259( IGxContext context )
 	{
 		this.context = context;
 		IsMain = false;
@@ -58,8 +60,8 @@ public class CupAssignmentUpdate : GXProcedure {
 							   ref int aP2_PrPCodPrP ,
 							   ref int aP3_PerConPer )
 	{
-		CupAssignmentUpdate objCupAssignmentUpdate;
-		objCupAssignmentUpdate = new CupAssignmentUpdate();
+		pro259 objCupAssignmentUpdate;
+		objCupAssignmentUpdate = new pro259();
 		objCupAssignmentUpdate.AV8MaGCodGru = aP0_MaGCodGru;
 		objCupAssignmentUpdate.AV9PeaCodPea = aP1_PeaCodPea;
 		objCupAssignmentUpdate.AV10PrPCodPrP = aP2_PrPCodPrP;
@@ -81,7 +83,7 @@ public class CupAssignmentUpdate : GXProcedure {
 	{
 		try
 		{
-			((CupAssignmentUpdate)stateInfo).executePrivate();
+			((pro259)stateInfo).executePrivate();
 		}
 		catch ( Exception e )
 		{
@@ -140,4 +142,5 @@ public class CupAssignmentUpdate : GXProcedure {
 	private int aP2_PrPCodPrP ;
 	private int aP3_PerConPer ;
 	private IDataStoreProvider pr_default ;
+}
 }
