@@ -9,13 +9,13 @@ namespace GeneXus.Programs {
 	/// Records a person by ID document, updating one that exists or creating a person and student,
 	/// then reserves a numbered enrollment slot in a course group and updates the group.
 	/// </summary>
-	public class PersonEnrollment : GXProcedure
+	public class pro256 : GXProcedure
 	{
 		/// <summary>
 		/// Used when the procedure runs on its own: it creates its own context and data stores, and
 		/// cleanup will close the connections.
 		/// </summary>
-		public PersonEnrollment( )
+		public pro256( )
 		{
 			context = new GeneXus.Application.GxContext();
 			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);;
@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
 		/// Used when called from another program: it shares that caller's context and leaves the
 		/// caller's connections open.
 		/// </summary>
-		public PersonEnrollment( IGxContext context )
+		public pro256( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -123,8 +123,8 @@ namespace GeneXus.Programs {
 								   out int aP22_AsiCupNro ,
 								   int aP23_AluEmpAlu )
 		{
-			PersonEnrollment objPersonEnrollment;
-			objPersonEnrollment = new PersonEnrollment();
+			pro256 objPersonEnrollment;
+			objPersonEnrollment = new pro256();
 			objPersonEnrollment.AV24usucod = aP0_usucod;
 			objPersonEnrollment.AV8PerNumDoc = aP1_PerNumDoc;
 			objPersonEnrollment.AV9PerTipDoc = aP2_PerTipDoc;
@@ -162,7 +162,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((PersonEnrollment)stateInfo).executePrivate();
+				((pro256)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
