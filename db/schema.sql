@@ -1416,3 +1416,6 @@ CREATE VIEW [CEPALUMNO] AS SELECT [AluCodAlu], [AluCodFam] FROM [Alumno];
 CREATE VIEW [VCEPPERIODOCON] AS SELECT DISTINCT T1.[PerConPer], T1.[SerEcoCon], T2.[SerEcoNom] FROM [TCobros] T1 INNER JOIN [SerEco] T2 ON T2.[SerEcoCon] = T1.[SerEcoCon];
 -- 421 (ReportConfigUpdater, pro297): the report configuration, as 046's tconrep__default reads it.
 CREATE TABLE [ConRep] ([CRepCodi] CHAR(10) NOT NULL, [CRepNomb] CHAR(50) NULL, [CRepUbic] CHAR(150) NULL, [CRepDesc] VARCHAR(250) NULL, [CRepRuti] SMALLINT NULL, [CRepApli] CHAR(1) NULL, PRIMARY KEY ([CRepCodi]));
+-- 424's UserContextLoader (called by 410's wv0258): the user's TmpAta rows and TTmpArhD.
+CREATE TABLE [TmpAta] ([TmpAtaUsu] CHAR(20) NOT NULL, [TmpAtaDir] CHAR(200) NOT NULL, PRIMARY KEY ([TmpAtaUsu], [TmpAtaDir]));
+CREATE TABLE [TTmpArhD] ([TmpArcNro] INT NOT NULL, [TmpArcUsu] CHAR(20) NULL, PRIMARY KEY ([TmpArcNro]));
