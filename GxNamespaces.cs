@@ -579,3 +579,4 @@ namespace GeneXus.Colors { }
 namespace GeneXus.Processes { }
 namespace GeneXus.HttpClient { }
 namespace GeneXus.Copies { }
+namespace GeneXus.Business.Security { }

@@ -8,6 +8,7 @@ using GeneXus.Utils;
 using GeneXus.Configuration;
 using GeneXus.Http;
 using GeneXus.Procedure;
+namespace GeneXus.Programs {
 public partial class AdmissionContractReport : GXHttpHandler, IRequiresSessionState
 {
    /// <summary>
@@ -763,4 +764,5 @@ public partial class AdmissionContractReport : GXHttpHandler, IRequiresSessionSt
       AssignAttri("", false, "AV66TSalida", AV66TSalida);
    }
 
+}
 }

@@ -22,6 +22,7 @@ using GeneXus.Security;
 using GeneXus.Services;
 using GeneXus.Utils;
 
+namespace GeneXus.Programs {
 public partial class AdmissionContractReport : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
 	protected void FillDocumentTemplate( )
@@ -50,7 +51,7 @@ public partial class AdmissionContractReport : GXHttpHandler, System.Web.Session
 		AssignAttri("", false, "AV16MatDocTeE", AV16MatDocTeE);
 		AV16MatDocTeE = StringUtil.StringReplace( AV16MatDocTeE, "CelularAspirante", AV70AdmTelAd11);
 		AssignAttri("", false, "AV16MatDocTeE", AV16MatDocTeE);
-		AV16MatDocTeE = StringUtil.StringReplace( AV16MatDocTeE, "FechaMatricula", AV68fechaMat);
+		AV16MatDocTeE = StringUtil.StringReplace( AV16MatDocTeE, "FechaMatricula", AV71fechahoy);
 		AssignAttri("", false, "AV16MatDocTeE", AV16MatDocTeE);
 		AV16MatDocTeE = StringUtil.StringReplace( AV16MatDocTeE, "PeriodoA", AV69AdmPeriod1);
 		AssignAttri("", false, "AV16MatDocTeE", AV16MatDocTeE);
@@ -455,4 +456,5 @@ public partial class AdmissionContractReport : GXHttpHandler, System.Web.Session
 		AV16MatDocTeE = StringUtil.StringReplace( AV16MatDocTeE, "Dane_Colegio", AV13RegCodDan1);
 		AssignAttri("", false, "AV16MatDocTeE", AV16MatDocTeE);
 	}
+}
 }
