@@ -33,7 +33,7 @@ namespace GeneXus.Application
 		short wbHandled { get; set; }
 		short wbGlbDoneStart { get; set; }
 		IGxDataStore GetDataStore(string id);
-		void CommitDataStores(string callerName, IDataStoreProvider dataStoreProvider);
+		bool CommitDataStores(string callerName, IDataStoreProvider dataStoreProvider);
 		void CommitDataStores();
 		void RollbackDataStores(string callerName, IDataStoreProvider dataStoreProvider);
 		void CloseConnections();
@@ -233,10 +233,12 @@ namespace GeneXus.Application
 			}
 		}
 
-		public void CommitDataStores(string callerName, IDataStoreProvider dataStoreProvider)
+		/// <summary>Commits every data store of the context; true once done.</summary>
+		public bool CommitDataStores(string callerName, IDataStoreProvider dataStoreProvider)
 		{
 			foreach (IGxDataStore ds in dataStores)
 				ds.Commit();
+			return true;
 		}
 
 		public void CommitDataStores() { CommitDataStores("", null); }

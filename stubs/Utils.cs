@@ -746,6 +746,103 @@ namespace GeneXus.Utils
 			record.Clear();
 			return 0;
 		}
+
+		StreamReader reader;
+		string readDelimiter = "", readStringDelimiter = "";
+		readonly List<string> fields = new List<string>();
+		int nextField;
+
+		/// <summary>Opens the file (its '\' separators this machine's) for reading, its records split
+		/// at the field delimiter, in the encoding named (UTF-8 when none or unknown); -1 when it
+		/// cannot be opened. The record length is the reader's buffer only.</summary>
+		public short dfropen(string fileName, int recordLength, string fieldDelimiter, string stringDelimiter, string encoding)
+		{
+			dfrclose();
+			Encoding enc;
+			try
+			{
+				enc = string.IsNullOrWhiteSpace(encoding) ? new UTF8Encoding(false) : Encoding.GetEncoding(encoding.Trim());
+			}
+			catch (ArgumentException)
+			{
+				enc = new UTF8Encoding(false);
+			}
+			try
+			{
+				reader = new StreamReader((fileName ?? "").Trim().Replace('\\', Path.DirectorySeparatorChar), enc);
+			}
+			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
+			{
+				reader = null;
+				return -1;
+			}
+			readDelimiter = fieldDelimiter ?? "";
+			readStringDelimiter = stringDelimiter ?? "";
+			return 0;
+		}
+
+		/// <summary>Reads the next record: 0, or 1 at the end of the file (-1 with nothing open).</summary>
+		public short dfrnext()
+		{
+			if (reader == null)
+				return -1;
+			string line = reader.ReadLine();
+			fields.Clear();
+			nextField = 0;
+			if (line == null)
+				return 1;
+			if (readDelimiter.Length == 0)
+			{
+				fields.Add(line);
+				return 0;
+			}
+			var field = new StringBuilder();
+			bool quoted = false;
+			for (int i = 0; i < line.Length; i++)
+			{
+				if (readStringDelimiter.Length > 0 && string.CompareOrdinal(line, i, readStringDelimiter, 0, readStringDelimiter.Length) == 0)
+				{
+					quoted = !quoted;
+					i += readStringDelimiter.Length - 1;
+				}
+				else if (!quoted && string.CompareOrdinal(line, i, readDelimiter, 0, readDelimiter.Length) == 0)
+				{
+					fields.Add(field.ToString());
+					field.Clear();
+					i += readDelimiter.Length - 1;
+				}
+				else
+					field.Append(line[i]);
+			}
+			fields.Add(field.ToString());
+			return 0;
+		}
+
+		/// <summary>The record's next field as text, cut to the length when above 0; -1 (and "")
+		/// when the record has no more fields.</summary>
+		public short dfrgtxt(out string text, int length)
+		{
+			if (reader == null || nextField >= fields.Count)
+			{
+				text = "";
+				return -1;
+			}
+			text = fields[nextField++];
+			if (length > 0 && text.Length > length)
+				text = text.Substring(0, length);
+			return 0;
+		}
+
+		/// <summary>Closes the file read; with nothing open, closing is done at once.</summary>
+		public short dfrclose()
+		{
+			if (reader != null)
+				reader.Dispose();
+			reader = null;
+			fields.Clear();
+			nextField = 0;
+			return 0;
+		}
 	}
 
 	public class GxFile

@@ -13,9 +13,9 @@ namespace GeneXus.Programs
    /// Imports a comma-delimited file for one user into TTmpArhD, one row per line, after clearing
    /// that user's earlier rows in TmpAta and TTmpArhD.
    /// </summary>
-   public class TempArchiveImporter : GXProcedure
+   public class pro214 : GXProcedure
    {
-      public TempArchiveImporter( )
+      public pro214( )
       {
          context = new GxContext();
          DataStoreUtil.LoadDataStores( context);
@@ -24,7 +24,7 @@ namespace GeneXus.Programs
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public TempArchiveImporter( IGxContext context )
+      public pro214( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -66,15 +66,15 @@ namespace GeneXus.Programs
                                  out int aP2_errorImp ,
                                  out int aP3_Todos )
       {
-         TempArchiveImporter objTempArchiveImporter;
-         objTempArchiveImporter = new TempArchiveImporter();
-         objTempArchiveImporter.AV23usucod = aP0_usucod;
-         objTempArchiveImporter.AV22TmpAtaDir = aP1_TmpAtaDir;
-         objTempArchiveImporter.AV26errorImp = 0 ;
-         objTempArchiveImporter.AV31Todos = 0 ;
-         objTempArchiveImporter.context.SetSubmitInitialConfig(context);
-         objTempArchiveImporter.initialize();
-         ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback(executePrivateCatch)),objTempArchiveImporter);
+         pro214 objpro214;
+         objpro214 = new pro214();
+         objpro214.AV23usucod = aP0_usucod;
+         objpro214.AV22TmpAtaDir = aP1_TmpAtaDir;
+         objpro214.AV26errorImp = 0 ;
+         objpro214.AV31Todos = 0 ;
+         objpro214.context.SetSubmitInitialConfig(context);
+         objpro214.initialize();
+         ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback(executePrivateCatch)),objpro214);
          aP2_errorImp=this.AV26errorImp;
          aP3_Todos=this.AV31Todos;
       }
@@ -83,7 +83,7 @@ namespace GeneXus.Programs
       {
          try
          {
-            ((TempArchiveImporter)stateInfo).executePrivate();
+            ((pro214)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

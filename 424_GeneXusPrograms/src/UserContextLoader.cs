@@ -160,8 +160,8 @@ namespace GeneXus.Programs {
 				 String cmdBufferP00HN3;
 				 cmdBufferP00HN3 = "DELETE FROM [TTmpArhD] ";
 				 def= new CursorDef[] {
-					 new CursorDef("P00HN2", cmdBufferP00HN2,GxErrorMask.GX_NOMASK + GxErrorMask.GX_MASKLOOPLOCK, prmP00HN2)
-					,new CursorDef("P00HN3", cmdBufferP00HN3,GxErrorMask.GX_NOMASK + GxErrorMask.GX_MASKLOOPLOCK, prmP00HN3)
+					 new CursorDef("P00HN2", cmdBufferP00HN2,GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00HN2)
+					,new CursorDef("P00HN3", cmdBufferP00HN3,GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP00HN3)
 				 };
 			}
 		}
