@@ -1,5 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.SessionState;
+using GeneXus.Configuration;
+using GeneXus.Encryption;
 using GeneXus.Application;
 using GeneXus.Programs;
 using Xunit;
@@ -7,9 +13,8 @@ using Xunit;
 /// <summary>Part 424: pro214 (TempArchiveImporter) loads a user's comma-delimited file of the upload
 /// folder (CONSIS ConArcUPl) into TTmpArhD, one row a line numbered by pobtser "TmpArcDat", and
 /// records it in TmpAta; pcep027 works those lines by a bank file layout (Tifs); UserContextLoader
-/// deletes them; verexten tells an accepted file extension. Nothing in the build calls pro214,
-/// pcep027 or verexten (UserContextLoader's caller, 410's wv0258, is not in the build): they run
-/// through execute.</summary>
+/// deletes them (410's wv0258 runs it); verexten tells an accepted file extension. Nothing in the
+/// build calls pro214, pcep027 or verexten: they run through execute.</summary>
 public class Part424Tests
 {
 	static string Folder()
@@ -81,14 +86,40 @@ public class Part424Tests
 			TestDb.Scalar("SELECT group_concat([TmpArcNro] || ':' || trim([TmpArcAlu]) || ':' || [TmpArcVal] || ':' || substr([TmpArcFec],1,10) || ':' || [TmpArcExi] || ':' || [TmpArcPer], '|') FROM (SELECT * FROM [TTmpArhD] ORDER BY [TmpArcNro])"));
 	}
 
+	const string Key = "0123456789ABCDEF0123456789ABCDEF";
+
+	static WebRequest Post(WebRequest page, SessionStateItemCollection session, string evt, params string[] nameValue)
+	{
+		var f = new Dictionary<string, string>();
+		foreach (Match m in Regex.Matches(page.Body, "<input ([^>]*)/?>"))
+		{
+			Match name = Regex.Match(m.Groups[1].Value, "name=\"([^\"]*)\""), value = Regex.Match(m.Groups[1].Value, "value=\"([^\"]*)\"");
+			if (name.Success && !m.Groups[1].Value.Contains("type=\"checkbox\""))
+				f[HttpUtility.HtmlDecode(name.Groups[1].Value)] = value.Success ? HttpUtility.HtmlDecode(value.Groups[1].Value) : "";
+		}
+		for (int i = 0; i < nameValue.Length; i += 2)
+			f[nameValue[i]] = nameValue[i + 1];
+		f["_EventName"] = evt;
+		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		return WebRequest.Run("/" + action, session, f);
+	}
+
+	/// <summary>410's wv0258 runs UserContextLoader before its report: Imprimir of RCER140 deletes
+	/// the user's TmpAta rows (not another user's) and every TTmpArhD line, then opens arcer140.</summary>
 	[Fact]
-	public void UserContextLoaderClearsTheUsersFileAndTheLoadedLines()
+	public void TheFinancialReportsPanelClearsTheUsersFileAndTheLoadedLines()
 	{
 		TestDb.Fresh();
-		TestDb.Exec("INSERT INTO [TmpAta] ([TmpAtaUsu], [TmpAtaDir]) VALUES ('ANA', 'a.txt'), ('LUIS', 'b.txt')");
-		TestDb.Exec("INSERT INTO [TTmpArhD] ([TmpArcNro], [TmpArcUsu], [TmpArcTex]) VALUES (1, 'ANA', 'x'), (2, 'LUIS', 'y')");
-		string user = "ANA";
-		new UserContextLoader(new GxContext()).execute(ref user);
+		Config.SetValue("SiteKey", Key);
+		TestDb.Exec("INSERT INTO [REPORTES_SUB] ([RepCodSub], [RepNomSub], [RepCodMod]) VALUES (15, 'Ingresos', 'CER')");
+		TestDb.Exec("INSERT INTO [REPORTES_REC] ([RepCodSub], [RepCodRep], [RepNomRec]) VALUES (15, 'RCER140', 'Archivo bancos')");
+		TestDb.Exec("INSERT INTO [TmpAta] ([TmpAtaUsu], [TmpAtaDir]) VALUES ('ADMON', 'a.txt'), ('LUIS', 'b.txt')");
+		TestDb.Exec("INSERT INTO [TTmpArhD] ([TmpArcNro], [TmpArcUsu], [TmpArcTex]) VALUES (1, 'ADMON', 'x'), (2, 'LUIS', 'y')");
+		var session = new SessionStateItemCollection();
+		string plain = "wv0258.aspxADMON";
+		WebRequest page = WebRequest.Run("/wv0258.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key), session);
+		WebRequest open = Post(page, session, "E'IMPRIMIR'.", "vREPCODSUB", "15", "vREPCODREP", "RCER140", "vFECHAI", "01/12/2026", "vFECHAF", "31/12/2026");
+		Assert.Contains("arcer140.aspx", open.Headers["Location"]);
 		Assert.Equal("LUIS", TestDb.Scalar("SELECT group_concat(trim([TmpAtaUsu])) FROM [TmpAta]"));
 		Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM [TTmpArhD]"));
 	}
