@@ -552,6 +552,13 @@ namespace GeneXus.Data.NTier
 		{
 		}
 
+		/// <summary>A query given only its hold flag, cache frequency, nested-cursor and for-first flags
+		/// (pcep108__default): values go to the @names in order.</summary>
+		public CursorDef(string name, string stmt, bool hold, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: this(name, stmt, hold, GxErrorMask.GX_NOMASK, false, null, 1, cacheFrequency, hasNestedCursor, isForFirst)
+		{
+		}
+
 		/// <summary>The same query without the for-first flag (given as not for-first).</summary>
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			int blockSize, int cacheFrequency, bool hasNestedCursor)
@@ -907,6 +914,8 @@ namespace GeneXus.Data.NTier.ADO
 		public CursorDef(string name, string stmt, GxErrorMask errMask, Object[] parmDefs) : base(name, stmt, errMask, parmDefs) { }
 		public CursorDef(string name, string stmt, Object[] parmDefs) : base(name, stmt, parmDefs) { }
 		public CursorDef(string name, string stmt, GxErrorMask errMask) : base(name, stmt, errMask) { }
+		public CursorDef(string name, string stmt, bool hold, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, cacheFrequency, hasNestedCursor, isForFirst) { }
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int cacheFrequency, bool cacheable, bool prepared, int blockSize, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, cacheFrequency, cacheable, prepared, blockSize, hasNestedCursor, isForFirst) { }
@@ -964,6 +973,8 @@ namespace GeneXus.Programs
 		public CursorDef(string name, string stmt, GxErrorMask errMask, Object[] parmDefs) : base(name, stmt, errMask, parmDefs) { }
 		public CursorDef(string name, string stmt, Object[] parmDefs) : base(name, stmt, parmDefs) { }
 		public CursorDef(string name, string stmt, GxErrorMask errMask) : base(name, stmt, errMask) { }
+		public CursorDef(string name, string stmt, bool hold, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, cacheFrequency, hasNestedCursor, isForFirst) { }
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int cacheFrequency, bool cacheable, bool prepared, int blockSize, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, cacheFrequency, cacheable, prepared, blockSize, hasNestedCursor, isForFirst) { }

@@ -124,7 +124,7 @@ namespace GeneXus.Programs
          AV13Texto1 = "Importador bancario";
          // This creates the batch entry before any work is done. AV15ProBatCon comes back here and
          // must reach pro339 unchanged at the end.
-         new ProcessBatchProcedure(context ).execute(  AV8UsuCod,  AV13Texto1, out  AV15ProBatCon,  1) ;
+         new pro338a(context ).execute(  AV8UsuCod,  AV13Texto1, out  AV15ProBatCon,  1) ;
          // Any file left under the same name is removed, so the workbook opened below does not
          // start from an earlier run's content.
          AV14res = (short)((context.FileExists( AV11file)));

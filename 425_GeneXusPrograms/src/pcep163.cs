@@ -142,28 +142,28 @@ namespace GeneXus.Programs {
 				GXt_int1 = AV14DCrNroDCr;
 				GXt_char2 = "NotaCredit";
 				GXt_char3 = "Nota Crédito";
-				new pobtser(context ).execute( ref  GXt_char2, ref  GXt_char3, out  GXt_int1) ;
+				new pobtser(context ).execute( ref  GXt_char2, ref  GXt_char3, ref  GXt_int1) ;
 				AV14DCrNroDCr = GXt_int1;
 			} else {
 				if ( StringUtil.StrCmp(AV67rc, "RC") == 0 ) {
 					GXt_int1 = AV14DCrNroDCr;
 					GXt_char3 = "ReciboCaja";
 					GXt_char2 = "Recibo de Caja";
-					new pobtser(context ).execute( ref  GXt_char3, ref  GXt_char2, out  GXt_int1) ;
+					new pobtser(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  GXt_int1) ;
 					AV14DCrNroDCr = GXt_int1;
 				} else {
 					if ( StringUtil.StrCmp(AV67rc, "CC") == 0 ) {
 						GXt_int1 = AV14DCrNroDCr;
 						GXt_char3 = "CueXCobrar";
 						GXt_char2 = "Cuentas X Cobrar";
-						new pobtser(context ).execute( ref  GXt_char3, ref  GXt_char2, out  GXt_int1) ;
+						new pobtser(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  GXt_int1) ;
 						AV14DCrNroDCr = GXt_int1;
 					} else {
 						if ( StringUtil.StrCmp(AV67rc, "ND") == 0 ) {
 							GXt_int1 = AV14DCrNroDCr;
 							GXt_char3 = "NotaDebito";
 							GXt_char2 = "Nota Débito";
-							new pobtser(context ).execute( ref  GXt_char3, ref  GXt_char2, out  GXt_int1) ;
+							new pobtser(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  GXt_int1) ;
 							AV14DCrNroDCr = GXt_int1;
 						}
 					}
@@ -256,7 +256,7 @@ namespace GeneXus.Programs {
 					// A charge is paid only when pcep202 returns "S" for this import code and the
 					// charge's service. For any other answer the charge row is still rewritten
 					// below with its own values.
-					new pcep202(context ).execute( ref  AV17IfsCodigo, ref  AV63SerEcoCon2, out  AV66existes) ;
+					new pcep202(context ).execute( ref  AV17IfsCodigo, ref  AV63SerEcoCon2, ref  AV66existes) ;
 					if ( StringUtil.StrCmp(AV66existes, "S") == 0 ) {
 						if ( A991CobValCob != A992CobValAbo ) {
 							LoadSecondServiceGroup( ) ;
@@ -452,7 +452,7 @@ namespace GeneXus.Programs {
 					// In this mode a charge enters the balance only when pcep202 answers "S" for
 					// this import code and its service. ApplyCollectionPayments checks the same
 					// answer before paying.
-					new pcep202(context ).execute( ref  AV17IfsCodigo, ref  AV20SerEcoCon, out  AV66existes) ;
+					new pcep202(context ).execute( ref  AV17IfsCodigo, ref  AV20SerEcoCon, ref  AV66existes) ;
 					if ( StringUtil.StrCmp(AV66existes, "S") == 0 ) {
 						LoadServiceGroup( ) ;
 						if (returnInSub) {

@@ -1,0 +1,189 @@
+using System;
+using System.IO;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Programs;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
+using Xunit;
+
+/// <summary>Part 425: the bank imports over the uploaded lines (TTmpArhD): pcep108 (late interest
+/// of the instalments a line names, as one 997 charge), pcep163 (a line paying a student's whole
+/// debt issues a receipt and pays the charges), pcep297 (interest over the settled charges its
+/// cursor reads), pcep202 (a service associated with an import format) and BankImportReport
+/// (pro350: each line's findings and a spreadsheet of the lines). Nothing in the build calls
+/// them: they run through execute.</summary>
+public class Part425Tests
+{
+	static string D(DateTime d) { return "'" + SqlServerStandIn.DateText(d) + "'"; }
+
+	static string Text(string sql) { return Convert.ToString(TestDb.Scalar(sql)).Trim(); }
+
+	static void Line(int nro, string student, DateTime date, decimal value, string contract)
+	{
+		TestDb.Exec("INSERT INTO [TTmpArhD] ([TmpArcNro], [TmpArcUsu], [TmpArcTex], [TmpArcAlu], [TmpArcFec], [TmpArcVal], [TmpArcObs], [TmpArcPer], [TmpArcPro], [TmpArcTx1]) VALUES (" + nro + ", 'ADMON', 'P2026A line " + nro + "', '" + student + "', " + D(date) + ", " + value + ", '" + contract + "', 7, 'BACH', 'Cargado')");
+	}
+
+	static void Charge(int person, int nro, int month, int service, int cor, decimal value, decimal paid, DateTime lastPaid)
+	{
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobFcUlPa], [CobNivCob]) VALUES (" + person + ", " + nro + ", " + month + ", 2026, " + service + ", " + cor + ", " + value + ", " + paid + ", " + D(lastPaid) + ", 'BACH')");
+	}
+
+	/// <summary>Student 1234 (person 5) with instalment 4 of March (300000, unpaid, last paid 5
+	/// March) of service 10, whose late interest is 3% a month; import format 1.</summary>
+	static void LateStudent()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisPagSep], [SisIntDis]) VALUES (1, 0, 0)");
+		TestDb.Exec("INSERT INTO [Tifs] ([IfsCodigo], [IfsNombre]) VALUES (1, 'BANCO UNO')");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoNom], [SerIntDms], [SerPorIdm]) VALUES (10, 'Pension', 1, 3)");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer]) VALUES ('1234', 5)");
+		Charge(5, 4, 3, 10, 1, 300000, 0, new DateTime(2026, 3, 5));
+	}
+
+	static string Interest()
+	{
+		return Text("SELECT group_concat([CobNroCuo] || ':' || [CobMesCob] || ':' || [CobAnoCob] || ':' || CAST([CobValCob] AS INT) || ':' || trim([CobUsuCod]), ' ') FROM (SELECT * FROM [TCobros] WHERE [SerEcoCon] = 997 ORDER BY [CobNroCuo])");
+	}
+
+	[Fact]
+	public void Pcep108ChargesTheLateDaysOfTheInstalmentAsA997Charge()
+	{
+		LateStudent();
+		// "123403": student 1234, instalments after 3; paid on 20 April, 20 days late.
+		Line(1, "123403", new DateTime(2026, 4, 20), 0, "");
+		Line(2, "999903", new DateTime(2026, 4, 20), 0, "");
+		string user = "ADMON";
+		int ifs = 1;
+		new pcep108(new GxContext()).execute(ref user, ref ifs);
+		string now = DateTime.Today.Month + ":" + DateTime.Today.Year;
+		// 300000 x 3% / 30 x 20 days = 6000, under instalment 3 of this month.
+		Assert.Equal("3:" + now + ":6000:ADMON", Interest());
+	}
+
+	[Fact]
+	public void Pcep108WritesUnderTheFirstFreeInstalmentFrom13WhenTheInterestIsThere()
+	{
+		LateStudent();
+		Line(1, "123403", new DateTime(2026, 4, 20), 0, "");
+		string user = "ADMON";
+		int ifs = 1;
+		new pcep108(new GxContext()).execute(ref user, ref ifs);
+		new pcep108(new GxContext()).execute(ref user, ref ifs);
+		string now = DateTime.Today.Month + ":" + DateTime.Today.Year;
+		Assert.Equal("3:" + now + ":6000:ADMON 13:" + now + ":6000:ADMON", Interest());
+	}
+
+	[Fact]
+	public void Pcep297ReadsOnlySettledChargesSoAnOpenBalanceGetsNoInterest()
+	{
+		LateStudent();
+		Line(1, "1234", new DateTime(2026, 4, 20), 0, "");
+		string user = "ADMON";
+		int ifs = 1;
+		new pcep297(new GxContext()).execute(ref user, ref ifs);
+		Assert.Equal("", Interest());
+		Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [TCobros]")));
+	}
+
+	/// <summary>Student A1 (person 7) owes 100000 + 50000 of services 10 and 11 (the second half
+	/// paid: 20000); the receipts' serial ReciboCaja is at 40.</summary>
+	static void Debtor()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisPagSep]) VALUES (1, 0)");
+		TestDb.Exec("INSERT INTO [Tifs] ([IfsCodigo], [IfsNombre], [Codbanco], [IfsObserv], [IfsPerImp], [IfTamPImp]) VALUES (1, 'BANCO UNO', 3, 'Banco Uno', 1, 5)");
+		TestDb.Exec("INSERT INTO [Serial] ([SerCodCon], [SerDesCon], [SerUltNum]) VALUES ('ReciboCaja', 'Recibo de Caja', 40)");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer]) VALUES ('A1', 7)");
+		Charge(7, 1, 3, 10, 1, 100000, 0, new DateTime(2026, 3, 1));
+		Charge(7, 1, 3, 11, 1, 50000, 20000, new DateTime(2026, 3, 1));
+	}
+
+	[Fact]
+	public void Pcep163PaysTheWholeDebtWithAReceiptAndMarksTheLines()
+	{
+		Debtor();
+		Line(1, "A1", new DateTime(2026, 4, 2), 130000, "");
+		Line(2, "ZZ", new DateTime(2026, 4, 2), 5000, "");
+		string user = "ADMON", rc = "RC";
+		int ifs = 1;
+		decimal tope = 0;
+		short tipint = 0;
+		new pcep163(new GxContext()).execute(ref user, ref ifs, ref tope, ref tipint, ref rc);
+		Assert.Equal("41|RC|130000|3|ADMON|7|P2026", Text("SELECT [DCrNroDCr] || '|' || trim([DCrTipDCr]) || '|' || CAST([DCrVlrEfe] AS INT) || '|' || [DcrSitPag] || '|' || trim([DCrUsuCod]) || '|' || [PerConPer] || '|' || trim([DcrCodFam]) FROM [DcoCru]"));
+		Assert.StartsWith("Periodo: P2026; Fecha: 02/04/26; Código: A1; Valor: 130000; Banco Uno", Text("SELECT [DCrObsDCr] FROM [DcoCru]"));
+		Assert.Equal("10:100000 11:30000", Text("SELECT group_concat([SerEcoCon] || ':' || CAST([PagVlrAbo] AS INT), ' ') FROM (SELECT * FROM [Pagos] WHERE [PagNrDoCr] = 41 AND [PagTiDoCr] = 'RC' ORDER BY [SerEcoCon])"));
+		Assert.Equal("0", Text("SELECT CAST(SUM([CobValCob] - [CobValAbo]) AS INT) FROM [TCobros] WHERE [PerConPer] = 7"));
+		Assert.Equal("1:A 2:N", Text("SELECT group_concat([TmpArcNro] || ':' || [TmpArcExi], ' ') FROM (SELECT * FROM [TTmpArhD] ORDER BY [TmpArcNro])"));
+	}
+
+	[Fact]
+	public void Pcep163LeavesTheChargesOfAPartialPayment()
+	{
+		Debtor();
+		Line(1, "A1", new DateTime(2026, 4, 2), 100000, "");
+		string user = "ADMON", rc = "RC";
+		int ifs = 1;
+		decimal tope = 0;
+		short tipint = 0;
+		new pcep163(new GxContext()).execute(ref user, ref ifs, ref tope, ref tipint, ref rc);
+		Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [DcoCru]")));
+		Assert.Equal("130000", Text("SELECT CAST(SUM([CobValCob] - [CobValAbo]) AS INT) FROM [TCobros] WHERE [PerConPer] = 7"));
+		Assert.Equal("A", Text("SELECT [TmpArcExi] FROM [TTmpArhD]"));
+	}
+
+	[Fact]
+	public void Pcep202AnswersSOnlyForAServiceOfTheFormat()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [SERASO] ([IfsCodigo], [SerEcoCon]) VALUES (1, 10)");
+		int ifs = 1, service = 10;
+		Assert.Equal("S", new pcep202(new GxContext()).executeUdp(ref ifs, ref service));
+		service = 11;
+		Assert.Equal("N", new pcep202(new GxContext()).executeUdp(ref ifs, ref service));
+	}
+
+	static string[] Row(string file, int row)
+	{
+		using (var stream = File.OpenRead(file))
+		{
+			IWorkbook book = new XSSFWorkbook(stream);
+			IRow r = book.GetSheetAt(0).GetRow(row - 1);
+			if (r == null)
+				return null;
+			var cells = new string[8];
+			var format = new DataFormatter();
+			for (int c = 0; c < cells.Length; c++)
+				cells[c] = format.FormatCellValue(r.GetCell(c));
+			return cells;
+		}
+	}
+
+	[Fact]
+	public void BankImportReportWritesEachLinesFindingsAndTheSheet()
+	{
+		TestDb.Fresh();
+		string folder = Path.Combine(Path.GetTempPath(), "p425-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisUrlDoc], [SisPagCab]) VALUES (1, '" + folder + "', 'Rep')");
+		TestDb.Exec("INSERT INTO [Serial] ([SerCodCon], [SerDesCon], [SerUltNum]) VALUES ('DescRep', 'Descargas de reportes', 41)");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer]) VALUES ('A1', 7)");
+		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod]) VALUES (7, 'BACH', 'CT-7')");
+		TestDb.Exec("INSERT INTO [Pac] ([PacCodPac], [PacNomPac]) VALUES ('BACH', 'Bachillerato')");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom]) VALUES (7, 'ANA PEREZ')");
+		Charge(7, 1, 3, 10, 1, 100000, 0, new DateTime(2026, 3, 1));
+		Line(1, "A1", new DateTime(2026, 4, 2), 100000, "CT-7");
+		Line(2, "ZZ", DateTime.Today.AddDays(3), 5000, "CT-9");
+
+		new BankImportReport(new GxContext()).execute("ADMON");
+
+		Assert.Equal("", Text("SELECT [TmpArcTx2] FROM [TTmpArhD] WHERE [TmpArcNro] = 1"));
+		Assert.Equal("La fecha de consignación es mayor a la fecha actual / No existe estudiante / No existe contrato / No existe cartera para el contrato",
+			Text("SELECT [TmpArcTx2] FROM [TTmpArhD] WHERE [TmpArcNro] = 2"));
+		string file = Path.Combine(folder, "ImportadorBancario42.xlsx");
+		Assert.Equal(new[] { "Fecha", "Nro. documento", "Estudiante", "Nro. contrato", "Programa", "Valor", "Resultado", "Observaciones" }, Row(file, 1));
+		string[] line = Row(file, 2);
+		Assert.Equal(new[] { "A1", "ANA PEREZ", "CT-7", "BACH-Bachillerato", "100000", "Cargado", "" }, new[] { line[1], line[2], line[3], line[4], line[5], line[6], line[7] });
+		Assert.Equal("Rep/ImportadorBancario42.xlsx", Text("SELECT [ProBatUrl] FROM [PROBATCH] WHERE [ProBatUsu] = 'ADMON'"));
+	}
+}
