@@ -386,9 +386,15 @@ namespace GeneXus.Data.NTier
 			// trailing blanks, which SQL Server ignores when it compares.
 			if (defs == null && ((Cursor)stmt).Definition.ParmNames != null)
 			{
-				for (int i = 0; i < parms.Length; i++)
+				// More values than names (pcep108__default's inserts): a bool before a value, while
+				// values outnumber the names left, is that value's null flag.
+				int names = ((Cursor)stmt).Definition.ParmNames.Count;
+				for (int i = 0, k = 0; k < parms.Length; i++, k++)
 				{
-					object v = parms[i];
+					bool isNull = false;
+					if (parms.Length - k > names - i && parms[k] is bool && k + 1 < parms.Length)
+						isNull = (bool)parms[k++];
+					object v = isNull ? null : parms[k];
 					if (v == null || v is DBNull) stmt.setNull(i + 1, SqlDbType.VarChar);
 					else if (v is string) stmt.SetParameter(i + 1, ((string)v).TrimEnd(' '));
 					else if (v is DateTime) stmt.SetParameterDatetime(i + 1, (DateTime)v);

@@ -7,8 +7,8 @@ using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using Xunit;
 
-/// <summary>Part 425: the bank imports over the uploaded lines (TTmpArhD): pcep108 (late interest
-/// of the instalments a line names, as one 997 charge), pcep163 (a line paying a student's whole
+/// <summary>Part 425: the bank imports over the uploaded lines (TTmpArhD): pcep108 and pcep126 (late
+/// interest of the instalments a line names, as one 997 charge), pcep163 (a line paying a student's whole
 /// debt issues a receipt and pays the charges), pcep297 (interest over the settled charges its
 /// cursor reads), pcep202 (a service associated with an import format) and BankImportReport
 /// (pro350: each line's findings and a spreadsheet of the lines). Nothing in the build calls
@@ -75,9 +75,27 @@ public class Part425Tests
 	}
 
 	[Fact]
+	public void Pcep126ChargesTheDaysSinceTheMonthsCollectionDateAndRaisesItOnARerun()
+	{
+		LateStudent();
+		TestDb.Exec("INSERT INTO [TFcCierre] ([FcCAnoFcM], [FcCMesFcM], [FcCCobUno]) VALUES (2026, 3, " + D(new DateTime(2026, 3, 10)) + ")");
+		// "123403": student 1234, March's charges; paid on 20 April, 41 days after 10 March.
+		Line(1, "123403", new DateTime(2026, 4, 20), 0, "");
+		string user = "ADMON";
+		int ifs = 1;
+		new pcep126(new GxContext()).execute(ref user, ref ifs);
+		string now = DateTime.Today.Month + ":" + DateTime.Today.Year;
+		// 300000 x 3% / 30 x 41 days = 12300, under instalment 3 (the month).
+		Assert.Equal("3:" + now + ":12300:ADMON", Interest());
+		new pcep126(new GxContext()).execute(ref user, ref ifs);
+		Assert.Equal("3:" + now + ":24600:ADMON", Interest());
+	}
+
+	[Fact]
 	public void Pcep297ReadsOnlySettledChargesSoAnOpenBalanceGetsNoInterest()
 	{
 		LateStudent();
+		TestDb.Exec("INSERT INTO [TSistema] ([SisCodSis], [SisPagSep], [SisIntDis]) VALUES (1, 0, 0)");
 		Line(1, "1234", new DateTime(2026, 4, 20), 0, "");
 		string user = "ADMON";
 		int ifs = 1;
@@ -111,7 +129,7 @@ public class Part425Tests
 		short tipint = 0;
 		new pcep163(new GxContext()).execute(ref user, ref ifs, ref tope, ref tipint, ref rc);
 		Assert.Equal("41|RC|130000|3|ADMON|7|P2026", Text("SELECT [DCrNroDCr] || '|' || trim([DCrTipDCr]) || '|' || CAST([DCrVlrEfe] AS INT) || '|' || [DcrSitPag] || '|' || trim([DCrUsuCod]) || '|' || [PerConPer] || '|' || trim([DcrCodFam]) FROM [DcoCru]"));
-		Assert.StartsWith("Periodo: P2026; Fecha: 02/04/26; Código: A1; Valor: 130000; Banco Uno", Text("SELECT [DCrObsDCr] FROM [DcoCru]"));
+		Assert.StartsWith("Periodo: P2026; Fecha: 02/04/2026; Código: A1; Valor: 130000; Banco Uno", Text("SELECT [DCrObsDCr] FROM [DcoCru]"));
 		Assert.Equal("10:100000 11:30000", Text("SELECT group_concat([SerEcoCon] || ':' || CAST([PagVlrAbo] AS INT), ' ') FROM (SELECT * FROM [Pagos] WHERE [PagNrDoCr] = 41 AND [PagTiDoCr] = 'RC' ORDER BY [SerEcoCon])"));
 		Assert.Equal("0", Text("SELECT CAST(SUM([CobValCob] - [CobValAbo]) AS INT) FROM [TCobros] WHERE [PerConPer] = 7"));
 		Assert.Equal("1:A 2:N", Text("SELECT group_concat([TmpArcNro] || ':' || [TmpArcExi], ' ') FROM (SELECT * FROM [TTmpArhD] ORDER BY [TmpArcNro])"));
@@ -137,10 +155,11 @@ public class Part425Tests
 	{
 		TestDb.Fresh();
 		TestDb.Exec("INSERT INTO [SERASO] ([IfsCodigo], [SerEcoCon]) VALUES (1, 10)");
+		var context = new GxContext();
 		int ifs = 1, service = 10;
-		Assert.Equal("S", new pcep202(new GxContext()).executeUdp(ref ifs, ref service));
+		Assert.Equal("S", new pcep202(context).executeUdp(ref ifs, ref service));
 		service = 11;
-		Assert.Equal("N", new pcep202(new GxContext()).executeUdp(ref ifs, ref service));
+		Assert.Equal("N", new pcep202(context).executeUdp(ref ifs, ref service));
 	}
 
 	static string[] Row(string file, int row)
