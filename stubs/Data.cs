@@ -386,9 +386,15 @@ namespace GeneXus.Data.NTier
 			// trailing blanks, which SQL Server ignores when it compares.
 			if (defs == null && ((Cursor)stmt).Definition.ParmNames != null)
 			{
-				for (int i = 0; i < parms.Length; i++)
+				// More values than names (pcep108__default's inserts): a bool before a value, while
+				// values outnumber the names left, is that value's null flag.
+				int names = ((Cursor)stmt).Definition.ParmNames.Count;
+				for (int i = 0, k = 0; k < parms.Length; i++, k++)
 				{
-					object v = parms[i];
+					bool isNull = false;
+					if (parms.Length - k > names - i && parms[k] is bool && k + 1 < parms.Length)
+						isNull = (bool)parms[k++];
+					object v = isNull ? null : parms[k];
 					if (v == null || v is DBNull) stmt.setNull(i + 1, SqlDbType.VarChar);
 					else if (v is string) stmt.SetParameter(i + 1, ((string)v).TrimEnd(' '));
 					else if (v is DateTime) stmt.SetParameterDatetime(i + 1, (DateTime)v);
@@ -549,6 +555,13 @@ namespace GeneXus.Data.NTier
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int cacheFrequency, bool hasNestedCursor)
 			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, 1, cacheFrequency, hasNestedCursor, false)
+		{
+		}
+
+		/// <summary>A query given only its hold flag, cache frequency, nested-cursor and for-first flags
+		/// (pcep108__default): values go to the @names in order.</summary>
+		public CursorDef(string name, string stmt, bool hold, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: this(name, stmt, hold, GxErrorMask.GX_NOMASK, false, null, 1, cacheFrequency, hasNestedCursor, isForFirst)
 		{
 		}
 
@@ -907,6 +920,8 @@ namespace GeneXus.Data.NTier.ADO
 		public CursorDef(string name, string stmt, GxErrorMask errMask, Object[] parmDefs) : base(name, stmt, errMask, parmDefs) { }
 		public CursorDef(string name, string stmt, Object[] parmDefs) : base(name, stmt, parmDefs) { }
 		public CursorDef(string name, string stmt, GxErrorMask errMask) : base(name, stmt, errMask) { }
+		public CursorDef(string name, string stmt, bool hold, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, cacheFrequency, hasNestedCursor, isForFirst) { }
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int cacheFrequency, bool cacheable, bool prepared, int blockSize, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, cacheFrequency, cacheable, prepared, blockSize, hasNestedCursor, isForFirst) { }
@@ -964,6 +979,8 @@ namespace GeneXus.Programs
 		public CursorDef(string name, string stmt, GxErrorMask errMask, Object[] parmDefs) : base(name, stmt, errMask, parmDefs) { }
 		public CursorDef(string name, string stmt, Object[] parmDefs) : base(name, stmt, parmDefs) { }
 		public CursorDef(string name, string stmt, GxErrorMask errMask) : base(name, stmt, errMask) { }
+		public CursorDef(string name, string stmt, bool hold, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, cacheFrequency, hasNestedCursor, isForFirst) { }
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int cacheFrequency, bool cacheable, bool prepared, int blockSize, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, cacheFrequency, cacheable, prepared, blockSize, hasNestedCursor, isForFirst) { }
