@@ -15,7 +15,8 @@ using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GeneXus.Security;
 
-public partial class AchievementsGrid : GXHttpHandler, IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0297 : GXHttpHandler, IRequiresSessionState
 {
    /// <summary>
    /// Reads every grid row posted back and saves each one. A value out of range is reported and
@@ -527,7 +528,7 @@ public partial class AchievementsGrid : GXHttpHandler, IRequiresSessionState
          // Runs once for each row, inside the loop, even when that row's values failed the range
          // checks. In that case 0 is saved for the bad field. The period comes from the posted
          // TudPerCon field, and the student comes from the posted TudUsuCod field.
-         new TudGradesProcedure(context ).execute(  StudentUserCode,  A5146TudPerCon,  AV54TudFalAlu,  selectedPeriodObservation,  AV57nota) ;
+         new pro246(context ).execute(  StudentUserCode,  A5146TudPerCon,  AV54TudFalAlu,  selectedPeriodObservation,  AV57nota) ;
       }
       // A value of 0 here means the loop never ran, because no rows were posted. In that case the
       // grid controls are pointed at the first row so that later control name lookups still work.
@@ -543,4 +544,5 @@ public partial class AchievementsGrid : GXHttpHandler, IRequiresSessionState
       nGXsfl_45_fel_idx = 1;
    }
 
+}
 }

@@ -10,9 +10,9 @@ using System;
 /// Writes a given value code and amount for one student's evaluation record, identified by seven
 /// key fields including the evaluation period and the academic period.
 /// </summary>
-public class StudentValueUpdate : GXProcedure
+public class pro251 : GXProcedure
 {
-	public StudentValueUpdate( )
+	public pro251( )
 	{
 		context = new GxContext( );
 		DataStoreUtil.LoadDataStores( context);
@@ -21,7 +21,7 @@ public class StudentValueUpdate : GXProcedure
 		context.SetDefaultTheme("GeneXusX");
 	}
 
-	public StudentValueUpdate( IGxContext context )
+	public pro251( IGxContext context )
 	{
 		this.context = context;
 		IsMain = false;
@@ -91,8 +91,8 @@ public class StudentValueUpdate : GXProcedure
 							   ref decimal aP7_TmpValMcu ,
 							   ref string aP8_TmpValCod )
 	{
-		StudentValueUpdate objStudentValueUpdate;
-		objStudentValueUpdate = new StudentValueUpdate();
+		pro251 objStudentValueUpdate;
+		objStudentValueUpdate = new pro251();
 		objStudentValueUpdate.A125AluCodAlu = aP0_AluCodAlu;
 		objStudentValueUpdate.A122PerConPer = aP1_PerConPer;
 		objStudentValueUpdate.A126EdACodMod = aP2_EdACodMod;
@@ -123,7 +123,7 @@ public class StudentValueUpdate : GXProcedure
 	{
 		try
 		{
-			((StudentValueUpdate)stateInfo).executePrivate();
+			((pro251)stateInfo).executePrivate();
 		}
 		catch ( Exception e )
 		{

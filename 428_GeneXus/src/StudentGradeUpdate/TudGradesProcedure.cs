@@ -3,17 +3,16 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Programs.Common;
 using GeneXus.Utils;
 using System;
 using System.Threading;
 
-namespace StudentGradeUpdate
+namespace GeneXus.Programs
 {
     /// <summary>
-    /// Procedure TudGradesProcedure.
+    /// Procedure pro246.
     /// </summary>
-    public class TudGradesProcedure : GXProcedure
+    public class pro246 : GXProcedure
     {
         /// <summary>
         /// Fields prefixed AV hold the call arguments set in execute or executeSubmit. Fields
@@ -194,7 +193,7 @@ namespace StudentGradeUpdate
         /// A standalone instance creates its own context and loads the data stores. IsMain is true,
         /// so cleanup also closes the connections.
         /// </summary>
-        public TudGradesProcedure( )
+        public pro246( )
         {
             context = new GxContext( );
             DataStoreUtil.LoadDataStores( context);
@@ -207,7 +206,7 @@ namespace StudentGradeUpdate
         /// This constructor shares the caller's context. IsMain is false, so cleanup commits but
         /// leaves the connections open for the caller.
         /// </summary>
-        public TudGradesProcedure( IGxContext context )
+        public pro246( IGxContext context )
         {
             this.context = context;
             IsMain = false;
@@ -248,10 +247,10 @@ namespace StudentGradeUpdate
                                    string aP3_TUdObsPer ,
                                    decimal[] aP4_Nota )
         {
-            TudGradesProcedure objTudGradesProcedure;
+            pro246 objTudGradesProcedure;
             // The parameterless constructor gives the new instance its own context, with IsMain
             // true. The caller's context is only used to copy the submit configuration.
-            objTudGradesProcedure = new TudGradesProcedure();
+            objTudGradesProcedure = new pro246();
             objTudGradesProcedure.AV11UsuCod = aP0_UsuCod;
             objTudGradesProcedure.AV9PerConPer = aP1_PerConPer;
             objTudGradesProcedure.AV12TudFalAlu = aP2_TudFalAlu;
@@ -274,7 +273,7 @@ namespace StudentGradeUpdate
          {
             try
             {
-               ((TudGradesProcedure)stateInfo).executePrivate();
+               ((pro246)stateInfo).executePrivate();
             }
             catch ( Exception e )
             {

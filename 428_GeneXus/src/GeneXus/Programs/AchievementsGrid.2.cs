@@ -16,7 +16,7 @@ using GeneXus.Web;
 using GeneXus.Windows;
 
 namespace GeneXus.Programs {
-	public partial class AchievementsGrid : GXHttpHandler, System.Web.SessionState.IRequiresSessionState {
+	public partial class wv0297 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState {
 		/// <summary>
 		/// Parses the leading request parameters and routes Ajax calls. Dyncall, new-row and
 		/// grid-refresh requests are answered completely here. Event calls fall through to normal

@@ -11,7 +11,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Reports;
 using GeneXus.Storage;
 namespace GeneXus.Programs {
-   public partial class AchievementsGrid : GXHttpHandler, IRequiresSessionState
+   public partial class wv0297 : GXHttpHandler, IRequiresSessionState
    {
       protected void SendCloseFormHiddens( )
       {

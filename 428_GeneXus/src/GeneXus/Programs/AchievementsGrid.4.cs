@@ -13,7 +13,7 @@ using GeneXus.Procedure;
 using Artech.General.Services.Data;
 namespace GeneXus.Programs
 {
-	public partial class AchievementsGrid : GXHttpHandler, IRequiresSessionState
+	public partial class wv0297 : GXHttpHandler, IRequiresSessionState
 	{
 		protected void DispatchPageEvent( )
 		{

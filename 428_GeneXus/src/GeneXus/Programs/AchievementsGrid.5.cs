@@ -18,7 +18,7 @@ using GeneXus.Data.NTier.ADO;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {
-	public partial class AchievementsGrid : GXHttpHandler, System.Web.SessionState.IRequiresSessionState{
+	public partial class wv0297 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState{
 		protected void WESK2( )
 		{
 			if ( GxWebStd.gx_redirect( context) )

@@ -14,7 +14,7 @@ using System.Web.SessionState;
 
 namespace GeneXus.Programs
 {
-	public partial class AchievementsGrid : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0297 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Writes the tail of the outer layout table: the message list, the save and cancel

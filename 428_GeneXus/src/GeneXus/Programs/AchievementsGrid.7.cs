@@ -20,7 +20,7 @@ using GeneXus.XML;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {
-	public partial class AchievementsGrid : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0297 : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void SendRow( )
 		{

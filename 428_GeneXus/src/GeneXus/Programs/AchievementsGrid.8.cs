@@ -16,7 +16,7 @@ using Path = System.IO.Path;
 
 namespace GeneXus.Programs
 {
-public partial class AchievementsGrid : GXHttpHandler, IRequiresSessionState
+public partial class wv0297 : GXHttpHandler, IRequiresSessionState
 {
    /// <summary>
    /// Emits one hidden hash per grid row so the row's key values can be checked on postback. The

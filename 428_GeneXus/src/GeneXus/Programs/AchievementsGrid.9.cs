@@ -15,7 +15,7 @@ using GeneXus.Db;
 using GeneXus.Security;
 using GeneXus.Procedure;
 	namespace GeneXus.Programs {
-		public partial class AchievementsGrid : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+		public partial class wv0297 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 		{
 		/// <summary>
 		/// Resets every field to an empty or default value before a request is handled, so no value

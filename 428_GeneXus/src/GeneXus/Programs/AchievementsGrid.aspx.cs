@@ -16,7 +16,7 @@ using GeneXus.Http.Client;
 using GeneXus.Db;
 namespace GeneXus.Programs
 {
-   public partial class AchievementsGrid : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0297 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       protected void HandleStart( )
       {
@@ -57,7 +57,7 @@ namespace GeneXus.Programs
          pr_default.close(3);
          // The minimum and maximum are both passed by reference and are filled in by the
          // procedure. They are then sent to the client formatted with 6 digits and 2 decimals.
-         new ValueRangeProcedure(context ).execute( ref  AV65CcnVlrMin, ref  AV66CcnVlrMax ) ;
+         new ValueRangeLoader(context ).execute( ref  AV65CcnVlrMin, ref  AV66CcnVlrMax ) ;
          AssignAttri("", false, "AV65CcnVlrMin", StringUtil.LTrimStr( AV65CcnVlrMin, 6, 2));
          AssignAttri("", false, "AV66CcnVlrMax", StringUtil.LTrimStr( AV66CcnVlrMax, 6, 2));
          // Title format 1 lets the column titles carry HTML markup, which is used here to center

@@ -18,7 +18,7 @@ using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs {
-	public partial class AchievementsGrid : GXHttpHandler, System.Web.SessionState.IRequiresSessionState {
+	public partial class wv0297 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState {
 		/// <summary>
 		/// This handler keeps all page state in instance fields, so one instance can serve only one
 		/// request at a time. Two concurrent requests on one instance would overwrite each other's
@@ -719,7 +719,7 @@ namespace GeneXus.Programs {
 		/// before GetDataStore("Default"); swapping the two lines would look up a store that has
 		/// not been loaded yet.
 		/// </summary>
-		public AchievementsGrid( )
+		public wv0297( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -734,7 +734,7 @@ namespace GeneXus.Programs {
 		/// already having its data stores loaded. IsMain is false here and true in the
 		/// parameterless constructor.
 		/// </summary>
-		public AchievementsGrid( IGxContext context )
+		public wv0297( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;

@@ -18,13 +18,13 @@ namespace GeneXus.Programs {
    /// and absences, and inserts or updates up to 35 indicator grades. All writes share one commit
    /// at the end.
    /// </summary>
-   public class SaveIndicatorsAndAchievements : GXProcedure
+   public class pro249 : GXProcedure
    {
       /// <summary>
       /// For standalone use. Creates its own context and data stores, and IsMain makes cleanup
       /// close the connections.
       /// </summary>
-      public SaveIndicatorsAndAchievements( )
+      public pro249( )
       {
          context = new GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Shares the caller's context. cleanup still commits on it but leaves its connections open.
       /// </summary>
-      public SaveIndicatorsAndAchievements( IGxContext context )
+      public pro249( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -89,8 +89,8 @@ namespace GeneXus.Programs {
                                  string[] aP7_logro ,
                                  short aP8_y )
       {
-         SaveIndicatorsAndAchievements objSaveIndicatorsAndAchievements;
-         objSaveIndicatorsAndAchievements = new SaveIndicatorsAndAchievements();
+         pro249 objSaveIndicatorsAndAchievements;
+         objSaveIndicatorsAndAchievements = new pro249();
          objSaveIndicatorsAndAchievements.AV21UsuCod = aP0_UsuCod;
          objSaveIndicatorsAndAchievements.AV12MogCodMog = aP1_MogCodMog;
          objSaveIndicatorsAndAchievements.AV13ProConPro = aP2_ProConPro;
@@ -113,7 +113,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((SaveIndicatorsAndAchievements)stateInfo).executePrivate();
+            ((pro249)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
