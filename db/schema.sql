@@ -1423,9 +1423,7 @@ CREATE TABLE [ConRep] ([CRepCodi] CHAR(10) NOT NULL, [CRepNomb] CHAR(50) NULL, [
 CREATE TABLE [TmpAta] ([TmpAtaUsu] CHAR(20) NOT NULL, [TmpAtaDir] CHAR(200) NOT NULL, PRIMARY KEY ([TmpAtaUsu], [TmpAtaDir]));
 CREATE TABLE [TTmpArhD] ([TmpArcNro] INT NOT NULL, [TmpArcUsu] CHAR(20) NOT NULL, [TmpArcTex] VARCHAR(4000) NULL, [TmpArcAlu] CHAR(15) NULL, [TmpArcPer] INT NULL, [TmpArcFec] DATETIME NULL, [TmpArcObs] VARCHAR(200) NULL, [TmpArcVal] DECIMAL(15,2) NULL, [TmpArcRec] INT NULL, [TmpArcExi] CHAR(1) NULL, [TmpArcPro] CHAR(20) NULL, [TmpArcTx1] VARCHAR(200) NULL, [TmpArcTx2] VARCHAR(200) NULL, [TmpArcTxt3] VARCHAR(200) NULL, PRIMARY KEY ([TmpArcNro], [TmpArcUsu]));
 -- 424's UserContextLoader (called by 410's wv0258): the user's TmpAta rows and TTmpArhD (425's, below).
-CREATE TABLE [TmpAta] ([TmpAtaUsu] CHAR(20) NOT NULL, [TmpAtaDir] CHAR(200) NOT NULL, PRIMARY KEY ([TmpAtaUsu], [TmpAtaDir]));
 -- 425 (the bank imports pcep108, pcep163, pcep297 and pcep202): the uploaded lines of a user's file (as 424's TempArchiveImporter writes them), and the names each program reads the settings, students, lines, services and collection dates under.
-CREATE TABLE [TTmpArhD] ([TmpArcNro] INT NOT NULL, [TmpArcUsu] CHAR(20) NOT NULL, [TmpArcTex] VARCHAR(2000) NULL, [TmpArcAlu] VARCHAR(15) NULL, [TmpArcPer] INT NULL, [TmpArcFec] DATETIME NULL, [TmpArcObs] VARCHAR(200) NULL, [TmpArcVal] DECIMAL(15,2) NULL, [TmpArcRec] INT NULL, [TmpArcExi] VARCHAR(1) NULL, [TmpArcPro] VARCHAR(20) NULL, [TmpArcTx1] VARCHAR(200) NULL, [TmpArcTx2] VARCHAR(200) NULL, [TmpArcTxt3] VARCHAR(200) NULL, PRIMARY KEY ([TmpArcNro], [TmpArcUsu]));
 CREATE VIEW [TmpArc] AS SELECT * FROM [TTmpArhD];
 CREATE VIEW [TmpArcHt] AS SELECT * FROM [TTmpArhD];
 CREATE VIEW [TInformacionIFS] AS SELECT [SisCodSis], [SisPagSep], [SisIntDis] FROM [CONSIS];
