@@ -9,7 +9,8 @@ using GeneXus.Web;
 using GeneXus.Web.Security;
 using System.Web.SessionState;
 
-public partial class ObservationPanel : GXWebComponent, IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0380 : GXWebComponent, IRequiresSessionState
 {
    /// <summary>
    /// The stand-alone response runs the prepare, start and end phases in order. The component's
@@ -336,4 +337,5 @@ public partial class ObservationPanel : GXWebComponent, IRequiresSessionState
       cmbObsClaObs_Internalname = sPrefix+"OBSCLAOBS_"+sGXsfl_47_fel_idx;
       edtObsPerNro_Internalname = sPrefix+"OBSPERNRO_"+sGXsfl_47_fel_idx;
    }
+}
 }

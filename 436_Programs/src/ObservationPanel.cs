@@ -5,7 +5,8 @@ using GeneXus.Utils;
 using System;
 using System.Drawing.Printing;
 
-public partial class ObservationPanel : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0380 : GeneXus.Http.GXWebComponent, System.Web.SessionState.IRequiresSessionState
 {
 	protected void CheckSecurityRowWE47( string sGXChecksfl_idx )
 	{
@@ -366,7 +367,7 @@ public partial class ObservationPanel : GeneXus.Http.GXWebComponent, System.Web.
 		LoadSubjectTeacherCounts ();
 		if (returnInSub) return;
 		GXt_char1 = "EDIOBSP";
-		new UserPermissionCheck(context ).execute( ref  AV8usucod, ref  GXt_char1, ref  okFlag) ;
+		new paut000(context ).execute( ref  AV8usucod, ref  GXt_char1, ref  okFlag) ;
 		AssignAttri(sPrefix, false, "AV8usucod", AV8usucod);
 		AssignAttri(sPrefix, false, "AV28Ok", okFlag);
 		if ( StringUtil.StrCmp(okFlag, "S") == 0 )
@@ -439,4 +440,5 @@ public partial class ObservationPanel : GeneXus.Http.GXWebComponent, System.Web.
 		// refresh happens.
 		context.DoAjaxRefresh();
 	}
+}
 }

@@ -12,7 +12,8 @@ using System.Web.UI.HtmlControls;
 using GeneXus.WebControls;
 using System.Xml.Serialization;
 
-public partial class ObservationPanel : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0380 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 {
    /// <summary>
    /// Closes the grid markup after a load. A wrapped grid only ends its table and div. Otherwise
@@ -733,4 +734,5 @@ public partial class ObservationPanel : GXWebComponent, System.Web.SessionState.
    protected void send_integrity_lvl_hashesWE2( )
    {
    }
+}
 }

@@ -11,7 +11,7 @@ using GeneXus.Http;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {
-	public partial class ObservationPanel : GXWebComponent, IRequiresSessionState
+	public partial class wv0380 : GXWebComponent, IRequiresSessionState
 	{
 		protected void OpenObservationForm( )
 		{
