@@ -425,8 +425,8 @@ public partial class wv0380 : GeneXus.Http.GXWebComponent, System.Web.SessionSta
 			newObsPerNro = 0;
 			AssignAttri(sPrefix, false, "AV14ObsPerNro", StringUtil.LTrimStr( (decimal)(newObsPerNro), 6, 0));
 			GXKey = Crypto.GetSiteKey( );
-			GXEncryptionTmp = "tobsper3.aspx"+UrlEncode( newObsPerNro.ToString())+","+UrlEncode( perConPer.ToString())+","+UrlEncode( StringUtil.RTrim("INS"))+","+UrlEncode( StringUtil.RTrim(AV8usucod))+","+UrlEncode( peaCodPea.ToString());
-			context.PopUp(formatLink("tobsper3.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {"AV14ObsPerNro","A122PerConPer","","AV8usucod","AV15PeaCodPea"});
+			GXEncryptionTmp = "tobsper2.aspx"+UrlEncode( newObsPerNro.ToString())+","+UrlEncode( perConPer.ToString())+","+UrlEncode( StringUtil.RTrim("INS"))+","+UrlEncode( StringUtil.RTrim(AV8usucod))+","+UrlEncode( peaCodPea.ToString());
+			context.PopUp(formatLink("tobsper2.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {"AV14ObsPerNro","A122PerConPer","","AV8usucod","AV15PeaCodPea"});
 		}
 		else if ( StringUtil.StrCmp(selectedObsClass, "C") == 0 )
 		{

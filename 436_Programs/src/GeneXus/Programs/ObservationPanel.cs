@@ -35,8 +35,8 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp(observationClass, "A") == 0 )
 					{
 						GXKey = Crypto.GetSiteKey( );
-						GXEncryptionTmp = "tobsper3.aspx" + UrlEncode(StringUtil.LTrimStr(observationNumber,10,0)) + "," + UrlEncode(StringUtil.LTrimStr(perConPer,10,0)) + "," + UrlEncode(StringUtil.RTrim("UPD")) + "," + UrlEncode(StringUtil.RTrim(AV8usucod)) + "," + UrlEncode(StringUtil.LTrimStr(peaCodPea,10,0));
-						context.PopUp(formatLink("tobsper3.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {"A3159ObsPerNro","A122PerConPer","","AV8usucod","AV15PeaCodPea"});
+						GXEncryptionTmp = "tobsper2.aspx" + UrlEncode(StringUtil.LTrimStr(observationNumber,10,0)) + "," + UrlEncode(StringUtil.LTrimStr(perConPer,10,0)) + "," + UrlEncode(StringUtil.RTrim("UPD")) + "," + UrlEncode(StringUtil.RTrim(AV8usucod)) + "," + UrlEncode(StringUtil.LTrimStr(peaCodPea,10,0));
+						context.PopUp(formatLink("tobsper2.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {"A3159ObsPerNro","A122PerConPer","","AV8usucod","AV15PeaCodPea"});
 					}
 					else
 					{
@@ -84,8 +84,8 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp(observationClass, "A") == 0 )
 					{
 						GXKey = Crypto.GetSiteKey( );
-						GXEncryptionTmp = "tobsper3.aspx" + UrlEncode(StringUtil.LTrimStr(observationNumber,10,0)) + "," + UrlEncode(StringUtil.LTrimStr(perConPer,10,0)) + "," + UrlEncode(StringUtil.RTrim("DLT")) + "," + UrlEncode(StringUtil.RTrim(AV8usucod)) + "," + UrlEncode(StringUtil.LTrimStr(peaCodPea,10,0));
-						context.PopUp(formatLink("tobsper3.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {"A3159ObsPerNro","A122PerConPer","","AV8usucod","AV15PeaCodPea"});
+						GXEncryptionTmp = "tobsper2.aspx" + UrlEncode(StringUtil.LTrimStr(observationNumber,10,0)) + "," + UrlEncode(StringUtil.LTrimStr(perConPer,10,0)) + "," + UrlEncode(StringUtil.RTrim("DLT")) + "," + UrlEncode(StringUtil.RTrim(AV8usucod)) + "," + UrlEncode(StringUtil.LTrimStr(peaCodPea,10,0));
+						context.PopUp(formatLink("tobsper2.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {"A3159ObsPerNro","A122PerConPer","","AV8usucod","AV15PeaCodPea"});
 					}
 					else
 					{
