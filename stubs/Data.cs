@@ -260,6 +260,52 @@ namespace GeneXus.Data.NTier
 		void SetParameterDatetime(int id, DateTime value);
 		void SetParameterChar(int id, string value);
 		void SetParameter(int id, Guid value);
+		/// <summary>The values a helper of the newer form binds by position (executeRawCommand).</summary>
+		GxParameterCollection Parameters { get; }
+	}
+
+	/// <summary>The values of a statement's parameters as a helper of the newer form gives them,
+	/// by position (fldValueN is the Nth parameter of its list). Where the list names a parameter
+	/// twice in a row, the first value is its null flag and the second its value.</summary>
+	public class GxParameterCollection
+	{
+		readonly Cursor cursor;
+		readonly Dictionary<int, object> values = new Dictionary<int, object>();
+
+		internal GxParameterCollection(Cursor cursor) { this.cursor = cursor; }
+
+		public object fldValue1 { set { values[1] = value; } }
+		public object fldValue2 { set { values[2] = value; } }
+		public object fldValue3 { set { values[3] = value; } }
+		public object fldValue4 { set { values[4] = value; } }
+		public object fldValue5 { set { values[5] = value; } }
+		public object fldValue6 { set { values[6] = value; } }
+
+		internal void Clear() { values.Clear(); }
+
+		/// <summary>Binds the values given to the cursor by the types of its parameter list.</summary>
+		internal void Bind()
+		{
+			Object[] defs = cursor.ActiveParmDefs;
+			for (int i = 0; defs != null && i < defs.Length; i++)
+			{
+				ParDef p = defs[i] as ParDef;
+				object v;
+				if (p == null || !values.TryGetValue(i + 1, out v))
+					continue;
+				int id = i + 1;
+				ParDef next = i + 1 < defs.Length ? defs[i + 1] as ParDef : null;
+				if (next != null && next.Name == p.Name && v is bool)
+				{
+					bool isNull = (bool)v;
+					values.TryGetValue(i + 2, out v);
+					if (isNull)
+						v = null;
+					i++;
+				}
+				DataStoreHelperBase.BindValue(cursor, id, p, v);
+			}
+		}
 	}
 
 	public interface IDataStoreHelper
@@ -267,6 +313,8 @@ namespace GeneXus.Data.NTier
 		ICursor[] getCursors();
 		void getResults(int cursor, IFieldGetter rslt, Object[] buf);
 		void setParameters(int cursor, IFieldSetter stmt, Object[] parms);
+		void getResultsForward(int cursor, IFieldGetter rslt);
+		bool executeRawCommand(int cursor, IFieldSetter stmt);
 	}
 
 	/// <summary>The properties a cursor helper gives of itself (getBaseProperties answers the
@@ -283,6 +331,10 @@ namespace GeneXus.Data.NTier
 	{
 		/// <summary>The cursors of a helper that builds them once in cursorDefinitions.</summary>
 		protected CursorDef[] def;
+		/// <summary>The buffers of the row read and the values of the run, for a helper of the
+		/// newer form (getResultsForward, executeRawCommand).</summary>
+		protected Object[] buf;
+		protected Object[] parms;
 		bool first = true;
 
 		protected bool IsFirst()
@@ -324,6 +376,13 @@ namespace GeneXus.Data.NTier
 		/// buffers take the columns in order, a bool[] after a value taking that column's null
 		/// flag (PeriodValidation__default).</summary>
 		public virtual void getResults(int cursor, IFieldGetter rslt, Object[] buf)
+		{
+			this.buf = buf;
+			((IDataStoreHelper)this).getResultsForward(cursor, rslt);
+		}
+
+		/// <summary>The row into this.buf; a helper of the newer form gives its own.</summary>
+		public virtual void getResultsForward(int cursor, IFieldGetter rslt)
 		{
 			Cursor c = rslt as Cursor;
 			if (c == null || c.Definition.ParmDefs != null || c.Definition.ParmNames == null || buf == null)
@@ -381,6 +440,17 @@ namespace GeneXus.Data.NTier
 
 		public virtual void setParameters(int cursor, IFieldSetter stmt, Object[] parms)
 		{
+			this.parms = parms;
+			stmt.Parameters.Clear();
+			((IDataStoreHelper)this).executeRawCommand(cursor, stmt);
+			stmt.Parameters.Bind();
+		}
+
+		/// <summary>Binds this.parms; a helper of the newer form gives its own, setting
+		/// stmt.Parameters by position.</summary>
+		public virtual bool executeRawCommand(int cursor, IFieldSetter stmt)
+		{
+			Object[] parms = this.parms;
 			Object[] defs = ((Cursor)stmt).Definition.ParmDefs;
 			// A query without a parameter list binds each value by its own type; text loses its
 			// trailing blanks, which SQL Server ignores when it compares.
@@ -396,7 +466,7 @@ namespace GeneXus.Data.NTier
 					else if (v is bool) stmt.SetParameter(i + 1, (bool)v);
 					else stmt.SetParameter(i + 1, Convert.ToInt64(v));
 				}
-				return;
+				return false;
 			}
 			// A nullable parameter takes two values: its null flag, then the value.
 			for (int i = 0, k = 0; defs != null && i < defs.Length && k < parms.Length; i++)
@@ -421,26 +491,33 @@ namespace GeneXus.Data.NTier
 				int id = i + 1;
 				if (pair)
 					i++;
-				if (isNull || v == null || v is DBNull)
-				{
-					stmt.setNull(id, p.DbType);
-					continue;
-				}
-				switch (p.Type)
-				{
-					case GXType.Byte:
-					case GXType.Int16: stmt.SetParameter(id, Convert.ToInt16(v)); break;
-					case GXType.Int32:
-					case GXType.UInt32: stmt.SetParameter(id, Convert.ToInt64(v)); break;
-					case GXType.Int64: stmt.SetParameter(id, Convert.ToInt64(v)); break;
-					case GXType.Number:
-					case GXType.Decimal: stmt.SetParameter(id, Convert.ToDecimal(v)); break;
-					case GXType.Boolean: stmt.SetParameter(id, Convert.ToBoolean(v)); break;
-					case GXType.Date: stmt.SetParameter(id, ((DateTime)v).Date); break;
-					case GXType.DateTime:
-					case GXType.DateTime2: stmt.SetParameterDatetime(id, (DateTime)v); break;
-					default: stmt.SetParameter(id, Convert.ToString(v, CultureInfo.InvariantCulture)); break;
-				}
+				BindValue(stmt, id, p, isNull ? null : v);
+			}
+			return false;
+		}
+
+		/// <summary>A value bound by its parameter's type; none for a null.</summary>
+		internal static void BindValue(IFieldSetter stmt, int id, ParDef p, object v)
+		{
+			if (v == null || v is DBNull)
+			{
+				stmt.setNull(id, p.DbType);
+				return;
+			}
+			switch (p.Type)
+			{
+				case GXType.Byte:
+				case GXType.Int16: stmt.SetParameter(id, Convert.ToInt16(v)); break;
+				case GXType.Int32:
+				case GXType.UInt32: stmt.SetParameter(id, Convert.ToInt64(v)); break;
+				case GXType.Int64: stmt.SetParameter(id, Convert.ToInt64(v)); break;
+				case GXType.Number:
+				case GXType.Decimal: stmt.SetParameter(id, Convert.ToDecimal(v)); break;
+				case GXType.Boolean: stmt.SetParameter(id, Convert.ToBoolean(v)); break;
+				case GXType.Date: stmt.SetParameter(id, ((DateTime)v).Date); break;
+				case GXType.DateTime:
+				case GXType.DateTime2: stmt.SetParameterDatetime(id, (DateTime)v); break;
+				default: stmt.SetParameter(id, Convert.ToString(v, CultureInfo.InvariantCulture)); break;
 			}
 		}
 
@@ -632,6 +709,9 @@ namespace GeneXus.Data.NTier
 		object[] current;
 
 		protected Cursor(CursorDef def) { this.def = def; ActiveParmDefs = def.ParmDefs; }
+
+		GxParameterCollection parameters;
+		public GxParameterCollection Parameters { get { return parameters ?? (parameters = new GxParameterCollection(this)); } }
 
 		public int Status { get; protected set; }
 		public CursorDef Definition { get { return def; } }
