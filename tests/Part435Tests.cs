@@ -15,10 +15,11 @@ public class Part435Tests
 	{
 		TestDb.Fresh();
 		TestDb.Exec("INSERT INTO [TraOdon] ([DenTraNro], [DenCodDen], [DenFchNro]) VALUES (1, 11, 1), (2, 12, 2)");
+		var context = new GxContext();
 		string existe;
-		new DenominationExists(new GxContext()).execute(1, 11, out existe);
+		new DenominationExists(context).execute(1, 11, out existe);
 		Assert.Equal("S", existe);
-		new DenominationExists(new GxContext()).execute(1, 12, out existe);
+		new DenominationExists(context).execute(1, 12, out existe);
 		Assert.Equal("N", existe);
 	}
 
@@ -37,17 +38,18 @@ public class Part435Tests
 	{
 		TestDb.Fresh();
 		TestDb.Exec("INSERT INTO [FicDen] ([DenFchNro], [PerConPer], [DenFchDen], [DenOdoNom]) VALUES (5, 100, '2024-01-10 00:00:00', 'ANA'), (6, 101, '2024-02-01 00:00:00', 'LUIS')");
+		var context = new GxContext();
 		int person = 100, chart = 5;
 		DateTime date = new DateTime(2025, 3, 4);
 		string name = "MARIA";
-		new DenunciationNameUpdate(new GxContext()).execute(ref person, ref chart, ref date, ref name);
+		new DenunciationNameUpdate(context).execute(ref person, ref chart, ref date, ref name);
 		DateTime readDate = DateTime.MinValue;
 		string readName = "";
-		new DenunciationLookup(new GxContext()).execute(ref person, ref chart, ref readDate, ref readName);
+		new DenunciationLookup(context).execute(ref person, ref chart, ref readDate, ref readName);
 		Assert.Equal(new DateTime(2025, 3, 4), readDate);
 		Assert.Equal("MARIA", readName.TrimEnd());
 		person = 101; chart = 6;
-		new DenunciationLookup(new GxContext()).execute(ref person, ref chart, ref readDate, ref readName);
+		new DenunciationLookup(context).execute(ref person, ref chart, ref readDate, ref readName);
 		Assert.Equal("LUIS", readName.TrimEnd());
 	}
 
