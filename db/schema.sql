@@ -719,7 +719,7 @@ CREATE TABLE [Ruta] ([TraCodRut] CHAR(10) NOT NULL, [VehPlaVeh] CHAR(8) NULL, [P
 -- TmpConEc rows): reads Alumno and Persona (columns added in place), the period's loans
 -- PrestamoPersona with their coupon Asignacion and group MateriaGrupoDocente; clears TmpAfiSa.
 CREATE TABLE [PrestamoPersona] ([PrPCodPrP] INT NOT NULL, [PeACodPea] INT NULL, [PrpPerCon] INT NULL, PRIMARY KEY ([PrPCodPrP]));
-CREATE TABLE [Asignacion] ([PeACodPea] INT NOT NULL, [PrpPerCon] INT NOT NULL, [AsiCupNro] INT NOT NULL, [AsiEstCup] CHAR(1) NULL, [PrPCodPrP] INT NULL, [MaGCodGru] CHAR(10) NULL, PRIMARY KEY ([PeACodPea], [PrpPerCon], [AsiCupNro]));
+CREATE TABLE [Asignacion] ([PeACodPea] INT NOT NULL, [PrpPerCon] INT NOT NULL, [AsiCupNro] INT NOT NULL, [AsiEstCup] CHAR(1) NULL, [PrPCodPrP] INT NULL, [MaGCodGru] CHAR(10) NULL, [AsiFcHoCu] DATETIME NULL, [AsiUsuRes] CHAR(20) NULL, [AsiVlrTar] INT NULL, PRIMARY KEY ([PeACodPea], [PrpPerCon], [AsiCupNro]));
 CREATE TABLE [MateriaGrupoDocente] ([PrPCodPrP] INT NOT NULL, [MaGCodGru] CHAR(10) NOT NULL, PRIMARY KEY ([PrPCodPrP]));
 -- Part 133
 -- ConMPerMedicineInsert records a medicine (MedCodMed) given in a person's consultation (ConMPer):
@@ -1438,3 +1438,13 @@ CREATE VIEW [TServi] AS SELECT [SerEcoCon], [SerIntMor] FROM [SerEco];
 CREATE VIEW [TSerEco] AS SELECT [SerEcoCon], [GruSerCon] FROM [SerEco];
 CREATE VIEW [TGruSer] AS SELECT [GruSerCon], [GruSerCod] AS [GruCodCon] FROM [GruSer];
 CREATE VIEW [TFecCob] AS SELECT [FcCAnoFcM], [FcCMesFcM], [FcCCobUno], [FcCCobDos], [FcCCobTre] FROM [TFcCierre];
+-- pcep100 (wv0258's CEP100, the production report of a region) reads the regions, persons, services,
+-- entry statuses, affiliation categories, groups and users under other names: the same rows as
+-- RegInst, Person, SerEco, CaIAlu, CatAfi, MatGru and Usuari (Cobro is TCobros, above).
+CREATE VIEW [Org] AS SELECT [RegConReg], [RegNomReg] FROM [RegInst];
+CREATE VIEW [Pers] AS SELECT [PerConPer], [PerSegApe], [PerPriApe], [PerNombre], [PerTelefo], [PerPagWeb], [PerCatAfi] FROM [Person];
+CREATE VIEW [SerEcon] AS SELECT [SerEcoCon], [SerEcoNom], [SerCtaCar] FROM [SerEco];
+CREATE VIEW [CaraINGRE] AS SELECT [CaIConCaI], [CaIDesCai] FROM [CaIAlu];
+CREATE VIEW [CatePers] AS SELECT [CatPerAfi], [CatDesAfi] FROM [CatAfi];
+CREATE VIEW [MaGru] AS SELECT [MaGCodGru], [PrPCodPrP], [RegConReg] FROM [MatGru];
+CREATE VIEW [Usuario] AS SELECT [UsuCod], [UsuNombre] FROM [Usuari];

@@ -220,4 +220,35 @@ public class Part410Tests
 		}
 		Assert.Equal("Rep/ExportadorND57.xlsx", Convert.ToString(TestDb.Scalar("SELECT [ProBatUrl] FROM [PROBATCH] WHERE [ProBatUsu] = 'ADMON'")).Trim());
 	}
+
+	/// <summary>pcep100 (wv0258's CEP100) writes the region's production report to
+	/// Reporte_Produccion<n>.csv in Sis's folder: the title lines, then one line per person's first
+	/// open reservation of the range whose group is in the region, with the person, student, user,
+	/// category, entry status, service and charges; a reservation of another region's group is skipped.</summary>
+	[Fact]
+	public void TheProductionReportListsTheRegionsReservations()
+	{
+		TestDb.Fresh();
+		string folder = Path.Combine(Path.GetTempPath(), "p410p-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		Func<DateTime, string> d = SqlServerStandIn.DateText;
+		TestDb.Exec("INSERT INTO [Sis] ([SisCodSis], [SisUrlDoc], [SisPagCab]) VALUES (1, '" + folder + "', 'Rep')");
+		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (5, 'Norte'), (6, 'Sur')");
+		TestDb.Exec("INSERT INTO [MatGru] ([PrPCodPrP], [MaGCodGru], [RegConReg]) VALUES (10, 'G1', 5), (11, 'G2', 6)");
+		TestDb.Exec("INSERT INTO [Asignacion] ([PeACodPea], [PrpPerCon], [AsiCupNro], [AsiEstCup], [PrPCodPrP], [MaGCodGru], [AsiFcHoCu], [AsiUsuRes], [AsiVlrTar]) VALUES (1, 100, 9, 'A', 10, 'G1', '" + d(new DateTime(2024, 3, 4)) + "', 'ADMON', 7), (1, 100, 12, 'P', 10, 'G1', '" + d(new DateTime(2024, 3, 5)) + "', 'ADMON', 7), (1, 200, 3, 'P', 10, 'G1', '" + d(new DateTime(2024, 3, 6)) + "', 'ADMON', 7), (1, 300, 4, 'A', 11, 'G2', '" + d(new DateTime(2024, 3, 7)) + "', 'ADMON', 7)");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNombre], [PerPriApe], [PerSegApe], [PerTelefo], [PerPagWeb], [PerCatAfi]) VALUES (100, 'Ana', 'Ruiz', 'Gil', 3001234, 'ana@x.co', 'B'), (200, 'Luis', 'Paz', '', 3005678, 'luis@x.co', 'B')");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluFecIng], [AluNroMat], [AluEstIni]) VALUES ('A1', 100, '" + d(new DateTime(2024, 2, 1)) + "', 'M1', 2)");
+		TestDb.Exec("INSERT INTO [CatAfi] ([CatPerAfi], [CatDesAfi]) VALUES ('B', 'Afiliado B')");
+		TestDb.Exec("INSERT INTO [CaIAlu] ([CaIConCaI], [CaIDesCai]) VALUES (2, 'Nuevo')");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoNom], [SerCtaCar]) VALUES (7, 'Curso', '1305')");
+		TestDb.Exec("INSERT INTO [Usuari] ([UsuCod], [UsuNombre]) VALUES ('ADMON', 'Administrador')");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobFchVen]) VALUES (100, 0, 3, 2024, 7, 1, 100000, 100000, '" + d(new DateTime(2024, 3, 4)) + "'), (100, 13, 4, 2024, 7, 2, 200000, 50000, '" + d(new DateTime(2024, 4, 15)) + "')");
+		string file;
+		new pcep100(new GxContext()).execute(5, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), out file);
+		string[] lines = File.ReadAllLines(Directory.GetFiles(folder, "Reporte_Produccion*.csv")[0]);
+		Assert.Equal(6, lines.Length);
+		Assert.Equal("Sede: 5-Norte", lines[0]);
+		Assert.Equal("1;01/02/2024;M1;Ana Ruiz Gil;3001234;Administrador;Afiliado B;Nuevo;ana@x.co;G1;Curso;300000;100000;200000;150000;1305;100000 Abono, Saldo 15-Abril-200000", lines[4]);
+		Assert.Equal("2;  /  /    ;;Luis Paz;3005678;Administrador;Afiliado B;;luis@x.co;G1;Curso;0;0;0;0;1305;", lines[5]);
+	}
 }
