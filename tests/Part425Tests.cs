@@ -162,6 +162,125 @@ public class Part425Tests
 		Assert.Equal("N", new pcep202(context).executeUdp(ref ifs, ref service));
 	}
 
+	/// <summary>Family F1: students A1 and A2 (persons 7 and 8, PEREZ GOMEZ), who owe 100000
+	/// (service 10, March) and 50000 less 20000 paid (service 11, April); service 10 is the first
+	/// (the credit balances' one); format 1 of bank 3; the receipts' serial ReciboCaja is at 40.</summary>
+	static void Family()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisPagSep], [SisIntDis]) VALUES (1, 0, 0)");
+		TestDb.Exec("INSERT INTO [Tifs] ([IfsCodigo], [IfsNombre], [Codbanco], [IfsObserv], [IfsProRes], [IfsPerImp], [IfTamPImp]) VALUES (1, 'BANCO UNO', 3, 'Banco Uno', 0, 1, 5)");
+		TestDb.Exec("INSERT INTO [Serial] ([SerCodCon], [SerDesCon], [SerUltNum]) VALUES ('ReciboCaja', 'Recibo de Caja', 40)");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoNom]) VALUES (10, 'Pension')");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoNom]) VALUES (11, 'Transporte')");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluCodFam]) VALUES ('A1', 7, 'F1')");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluCodFam]) VALUES ('A2', 8, 'F1')");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerPriApe], [PerSegApe]) VALUES (7, 'PEREZ', 'GOMEZ')");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerPriApe], [PerSegApe]) VALUES (8, 'PEREZ', 'GOMEZ')");
+		Charge(7, 1, 3, 10, 1, 100000, 0, new DateTime(2026, 3, 1));
+		Charge(8, 1, 4, 11, 1, 50000, 20000, new DateTime(2026, 4, 1));
+	}
+
+	// The surnames as PerPriApe (CHAR(15)) gives them, then a blank and PerSegApe.
+	static readonly string Surnames = "PEREZ".PadRight(15) + " GOMEZ";
+
+	static string Documents()
+	{
+		return Text("SELECT group_concat(d, ' ') FROM (SELECT [DCrNroDCr] || ':' || trim([DCrTipDCr]) || ':' || CAST([DCrVlrEfe] AS INT) || ':' || [PerConPer] || ':' || trim([DcrCodFam]) || ':' || trim(ifnull([DcrNomFam], '')) AS d FROM [DcoCru] ORDER BY [DCrNroDCr])");
+	}
+
+	static string Payments()
+	{
+		return Text("SELECT group_concat(p, ' ') FROM (SELECT [PagNrDoCr] || ':' || [PerConPer] || ':' || [SerEcoCon] || ':' || CAST([PagVlrAbo] AS INT) AS p FROM [Pagos] ORDER BY [PagNrDoCr], [PerConPer])");
+	}
+
+	static string Owed()
+	{
+		return Text("SELECT group_concat(o, ' ') FROM (SELECT [PerConPer] || ':' || CAST([CobValCob] - [CobValAbo] AS INT) AS o FROM [TCobros] ORDER BY [PerConPer])");
+	}
+
+	[Fact]
+	public void Pcep029SpreadsAPaymentOverTheFamilysChargesAndCreditsAnUnknownCodeTo999999()
+	{
+		Family();
+		Line(1, "F1", new DateTime(2026, 4, 2), 110000, "");
+		Line(2, "ZZ", new DateTime(2026, 4, 3), 5000, "");
+		string user = "ADMON", rc = "RC";
+		decimal tope = 0;
+		int ifs = 1;
+		new pcep029(new GxContext()).execute(ref user, ref tope, ref ifs, ref rc);
+		// 110000 of a family debt of 130000: A1's March charge whole, 10000 of A2's.
+		Assert.Equal("41:RC:110000:0:F1:" + Surnames + " 42:RC:5000:0:ZZ:No Identificada", Documents());
+		Assert.Equal("41:7:10:100000 41:8:11:10000", Payments());
+		Assert.Equal("7:0 8:20000", Owed());
+		Assert.Equal("42|999999|10|5000", Text("SELECT [SafNrDoCr] || '|' || [PerConPer] || '|' || [SerEcoCon] || '|' || CAST([SafVlrTot] AS INT) FROM [SALFA]"));
+		Assert.Equal("999999|10|5000", Text("SELECT [SafConPer] || '|' || [SafSerEco] || '|' || CAST([SafValCon] AS INT) FROM [SAFPER]"));
+		Assert.Equal("SIN IDENTIFICAR", Text("SELECT [PerPriApe] FROM [Person] WHERE [PerConPer] = 999999"));
+		Assert.Equal("2:N", Text("SELECT group_concat([TmpArcNro] || ':' || [TmpArcExi], ' ') FROM [TTmpArhD] WHERE [TmpArcExi] IS NOT NULL"));
+	}
+
+	[Fact]
+	public void Pcep029SettlesTheWholeDebtAndCreditsTheSurplusToTheFirstStudent()
+	{
+		Family();
+		Line(1, "F1", new DateTime(2026, 4, 2), 150000, "");
+		string user = "ADMON", rc = "RC";
+		decimal tope = 0;
+		int ifs = 1;
+		new pcep029(new GxContext()).execute(ref user, ref tope, ref ifs, ref rc);
+		Assert.Equal("41:RC:130000:0:F1:" + Surnames + " 42:RC:20000:0:F1:" + Surnames, Documents());
+		Assert.Equal("41:7:10:100000 41:8:11:30000", Payments());
+		Assert.Equal("7:0 8:0", Owed());
+		Assert.Equal("7|10|20000", Text("SELECT [SafConPer] || '|' || [SafSerEco] || '|' || CAST([SafValCon] AS INT) FROM [SAFPER]"));
+	}
+
+	[Fact]
+	public void Pcep132AppliesOnlyALineEqualToTheFamilysDebt()
+	{
+		Family();
+		Line(1, "F1", new DateTime(2026, 4, 2), 129999, "");
+		Line(2, "F1", new DateTime(2026, 4, 3), 130000, "");
+		string user = "ADMON", rc = "RC";
+		int ifs = 1;
+		new pcep132(new GxContext()).execute(ref user, ref ifs, ref rc);
+		Assert.Equal("41:RC:130000:0:F1:" + Surnames, Documents());
+		Assert.Equal("41:7:10:100000 41:8:11:30000", Payments());
+		Assert.Equal("7:0 8:0", Owed());
+	}
+
+	[Fact]
+	public void Pcep165ChargesTheLateDaysOfTheOpenBalanceAsA997Charge()
+	{
+		LateStudent();
+		Line(1, "1234", new DateTime(2026, 4, 20), 0, "");
+		Line(2, "9999", new DateTime(2026, 4, 20), 0, "");
+		string user = "ADMON";
+		int ifs = 1;
+		new pcep165(new GxContext()).execute(ref user, ref ifs);
+		// 300000 x 3% / 30 x 20 days (the line's day, with no collection dates) = 6000, in the
+		// line's month.
+		Assert.Equal("0:4:2026:6000:ADMON", Interest());
+	}
+
+	[Fact]
+	public void Pcep166PaysAStudentsDebtWhenTheLineMatchesItAndMarksTheStudentsLines()
+	{
+		Family();
+		Line(1, "A1", new DateTime(2026, 4, 2), 99999, "");
+		Line(2, "A1", new DateTime(2026, 4, 2), 100000, "");
+		Line(3, "ZZ", new DateTime(2026, 4, 2), 5000, "");
+		string user = "ADMON", rc = "RC";
+		int ifs = 1;
+		short tipint = 0;
+		new pcep166(new GxContext()).execute(ref user, ref ifs, ref tipint, ref rc);
+		// The period is the 5 characters of the line's text from position 1.
+		Assert.Equal("41:RC:100000:7:P2026:", Documents());
+		Assert.StartsWith("Periodo: P2026; Fecha: 02/04/2026; Código: A1; Valor: 100000; Banco Uno", Text("SELECT [DCrObsDCr] FROM [DcoCru]"));
+		Assert.Equal("41:7:10:100000", Payments());
+		Assert.Equal("7:0 8:30000", Owed());
+		Assert.Equal("1:A 2:A 3:", Text("SELECT group_concat([TmpArcNro] || ':' || ifnull([TmpArcExi], ''), ' ') FROM (SELECT * FROM [TTmpArhD] ORDER BY [TmpArcNro])"));
+	}
+
 	static string[] Row(string file, int row)
 	{
 		using (var stream = File.OpenRead(file))
