@@ -11,8 +11,10 @@ using Xunit;
 /// interest of the instalments a line names, as one 997 charge), pcep163 (a line paying a student's whole
 /// debt issues a receipt and pays the charges), pcep297 (interest over the settled charges its
 /// cursor reads), pcep202 (a service associated with an import format) and BankImportReport
-/// (pro350: each line's findings and a spreadsheet of the lines). Nothing in the build calls
-/// them: they run through execute.</summary>
+/// (pro350: each line's findings and a spreadsheet of the lines), pcep029 and pcep132 (a family's
+/// payment spread over its pending charges through pcep030), pcep165 (late interest of the open
+/// balance) and pcep166 (a line paying a student's debt). Nothing in the build calls them: they
+/// run through execute.</summary>
 public class Part425Tests
 {
 	static string D(DateTime d) { return "'" + SqlServerStandIn.DateText(d) + "'"; }
