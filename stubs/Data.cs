@@ -103,7 +103,8 @@ namespace GeneXus.Data.NTier
 		GX_MASKLOOPLOCK = 32,
 		GX_ROLLBACKSAVEPOINT = 64,
 		GX_MASKLOOPLOCKQUERY = 128,
-		GX_MASKMAXSEVERITY = 256
+		GX_MASKMAXSEVERITY = 256,
+		GX_MASKREFRESHFAILED = 512
 	}
 
 	/// <summary>The kinds of value a ParDef parameter takes.</summary>
