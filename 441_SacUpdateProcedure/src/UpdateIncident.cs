@@ -7,7 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Resources;
 using GeneXus.Utils;
-namespace SacUpdateProcedure {
+namespace GeneXus.Programs {
    public class UpdateIncident : GXProcedure
    {
       public UpdateIncident( )
