@@ -22,7 +22,8 @@ using GeneXus.WebControls;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
 
-public partial class AdmissionQuotaPage : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0453i : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 {
 	#region initialize_properties
 	public override void initialize_properties()
@@ -126,12 +127,12 @@ public partial class AdmissionQuotaPage : GXWebComponent, System.Web.SessionStat
 		gxfirstwebparm = "";
 		gxfirstwebparm_bkp = "";
 		sPrefix = "";
-		AV5AdmPriApe = "";
-		AV6AdmSegApe = "";
+		FilterFirstSurname = "";
+		FilterSecondSurname = "";
 		AV7AdmNroDoc = "";
-		AV9AdmPriNom = "";
-		AV10AdmSegNom = "";
-		A11UsuCod = "";
+		FilterFirstName = "";
+		FilterSecondName = "";
+		UserCode = "";
 		A763UsuNombre = "";
 		GXKey = "";
 		sDynURL = "";
@@ -148,11 +149,11 @@ public partial class AdmissionQuotaPage : GXWebComponent, System.Web.SessionStat
 		EvtRowId = "";
 		sEvtType = "";
 		A5277AdmNroDoc = "";
-		A5279AdmPriApe = "";
-		A5280AdmSegApe = "";
-		A5281AdmPriNom = "";
-		A5282AdmSegNom = "";
-		A5313AdmUsuCot = "";
+		GridFirstSurname = "";
+		GridSecondSurname = "";
+		GridFirstName = "";
+		GridSecondName = "";
+		GridUserQuote = "";
 		AV34Comercial = "";
 		GXDecQS = "";
 		gxdynajaxctrlcodr = new GxStringCollection();
@@ -177,7 +178,7 @@ public partial class AdmissionQuotaPage : GXWebComponent, System.Web.SessionStat
 		H011H3_n5317AdmEstCup = new bool[] {false} ;
 		H011H3_A5786AdmConGra = new int[1] ;
 		H011H3_n5786AdmConGra = new bool[] {false} ;
-		H011H3_A5313AdmUsuCot = new string[] {""} ;
+		AdmissionQuoteUsers = new string[] {""} ;
 		H011H3_n5313AdmUsuCot = new bool[] {false} ;
 		H011H3_A5282AdmSegNom = new string[] {""} ;
 		H011H3_n5282AdmSegNom = new bool[] {false} ;
@@ -200,7 +201,7 @@ public partial class AdmissionQuotaPage : GXWebComponent, System.Web.SessionStat
 		AV26SESSION = context.GetSession();
 		AV22idr = "";
 		AV44SerCodCon = "";
-		H011H5_A4179SerCodCon = new string[] {""} ;
+		ServiceCodes = new string[] {""} ;
 		H011H5_A3486SerDesCon = new string[] {""} ;
 		H011H5_n3486SerDesCon = new bool[] {false} ;
 		A4179SerCodCon = "";
@@ -218,9 +219,9 @@ public partial class AdmissionQuotaPage : GXWebComponent, System.Web.SessionStat
 		AV43TmpDesCar = "";
 		bttButton2_Jsonclick = "";
 		bttButton3_Jsonclick = "";
-		AV24Ok = "";
+		okFlag = "";
 		AV23nombre = "";
-		H011H7_A11UsuCod = new string[] {""} ;
+		UserCodeRows = new string[] {""} ;
 		H011H7_A763UsuNombre = new string[] {""} ;
 		H011H7_n763UsuNombre = new bool[] {false} ;
 		AV42LogRegAfe = "";
@@ -253,7 +254,7 @@ public partial class AdmissionQuotaPage : GXWebComponent, System.Web.SessionStat
 		Grid1Row = new GXWebRow();
 		ROClassString = "";
 		GXCCtl = "";
-		H011H8_A129PeaCodPea = new int[1] ;
+		PeaCodeLookup = new int[1] ;
 		// Each inner array is bound by position to one statement of wv0453i__default, and within
 		// it each buffer to one column. Reordering either side would write fetched values into the
 		// wrong fields.
@@ -263,7 +264,7 @@ public partial class AdmissionQuotaPage : GXWebComponent, System.Web.SessionStat
 				H011H2_A129PeaCodPea
 				}
 				, new Object[] {
-				H011H3_A5290AdmPeriod, H011H3_n5290AdmPeriod, H011H3_A5790AdmTipCon, H011H3_n5790AdmTipCon, H011H3_A5317AdmEstCup, H011H3_n5317AdmEstCup, H011H3_A5786AdmConGra, H011H3_n5786AdmConGra, H011H3_A5313AdmUsuCot, H011H3_n5313AdmUsuCot,
+				H011H3_A5290AdmPeriod, H011H3_n5290AdmPeriod, H011H3_A5790AdmTipCon, H011H3_n5790AdmTipCon, H011H3_A5317AdmEstCup, H011H3_n5317AdmEstCup, H011H3_A5786AdmConGra, H011H3_n5786AdmConGra, AdmissionQuoteUsers, H011H3_n5313AdmUsuCot,
 				H011H3_A5282AdmSegNom, H011H3_n5282AdmSegNom, H011H3_A5281AdmPriNom, H011H3_n5281AdmPriNom, H011H3_A5280AdmSegApe, H011H3_n5280AdmSegApe,
 				H011H3_A5279AdmPriApe, H011H3_n5279AdmPriApe, H011H3_A5277AdmNroDoc, H011H3_n5277AdmNroDoc, H011H3_A5276AdmConCot, H011H3_A5275AdmConse
 				}
@@ -271,16 +272,16 @@ public partial class AdmissionQuotaPage : GXWebComponent, System.Web.SessionStat
 				H011H4_AGRID1_nRecordCount
 				}
 				, new Object[] {
-				H011H5_A4179SerCodCon, H011H5_A3486SerDesCon, H011H5_n3486SerDesCon
+				ServiceCodes, H011H5_A3486SerDesCon, H011H5_n3486SerDesCon
 				}
 				, new Object[] {
 				H011H6_A4457TmpNroPc, H011H6_A4472TmpDesCar, H011H6_n4472TmpDesCar, H011H6_A4471TmpCarCod, H011H6_A3857TmpWrkSta
 				}
 				, new Object[] {
-				H011H7_A11UsuCod, H011H7_A763UsuNombre, H011H7_n763UsuNombre
+				UserCodeRows, H011H7_A763UsuNombre, H011H7_n763UsuNombre
 				}
 				, new Object[] {
-				H011H8_A129PeaCodPea
+				PeaCodeLookup
 				}
 			}
 		);
@@ -290,4 +291,5 @@ public partial class AdmissionQuotaPage : GXWebComponent, System.Web.SessionStat
 	}
 
 	#endregion
+}
 }

@@ -8,7 +8,7 @@ using GeneXus.Programs;
 using System;
 using System.Web.UI.WebControls;
 namespace GeneXus.Programs {
-   public partial class AdmissionQuotaPage : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0453i : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       protected void RefreshGrid1( )
       {
@@ -468,7 +468,7 @@ namespace GeneXus.Programs {
       {
          /* Start Routine */
          AV21ID = AV26SESSION.Get("UNIDAD");
-         new WebSessionUrlLoader(context ).execute(  AV11Usucod, out  AV22idr) ;
+         new pro008(context ).execute(  AV11Usucod, out  AV22idr) ;
          if ( StringUtil.StrCmp(AV21ID, AV22idr) != 0 )
          {
             CallWebObject(formatLink("spw.aspx"));
@@ -491,7 +491,7 @@ namespace GeneXus.Programs {
             if (true) break;
          }
          pr_default.close(3);
-         new PeriodCodeLookup(context ).execute( out  PeriodCodeFilter) ;
+         new prtperi(context ).execute( ref  PeriodCodeFilter) ;
          AssignAttri(sPrefix, false, "AV8PeaCodPea", StringUtil.LTrimStr( (decimal)(PeriodCodeFilter), 5, 0));
          /* Using cursor H011H6 */
          pr_default.execute(4);

@@ -10,7 +10,7 @@ using GeneXus.WebControls;
 using GeneXus.WebSession;
 using System;
 namespace GeneXus.Programs {
-public partial class AdmissionQuotaPage : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+public partial class wv0453i : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 {
    protected void SendGridRow( )
    {

@@ -7,7 +7,7 @@ using GeneXus.Data.NTier;
 using System;
 using GeneXus.Resources;
 namespace GeneXus.Programs {
-    public partial class AdmissionQuotaPage : GXWebComponent {
+    public partial class wv0453i : GXWebComponent {
         protected void OpenQuotaDetailPopup( )
         {
             GXt_char1 = "Wv0475" ;
@@ -177,7 +177,7 @@ namespace GeneXus.Programs {
                     if ( ( QuotaStatusValue == 2 ) || ( QuotaStatusValue == 4 ) )
                     {
                         // Status 3 is written for the selected admission and quota.
-                        new AdmissionStatusProcedure(context ).execute( AV11Usucod, A5275AdmConse, QuoteConsecutive, "", 3, "") ;
+                        new adp050(context ).execute( AV11Usucod, A5275AdmConse, QuoteConsecutive, "", 3, "") ;
                         context.DoAjaxRefresh();
                     }
                     else
@@ -269,7 +269,7 @@ namespace GeneXus.Programs {
                         GXt_char2 = "DLT" ;
                         GXt_char3 = "" ;
                         // The log entry is made under action BTOELI01 with operation DLT.
-                        new pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV11Usucod, ref  AV42LogRegAfe, ref  GXt_char3) ;
+                        new pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV11Usucod, ref  AV42LogRegAfe, ref  GXt_char3) ;
                         context.DoAjaxRefresh();
                     }
                     else

@@ -12,13 +12,13 @@ namespace GeneXus.Programs {
    /// Sets the observation and status of one AdmisioL row, keyed by the pair (AdmConse, AdmConCot),
    /// and on status 4 writes an audit entry describing the rejection.
    /// </summary>
-   public class AdmissionStatusProcedure : GXProcedure
+   public class adp050 : GXProcedure
    {
       /// <summary>
       /// Standalone entry point: owns a fresh context, so cleanup will close its connections
       /// because IsMain is true.
       /// </summary>
-      public AdmissionStatusProcedure( )
+      public adp050( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
       /// Nested entry point: shares the caller's context and transaction, and IsMain false keeps
       /// cleanup from closing the caller's connections.
       /// </summary>
-      public AdmissionStatusProcedure( IGxContext context )
+      public adp050( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -70,8 +70,8 @@ namespace GeneXus.Programs {
                                  short aP4_AdmEstCup ,
                                  string aP5_Tipo )
       {
-         AdmissionStatusProcedure objAdmissionStatusProcedure;
-         objAdmissionStatusProcedure = new AdmissionStatusProcedure();
+         adp050 objAdmissionStatusProcedure;
+         objAdmissionStatusProcedure = new adp050();
          objAdmissionStatusProcedure.AV9usucod = aP0_usucod;
          objAdmissionStatusProcedure.AV8AdmConse = aP1_AdmConse;
          objAdmissionStatusProcedure.AV11AdmConCot = aP2_AdmConCot;
@@ -92,7 +92,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((AdmissionStatusProcedure)stateInfo).executePrivate();
+            ((adp050)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
