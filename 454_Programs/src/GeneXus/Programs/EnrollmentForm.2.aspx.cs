@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
    using System.Web.SessionState;
    using System.Web.UI;
 
-   public partial class EnrollmentForm : GeneXus.Http.GXHttpHandler, IRequiresSessionState
+   public partial class wv0474a : GeneXus.Http.GXHttpHandler, IRequiresSessionState
    {
       /// <summary>
       /// GXStart runs the defaults routine, so every request that reaches this point resets the
@@ -48,7 +48,7 @@ namespace GeneXus.Programs {
          // The resolver fills the four codes by reference. They are pushed to the client and then
          // copied into the residence fields below, so those fields take whatever values this call
          // leaves.
-         new LocationCodeResolver(context ).execute( ref  AV8BarCod, ref  AV9CiuCod, ref  AV19DptoCod, ref  AV30PaiConPai) ;
+         new adp001(context ).execute( ref  AV8BarCod, ref  AV9CiuCod, ref  AV19DptoCod, ref  AV30PaiConPai) ;
          AssignAttri("", false, "AV8BarCod", AV8BarCod);
          AssignAttri("", false, "AV9CiuCod", AV9CiuCod);
          AssignAttri("", false, "AV19DptoCod", AV19DptoCod);

@@ -19,7 +19,7 @@ using GeneXus.WebSecurity ;
 using GeneXus.Grid;
 namespace GeneXus.Programs
 {
-   public partial class EnrollmentForm : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0474a : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Start-up step for the form: runs stand-alone formulas and the start event, then on a POST

@@ -15,7 +15,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Encryption;
 using GeneXus.Mail;
-using GeneXus.Mail.GXMailMessage;
 using GeneXus.Procedure;
 using GeneXus.Reorg;
 using GeneXus.Resources;
@@ -28,7 +27,7 @@ using GeneXus.XML.Cursor;
 using GeneXus.Security;
 using GeneXus.Web.Security;
 namespace GeneXus.Programs {
-	public partial class EnrollmentForm : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0474a : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void LoadApplicantByDocument( )
 		{
@@ -227,7 +226,7 @@ namespace GeneXus.Programs {
 					// These two procedures run in this order for every matching row, before the
 					// child component is refreshed, so the component sees whatever they produce.
 					new adp018(context ).execute( AV146AdmConse1, AV41PreDocPre) ;
-					new AdmissionRecordSyncer(context ).execute( AV146AdmConse1, AV41PreDocPre) ;
+					new adp019(context ).execute( AV146AdmConse1, AV41PreDocPre) ;
 					// The ADM004 component is created only when a different component, or none, is
 					// loaded. This avoids rebuilding it on every row or lookup. The name
 					// comparison ignores case.

@@ -18,7 +18,7 @@ using GeneXus.WebControls.Html;
 using System.Web.SessionState;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs {
-   public partial class EnrollmentForm : GXHttpHandler, IRequiresSessionState
+   public partial class wv0474a : GXHttpHandler, IRequiresSessionState
    {
       /// <summary>
       /// Builds the option lists of every combo and dynamic list on the form. After each list is

@@ -15,7 +15,7 @@ using GeneXus.Data.NTier;
 using GeneXus.WebControls;
 using GxClasses.Web;
 namespace GeneXus.Programs {
-	public partial class EnrollmentForm : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0474a : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// The form hosts two web components. Each has an Old string and a _Component string beside

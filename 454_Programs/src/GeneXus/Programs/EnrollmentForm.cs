@@ -8,7 +8,7 @@ using GeneXus.WebControls;
 using System.Web.UI;
 using GeneXus.Model.Attributes;
 namespace GeneXus.Programs {
-	public partial class EnrollmentForm : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState {
+	public partial class wv0474a : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState {
       /// <summary>
       /// Writes the cities of the given department as the JSON reply for an ajax reload of that
       /// list. The reply has the shape [[{"c":code,"d":description},...]], with ",101" added before
