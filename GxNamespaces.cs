@@ -580,3 +580,4 @@ namespace GeneXus.Processes { }
 namespace GeneXus.HttpClient { }
 namespace GeneXus.Copies { }
 namespace GeneXus.Business.Security { }
+namespace GeneXus.Utils.GxEncryptionKey { }

@@ -11,7 +11,7 @@ using GeneXus.Http;
 
 namespace GeneXus.Programs
 {
-    public partial class InstallmentSchedulePage : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+    public partial class wv0474 : GeneXus.Http.GXHttpHandler, System.Web.SessionState.IRequiresSessionState
     {
         /// <summary>
         /// Sets the starting state of every control before the request is processed. All fields,

@@ -28,7 +28,7 @@ using GeneXus.Mail;
 using GeneXus.Programs;
 using GxClasses.Web;
 namespace GeneXus.Programs {
-   public partial class InstallmentSchedulePage : GXHttpHandler, IRequiresSessionState
+   public partial class wv0474 : GXHttpHandler, IRequiresSessionState
    {
       /// <summary>
       /// Registers client-side metadata for every validation event on the page. Each event takes

@@ -11,7 +11,7 @@ using System.Web.Services;
 
 namespace GeneXus.Programs
 {
-	public partial class InstallmentSchedulePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0474 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		public override void cleanup( )
 		{

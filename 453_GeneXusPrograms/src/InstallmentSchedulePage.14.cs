@@ -17,7 +17,7 @@ using GeneXus.Mail;
 using System.Security.Principal;
 namespace GeneXus.Programs
 {
-	public partial class InstallmentSchedulePage : GXHttpHandler, IRequiresSessionState
+	public partial class wv0474 : GXHttpHandler, IRequiresSessionState
 	{
 		/// <summary>
 		/// Puts every field of the page back to a known empty state: strings to "", dates to
@@ -253,36 +253,36 @@ namespace GeneXus.Programs
 			H00TU17_n5277AdmNroDoc = new bool[] {false} ;
 			H00TU17_A5278AdmTipDoc = new int[1] ;
 			H00TU17_n5278AdmTipDoc = new bool[] {false} ;
-			Query17AdmFirstSurname = new string[] {""} ;
-			Query17AdmFirstSurnameNull = new bool[] {false} ;
-			Query17AdmSecondSurname = new string[] {""} ;
-			Query17AdmSecondSurnameNull = new bool[] {false} ;
-			Query17AdmFirstName = new string[] {""} ;
-			Query17AdmFirstNameNull = new bool[] {false} ;
-			Query17AdmSecondName = new string[] {""} ;
-			Query17AdmSecondNameNull = new bool[] {false} ;
+			H00TU17_A5279AdmPriApe = new string[] {""} ;
+			H00TU17_n5279AdmPriApe = new bool[] {false} ;
+			H00TU17_A5280AdmSegApe = new string[] {""} ;
+			H00TU17_n5280AdmSegApe = new bool[] {false} ;
+			H00TU17_A5281AdmPriNom = new string[] {""} ;
+			H00TU17_n5281AdmPriNom = new bool[] {false} ;
+			H00TU17_A5282AdmSegNom = new string[] {""} ;
+			H00TU17_n5282AdmSegNom = new bool[] {false} ;
 			H00TU17_A5285AdmDirAdm = new string[] {""} ;
 			H00TU17_n5285AdmDirAdm = new bool[] {false} ;
-			Query17AdmPhone = new long[1] ;
-			Query17AdmPhoneNull = new bool[] {false} ;
-			Query17AdmPhone2 = new long[1] ;
-			Query17AdmPhone2Null = new bool[] {false} ;
-			Query17AdmEmail = new string[] {""} ;
-			Query17AdmEmailNull = new bool[] {false} ;
+			H00TU17_A5287AdmTelAdm = new long[1] ;
+			H00TU17_n5287AdmTelAdm = new bool[] {false} ;
+			H00TU17_A5292AdmTelAd1 = new long[1] ;
+			H00TU17_n5292AdmTelAd1 = new bool[] {false} ;
+			H00TU17_A5286AdmCorEle = new string[] {""} ;
+			H00TU17_n5286AdmCorEle = new bool[] {false} ;
 			H00TU17_A5283AdmSexo = new short[1] ;
 			H00TU17_n5283AdmSexo = new bool[] {false} ;
-			Query17AdmBirthDate = new DateTime[] {DateTime.MinValue} ;
-			Query17AdmBirthDateNull = new bool[] {false} ;
+			H00TU17_A5284AdmFecNac = new DateTime[] {DateTime.MinValue} ;
+			H00TU17_n5284AdmFecNac = new bool[] {false} ;
 			H00TU17_A5318AdmPais = new int[1] ;
 			H00TU17_n5318AdmPais = new bool[] {false} ;
 			H00TU17_A5319AdmDepar = new string[] {""} ;
 			H00TU17_n5319AdmDepar = new bool[] {false} ;
-			Query17AdmCityCode = new string[] {""} ;
-			Query17AdmCityCodeNull = new bool[] {false} ;
+			H00TU17_A5320AdmCiuCod = new string[] {""} ;
+			H00TU17_n5320AdmCiuCod = new bool[] {false} ;
 			H00TU17_A5321AdmBarrio = new string[] {""} ;
 			H00TU17_n5321AdmBarrio = new bool[] {false} ;
-			Query17AdmEmployer = new int[1] ;
-			Query17AdmEmployerNull = new bool[] {false} ;
+			H00TU17_A5389AdmEmpAdm = new int[1] ;
+			H00TU17_n5389AdmEmpAdm = new bool[] {false} ;
 			H00TU17_A5390AdmSede = new int[1] ;
 			H00TU17_n5390AdmSede = new bool[] {false} ;
 			H00TU17_A5524AdmResFin = new short[1] ;
@@ -311,28 +311,28 @@ namespace GeneXus.Programs
 			H00TU17_n5384AdmResTel = new bool[] {false} ;
 			H00TU17_A5385AdmResCor = new string[] {""} ;
 			H00TU17_n5385AdmResCor = new bool[] {false} ;
-			Query17AdmProfession = new string[] {""} ;
-			Query17AdmProfessionNull = new bool[] {false} ;
-			Query17AdmOccupation = new string[] {""} ;
-			Query17AdmOccupationNull = new bool[] {false} ;
-			Query17AdmPunctuality = new short[1] ;
-			Query17AdmPunctualityNull = new bool[] {false} ;
-			Query17AdmHobby = new string[] {""} ;
-			Query17AdmHobbyNull = new bool[] {false} ;
-			Query17AdmLimitation = new short[1] ;
-			Query17AdmLimitationNull = new bool[] {false} ;
-			Query17AdmLimitationDetail = new string[] {""} ;
-			Query17AdmLimitationDetailNull = new bool[] {false} ;
-			Query17AdmPhysicalCondition = new short[1] ;
-			Query17AdmPhysicalConditionNull = new bool[] {false} ;
-			Query17AdmReading = new short[1] ;
-			Query17AdmReadingNull = new bool[] {false} ;
-			Query17AdmWriting = new short[1] ;
-			Query17AdmWritingNull = new bool[] {false} ;
-			Query17AdmConditionDetail = new string[] {""} ;
-			Query17AdmConditionDetailNull = new bool[] {false} ;
-			Query17AdmEmployerCompany = new string[] {""} ;
-			Query17AdmEmployerCompanyNull = new bool[] {false} ;
+			H00TU17_A5690AdmProAdm = new string[] {""} ;
+			H00TU17_n5690AdmProAdm = new bool[] {false} ;
+			H00TU17_A5693AdmOcuAdm = new string[] {""} ;
+			H00TU17_n5693AdmOcuAdm = new bool[] {false} ;
+			H00TU17_A5694AdmPunAte = new short[1] ;
+			H00TU17_n5694AdmPunAte = new bool[] {false} ;
+			H00TU17_A5695AdmHobAdm = new string[] {""} ;
+			H00TU17_n5695AdmHobAdm = new bool[] {false} ;
+			H00TU17_A5702AdmLimAdm = new short[1] ;
+			H00TU17_n5702AdmLimAdm = new bool[] {false} ;
+			H00TU17_A5703AdmLimCua = new string[] {""} ;
+			H00TU17_n5703AdmLimCua = new bool[] {false} ;
+			H00TU17_A5706AdmConFis = new short[1] ;
+			H00TU17_n5706AdmConFis = new bool[] {false} ;
+			H00TU17_A5704AdmSabLee = new short[1] ;
+			H00TU17_n5704AdmSabLee = new bool[] {false} ;
+			H00TU17_A5705AdmSabEsc = new short[1] ;
+			H00TU17_n5705AdmSabEsc = new bool[] {false} ;
+			H00TU17_A5707AdmConCua = new string[] {""} ;
+			H00TU17_n5707AdmConCua = new bool[] {false} ;
+			H00TU17_A5797AdmEmpEmp = new string[] {""} ;
+			H00TU17_n5797AdmEmpEmp = new bool[] {false} ;
 			H00TU17_A5275AdmConse = new int[1] ;
 			A5277AdmNroDoc = "";
 			AdmFirstSurname = "";
@@ -363,43 +363,43 @@ namespace GeneXus.Programs
 			// start at DateTime.MinValue like every other date here.
 			GXt_dtime2 = (DateTime)(DateTime.MinValue);
 			GXt_dtime1 = (DateTime)(DateTime.MinValue);
-			Query18PatientCode = new string[] {""} ;
-			Query18PatientConsecutiveService = new int[1] ;
-			Query18PatientConsecutiveServiceNull = new bool[] {false} ;
+			H00TU18_A474PacCodPac = new string[] {""} ;
+			H00TU18_A5261PacConSer = new int[1] ;
+			H00TU18_n5261PacConSer = new bool[] {false} ;
 			H00TU18_A5386PacSerDoc = new int[1] ;
 			H00TU18_n5386PacSerDoc = new bool[] {false} ;
-			Query18PatientServiceTransfer = new int[1] ;
-			Query18PatientServiceTransferNull = new bool[] {false} ;
-			Query19PatientCode = new string[] {""} ;
-			Query19PatientConsecutiveService = new int[1] ;
-			Query19PatientConsecutiveServiceNull = new bool[] {false} ;
+			H00TU18_A5387PacSerTra = new int[1] ;
+			H00TU18_n5387PacSerTra = new bool[] {false} ;
+			H00TU19_A474PacCodPac = new string[] {""} ;
+			H00TU19_A5261PacConSer = new int[1] ;
+			H00TU19_n5261PacConSer = new bool[] {false} ;
 			H00TU19_A5386PacSerDoc = new int[1] ;
 			H00TU19_n5386PacSerDoc = new bool[] {false} ;
-			Query19PatientServiceTransfer = new int[1] ;
-			Query19PatientServiceTransferNull = new bool[] {false} ;
-			Query20ServiceEconomicConcept = new int[1] ;
-			Query20ServiceEconomicConceptNull = new bool[] {false} ;
+			H00TU19_A5387PacSerTra = new int[1] ;
+			H00TU19_n5387PacSerTra = new bool[] {false} ;
+			H00TU20_A277SerEcoCon = new int[1] ;
+			H00TU20_n277SerEcoCon = new bool[] {false} ;
 			H00TU20_A1206ConValSer = new int[1] ;
 			H00TU20_n1206ConValSer = new bool[] {false} ;
-			Query20ServiceInstallmentNumber = new short[1] ;
-			Query20ServiceInstallmentNumberNull = new bool[] {false} ;
-			Query21ServiceEconomicConcept = new int[1] ;
-			Query21ServiceEconomicConceptNull = new bool[] {false} ;
+			H00TU20_A5189SerNroCuo = new short[1] ;
+			H00TU20_n5189SerNroCuo = new bool[] {false} ;
+			H00TU21_A277SerEcoCon = new int[1] ;
+			H00TU21_n277SerEcoCon = new bool[] {false} ;
 			H00TU21_A1206ConValSer = new int[1] ;
 			H00TU21_n1206ConValSer = new bool[] {false} ;
-			Query22ServiceEconomicConcept = new int[1] ;
-			Query22ServiceEconomicConceptNull = new bool[] {false} ;
+			H00TU22_A277SerEcoCon = new int[1] ;
+			H00TU22_n277SerEcoCon = new bool[] {false} ;
 			H00TU22_A1206ConValSer = new int[1] ;
 			H00TU22_n1206ConValSer = new bool[] {false} ;
 			Text = "";
 			H00TU23_A1530TipDecCon = new int[1] ;
 			H00TU23_n1530TipDecCon = new bool[] {false} ;
-			Query23DiscountTypeInstallment = new short[1] ;
-			Query23DiscountTypeInstallmentNull = new bool[] {false} ;
+			H00TU23_A4346TipDesCue = new short[1] ;
+			H00TU23_n4346TipDesCue = new bool[] {false} ;
 			H00TU23_A1577TipValDes = new int[1] ;
 			H00TU23_n1577TipValDes = new bool[] {false} ;
-			Query23DiscountPercentType = new decimal[1] ;
-			Query23DiscountPercentTypeNull = new bool[] {false} ;
+			H00TU23_A1575TipPorDes = new decimal[1] ;
+			H00TU23_n1575TipPorDes = new bool[] {false} ;
 			AV167ExisteR = "";
 			AV183ExisteF = "";
 			AV240Nombre = "";
@@ -407,15 +407,15 @@ namespace GeneXus.Programs
 			TextDay = "";
 			TextMonth = "";
 			AV161FechaT = "";
-			Query24CityCode = new string[] {""} ;
+			H00TU24_A76CiuCod = new string[] {""} ;
 			H00TU24_A74DptoCod = new string[] {""} ;
-			Query24CityName = new string[] {""} ;
-			Query24CityNameNull = new bool[] {false} ;
+			H00TU24_A77CiuNom = new string[] {""} ;
+			H00TU24_n77CiuNom = new bool[] {false} ;
 			CityCodeStored = "";
 			A74DptoCod = "";
 			CityNameStored = "";
 			H00TU25_A78BarCod = new string[] {""} ;
-			Query25CityCode = new string[] {""} ;
+			H00TU25_A76CiuCod = new string[] {""} ;
 			H00TU25_A74DptoCod = new string[] {""} ;
 			H00TU25_A79BarDes = new string[] {""} ;
 			H00TU25_n79BarDes = new bool[] {false} ;
@@ -690,39 +690,39 @@ namespace GeneXus.Programs
 					UniversityTypeCodesThird, UniversityTypeNullsThird, PacStatusesThird, PacStatusNullsThird, PacNamesThird, PacCodesThird
 					}
 					, new Object[] {
-					H00TU17_A5277AdmNroDoc, H00TU17_n5277AdmNroDoc, H00TU17_A5278AdmTipDoc, H00TU17_n5278AdmTipDoc, Query17AdmFirstSurname, Query17AdmFirstSurnameNull, Query17AdmSecondSurname, Query17AdmSecondSurnameNull, Query17AdmFirstName, Query17AdmFirstNameNull,
-					Query17AdmSecondName, Query17AdmSecondNameNull, H00TU17_A5285AdmDirAdm, H00TU17_n5285AdmDirAdm, Query17AdmPhone, Query17AdmPhoneNull, Query17AdmPhone2, Query17AdmPhone2Null, Query17AdmEmail, Query17AdmEmailNull,
-					H00TU17_A5283AdmSexo, H00TU17_n5283AdmSexo, Query17AdmBirthDate, Query17AdmBirthDateNull, H00TU17_A5318AdmPais, H00TU17_n5318AdmPais, H00TU17_A5319AdmDepar, H00TU17_n5319AdmDepar, Query17AdmCityCode, Query17AdmCityCodeNull,
-					H00TU17_A5321AdmBarrio, H00TU17_n5321AdmBarrio, Query17AdmEmployer, Query17AdmEmployerNull, H00TU17_A5390AdmSede, H00TU17_n5390AdmSede, H00TU17_A5524AdmResFin, H00TU17_n5524AdmResFin, H00TU17_A5374AdmResDoc, H00TU17_n5374AdmResDoc,
+					H00TU17_A5277AdmNroDoc, H00TU17_n5277AdmNroDoc, H00TU17_A5278AdmTipDoc, H00TU17_n5278AdmTipDoc, H00TU17_A5279AdmPriApe, H00TU17_n5279AdmPriApe, H00TU17_A5280AdmSegApe, H00TU17_n5280AdmSegApe, H00TU17_A5281AdmPriNom, H00TU17_n5281AdmPriNom,
+					H00TU17_A5282AdmSegNom, H00TU17_n5282AdmSegNom, H00TU17_A5285AdmDirAdm, H00TU17_n5285AdmDirAdm, H00TU17_A5287AdmTelAdm, H00TU17_n5287AdmTelAdm, H00TU17_A5292AdmTelAd1, H00TU17_n5292AdmTelAd1, H00TU17_A5286AdmCorEle, H00TU17_n5286AdmCorEle,
+					H00TU17_A5283AdmSexo, H00TU17_n5283AdmSexo, H00TU17_A5284AdmFecNac, H00TU17_n5284AdmFecNac, H00TU17_A5318AdmPais, H00TU17_n5318AdmPais, H00TU17_A5319AdmDepar, H00TU17_n5319AdmDepar, H00TU17_A5320AdmCiuCod, H00TU17_n5320AdmCiuCod,
+					H00TU17_A5321AdmBarrio, H00TU17_n5321AdmBarrio, H00TU17_A5389AdmEmpAdm, H00TU17_n5389AdmEmpAdm, H00TU17_A5390AdmSede, H00TU17_n5390AdmSede, H00TU17_A5524AdmResFin, H00TU17_n5524AdmResFin, H00TU17_A5374AdmResDoc, H00TU17_n5374AdmResDoc,
 					H00TU17_A5375AdmResTip, H00TU17_n5375AdmResTip, H00TU17_A5376AdmResPAp, H00TU17_n5376AdmResPAp, H00TU17_A5377AdmResSAp, H00TU17_n5377AdmResSAp, H00TU17_A5378AdmResPNo, H00TU17_n5378AdmResPNo, H00TU17_A5379AdmResSNo, H00TU17_n5379AdmResSNo,
 					H00TU17_A5380AdmResFNa, H00TU17_n5380AdmResFNa, H00TU17_A5381AdmResSex, H00TU17_n5381AdmResSex, H00TU17_A5382AdmResDir, H00TU17_n5382AdmResDir, H00TU17_A5383AdmResCel, H00TU17_n5383AdmResCel, H00TU17_A5384AdmResTel, H00TU17_n5384AdmResTel,
-					H00TU17_A5385AdmResCor, H00TU17_n5385AdmResCor, Query17AdmProfession, Query17AdmProfessionNull, Query17AdmOccupation, Query17AdmOccupationNull, Query17AdmPunctuality, Query17AdmPunctualityNull, Query17AdmHobby, Query17AdmHobbyNull,
-					Query17AdmLimitation, Query17AdmLimitationNull, Query17AdmLimitationDetail, Query17AdmLimitationDetailNull, Query17AdmPhysicalCondition, Query17AdmPhysicalConditionNull, Query17AdmReading, Query17AdmReadingNull, Query17AdmWriting, Query17AdmWritingNull,
-					Query17AdmConditionDetail, Query17AdmConditionDetailNull, Query17AdmEmployerCompany, Query17AdmEmployerCompanyNull, H00TU17_A5275AdmConse
+					H00TU17_A5385AdmResCor, H00TU17_n5385AdmResCor, H00TU17_A5690AdmProAdm, H00TU17_n5690AdmProAdm, H00TU17_A5693AdmOcuAdm, H00TU17_n5693AdmOcuAdm, H00TU17_A5694AdmPunAte, H00TU17_n5694AdmPunAte, H00TU17_A5695AdmHobAdm, H00TU17_n5695AdmHobAdm,
+					H00TU17_A5702AdmLimAdm, H00TU17_n5702AdmLimAdm, H00TU17_A5703AdmLimCua, H00TU17_n5703AdmLimCua, H00TU17_A5706AdmConFis, H00TU17_n5706AdmConFis, H00TU17_A5704AdmSabLee, H00TU17_n5704AdmSabLee, H00TU17_A5705AdmSabEsc, H00TU17_n5705AdmSabEsc,
+					H00TU17_A5707AdmConCua, H00TU17_n5707AdmConCua, H00TU17_A5797AdmEmpEmp, H00TU17_n5797AdmEmpEmp, H00TU17_A5275AdmConse
 					}
 					, new Object[] {
-					Query18PatientCode, Query18PatientConsecutiveService, Query18PatientConsecutiveServiceNull, H00TU18_A5386PacSerDoc, H00TU18_n5386PacSerDoc, Query18PatientServiceTransfer, Query18PatientServiceTransferNull
+					H00TU18_A474PacCodPac, H00TU18_A5261PacConSer, H00TU18_n5261PacConSer, H00TU18_A5386PacSerDoc, H00TU18_n5386PacSerDoc, H00TU18_A5387PacSerTra, H00TU18_n5387PacSerTra
 					}
 					, new Object[] {
-					Query19PatientCode, Query19PatientConsecutiveService, Query19PatientConsecutiveServiceNull, H00TU19_A5386PacSerDoc, H00TU19_n5386PacSerDoc, Query19PatientServiceTransfer, Query19PatientServiceTransferNull
+					H00TU19_A474PacCodPac, H00TU19_A5261PacConSer, H00TU19_n5261PacConSer, H00TU19_A5386PacSerDoc, H00TU19_n5386PacSerDoc, H00TU19_A5387PacSerTra, H00TU19_n5387PacSerTra
 					}
 					, new Object[] {
-					Query20ServiceEconomicConcept, H00TU20_A1206ConValSer, H00TU20_n1206ConValSer, Query20ServiceInstallmentNumber, Query20ServiceInstallmentNumberNull
+					H00TU20_A277SerEcoCon, H00TU20_A1206ConValSer, H00TU20_n1206ConValSer, H00TU20_A5189SerNroCuo, H00TU20_n5189SerNroCuo
 					}
 					, new Object[] {
-					Query21ServiceEconomicConcept, H00TU21_A1206ConValSer, H00TU21_n1206ConValSer
+					H00TU21_A277SerEcoCon, H00TU21_A1206ConValSer, H00TU21_n1206ConValSer
 					}
 					, new Object[] {
-					Query22ServiceEconomicConcept, H00TU22_A1206ConValSer, H00TU22_n1206ConValSer
+					H00TU22_A277SerEcoCon, H00TU22_A1206ConValSer, H00TU22_n1206ConValSer
 					}
 					, new Object[] {
-					H00TU23_A1530TipDecCon, Query23DiscountTypeInstallment, Query23DiscountTypeInstallmentNull, H00TU23_A1577TipValDes, H00TU23_n1577TipValDes, Query23DiscountPercentType, Query23DiscountPercentTypeNull
+					H00TU23_A1530TipDecCon, H00TU23_A4346TipDesCue, H00TU23_n4346TipDesCue, H00TU23_A1577TipValDes, H00TU23_n1577TipValDes, H00TU23_A1575TipPorDes, H00TU23_n1575TipPorDes
 					}
 					, new Object[] {
-					Query24CityCode, H00TU24_A74DptoCod, Query24CityName, Query24CityNameNull
+					H00TU24_A76CiuCod, H00TU24_A74DptoCod, H00TU24_A77CiuNom, H00TU24_n77CiuNom
 					}
 					, new Object[] {
-					H00TU25_A78BarCod, Query25CityCode, H00TU25_A74DptoCod, H00TU25_A79BarDes, H00TU25_n79BarDes
+					H00TU25_A78BarCod, H00TU25_A76CiuCod, H00TU25_A74DptoCod, H00TU25_A79BarDes, H00TU25_n79BarDes
 					}
 					, new Object[] {
 					H00TU26_A237DocCodDoc, H00TU26_A442DocDesDoc, H00TU26_n442DocDesDoc

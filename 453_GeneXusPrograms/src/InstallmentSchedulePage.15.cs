@@ -12,9 +12,9 @@ using GeneXus.Http;
 using GeneXus.WebControls;
 using System.Xml.Serialization;
 
-public partial class InstallmentSchedulePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0474 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
-   private short InsScholarship ;
    private short AV31cuotas ;
    private int edtavFecha1_Enabled ;
    private int edtavFecha2_Enabled ;
@@ -170,7 +170,6 @@ public partial class InstallmentSchedulePage : GXHttpHandler, System.Web.Session
    private string edtavFecha36_Internalname ;
    private string bttButton1_Internalname ;
    private bool returnInSub ;
-   private GXCombobox dynavDescuento ;
    private GXCombobox cmbavCuotas ;
    /// <summary>
    /// Switches the form between full-scholarship mode and normal installment mode. Only
@@ -413,4 +412,5 @@ public partial class InstallmentSchedulePage : GXHttpHandler, System.Web.Session
          if (returnInSub) return;
       }
    }
+}
 }

@@ -11,7 +11,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.SessionState ;
 namespace GeneXus.Programs {
-   public partial class InstallmentSchedulePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0474 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Builds the payment plan shown on the page. Scholarship holders get a single full payment

@@ -12,7 +12,7 @@ using GeneXus.WebControls;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
-	public partial class InstallmentSchedulePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0474 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// DynAjaxCodeList and DynAjaxDescriptionList are parallel, 1-based lists: Item(i) of one
@@ -454,11 +454,6 @@ namespace GeneXus.Programs
 		private string[] H00TU10_A1574TipDecDes ;
 		private msglist BackMsgLst ;
 		private msglist LclMsgLst ;
-		/// <summary>
-		/// Grid rows start at index 1, and gridRowIndex holds the same value padded to "0001".
-		/// </summary>
-		private int nGXsfl_285_idx=1 ;
-		private string gridRowIndex="0001" ;
 	}
 
 }

@@ -13,7 +13,7 @@ using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Storage;
 namespace GeneXus.Programs {
-   public partial class InstallmentSchedulePage : GXHttpHandler, IRequiresSessionState
+   public partial class wv0474 : GXHttpHandler, IRequiresSessionState
    {
       /// <summary>
       /// Clears all 36 due dates and then all 36 instalment amounts, pushing each reset value to

@@ -25,7 +25,7 @@ using System.Runtime.CompilerServices;
 using System.Net.Sockets;
 using System.Security;
 namespace GeneXus.Programs {
-   public partial class InstallmentSchedulePage : GXHttpHandler, IRequiresSessionState
+   public partial class wv0474 : GXHttpHandler, IRequiresSessionState
    {
       /// <summary>
       /// This keeps every drop-down and check-box value inside the options it currently offers.

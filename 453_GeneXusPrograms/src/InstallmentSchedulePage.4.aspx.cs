@@ -19,7 +19,7 @@ using GeneXus.Mail;
 
 namespace GeneXus.Programs
 {
-	public partial class InstallmentSchedulePage:GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0474:GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 
 		/// <summary>

@@ -9,7 +9,7 @@ using GeneXus.Http;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-	public partial class InstallmentSchedulePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0474 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Runs before the form's formulas are evaluated. It locks every displayed field as

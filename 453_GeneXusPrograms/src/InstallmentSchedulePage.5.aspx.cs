@@ -16,7 +16,8 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs;
-public partial class InstallmentSchedulePage : GXHttpHandler, IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0474 : GXHttpHandler, IRequiresSessionState
 {
    /// <summary>
    /// Runs the page checks in a fixed order and reports only the first failure, with focus moved to
@@ -441,4 +442,5 @@ public partial class InstallmentSchedulePage : GXHttpHandler, IRequiresSessionSt
       }
    }
 
+}
 }

@@ -6,7 +6,7 @@ using GeneXus.Utils;
 using System;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
-   public partial class InstallmentSchedulePage : GXHttpHandler, IRequiresSessionState
+   public partial class wv0474 : GXHttpHandler, IRequiresSessionState
    {
       /// <summary>
       /// Runs the start formulas and the LoadInitialData event. On a POST it then reads every

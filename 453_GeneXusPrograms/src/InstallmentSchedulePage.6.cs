@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
    using GeneXus.Web.Security;
    using GeneXus.WebControls;
    using GeneXus.Encryption;
-   public partial class InstallmentSchedulePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0474 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Page start-up entry point. It runs the load routine, and it stops early when a subroutine
@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
          AssignProp("", false, cmbavAdmresfin_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavAdmresfin.Visible), 5, 0), true);
          // This fills the district, city, department and country codes by reference. Each one is
          // then assigned back to the client under its own attribute name.
-         new LocationLookup(context ).execute( ref AV47BarCod, ref CityCode, ref AV49DptoCod, ref CountryCode) ;
+         new adp001(context ).execute( ref AV47BarCod, ref CityCode, ref AV49DptoCod, ref CountryCode) ;
          AssignAttri("", false, "AV47BarCod", AV47BarCod);
          // The client attribute name AV48CiuCod does not match the variable name CityCode. The
          // client-side binding depends on the attribute name, so it must stay as written.

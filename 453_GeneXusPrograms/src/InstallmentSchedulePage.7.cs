@@ -26,7 +26,7 @@ using GxClasses.Helpers;
 
 
 namespace GeneXus.Programs {
-	public partial class InstallmentSchedulePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0474 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
       /// <summary>
       /// Runs when the document number changes. It looks up applicants whose document matches
@@ -227,8 +227,8 @@ namespace GeneXus.Programs {
                AssignAttri("", false, "AV169AdmEmpEmp", EmployerName);
                // These two calls run once per matching row and before the embedded component is
                // prepared. Both receive the row's consecutive number and the entered document.
-               new AdmissionCodeUpdater(context ).execute( AV156AdmConse1, AV26PreDocPre) ;
-               new AdmissionCodeNotifier(context ).execute( AV156AdmConse1, AV26PreDocPre) ;
+               new adp018(context ).execute( AV156AdmConse1, AV26PreDocPre) ;
+               new adp019(context ).execute( AV156AdmConse1, AV26PreDocPre) ;
                // Create the ADM004 component only if the slot does not already hold it. The
                // comparison ignores case, so "adm004" and "ADM004" count as the same name.
                if ( StringUtil.StrCmp(StringUtil.Lower( WebComp_Principal2_Component), StringUtil.Lower( "ADM004")) != 0 )

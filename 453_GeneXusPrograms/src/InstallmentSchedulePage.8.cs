@@ -12,7 +12,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-   public partial class InstallmentSchedulePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0474 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       protected void UpdateSupportVisibility( )
       {

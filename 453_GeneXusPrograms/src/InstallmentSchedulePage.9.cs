@@ -15,7 +15,7 @@ using GeneXus.WebComponents;
 using GeneXus.Reports;
 namespace GeneXus.Programs
 {
-	public partial class InstallmentSchedulePage : GXHttpHandler , System.Web.SessionState.IRequiresSessionState
+	public partial class wv0474 : GXHttpHandler , System.Web.SessionState.IRequiresSessionState
                                       
    {
       /// <summary>

@@ -14,7 +14,7 @@ using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Encryption;
 namespace GeneXus.Programs {
-   public partial class InstallmentSchedulePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0474 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Dispatches one posted event. The hidden "_EventName" starts with a type letter: "E" is a

@@ -16,7 +16,7 @@ using GeneXus.Http.Client;
 using GeneXus.Encryption;
 namespace GeneXus.Programs
 {
-	public partial class InstallmentSchedulePage : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0474 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// The grid row index is kept twice: as a number and as a four-digit padded string ("0001"
@@ -31,7 +31,7 @@ namespace GeneXus.Programs
 		/// This constructor is for standalone use. It builds its own context and marks the page as
 		/// main. The constructor below reuses the caller's context and is not main.
 		/// </summary>
-		public InstallmentSchedulePage( )
+		public wv0474( )
 		{
 			context = new GxContext(  );
 			DataStoreUtil.LoadDataStores( context);
@@ -40,7 +40,7 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public InstallmentSchedulePage( IGxContext context )
+		public wv0474( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
