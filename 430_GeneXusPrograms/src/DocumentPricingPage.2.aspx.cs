@@ -14,7 +14,7 @@ using GeneXus.Search;
 using System.Web.Services;
 namespace GeneXus.Programs
 {
-	public partial class DocumentPricingPage : GXDataArea, IRequiresSessionState
+	public partial class wv0299 : GXDataArea, IRequiresSessionState
 	{
 		/// <summary>
 		/// This method registers every server-side validation event the client may raise. It also

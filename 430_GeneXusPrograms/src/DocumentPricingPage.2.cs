@@ -28,7 +28,7 @@ using GeneXus.Management;
 
 namespace GeneXus.Programs
 {
-	public partial class DocumentPricingPage : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0299 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Start-up for the page: runs the formula setup and OnLoad, then on a POST reads and
@@ -49,12 +49,12 @@ namespace GeneXus.Programs
 			{
 				/* Read variables values. */
 				dynavPaccodpac.CurrentValue = cgiGet( dynavPaccodpac_Internalname);
-				PackCode = cgiGet( dynavPaccodpac_Internalname);
-				AssignAttri("", false, "AV11PacCodPac", PackCode);
+				AV11PacCodPac = cgiGet( dynavPaccodpac_Internalname);
+				AssignAttri("", false, "AV11PacCodPac", AV11PacCodPac);
 				AV12PerNumDoc = cgiGet( edtavPernumdoc_Internalname);
 				AssignAttri("", false, "AV12PerNumDoc", AV12PerNumDoc);
-				studentCode = cgiGet( edtavAlucodalu_Internalname);
-				AssignAttri("", false, "AV66AluCodAlu", studentCode);
+				AV66AluCodAlu = cgiGet( edtavAlucodalu_Internalname);
+				AssignAttri("", false, "AV66AluCodAlu", AV66AluCodAlu);
 				dynavPertipdoc.CurrentValue = cgiGet( dynavPertipdoc_Internalname);
 				// A dropdown value is parsed with NumberUtil.Val and has no range check here. Text
 				// that is not a number is not reported as an error.
@@ -70,26 +70,26 @@ namespace GeneXus.Programs
 					GX_FocusControl = edtavAsicupban_Internalname;
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
-					enrollmentNumber = 0;
-					AssignAttri("", false, "AV82AsiCupBan", StringUtil.LTrimStr( (decimal)(enrollmentNumber), 6, 0));
+					AV82AsiCupBan = 0;
+					AssignAttri("", false, "AV82AsiCupBan", StringUtil.LTrimStr( (decimal)(AV82AsiCupBan), 6, 0));
 				}
 				else
 				{
 					// The cast to int drops any fractional part, so 12.7 becomes 12. CToN reads
 					// "," as the thousands separator and "." as the decimal point.
-					enrollmentNumber = (int)(context.localUtil.CToN( cgiGet( edtavAsicupban_Internalname), ",", "."));
-					AssignAttri("", false, "AV82AsiCupBan", StringUtil.LTrimStr( (decimal)(enrollmentNumber), 6, 0));
+					AV82AsiCupBan = (int)(context.localUtil.CToN( cgiGet( edtavAsicupban_Internalname), ",", "."));
+					AssignAttri("", false, "AV82AsiCupBan", StringUtil.LTrimStr( (decimal)(AV82AsiCupBan), 6, 0));
 				}
 				// Names are stored in upper case, so later comparisons and displays do not depend
 				// on how staff typed them.
-				firstSurname = StringUtil.Upper( cgiGet( edtavPerpriape_Internalname));
-				AssignAttri("", false, "AV22PerPriApe", firstSurname);
-				personSecondSurname = StringUtil.Upper( cgiGet( edtavPersegape_Internalname));
-				AssignAttri("", false, "AV21PerSegApe", personSecondSurname);
+				AV22PerPriApe = StringUtil.Upper( cgiGet( edtavPerpriape_Internalname));
+				AssignAttri("", false, "AV22PerPriApe", AV22PerPriApe);
+				AV21PerSegApe = StringUtil.Upper( cgiGet( edtavPersegape_Internalname));
+				AssignAttri("", false, "AV21PerSegApe", AV21PerSegApe);
 				AV20PerNombre = StringUtil.Upper( cgiGet( edtavPernombre_Internalname));
 				AssignAttri("", false, "AV20PerNombre", AV20PerNombre);
-				personSecondName = StringUtil.Upper( cgiGet( edtavPersegnom_Internalname));
-				AssignAttri("", false, "AV15PerSegNom", personSecondName);
+				AV15PerSegNom = StringUtil.Upper( cgiGet( edtavPersegnom_Internalname));
+				AssignAttri("", false, "AV15PerSegNom", AV15PerSegNom);
 				cmbavPertipsex.CurrentValue = cgiGet( cmbavPertipsex_Internalname);
 				AV16PertipSex = (short)(NumberUtil.Val( cgiGet( cmbavPertipsex_Internalname), "."));
 				AssignAttri("", false, "AV16PertipSex", StringUtil.Str( (decimal)(AV16PertipSex), 1, 0));
@@ -102,14 +102,14 @@ namespace GeneXus.Programs
 					GX_FocusControl = edtavPerfchnac_Internalname;
 					AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 					wbErr = true;
-					birthDate = DateTime.MinValue;
+					AV23PerFchNac = DateTime.MinValue;
 					// The "99/99/99" mask shows a two-digit year.
-					AssignAttri("", false, "AV23PerFchNac", context.localUtil.Format(birthDate, "99/99/99"));
+					AssignAttri("", false, "AV23PerFchNac", context.localUtil.Format(AV23PerFchNac, "99/99/99"));
 				}
 				else
 				{
-					birthDate = context.localUtil.CToD( cgiGet( edtavPerfchnac_Internalname), 2);
-					AssignAttri("", false, "AV23PerFchNac", context.localUtil.Format(birthDate, "99/99/99"));
+					AV23PerFchNac = context.localUtil.CToD( cgiGet( edtavPerfchnac_Internalname), 2);
+					AssignAttri("", false, "AV23PerFchNac", context.localUtil.Format(AV23PerFchNac, "99/99/99"));
 				}
 				AV19PerDirecc = cgiGet( edtavPerdirecc_Internalname);
 				AssignAttri("", false, "AV19PerDirecc", AV19PerDirecc);
@@ -132,14 +132,14 @@ namespace GeneXus.Programs
 				AV17PerPagWeb = cgiGet( edtavPerpagweb_Internalname);
 				AssignAttri("", false, "AV17PerPagWeb", AV17PerPagWeb);
 				dynavAluempalu.CurrentValue = cgiGet( dynavAluempalu_Internalname);
-				EmpAluId = (int)(NumberUtil.Val( cgiGet( dynavAluempalu_Internalname), "."));
-				AssignAttri("", false, "AV102AluEmpAlu", StringUtil.LTrimStr( (decimal)(EmpAluId), 6, 0));
+				AV102AluEmpAlu = (int)(NumberUtil.Val( cgiGet( dynavAluempalu_Internalname), "."));
+				AssignAttri("", false, "AV102AluEmpAlu", StringUtil.LTrimStr( (decimal)(AV102AluEmpAlu), 6, 0));
 				cmbavPerconemp.CurrentValue = cgiGet( cmbavPerconemp_Internalname);
-				PersonContractId = (int)(NumberUtil.Val( cgiGet( cmbavPerconemp_Internalname), "."));
-				AssignAttri("", false, "AV84PerConEmp", StringUtil.LTrimStr( (decimal)(PersonContractId), 6, 0));
+				AV84PerConEmp = (int)(NumberUtil.Val( cgiGet( cmbavPerconemp_Internalname), "."));
+				AssignAttri("", false, "AV84PerConEmp", StringUtil.LTrimStr( (decimal)(AV84PerConEmp), 6, 0));
 				dynavSerecocon.CurrentValue = cgiGet( dynavSerecocon_Internalname);
-				SeriesEconomicCondition = (int)(NumberUtil.Val( cgiGet( dynavSerecocon_Internalname), "."));
-				AssignAttri("", false, "AV27SerEcoCon", StringUtil.LTrimStr( (decimal)(SeriesEconomicCondition), 6, 0));
+				AV27SerEcoCon = (int)(NumberUtil.Val( cgiGet( dynavSerecocon_Internalname), "."));
+				AssignAttri("", false, "AV27SerEcoCon", StringUtil.LTrimStr( (decimal)(AV27SerEcoCon), 6, 0));
 				// The total must be between 0 and 99999999, eight digits, and it is held in an
 				// int.
 				if ( ( ( context.localUtil.CToN( cgiGet( edtavTotal_Internalname), ",", ".") < Convert.ToDecimal( 0 )) ) || ( ( context.localUtil.CToN( cgiGet( edtavTotal_Internalname), ",", ".") > Convert.ToDecimal( 99999999 )) ) )
@@ -660,9 +660,9 @@ namespace GeneXus.Programs
 				// earlier, so the hash covers exactly what was posted. It is formatted with
 				// "ZZZZZ9", and that mask must match the one used when the hash was issued, or
 				// every postback will be rejected.
-				SeriesEconomicCondition = (int)(NumberUtil.Val( cgiGet( dynavSerecocon_Internalname), "."));
-				AssignAttri("", false, "AV27SerEcoCon", StringUtil.LTrimStr( (decimal)(SeriesEconomicCondition), 6, 0));
-				forbiddenHiddens.Add("SerEcoCon", context.localUtil.Format( (decimal)(SeriesEconomicCondition), "ZZZZZ9"));
+				AV27SerEcoCon = (int)(NumberUtil.Val( cgiGet( dynavSerecocon_Internalname), "."));
+				AssignAttri("", false, "AV27SerEcoCon", StringUtil.LTrimStr( (decimal)(AV27SerEcoCon), 6, 0));
+				forbiddenHiddens.Add("SerEcoCon", context.localUtil.Format( (decimal)(AV27SerEcoCon), "ZZZZZ9"));
 				// Total is parsed again here without the range check above, so a value that
 				// earlier failed the check and was set to 0 is now overwritten with its cast
 				// value. The "ZZ,ZZZ,ZZ9" mask must match the one the hash was built with. For

@@ -11,7 +11,7 @@ using System.Web;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {
-	public partial class DocumentPricingPage : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0299 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Disables all fifteen instalment edit fields; each field's server value is pushed to the
@@ -61,19 +61,19 @@ namespace GeneXus.Programs
 			// checks run.
 			if ( ( StringUtil.StrCmp(AV12PerNumDoc, "") != 0 ) )
 			{
-				if ( ( StringUtil.StrCmp(studentCode, "") != 0 ) )
+				if ( ( StringUtil.StrCmp(AV66AluCodAlu, "") != 0 ) )
 				{
 					if ( ( AV24PerTipDoc != 0 ) )
 					{
 						// The enrolment number must be strictly positive; zero and negative values
 						// both fall through to the same message.
-						if ( ( enrollmentNumber != 0 ) && ( enrollmentNumber > 0 ) )
+						if ( ( AV82AsiCupBan != 0 ) && ( AV82AsiCupBan > 0 ) )
 						{
-							if ( ( StringUtil.StrCmp(firstSurname, "") != 0 ) )
+							if ( ( StringUtil.StrCmp(AV22PerPriApe, "") != 0 ) )
 							{
 								if ( ( StringUtil.StrCmp(AV20PerNombre, "") != 0 ) )
 								{
-									if ( ( birthDate != DateTime.MinValue ) )
+									if ( ( AV23PerFchNac != DateTime.MinValue ) )
 									{
 										// A fee must be chosen: the total has to be positive
 										// together with either a positive instalment count or a
@@ -90,7 +90,7 @@ namespace GeneXus.Programs
 												// Duplicate check for this document number, group
 												// and period; the answer comes back as "N" when the
 												// student is not yet enrolled.
-												new pro255(context ).execute(  AV12PerNumDoc,  AV6MaGCodGru,  peaCode, out  AV28existe2) ;
+												new pro255(context ).execute(  AV12PerNumDoc,  AV6MaGCodGru,  AV7PeaCodPea, out  AV28existe2) ;
 												// Any value other than "N" is treated as already
 												// enrolled and blocks saving.
 												if ( StringUtil.StrCmp(AV28existe2, "N") == 0 )
@@ -98,12 +98,12 @@ namespace GeneXus.Programs
 													// Saves the person and the enrolment. The seat
 													// number returned here is needed by the next call,
 													// so this call must run first.
-													new pro256(context ).execute(  AV5usucod,  AV12PerNumDoc,  AV24PerTipDoc,  AV19PerDirecc,  AV18PerTelefo,  AV17PerPagWeb,  firstSurname,  personSecondSurname,  AV20PerNombre,  personSecondName,  AV6MaGCodGru,  prPCode,  AV16PertipSex,  birthDate,  AV31total,  AV32descuento,  peaCode,  AV5usucod,  studentCode,  SeriesEconomicCondition,  enrollmentNumber,  (short)(PersonContractId), out  AV86asicupnro,  EmpAluId) ;
+													new pro256(context ).execute(  AV5usucod,  AV12PerNumDoc,  AV24PerTipDoc,  AV19PerDirecc,  AV18PerTelefo,  AV17PerPagWeb,  AV22PerPriApe,  AV21PerSegApe,  AV20PerNombre,  AV15PerSegNom,  AV6MaGCodGru,  AV8PrPCodPrP,  AV16PertipSex,  AV23PerFchNac,  AV31total,  AV32descuento,  AV7PeaCodPea,  AV5usucod,  AV66AluCodAlu,  AV27SerEcoCon,  AV82AsiCupBan,  (short)(AV84PerConEmp), out  AV86asicupnro,  AV102AluEmpAlu) ;
 													// Saves the initial payment and up to fifteen
 													// instalments with their dates, linked to the seat
 													// number from the previous call. Unused slots are
 													// sent as zero amounts and empty dates.
-													new pro257(context ).execute(  AV5usucod,  AV12PerNumDoc,  AV24PerTipDoc,  (decimal)(AV43inicial),  (decimal)(AV45cuota1),  (decimal)(AV46Cuota2),  (decimal)(AV47Cuota3),  (decimal)(AV48Cuota4),  (decimal)(AV49Cuota5),  (decimal)(AV58Cuota6),  (decimal)(AV59Cuota7),  (decimal)(AV60Cuota8),  (decimal)(AV61Cuota9),  (decimal)(AV62Cuota10),  (decimal)(AV63Cuota11),  (decimal)(AV65Cuota12),  AV38Fecha1,  AV39Fecha2,  AV40Fecha3,  AV41Fecha4,  AV42Fecha5,  AV52Fecha6,  AV53Fecha7,  AV54Fecha8,  AV55Fecha9,  AV57Fecha10,  AV56Fecha11,  AV64Fecha12,  SeriesEconomicCondition,  prPCode,  (decimal)(AV32descuento),  AV86asicupnro,  (decimal)(AV97Cuota13),  (decimal)(AV98Cuota14),  (decimal)(AV99Cuota15),  AV91Fecha13,  AV92Fecha14,  AV93Fecha15) ;
+													new pro257(context ).execute(  AV5usucod,  AV12PerNumDoc,  AV24PerTipDoc,  (decimal)(AV43inicial),  (decimal)(AV45cuota1),  (decimal)(AV46Cuota2),  (decimal)(AV47Cuota3),  (decimal)(AV48Cuota4),  (decimal)(AV49Cuota5),  (decimal)(AV58Cuota6),  (decimal)(AV59Cuota7),  (decimal)(AV60Cuota8),  (decimal)(AV61Cuota9),  (decimal)(AV62Cuota10),  (decimal)(AV63Cuota11),  (decimal)(AV65Cuota12),  AV38Fecha1,  AV39Fecha2,  AV40Fecha3,  AV41Fecha4,  AV42Fecha5,  AV52Fecha6,  AV53Fecha7,  AV54Fecha8,  AV55Fecha9,  AV57Fecha10,  AV56Fecha11,  AV64Fecha12,  AV27SerEcoCon,  AV8PrPCodPrP,  (decimal)(AV32descuento),  AV86asicupnro,  (decimal)(AV97Cuota13),  (decimal)(AV98Cuota14),  (decimal)(AV99Cuota15),  AV91Fecha13,  AV92Fecha14,  AV93Fecha15) ;
 													// The contract code and full name are only looked up
 													// when there was an initial payment.
 													if ( AV43inicial > 0 )
@@ -116,13 +116,13 @@ namespace GeneXus.Programs
 														{
 															A141PerNumDoc = H00SO14_A141PerNumDoc[0];
 															n141PerNumDoc = H00SO14_n141PerNumDoc[0];
-															personContractCode = H00SO14_A122PerConPer[0];
+															A122PerConPer = H00SO14_A122PerConPer[0];
 															A124PerNomCom = H00SO14_A124PerNomCom[0];
 															n124PerNomCom = H00SO14_n124PerNomCom[0];
-															personContractCodeSel = personContractCode;
+															AV67PerConPer = A122PerConPer;
 															// The 6 in LTrimStr is the display width, so a code
 															// such as 123 is sent to the client as "123".
-															AssignAttri("", false, "AV67PerConPer", StringUtil.LTrimStr( (decimal)(personContractCodeSel), 6, 0));
+															AssignAttri("", false, "AV67PerConPer", StringUtil.LTrimStr( (decimal)(AV67PerConPer), 6, 0));
 															AV75PerNomCom1 = A124PerNomCom;
 															pr_default.readNext(12);
 														}
@@ -136,7 +136,7 @@ namespace GeneXus.Programs
 													// return value pairs with the name at the same index
 													// in the metadata array, so both must change
 													// together.
-													context.setWebReturnParms(new Object[] {(string)AV5usucod,(string)AV6MaGCodGru,(int)peaCode,(int)prPCode,(string)AV10PrpNomPrp,(string)AV25MogCodMog,(string)AV26PrpCodPro});
+													context.setWebReturnParms(new Object[] {(string)AV5usucod,(string)AV6MaGCodGru,(int)AV7PeaCodPea,(int)AV8PrPCodPrP,(string)AV10PrpNomPrp,(string)AV25MogCodMog,(string)AV26PrpCodPro});
 													context.setWebReturnParmsMetadata(new Object[] {"AV5usucod","AV6MaGCodGru","AV7PeaCodPea","AV8PrPCodPrP","AV10PrpNomPrp","AV25MogCodMog","AV26PrpCodPro"});
 													// Disables the form and signals a return to the
 													// caller; the early return skips anything that would
@@ -277,18 +277,18 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void LoadStudentFullName( )
 		{
-			fullName = "";
-			AssignAttri("", false, "AV85PerNomCom", fullName);
+			AV85PerNomCom = "";
+			AssignAttri("", false, "AV85PerNomCom", AV85PerNomCom);
 			/* Using cursor H00SO15 */
-			pr_default.execute(13, new Object[] {personContractCode2});
+			pr_default.execute(13, new Object[] {AV100PerConPer2});
 			// Only the first matching row is used; the break stops reading after it.
 			while ( (pr_default.getStatus(13) != 101) )
 			{
-				personContractCode = H00SO15_A122PerConPer[0];
+				A122PerConPer = H00SO15_A122PerConPer[0];
 				A124PerNomCom = H00SO15_A124PerNomCom[0];
 				n124PerNomCom = H00SO15_n124PerNomCom[0];
-				fullName = A124PerNomCom;
-				AssignAttri("", false, "AV85PerNomCom", fullName);
+				AV85PerNomCom = A124PerNomCom;
+				AssignAttri("", false, "AV85PerNomCom", AV85PerNomCom);
 				if (true) break;
 			}
 			pr_default.close(13);

@@ -6,7 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-	public partial class DocumentPricingPage : GeneXus.Http.GXDataArea ,System.Web.SessionState.IRequiresSessionState
+	public partial class wv0299 : GeneXus.Http.GXDataArea ,System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Writes the first header row (group, grade and program) as an HTML table. The matching
@@ -40,11 +40,11 @@ namespace GeneXus.Programs {
 				context.WriteHtmlText( "<td>") ;
 				/* ComboBox */
 				TempTags = "  onfocus=\"gx.evt.onfocus(this, 22,'',false,'',0)\"";
-				// The program combo is written with PackCode as its selected value. Right after
+				// The program combo is written with AV11PacCodPac as its selected value. Right after
 				// that, CurrentValue is set and the item list is sent to the client as JavaScript,
 				// so the browser copy matches the server copy.
-				GxWebStd.gx_combobox_ctrl1( context, dynavPaccodpac, dynavPaccodpac_Internalname, StringUtil.RTrim( PackCode), 1, dynavPaccodpac_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "char", "", 1, dynavPaccodpac.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,22);\"", "", true, "HLP_Wv0299.htm");
-				dynavPaccodpac.CurrentValue = StringUtil.RTrim( PackCode);
+				GxWebStd.gx_combobox_ctrl1( context, dynavPaccodpac, dynavPaccodpac_Internalname, StringUtil.RTrim( AV11PacCodPac), 1, dynavPaccodpac_Jsonclick, 0, "'"+""+"'"+",false,"+"''", "char", "", 1, dynavPaccodpac.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,22);\"", "", true, "HLP_Wv0299.htm");
+				dynavPaccodpac.CurrentValue = StringUtil.RTrim( AV11PacCodPac);
 				AssignProp("", false, dynavPaccodpac_Internalname, "Values", (string)(dynavPaccodpac.ToJavascriptSource()), true);
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
@@ -71,14 +71,11 @@ namespace GeneXus.Programs {
 			AssignAttri("", false, "AV5usucod", AV5usucod);
 			AV6MaGCodGru = (string)getParm(obj,1);
 			AssignAttri("", false, "AV6MaGCodGru", AV6MaGCodGru);
-			// The client attribute names keep their AV-prefixed form (AV7PeaCodPea, AV8PrPCodPrP)
-			// even though the fields are named peaCode and prPCode. Client script refers to the
-			// published names, so those must not change. Integers are sent as left-trimmed text, 5
-			// and 8 digits wide.
-			peaCode = Convert.ToInt32(getParm(obj,2));
-			AssignAttri("", false, "AV7PeaCodPea", StringUtil.LTrimStr( (decimal)(peaCode), 5, 0));
-			prPCode = Convert.ToInt32(getParm(obj,3));
-			AssignAttri("", false, "AV8PrPCodPrP", StringUtil.LTrimStr( (decimal)(prPCode), 8, 0));
+			// Integers are sent as left-trimmed text, 5 and 8 digits wide.
+			AV7PeaCodPea = Convert.ToInt32(getParm(obj,2));
+			AssignAttri("", false, "AV7PeaCodPea", StringUtil.LTrimStr( (decimal)(AV7PeaCodPea), 5, 0));
+			AV8PrPCodPrP = Convert.ToInt32(getParm(obj,3));
+			AssignAttri("", false, "AV8PrPCodPrP", StringUtil.LTrimStr( (decimal)(AV8PrPCodPrP), 8, 0));
 			AV10PrpNomPrp = (string)getParm(obj,4);
 			AssignAttri("", false, "AV10PrpNomPrp", AV10PrpNomPrp);
 			AV25MogCodMog = (string)getParm(obj,5);
@@ -153,8 +150,8 @@ namespace GeneXus.Programs {
 			// even though nothing matches it.
 			if ( dynavPaccodpac.ItemCount > 0 )
 			{
-				PackCode = dynavPaccodpac.getValidValue(PackCode);
-				AssignAttri("", false, "AV11PacCodPac", PackCode);
+				AV11PacCodPac = dynavPaccodpac.getValidValue(AV11PacCodPac);
+				AssignAttri("", false, "AV11PacCodPac", AV11PacCodPac);
 			}
 			dynavPertipdoc.Name = "vPERTIPDOC";
 			dynavPertipdoc.WebTags = "";
@@ -199,8 +196,8 @@ namespace GeneXus.Programs {
 			cmbavPerconemp.addItem(StringUtil.Trim( StringUtil.Str( 0, 6, 0)), "Seleccione la persona que realiza la venta", 0);
 			if ( cmbavPerconemp.ItemCount > 0 )
 			{
-				PersonContractId = (int)(NumberUtil.Val( cmbavPerconemp.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(PersonContractId), 6, 0))), "."));
-				AssignAttri("", false, "AV84PerConEmp", StringUtil.LTrimStr( (decimal)(PersonContractId), 6, 0));
+				AV84PerConEmp = (int)(NumberUtil.Val( cmbavPerconemp.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV84PerConEmp), 6, 0))), "."));
+				AssignAttri("", false, "AV84PerConEmp", StringUtil.LTrimStr( (decimal)(AV84PerConEmp), 6, 0));
 			}
 			dynavSerecocon.Name = "vSERECOCON";
 			dynavSerecocon.WebTags = "";
@@ -215,8 +212,8 @@ namespace GeneXus.Programs {
 			pr_default.close(16);
 			if ( dynavSerecocon.ItemCount > 0 )
 			{
-				SeriesEconomicCondition = (int)(NumberUtil.Val( dynavSerecocon.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(SeriesEconomicCondition), 6, 0))), "."));
-				AssignAttri("", false, "AV27SerEcoCon", StringUtil.LTrimStr( (decimal)(SeriesEconomicCondition), 6, 0));
+				AV27SerEcoCon = (int)(NumberUtil.Val( dynavSerecocon.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV27SerEcoCon), 6, 0))), "."));
+				AssignAttri("", false, "AV27SerEcoCon", StringUtil.LTrimStr( (decimal)(AV27SerEcoCon), 6, 0));
 			}
 			dynavDescuento.Name = "vDESCUENTO";
 			dynavDescuento.WebTags = "";
@@ -487,12 +484,12 @@ namespace GeneXus.Programs {
 			// All of these values are parsed from the client's CurrentValue strings. A blank or
 			// non-numeric entry goes through NumberUtil.Val, so it gives that function's result
 			// instead of throwing.
-			EmpAluId = (int)(NumberUtil.Val( dynavAluempalu.CurrentValue, "."));
-			SeriesEconomicCondition = (int)(NumberUtil.Val( dynavSerecocon.CurrentValue, "."));
+			AV102AluEmpAlu = (int)(NumberUtil.Val( dynavAluempalu.CurrentValue, "."));
+			AV27SerEcoCon = (int)(NumberUtil.Val( dynavSerecocon.CurrentValue, "."));
 			AV32descuento = (int)(NumberUtil.Val( dynavDescuento.CurrentValue, "."));
 			AV24PerTipDoc = (int)(NumberUtil.Val( dynavPertipdoc.CurrentValue, "."));
-			PackCode = dynavPaccodpac.CurrentValue;
-			GXVvDESCUENTO_htmlSO2( SeriesEconomicCondition, AV114Fcotiza) ;
+			AV11PacCodPac = dynavPaccodpac.CurrentValue;
+			GXVvDESCUENTO_htmlSO2( AV27SerEcoCon, AV114Fcotiza) ;
 			dynload_actions( ) ;
 			// If the rebuilt list has no entries, the parsed discount is kept as it is. Otherwise
 			// it is coerced to an entry that exists, for example a discount that only applied to

@@ -24,7 +24,7 @@ using GeneXus.Reorg;
 using System.Web.SessionState;
 namespace GeneXus.Programs
 {
-   public partial class DocumentPricingPage : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class wv0299 : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Puts every field into a known non-null state: strings empty, dates DateTime.MinValue and
@@ -61,19 +61,19 @@ namespace GeneXus.Programs
          // Fetch buffers are one-element arrays, so each holds a single value and can carry only
          // the current row. Anything needed across rows has to be copied into its own field before
          // the next row is read.
-         serviceCodes = new int[1] ;
+         H00SO2_A277SerEcoCon = new int[1] ;
          // Bool buffers start false, so no flag is set before the first fetch.
          H00SO2_n277SerEcoCon = new bool[] {false} ;
-         serviceContractNames = new string[] {""} ;
+         H00SO2_A279SerEcoNom = new string[] {""} ;
          H00SO2_n279SerEcoNom = new bool[] {false} ;
          H00SO3_A237DocCodDoc = new int[1] ;
          H00SO3_A442DocDesDoc = new string[] {""} ;
          H00SO3_n442DocDesDoc = new bool[] {false} ;
-         packageCodes = new string[] {""} ;
+         H00SO4_A474PacCodPac = new string[] {""} ;
          H00SO4_n474PacCodPac = new bool[] {false} ;
-         packageNames = new string[] {""} ;
-         PersonIdList = new int[1] ;
-         PersonFullNameList = new string[] {""} ;
+         H00SO4_A614PacNomPac = new string[] {""} ;
+         H00SO5_A122PerConPer = new int[1] ;
+         H00SO5_A124PerNomCom = new string[] {""} ;
          H00SO5_n124PerNomCom = new bool[] {false} ;
          H00SO5_A5799PerEmpAli = new short[1] ;
          H00SO5_n5799PerEmpAli = new bool[] {false} ;
@@ -88,14 +88,14 @@ namespace GeneXus.Programs
          H00SO6_n277SerEcoCon = new bool[] {false} ;
          H00SO6_A5260TipFecLim = new DateTime[] {DateTime.MinValue} ;
          H00SO6_n5260TipFecLim = new bool[] {false} ;
-         PackCode = "";
+         AV11PacCodPac = "";
          AV12PerNumDoc = "";
-         studentCode = "";
-         firstSurname = "";
-         personSecondSurname = "";
+         AV66AluCodAlu = "";
+         AV22PerPriApe = "";
+         AV21PerSegApe = "";
          AV20PerNombre = "";
-         personSecondName = "";
-         birthDate = DateTime.MinValue;
+         AV15PerSegNom = "";
+         AV23PerFchNac = DateTime.MinValue;
          AV19PerDirecc = "";
          AV17PerPagWeb = "";
          // The instalment dates start at DateTime.MinValue, which equals default(DateTime), so any
@@ -117,80 +117,80 @@ namespace GeneXus.Programs
          AV91Fecha13 = DateTime.MinValue;
          AV92Fecha14 = DateTime.MinValue;
          AV93Fecha15 = DateTime.MinValue;
-         securityHash = "";
-         peaCodeRows = new int[1] ;
+         hsh = "";
+         H00SO7_A129PeaCodPea = new int[1] ;
          // The pea, pac and service buffers from here on follow the same pattern as the others.
          // Each value buffer starts with one empty or zero slot.
-         peaCodeNullRows = new bool[] {false} ;
-         prPCodeRows = new int[1] ;
-         pacCodeRows = new string[] {""} ;
-         pacCodeNullRows = new bool[] {false} ;
-         pacCodeDb = "";
-         pacCodeServiceRows = new string[] {""} ;
-         pacCodeServiceNullRows = new bool[] {false} ;
-         pacServiceCodeRows = new int[1] ;
-         pacServiceCodeNullRows = new bool[] {false} ;
-         employeeCareerRows = new short[1] ;
-         employeeCareerNullRows = new bool[] {false} ;
-         employeeContractRows = new int[1] ;
-         employeeContractCodeRows = new string[] {""} ;
-         employeeContractDb = "";
-         fullName = "";
+         H00SO7_n129PeaCodPea = new bool[] {false} ;
+         H00SO7_A336PrPCodPrP = new int[1] ;
+         H00SO7_A474PacCodPac = new string[] {""} ;
+         H00SO7_n474PacCodPac = new bool[] {false} ;
+         A474PacCodPac = "";
+         H00SO8_A474PacCodPac = new string[] {""} ;
+         H00SO8_n474PacCodPac = new bool[] {false} ;
+         H00SO8_A5261PacConSer = new int[1] ;
+         H00SO8_n5261PacConSer = new bool[] {false} ;
+         H00SO9_A5216EmpComCar = new short[1] ;
+         H00SO9_n5216EmpComCar = new bool[] {false} ;
+         H00SO9_A122PerConPer = new int[1] ;
+         H00SO9_A1646EmpConEmp = new string[] {""} ;
+         A1646EmpConEmp = "";
+         AV85PerNomCom = "";
          AV13Existe = "";
          H00SO10_A141PerNumDoc = new string[] {""} ;
          H00SO10_n141PerNumDoc = new bool[] {false} ;
-         personRows = new int[1] ;
-         personFirstSurnameRows = new string[] {""} ;
-         personFirstSurnameNullRows = new bool[] {false} ;
-         personSecondSurnameRows = new string[] {""} ;
-         personSecondSurnameNullRows = new bool[] {false} ;
+         H00SO10_A122PerConPer = new int[1] ;
+         H00SO10_A239PerPriApe = new string[] {""} ;
+         H00SO10_n239PerPriApe = new bool[] {false} ;
+         H00SO10_A240PerSegApe = new string[] {""} ;
+         H00SO10_n240PerSegApe = new bool[] {false} ;
          H00SO10_A238PerNombre = new string[] {""} ;
          H00SO10_n238PerNombre = new bool[] {false} ;
-         personSecondNameRows = new string[] {""} ;
-         personSecondNameNullRows = new bool[] {false} ;
+         H00SO10_A285PerSegNom = new string[] {""} ;
+         H00SO10_n285PerSegNom = new bool[] {false} ;
          H00SO10_A221PerDirecc = new string[] {""} ;
          H00SO10_n221PerDirecc = new bool[] {false} ;
          H00SO10_A220PerTelefo = new long[1] ;
          H00SO10_n220PerTelefo = new bool[] {false} ;
          H00SO10_A2663PerPagWeb = new string[] {""} ;
          H00SO10_n2663PerPagWeb = new bool[] {false} ;
-         personSexRows = new short[1] ;
-         personSexNullRows = new bool[] {false} ;
-         personBirthDateRows = new DateTime[] {DateTime.MinValue} ;
-         personBirthDateNullRows = new bool[] {false} ;
+         H00SO10_A1926PerTipSex = new short[1] ;
+         H00SO10_n1926PerTipSex = new bool[] {false} ;
+         H00SO10_A225PerFchNac = new DateTime[] {DateTime.MinValue} ;
+         H00SO10_n225PerFchNac = new bool[] {false} ;
          H00SO10_A226PerTipDoc = new int[1] ;
          H00SO10_n226PerTipDoc = new bool[] {false} ;
          A141PerNumDoc = "";
-         firstSurnameDb = "";
-         secondSurnameDb = "";
+         A239PerPriApe = "";
+         A240PerSegApe = "";
          A238PerNombre = "";
-         secondNameDb = "";
+         A285PerSegNom = "";
          A221PerDirecc = "";
          A2663PerPagWeb = "";
-         // birthDateDb starts at DateTime.MinValue, the same default as birthDate, so a person
+         // A225PerFchNac starts at DateTime.MinValue, the same default as AV23PerFchNac, so a person
          // with no stored birth date cannot be told apart from one never loaded by this value
          // alone.
-         birthDateDb = DateTime.MinValue;
-         studentContractRows = new int[1] ;
-         studentEmployeeRows = new int[1] ;
-         studentEmployeeNullRows = new bool[] {false} ;
-         studentCodeRows = new string[] {""} ;
-         studentCodeDb = "";
-         serviceRows = new int[1] ;
-         serviceNullRows = new bool[] {false} ;
+         A225PerFchNac = DateTime.MinValue;
+         H00SO11_A122PerConPer = new int[1] ;
+         H00SO11_A5373AluEmpAlu = new int[1] ;
+         H00SO11_n5373AluEmpAlu = new bool[] {false} ;
+         H00SO11_A125AluCodAlu = new string[] {""} ;
+         A125AluCodAlu = "";
+         H00SO12_A277SerEcoCon = new int[1] ;
+         H00SO12_n277SerEcoCon = new bool[] {false} ;
          H00SO12_A1206ConValSer = new int[1] ;
          H00SO12_n1206ConValSer = new bool[] {false} ;
-         serviceInstallmentRows = new short[1] ;
-         serviceInstallmentNullRows = new bool[] {false} ;
-         installmentText = "";
+         H00SO12_A5189SerNroCuo = new short[1] ;
+         H00SO12_n5189SerNroCuo = new bool[] {false} ;
+         AV101tx = "";
          H00SO13_A1530TipDecCon = new int[1] ;
          H00SO13_n1530TipDecCon = new bool[] {false} ;
-         discountTypeRows = new short[1] ;
-         discountTypeNullRows = new bool[] {false} ;
+         H00SO13_A4346TipDesCue = new short[1] ;
+         H00SO13_n4346TipDesCue = new bool[] {false} ;
          H00SO13_A1577TipValDes = new int[1] ;
          H00SO13_n1577TipValDes = new bool[] {false} ;
-         discountPercentRows = new decimal[1] ;
-         discountPercentNullRows = new bool[] {false} ;
+         H00SO13_A1575TipPorDes = new decimal[1] ;
+         H00SO13_n1575TipPorDes = new bool[] {false} ;
          AV28existe2 = "";
          H00SO14_A141PerNumDoc = new string[] {""} ;
          H00SO14_n141PerNumDoc = new bool[] {false} ;
@@ -292,42 +292,42 @@ namespace GeneXus.Programs
          pr_default = new DataStoreProvider(context, new wv0299__default(),
             new Object[][] {
                 new Object[] {
-               serviceCodes, serviceContractNames, H00SO2_n279SerEcoNom
+               H00SO2_A277SerEcoCon, H00SO2_A279SerEcoNom, H00SO2_n279SerEcoNom
                }
                , new Object[] {
                H00SO3_A237DocCodDoc, H00SO3_A442DocDesDoc, H00SO3_n442DocDesDoc
                }
                , new Object[] {
-               packageCodes, packageNames
+               H00SO4_A474PacCodPac, H00SO4_A614PacNomPac
                }
                , new Object[] {
-               PersonIdList, PersonFullNameList, H00SO5_n124PerNomCom, H00SO5_A5799PerEmpAli, H00SO5_n5799PerEmpAli, H00SO5_A5726PerEmpJur, H00SO5_n5726PerEmpJur
+               H00SO5_A122PerConPer, H00SO5_A124PerNomCom, H00SO5_n124PerNomCom, H00SO5_A5799PerEmpAli, H00SO5_n5799PerEmpAli, H00SO5_A5726PerEmpJur, H00SO5_n5726PerEmpJur
                }
                , new Object[] {
                H00SO6_A1531DesSerCon, H00SO6_A1530TipDecCon, H00SO6_n1530TipDecCon, H00SO6_A1574TipDecDes, H00SO6_n1574TipDecDes, H00SO6_A277SerEcoCon, H00SO6_n277SerEcoCon, H00SO6_A5260TipFecLim, H00SO6_n5260TipFecLim
                }
                , new Object[] {
-               peaCodeRows, peaCodeNullRows, prPCodeRows, pacCodeRows, pacCodeNullRows
+               H00SO7_A129PeaCodPea, H00SO7_n129PeaCodPea, H00SO7_A336PrPCodPrP, H00SO7_A474PacCodPac, H00SO7_n474PacCodPac
                }
                , new Object[] {
-               pacCodeServiceRows, pacServiceCodeRows, pacServiceCodeNullRows
+               H00SO8_A474PacCodPac, H00SO8_A5261PacConSer, H00SO8_n5261PacConSer
                }
                , new Object[] {
-               employeeCareerRows, employeeCareerNullRows, employeeContractRows, employeeContractCodeRows
+               H00SO9_A5216EmpComCar, H00SO9_n5216EmpComCar, H00SO9_A122PerConPer, H00SO9_A1646EmpConEmp
                }
                , new Object[] {
-               H00SO10_A141PerNumDoc, H00SO10_n141PerNumDoc, personRows, personFirstSurnameRows, personFirstSurnameNullRows, personSecondSurnameRows, personSecondSurnameNullRows, H00SO10_A238PerNombre, H00SO10_n238PerNombre, personSecondNameRows,
-               personSecondNameNullRows, H00SO10_A221PerDirecc, H00SO10_n221PerDirecc, H00SO10_A220PerTelefo, H00SO10_n220PerTelefo, H00SO10_A2663PerPagWeb, H00SO10_n2663PerPagWeb, personSexRows, personSexNullRows, personBirthDateRows,
-               personBirthDateNullRows, H00SO10_A226PerTipDoc, H00SO10_n226PerTipDoc
+               H00SO10_A141PerNumDoc, H00SO10_n141PerNumDoc, H00SO10_A122PerConPer, H00SO10_A239PerPriApe, H00SO10_n239PerPriApe, H00SO10_A240PerSegApe, H00SO10_n240PerSegApe, H00SO10_A238PerNombre, H00SO10_n238PerNombre, H00SO10_A285PerSegNom,
+               H00SO10_n285PerSegNom, H00SO10_A221PerDirecc, H00SO10_n221PerDirecc, H00SO10_A220PerTelefo, H00SO10_n220PerTelefo, H00SO10_A2663PerPagWeb, H00SO10_n2663PerPagWeb, H00SO10_A1926PerTipSex, H00SO10_n1926PerTipSex, H00SO10_A225PerFchNac,
+               H00SO10_n225PerFchNac, H00SO10_A226PerTipDoc, H00SO10_n226PerTipDoc
                }
                , new Object[] {
-               studentContractRows, studentEmployeeRows, studentEmployeeNullRows, studentCodeRows
+               H00SO11_A122PerConPer, H00SO11_A5373AluEmpAlu, H00SO11_n5373AluEmpAlu, H00SO11_A125AluCodAlu
                }
                , new Object[] {
-               serviceRows, H00SO12_A1206ConValSer, H00SO12_n1206ConValSer, serviceInstallmentRows, serviceInstallmentNullRows
+               H00SO12_A277SerEcoCon, H00SO12_A1206ConValSer, H00SO12_n1206ConValSer, H00SO12_A5189SerNroCuo, H00SO12_n5189SerNroCuo
                }
                , new Object[] {
-               H00SO13_A1530TipDecCon, discountTypeRows, discountTypeNullRows, H00SO13_A1577TipValDes, H00SO13_n1577TipValDes, discountPercentRows, discountPercentNullRows
+               H00SO13_A1530TipDecCon, H00SO13_A4346TipDesCue, H00SO13_n4346TipDesCue, H00SO13_A1577TipValDes, H00SO13_n1577TipValDes, H00SO13_A1575TipPorDes, H00SO13_n1575TipPorDes
                }
                , new Object[] {
                H00SO14_A141PerNumDoc, H00SO14_n141PerNumDoc, H00SO14_A122PerConPer, H00SO14_A124PerNomCom, H00SO14_n124PerNomCom

@@ -23,7 +23,7 @@ using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs {
-   public partial class DocumentPricingPage : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0299 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void GXDLVvALUEMPALUSO2( )
       {
@@ -100,8 +100,8 @@ namespace GeneXus.Programs {
          // buffers.
          while ( (pr_default.getStatus(3) != 101) )
          {
-            AjaxCodeCollection.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(PersonIdList[0]), 6, 0, ".", "")));
-            AjaxDescriptionCollection.Add(StringUtil.RTrim( PersonFullNameList[0]));
+            AjaxCodeCollection.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(H00SO5_A122PerConPer[0]), 6, 0, ".", "")));
+            AjaxDescriptionCollection.Add(StringUtil.RTrim( H00SO5_A124PerNomCom[0]));
             pr_default.readNext(3);
          }
          // The cursor is closed even when it returned no rows, so it can be run again on the next
@@ -183,7 +183,7 @@ namespace GeneXus.Programs {
          pr_default.close(4);
       }
 
-      protected override void send_integrity_hashes( )
+      protected void send_integrity_hashes( )
       {
       }
 
@@ -209,8 +209,8 @@ namespace GeneXus.Programs {
       {
          if ( dynavPaccodpac.ItemCount > 0 )
          {
-            PackCode = dynavPaccodpac.getValidValue(PackCode);
-            AssignAttri("", false, "AV11PacCodPac", PackCode);
+            AV11PacCodPac = dynavPaccodpac.getValidValue(AV11PacCodPac);
+            AssignAttri("", false, "AV11PacCodPac", AV11PacCodPac);
          }
          if ( dynavPertipdoc.ItemCount > 0 )
          {
@@ -226,18 +226,18 @@ namespace GeneXus.Programs {
          }
          if ( dynavAluempalu.ItemCount > 0 )
          {
-            EmpAluId = (int)(NumberUtil.Val( dynavAluempalu.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(EmpAluId), 6, 0))), "."));
-            AssignAttri("", false, "AV102AluEmpAlu", StringUtil.LTrimStr( (decimal)(EmpAluId), 6, 0));
+            AV102AluEmpAlu = (int)(NumberUtil.Val( dynavAluempalu.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV102AluEmpAlu), 6, 0))), "."));
+            AssignAttri("", false, "AV102AluEmpAlu", StringUtil.LTrimStr( (decimal)(AV102AluEmpAlu), 6, 0));
          }
          if ( cmbavPerconemp.ItemCount > 0 )
          {
-            PersonContractId = (int)(NumberUtil.Val( cmbavPerconemp.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(PersonContractId), 6, 0))), "."));
-            AssignAttri("", false, "AV84PerConEmp", StringUtil.LTrimStr( (decimal)(PersonContractId), 6, 0));
+            AV84PerConEmp = (int)(NumberUtil.Val( cmbavPerconemp.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV84PerConEmp), 6, 0))), "."));
+            AssignAttri("", false, "AV84PerConEmp", StringUtil.LTrimStr( (decimal)(AV84PerConEmp), 6, 0));
          }
          if ( dynavSerecocon.ItemCount > 0 )
          {
-            SeriesEconomicCondition = (int)(NumberUtil.Val( dynavSerecocon.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(SeriesEconomicCondition), 6, 0))), "."));
-            AssignAttri("", false, "AV27SerEcoCon", StringUtil.LTrimStr( (decimal)(SeriesEconomicCondition), 6, 0));
+            AV27SerEcoCon = (int)(NumberUtil.Val( dynavSerecocon.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV27SerEcoCon), 6, 0))), "."));
+            AssignAttri("", false, "AV27SerEcoCon", StringUtil.LTrimStr( (decimal)(AV27SerEcoCon), 6, 0));
          }
          if ( dynavDescuento.ItemCount > 0 )
          {
@@ -254,7 +254,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// The integrity footer is sent only in full Ajax mode.
       /// </summary>
-      public override void Refresh( )
+      public void Refresh( )
       {
          send_integrity_hashes( ) ;
          RenderForm( ) ;

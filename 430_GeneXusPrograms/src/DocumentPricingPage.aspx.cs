@@ -7,7 +7,7 @@ using System.Web;
 using System.Web.UI;
 namespace GeneXus.Programs
 {
-	public partial class DocumentPricingPage : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0299 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Splits the balance still owed into AV44cuotas instalments, from 1 to 15, and gives each
