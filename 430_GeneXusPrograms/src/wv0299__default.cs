@@ -227,21 +227,19 @@ namespace GeneXus.Programs {
                   return;
                case 10 :
                   ((int[]) buf[0])[0] = rslt.getInt(1) ;
-                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                  ((int[]) buf[2])[0] = rslt.getInt(2) ;
-                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
-                  ((short[]) buf[4])[0] = rslt.getShort(3) ;
-                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
+                  ((int[]) buf[1])[0] = rslt.getInt(2) ;
+                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                  ((short[]) buf[3])[0] = rslt.getShort(3) ;
+                  ((bool[]) buf[4])[0] = rslt.wasNull(3);
                   return;
                case 11 :
                   ((int[]) buf[0])[0] = rslt.getInt(1) ;
-                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
-                  ((short[]) buf[2])[0] = rslt.getShort(2) ;
-                  ((bool[]) buf[3])[0] = rslt.wasNull(2);
-                  ((int[]) buf[4])[0] = rslt.getInt(3) ;
-                  ((bool[]) buf[5])[0] = rslt.wasNull(3);
-                  ((decimal[]) buf[6])[0] = rslt.getDecimal(4) ;
-                  ((bool[]) buf[7])[0] = rslt.wasNull(4);
+                  ((short[]) buf[1])[0] = rslt.getShort(2) ;
+                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
+                  ((int[]) buf[3])[0] = rslt.getInt(3) ;
+                  ((bool[]) buf[4])[0] = rslt.wasNull(3);
+                  ((decimal[]) buf[5])[0] = rslt.getDecimal(4) ;
+                  ((bool[]) buf[6])[0] = rslt.wasNull(4);
                   return;
                case 12 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 15) ;
