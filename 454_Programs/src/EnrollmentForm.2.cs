@@ -9,8 +9,9 @@ using GeneXus.Application;
 using GeneXus.Cryptography;
 using GeneXus.Encryption;
 using GeneXus.Utils;
+namespace GeneXus.Programs {
 
-public partial class EnrollmentForm : GXHttpHandler, IRequiresSessionState
+public partial class wv0474a : GXHttpHandler, IRequiresSessionState
 {
 	/// <summary>
 	/// Validation runs as a fixed chain: the first failing check adds its message and moves focus
@@ -18,20 +19,20 @@ public partial class EnrollmentForm : GXHttpHandler, IRequiresSessionState
 	/// </summary>
 	protected void ValidateAndEnroll( )
 	{
-		if ( StringUtil.StrCmp(AV29PAcCodPac, "") != 0 )
+		if ( StringUtil.StrCmp(ProgramCode, "") != 0 )
 		{
 			if ( StringUtil.StrCmp(AV41PreDocPre, "") != 0 )
 			{
-				if ( StringUtil.StrCmp(AV46PrePrAPre, "") != 0 )
+				if ( StringUtil.StrCmp(PreFirstSurname, "") != 0 )
 				{
-					if ( StringUtil.StrCmp(AV44PreNomPre, "") != 0 )
+					if ( StringUtil.StrCmp(PreFirstName, "") != 0 )
 					{
-						if ( AV43PreFecNac != DateTime.MinValue )
+						if ( PreBirthDate != DateTime.MinValue )
 						{
 							// Birth date must be strictly before the server date, so a birth date
 							// of today is rejected. The server date is used, not the browser's
 							// clock.
-							if ( AV43PreFecNac < DateTimeUtil.ServerDate( context, pr_default) )
+							if ( PreBirthDate < DateTimeUtil.ServerDate( context, pr_default) )
 							{
 								if ( StringUtil.StrCmp(AV40PreDirIns, "") != 0 )
 								{
@@ -39,15 +40,15 @@ public partial class EnrollmentForm : GXHttpHandler, IRequiresSessionState
 									// "not entered".
 									if ( AV111AdmSede != 0 )
 									{
-										if ( AV52PreTe2Ins != 0 )
+										if ( PreMobilePhone != 0 )
 										{
-											if ( StringUtil.StrCmp(AV38PreCorIns, "") != 0 )
+											if ( StringUtil.StrCmp(PreEmail, "") != 0 )
 											{
 												// "S" from this check is taken to mean the document
 												// has a personal reference on file. Any other value
 												// stops enrollment with the personal-reference
 												// message.
-												new CheckDocumentExists(context ).execute(  AV41PreDocPre, out  AV166ExisteR) ;
+												new adp020(context ).execute(  AV41PreDocPre, out  AV166ExisteR) ;
 												if ( StringUtil.StrCmp(AV166ExisteR, "S") == 0 )
 												{
 													// LoadPersonData copies the reference person's data
@@ -69,15 +70,15 @@ public partial class EnrollmentForm : GXHttpHandler, IRequiresSessionState
 														// Counts existing enrollments for this document and
 														// program under AV163AdmConse3. Any nonzero count,
 														// not just one, blocks a second enrollment.
-														new CheckEnrollmentCount(context ).execute(  AV163AdmConse3,  AV41PreDocPre,  AV29PAcCodPac, out  AV165contar) ;
+														new pro631(context ).execute(  AV163AdmConse3,  AV41PreDocPre,  ProgramCode, out  AV165contar) ;
 														if ( AV165contar == 0 )
 														{
 															// Reading and writing are checked after the
 															// duplicate check, each against the value 1. Any
 															// other combo value refuses the student.
-															if ( AV135AdmSabLee == 1 )
+															if ( AdmKnowsReading == 1 )
 															{
-																if ( AV136AdmSabEsc == 1 )
+																if ( AdmKnowsWriting == 1 )
 																{
 																	// Saves the enrollment with up to 18 instalment
 																	// amounts and dates. It returns the new enrollment
@@ -85,8 +86,8 @@ public partial class EnrollmentForm : GXHttpHandler, IRequiresSessionState
 																	// (AV114AdmConCot), which the steps below depend on.
 																	// Paid and discount values are truncated to int
 																	// here.
-																	new InsertEnrollment(context ).execute(  AV65usucod,  AV41PreDocPre,  AV53PreTipDoc,  AV40PreDirIns,  AV51PreTe1Ins,  AV38PreCorIns,  AV46PrePrAPre,  AV48PreSeAPre,  AV44PreNomPre,  AV49PreSegNom,  AV50PreSexPre,  AV43PreFecNac,  AV5PeaCodPea,  AV21FCotiza,  AV11cuota1,  AV12Cuota2,  AV13Cuota3,  AV14Cuota4,  AV15Cuota5,  AV22Fecha1,  AV23Fecha2,  AV24Fecha3,  AV25Fecha4,  AV26Fecha5,  AV56SerEcoCon,  (int)(AV66VaPagar),  (int)(AV67VDescuento),  AV27inicial,  AV17cuotas,  AV29PAcCodPac,  AV18descuento,  AV52PreTe2Ins,  AV45PrePais,  AV39PreDepRes,  AV37PreCiuRes,  AV36PreBarRes,  AV69Cuota6,  AV70Cuota7,  AV71Cuota8,  AV72Cuota9,  AV73Cuota10,  AV74Cuota11,  AV75Cuota12,  AV76Cuota13,  AV77Cuota14,  AV78Cuota15,  AV116Cuota16,  AV118Cuota17,  AV119Cuota18,  AV79Fecha6,  AV80Fecha7,  AV81Fecha8,  AV82Fecha9,  AV83Fecha10,  AV84Fecha11,  AV85Fecha12,  AV86Fecha13,  AV87Fecha14,  AV88Fecha15,  AV117Fecha16,  AV120Fecha17,  AV121Fecha18,  AV89AdmResDoc,  AV90AdmResTip,  AV92AdmResPAp,  AV93AdmResSAp,  AV94AdmResPNo,  AV95AdmResSNo,  AV96AdmResFNa,  AV97AdmResSex,  AV98AdmResDir,  AV91AdmResCel,  AV99AdmResTel,  AV100AdmResCor,  AV110AdmEmpAdm,  AV111AdmSede,  AV104nativo,  AV109traslado,  AV106Vdocente,  AV108Vtraslado, out  AV113AdmConse, out  AV114AdmConCot,  AV115AdmResFin,  AV122PreInsBec,  AV123AdmProAdm,  AV124AdmOcuAdm,  AV125AdmPunAte,  AV126AdmHobAdm,  AV127AdmSupNos,  AV128AdmSupOtr,  AV129AdmEscSma,  AV130AdmEscOtr,  AV131AdmQuiEst,  AV132AdmQuiOtr,  AV133AdmLimAdm,  AV134AdmLimCua,  AV135AdmSabLee,  AV136AdmSabEsc,  AV137AdmConFis,  AV138AdmConCua,  AV139AdmObs1,  AV140AdmObs2,  AV141AdmObs3,  AV163AdmConse3,  AV164AdmPerCor,  AV167AdmEmpEmp) ;
-																	new InsertProgramLink(context ).execute(  AV65usucod,  AV163AdmConse3,  AV29PAcCodPac) ;
+																	new adp002a(context ).execute(  AV65usucod,  AV41PreDocPre,  AV53PreTipDoc,  AV40PreDirIns,  PrePhone,  PreEmail,  PreFirstSurname,  PreSecondSurname,  PreFirstName,  PreSecondName,  PreEnrollSex,  PreBirthDate,  PeaCode,  AV21FCotiza,  AV11cuota1,  AV12Cuota2,  AV13Cuota3,  AV14Cuota4,  AV15Cuota5,  AV22Fecha1,  AV23Fecha2,  AV24Fecha3,  AV25Fecha4,  AV26Fecha5,  ServiceEconomicCode,  (int)(AV66VaPagar),  (int)(AV67VDescuento),  AV27inicial,  AV17cuotas,  ProgramCode,  AV18descuento,  PreMobilePhone,  AV45PrePais,  AV39PreDepRes,  AV37PreCiuRes,  AV36PreBarRes,  AV69Cuota6,  AV70Cuota7,  AV71Cuota8,  AV72Cuota9,  AV73Cuota10,  AV74Cuota11,  AV75Cuota12,  AV76Cuota13,  AV77Cuota14,  AV78Cuota15,  AV116Cuota16,  AV118Cuota17,  AV119Cuota18,  AV79Fecha6,  AV80Fecha7,  AV81Fecha8,  AV82Fecha9,  AV83Fecha10,  AV84Fecha11,  AV85Fecha12,  AV86Fecha13,  AV87Fecha14,  AV88Fecha15,  AV117Fecha16,  AV120Fecha17,  AV121Fecha18,  AV89AdmResDoc,  AV90AdmResTip,  AV92AdmResPAp,  AV93AdmResSAp,  AV94AdmResPNo,  AV95AdmResSNo,  AV96AdmResFNa,  AV97AdmResSex,  AV98AdmResDir,  AV91AdmResCel,  AV99AdmResTel,  AV100AdmResCor,  AdmEmployerAdm,  AV111AdmSede,  AV104nativo,  AV109traslado,  AV106Vdocente,  AV108Vtraslado, out  AV113AdmConse, out  AV114AdmConCot,  AV115AdmResFin,  PreScholarship,  AdmProfession,  AdmOccupation,  AdmAttentionScore,  AdmHobbies,  AdmSupportNeeds,  AdmSupportOther,  AdmSchoolingSmall,  AdmSchoolingOther,  AdmWhoStudies,  AdmWhoStudiesOther,  AdmLimitationAdm,  AdmLimitationDetail,  AdmKnowsReading,  AdmKnowsWriting,  AdmPhysicalCondition,  AdmConditionDetail,  AdmObservation1,  AdmObservation2,  AdmObservation3,  AV163AdmConse3,  AdmPersonEmail,  AdmEmployerName) ;
+																	new adp026(context ).execute(  AV65usucod,  AV163AdmConse3,  ProgramCode) ;
 																	// Builds the quote PDF path from the quote number.
 																	// For example, quote 4521 under "C:\out" gives
 																	// "C:\out\4521_cotizacion.pdf". The path grows on
@@ -98,10 +99,10 @@ public partial class EnrollmentForm : GXHttpHandler, IRequiresSessionState
 																	// by ref. The document is pushed back to the client
 																	// before the quote schedule is saved with the
 																	// updated values.
-																	new GenerateConsecutive(context ).execute( ref  AV113AdmConse, ref  AV41PreDocPre) ;
+																	new adp013(context ).execute( ref  AV113AdmConse, ref  AV41PreDocPre) ;
 																	AssignAttri("", false, "AV41PreDocPre", AV41PreDocPre);
-																	new SaveQuoteSchedule(context ).execute(  AV113AdmConse,  AV41PreDocPre) ;
-																	new UpdateEnrollmentStatus(context ).execute(  AV163AdmConse3) ;
+																	new adp017(context ).execute(  AV113AdmConse,  AV41PreDocPre) ;
+																	new pro805(context ).execute(  AV163AdmConse3) ;
 																	GXKey = Crypto.GetSiteKey( );
 																	// The link parameter is URL-encoded and followed by
 																	// a 6-character checksum. The whole string is then
@@ -238,7 +239,7 @@ public partial class EnrollmentForm : GXHttpHandler, IRequiresSessionState
 	protected void LoadPersonData( )
 	{
 		/* Using cursor H011M22 */
-		pr_default.execute(20, new Object[] {AV162admPerPer});
+		pr_default.execute(20, new Object[] {AdmPersonKey});
 		while ( (pr_default.getStatus(20) != 101) )
 		{
 			A122PerConPer = H011M22_A122PerConPer[0];
@@ -321,7 +322,7 @@ public partial class EnrollmentForm : GXHttpHandler, IRequiresSessionState
 
 	protected void RunTempCleanup( )
 	{
-		new ClearTempRecords(context ).execute( ref  A4457TmpNroPc, ref  A3857TmpWrkSta, ref  A4473TmpCodAlu) ;
+		new adp015(context ).execute( ref  A4457TmpNroPc, ref  A3857TmpWrkSta, ref  A4473TmpCodAlu) ;
 	}
 
 	/// <summary>
@@ -345,4 +346,5 @@ public partial class EnrollmentForm : GXHttpHandler, IRequiresSessionState
 			context.DoAjaxSetFocus(GX_FocusControl);
 		}
 	}
+}
 }

@@ -13,7 +13,8 @@ using GeneXus.Storage;
 using System.Web.SessionState;
 using System.Web.UI;
 using System.Xml.Serialization;
-public partial class EnrollmentForm : GXHttpHandler, IRequiresSessionState {
+namespace GeneXus.Programs {
+public partial class wv0474a : GXHttpHandler, IRequiresSessionState {
 	public override void cleanup( )
 	{
 		// The buffer is flushed before cursors and connections are closed.
@@ -29,4 +30,5 @@ public partial class EnrollmentForm : GXHttpHandler, IRequiresSessionState {
 	protected void CloseOpenCursors( )
 	{
 	}
+}
 }

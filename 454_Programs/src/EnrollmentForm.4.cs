@@ -20,8 +20,9 @@ using GeneXus.Controls;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;
 using GeneXus.Programs;
+namespace GeneXus.Programs {
 
-public partial class EnrollmentForm : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+public partial class wv0474a : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 {
 	/// <summary>
 	/// Gives every field a non-null starting value. Strings get "", dates get DateTime.MinValue,
@@ -435,27 +436,27 @@ public partial class EnrollmentForm : GXHttpHandler, System.Web.SessionState.IRe
 		// The PersonQuery buffers are the outputs of cursor H011M22. They are separate from the
 		// PersonFirstSurname-style fields, which start empty here and hold values copied out of
 		// them.
-		PersonQueryConsecutive = new int[1];
+		H011M22_A122PerConPer = new int[1];
 		H011M22_A141PerNumDoc = new string[] {""} ;
 		H011M22_n141PerNumDoc = new bool[] {false} ;
 		H011M22_A226PerTipDoc = new int[1];
 		H011M22_n226PerTipDoc = new bool[] {false} ;
-		PersonQueryPaternalSurname = new string[] {""} ;
-		PersonQueryPaternalSurnameIsNull = new bool[] {false} ;
-		PersonQueryMaternalSurname = new string[] {""} ;
-		PersonQueryMaternalSurnameIsNull = new bool[] {false} ;
-		PersonQueryFirstName = new string[] {""} ;
-		PersonQueryFirstNameIsNull = new bool[] {false} ;
-		PersonQuerySecondName = new string[] {""} ;
-		PersonQuerySecondNameIsNull = new bool[] {false} ;
-		PersonQueryBirthDate = new DateTime[] {DateTime.MinValue} ;
-		PersonQueryBirthDateIsNull = new bool[] {false} ;
-		PersonQuerySexType = new short[1];
-		PersonQuerySexTypeIsNull = new bool[] {false} ;
+		H011M22_A239PerPriApe = new string[] {""} ;
+		H011M22_n239PerPriApe = new bool[] {false} ;
+		H011M22_A240PerSegApe = new string[] {""} ;
+		H011M22_n240PerSegApe = new bool[] {false} ;
+		H011M22_A284PerPriNom = new string[] {""} ;
+		H011M22_n284PerPriNom = new bool[] {false} ;
+		H011M22_A285PerSegNom = new string[] {""} ;
+		H011M22_n285PerSegNom = new bool[] {false} ;
+		H011M22_A225PerFchNac = new DateTime[] {DateTime.MinValue} ;
+		H011M22_n225PerFchNac = new bool[] {false} ;
+		H011M22_A1926PerTipSex = new short[1];
+		H011M22_n1926PerTipSex = new bool[] {false} ;
 		H011M22_A221PerDirecc = new string[] {""} ;
 		H011M22_n221PerDirecc = new bool[] {false} ;
-		PersonQueryCell = new string[] {""} ;
-		PersonQueryCellIsNull = new bool[] {false} ;
+		H011M22_A2754PerTelCel = new string[] {""} ;
+		H011M22_n2754PerTelCel = new bool[] {false} ;
 		H011M22_A220PerTelefo = new long[1];
 		H011M22_n220PerTelefo = new bool[] {false} ;
 		H011M22_A2663PerPagWeb = new string[] {""} ;
@@ -662,9 +663,9 @@ public partial class EnrollmentForm : GXHttpHandler, System.Web.SessionState.IRe
 				transferEconomicServiceCodeBuffer, H011M21_A1206ConValSer, H011M21_n1206ConValSer
 				}
 				, new Object[] {
-				PersonQueryConsecutive, H011M22_A141PerNumDoc, H011M22_n141PerNumDoc, H011M22_A226PerTipDoc, H011M22_n226PerTipDoc, PersonQueryPaternalSurname, PersonQueryPaternalSurnameIsNull, PersonQueryMaternalSurname, PersonQueryMaternalSurnameIsNull, PersonQueryFirstName,
-				PersonQueryFirstNameIsNull, PersonQuerySecondName, PersonQuerySecondNameIsNull, PersonQueryBirthDate, PersonQueryBirthDateIsNull, PersonQuerySexType, PersonQuerySexTypeIsNull, H011M22_A221PerDirecc, H011M22_n221PerDirecc, PersonQueryCell,
-				PersonQueryCellIsNull, H011M22_A220PerTelefo, H011M22_n220PerTelefo, H011M22_A2663PerPagWeb, H011M22_n2663PerPagWeb
+				H011M22_A122PerConPer, H011M22_A141PerNumDoc, H011M22_n141PerNumDoc, H011M22_A226PerTipDoc, H011M22_n226PerTipDoc, H011M22_A239PerPriApe, H011M22_n239PerPriApe, H011M22_A240PerSegApe, H011M22_n240PerSegApe, H011M22_A284PerPriNom,
+				H011M22_n284PerPriNom, H011M22_A285PerSegNom, H011M22_n285PerSegNom, H011M22_A225PerFchNac, H011M22_n225PerFchNac, H011M22_A1926PerTipSex, H011M22_n1926PerTipSex, H011M22_A221PerDirecc, H011M22_n221PerDirecc, H011M22_A2754PerTelCel,
+				H011M22_n2754PerTelCel, H011M22_A220PerTelefo, H011M22_n220PerTelefo, H011M22_A2663PerPagWeb, H011M22_n2663PerPagWeb
 				}
 				, new Object[] {
 				H011M23_A237DocCodDoc, H011M23_A442DocDesDoc, H011M23_n442DocDesDoc
@@ -709,4 +710,5 @@ public partial class EnrollmentForm : GXHttpHandler, System.Web.SessionState.IRe
 		edtavFecha18_Enabled = 0;
 	}
 
+}
 }

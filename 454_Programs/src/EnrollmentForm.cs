@@ -12,10 +12,11 @@ using System.Web.SessionState;
 
 using System.Web.Services;
 using System.Xml.Serialization;
+namespace GeneXus.Programs {
 
 
 
-public partial class EnrollmentForm : GXHttpHandler, IRequiresSessionState
+public partial class wv0474a : GXHttpHandler, IRequiresSessionState
 {
       protected void LoadPatientData( )
       {
@@ -424,4 +425,5 @@ public partial class EnrollmentForm : GXHttpHandler, IRequiresSessionState
             }
          }
       }
+}
 }

@@ -13,8 +13,9 @@ using GeneXus.Utils;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
 using GeneXus.Reorg;
+namespace GeneXus.Programs {
 
-	public partial class EnrollmentForm : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0474a : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
       public override void initialize_properties( )
       {
@@ -401,3 +402,4 @@ using GeneXus.Reorg;
       }
 
    }
+}

@@ -1307,33 +1307,33 @@ namespace GeneXus.Programs {
 		protected bool[] transferEconomicServiceCodeNullBuffer ;
 		protected int[] H011M21_A1206ConValSer ;
 		protected bool[] H011M21_n1206ConValSer ;
-		protected int[] PersonQueryConsecutive ;
+		protected int[] H011M22_A122PerConPer ;
 		protected string[] H011M22_A141PerNumDoc ;
 		protected bool[] H011M22_n141PerNumDoc ;
 		protected int[] H011M22_A226PerTipDoc ;
 		protected bool[] H011M22_n226PerTipDoc ;
-		protected string[] PersonQueryPaternalSurname ;
-		protected bool[] PersonQueryPaternalSurnameIsNull ;
-		protected string[] PersonQueryMaternalSurname ;
-		protected bool[] PersonQueryMaternalSurnameIsNull ;
-		protected string[] PersonQueryFirstName ;
-		protected bool[] PersonQueryFirstNameIsNull ;
-		protected string[] PersonQuerySecondName ;
-		protected bool[] PersonQuerySecondNameIsNull ;
-		protected System.DateTime[] PersonQueryBirthDate ;
-		protected bool[] PersonQueryBirthDateIsNull ;
-		protected short[] PersonQuerySexType ;
-		protected bool[] PersonQuerySexTypeIsNull ;
+		protected string[] H011M22_A239PerPriApe ;
+		protected bool[] H011M22_n239PerPriApe ;
+		protected string[] H011M22_A240PerSegApe ;
+		protected bool[] H011M22_n240PerSegApe ;
+		protected string[] H011M22_A284PerPriNom ;
+		protected bool[] H011M22_n284PerPriNom ;
+		protected string[] H011M22_A285PerSegNom ;
+		protected bool[] H011M22_n285PerSegNom ;
+		protected System.DateTime[] H011M22_A225PerFchNac ;
+		protected bool[] H011M22_n225PerFchNac ;
+		protected short[] H011M22_A1926PerTipSex ;
+		protected bool[] H011M22_n1926PerTipSex ;
 		protected string[] H011M22_A221PerDirecc ;
 		protected bool[] H011M22_n221PerDirecc ;
 		/// <summary>
-		/// PersonQueryCell and PersonMobile are strings, while the form's mobile field
+		/// H011M22_A2754PerTelCel and PersonMobile are strings, while the form's mobile field
 		/// PreMobilePhone is long. Moving a number across needs parsing. A value with spaces or
 		/// symbols will not parse: long.Parse throws FormatException and long.TryParse returns
 		/// false.
 		/// </summary>
-		protected string[] PersonQueryCell ;
-		protected bool[] PersonQueryCellIsNull ;
+		protected string[] H011M22_A2754PerTelCel ;
+		protected bool[] H011M22_n2754PerTelCel ;
 		protected long[] H011M22_A220PerTelefo ;
 		protected bool[] H011M22_n220PerTelefo ;
 		protected string[] H011M22_A2663PerPagWeb ;

@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Programs;
 using GeneXus.WebControls;
 using System.Web.UI;
