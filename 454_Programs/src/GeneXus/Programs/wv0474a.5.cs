@@ -64,6 +64,7 @@ namespace GeneXus.Programs {
       protected override void createObjects( )
       {
          cmbavPaccodpac = new GXCombobox();
+         dynavDescuento = new GXCombobox();
          dynavPretipdoc = new GXCombobox();
          cmbavPresexpre = new GXCombobox();
          dynavPrepais = new GXCombobox();
@@ -393,8 +394,6 @@ namespace GeneXus.Programs {
             {
                /* Read the values the client keeps for the events. */
                ServiceEconomicCode = (int)(context.localUtil.CToN( cgiGet( "vSERECOCON"), ",", "."));
-               AV66VaPagar = (long)(context.localUtil.CToN( cgiGet( "vVAPAGAR"), ",", "."));
-               AV67VDescuento = (long)(context.localUtil.CToN( cgiGet( "vVDESCUENTO"), ",", "."));
                AV106Vdocente = (int)(context.localUtil.CToN( cgiGet( "vVDOCENTE"), ",", "."));
                AV108Vtraslado = (int)(context.localUtil.CToN( cgiGet( "vVTRASLADO"), ",", "."));
                AV89AdmResDoc = cgiGet( "vADMRESDOC");
@@ -480,6 +479,12 @@ namespace GeneXus.Programs {
                            dynload_actions( ) ;
                            /* Execute user event: 'TsDirec' */
                            OpenGuardianAddressPopUp ();
+                        }
+                        else if ( StringUtil.StrCmp(sEvt, "VDESCUENTO.CLICK") == 0 )
+                        {
+                           context.wbHandled = 1;
+                           dynload_actions( ) ;
+                           RecalculateAmountDue ();
                         }
                         else if ( StringUtil.StrCmp(sEvt, "VADMSUPNOS.CLICK") == 0 )
                         {
@@ -651,6 +656,7 @@ namespace GeneXus.Programs {
          GXVvPREDEPRES_html11M2( AV45PrePais) ;
          GXVvPRECIURES_html11M2( AV39PreDepRes) ;
          GXVvPREBARRES_html11M2( AV39PreDepRes, AV37PreCiuRes) ;
+         GXVvDESCUENTO_html11M2( ServiceEconomicCode, AV21FCotiza) ;
          /* End function dynload_actions */
       }
 
@@ -892,6 +898,9 @@ namespace GeneXus.Programs {
          // The flag is raised only while the selected values are revalidated, so the _html
          // fillers called inside an Ajax refresh keep their existing items instead of clearing
          // them.
+         // The lists that depend on values an event may have changed (the service's discounts once
+         // the program is priced) are loaded again from those values before they are drawn.
+         dynload_actions( ) ;
          gxdyncontrolsrefreshing = true;
          fix_multi_value_controls( ) ;
          gxdyncontrolsrefreshing = false;
@@ -901,7 +910,7 @@ namespace GeneXus.Programs {
             /* Using cursor H011M10 */
             pr_default.execute(8, new Object[] {AV41PreDocPre});
             // The cursor is read until status 101, the end-of-data code. Each fetched row is
-            // copied into the A* fields before E2112F2 runs for that row.
+            // copied into the A* fields before the row is sent.
             while ( (pr_default.getStatus(8) != 101) )
             {
                A4480TmpValor2 = H011M10_A4480TmpValor2[0];

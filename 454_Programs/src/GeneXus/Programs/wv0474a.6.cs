@@ -58,7 +58,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The quote date, which STRUP12F0 checks on a post, signed with the site key in "hsh".
+      /// The quote date, which STRUP11M0 checks on a post, signed with the site key in "hsh".
       /// </summary>
       protected void send_integrity_footer_hashes( )
       {
@@ -72,8 +72,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// The caller's values and the values the page's events leave for the next one (the
-      /// program's service and amounts that Grabar saves, the person responsible found with the
-      /// applicant), which EVT12F2 reads back.
+      /// program's service and the teacher's and transfer's values that Grabar saves, the person responsible found with the
+      /// applicant), which EVT11M2 reads back.
       /// </summary>
       protected void SendCloseFormHiddens( )
       {
@@ -83,8 +83,6 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "vUSUCOD", StringUtil.RTrim( AV65usucod));
          GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV65usucod, "@!")), context));
          GxWebStd.gx_hidden_field( context, "vSERECOCON", StringUtil.LTrim( StringUtil.NToC( (decimal)(ServiceEconomicCode), 6, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "vVAPAGAR", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV66VaPagar), 10, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "vVDESCUENTO", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV67VDescuento), 10, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "vVDOCENTE", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV106Vdocente), 8, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "vVTRASLADO", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV108Vtraslado), 8, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "vADMRESDOC", StringUtil.RTrim( AV89AdmResDoc));
@@ -711,7 +709,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The line is ended (CheckSecurityRow12F270 asks no signed value of it) and the next
+      /// The line is ended (CheckSecurityRow11M270 asks no signed value of it) and the next
       /// line's number is taken.
       /// </summary>
       protected void SendSecurityRow( )
@@ -779,6 +777,11 @@ namespace GeneXus.Programs {
       {
          if ( wbgen )
          {
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            wb_table7_200_11M2( true) ;
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
@@ -869,6 +872,330 @@ namespace GeneXus.Programs {
          }
       }
 
+
+      /// <summary>
+      /// The payment summary (tables 7 and 3, written here: no piece draws them): the contract's
+      /// total, the discount chosen from the service's discounts (H011M9) with its value, the
+      /// amount to pay, the number of instalments and the last one, and the eighteen instalments
+      /// with their due dates, which the pricing (LoadPaymentSummary, 'SetInscripcion') fills and
+      /// Grabar (ValidateAndEnroll) saves. The labels' captions are the fields' names.
+      /// </summary>
+      protected void wb_table7_200_11M2( bool wbgen )
+      {
+         if ( wbgen )
+         {
+            sStyleString = "";
+            GxWebStd.gx_table_start( context, tblTable7_Internalname, tblTable7_Internalname, "", "Table", 0, "", "", 1, 2, sStyleString, "", "", 0);
+            context.WriteHtmlText( "<tbody>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock51_Internalname, "Total", "", "", lblTextblock51_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavTotal_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV63total), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV63total), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavTotal_Jsonclick, 0, "Attribute", "", "", "", "", edtavTotal_Visible, 1, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock44_Internalname, "Descuento", "", "", lblTextblock44_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_combobox_ctrl1( context, dynavDescuento, dynavDescuento_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV18descuento), 6, 0)), 1, dynavDescuento_Jsonclick, 5, "'"+""+"'"+",false,"+"'"+"EVDESCUENTO.CLICK."+"'", "int", "", 1, 1, 0, 0, 0, "px", 0, "px", "", "Attribute", "", "", "", "", true, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            context.WriteHtmlText( "VDescuento") ;
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavVdescuento_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV67VDescuento), 10, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV67VDescuento), "ZZZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavVdescuento_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtavVdescuento_Enabled, 0, "number", "1", 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblTextblock45_Internalname, "Valor a pagar", "", "", lblTextblock45_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavVapagar_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV66VaPagar), 10, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV66VaPagar), "ZZZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavVapagar_Jsonclick, 0, "Attribute", "", "", "", "", edtavVapagar_Visible, 1, 0, "number", "1", 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            context.WriteHtmlText( "cuotas") ;
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuotas_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV17cuotas), 4, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV17cuotas), "ZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuotas_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuotas_Visible, 1, 0, "number", "1", 4, "chr", 1, "row", 4, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            context.WriteHtmlText( "cuotaf") ;
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuotaf_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV16cuotaf), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV16cuotaf), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuotaf_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuotaf_Visible, 1, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "</tbody>") ;
+            context.WriteHtmlText( "</table>") ;
+            sStyleString = "";
+            GxWebStd.gx_table_start( context, tblTable3_Internalname, tblTable3_Internalname, "", "Table", 0, "", "", 1, 2, sStyleString, "", "", 0);
+            context.WriteHtmlText( "<tbody>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC1_Internalname, "Cuota1", "", "", lblC1_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota1_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV11cuota1), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV11cuota1), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota1_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtavCuota1_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF1_Internalname, "Fecha1", "", "", lblF1_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha1_Internalname, context.localUtil.Format(AV22Fecha1, "99/99/99"), context.localUtil.Format( AV22Fecha1, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha1_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtavFecha1_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC2_Internalname, "Cuota2", "", "", lblC2_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC2_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota2_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV12Cuota2), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV12Cuota2), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota2_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota2_Visible, edtavCuota2_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF2_Internalname, "Fecha2", "", "", lblF2_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF2_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha2_Internalname, context.localUtil.Format(AV23Fecha2, "99/99/99"), context.localUtil.Format( AV23Fecha2, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha2_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha2_Visible, edtavFecha2_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC3_Internalname, "Cuota3", "", "", lblC3_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC3_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota3_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV13Cuota3), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV13Cuota3), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota3_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota3_Visible, edtavCuota3_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF3_Internalname, "Fecha3", "", "", lblF3_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF3_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha3_Internalname, context.localUtil.Format(AV24Fecha3, "99/99/99"), context.localUtil.Format( AV24Fecha3, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha3_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha3_Visible, edtavFecha3_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC4_Internalname, "Cuota4", "", "", lblC4_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC4_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota4_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV14Cuota4), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV14Cuota4), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota4_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota4_Visible, edtavCuota4_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF4_Internalname, "Fecha4", "", "", lblF4_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF4_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha4_Internalname, context.localUtil.Format(AV25Fecha4, "99/99/99"), context.localUtil.Format( AV25Fecha4, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha4_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha4_Visible, edtavFecha4_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC5_Internalname, "Cuota5", "", "", lblC5_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC5_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota5_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV15Cuota5), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV15Cuota5), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota5_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota5_Visible, edtavCuota5_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF5_Internalname, "Fecha5", "", "", lblF5_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF5_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha5_Internalname, context.localUtil.Format(AV26Fecha5, "99/99/99"), context.localUtil.Format( AV26Fecha5, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha5_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha5_Visible, edtavFecha5_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC6_Internalname, "Cuota6", "", "", lblC6_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC6_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota6_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV69Cuota6), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV69Cuota6), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota6_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota6_Visible, edtavCuota6_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF6_Internalname, "Fecha6", "", "", lblF6_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF6_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha6_Internalname, context.localUtil.Format(AV79Fecha6, "99/99/99"), context.localUtil.Format( AV79Fecha6, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha6_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha6_Visible, edtavFecha6_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC7_Internalname, "Cuota7", "", "", lblC7_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC7_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota7_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV70Cuota7), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV70Cuota7), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota7_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota7_Visible, edtavCuota7_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF7_Internalname, "Fecha7", "", "", lblF7_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF7_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha7_Internalname, context.localUtil.Format(AV80Fecha7, "99/99/99"), context.localUtil.Format( AV80Fecha7, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha7_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha7_Visible, edtavFecha7_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC8_Internalname, "Cuota8", "", "", lblC8_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC8_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota8_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV71Cuota8), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV71Cuota8), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota8_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota8_Visible, edtavCuota8_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF8_Internalname, "Fecha8", "", "", lblF8_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF8_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha8_Internalname, context.localUtil.Format(AV81Fecha8, "99/99/99"), context.localUtil.Format( AV81Fecha8, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha8_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha8_Visible, edtavFecha8_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC9_Internalname, "Cuota9", "", "", lblC9_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC9_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota9_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV72Cuota9), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV72Cuota9), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota9_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota9_Visible, edtavCuota9_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF9_Internalname, "Fecha9", "", "", lblF9_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF9_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha9_Internalname, context.localUtil.Format(AV82Fecha9, "99/99/99"), context.localUtil.Format( AV82Fecha9, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha9_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha9_Visible, edtavFecha9_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC10_Internalname, "Cuota10", "", "", lblC10_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC10_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota10_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV73Cuota10), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV73Cuota10), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota10_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota10_Visible, edtavCuota10_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF10_Internalname, "Fecha10", "", "", lblF10_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF10_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha10_Internalname, context.localUtil.Format(AV83Fecha10, "99/99/99"), context.localUtil.Format( AV83Fecha10, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha10_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha10_Visible, edtavFecha10_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC11_Internalname, "Cuota11", "", "", lblC11_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC11_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota11_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV74Cuota11), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV74Cuota11), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota11_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota11_Visible, edtavCuota11_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF11_Internalname, "Fecha11", "", "", lblF11_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF11_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha11_Internalname, context.localUtil.Format(AV84Fecha11, "99/99/99"), context.localUtil.Format( AV84Fecha11, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha11_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha11_Visible, edtavFecha11_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC12_Internalname, "Cuota12", "", "", lblC12_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC12_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota12_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV75Cuota12), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV75Cuota12), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota12_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota12_Visible, edtavCuota12_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF12_Internalname, "Fecha12", "", "", lblF12_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF12_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha12_Internalname, context.localUtil.Format(AV85Fecha12, "99/99/99"), context.localUtil.Format( AV85Fecha12, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha12_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha12_Visible, edtavFecha12_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC13_Internalname, "Cuota13", "", "", lblC13_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC13_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota13_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV76Cuota13), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV76Cuota13), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota13_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota13_Visible, edtavCuota13_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF13_Internalname, "Fecha13", "", "", lblF13_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF13_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha13_Internalname, context.localUtil.Format(AV86Fecha13, "99/99/99"), context.localUtil.Format( AV86Fecha13, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha13_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha13_Visible, edtavFecha13_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC14_Internalname, "Cuota14", "", "", lblC14_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC14_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota14_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV77Cuota14), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV77Cuota14), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota14_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota14_Visible, edtavCuota14_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF14_Internalname, "Fecha14", "", "", lblF14_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF14_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha14_Internalname, context.localUtil.Format(AV87Fecha14, "99/99/99"), context.localUtil.Format( AV87Fecha14, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha14_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha14_Visible, edtavFecha14_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC15_Internalname, "Cuota15", "", "", lblC15_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC15_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota15_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV78Cuota15), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV78Cuota15), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota15_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota15_Visible, edtavCuota15_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF15_Internalname, "Fecha15", "", "", lblF15_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF15_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha15_Internalname, context.localUtil.Format(AV88Fecha15, "99/99/99"), context.localUtil.Format( AV88Fecha15, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha15_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha15_Visible, edtavFecha15_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC16_Internalname, "Cuota16", "", "", lblC16_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC16_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota16_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV116Cuota16), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV116Cuota16), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota16_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota16_Visible, edtavCuota16_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF16_Internalname, "Fecha16", "", "", lblF16_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF16_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha16_Internalname, context.localUtil.Format(AV117Fecha16, "99/99/99"), context.localUtil.Format( AV117Fecha16, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha16_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha16_Visible, edtavFecha16_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC17_Internalname, "Cuota17", "", "", lblC17_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC17_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota17_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV118Cuota17), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV118Cuota17), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota17_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota17_Visible, edtavCuota17_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF17_Internalname, "Fecha17", "", "", lblF17_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF17_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha17_Internalname, context.localUtil.Format(AV120Fecha17, "99/99/99"), context.localUtil.Format( AV120Fecha17, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha17_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha17_Visible, edtavFecha17_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "<tr>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblC18_Internalname, "Cuota18", "", "", lblC18_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblC18_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavCuota18_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(AV119Cuota18), 8, 0, ",", "")), StringUtil.LTrim( context.localUtil.Format( (decimal)(AV119Cuota18), "ZZZZZZZ9")), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCuota18_Jsonclick, 0, "Attribute", "", "", "", "", edtavCuota18_Visible, edtavCuota18_Enabled, 0, "number", "1", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_label_ctrl( context, lblF18_Internalname, "Fecha18", "", "", lblF18_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", lblF18_Visible, 1, 0, "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "<td>") ;
+            GxWebStd.gx_single_line_edit( context, edtavFecha18_Internalname, context.localUtil.Format(AV121Fecha18, "99/99/99"), context.localUtil.Format( AV121Fecha18, "99/99/99"), "", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavFecha18_Jsonclick, 0, "Attribute", "", "", "", "", edtavFecha18_Visible, edtavFecha18_Enabled, 0, "text", "", 8, "chr", 1, "row", 8, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0474A.htm");
+            context.WriteHtmlText( "</td>") ;
+            context.WriteHtmlText( "</tr>") ;
+            context.WriteHtmlText( "</tbody>") ;
+            context.WriteHtmlText( "</table>") ;
+         }
+      }
    }
 
 }
