@@ -99,7 +99,7 @@ namespace GeneXus.Programs
 			{
 				// The number is drawn before the installment is read, so a number is drawn even
 				// when the installment already has an invoice.
-				new EnrollmentNumberGenerator(context ).execute(  AV17AluSedAlu, out  AV16RegMatInm) ;
+				new adp009(context ).execute(  AV17AluSedAlu, out  AV16RegMatInm) ;
 				pr_default.execute(0, new Object[] {AV8PerConPer, AV9CobNroCuo, AV10CobMesCob, AV11CobAnoCob, AV12SerEcoCon, AV18CobConCor});
 				// This is a For First loop, so only the first matching installment is processed
 				// and the loop always breaks after one pass.
@@ -170,11 +170,11 @@ namespace GeneXus.Programs
 				GXt_char2 = "UPD";
 				// The arguments are passed by ref, so the callee may change them. The log text is
 				// passed as both of the last two arguments.
-				new pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV20usucod, ref  AV21LogRegAfe, ref  AV21LogRegAfe) ;
+				new pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV20usucod, ref  AV21LogRegAfe, ref  AV21LogRegAfe) ;
 				// The log text and the export both use the newly drawn number, whether or not the
 				// installment already carried one. The export is queued here, before cleanup
 				// commits, so it can start before this procedure's writes are committed.
-				new ElectronicInvoiceExport(context ).executeSubmit(  AV17AluSedAlu,  AV16RegMatInm) ;
+				new fac003pp(context ).executeSubmit(  AV17AluSedAlu,  AV16RegMatInm) ;
 			}
 			this.cleanup();
 		}
@@ -297,7 +297,7 @@ namespace GeneXus.Programs
 				GXt_dtime3 = DateTimeUtil.ResetTime( AV22FechaDft ) ;
 				// The cheque, card and other amounts, and the bank and drawer fields, go in at
 				// their initialized zero or empty values.
-				new RegisterPaymentDocument(context ).execute(  AV20usucod,  "NC",  GXt_dtime3,  AV23CobValDes,  AV30DCrVlrChe,  AV29DCrVlrTCr,  AV28DCrVlrOtr,  AV27DCrCheNro,  1,  AV31DCrBanCod,  AV32DCrIdeGir,  AV26DCrObsDCr,  AV33DCrNomGir, out  AV34DCrNroDCr,  AV8PerConPer,  AV12SerEcoCon,  AV24CobTipDes,  AV9CobNroCuo,  AV10CobMesCob,  AV11CobAnoCob) ;
+				new pro258v2(context ).execute(  AV20usucod,  "NC",  GXt_dtime3,  AV23CobValDes,  AV30DCrVlrChe,  AV29DCrVlrTCr,  AV28DCrVlrOtr,  AV27DCrCheNro,  1,  AV31DCrBanCod,  AV32DCrIdeGir,  AV26DCrObsDCr,  AV33DCrNomGir, out  AV34DCrNroDCr,  AV8PerConPer,  AV12SerEcoCon,  AV24CobTipDes,  AV9CobNroCuo,  AV10CobMesCob,  AV11CobAnoCob) ;
 			}
 		}
 
