@@ -10,6 +10,10 @@ namespace GeneXus.WebControls
 		/// <summary>The title of the control's grid column.</summary>
 		public GXWebControlTitle Title { get; private set; }
 
+		/// <summary>The control's name in the form (a list's, a check box's; a grid line's carries
+		/// the line's number).</summary>
+		public string Name { get; set; } = "";
+
 		/// <summary>1 when the control takes input, 0 when it is read-only.</summary>
 		public int Enabled { get; set; }
 

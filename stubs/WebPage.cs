@@ -624,7 +624,6 @@ namespace GeneXus.WebControls
 
 		public GXWebListControl() { Name = CurrentValue = WebTags = ""; Enabled = 1; Visible = 1; }
 
-		public string Name { get; set; }
 		public string CurrentValue { get; set; }
 		public string WebTags { get; set; }
 		public int ItemCount { get { return items.Count; } }
@@ -671,7 +670,6 @@ namespace GeneXus.WebControls
 	public class GXCheckbox : GXWebControl
 	{
 		public GXCheckbox() { Name = Caption = WebTags = CheckedValue = ""; Enabled = 1; Visible = 1; }
-		public string Name { get; set; }
 		public string Caption { get; set; }
 		public string WebTags { get; set; }
 		public string CheckedValue { get; set; }

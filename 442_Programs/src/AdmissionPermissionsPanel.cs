@@ -6,7 +6,9 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.WebControls;
 
-public partial class AdmissionPermissionsPanel : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs
+{
+public partial class wv0453c : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 {
 	public override void initialize( )
 	{
@@ -46,38 +48,38 @@ public partial class AdmissionPermissionsPanel : GXWebComponent, System.Web.Sess
 		LclMsgLst = new msglist( );
 		lV12AdmPerDoc = "";
 		admissionNameQuery = "";
-		admissionScheduleRows = new short[1] ;
-		admissionScheduleRowsIsNull = new bool[] {false} ;
-		admissionStatusRows = new short[1] ;
-		admissionStatusRowsIsNull = new bool[] {false} ;
-		admissionUserRows = new string[] {""} ;
-		admissionUserRowsIsNull = new bool[] {false} ;
-		admissionDateRows = new DateTime[] {DateTime.MinValue} ;
-		admissionDateRowsIsNull = new bool[] {false} ;
-		admissionNameRows = new string[] {""} ;
-		admissionNameRowsIsNull = new bool[] {false} ;
+		H011I3_A5734AdmPerHor = new short[1] ;
+		H011I3_n5734AdmPerHor = new bool[] {false} ;
+		H011I3_A5783AdmPerEst = new short[1] ;
+		H011I3_n5783AdmPerEst = new bool[] {false} ;
+		H011I3_A5782AdmPerUsu = new string[] {""} ;
+		H011I3_n5782AdmPerUsu = new bool[] {false} ;
+		H011I3_A5739AdmPerFec = new DateTime[] {DateTime.MinValue} ;
+		H011I3_n5739AdmPerFec = new bool[] {false} ;
+		H011I3_A5738AdmPerNom = new string[] {""} ;
+		H011I3_n5738AdmPerNom = new bool[] {false} ;
 		H011I3_A5737AdmPerDoc = new string[] {""} ;
 		H011I3_n5737AdmPerDoc = new bool[] {false} ;
-		admissionContractRows = new int[1] ;
-		admissionPersonRows = new int[1] ;
-		admissionPersonRowsIsNull = new bool[] {false} ;
+		H011I3_A5728AdmPerCon = new int[1] ;
+		H011I3_A5736AdmPerPer = new int[1] ;
+		H011I3_n5736AdmPerPer = new bool[] {false} ;
 		H011I3_A5742AdmPerMax = new short[1] ;
 		H011I3_n5742AdmPerMax = new bool[] {false} ;
-		admissionProgramRows = new short[1] ;
-		admissionProgramRowsIsNull = new bool[] {false} ;
-		admissionTypeRows = new short[1] ;
-		admissionTypeRowsIsNull = new bool[] {false} ;
-		admissionCorporateRows = new short[1] ;
-		admissionCorporateRowsIsNull = new bool[] {false} ;
+		H011I3_A5730AdmPerPrg = new short[1] ;
+		H011I3_n5730AdmPerPrg = new bool[] {false} ;
+		H011I3_A5731AdmPerTip = new short[1] ;
+		H011I3_n5731AdmPerTip = new bool[] {false} ;
+		H011I3_A5729AdmPerCor = new short[1] ;
+		H011I3_n5729AdmPerCor = new bool[] {false} ;
 		forbiddenHiddens = new GXProperties();
 		hashValue = "";
 		H011I4_AGRID1_nRecordCount = new long[1] ;
 		selectedId = "";
 		AV18SESSION = context.GetSession();
 		recordId = "";
-		userCodeRows = new string[] {""} ;
-		userTypeRows = new short[1] ;
-		userTypeRowsIsNull = new bool[] {false} ;
+		H011I5_A11UsuCod = new string[] {""} ;
+		H011I5_A4770UsuTip = new short[1] ;
+		H011I5_n4770UsuTip = new bool[] {false} ;
 		rowUserCode = "";
 		bttButton4_Jsonclick = "";
 		bttButton5_Jsonclick = "";
@@ -123,15 +125,15 @@ public partial class AdmissionPermissionsPanel : GXWebComponent, System.Web.Sess
 				peaCodeOptions
 				}
 				, new Object[] {
-				admissionScheduleRows, admissionScheduleRowsIsNull, admissionStatusRows, admissionStatusRowsIsNull, admissionUserRows, admissionUserRowsIsNull, admissionDateRows, admissionDateRowsIsNull, admissionNameRows, admissionNameRowsIsNull,
-				H011I3_A5737AdmPerDoc, H011I3_n5737AdmPerDoc, admissionContractRows, admissionPersonRows, admissionPersonRowsIsNull, H011I3_A5742AdmPerMax, H011I3_n5742AdmPerMax, admissionProgramRows, admissionProgramRowsIsNull, admissionTypeRows,
-				admissionTypeRowsIsNull, admissionCorporateRows, admissionCorporateRowsIsNull
+				H011I3_A5734AdmPerHor, H011I3_n5734AdmPerHor, H011I3_A5783AdmPerEst, H011I3_n5783AdmPerEst, H011I3_A5782AdmPerUsu, H011I3_n5782AdmPerUsu, H011I3_A5739AdmPerFec, H011I3_n5739AdmPerFec, H011I3_A5738AdmPerNom, H011I3_n5738AdmPerNom,
+				H011I3_A5737AdmPerDoc, H011I3_n5737AdmPerDoc, H011I3_A5728AdmPerCon, H011I3_A5736AdmPerPer, H011I3_n5736AdmPerPer, H011I3_A5742AdmPerMax, H011I3_n5742AdmPerMax, H011I3_A5730AdmPerPrg, H011I3_n5730AdmPerPrg, H011I3_A5731AdmPerTip,
+				H011I3_n5731AdmPerTip, H011I3_A5729AdmPerCor, H011I3_n5729AdmPerCor
 				}
 				, new Object[] {
 				H011I4_AGRID1_nRecordCount
 				}
 				, new Object[] {
-				userCodeRows, userTypeRows, userTypeRowsIsNull
+				H011I5_A11UsuCod, H011I5_A4770UsuTip, H011I5_n4770UsuTip
 				}
 				, new Object[] {
 				peaCodeList
@@ -268,4 +270,5 @@ public partial class AdmissionPermissionsPanel : GXWebComponent, System.Web.Sess
 	protected void CloseOpenCursors( )
 	{
 	}
+}
 }

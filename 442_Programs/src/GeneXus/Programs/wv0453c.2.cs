@@ -1,6 +1,7 @@
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Expr;
+using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
@@ -152,7 +153,7 @@ namespace GeneXus.Programs
                 {
                     // ppgp085a runs for the user before the approval page opens, whichever of the
                     // two pages is chosen.
-                    new GeneXus.Programs.ppgp085a(context ).execute(  AV14usucod) ;
+                    new GeneXus.Programs.ppgp085(context ).execute(  AV14usucod) ;
                     if ( ( A5731AdmPerTip == 2 ) && ( A5730AdmPerPrg == 2 ) )
                     {
                         GXKey = Crypto.GetSiteKey( );
@@ -196,7 +197,7 @@ namespace GeneXus.Programs
                         GXt_char1 = "BTOELI01";
                         GXt_char2 = "DLT";
                         GXt_char3 = "";
-                        new GeneXus.Programs.pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV14usucod, ref  AV25LogRegAfe, ref  GXt_char3) ;
+                        new GeneXus.Programs.pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV14usucod, ref  AV25LogRegAfe, ref  GXt_char3) ;
                         context.DoAjaxRefresh();
                     }
                     else

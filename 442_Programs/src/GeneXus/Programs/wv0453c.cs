@@ -526,7 +526,7 @@ namespace GeneXus.Programs
          if ( StringUtil.StrCmp(AV22Ok, "S") == 0 )
          {
             // ppgp085a runs for the user before the organizer enrollment popup opens.
-            new ppgp085a(context ).execute(  AV14usucod) ;
+            new ppgp085(context ).execute(  AV14usucod) ;
             GXKey = Crypto.GetSiteKey( );
             GXEncryptionTmp = "evledor.aspx"+UrlEncode(StringUtil.RTrim(AV14usucod)) + "," + UrlEncode(""+AV8PeaCodPea);
             context.PopUp(formatLink("evledor.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey), new Object[] {});
