@@ -17,13 +17,13 @@ namespace GeneXus.Programs {
    /// Batch procedure that imports student rows from a semicolon-separated file. It writes person,
    /// student and responsible-adult records, shows progress, and returns an outcome code.
    /// </summary>
-   public class StudentImportProcedure : GXProcedure
+   public class pro356 : GXProcedure
    {
       /// <summary>
       /// Standalone entry: builds its own context and data stores. IsMain true makes cleanup close
       /// the connections.
       /// </summary>
-      public StudentImportProcedure( )
+      public pro356( )
       {
          /* Constructor for Batch Procedures */
          context = new GxContext( );
@@ -37,7 +37,7 @@ namespace GeneXus.Programs {
       /// Entry used when called from another program. It shares the caller's context and leaves the
       /// connections to the caller.
       /// </summary>
-      public StudentImportProcedure( IGxContext context )
+      public pro356( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -83,8 +83,8 @@ namespace GeneXus.Programs {
                                  string aP1_TmpAtaDir ,
                                  out int aP2_errorImp )
       {
-         StudentImportProcedure objStudentImportProcedure;
-         objStudentImportProcedure = new StudentImportProcedure();
+         pro356 objStudentImportProcedure;
+         objStudentImportProcedure = new pro356();
          objStudentImportProcedure.AV9usucod = aP0_usucod;
          objStudentImportProcedure.AV8TmpAtaDir = aP1_TmpAtaDir;
          objStudentImportProcedure.AV10errorImp = 0 ;
@@ -102,7 +102,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((StudentImportProcedure)stateInfo).executePrivate();
+            ((pro356)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
