@@ -47,6 +47,8 @@ namespace GeneXus.Http
 		protected msglist GX_msglist { get { return context.GX_msglist; } }
 
 		protected virtual void createObjects() { }
+		/// <summary>A list's items answered to a page outside Ajax: not to be cached.</summary>
+		protected void GXSetHeaderNoCache(IGxContext context) { GxWebStd.set_html_headers(context, 0, "", ""); }
 		/// <summary>True when the page is drawn as a static copy; a page called as a program sets it false.</summary>
 		protected bool isStatic;
 		public virtual void initialize_properties() { }

@@ -66,7 +66,7 @@ namespace GeneXus.Programs {
                            DateTime aP22_Fecha4 ,
                            DateTime aP23_Fecha5 ,
                            int aP24_SerEcoCon ,
-                           int aP25_total ,
+                           long aP25_total ,
                            int aP26_Descu ,
                            int aP27_inicial ,
                            short aP28_cuotas ,
@@ -119,12 +119,12 @@ namespace GeneXus.Programs {
                            int aP75_AdmSede ,
                            short aP76_nativo ,
                            short aP77_traslado ,
-                           int aP78_Vdocente ,
-                           int aP79_Vtraslado ,
+                           long aP78_Vdocente ,
+                           long aP79_Vtraslado ,
                            out int aP80_AdmConse ,
                            out int aP81_AdmConCot ,
                            short aP82_AdmResFin ,
-                           short aP83_Preinsbec ,
+                           decimal aP83_Preinsbec ,
                            string aP84_AdmProAdm ,
                            string aP85_AdmOcuAdm ,
                            short aP86_AdmPunAte ,
@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
                            short aP106_AdmSedFij )
       {
          initialize();
-         new adp002a(context ).execute( aP0_usucod, aP1_PerNumDoc, aP2_PerTipDoc, aP3_PerDirecc, aP4_Pertelefo, aP5_PerPagWeb, aP6_PerPriApe, aP7_PerSegApe, aP8_PerNombre, aP9_PerSegNom, aP10_PerTipSex, aP11_PerFchNac, aP12_AsiPeaCod, aP13_FechaC, aP14_cuota1, aP15_Cuota2, aP16_Cuota3, aP17_Cuota4, aP18_Cuota5, aP19_Fecha1, aP20_Fecha2, aP21_Fecha3, aP22_Fecha4, aP23_Fecha5, aP24_SerEcoCon, aP25_total, aP26_Descu, aP27_inicial, aP28_cuotas, aP29_PacCodPac, aP30_descuento, aP31_AdmTelAd1, aP32_AdmPais, aP33_AdmDepar, aP34_AdmCiuCod, aP35_AdmBarrio, aP36_Cuota6, aP37_Cuota7, aP38_Cuota8, aP39_Cuota9, aP40_Cuota10, aP41_Cuota11, aP42_Cuota12, aP43_Cuota13, aP44_Cuota14, aP45_Cuota15, aP46_cuota16, aP47_cuota17, aP48_cuota18, aP49_Fecha6, aP50_Fecha7, aP51_Fecha8, aP52_Fecha9, aP53_Fecha10, aP54_Fecha11, aP55_Fecha12, aP56_Fecha13, aP57_Fecha14, aP58_Fecha15, aP59_Fecha16, aP60_Fecha17, aP61_Fecha18, aP62_AdmResDoc, aP63_AdmResTip, aP64_AdmResPAp, aP65_AdmResSAp, aP66_AdmResPNo, aP67_AdmResSNo, aP68_AdmResFNa, aP69_AdmResSex, aP70_AdmResDir, aP71_AdmResCel, aP72_AdmResTel, aP73_AdmResCor, aP74_AdmEmpAdm, aP75_AdmSede, aP76_nativo, aP77_traslado, aP78_Vdocente, aP79_Vtraslado, out aP80_AdmConse, out aP81_AdmConCot, aP82_AdmResFin, (decimal)(aP83_Preinsbec), aP84_AdmProAdm, aP85_AdmOcuAdm, aP86_AdmPunAte, aP87_AdmHobAdm, aP88_AdmSupNos, aP89_AdmSupOtr, aP90_AdmEscSma, aP91_AdmEscOtr, aP92_AdmQuiEst, aP93_AdmQuiOtr, aP94_AdmLimAdm, aP95_AdmLimCua, aP96_AdmSabLee, aP97_AdmSabEsc, aP98_AdmConFis, aP99_AdmConCua, aP100_AdmObs1, aP101_AdmObs2, aP102_AdmObs3, 0, 0, aP103_AdmEmpEmp) ;
+         new adp002a(context ).execute( aP0_usucod, aP1_PerNumDoc, aP2_PerTipDoc, aP3_PerDirecc, aP4_Pertelefo, aP5_PerPagWeb, aP6_PerPriApe, aP7_PerSegApe, aP8_PerNombre, aP9_PerSegNom, aP10_PerTipSex, aP11_PerFchNac, aP12_AsiPeaCod, aP13_FechaC, aP14_cuota1, aP15_Cuota2, aP16_Cuota3, aP17_Cuota4, aP18_Cuota5, aP19_Fecha1, aP20_Fecha2, aP21_Fecha3, aP22_Fecha4, aP23_Fecha5, aP24_SerEcoCon, (int)(aP25_total), aP26_Descu, aP27_inicial, aP28_cuotas, aP29_PacCodPac, aP30_descuento, aP31_AdmTelAd1, aP32_AdmPais, aP33_AdmDepar, aP34_AdmCiuCod, aP35_AdmBarrio, aP36_Cuota6, aP37_Cuota7, aP38_Cuota8, aP39_Cuota9, aP40_Cuota10, aP41_Cuota11, aP42_Cuota12, aP43_Cuota13, aP44_Cuota14, aP45_Cuota15, aP46_cuota16, aP47_cuota17, aP48_cuota18, aP49_Fecha6, aP50_Fecha7, aP51_Fecha8, aP52_Fecha9, aP53_Fecha10, aP54_Fecha11, aP55_Fecha12, aP56_Fecha13, aP57_Fecha14, aP58_Fecha15, aP59_Fecha16, aP60_Fecha17, aP61_Fecha18, aP62_AdmResDoc, aP63_AdmResTip, aP64_AdmResPAp, aP65_AdmResSAp, aP66_AdmResPNo, aP67_AdmResSNo, aP68_AdmResFNa, aP69_AdmResSex, aP70_AdmResDir, aP71_AdmResCel, aP72_AdmResTel, aP73_AdmResCor, aP74_AdmEmpAdm, aP75_AdmSede, aP76_nativo, aP77_traslado, (int)(aP78_Vdocente), (int)(aP79_Vtraslado), out aP80_AdmConse, out aP81_AdmConCot, aP82_AdmResFin, (decimal)(aP83_Preinsbec), aP84_AdmProAdm, aP85_AdmOcuAdm, aP86_AdmPunAte, aP87_AdmHobAdm, aP88_AdmSupNos, aP89_AdmSupOtr, aP90_AdmEscSma, aP91_AdmEscOtr, aP92_AdmQuiEst, aP93_AdmQuiOtr, aP94_AdmLimAdm, aP95_AdmLimCua, aP96_AdmSabLee, aP97_AdmSabEsc, aP98_AdmConFis, aP99_AdmConCua, aP100_AdmObs1, aP101_AdmObs2, aP102_AdmObs3, 0, 0, aP103_AdmEmpEmp) ;
          this.AV8AdmConse = aP80_AdmConse;
          this.AV9AdmConCot = aP81_AdmConCot;
          this.AV10AdmSedFij = aP106_AdmSedFij;

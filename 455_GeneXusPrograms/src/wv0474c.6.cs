@@ -174,7 +174,7 @@ namespace GeneXus.Programs {
                                                                      // The program code is returned to the caller. The
                                                                      // form is disabled and the event ends, so no later
                                                                      // step of this handler runs after a successful save.
-                                                                     context.setWebReturnParms(new Object[] {(string)AV5PeaCodPea});
+                                                                     context.setWebReturnParms(new Object[] {(int)AV5PeaCodPea});
                                                                      context.setWebReturnParmsMetadata(new Object[] {"AV5PeaCodPea"});
                                                                      context.wjLocDisableFrm = 1;
                                                                      context.nUserReturn = 1;
