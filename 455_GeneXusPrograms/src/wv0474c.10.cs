@@ -47,7 +47,7 @@ namespace GeneXus.Programs
             GxWebStd.gx_label_ctrl( context, lblTextblock20_Internalname, "Programa", "", "", lblTextblock20_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_Wv0474C.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
-            GxWebStd.gx_combobox_ctrl1( context, cmbavPaccodpac, cmbavPaccodpac_Internalname, StringUtil.RTrim( AV29PAcCodPac), 1, cmbavPaccodpac_Jsonclick, 0, "'"+""+"'"+",false,"+"'"+"EVPACCODPAC.CLICK."+"'", "char", "", cmbavPaccodpac.Visible, cmbavPaccodpac.Enabled, 0, 0, 0, "px", 0, "px", "", "Attribute", "", "", "", "", true, "HLP_Wv0474C.htm");
+            GxWebStd.gx_combobox_ctrl1( context, cmbavPaccodpac, cmbavPaccodpac_Internalname, StringUtil.RTrim( AV29PAcCodPac), 1, cmbavPaccodpac_Jsonclick, 0, "'"+""+"'"+",false,"+"'"+"EVPACCODPAC.ISVALID."+"'", "char", "", cmbavPaccodpac.Visible, cmbavPaccodpac.Enabled, 0, 0, 0, "px", 0, "px", "", "Attribute", "", "", "", "", true, "HLP_Wv0474C.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             GxWebStd.gx_label_ctrl( context, lblTextblock51_Internalname, lblTextblock51_Caption, "", "", lblTextblock51_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_Wv0474C.htm");

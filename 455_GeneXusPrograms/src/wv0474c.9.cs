@@ -387,9 +387,17 @@ namespace GeneXus.Programs
          toggleJsOutput = isJsOutputEnabled( );
       }
 
+      /// <summary>
+      /// The billing day, which STRUP14M0 checks on a post, signed with the site key in "hsh".
+      /// </summary>
       protected void send_integrity_footer_hashes( )
       {
          GXKey = Crypto.GetSiteKey( );
+         forbiddenHiddens = new GXProperties();
+         forbiddenHiddens.Add("hshsalt", "hshWv0474C");
+         forbiddenHiddens.Add("DiaFact", context.localUtil.Format(AV155DiaFact, "99/99/9999"));
+         GxWebStd.gx_hidden_field( context, "hsh", GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));
+         GXUtil.WriteLogInfo("wv0474c:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
       }
 
       protected void SendCloseFormHiddens( )
@@ -405,6 +413,7 @@ namespace GeneXus.Programs
          // plain value so the two can be compared when the form returns.
          GxWebStd.gx_hidden_field( context, "gxhash_vUSUCOD", GetSecureSignedToken( "", StringUtil.RTrim( context.localUtil.Format( AV65usucod, "@!")), context));
          GxWebStd.gx_hidden_field( context, "vPEACODPEA", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV5PeaCodPea), 5, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "vVAPAGAR1", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV218VaPagar1), 10, 0, ",", "")));
       }
 
       protected void RenderHtmlCloseForm14M2( )
