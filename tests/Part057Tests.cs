@@ -10,7 +10,7 @@ using Xunit;
 /// <summary>Part 057: wv0474i, the terms of a corporate or personalized contract (a period of
 /// AdmPer), as the web app serves it: its caller's encrypted link (user, period) shows the period;
 /// Grabar checks the terms, saves them through pro608a and prices the period through pro805;
-/// Programas loads the period's programs for the choice (PeriodEnrollmentProcedure); the › beside
+/// Programas loads the period's programs for the choice (adp021); the › beside
 /// the instalments or the billing date recomputes the due dates.</summary>
 public class Part057Tests
 {

@@ -14,7 +14,9 @@ using GeneXus.Http.Server;
 using System.Web.SessionState;
 using System.Web;
 using GeneXus.Data.NTier;
-public partial class ContractForm : GXDataArea , System.Web.SessionState.IRequiresSessionState
+using GeneXus.WebControls;
+namespace GeneXus.Programs {
+public partial class wv0474h : GXDataArea , System.Web.SessionState.IRequiresSessionState
 {
    /// <summary>
    /// Puts every field into a known non-null state before any event or cursor runs. Strings start
@@ -307,4 +309,5 @@ public partial class ContractForm : GXDataArea , System.Web.SessionState.IRequir
       edtavFecha18_Enabled = 0;
    }
 
+}
 }

@@ -11,7 +11,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 
-public partial class ContractForm : GXDataArea , System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0474h : GXDataArea , System.Web.SessionState.IRequiresSessionState
 {
    protected void SendCloseFormHiddens( )
    {
@@ -600,4 +601,5 @@ public partial class ContractForm : GXDataArea , System.Web.SessionState.IRequir
          send_integrity_footer_hashes( ) ;
       }
    }
+}
 }

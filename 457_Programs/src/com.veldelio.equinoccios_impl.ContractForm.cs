@@ -3,7 +3,8 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Programs;
 
-public partial class ContractForm : GXDataArea, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0474h : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
 	protected void nextLoad()
 	{
@@ -523,4 +524,5 @@ public partial class ContractForm : GXDataArea, System.Web.SessionState.IRequire
 			wb_table1_2_11O2e( false) ;
 		}
 	}
+}
 }

@@ -180,7 +180,7 @@ namespace GeneXus.Programs {
       {
          // The procedure runs before the popup opens, so the popup page sees whatever this call
          // wrote for AV58Usucod and AV72AdmPerCon.
-         new PeriodEnrollmentProcedure(context ).execute(  AV58Usucod,  AV72AdmPerCon) ;
+         new adp021(context ).execute(  AV58Usucod,  AV72AdmPerCon) ;
          GXKey = Crypto.GetSiteKey( );
          // The parameters are joined with a comma after the page name and URL-encoded. RTrim drops
          // the padding of the fixed-length user code before it goes into the link.

@@ -20,7 +20,7 @@ using System.Web.UI.WebControls;
 using System.Web;
 namespace GeneXus.Programs
 {
-	public partial class ContractForm : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0474h : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// Locks every field on the screen: the client list, document number, full name, office

@@ -8,7 +8,7 @@ using System.Web.SessionState;
 using System.Web;
 namespace GeneXus.Programs
 {
-	public partial class ContractForm : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0474h : GeneXus.Http.GXDataArea, System.Web.SessionState.IRequiresSessionState
 		{
 		/// <summary>
 		/// Fills up to 18 installment due dates from the billing date AV71DiaFact, one month apart.
@@ -43,9 +43,11 @@ namespace GeneXus.Programs
 				// first installment stays in the billing month.
 				RollMonthOverYear ();
 				if (returnInSub) return;
-				// AV49x holds the installment number; the loop counts up from its value on entry
-				// until it reaches AV9cuotas. A count above 18 still runs the loop, but only 18
-				// fields exist to receive dates.
+				// AV49x holds the installment number; the loop counts up from 0 until it reaches
+				// AV9cuotas. A count above 18 still runs the loop, but only 18 fields exist to
+				// receive dates.
+				AV49x = 0;
+				AssignAttri("", false, "AV49x", StringUtil.LTrimStr( (decimal)(AV49x), 4, 0));
 				while ( AV49x < AV9cuotas )
 				{
 					AV49x = (short)(AV49x+1);

@@ -17,13 +17,13 @@ using System.Xml.Serialization;
 using GeneXus.Http;
 using GeneXus.Http.Server;
 namespace GeneXus.Programs {
-   public partial class ContractForm : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0474h : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Standalone entry: creates its own context, loads the data stores, marks the page as main
       /// and sets the theme.
       /// </summary>
-      public ContractForm( )
+      public wv0474h( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
       /// Embedded entry: shares the caller's context and data store, is not main and leaves the
       /// theme to the caller.
       /// </summary>
-      public ContractForm( IGxContext context )
+      public wv0474h( IGxContext context )
       {
          this.context = context;
          IsMain = false;

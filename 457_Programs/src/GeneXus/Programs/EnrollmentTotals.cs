@@ -7,9 +7,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-	public class EnrollmentTotals : GXProcedure
+	public class pro085 : GXProcedure
 	{
-		public EnrollmentTotals( )
+		public pro085( )
 		{
 			context = new GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
@@ -18,7 +18,7 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public EnrollmentTotals( IGxContext context )
+		public pro085( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -53,17 +53,17 @@ namespace GeneXus.Programs
                                 out short aP1_Inscritos ,
                                 out decimal aP2_ValorT )
 		{
-			EnrollmentTotals objEnrollmentTotals;
-			objEnrollmentTotals = new EnrollmentTotals();
-			objEnrollmentTotals.AV8AdmPerCon = aP0_AdmPerCon;
-			objEnrollmentTotals.AV9Inscritos = 0 ;
-			objEnrollmentTotals.AV10ValorT = 0 ;
+			pro085 objpro085;
+			objpro085 = new pro085();
+			objpro085.AV8AdmPerCon = aP0_AdmPerCon;
+			objpro085.AV9Inscritos = 0 ;
+			objpro085.AV10ValorT = 0 ;
 			// The background copy gets a fresh context seeded from the caller's configuration.
-			objEnrollmentTotals.context.SetSubmitInitialConfig(context);
-			objEnrollmentTotals.initialize();
+			objpro085.context.SetSubmitInitialConfig(context);
+			objpro085.initialize();
 			// The out values are read from this instance, not from the queued one, so they do not
 			// carry the totals computed later on the pool thread.
-			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objEnrollmentTotals);
+			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpro085);
 			aP1_Inscritos=this.AV9Inscritos;
 			aP2_ValorT=this.AV10ValorT;
 		}
@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((EnrollmentTotals)stateInfo).executePrivate();
+				((pro085)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

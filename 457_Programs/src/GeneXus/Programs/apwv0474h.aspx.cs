@@ -10,7 +10,7 @@ using GeneXus.Web.Security;
 using GeneXus.Web.UI.WebFormValidation;
 
 namespace GeneXus.Programs {
-   public partial class ContractForm : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0474h : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Start handling for the form. On POST it reads and checks each posted field, then verifies

@@ -81,8 +81,8 @@ namespace GeneXus.Programs {
 				// Codes here are formatted with 6 digits and stored as int, unlike the 4-digit
 				// short codes of the other combos; the width must match the code size or valid
 				// values will fail to match.
-				AV78AdmPerSed = (int)(NumberUtil.Val( dynavAdmpersed.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV78AdmPerSed), 6, 0))), "."));
-				AssignAttri("", false, "AV78AdmPerSed", StringUtil.LTrimStr( (decimal)(AV78AdmPerSed), 6, 0));
+				admPeriodSed = (int)(NumberUtil.Val( dynavAdmpersed.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(admPeriodSed), 6, 0))), "."));
+				AssignAttri("", false, "AV78AdmPerSed", StringUtil.LTrimStr( (decimal)(admPeriodSed), 6, 0));
 			}
 			// The installment combo offers 0 to 18, one choice per date field vFECHA1 to vFECHA18;
 			// adding more choices also needs more date fields.

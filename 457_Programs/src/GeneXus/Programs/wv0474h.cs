@@ -35,17 +35,17 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Load event: fills defaults, hides optional controls, then overwrites the defaults with
-		/// the stored record for AV72AdmPerCon when one is found, and finally loads the person,
+		/// the stored record for admPerCon when one is found, and finally loads the person,
 		/// totals and focus.
 		/// </summary>
 		protected void E1111O2( )
 		{
 			// S112 runs before any defaults are set; if it sets returnInSub, nothing else on the
 			// page is loaded.
-			S112 ();
+			ResetInstallmentFields ();
 			if (returnInSub) return;
 			// Defaults of 1 participant, today's server date and contract 1 hold only when no
-			// stored record matches AV72AdmPerCon, because the cursor branch below replaces them.
+			// stored record matches admPerCon, because the cursor branch below replaces them.
 			AV56Participantes = 1;
 			AssignAttri("", false, "AV56Participantes", StringUtil.LTrimStr( (decimal)(AV56Participantes), 6, 0));
 			AV8FInscripcion = DateTimeUtil.ServerDate( context, pr_default);
@@ -79,7 +79,7 @@ namespace GeneXus.Programs {
 			cmbavContrato.Visible = 0;
 			AssignProp("", false, cmbavContrato_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavContrato.Visible), 5, 0), true);
 			/* Using cursor H011O5 */
-			pr_default.execute(3, new Object[] {AV72AdmPerCon});
+			pr_default.execute(3, new Object[] {admPerCon});
 			// Status 101 means the cursor returned no row; in that case every AV variable keeps
 			// the default set above, and the A/n fields keep whatever they held before.
 			if ( (pr_default.getStatus(3) != 101) )
@@ -156,8 +156,8 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "AV57Corporativo", StringUtil.LTrimStr( (decimal)(AV57Corporativo), 4, 0));
 				AV6Contrato = A5730AdmPerPrg;
 				AssignAttri("", false, "AV6Contrato", StringUtil.LTrimStr( (decimal)(AV6Contrato), 4, 0));
-				AV63PerConPer = A5736AdmPerPer;
-				AssignAttri("", false, "AV63PerConPer", StringUtil.LTrimStr( (decimal)(AV63PerConPer), 6, 0));
+				personPeriod = A5736AdmPerPer;
+				AssignAttri("", false, "AV63PerConPer", StringUtil.LTrimStr( (decimal)(personPeriod), 6, 0));
 				AV56Participantes = A5742AdmPerMax;
 				AssignAttri("", false, "AV56Participantes", StringUtil.LTrimStr( (decimal)(AV56Participantes), 6, 0));
 				AV5Cliente = A5733AdmPerCli;
@@ -204,35 +204,35 @@ namespace GeneXus.Programs {
 				AssignAttri("", false, "AV43Fecha17", context.localUtil.Format(AV43Fecha17, "99/99/99"));
 				AV45Fecha18 = A5762AdmPerFc18;
 				AssignAttri("", false, "AV45Fecha18", context.localUtil.Format(AV45Fecha18, "99/99/99"));
-				AV70PeaCodPea = A5792AdmPerPea;
-				AssignAttri("", false, "AV70PeaCodPea", StringUtil.LTrimStr( (decimal)(AV70PeaCodPea), 5, 0));
-				// AV55PacCodPac is assigned without numeric formatting, unlike its neighbours, so
+				periodEvaluationCode = A5792AdmPerPea;
+				AssignAttri("", false, "AV70PeaCodPea", StringUtil.LTrimStr( (decimal)(periodEvaluationCode), 5, 0));
+				// packageCode is assigned without numeric formatting, unlike its neighbours, so
 				// it is passed as it is stored.
-				AV55PacCodPac = A5732AdmPerPac;
-				AssignAttri("", false, "AV55PacCodPac", AV55PacCodPac);
+				packageCode = A5732AdmPerPac;
+				AssignAttri("", false, "AV55PacCodPac", packageCode);
 				AV65Horas = A5734AdmPerHor;
 				AssignAttri("", false, "AV65Horas", StringUtil.LTrimStr( (decimal)(AV65Horas), 4, 0));
-				AV64SerEcoCon = A5735AdmPerSer;
-				AssignAttri("", false, "AV64SerEcoCon", StringUtil.LTrimStr( (decimal)(AV64SerEcoCon), 6, 0));
+				economicSeriesContract = A5735AdmPerSer;
+				AssignAttri("", false, "AV64SerEcoCon", StringUtil.LTrimStr( (decimal)(economicSeriesContract), 6, 0));
 				AV71DiaFact = A5796AdmFecFac;
 				AssignAttri("", false, "AV71DiaFact", context.localUtil.Format(AV71DiaFact, "99/99/9999"));
 				AV66Tipo = A5731AdmPerTip;
 				AssignAttri("", false, "AV66Tipo", StringUtil.LTrimStr( (decimal)(AV66Tipo), 4, 0));
-				AV78AdmPerSed = A6081AdmPerSed;
-				AssignAttri("", false, "AV78AdmPerSed", StringUtil.LTrimStr( (decimal)(AV78AdmPerSed), 6, 0));
+				admPeriodSed = A6081AdmPerSed;
+				AssignAttri("", false, "AV78AdmPerSed", StringUtil.LTrimStr( (decimal)(admPeriodSed), 6, 0));
 			}
 			// Cursor 3 is closed on both paths, found or not, before the subroutines run.
 			pr_default.close(3);
 			// S122, S132 and S142 run after the record is loaded, so they see the stored values
 			// rather than the defaults; changing this order would make them work on the defaults.
-			S122 ();
+			ShowInstallmentDates ();
 			if (returnInSub) return;
-			S132 ();
+			ApplyContractVisibility ();
 			if (returnInSub) return;
-			S142 ();
+			ApplyProgramTypeVisibility ();
 			if (returnInSub) return;
 			/* Using cursor H011O6 */
-			pr_default.execute(4, new Object[] {AV63PerConPer});
+			pr_default.execute(4, new Object[] {personPeriod});
 			// When no person row exists, name and document keep their previous values rather than
 			// being cleared.
 			if ( (pr_default.getStatus(4) != 101) )
@@ -244,13 +244,13 @@ namespace GeneXus.Programs {
 				n124PerNomCom = H011O6_n124PerNomCom[0];
 				AV60PerNumDoc = A141PerNumDoc;
 				AssignAttri("", false, "AV60PerNumDoc", AV60PerNumDoc);
-				AV59PerNomCom = A124PerNomCom;
-				AssignAttri("", false, "AV59PerNomCom", AV59PerNomCom);
+				personFullName = A124PerNomCom;
+				AssignAttri("", false, "AV59PerNomCom", personFullName);
 			}
 			pr_default.close(4);
 			// pro085 returns the enrolled count and total value for this admission; they are
 			// copied into the display fields AV61Inscritos and AV62VTotal.
-			new pro085(context ).execute(  AV72AdmPerCon, out  AV73TInscritos, out  AV74ValorT) ;
+			new pro085(context ).execute(  admPerCon, out  AV73TInscritos, out  AV74ValorT) ;
 			AV61Inscritos = AV73TInscritos;
 			AssignAttri("", false, "AV61Inscritos", StringUtil.LTrimStr( (decimal)(AV61Inscritos), 4, 0));
 			AV62VTotal = AV74ValorT;
@@ -259,7 +259,7 @@ namespace GeneXus.Programs {
 			AssignAttri("", false, "AV62VTotal", StringUtil.LTrimStr( AV62VTotal, 11, 2));
 			// adp021 is called with the user code and the admission key after the totals have been
 			// loaded.
-			new adp021(context ).execute(  AV58Usucod,  AV72AdmPerCon) ;
+			new adp021(context ).execute(  AV58Usucod,  admPerCon) ;
 			// Focus goes to the billing day field; the name is stored in GX_FocusControl and then
 			// applied through an Ajax call.
 			GX_FocusControl = edtavDiafact_Internalname;
@@ -273,9 +273,9 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void E1211O2( )
 		{
-			S122 ();
+			ShowInstallmentDates ();
 			if (returnInSub) return;
-			S132 ();
+			ApplyContractVisibility ();
 			if (returnInSub) return;
 		}
 
@@ -284,9 +284,9 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void E1311O2( )
 		{
-			S122 ();
+			ShowInstallmentDates ();
 			if (returnInSub) return;
-			S132 ();
+			ApplyContractVisibility ();
 			if (returnInSub) return;
 		}
 	}

@@ -12,9 +12,9 @@ namespace GeneXus.Programs {
    /// rebuilds AdmCuo from the list, keeps them when nothing is changed. Each row is keyed by the
    /// user (workstation), the period (number) and the program (code), numbered in order.
    /// </summary>
-   public class PeriodEnrollmentProcedure : GXProcedure
+   public class adp021 : GXProcedure
    {
-      public PeriodEnrollmentProcedure( )
+      public adp021( )
       {
          context = new GxContext(  );
          DataStoreUtil.LoadDataStores( context);
@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusX");
       }
 
-      public PeriodEnrollmentProcedure( IGxContext context )
+      public adp021( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -89,7 +89,7 @@ namespace GeneXus.Programs {
 
       public override void cleanup( )
       {
-         context.CommitDataStores("PeriodEnrollmentProcedure",pr_default);
+         context.CommitDataStores("adp021",pr_default);
          CloseOpenCursors();
          if ( IsMain )
          {
@@ -112,7 +112,7 @@ namespace GeneXus.Programs {
          A4473TmpCodAlu = "";
          A4474TmpUsuCod = "";
          Gx_emsg = "";
-         pr_default = new DataStoreProvider(context, new PeriodEnrollmentProcedure__default(),
+         pr_default = new DataStoreProvider(context, new adp021__default(),
             new Object[][] {
                 new Object[] {
                }
@@ -144,7 +144,7 @@ namespace GeneXus.Programs {
       private string[] P00U03_A5784AdmPerPgrN ;
    }
 
-   public class PeriodEnrollmentProcedure__default : DataStoreHelperBase, IDataStoreHelper
+   public class adp021__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
