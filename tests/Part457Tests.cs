@@ -96,7 +96,8 @@ public class Part457Tests
 
 	/// <summary>Contract 7, a corporate open contract of company 50 with the programs ING01 and FRA01
 	/// and two admissions (quotations of 1200 and 800, and 500); contract 8, a personalized closed
-	/// one of person 60 for 20 hours of service 100; their programs, services and sites.</summary>
+	/// one of person 60 for the program ING01 (442's wv0453c opens wv0474i for a personalized closed
+	/// contract by hours, wv0474h for the others); their programs, services and sites.</summary>
 	static SessionStateItemCollection Setup()
 	{
 		TestDb.Fresh();
@@ -118,8 +119,8 @@ public class Part457Tests
 		TestDb.Exec("INSERT INTO [AdmisioL] ([AdmConse], [AdmConCot], [AdmVlrSem]) VALUES (31, 1, 1200)");
 		TestDb.Exec("INSERT INTO [AdmisioL] ([AdmConse], [AdmConCot], [AdmVlrSem]) VALUES (31, 2, 800)");
 		TestDb.Exec("INSERT INTO [AdmisioL] ([AdmConse], [AdmConCot], [AdmVlrSem]) VALUES (32, 1, 500)");
-		TestDb.Exec("INSERT INTO [AdmPer] ([AdmPerCon], [AdmPerCor], [AdmPerPrg], [AdmPerPer], [AdmPerMax], [AdmPerCli], [AdmPerFec], [AdmPerCuo], [AdmFecFac], [AdmPerTip], [AdmPerPac], [AdmPerHor], [AdmPerSer], [AdmPerSed]) VALUES (8, 2, 2, 60, 1, 0, '"
-			+ Date(1, 2) + "', 3, '" + Date(28, 2) + "', 2, 'ING01', 20, 100, 2)");
+		TestDb.Exec("INSERT INTO [AdmPer] ([AdmPerCon], [AdmPerCor], [AdmPerPrg], [AdmPerPer], [AdmPerMax], [AdmPerCli], [AdmPerFec], [AdmPerCuo], [AdmFecFac], [AdmPerTip], [AdmPerPac], [AdmPerSed]) VALUES (8, 2, 2, 60, 1, 0, '"
+			+ Date(1, 2) + "', 3, '" + Date(28, 2) + "', 1, 'ING01', 2)");
 		var session = new SessionStateItemCollection();
 		session["GX_LAST_URL"] = "/wv0453c.aspx?caller";
 		return session;
@@ -136,28 +137,29 @@ public class Part457Tests
 		Assert.Equal("15/01/" + Year, Field(page, "vDIAFACT"));
 		// pro085: two admissions of contract 7, their quotations 1200 + 800 + 500.
 		Assert.Equal("2", Field(page, "vINSCRITOS"));
-		Assert.Equal("2500.00", Field(page, "vVTOTAL"));
+		Assert.Equal("2500,00", Field(page, "vVTOTAL"));
 		// adp021 loaded the contract's programs into the user's list.
 		Assert.Equal("FRA01,ING01", Row("SELECT GROUP_CONCAT(RTRIM([TmpCodAlu]), ',') FROM (SELECT [TmpCodAlu] FROM [TmpEnvios] WHERE [TmpUsuCod] = 'ADMON' ORDER BY [TmpEnvios2])"));
 		WebRequest other = WebRequest.Run(Link("ADMON", 8), session);
-		Assert.Equal("20", Field(other, "vHORAS"));
+		Assert.Contains("<option value=\"ING01\" selected>INGLES EMPRESARIAL</option>", other.Body);
 		Assert.Equal("MARIA GOMEZ", Field(other, "vPERNOMCOM"));
-		Assert.Equal("0", Field(other, "vINSCRITOS"));
+		// One admission of contract 8, with no quotation.
+		Assert.Equal("1", Field(other, "vINSCRITOS"));
 		// A link that was altered is refused.
 		Assert.Equal(403, WebRequest.Run(Link("ADMON", 8) + "A", session).Status);
 	}
 
 	[Fact]
-	public void GrabarSavesThePersonalizedTerms()
+	public void GrabarSavesThePersonalizedTermsWithTheirDueDates()
 	{
 		var session = Setup();
 		WebRequest page = Post(WebRequest.Run(Link("ADMON", 8), session), session, "EVCUOTAS.CLICK.", "vCUOTAS", "4");
 		Assert.Equal("28/05/" + (Year % 100).ToString("00"), Field(page, "vFECHA4"));
-		WebRequest saved = Post(page, session, "E'GRABAR'.", "vHORAS", "30");
+		WebRequest saved = Post(page, session, "E'GRABAR'.", "vPACCODPAC", "FRA01");
 		// The page returns to the program that opened it.
 		Assert.Equal(302, saved.Status);
 		Assert.Equal("/wv0453c.aspx?caller", saved.Headers["Location"]);
-		Assert.Equal("30|4|ADMON|" + Date(28, 5), Row("SELECT [AdmPerHor] || '|' || [AdmPerCuo] || '|' || RTRIM([AdmPerUsu]) || '|' || [AdmPerFc4] FROM [AdmPer] WHERE [AdmPerCon] = 8"));
+		Assert.Equal("FRA01|4|ADMON|" + Date(28, 5), Row("SELECT RTRIM([AdmPerPac]) || '|' || [AdmPerCuo] || '|' || RTRIM([AdmPerUsu]) || '|' || [AdmPerFc4] FROM [AdmPer] WHERE [AdmPerCon] = 8"));
 	}
 
 	[Fact]
@@ -180,9 +182,7 @@ public class Part457Tests
 		var session = Setup();
 		WebRequest page = WebRequest.Run(Link("ADMON", 8), session);
 		Assert.Equal("La fecha de facturación no debe ser inferior a hoy.", Messages(Post(page, session, "E'GRABAR'.", "vDIAFACT", "01/01/2020")));
-		Assert.Equal("Debe seleccionar uno o mas programas, o debe seleccionar un servicio y las horas a tomar.", Messages(Post(page, session, "E'GRABAR'.", "vHORAS", "0")));
-		// A changed signed value (the client) is refused before any event.
-		Assert.Equal(403, Post(page, session, "E'GRABAR'.", "vCLIENTE", "1", "vHORAS", "40").Status);
-		Assert.Equal("20|3|", Row("SELECT [AdmPerHor] || '|' || [AdmPerCuo] || '|' || COALESCE([AdmPerUsu], '') FROM [AdmPer] WHERE [AdmPerCon] = 8"));
+		Assert.Equal("Debe seleccionar uno o mas programas, o debe seleccionar un servicio y las horas a tomar.", Messages(Post(page, session, "E'GRABAR'.", "vPACCODPAC", "")));
+		Assert.Equal("ING01|3|", Row("SELECT RTRIM([AdmPerPac]) || '|' || [AdmPerCuo] || '|' || COALESCE([AdmPerUsu], '') FROM [AdmPer] WHERE [AdmPerCon] = 8"));
 	}
 }

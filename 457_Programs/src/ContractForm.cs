@@ -96,7 +96,7 @@ public partial class wv0474h : GXDataArea , System.Web.SessionState.IRequiresSes
 
    protected void RenderWorkArea( )
    {
-      if ( ! context.isAjaxRequest( ) )
+      if ( context.isAjaxRequest( ) )
       {
          disableOutput();
       }
