@@ -581,3 +581,4 @@ namespace GeneXus.HttpClient { }
 namespace GeneXus.Copies { }
 namespace GeneXus.Business.Security { }
 namespace GeneXus.Utils.GxEncryptionKey { }
+namespace GeneXus.De { }

@@ -10,7 +10,8 @@ using GeneXus.Web.Security;
 using GeneXus.Web.WebSocketHandler;
 using System;
 using System.Xml.Serialization;
-public partial class CompanyContractPage : GXDataArea {
+namespace GeneXus.Programs {
+public partial class evledor : GXDataArea {
 	/// <summary>
 	/// Clears all eighteen date variables to DateTime.MinValue and hides each date input and each
 	/// lblF label. Everything is blank and hidden afterwards, so any step that shows or fills these
@@ -303,4 +304,5 @@ public partial class CompanyContractPage : GXDataArea {
 		ApplyVisibilityRules ();
 		if (returnInSub) return;
 	}
+}
 }

@@ -16,9 +16,10 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 
-public partial class CompanyContractPage : GXDataArea, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class evledor : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
-   protected void GXStart( )
+   protected void E1111B2( )
    {
       InitializeForm ();
       // Every subroutine call is followed by a returnInSub check. Once a subroutine sets it, the
@@ -407,4 +408,5 @@ public partial class CompanyContractPage : GXDataArea, System.Web.SessionState.I
       AV51FechaN = context.localUtil.CToD( AV54FechaT, 2);
       AssignAttri("", false, "AV51FechaN", context.localUtil.Format(AV51FechaN, "99/99/9999"));
    }
+}
 }

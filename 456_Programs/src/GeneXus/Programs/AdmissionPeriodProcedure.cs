@@ -12,13 +12,13 @@ namespace GeneXus.Programs
 	/// then one AdmCuo row for each entry on the user's working list, and everything is committed
 	/// together in cleanup.
 	/// </summary>
-	public class AdmissionPeriodProcedure : GXProcedure
+	public class pro608 : GXProcedure
 	{
 		/// <summary>
 		/// Standalone use: creates and owns its context and data stores, so cleanup also closes the
 		/// connections.
 		/// </summary>
-		public AdmissionPeriodProcedure( )
+		public pro608( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -30,7 +30,7 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Nested use: runs on the caller's context and connections, which cleanup leaves open.
 		/// </summary>
-		public AdmissionPeriodProcedure( IGxContext context )
+		public pro608( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -66,8 +66,8 @@ namespace GeneXus.Programs
 								   string aP2_AdmHorDoc ,
 								   int aP3_AdmPerSed )
 		{
-			AdmissionPeriodProcedure objAdmissionPeriodProcedure;
-			objAdmissionPeriodProcedure = new AdmissionPeriodProcedure();
+			pro608 objAdmissionPeriodProcedure;
+			objAdmissionPeriodProcedure = new pro608();
 			objAdmissionPeriodProcedure.AV8usucod = aP0_usucod;
 			objAdmissionPeriodProcedure.AV9SdtCorpotativo = aP1_SdtCorpotativo;
 			objAdmissionPeriodProcedure.AV16AdmHorDoc = aP2_AdmHorDoc;
@@ -81,7 +81,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((AdmissionPeriodProcedure)stateInfo).executePrivate();
+				((pro608)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
@@ -148,7 +148,7 @@ namespace GeneXus.Programs
 			n5732AdmPerPac = false;
 			A5733AdmPerCli = AV9SdtCorpotativo.gxTpr_Admpercli;
 			n5733AdmPerCli = false;
-			A5734AdmPerHor = AV9SdtCorpotativo.gxTpr_Admperhor;
+			A5734AdmPerHor = (short)(AV9SdtCorpotativo.gxTpr_Admperhor);
 			n5734AdmPerHor = false;
 			A5735AdmPerSer = AV9SdtCorpotativo.gxTpr_Admperser;
 			n5735AdmPerSer = false;

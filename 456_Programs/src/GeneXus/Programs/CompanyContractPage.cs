@@ -24,13 +24,13 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
-   public partial class CompanyContractPage : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class evledor : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Standalone entry: builds its own context, loads every data store and marks this object as
       /// the main one.
       /// </summary>
-      public CompanyContractPage( )
+      public evledor( )
       {
          context = new GxContext( );
          // Stores are loaded first so the "Default" lookup on the next line resolves against this
@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
       /// Embedded entry: reuses the caller's context and its stores, sets no theme and leaves
       /// IsMain false.
       /// </summary>
-      public CompanyContractPage( IGxContext context )
+      public evledor( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -58,13 +58,13 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Both parameters are kept in fields before the page runs. RenderHtmlOpenForm folds them
-      /// into the encrypted form action, so a post comes back with the same user code and peaCode.
+      /// into the encrypted form action, so a post comes back with the same user code and AV72PeaCodPea.
       /// </summary>
       public void execute( string aP0_Usucod ,
                            int aP1_PeaCodPea )
       {
          this.AV58Usucod = aP0_Usucod;
-         this.peaCode = aP1_PeaCodPea;
+         this.AV72PeaCodPea = aP1_PeaCodPea;
          executePrivate();
       }
 
@@ -159,8 +159,8 @@ namespace GeneXus.Programs {
                // registration date. Val parses with "." as the decimal separator and the int cast
                // truncates, so "15.9" becomes 15. LTrimStr echoes the code back as at most 6
                // digits with no decimals.
-               serviceContractCode = (int)(NumberUtil.Val( GetNextPar( ), "."));
-               AssignAttri("", false, "AV66SerEcoCon", StringUtil.LTrimStr( (decimal)(serviceContractCode), 6, 0));
+               AV66SerEcoCon = (int)(NumberUtil.Val( GetNextPar( ), "."));
+               AssignAttri("", false, "AV66SerEcoCon", StringUtil.LTrimStr( (decimal)(AV66SerEcoCon), 6, 0));
                AV8FInscripcion = context.localUtil.ParseDateParm( GetNextPar( ));
                AssignAttri("", false, "AV8FInscripcion", context.localUtil.Format(AV8FInscripcion, "99/99/9999"));
                setAjaxCallMode();
@@ -171,7 +171,7 @@ namespace GeneXus.Programs {
                }
                // The discount list depends on both the service contract code and the registration
                // date, so both are read and assigned before this call.
-               GXDLVvDESCUENTO11B2( serviceContractCode, AV8FInscripcion) ;
+               GXDLVvDESCUENTO11B2( AV66SerEcoCon, AV8FInscripcion) ;
                return  ;
             }
             else if ( StringUtil.StrCmp(gxfirstwebparm, "gxajaxEvt") == 0 )
@@ -326,12 +326,12 @@ namespace GeneXus.Programs {
          context.WriteHtmlText( FormProcess+">") ;
          context.skipLines(1);
          // The form action query is "evledor.aspx" followed by the right-trimmed, URL-encoded user
-         // code, a comma and peaCode. A CheckSum of that text (argument 6) is appended, and the
-         // result is encrypted with the site key. For user code "AB  " and peaCode 12 the
+         // code, a comma and AV72PeaCodPea. A CheckSum of that text (argument 6) is appended, and the
+         // result is encrypted with the site key. For user code "AB  " and AV72PeaCodPea 12 the
          // checksummed text is "evledor.aspxAB,12". The page name is part of the checksummed text,
          // so the query is tied to this page.
          GXKey = Crypto.GetSiteKey( );
-         GXEncryptionTmp = "evledor.aspx"+UrlEncode(StringUtil.RTrim(AV58Usucod)) + "," + UrlEncode((""+peaCode));
+         GXEncryptionTmp = "evledor.aspx"+UrlEncode(StringUtil.RTrim(AV58Usucod)) + "," + UrlEncode((""+AV72PeaCodPea));
          context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" tabindex=-1  class=\"Form\" data-gx-class=\"Form\" novalidate "+"action=\""+formatLink("evledor.aspx")+"?"+Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey)+"\">") ;
          // These hidden fields carry the event name, grid id and row id of a post. They start
          // empty.
@@ -396,9 +396,9 @@ namespace GeneXus.Programs {
       /// Second execute parameter. It travels in the encrypted form action together with
       /// AV58Usucod.
       /// </summary>
-      private int peaCode ;
+      private int AV72PeaCodPea ;
       private int wcpOAV72PeaCodPea ;
-      private int serviceContractCode ;
+      private int AV66SerEcoCon ;
       private int gxdynajaxindex ;
       private int AV107Sede ;
       private int AV100descuento ;
@@ -517,7 +517,7 @@ namespace GeneXus.Programs {
       private string GXDecQS ;
       private string cmbavCorporativo_Internalname ;
       private string gxwrpcisep ;
-      private string PatientCode ;
+      private string AV55PacCodPac ;
       private string scmdbuf ;
       private string cmbavCliente_Internalname ;
       private string edtavPernomcom_Internalname ;
@@ -555,7 +555,7 @@ namespace GeneXus.Programs {
       private string dynavDescuento_Internalname ;
       private string AV60PerNumDoc ;
       private string edtavPernumdoc_Internalname ;
-      private string PersonFullName ;
+      private string AV59PerNomCom ;
       private string edtavFinscripcion_Internalname ;
       private string edtavDiafact_Internalname ;
       private string cmbavCuotas_Internalname ;

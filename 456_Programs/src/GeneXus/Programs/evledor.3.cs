@@ -162,9 +162,9 @@ namespace GeneXus.Programs
 			}
 			// Runs whether or not a document was entered. Any returnInSub set by these routines
 			// stops the handler.
-			S122( ) ;
+			GenerateInstallmentDates( ) ;
 			if (returnInSub) return;
-			S132( ) ;
+			ApplyVisibilityRules( ) ;
 			if (returnInSub) return;
 		}
 
@@ -202,7 +202,7 @@ namespace GeneXus.Programs
 			// selection never carries an earlier discount into the saved contract.
 			AV100descuento = 0;
 			AssignAttri("", false, "AV100descuento", StringUtil.LTrimStr( (decimal)(AV100descuento), 6, 0));
-			S132( ) ;
+			ApplyVisibilityRules( ) ;
 			if (returnInSub) return;
 		}
 
@@ -411,9 +411,9 @@ namespace GeneXus.Programs
 			{
 				GX_msglist.addItem("Debe seleccionar el tipo de contrato.");
 			}
-			S122( ) ;
+			GenerateInstallmentDates( ) ;
 			if (returnInSub) return;
-			S132( ) ;
+			ApplyVisibilityRules( ) ;
 			if (returnInSub) return;
 		}
 
