@@ -420,9 +420,6 @@ namespace GeneXus.Programs {
          send_integrity_footer_hashes( ) ;
          GxWebStd.gx_hidden_field( context, "vUSUCOD", StringUtil.RTrim( AV58Usucod));
          GxWebStd.gx_hidden_field( context, "vPEACODPEA", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV72PeaCodPea), 6, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "vEXISTE", StringUtil.RTrim( AV69Existe));
-         GxWebStd.gx_hidden_field( context, "vPERCONPER", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV63PerConPer), 6, 0, ",", "")));
-         GxWebStd.gx_hidden_field( context, "vHORAS", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV67Horas), 4, 0, ",", "")));
       }
 
       public override void RenderHtmlCloseForm( )
