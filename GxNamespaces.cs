@@ -582,3 +582,4 @@ namespace GeneXus.Copies { }
 namespace GeneXus.Business.Security { }
 namespace GeneXus.Utils.GxEncryptionKey { }
 namespace GeneXus.Grid { }
+namespace GeneXus.De { }
