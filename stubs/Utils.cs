@@ -833,6 +833,27 @@ namespace GeneXus.Utils
 			return 0;
 		}
 
+		/// <summary>The record's next field as a number (a decimal point or comma; blank is 0); -1
+		/// (and 0) when the record has no more fields or the field is no number.</summary>
+		public short dfrgnum(out decimal number)
+		{
+			string text;
+			number = 0;
+			if (dfrgtxt(out text, 0) != 0)
+				return -1;
+			text = text.Trim();
+			if (text.Length == 0)
+				return 0;
+			if (text.IndexOf('.') < 0)
+				text = text.Replace(',', '.');
+			if (!decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out number))
+			{
+				number = 0;
+				return -1;
+			}
+			return 0;
+		}
+
 		/// <summary>Closes the file read; with nothing open, closing is done at once.</summary>
 		public short dfrclose()
 		{
