@@ -583,3 +583,4 @@ namespace GeneXus.Business.Security { }
 namespace GeneXus.Utils.GxEncryptionKey { }
 namespace GeneXus.Grid { }
 namespace GeneXus.De { }
+namespace GeneXus.Base64 { }
