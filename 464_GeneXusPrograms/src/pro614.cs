@@ -10,9 +10,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-	public class SetPersonSessionProcedure : GXProcedure
+	public class pro614 : GXProcedure
 	{
-		public SetPersonSessionProcedure()
+		public pro614()
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -21,7 +21,7 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public SetPersonSessionProcedure( IGxContext context )
+		public pro614( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -44,8 +44,8 @@ namespace GeneXus.Programs
 		public void executeSubmit( int aP0_PerConPer ,
 								   string aP1_usucod )
 		{
-			SetPersonSessionProcedure objpro614;
-			objpro614 = new SetPersonSessionProcedure();
+			pro614 objpro614;
+			objpro614 = new pro614();
 			objpro614.AV8PerConPer = aP0_PerConPer;
 			objpro614.AV12usucod = aP1_usucod;
 			objpro614.context.SetSubmitInitialConfig(context);
@@ -58,7 +58,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((SetPersonSessionProcedure)stateInfo).executePrivate();
+				((pro614)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
