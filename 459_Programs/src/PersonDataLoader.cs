@@ -21,13 +21,14 @@ using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.Web.Security;
+namespace GeneXus.Programs {
    /// <summary>
    /// Loads one person record by its key (A122PerConPer) through cursor 0 and returns every column
    /// through ref arguments. It can run synchronously (execute, executeUdp) or on a pool thread
    /// (executeSubmit).
    /// </summary>
-   public class PersonDataLoader : GXProcedure {
-      public PersonDataLoader( )
+   public class pro376 : GXProcedure {
+      public pro376( )
       {
          // Standalone path: this instance owns a fresh context, loads the data stores and sets the
          // default theme. Because IsMain is true, cleanup closes the connections.
@@ -42,7 +43,7 @@ using GeneXus.Web.Security;
       /// Path for callers that share their context. IsMain stays false, so cleanup leaves that
       /// context's connections open.
       /// </summary>
-      public PersonDataLoader( IGxContext context )
+      public pro376( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -284,10 +285,10 @@ using GeneXus.Web.Security;
                                  ref short aP38_PerTipExa ,
                                  ref string aP39_PerUbiFot )
       {
-         PersonDataLoader objPersonDataLoader;
+         pro376 objPersonDataLoader;
          // The parameterless constructor is used, so the queued instance owns its context and
          // closes its connections in its own cleanup.
-         objPersonDataLoader = new PersonDataLoader();
+         objPersonDataLoader = new pro376();
          objPersonDataLoader.A122PerConPer = aP0_PerConPer;
          objPersonDataLoader.AV31PerNumDoc = aP1_PerNumDoc;
          objPersonDataLoader.AV8PerPriApe = aP2_PerPriApe;
@@ -388,7 +389,7 @@ using GeneXus.Web.Security;
       {
          try
          {
-            ((PersonDataLoader)stateInfo).executePrivate();
+            ((pro376)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
@@ -938,3 +939,5 @@ using GeneXus.Web.Security;
       private short[] P00NC2_A145PerTipExa ;
       private bool[] P00NC2_n145PerTipExa ;
    }
+
+}

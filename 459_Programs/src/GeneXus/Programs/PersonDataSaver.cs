@@ -9,13 +9,13 @@ namespace GeneXus.Programs {
    /// It also writes a full name built from the surnames and given names. It runs in the caller's
    /// thread through execute or executeUdp, or on a thread-pool thread through executeSubmit.
    /// </summary>
-   public class PersonDataSaver : GeneXus.Procedure.GXProcedure
+   public class pro377 : GeneXus.Procedure.GXProcedure
    {
       /// <summary>
       /// The standalone form builds a new context and loads its data stores. IsMain is set to true,
       /// so cleanup closes this context's connections when the run ends.
       /// </summary>
-      public PersonDataSaver( )
+      public pro377( )
       {
          context = new GeneXus.Application.GxContext() ;
          DataStoreUtil.LoadDataStores( context);
@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
       /// The shared form uses the caller's context and data stores. IsMain is set to false, so the
       /// caller keeps ownership of the open connections.
       /// </summary>
-      public PersonDataSaver( IGxContext context )
+      public pro377( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -248,8 +248,8 @@ namespace GeneXus.Programs {
                                  ref string aP36_PerSegNom ,
                                  ref short aP37_PerTipExa )
       {
-         PersonDataSaver objPersonDataSaver;
-         objPersonDataSaver = new PersonDataSaver();
+         pro377 objPersonDataSaver;
+         objPersonDataSaver = new pro377();
          objPersonDataSaver.A122PerConPer = aP0_PerConPer;
          objPersonDataSaver.AV32PerNumDoc = aP1_PerNumDoc;
          objPersonDataSaver.AV11PerPriApe = aP2_PerPriApe;
@@ -346,7 +346,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((PersonDataSaver)stateInfo).executePrivate();
+            ((pro377)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
