@@ -467,6 +467,7 @@ CREATE TABLE [CALEVE] ([CalActNro] INT NOT NULL, [CalNomEve] CHAR(60) NULL, [Cal
 -- (Person); the teacher ObsDocPer is a person too; the period list reads Periodo, the type list ANEXOTIPO.
 -- tobsperalu (307) writes the same rows with the user who registered them, ObsPerUsu.
 CREATE TABLE [ObsPerAl] ([ObsPerNro] INT NOT NULL, [PerConPer] INT NOT NULL, [ObsPerAca] INT NULL, [ObsPerUsu] CHAR(20) NULL, [ObsFchNro] DATETIME NULL, [ObsTipCod] CHAR(6) NULL, [ObsAluDes] VARCHAR(MAX) NULL, [ObsPubInt] SMALLINT NULL, [ObsNivObs] CHAR(1) NULL, [ObsClaObs] CHAR(1) NULL, [ObsAccFor] VARCHAR(MAX) NULL, [ObsAccSan] VARCHAR(MAX) NULL, [ObsAccEfe] VARCHAR(MAX) NULL, [ObsEstGia] VARCHAR(MAX) NULL, [ObsDiAFor] VARCHAR(MAX) NULL, [ObsDiADeb] VARCHAR(MAX) NULL, [ObsEstImp] VARCHAR(MAX) NULL, [ObsEstEfe] VARCHAR(MAX) NULL, [ObsEstPro] VARCHAR(MAX) NULL, [ObsPerEva] SMALLINT NULL, [ObsDocPer] INT NULL, PRIMARY KEY ([ObsPerNro], [PerConPer]));
+CREATE TABLE [ObsEdi] ([ObsEdiNro] INT NOT NULL, [ObsEdiPer] INT NOT NULL, [ObsEdiCon] INT NOT NULL, [ObsEdiObs] VARCHAR(MAX) NULL, [ObsEdiUsu] CHAR(20) NULL, [ObsEdiFec] DATETIME NULL, PRIMARY KEY ([ObsEdiNro], [ObsEdiPer], [ObsEdiCon]));
 
 -- Part 075
 -- tarticu (articles screen): the article Articu, keyed by the warehouse (AiaAlmCon, Almace), its

@@ -104,7 +104,21 @@ namespace GeneXus.Data.NTier
 		GX_ROLLBACKSAVEPOINT = 64,
 		GX_MASKLOOPLOCKQUERY = 128,
 		GX_MASKMAXSEVERITY = 256,
-		GX_MASKREFRESHFAILED = 512
+		GX_MASKREFRESHFAILED = 512,
+		/// <summary>A duplicate key met while reading is not an error.</summary>
+		GX_MASKDUPKEYREAD = 1024
+	}
+
+	/// <summary>The cache settings of a query (how its cached result is kept, e.g. for one
+	/// request); the stand-in keeps no cache, so they are only held.</summary>
+	public class GxCacheMisc
+	{
+		public GxCacheMisc(int order)
+		{
+			Order = order;
+		}
+
+		public int Order { get; private set; }
 	}
 
 	/// <summary>The kinds of value a ParDef parameter takes.</summary>
@@ -330,6 +344,8 @@ namespace GeneXus.Data.NTier
 	/// statement's parameter list.</summary>
 	public abstract class DataStoreHelperBase : DataStoreBaseProperties
 	{
+		/// <summary>A query's cached result kept for one request (GxCacheMisc).</summary>
+		protected const int ORDER_PER_REQUEST = 1;
 		/// <summary>The cursors of a helper that builds them once in cursorDefinitions.</summary>
 		protected CursorDef[] def;
 		/// <summary>The buffers of the row read and the values of the run, for a helper of the
@@ -549,6 +565,14 @@ namespace GeneXus.Data.NTier
 			BlockSize = blockSize;
 			if (parent is DataStoreHelperBase)
 				((DataStoreHelperBase)parent).Define(this);
+		}
+
+		/// <summary>A query given its cache settings as a GxCacheMisc after the block size
+		/// (ObservationSubmitProcedure__default); they change nothing here.</summary>
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int blockSize, GxCacheMisc cacheMisc, bool hasNestedCursor, bool isForFirst)
+			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, 0, hasNestedCursor, isForFirst)
+		{
 		}
 
 		/// <summary>A query of a helper whose definitions leave out the xmlRead flag (tactind__default).</summary>
@@ -1009,6 +1033,9 @@ namespace GeneXus.Data.NTier.ADO
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int blockSize, GxCacheMisc cacheMisc, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheMisc, hasNestedCursor, isForFirst) { }
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, errMask, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
@@ -1068,6 +1095,9 @@ namespace GeneXus.Programs
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
+		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
+			Object[] parmDefs, int blockSize, GxCacheMisc cacheMisc, bool hasNestedCursor, bool isForFirst)
+			: base(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, cacheMisc, hasNestedCursor, isForFirst) { }
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, int cacheFrequency, bool hasNestedCursor, bool isForFirst)
 			: base(name, stmt, hold, errMask, parent, parmDefs, blockSize, cacheFrequency, hasNestedCursor, isForFirst) { }
