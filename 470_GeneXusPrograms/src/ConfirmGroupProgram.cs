@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
 	/// selections, records the group in the curriculum, updates the group, then inserts an
 	/// enrollment record.
 	/// </summary>
-	public class ConfirmGroupProgram : GXProcedure {
+	public class pro616 : GXProcedure {
 		private short A5468TpeAprobo;
 		private short A5467TPeSemes;
 		private int AV10PerConPer;
@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
 		private int aP6_PeaCodPEa ;
 		private IGxDataStore dsDefault ;
 
-		public ConfirmGroupProgram()
+		public pro616()
 		{
 			context = new GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
 		/// Uses the caller's context and data stores, so this run's work joins the caller's
 		/// connections.
 		/// </summary>
-		public ConfirmGroupProgram(IGxContext context)
+		public pro616(IGxContext context)
 		{
 			this.context = context;
 			IsMain = false;
@@ -140,8 +140,8 @@ namespace GeneXus.Programs {
 								   string aP5_PenCodPro ,
 								   ref int aP6_PeaCodPEa )
 		{
-			ConfirmGroupProgram objConfirmGroupProgram;
-			objConfirmGroupProgram = new ConfirmGroupProgram();
+			pro616 objConfirmGroupProgram;
+			objConfirmGroupProgram = new pro616();
 			objConfirmGroupProgram.AV11Usucod = aP0_Usucod;
 			objConfirmGroupProgram.AV10PerConPer = aP1_PerConPer;
 			objConfirmGroupProgram.AV12TPecodAsi = aP2_TPecodAsi;
@@ -161,7 +161,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((ConfirmGroupProgram)stateInfo).executePrivate();
+				((pro616)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
