@@ -605,6 +605,42 @@ namespace GeneXus.Utils
 		/// <summary>The text encoded for a URL's query.</summary>
 		public static string UrlEncode(string s) { return Uri.EscapeDataString(s ?? ""); }
 
+		/// <summary>Starts the program that the command line names (its first word, or the part in
+		/// double quotes that opens it), the rest of the line as its arguments. With modal 1 it waits
+		/// for the program and gives its exit code; otherwise it gives 0 once the program has started.
+		/// A program that cannot be started gives -1.</summary>
+		public static int Shell(string command, int modal)
+		{
+			string line = (command ?? "").Trim();
+			string program, arguments = "";
+			int end = line.StartsWith("\"") ? line.IndexOf('"', 1) : line.IndexOf(' ');
+			if (end < 0)
+				program = line.Trim('"');
+			else
+			{
+				program = line.StartsWith("\"") ? line.Substring(1, end - 1) : line.Substring(0, end);
+				arguments = line.Substring(end + 1).Trim();
+			}
+			if (program == "")
+				return -1;
+			try
+			{
+				var info = new System.Diagnostics.ProcessStartInfo(program, arguments) { UseShellExecute = false };
+				using (var process = System.Diagnostics.Process.Start(info))
+				{
+					if (modal != 1)
+						return 0;
+					process.WaitForExit();
+					return process.ExitCode;
+				}
+			}
+			catch (Exception e)
+			{
+				Log("Shell: " + program + ": " + e.Message);
+				return -1;
+			}
+		}
+
 		/// <summary>Waits the given seconds; 0 when done.</summary>
 		public static short Sleep(int seconds)
 		{

@@ -12,8 +12,8 @@ namespace GeneXus.Programs {
 	/// Stored procedure that inserts one circular and then one calendar event per recipient row
 	/// chosen by the type argument; everything is committed together in cleanup.
 	/// </summary>
-	public class CircularProcedure : GXProcedure {
-		public CircularProcedure( )
+	public class pro609 : GXProcedure {
+		public pro609( )
 		{
 			// This constructor owns its context, so IsMain is true and cleanup closes the
 			// connections when the run ends.
@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
 		/// This constructor shares the caller's context; IsMain is false, so cleanup commits but
 		/// leaves the connections open for the caller.
 		/// </summary>
-		public CircularProcedure( IGxContext context )
+		public pro609( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -93,8 +93,8 @@ namespace GeneXus.Programs {
 								   short aP12_CirComCir ,
 								   short aP13_tipo )
 		{
-			CircularProcedure objCircularProcedure;
-			objCircularProcedure = new CircularProcedure();
+			pro609 objCircularProcedure;
+			objCircularProcedure = new pro609();
 			objCircularProcedure.AV15CirAsuCir = aP0_CirAsuCir;
 			objCircularProcedure.AV8CirTipCir = aP1_CirTipCir;
 			objCircularProcedure.AV9CirEmaCir = aP2_CirEmaCir;
@@ -122,7 +122,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((CircularProcedure)stateInfo).executePrivate();
+				((pro609)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

@@ -12,8 +12,8 @@ namespace GeneXus.Programs {
 	/// plus the mother and father, with one address each. The notice number is then recorded and
 	/// the external mail program is started.
 	/// </summary>
-	public class PersonMailer : GXProcedure {
-		public PersonMailer( ) {
+	public class pro042 : GXProcedure {
+		public pro042( ) {
 			context = new GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context ) ;
 			dsDefault = context.GetDataStore("Default");
@@ -25,7 +25,7 @@ namespace GeneXus.Programs {
 		/// Used when another program calls this one: it shares that program's context and leaves
 		/// its connections open.
 		/// </summary>
-		public PersonMailer( IGxContext context ) {
+		public pro042( IGxContext context ) {
 			this.context = context;
 			IsMain = false;
 			dsDefault = context.GetDataStore("Default");
@@ -52,7 +52,7 @@ namespace GeneXus.Programs {
 		{
 			// The queued run uses a new instance with its own context. This keeps it separate from
 			// the caller's cursors and state, and it receives the caller's submit settings.
-			PersonMailer executePrivateObject = new PersonMailer();
+			pro042 executePrivateObject = new pro042();
 			executePrivateObject.AV35usucod = aP0_usucod;
 			executePrivateObject.AV48CirNroCOn = aP1_CirNroCOn;
 			executePrivateObject.AV47PeaCodPea = aP2_PeaCodPea;
@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((PersonMailer)stateInfo).executePrivate();
+				((pro042)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
