@@ -451,7 +451,7 @@ CREATE TABLE [AreAlm] ([AlmConAlm] INT NOT NULL, [AlmSerCod] DECIMAL(12,0) NOT N
 -- row it copies: PenNotLet, PenObsPen, PenNivel).
 CREATE TABLE [TmpPensu] ([TPeCodUsu] CHAR(20) NOT NULL, [TPeConPer] INT NOT NULL, [TPeCodPro] CHAR(8) NOT NULL, [TpeCodMod] CHAR(12) NOT NULL, [TPecodAsi] INT NOT NULL, [TpeAprobo] SMALLINT NULL, [TpeFecCla] DATETIME NULL, [TpeOrdASi] DECIMAL(6,2) NULL, [TpeOrdTab] DECIMAL(6,2) NULL, [TpeMatGru] CHAR(20) NULL, [TpeRegCon] INT NULL, [TpeFecAsi] DATETIME NULL, [TPeSemes] SMALLINT NULL, [TpeNomNum] DECIMAL(6,2) NULL, [TpeCodPrp] INT NULL, [TpeLetNot] CHAR(20) NULL, [TpeNumCre] SMALLINT NULL, [TpeAsiTra] SMALLINT NULL, [TpePerPer] INT NULL, [TpeCodAlt] CHAR(20) NULL, [TpeCodTrs] INT NULL, [TpeCodEle] SMALLINT NULL, [TpeRegVal] SMALLINT NULL, [TpeObsPen] VARCHAR(250) NULL, [TpeNivel] CHAR(6) NULL, PRIMARY KEY ([TPeCodUsu], [TPeConPer], [TPeCodPro], [TpeCodMod], [TPecodAsi]));
 CREATE TABLE [CclCla] ([CclClaReg] CHAR(20) NOT NULL, [CclTotEst] SMALLINT NULL, PRIMARY KEY ([CclClaReg]));
-CREATE TABLE [PerSed] ([PerCodCon] CHAR(20) NOT NULL, [PerSedCon] INT NOT NULL, [PerSedNom] VARCHAR(40) NULL, PRIMARY KEY ([PerCodCon], [PerSedCon]));
+CREATE TABLE [PerSed] ([PerCodCon] CHAR(20) NOT NULL, [PerSedCon] INT NOT NULL, [PerSedNom] VARCHAR(40) NULL, [PerSedFec] DATETIME NULL, PRIMARY KEY ([PerCodCon], [PerSedCon]));
 CREATE TABLE [NegAsig] ([NegAsiCon] INT NOT NULL, [NegAsiFec] DATETIME NULL, [NegAsiPro] CHAR(10) NULL, [NegAsiSed] INT NULL, [NegAsiNiv] CHAR(12) NULL, [NegAsiCla] INT NULL, [NegAsiNCl] INT NULL, [NegAsiHrI] DATETIME NULL, [NegAsiHrF] DATETIME NULL, [NegAsiFRe] DATETIME NULL, [NegAsiDoc] CHAR(20) NULL, [NegAsiCod] SMALLINT NULL, [NegAsiObs] VARCHAR(250) NULL, [NegAsiIdi] SMALLINT NULL, PRIMARY KEY ([NegAsiCon]));
 CREATE TABLE [TmpOrdPa] ([TmpOrdUsu] CHAR(20) NOT NULL, [TmpOrdCon] INT NOT NULL, [TmpOrdPro] CHAR(20) NULL, [TmpOrdCpr] INT NULL, [TmpOrdPea] INT NULL, [TmpOrdGru] CHAR(20) NULL, [TmpOrdDes] VARCHAR(100) NULL, [TmpOrdVal] DECIMAL(12,0) NULL, [TmpOrdFe1] DATETIME NULL, [TmpOrdFe2] DATETIME NULL, PRIMARY KEY ([TmpOrdUsu], [TmpOrdCon]));
 CREATE TABLE [Alertas] ([AleCodAle] INT NOT NULL, [AleAsuEsp] VARCHAR(100) NULL, [AleTexEsp] VARCHAR(MAX) NULL, PRIMARY KEY ([AleCodAle]));
@@ -608,7 +608,7 @@ CREATE TABLE [TramAdj] ([TraConTra] INT NOT NULL, [TraAdjCon] INT NOT NULL, PRIM
 -- pro502d (rebuilds a site's capacity): the site's classroom limit in RegCon, its scenarios in Esc
 -- with their date ranges in DFi, and the capacity per site, day, slot and scenario type in CapEsc;
 -- the slots' totals go to HorSed (HorSedCIn and HorSedFCC added in place).
-CREATE TABLE [RegCon] ([RegConReg] INT NOT NULL, [RegEstAul] SMALLINT NULL, PRIMARY KEY ([RegConReg]));
+CREATE TABLE [RegCon] ([RegConReg] INT NOT NULL, [RegEstAul] SMALLINT NULL, [RegCodInt] CHAR(20) NULL, PRIMARY KEY ([RegConReg]));
 CREATE TABLE [Esc] ([EscConEsc] INT NOT NULL, [EscDisPon] SMALLINT NULL, [EscSedUbi] INT NULL, [EscCapGrl] SMALLINT NULL, [EscTipEsc] CHAR(10) NULL, [EscCodIdi] INT NULL, PRIMARY KEY ([EscConEsc]));
 CREATE TABLE [DFi] ([EscConEsc] INT NOT NULL, [DFiDiaSem] SMALLINT NOT NULL, [DFiFhoIni] DATETIME NOT NULL, [DFiFhoFin] DATETIME NULL, PRIMARY KEY ([EscConEsc], [DFiDiaSem], [DFiFhoIni]));
 CREATE TABLE [CapEsc] ([CaprSedCon] INT NOT NULL, [CapSedDia] SMALLINT NOT NULL, [CapSedCla] SMALLINT NOT NULL, [CapTipEsc] CHAR(10) NOT NULL, [CapTotCup] SMALLINT NULL, [CapFCC] DATETIME NULL, PRIMARY KEY ([CaprSedCon], [CapSedDia], [CapSedCla], [CapTipEsc]));
@@ -1457,3 +1457,9 @@ CREATE VIEW [Usuario] AS SELECT [UsuCod], [UsuNombre] FROM [Usuari];
 CREATE VIEW [SiseSistemas] AS SELECT [SisCodSis], [SisUrlDoc] FROM [CONSIS];
 CREATE VIEW [PerEca] AS SELECT [PeaCodPea] FROM [Periodo];
 CREATE TRIGGER [TmpConEcEc] BEFORE INSERT ON [TmpConEc] WHEN NEW.[TmpNroPc] IS NULL BEGIN INSERT INTO [TmpConEc]([TmpNroPc], [TmpWrkSta], [TmpCodAlu], [TmpCadMes], [TmpConsec], [TmpEcNroPc], [TmpEcWrkSta], [TmpEcCodAlu], [TmpEcCadMes], [TmpEcConsec]) VALUES(NEW.[TmpEcNroPc], NEW.[TmpEcWrkSta], NEW.[TmpEcCodAlu], NEW.[TmpEcCadMes], NEW.[TmpEcConsec], NEW.[TmpEcNroPc], NEW.[TmpEcWrkSta], NEW.[TmpEcCodAlu], NEW.[TmpEcCadMes], NEW.[TmpEcConsec]); SELECT RAISE(IGNORE); END;
+-- 461: AdmissionBillingProcedure reads the applicant under the name AdmSer (Admisio) and the
+-- quotation under the name AdmCot (AdmisioL); CreditDocumentPosting reads the system's family and
+-- default-date settings under the name Parametr (Sistema).
+CREATE VIEW [AdmSer] AS SELECT [AdmConse], [AdmNroDoc] FROM [Admisio];
+CREATE VIEW [AdmCot] AS SELECT * FROM [AdmisioL];
+CREATE VIEW [Parametr] AS SELECT [SisCodSis], [SisConFam], [SisFchDft] FROM [Sistema];

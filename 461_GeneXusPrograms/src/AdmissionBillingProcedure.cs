@@ -352,7 +352,7 @@ namespace GeneXus.Programs
             AV169CobNroCuo = 1;
             // This number must be obtained before the writes below. It becomes CobFacNro on both
             // charges, and FacRemBro and FacNroFac on the remittance and both invoice lines.
-            new GeneXus.Programs.RegistrationMatrixProcedure(context ).execute(  AV72AdmSede, out  AV81RegMatInm) ;
+            new GeneXus.Programs.adp009(context ).execute(  AV72AdmSede, out  AV81RegMatInm) ;
             SaveCollectionRecords ();
             if ( returnInSub )
             {
@@ -1300,6 +1300,17 @@ namespace GeneXus.Programs
     {
        switch ( cursor )
        {
+             case 0 :
+             case 3 :
+                stmt.SetParameter(1, (int)parms[0]);
+                return;
+             case 1 :
+                stmt.SetParameter(1, (int)parms[0]);
+                stmt.SetParameter(2, (int)parms[1]);
+                return;
+             case 2 :
+                stmt.SetParameter(1, (string)parms[0]);
+                return;
              // The approval insert has 3 bare values, then 11 flag/value pairs. For SQL parameter
              // k+4, the flag is at parms index 2k+3 and the value at 2k+4.
              case 4 :

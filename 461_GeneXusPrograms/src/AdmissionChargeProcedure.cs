@@ -12,13 +12,13 @@ namespace GeneXus.Programs
 	/// and credit notes, and one charge entry for the fee and for each instalment slot with a
 	/// positive amount, applying the discount type's percent.
 	/// </summary>
-	public class AdmissionChargeProcedure : GXProcedure
+	public class adp005v2 : GXProcedure
 	{
 		/// <summary>
 		/// For stand-alone use: creates its own context and data stores, and IsMain makes cleanup
 		/// close the connections.
 		/// </summary>
-		public AdmissionChargeProcedure( )
+		public adp005v2( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -31,7 +31,7 @@ namespace GeneXus.Programs
 		/// For calls from another procedure: shares the caller's context, so cleanup commits on it
 		/// but leaves the connections open.
 		/// </summary>
-		public AdmissionChargeProcedure( IGxContext context )
+		public adp005v2( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -78,8 +78,8 @@ namespace GeneXus.Programs
 								  int aP5_CobConCor ,
 								  short aP6_PerSedFij )
 		{
-			AdmissionChargeProcedure objAdmissionChargeProcedure;
-			objAdmissionChargeProcedure = new AdmissionChargeProcedure();
+			adp005v2 objAdmissionChargeProcedure;
+			objAdmissionChargeProcedure = new adp005v2();
 			objAdmissionChargeProcedure.AV42usucod = aP0_usucod;
 			objAdmissionChargeProcedure.AV21PerConPer = aP1_PerConPer;
 			objAdmissionChargeProcedure.AV70AdmConse = aP2_AdmConse;
@@ -100,7 +100,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((AdmissionChargeProcedure)stateInfo).executePrivate();
+				((adp005v2)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
@@ -557,7 +557,7 @@ namespace GeneXus.Programs
 			{
 				// The number returned here is used three times: as the remittance key, as the
 				// invoice number and as CobFacNro of the fee entry.
-				new RegistrationMatrixProcedure(context ).execute(  AV72AdmSede, out  AV81RegMatInm) ;
+				new adp009(context ).execute(  AV72AdmSede, out  AV81RegMatInm) ;
 				// The fee falls due today; its month and year come from the server date.
 				AV22CobFchVen = DateTimeUtil.ServerDate( context, pr_default);
 				AV23CobMesCob = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, pr_default)));
@@ -696,10 +696,10 @@ namespace GeneXus.Programs
 					AV58DCrObsDCr = "Descuento cotización: "+StringUtil.Trim( AV9PerNumDoc);
 					// Instalment 0, together with the fee's month and year, ties the note to the
 					// fee entry.
-					new DiscountCreditNoteProcedure(context ).execute(  AV42usucod,  "NC",  AV49FechaDft,  AV110CobValDes,  AV50DCrVlrChe,  AV51DCrVlrTCr,  AV52DCrVlrOtr,  AV53DCrCheNro,  1,  AV54DCrBanCod,  AV55DCrIdeGir,  AV58DCrObsDCr,  AV56DCrNomGir, out  AV57DCrNroDCr,  AV21PerConPer,  AV40SerEcoCon,  AV67AdmTipDes,  0,  AV23CobMesCob,  AV24CobAnoCob) ;
+					new pro258v2(context ).execute(  AV42usucod,  "NC",  AV49FechaDft,  AV110CobValDes,  AV50DCrVlrChe,  AV51DCrVlrTCr,  AV52DCrVlrOtr,  AV53DCrCheNro,  1,  AV54DCrBanCod,  AV55DCrIdeGir,  AV58DCrObsDCr,  AV56DCrNomGir, out  AV57DCrNroDCr,  AV21PerConPer,  AV40SerEcoCon,  AV67AdmTipDes,  0,  AV23CobMesCob,  AV24CobAnoCob) ;
 				}
 				// Called once, after the fee's invoice and notes, and only when a fee exists.
-				new pcep007a(context ).execute(  AV42usucod,  AV21PerConPer,  AV106AdmRccAnt,  AV40SerEcoCon) ;
+				new FamilyChargeBalanceProcedure(context ).execute(  AV42usucod,  AV21PerConPer,  AV106AdmRccAnt,  AV40SerEcoCon) ;
 			}
 			// An instalment slot is written only when its amount is positive. A zero or negative
 			// slot is skipped, but entries keep their slot number, so a quote with Cuota2 = 0

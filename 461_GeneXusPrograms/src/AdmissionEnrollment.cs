@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-	public class AdmissionEnrollment : GXProcedure {
+	public class adp003 : GXProcedure {
 		protected short A5283AdmSexo ;
 		protected short A5381AdmResSex ;
 		protected short A5524AdmResFin ;
@@ -334,7 +334,7 @@ namespace GeneXus.Programs {
 		/// This standalone form builds its own context and data stores and sets IsMain, so
 		/// cleanup() also closes the connections.
 		/// </summary>
-		public AdmissionEnrollment( )
+		public adp003( )
 		{
 			context = new GxContext( ) ;
 			DataStoreUtil.LoadDataStores( context);
@@ -347,7 +347,7 @@ namespace GeneXus.Programs {
 		/// This form runs inside the caller's context and shares its data stores. IsMain is false,
 		/// so cleanup() commits but leaves the caller's connections open.
 		/// </summary>
-		public AdmissionEnrollment( IGxContext context )
+		public adp003( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false ;
@@ -383,8 +383,8 @@ namespace GeneXus.Programs {
 				int aP1_AdmConse ,
 				int aP2_AdmConCot )
 		{
-			AdmissionEnrollment objAdmissionEnrollment;
-			objAdmissionEnrollment = new AdmissionEnrollment();
+			adp003 objAdmissionEnrollment;
+			objAdmissionEnrollment = new adp003();
 			objAdmissionEnrollment.AV24usucod = aP0_usucod;
 			objAdmissionEnrollment.AV32AdmConse = aP1_AdmConse;
 			objAdmissionEnrollment.AV33AdmConCot = aP2_AdmConCot;
@@ -400,7 +400,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((AdmissionEnrollment)stateInfo).executePrivate();
+				((adp003)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
@@ -931,7 +931,7 @@ namespace GeneXus.Programs {
 			// arguments, with 0 in the sixth position.
 			if ( StringUtil.StrCmp(AV91SerDesCon, "SMART") == 0 )
 			{
-				new AdmissionChargeProcedure(context ).execute(  AV24usucod,  AV26PerConPer,  AV32AdmConse,  AV33AdmConCot,  AV46AdmSede,  (int)(0),  AV89AdmSedFij) ;
+				new adp005v2(context ).execute(  AV24usucod,  AV26PerConPer,  AV32AdmConse,  AV33AdmConCot,  AV46AdmSede,  (int)(0),  AV89AdmSedFij) ;
 			}
 			else if ( StringUtil.StrCmp(AV91SerDesCon, "CONINGLES") == 0 )
 			{
@@ -939,7 +939,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				new AdmissionChargeProcedure(context ).execute(  AV24usucod,  AV26PerConPer,  AV32AdmConse,  AV33AdmConCot,  AV46AdmSede,  (int)(0),  AV89AdmSedFij) ;
+				new adp005v2(context ).execute(  AV24usucod,  AV26PerConPer,  AV32AdmConse,  AV33AdmConCot,  AV46AdmSede,  (int)(0),  AV89AdmSedFij) ;
 			}
 			// The same name format as the new person row, built again here because the insert
 			// branch may not have run.
