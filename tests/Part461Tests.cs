@@ -56,7 +56,10 @@ public class Part461Tests
 		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNumDoc], [PerNomCom], [PerDirecc]) VALUES (60, '1001', 'ROJAS ANA', 'VIEJA 1'), (80, '900', 'DIAZ LUZ', '')");
 		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluSedAlu], [AluConRes]) VALUES ('1001', 60, 9, 0)");
 		TestDb.Exec("UPDATE [Admisio] SET [AdmResFin] = 1");
-		TestDb.Exec("UPDATE [AdmisioL] SET [AdmTipDes] = 0, [AdmBeca] = 1");
+		TestDb.Exec("UPDATE [AdmisioL] SET [AdmTipDes] = 0, [AdmBeca] = 1, [AdmRccAnt] = 900");
+		// An advance receipt RC 900 left her a balance of 40000 on service 40.
+		TestDb.Exec("INSERT INTO [SALFA] ([SafNrDoCr], [SafTiDoCr], [PerConPer], [SerEcoCon], [SafVlrTot]) VALUES (900, 'RC', 60, 40, 40000)");
+		TestDb.Exec("INSERT INTO [SAFPER] ([SafConPer], [SafSerEco], [SafValCon]) VALUES (60, 40, 40000)");
 		new adp003().execute("ANA", 101, 1);
 		Assert.Equal("60:CALLE 1|80", Row("SELECT group_concat(x, '|') FROM (SELECT [PerConPer] || ifnull(':' || trim(nullif([PerDirecc], '')), '') AS x FROM [Person] ORDER BY [PerConPer])"));
 		Assert.Equal("60:1:60:1", Row("SELECT [PerConPer] || ':' || [AluSedAlu] || ':' || [AluConRes] || ':' || (SELECT count(*) FROM [Alumno]) FROM [Alumno]"));
@@ -64,6 +67,9 @@ public class Part461Tests
 		// The scholarship: a credit note NC of the net fee through CreditDocumentPosting.
 		Assert.Equal("11:NC:90000:Becas : 1001, Programa: ING01:60", Row("SELECT [DCrNroDCr] || ':' || trim([DCrTipDCr]) || ':' || [DCrVlrEfe] || ':' || [DCrObsDCr] || ':' || [PerConPer] FROM [DcoCru]"));
 		Assert.Equal("30:11:NC:0:90000", Row("SELECT [SerEcoCon] || ':' || [PagNrDoCr] || ':' || trim([PagTiDoCr]) || ':' || [PagCuoNro] || ':' || [PagVlrAbo] FROM [Pagos]"));
+		// The advance receipt's balance goes to the fee (FamilyChargeBalanceProcedure): 40000 as a
+		// credit note NC 12 and a debit note ND 1, taken off SAFPER and paid on the fee.
+		Assert.Equal("1:ND:40000 11:NC:90000 12:NC:40000|0|40000", Row("SELECT group_concat(x, ' ') FROM (SELECT [DCrNroDCr] || ':' || trim([DCrTipDCr]) || ':' || [DCrVlrEfe] AS x FROM [DcoCru] ORDER BY [DCrNroDCr], [DCrTipDCr])") + "|" + Row("SELECT [SafValCon] FROM [SAFPER]") + "|" + Row("SELECT [CobValAbo] FROM [TCobros] WHERE [CobNroCuo] = 0"));
 	}
 
 	[Fact]
