@@ -10,6 +10,13 @@
 // that entity, the same fields as JSON members, a ticket it does not know with ReturnCode
 // FAIL_TICKETIDNOTFOUND and an empty TranState, and any other token with ReturnCode
 // FAIL_INVALIDSESSIONTOKEN and no fields.
+// For the online payment page (465's wv0560v2) it answers getPaymentSystem (for a token it gave
+// that entity: its payment systems, 0 a bank debit and 1 a card, each with its banks, FiArray)
+// and createTransactionPayment: for a token it gave that entity, a service code, an amount above
+// 0, a known payment system and (for a bank debit) a known bank, it creates the transaction under
+// a new ticket, PENDING (never paid: only a test's own Add makes one OK), and answers
+// SUCCESS with the TicketId and the eCollectUrl where the payer goes, a page of this stand-in that
+// shows the transaction unpaid; else the gateway's FAIL_ code and no ticket.
 // The program reaches it through the setting HttpServiceStandIn (see HttpClient.cs); tests start
 // it in their own process, and web/bin/gatewaystandin.exe starts it from the command line.
 using System;
@@ -48,6 +55,16 @@ namespace StandIns
 		readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
 		HttpListener listener;
 		Thread loop;
+		long nextTicket = 5001;
+
+		/// <summary>The banks of each payment system, as getPaymentSystem lists them: payment system,
+		/// bank code (FiCode), bank name (FiName).</summary>
+		public readonly List<string[]> Banks = new List<string[]>
+		{
+			new[] { "0", "1007", "BANCO UNO" },
+			new[] { "0", "1022", "BANCO DOS" },
+			new[] { "1", "1", "TARJETA DE CREDITO" },
+		};
 
 		/// <summary>The requests answered, as "entity/ticket".</summary>
 		public IList<string> Received { get { lock (received) return received.ToList(); } }
@@ -125,9 +142,24 @@ namespace StandIns
 		{
 			string path = c.Request.Url.AbsolutePath;
 			if (c.Request.HttpMethod == "POST" && (path.EndsWith("/app_express/api/getSessionToken", StringComparison.OrdinalIgnoreCase)
-				|| path.EndsWith("/app_express/api/getTransactionInformation", StringComparison.OrdinalIgnoreCase)))
+				|| path.EndsWith("/app_express/api/getTransactionInformation", StringComparison.OrdinalIgnoreCase)
+				|| path.EndsWith("/app_express/api/getPaymentSystem", StringComparison.OrdinalIgnoreCase)
+				|| path.EndsWith("/app_express/api/createTransactionPayment", StringComparison.OrdinalIgnoreCase)))
 			{
 				AnswerJson(c, path.Substring(path.LastIndexOf('/') + 1));
+				return;
+			}
+			if (c.Request.HttpMethod == "GET" && path.EndsWith("/app_express/pay", StringComparison.OrdinalIgnoreCase))
+			{
+				long payTicket;
+				long.TryParse(c.Request.QueryString["ticket"] ?? "", NumberStyles.Integer, CultureInfo.InvariantCulture, out payTicket);
+				Transaction p;
+				lock (transactions)
+					p = transactions.LastOrDefault(x => x.Ticket == payTicket);
+				Send(c, p == null ? 404 : 200, "text/html; charset=utf-8", "<html><body><p>" + (p == null
+					? "Transaction not found."
+					: "Ticket " + payTicket + ": " + WebUtility.HtmlEncode(p.State) + " (" + p.Amount.ToString("0.00", CultureInfo.InvariantCulture) + " COP). The payment has not been made.")
+					+ "</p></body></html>");
 				return;
 			}
 			if (!c.Request.Url.AbsolutePath.EndsWith("/MPPServicesv3.asmx", StringComparison.OrdinalIgnoreCase) || c.Request.HttpMethod != "POST")
@@ -199,6 +231,50 @@ namespace StandIns
 					answer.Add(new KeyValuePair<string, string>("SessionToken", token));
 					answer.Add(new KeyValuePair<string, string>("LifetimeSecs", "3600"));
 				}
+			}
+			else if (string.Equals(operation, "getPaymentSystem", StringComparison.OrdinalIgnoreCase)
+				|| string.Equals(operation, "createTransactionPayment", StringComparison.OrdinalIgnoreCase))
+			{
+				string tokenEntity;
+				bool valid;
+				lock (tokens)
+					valid = entity.Length > 0 && tokens.TryGetValue(field("SessionToken"), out tokenEntity) && tokenEntity == entity;
+				if (!valid)
+				{
+					Send(c, 200, "application/json; charset=utf-8", "{\"ReturnCode\":\"FAIL_INVALIDSESSIONTOKEN\"}");
+					return;
+				}
+				if (string.Equals(operation, "getPaymentSystem", StringComparison.OrdinalIgnoreCase))
+				{
+					var systems = Banks.Select(b => b[0]).Distinct().Select(ps => "{\"PaymentSystem\":" + GeneXus.Utils.JsonText.Quote(ps)
+						+ ",\"FiArray\":[" + string.Join(",", Banks.Where(b => b[0] == ps).Select(b => "{\"FiCode\":" + GeneXus.Utils.JsonText.Quote(b[1])
+						+ ",\"FiName\":" + GeneXus.Utils.JsonText.Quote(b[2]) + "}")) + "]}");
+					Send(c, 200, "application/json; charset=utf-8", "{\"ReturnCode\":\"SUCCESS\",\"PaymentSystemArray\":[" + string.Join(",", systems) + "]}");
+					return;
+				}
+				decimal value;
+				decimal.TryParse(field("TransValue"), NumberStyles.Float, CultureInfo.InvariantCulture, out value);
+				string system = field("PaymentSystem"), bank = field("FICode");
+				string[] fi = Banks.FirstOrDefault(b => b[0] == system && (system != "0" || b[1] == bank));
+				string code = field("SrvCode").Length == 0 ? "FAIL_INVALIDSERVICECODE"
+					: value <= 0 ? "FAIL_INVALIDTRANSVALUE"
+					: !Banks.Any(b => b[0] == system) ? "FAIL_INVALIDPAYMENTSYSTEM"
+					: fi == null ? "FAIL_BANKNOTEXISTSORDISABLED"
+					: "SUCCESS";
+				answer.Add(new KeyValuePair<string, string>("ReturnCode", code));
+				if (code == "SUCCESS")
+				{
+					long ticket;
+					lock (transactions)
+					{
+						ticket = nextTicket++;
+						transactions.Add(new Transaction { Entity = entity, Ticket = ticket, State = "PENDING", Amount = value, Bank = fi[2], PaymentSystem = system });
+					}
+					answer.Add(new KeyValuePair<string, string>("TicketId", ticket.ToString(CultureInfo.InvariantCulture)));
+					answer.Add(new KeyValuePair<string, string>("eCollectUrl", Url + "app_express/pay?ticket=" + ticket.ToString(CultureInfo.InvariantCulture)));
+				}
+				lock (received)
+					received.Add(entity + "/" + (answer.Count > 1 ? answer[1].Value : "0"));
 			}
 			else
 			{
