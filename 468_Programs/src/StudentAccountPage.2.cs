@@ -14,7 +14,8 @@ using GeneXus.Http.Client;
 using GeneXus.Web.Security;
 using GeneXus.Programs;
 
-public partial class StudentAccountPage : GXDataArea, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0604a : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
 	/// <summary>
 	/// Gives every field a non-null starting value before any event or query code reads it. Strings
@@ -281,4 +282,5 @@ public partial class StudentAccountPage : GXDataArea, System.Web.SessionState.IR
 		edtavDeuda_Enabled = 0;
 	}
 
+}
 }

@@ -30,14 +30,15 @@ using GeneXus.Webservice;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.WebSockets;
-public partial class StudentAccountPage : GXDataArea , System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0604a : GXDataArea , System.Web.SessionState.IRequiresSessionState
 {
    /// <summary>
    /// Entry point for a standalone request. It builds its own context and loads the data stores
    /// before asking for "Default", because the lookup needs the stores already registered. IsMain
    /// marks this instance as the top-level page.
    /// </summary>
-   public StudentAccountPage( )
+   public wv0604a( )
    {
       context = (IGxContext)new GxContext( ) ;
       DataStoreUtil.LoadDataStores( context);
@@ -50,7 +51,7 @@ public partial class StudentAccountPage : GXDataArea , System.Web.SessionState.I
    /// Used when the page is embedded in another object. It shares the caller's context and data
    /// stores and does not load them again. IsMain is false.
    /// </summary>
-   public StudentAccountPage( IGxContext context )
+   public wv0604a( IGxContext context )
    {
       this.context = context;
       IsMain = false;
@@ -790,4 +791,5 @@ public partial class StudentAccountPage : GXDataArea , System.Web.SessionState.I
    private string sGXsfl_146_idx="0001" ;
    private string sGXsfl_146_fel_idx="0001" ;
    private bool bGXsfl_146_Refreshing=false ;
+}
 }

@@ -10,9 +10,10 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Threading;
 
-public class CollectionStatusProcedure : GXProcedure
+namespace GeneXus.Programs {
+public class fip005 : GXProcedure
 {
-   public CollectionStatusProcedure( )
+   public fip005( )
    {
       context = new GxContext( );
       DataStoreUtil.LoadDataStores( context);
@@ -21,7 +22,7 @@ public class CollectionStatusProcedure : GXProcedure
       context.SetDefaultTheme("GeneXusX");
    }
 
-   public CollectionStatusProcedure( IGxContext context )
+   public fip005( IGxContext context )
    {
       this.context = context;
       IsMain = false;
@@ -60,16 +61,16 @@ public class CollectionStatusProcedure : GXProcedure
                               string aP2_PenCodPro ,
                               out short aP3_total )
    {
-      CollectionStatusProcedure objCollectionStatusProcedure;
-      objCollectionStatusProcedure = new CollectionStatusProcedure();
-      objCollectionStatusProcedure.AV8UsuCod = aP0_UsuCod;
-      objCollectionStatusProcedure.AV9PerConPer = aP1_PerConPer;
-      objCollectionStatusProcedure.AV10PenCodPro = aP2_PenCodPro;
-      objCollectionStatusProcedure.AV16total = 0 ;
+      fip005 objfip005;
+      objfip005 = new fip005();
+      objfip005.AV8UsuCod = aP0_UsuCod;
+      objfip005.AV9PerConPer = aP1_PerConPer;
+      objfip005.AV10PenCodPro = aP2_PenCodPro;
+      objfip005.AV16total = 0 ;
       // The queued copy gets its own context and copies the caller's submit settings.
-      objCollectionStatusProcedure.context.SetSubmitInitialConfig(context);
-      objCollectionStatusProcedure.initialize();
-      ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objCollectionStatusProcedure);
+      objfip005.context.SetSubmitInitialConfig(context);
+      objfip005.initialize();
+      ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objfip005);
       // This reads this instance's total, not the queued object's, so it does not carry the result
       // of the background run.
       aP3_total=this.AV16total;
@@ -79,7 +80,7 @@ public class CollectionStatusProcedure : GXProcedure
    {
       try
       {
-         ((CollectionStatusProcedure)stateInfo).executePrivate();
+         ((fip005)stateInfo).executePrivate();
       }
       catch ( Exception e )
       {
@@ -207,7 +208,7 @@ public class CollectionStatusProcedure : GXProcedure
       A999CobNivCob = "";
       A995CobFchVen = DateTime.MinValue;
       AV15CobFchVen = DateTime.MinValue;
-      pr_default = new DataStoreProvider(context, new CollectionStatusProcedure__default(),
+      pr_default = new DataStoreProvider(context, new fip005__default(),
          new Object[][] {
              new Object[] {
             P00UG2_A122PerConPer, P00UG2_A999CobNivCob, P00UG2_n999CobNivCob, P00UG2_A995CobFchVen, P00UG2_n995CobFchVen, P00UG2_A992CobValAbo, P00UG2_n992CobValAbo, P00UG2_A991CobValCob, P00UG2_n991CobValCob, P00UG2_A277SerEcoCon,
@@ -267,9 +268,10 @@ public class CollectionStatusProcedure : GXProcedure
    private int[] P00UG2_A5793CobConCor ;
 }
 
+}
 namespace GeneXus.Programs
 {
-   public class CollectionStatusProcedure__default : DataStoreHelperBase, IDataStoreHelper
+   public class fip005__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {

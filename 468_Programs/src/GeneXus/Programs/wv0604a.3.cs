@@ -89,23 +89,23 @@ public partial class wv0604a : GXDataArea, System.Web.SessionState.IRequiresSess
       // DateTime.MinValue.
       while ( (pr_default.getStatus(6) != 101) )
       {
-         A5531PerAprAca = H00ZQ8_A5531PerAprAca[0];
-         A5530PerAprCon = H00ZQ8_A5530PerAprCon[0];
-         A5532PerAprCod = H00ZQ8_A5532PerAprCod[0];
-         A5590PerAprFac = H00ZQ8_A5590PerAprFac[0];
-         n5590PerAprFac = H00ZQ8_n5590PerAprFac[0];
-         A5794PerAprAdm = H00ZQ8_A5794PerAprAdm[0];
-         n5794PerAprAdm = H00ZQ8_n5794PerAprAdm[0];
-         A5802PerAprFli = H00ZQ8_A5802PerAprFli[0];
-         n5802PerAprFli = H00ZQ8_n5802PerAprFli[0];
-         A5820PerEstCar = H00ZQ8_A5820PerEstCar[0];
-         n5820PerEstCar = H00ZQ8_n5820PerEstCar[0];
-         A5822PerEstMan = H00ZQ8_A5822PerEstMan[0];
-         n5822PerEstMan = H00ZQ8_n5822PerEstMan[0];
-         A5591PerAprTot = H00ZQ8_A5591PerAprTot[0];
-         n5591PerAprTot = H00ZQ8_n5591PerAprTot[0];
-         A6078PerAprCuo = H00ZQ8_A6078PerAprCuo[0];
-         n6078PerAprCuo = H00ZQ8_n6078PerAprCuo[0];
+         A5531PerAprAca = approvalAcademicCodes[0];
+         A5530PerAprCon = approvalConsecutives[0];
+         A5532PerAprCod = approvalCodes[0];
+         A5590PerAprFac = approvalInvoiceNumbers[0];
+         n5590PerAprFac = approvalInvoiceNumberIsNull[0];
+         A5794PerAprAdm = approvalAdmissionNumbers[0];
+         n5794PerAprAdm = approvalAdmissionNumberIsNull[0];
+         A5802PerAprFli = approvalFlightDates[0];
+         n5802PerAprFli = approvalFlightDateIsNull[0];
+         A5820PerEstCar = approvalCareerStatuses[0];
+         n5820PerEstCar = approvalCareerStatusIsNull[0];
+         A5822PerEstMan = approvalManagementStatuses[0];
+         n5822PerEstMan = approvalManagementStatusIsNull[0];
+         A5591PerAprTot = approvalTotals[0];
+         n5591PerAprTot = approvalTotalIsNull[0];
+         A6078PerAprCuo = approvalInstallments[0];
+         n6078PerAprCuo = approvalInstallmentIsNull[0];
          AV18PerAprCod = A5532PerAprCod;
          AssignAttri("", false, "AV18PerAprCod", AV18PerAprCod);
          AV19PerAprFac = A5590PerAprFac;
@@ -143,12 +143,12 @@ public partial class wv0604a : GXDataArea, System.Web.SessionState.IRequiresSess
       // person sets the code, guardian key and site.
       while ( (pr_default.getStatus(7) != 101) )
       {
-         A122PerConPer = H00ZQ9_A122PerConPer[0];
+         A122PerConPer = studentConsecutivePeriods[0];
          A173AluConRes = H00ZQ9_A173AluConRes[0];
          n173AluConRes = H00ZQ9_n173AluConRes[0];
-         A5402AluSedAlu = H00ZQ9_A5402AluSedAlu[0];
-         n5402AluSedAlu = H00ZQ9_n5402AluSedAlu[0];
-         A125AluCodAlu = H00ZQ9_A125AluCodAlu[0];
+         A5402AluSedAlu = studentSedeCodes[0];
+         n5402AluSedAlu = studentSedeCodeIsNull[0];
+         A125AluCodAlu = studentCodes[0];
          AV12AluCodAlu = A125AluCodAlu;
          AssignAttri("", false, "AV12AluCodAlu", AV12AluCodAlu);
          AV10AluConRes = A173AluConRes;
@@ -162,13 +162,13 @@ public partial class wv0604a : GXDataArea, System.Web.SessionState.IRequiresSess
       pr_default.execute(8, new Object[] {AV9PerConPer});
       while ( (pr_default.getStatus(8) != 101) )
       {
-         A122PerConPer = H00ZQ10_A122PerConPer[0];
+         A122PerConPer = personConsecutivePeriods[0];
          A221PerDirecc = H00ZQ10_A221PerDirecc[0];
          n221PerDirecc = H00ZQ10_n221PerDirecc[0];
          A2663PerPagWeb = H00ZQ10_A2663PerPagWeb[0];
          n2663PerPagWeb = H00ZQ10_n2663PerPagWeb[0];
-         A2754PerTelCel = H00ZQ10_A2754PerTelCel[0];
-         n2754PerTelCel = H00ZQ10_n2754PerTelCel[0];
+         A2754PerTelCel = personCellPhones[0];
+         n2754PerTelCel = personCellPhoneIsNull[0];
          AV13PerDirecc = A221PerDirecc;
          AssignAttri("", false, "AV13PerDirecc", AV13PerDirecc);
          AV14PerPagWeb = A2663PerPagWeb;
@@ -183,11 +183,11 @@ public partial class wv0604a : GXDataArea, System.Web.SessionState.IRequiresSess
       pr_default.execute(9, new Object[] {AV10AluConRes});
       while ( (pr_default.getStatus(9) != 101) )
       {
-         A122PerConPer = H00ZQ11_A122PerConPer[0];
+         A122PerConPer = personNameConsecutivePeriods[0];
          A141PerNumDoc = H00ZQ11_A141PerNumDoc[0];
          n141PerNumDoc = H00ZQ11_n141PerNumDoc[0];
-         A124PerNomCom = H00ZQ11_A124PerNomCom[0];
-         n124PerNomCom = H00ZQ11_n124PerNomCom[0];
+         A124PerNomCom = personFullNames[0];
+         n124PerNomCom = personFullNameIsNull[0];
          AV16PerNumDoc = A141PerNumDoc;
          AssignAttri("", false, "AV16PerNumDoc", AV16PerNumDoc);
          AV17PerNomComR = A124PerNomCom;
@@ -206,14 +206,14 @@ public partial class wv0604a : GXDataArea, System.Web.SessionState.IRequiresSess
       pr_default.execute(10, new Object[] {AV20PerAprAdm, AV19PerAprFac});
       while ( (pr_default.getStatus(10) != 101) )
       {
-         A5276AdmConCot = H00ZQ12_A5276AdmConCot[0];
+         A5276AdmConCot = admissionQuotaConsecutives[0];
          A5275AdmConse = H00ZQ12_A5275AdmConse[0];
-         A5716AdmObs1 = H00ZQ12_A5716AdmObs1[0];
-         n5716AdmObs1 = H00ZQ12_n5716AdmObs1[0];
-         A5717AdmObs2 = H00ZQ12_A5717AdmObs2[0];
-         n5717AdmObs2 = H00ZQ12_n5717AdmObs2[0];
-         A5718AdmObs3 = H00ZQ12_A5718AdmObs3[0];
-         n5718AdmObs3 = H00ZQ12_n5718AdmObs3[0];
+         A5716AdmObs1 = admissionObservations1[0];
+         n5716AdmObs1 = admissionObservation1IsNull[0];
+         A5717AdmObs2 = admissionObservations2[0];
+         n5717AdmObs2 = admissionObservation2IsNull[0];
+         A5718AdmObs3 = admissionObservations3[0];
+         n5718AdmObs3 = admissionObservation3IsNull[0];
          AV25AdmObs1 = A5716AdmObs1;
          AssignAttri("", false, "AV25AdmObs1", AV25AdmObs1);
          AV26AdmObs2 = A5717AdmObs2;

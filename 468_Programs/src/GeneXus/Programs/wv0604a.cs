@@ -61,8 +61,8 @@ namespace GeneXus.Programs {
          pr_default.execute(1);
          while ( (pr_default.getStatus(1) != 101) )
          {
-            gxdynajaxctrlcodr.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(H00ZQ3_A5817EstCarCod[0]), 4, 0, ".", "")));
-            gxdynajaxctrldescr.Add(StringUtil.RTrim( H00ZQ3_A5818EstCarDes[0]));
+            gxdynajaxctrlcodr.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(careerStatusLookupCodes[0]), 4, 0, ".", "")));
+            gxdynajaxctrldescr.Add(StringUtil.RTrim( careerStatusLookupDescriptions[0]));
             pr_default.readNext(1);
          }
          pr_default.close(1);
@@ -125,8 +125,8 @@ namespace GeneXus.Programs {
          pr_default.execute(2);
          while ( (pr_default.getStatus(2) != 101) )
          {
-            gxdynajaxctrlcodr.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(H00ZQ4_A5817EstCarCod[0]), 4, 0, ".", "")));
-            gxdynajaxctrldescr.Add(StringUtil.RTrim( H00ZQ4_A5818EstCarDes[0]));
+            gxdynajaxctrlcodr.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(careerStatusListCodes[0]), 4, 0, ".", "")));
+            gxdynajaxctrldescr.Add(StringUtil.RTrim( careerStatusListDescriptions[0]));
             pr_default.readNext(2);
          }
          pr_default.close(2);
@@ -379,22 +379,22 @@ namespace GeneXus.Programs {
             {
                A5872EcoConEfec = H00ZQ6_A5872EcoConEfec[0];
                n5872EcoConEfec = H00ZQ6_n5872EcoConEfec[0];
-               A5871EcoNoCon = H00ZQ6_A5871EcoNoCon[0];
-               n5871EcoNoCon = H00ZQ6_n5871EcoNoCon[0];
-               A5816EcoCodPro = H00ZQ6_A5816EcoCodPro[0];
-               n5816EcoCodPro = H00ZQ6_n5816EcoCodPro[0];
+               A5871EcoNoCon = ecoNonCashConceptCodes[0];
+               n5871EcoNoCon = ecoNonCashConceptCodeIsNull[0];
+               A5816EcoCodPro = ecoProductCodes[0];
+               n5816EcoCodPro = ecoProductCodeIsNull[0];
                A5579EcoObsVal = H00ZQ6_A5579EcoObsVal[0];
                n5579EcoObsVal = H00ZQ6_n5579EcoObsVal[0];
-               A5578EcoObsFeP = H00ZQ6_A5578EcoObsFeP[0];
-               n5578EcoObsFeP = H00ZQ6_n5578EcoObsFeP[0];
-               A5576EcoObsUsu = H00ZQ6_A5576EcoObsUsu[0];
-               n5576EcoObsUsu = H00ZQ6_n5576EcoObsUsu[0];
-               A5573EcoObsPer = H00ZQ6_A5573EcoObsPer[0];
-               A5577EcoObsDes = H00ZQ6_A5577EcoObsDes[0];
-               n5577EcoObsDes = H00ZQ6_n5577EcoObsDes[0];
-               A5575EcoObsDtm = H00ZQ6_A5575EcoObsDtm[0];
-               n5575EcoObsDtm = H00ZQ6_n5575EcoObsDtm[0];
-               A5574EcoObsCon = H00ZQ6_A5574EcoObsCon[0];
+               A5578EcoObsFeP = ecoObservationPaymentDates[0];
+               n5578EcoObsFeP = ecoObservationPaymentDateIsNull[0];
+               A5576EcoObsUsu = ecoObservationUsers[0];
+               n5576EcoObsUsu = ecoObservationUserIsNull[0];
+               A5573EcoObsPer = ecoObservationPeriods[0];
+               A5577EcoObsDes = ecoObservationDescriptions[0];
+               n5577EcoObsDes = ecoObservationDescriptionIsNull[0];
+               A5575EcoObsDtm = ecoObservationDateTimes[0];
+               n5575EcoObsDtm = ecoObservationDateTimeIsNull[0];
+               A5574EcoObsCon = ecoObservationConsecutives[0];
                /* Execute user event: E17ZQ2 */
                E17ZQ2 ();
                pr_default.readNext(4);
