@@ -23,7 +23,8 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Programs;
-public partial class MovementGridPanel : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0706 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 {
 	/// <summary>
 	/// Sets every field of the component to a known empty state before any request is handled.
@@ -295,4 +296,5 @@ public partial class MovementGridPanel : GXWebComponent, System.Web.SessionState
 		context.Gx_err = 0;
 	}
 
+}
 }

@@ -29,7 +29,7 @@ using GeneXus.Resources;
 using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-   public partial class MovementGridPanel : GXWebComponent
+   public partial class wv0706 : GXWebComponent
    {
       protected void ProcessEvent( )
       {

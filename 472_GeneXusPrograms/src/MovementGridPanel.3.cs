@@ -19,7 +19,7 @@ using GxClasses.Web;
 using GeneXus.XML;
 using GxClasses.Helpers;
 namespace GeneXus.Programs {
-	public partial class MovementGridPanel : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0706 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		protected void send_integrity_lvl_hashesV52( )
 		{

@@ -20,7 +20,7 @@ using GeneXus.Windows ;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-public partial class MovementGridPanel : GXWebComponent, IRequiresSessionState
+public partial class wv0706 : GXWebComponent, IRequiresSessionState
 {
    protected void STRUPV50( )
    {

@@ -20,7 +20,7 @@ using GeneXus.Services;
 using System;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
-	public partial class MovementGridPanel : GXWebComponent , IRequiresSessionState
+	public partial class wv0706 : GXWebComponent , IRequiresSessionState
 	{
 		/// <summary>
 		/// Builds the encrypted link for the chosen report and then opens the popup. Each branch

@@ -14,7 +14,7 @@ using GeneXus.WebControls;
 using GeneXus.Data;
 namespace GeneXus.Programs
 {
-	public partial class MovementGridPanel : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0706 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
 		#region Actions
 

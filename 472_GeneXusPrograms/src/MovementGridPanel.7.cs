@@ -14,7 +14,7 @@ using System;
 using GeneXus.Http;
 namespace GeneXus.Programs
 {
-	public partial class MovementGridPanel : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0706 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
 	{
       /// <summary>
       /// Emits one row of the stock grid (grid 116): chooses the line style, writes each column,

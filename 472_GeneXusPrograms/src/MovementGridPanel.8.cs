@@ -6,7 +6,7 @@ using GeneXus.WebControls;
 using System;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
-	public partial class MovementGridPanel : GXWebComponent, System.Web.SessionState.IRequiresSessionState {
+	public partial class wv0706 : GXWebComponent, System.Web.SessionState.IRequiresSessionState {
 		protected void SendGrid5Row( )
 		{
 			// Names must be set for the current row before the body renders values into them.

@@ -13,7 +13,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 namespace GeneXus.Programs {
-   public partial class MovementGridPanel : GXWebComponent, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0706 : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
       /// Registers the client-side validation events for the panel's fields. Each event is written

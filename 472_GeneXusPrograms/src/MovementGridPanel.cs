@@ -7,7 +7,7 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
-  public partial class MovementGridPanel : GXWebComponent, IRequiresSessionState {
+  public partial class wv0706 : GXWebComponent, IRequiresSessionState {
     /// <summary>
     /// The three record-state pairs are numbered 5, 4 and 3. Keep each nRcdExists_n beside its
     /// nIsMod_n so the pairs stay matched.
@@ -559,7 +559,7 @@ namespace GeneXus.Programs {
     /// This constructor is used when the class runs as a top-level page. It builds its own context
     /// and loads the data stores itself, then marks itself as main.
     /// </summary>
-    public MovementGridPanel( )
+    public wv0706( )
     {
        context = new GxContext( );
        // Data stores must be loaded before GetDataStore is called on the next line, or "Default"
@@ -579,7 +579,7 @@ namespace GeneXus.Programs {
     /// caller's context and does not load data stores. The caller's context must already have
     /// "Default" available.
     /// </summary>
-    public MovementGridPanel( IGxContext context )
+    public wv0706( IGxContext context )
     {
        this.context = context;
        // No theme is set on this path. The hosting object owns the page look.
