@@ -210,7 +210,7 @@ public class AssetMovementProcedure : GXProcedure
       n2967MovRePeCn = false;
       A2970MovCeCoOr = AV16MovCeCoOr;
       n2970MovCeCoOr = false;
-      A2972MovUbiAct = AV17MovUbiAct;
+      A2972MovUbiAct = AV13ArtUbiAct;
       n2972MovUbiAct = false;
       A1596MovAsPeCn = AV11ArtPerCon;
       n1596MovAsPeCn = false;
