@@ -18,7 +18,7 @@ using GeneXus.Encryption;
 using GeneXus.Http.Security;
 using System.Web.SessionState;
 namespace GeneXus.Programs {
-   public partial class ClassAssignmentPage : GXDataArea , System.Web.SessionState.IRequiresSessionState
+   public partial class wv0602 : GXDataArea , System.Web.SessionState.IRequiresSessionState
    {
       protected void sendsecurityrow_612( )
       {

@@ -16,7 +16,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
-	public partial class ClassAssignmentPage : GXDataArea, System.Web.SessionState.IRequiresSessionState
+	public partial class wv0602 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       #region Section 'GridControl'
       protected int subGrid1_fnc_Recordcount( )
@@ -457,7 +457,7 @@ namespace GeneXus.Programs
             // The sync runs before the balance report. The report's out values then replace the
             // three fields that were cleared above.
             new PensumSync(context ).execute(  PeriodConsecutive,  SelectedProgramCode) ;
-            new PendingBalanceReport(context ).execute(  PeriodConsecutive,  SelectedProgramCode, out  packageHourCount, out  AV34Total, out  AV35saldo) ;
+            new pro709(context ).execute(  PeriodConsecutive,  SelectedProgramCode, out  packageHourCount, out  AV34Total, out  AV35saldo) ;
             AssignAttri("", false, "AV33PacNroHor", StringUtil.LTrimStr( (decimal)(packageHourCount), 4, 0));
             AssignAttri("", false, "AV34Total", StringUtil.LTrimStr( AV34Total, 6, 2));
             AssignAttri("", false, "AV35saldo", StringUtil.LTrimStr( AV35saldo, 6, 2));
