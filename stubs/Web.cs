@@ -82,7 +82,9 @@ namespace GeneXus.Http
 		{
 			context.HttpContext = httpContext;
 			httpContext.Items[PageItem] = this;
-			webExecute();
+			// A request that fails leaves no open transaction holding the database for the next.
+			try { webExecute(); }
+			catch { context.CloseConnections(); throw; }
 			if (context.nUserReturn == 1 && context.WebReturnParms != null && !context.WillRedirect())
 				ReturnToCaller(httpContext);
 		}
