@@ -17,7 +17,8 @@ using GeneXus.Search;
 using GeneXus.Encryption;
 using GeneXus.WebControls;
 using GeneXus.Programs;
-public partial class CancelClassWebForm : GXDataArea, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public partial class wv0613 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
    protected void init_web_controls( )
    {
@@ -443,5 +444,7 @@ public partial class CancelClassWebForm : GXDataArea, System.Web.SessionState.IR
       // this request's own database calls.
       context.Gx_err = 0;
    }
+
+}
 
 }

@@ -16,7 +16,7 @@ using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-	public partial class CancelClassWebForm : GXDataArea, IRequiresSessionState
+	public partial class wv0613 : GXDataArea, IRequiresSessionState
 	{
 		protected void LoadFormatAndTypeFilters( )
 		{
@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
 			AV15Error1 = 0;
 			AssignAttri("", false, "AV15Error1", StringUtil.LTrimStr( (decimal)(AV15Error1), 4, 0));
 			/* Using cursor H00XX12 */
-			pr_default.execute(10, new Object[] {AV13TPecodAsi});
+			pr_default.execute(10, new Object[] {professorContractFilter});
 			while ( (pr_default.getStatus(10) != 101) )
 			{
 				professorContract = presenceQueryContractBuffer[0];
@@ -181,7 +181,7 @@ namespace GeneXus.Programs {
 			{
 				// The check against the following class runs only when attendanceOrderValue is 1
 				// or more. Any lower order skips the lookup and is treated as allowed.
-				new AssignmentApprovalChecker(context ).execute(  AV10Usucod,  (short)(attendanceOrderFilter), out  cancelAllowed) ;
+				new pro615b(context ).execute(  AV10Usucod,  (short)(attendanceOrderFilter), out  cancelAllowed) ;
 			}
 			else
 			{
@@ -203,8 +203,8 @@ namespace GeneXus.Programs {
 				{
 					// The cancellation is logged before the attendance refresh is submitted, so
 					// the log records the class as it was before the refresh.
-					new CancellationLogger(context ).execute(  AV10Usucod,  personContractFilter,  A5466TPecodAsi,  attendanceSubjectGroup,  penaltyProfessorCode,  attendanceClassDate) ;
-					new AttendanceRefreshProcedure(context ).executeSubmit( ref  AV10Usucod, ref  personContractFilter, ref  A5466TPecodAsi, ref  attendanceOrderValue, ref  attendanceClassDate) ;
+					new RefreshClassAssignment(context ).execute(  AV10Usucod,  personContractFilter,  A5466TPecodAsi,  attendanceSubjectGroup,  penaltyProfessorCode,  attendanceClassDate) ;
+					new alp001(context ).executeSubmit( ref  AV10Usucod, ref  personContractFilter, ref  A5466TPecodAsi, ref  attendanceOrderValue, ref  attendanceClassDate) ;
 					// This reloads the page over Ajax so the grid shows the new state after the
 					// cancellation.
 					context.DoAjaxRefresh();

@@ -13,7 +13,7 @@ using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.XML;
 namespace GeneXus.Programs {
-   public partial class CancelClassWebForm : GXDataArea, System.Web.SessionState.IRequiresSessionState
+   public partial class wv0613 : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
       protected void CheckSecurityRowXX25( string sGXChecksfl_idx )
       {
@@ -462,7 +462,7 @@ namespace GeneXus.Programs {
                            // The parameters are joined with commas in a fixed order. The page that
                            // reads them depends on this order, so change both together. A checksum
                            // of the plain string is appended before encryption with the site key.
-                           GXEncryptionTmp = "wv0614a.aspx"+UrlEncode(StringUtil.RTrim(AV10Usucod)) + "," + UrlEncode(""+proposalCodeFilter) + "," + UrlEncode(""+personContractFilter) + "," + UrlEncode(""+AV23AdmDocNat) + "," + UrlEncode(""+A5466TPecodAsi) + "," + UrlEncode(StringUtil.RTrim(penaltyProfessorCode)) + "," + UrlEncode(StringUtil.RTrim(AV35TpeCodMod2)) + "," + UrlEncode(StringUtil.Str(attendanceOrderValue,7,2)) + "," + UrlEncode(StringUtil.RTrim(attendanceProfessorCode));
+                           GXEncryptionTmp = "wv0614a.aspx"+UrlEncode(StringUtil.RTrim(AV10Usucod)) + "," + UrlEncode(""+proposalCodeFilter) + "," + UrlEncode(""+personContractFilter) + "," + UrlEncode(""+AV23AdmDocNat) + "," + UrlEncode(""+professorContractFilter) + "," + UrlEncode(StringUtil.RTrim(penaltyProfessorCode)) + "," + UrlEncode(StringUtil.RTrim(AV35TpeCodMod2)) + "," + UrlEncode(StringUtil.Str(attendanceOrderValue,7,2)) + "," + UrlEncode(StringUtil.RTrim(attendanceProfessorCode));
                            context.PopUp(formatLink("wv0614a.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6 ), GXKey), new Object[] {});
                            context.DoAjaxRefresh();
                         }
@@ -503,7 +503,7 @@ namespace GeneXus.Programs {
             // GXt_char1 and GXt_char2 are passed by ref, which is why they are copied out of the
             // literals first. AV10Usucod is also passed by ref and is sent back to the client
             // after the call.
-            new pcarlognew(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV10Usucod, ref  AV62LogRegAfe, ref  AV64LogError) ;
+            new pcarlog(context ).execute( ref  GXt_char1, ref  GXt_char2, ref  AV10Usucod, ref  AV62LogRegAfe, ref  AV64LogError) ;
             AssignAttri("", false, "AV10Usucod", AV10Usucod);
             GXKey = Crypto.GetSiteKey( ) ;
             // The closed-hours message read at page load is passed to the notice page in the
