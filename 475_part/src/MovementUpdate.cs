@@ -10,9 +10,9 @@ using GeneXus.Web.Security;
 using System;
 using System.Xml.Serialization;
 
-public class MovementUpdate : GXProcedure
+public class pro674 : GXProcedure
 {
-	public MovementUpdate( )
+	public pro674( )
 	{
 		context = new GxContext( );
 		DataStoreUtil.LoadDataStores( context);
@@ -21,7 +21,7 @@ public class MovementUpdate : GXProcedure
 		context.SetDefaultTheme( "GeneXusX" );
 	}
 
-	public MovementUpdate( IGxContext context )
+	public pro674( IGxContext context )
 	{
 		this.context = context;
 		IsMain = false;
@@ -73,8 +73,8 @@ public class MovementUpdate : GXProcedure
 							 ref int aP4_MovAlDeCn ,
 							 ref int aP5_MovRePeCn )
 	{
-		MovementUpdate objMovementUpdate;
-		objMovementUpdate = new MovementUpdate();
+		pro674 objMovementUpdate;
+		objMovementUpdate = new pro674();
 		objMovementUpdate.AV8AiaAlmCon = aP0_AiaAlmCon;
 		objMovementUpdate.AV9AiAConAim = aP1_AiAConAim;
 		objMovementUpdate.AV14MovObserv = aP2_MovObserv;
@@ -98,7 +98,7 @@ public class MovementUpdate : GXProcedure
 	{
 		try
 		{
-			((MovementUpdate)stateInfo).executePrivate();
+			((pro674)stateInfo).executePrivate();
 		}
 		catch ( Exception e )
 		{
