@@ -6,11 +6,11 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-	public class TransferTempEntriesProcedure : GXProcedure {
+	public class pro6560 : GXProcedure {
 		/// <summary>
 		/// Standalone use: creates and owns its context, so cleanup closes connections.
 		/// </summary>
-		public TransferTempEntriesProcedure( ) {
+		public pro6560( ) {
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
 			dsDefault = context.GetDataStore("Default");
@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Shares the caller's context and connections; cleanup leaves connections open.
 		/// </summary>
-		public TransferTempEntriesProcedure( IGxContext context ) {
+		public pro6560( IGxContext context ) {
 			this.context = context;
 			IsMain = false;
 			dsDefault = context.GetDataStore("Default");
@@ -89,8 +89,8 @@ namespace GeneXus.Programs {
 								   ref long aP6_CenCosCod ,
 								   ref int aP7_MovRePeCn )
 		{
-			TransferTempEntriesProcedure objTransferTempEntriesProcedure;
-			objTransferTempEntriesProcedure = new TransferTempEntriesProcedure();
+			pro6560 objTransferTempEntriesProcedure;
+			objTransferTempEntriesProcedure = new pro6560();
 			objTransferTempEntriesProcedure.AV9UsuCod = aP0_UsuCod;
 			objTransferTempEntriesProcedure.AV12TmpEntPrv = aP1_TmpEntPrv;
 			objTransferTempEntriesProcedure.AV13TmpEntRem = aP2_TmpEntRem;
@@ -117,7 +117,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((TransferTempEntriesProcedure)stateInfo).executePrivate();
+				((pro6560)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
