@@ -10,9 +10,9 @@ using System;
 /// Turns one user's temporary stock-entry lines into movements, deducts warehouse stock and clears
 /// the entries, all committed together at the end.
 /// </summary>
-public class MovementTransferProcedure : GXProcedure
+public class pro680 : GXProcedure
 {
-	public MovementTransferProcedure( )
+	public pro680( )
 	{
 		// Because this constructor creates its own context, IsMain is set, which makes cleanup
 		// close the connections.
@@ -23,7 +23,7 @@ public class MovementTransferProcedure : GXProcedure
 		context.SetDefaultTheme("GeneXusX");
 	}
 
-	public MovementTransferProcedure( IGxContext context )
+	public pro680( IGxContext context )
 	{
 		this.context = context;
 		IsMain = false;
@@ -64,8 +64,8 @@ public class MovementTransferProcedure : GXProcedure
 								ref string aP2_MovVendiA ,
 								ref int aP3_MovNroRem )
 	{
-		MovementTransferProcedure objMovementTransferProcedure;
-		objMovementTransferProcedure = new MovementTransferProcedure();
+		pro680 objMovementTransferProcedure;
+		objMovementTransferProcedure = new pro680();
 		objMovementTransferProcedure.AV9UsuCod = aP0_UsuCod;
 		objMovementTransferProcedure.AV21MovIdeVen = aP1_MovIdeVen;
 		objMovementTransferProcedure.AV22MovVendiA = aP2_MovVendiA;
@@ -86,7 +86,7 @@ public class MovementTransferProcedure : GXProcedure
 	{
 		try
 		{
-			((MovementTransferProcedure)stateInfo).executePrivate();
+			((pro680)stateInfo).executePrivate();
 		}
 		catch ( Exception e )
 		{
