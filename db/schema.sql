@@ -743,7 +743,9 @@ CREATE TABLE [IndAlu] ([AluCodAlu] CHAR(15) NOT NULL, [PerConPer] INT NOT NULL, 
 -- wv0007 (rating of a group's achievements) and 368's ValueRangeLoader (the range of the values,
 -- CfVaCt) and LoaLogProcedure (the program's bands of values, InVaPg; IndVal takes their use
 -- InvAplLog and range InvPorMin..InvPorMax in place).
-CREATE TABLE [CfVaCt] ([CCnConCCn] INT NOT NULL, [CCnVlrMin] DECIMAL(6,2) NULL, [CCnVlrMax] DECIMAL(6,2) NULL, PRIMARY KEY ([CCnConCCn]));
+CREATE TABLE [CfVaCt] ([CCnConCCn] INT NOT NULL, [CCnVlrMin] DECIMAL(6,2) NULL, [CCnVlrMax] DECIMAL(6,2) NULL, [RegConReg] INT NULL, [CCnVlrApr] DECIMAL(6,2) NULL, PRIMARY KEY ([CCnConCCn]));
+-- Part 483: ConceptValueCalculator reads a sede's grade scale from CfVaCt: RegConReg and the
+-- passing grade CCnVlrApr added in place.
 CREATE TABLE [InVaPg] ([PacCodPac] CHAR(8) NOT NULL, [InVCodVal] CHAR(2) NOT NULL, [InvPacFec] DATETIME NULL, PRIMARY KEY ([PacCodPac], [InVCodVal]));
 
 -- Part 132
