@@ -10,9 +10,9 @@ namespace GeneXus.Programs {
    /// For one user, group and period: empties the user's temporary sheet, then for each student
    /// writes achievement, indicator and evaluation records and one sheet row.
    /// </summary>
-   public class StudentEvaluationProcedure : GXProcedure
+   public class pro241 : GXProcedure
    {
-      public StudentEvaluationProcedure( )
+      public pro241( )
       {
          // Standalone entry: builds its own context and loads the data stores, and IsMain makes
          // cleanup close the connections.
@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
       /// Shares the caller's context and data store, so writes here join the caller's transaction
       /// and are committed through that context.
       /// </summary>
-      public StudentEvaluationProcedure( IGxContext context )
+      public pro241( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -57,10 +57,10 @@ namespace GeneXus.Programs {
                                  string aP1_EdaCodGru ,
                                  short aP2_Periodo )
       {
-         StudentEvaluationProcedure objStudentEvaluationProcedure;
+         pro241 objStudentEvaluationProcedure;
          // A fresh instance uses the parameterless constructor, so it owns its context; only the
          // submit settings are copied from the caller.
-         objStudentEvaluationProcedure = new StudentEvaluationProcedure();
+         objStudentEvaluationProcedure = new pro241();
          objStudentEvaluationProcedure.AV16UsuCod = aP0_UsuCod;
          objStudentEvaluationProcedure.AV15EdaCodGru = aP1_EdaCodGru;
          objStudentEvaluationProcedure.AV26Periodo = aP2_Periodo;
@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((StudentEvaluationProcedure)stateInfo).executePrivate();
+            ((pro241)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
@@ -239,11 +239,13 @@ namespace GeneXus.Programs {
       protected void LoadPeriodEvaluation( )
       {
          // Defaults for a student with no evaluation row for the period: zero absences, empty
-         // remarks and grade 0, instead of the previous student's values.
+         // remarks, grade 0 and extra marks 0, instead of the previous student's values.
          AV23TudFalAlu = 0;
          AV24TUdObsPer = "";
          AV25TUdObsNum = "";
          AV36EdaNotPer = 0;
+         AV39EdaAdiNr1 = 0;
+         AV40EdaAdiNr2 = 0;
          /* Using cursor P00JB6 */
          pr_default.execute(4, new Object[] {AV11aluCodAlu, AV9PerConPer, AV13EdACodMod, AV14EdAConPro, AV15EdaCodGru, AV26Periodo, AV10EdAPeriod});
          // Only the first matching row is read; status 101 means no row was found and the defaults

@@ -15,12 +15,12 @@ using GeneXus.XML;
 using GeneXus.Http;
 using System.Web.Services.Protocols;
 namespace GeneXus.Programs{
-	public class StudentPensumProcedure : GXProcedure
+	public class pro910 : GXProcedure
 	{
 		/// <summary>
 		/// Standalone entry point. It owns its context, so cleanup also closes the connections.
 		/// </summary>
-		public StudentPensumProcedure( )
+		public pro910( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -33,7 +33,7 @@ namespace GeneXus.Programs{
 		/// Runs inside the caller's context. Cleanup commits but leaves the connections open for
 		/// the caller.
 		/// </summary>
-		public StudentPensumProcedure( IGxContext context )
+		public pro910( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -87,8 +87,8 @@ namespace GeneXus.Programs{
 								   short aP5_EdaPerEva ,
 								   int aP6_regConReg )
 		{
-			StudentPensumProcedure objpro910;
-			objpro910 = new StudentPensumProcedure();
+			pro910 objpro910;
+			objpro910 = new pro910();
 			objpro910.AV15UsuCod = aP0_UsuCod;
 			objpro910.AV10MogCodMog = aP1_MogCodMog;
 			objpro910.AV11ProConPro = aP2_ProConPro;
@@ -105,7 +105,7 @@ namespace GeneXus.Programs{
 		{
 			try
 			{
-				((StudentPensumProcedure)stateInfo).executePrivate();
+				((pro910)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
@@ -118,9 +118,9 @@ namespace GeneXus.Programs{
 
 		void executePrivate( )
 		{
-			// Only the minimum and the passing mark steer the loop. With a minimum of 1.0 and a
-			// passing mark of 3.0, a grade of 2.5 is processed, while 0.9 and 3.0 are skipped.
-			new ComputeGradeRange(context ).execute( AV47regConReg, out  AV34CCnVlrMin, out  AV35CCnVlrMax, out  AV38CCnVlrApr) ;
+			// Grades from the minimum to the maximum are processed. With a scale of 1.0 to 5.0, a
+			// grade of 2.5 or 3.0 is processed, while 0.9 is skipped.
+			new ConceptValueCalculator(context ).execute( AV47regConReg, out  AV34CCnVlrMin, out  AV35CCnVlrMax, out  AV38CCnVlrApr) ;
 			/* Using cursor P00QB2 */
 			pr_default.execute(0, new Object[] {AV12EdaCodGru, AV14EdaPerEva, AV13EdaPerAca});
 			// Status 101 marks the end of the cursor.
@@ -151,7 +151,7 @@ namespace GeneXus.Programs{
 				}
 				if ( AV32TudValDef >= AV34CCnVlrMin )
 				{
-					if ( AV32TudValDef < AV38CCnVlrApr )
+					if ( AV32TudValDef <= AV35CCnVlrMax )
 					{
 						ApplyPenaltyTransfer ();
 						if ( returnInSub )
