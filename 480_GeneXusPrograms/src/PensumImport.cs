@@ -14,13 +14,13 @@ namespace GeneXus.Programs {
    /// Reads a ";"-separated file row by row. It validates each row against the database, then
    /// writes it to Pensum or logs it to TmpConEc.
    /// </summary>
-   public class PensumImport : GXProcedure
+   public class pro824 : GXProcedure
    {
       /// <summary>
       /// Standalone entry: creates and owns its context and data stores, so cleanup also closes
       /// connections.
       /// </summary>
-      public PensumImport( )
+      public pro824( )
       {
          context = new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -33,7 +33,7 @@ namespace GeneXus.Programs {
       /// Embedded entry: shares the caller's context and data store, so cleanup leaves the caller's
       /// connections open.
       /// </summary>
-      public PensumImport( IGxContext context )
+      public pro824( IGxContext context )
       {
          this.context = context;
          IsMain = false;
@@ -68,8 +68,8 @@ namespace GeneXus.Programs {
                                  string aP1_TmpAtaDir ,
                                  out short aP2_errorImp )
       {
-         PensumImport objPensumImport;
-         objPensumImport = new PensumImport();
+         pro824 objPensumImport;
+         objPensumImport = new pro824();
          objPensumImport.AV95usucod = aP0_usucod;
          objPensumImport.AV96TmpAtaDir = aP1_TmpAtaDir;
          objPensumImport.AV97errorImp = 0 ;
@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((PensumImport)stateInfo).executePrivate();
+            ((pro824)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
