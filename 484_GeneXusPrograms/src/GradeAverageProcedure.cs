@@ -14,12 +14,12 @@ namespace GeneXus.Programs
 	/// from weighted indicator values. It then sets the student's period grade and rating band and
 	/// updates the matching curriculum row.
 	/// </summary>
-	public class GradeAverageProcedure : GeneXus.Procedure.GXProcedure
+	public class pro909 : GeneXus.Procedure.GXProcedure
 	{
 		/// <summary>
 		/// Standalone entry point that creates and owns its own context and connections.
 		/// </summary>
-		public GradeAverageProcedure( )
+		public pro909( )
 		{
 			context = new GeneXus.Application.GxContext();
 			DataStoreUtil.LoadDataStores( context);
@@ -30,7 +30,7 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Runs inside the caller's context and shares its connections.
 		/// </summary>
-		public GradeAverageProcedure( IGxContext context )
+		public pro909( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -56,10 +56,10 @@ namespace GeneXus.Programs
                                  int aP2_EdAPerAca ,
                                  string aP3_LoACodLog )
 		{
-			GradeAverageProcedure objpro909;
+			pro909 objpro909;
 			// A fresh instance runs on a thread pool thread, so the caller returns before any
 			// grade is written. That instance owns its context, and commits and closes on its own.
-			objpro909 = new GradeAverageProcedure();
+			objpro909 = new pro909();
 			objpro909.AV11EdaCodGru = aP0_EdaCodGru;
 			objpro909.AV15EdAPerEva = aP1_EdAPerEva;
 			objpro909.AV14EdAPerAca = aP2_EdAPerAca;
@@ -74,7 +74,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((GradeAverageProcedure)stateInfo).executePrivate();
+				((pro909)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
@@ -106,10 +106,9 @@ namespace GeneXus.Programs
 				AV22PerConPer = (int)(A122PerConPer);
 				AV12EdACodMod = A126EdACodMod;
 				AV13EdAConPro = (int)(A241EdAConPro);
-				// ProcessLogRecords must run before CalculateStudentIndicators. It rewrites each
-				// objective score that CalculateStudentIndicators then sums, so swapping the two
-				// would average the old scores.
-				ProcessLogRecords ();
+				// Must run before ComputeWeightedAverage and UpdatePensum, because the band cursor
+				// and the curriculum update are both keyed by the AV21PacCodPac that this sets.
+				LoadPenaltyCodes ();
 				if ( returnInSub )
 				{
 					pr_default.close(0);
@@ -117,9 +116,10 @@ namespace GeneXus.Programs
 					returnInSub = true;
 					if (true) return;
 				}
-				// Must run before ComputeWeightedAverage and UpdatePensum, because the band cursor
-				// and the curriculum update are both keyed by the AV21PacCodPac that this sets.
-				LoadPenaltyCodes ();
+				// ProcessLogRecords must run before CalculateStudentIndicators. It rewrites each
+				// objective score that CalculateStudentIndicators then sums, so swapping the two
+				// would average the old scores.
+				ProcessLogRecords ();
 				if ( returnInSub )
 				{
 					pr_default.close(0);

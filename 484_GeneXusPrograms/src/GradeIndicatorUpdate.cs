@@ -11,8 +11,8 @@ namespace GeneXus.Programs {
 	/// finds the plan value range that holds the score. It stores that code and the score, then
 	/// recalculates averages for the group, term and goal.
 	/// </summary>
-	public class GradeIndicatorUpdate : GXProcedure {
-		public GradeIndicatorUpdate( ) {
+	public class pro908 : GXProcedure {
+		public pro908( ) {
 			context = new GxContext();
 			DataStoreUtil.LoadDataStores(context);
 			dsDefault = context.GetDataStore("Default");
@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Shares the caller's context, so connections and the commit follow the caller.
 		/// </summary>
-		public GradeIndicatorUpdate(IGxContext context) {
+		public pro908(IGxContext context) {
 			this.context = context;
 			IsMain = false;
 			dsDefault = context.GetDataStore("Default");
@@ -62,8 +62,8 @@ namespace GeneXus.Programs {
 								   short aP6_EdaPerEva ,
 								   string aP7_ProCodLog )
 		{
-			GradeIndicatorUpdate objGradeIndicatorUpdate;
-			objGradeIndicatorUpdate = new GradeIndicatorUpdate();
+			pro908 objGradeIndicatorUpdate;
+			objGradeIndicatorUpdate = new pro908();
 			objGradeIndicatorUpdate.AV17TudUsuCod = aP0_TudUsuCod;
 			objGradeIndicatorUpdate.AV21DataGrid_copy = aP1_DataGrid_copy;
 			objGradeIndicatorUpdate.AV13MogCodMog = aP2_MogCodMog;
@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((GradeIndicatorUpdate)stateInfo).executePrivate();
+				((pro908)stateInfo).executePrivate();
 			}
 			catch( Exception e )
 			{
@@ -163,7 +163,7 @@ namespace GeneXus.Programs {
 			}
 			// Runs once, after every grid row is written, and in this context. cleanup commits it
 			// together with the indicator updates.
-			new GradeAverageProcedure(context ).execute(  AV9EdaCodGru,  AV11EdaPerEva,  AV10EdaPerAca,  AV15ProCodLog);
+			new pro909(context ).execute(  AV9EdaCodGru,  AV11EdaPerEva,  AV10EdaPerAca,  AV15ProCodLog);
 			cleanup();
 		}
 
