@@ -689,7 +689,7 @@ CREATE TABLE [EmaSac] ([EmaNroSac] INT NOT NULL, [EmaCodEmp] CHAR(20) NOT NULL, 
 -- cycle; the groups (FamGru) and their subgroup lines (LinSub) whose names it shows; and the rows
 -- that keep an item from being deleted: a scenario's external resources (EscAim) and the item's
 -- taxes (IteImp), besides a warehouse's stock (IteAlm).
-CREATE TABLE [FamGru] ([FamGruCon] INT NOT NULL, [FamGruNom] CHAR(40) NULL, [FamGruCod] CHAR(10) NULL, PRIMARY KEY ([FamGruCon]));
+CREATE TABLE [FamGru] ([FamGruCon] INT NOT NULL, [FamGruNom] CHAR(40) NULL, [FamGruCod] CHAR(10) NULL, [FamGruDes] CHAR(40) NULL, PRIMARY KEY ([FamGruCon]));
 CREATE TABLE [LinSub] ([FamGruCon] INT NOT NULL, [LinSubCod] CHAR(10) NOT NULL, [LinSubNom] CHAR(40) NULL, PRIMARY KEY ([FamGruCon], [LinSubCod]));
 CREATE TABLE [EscAim] ([EscConEsc] INT NOT NULL, [EscAimCon] INT NOT NULL, PRIMARY KEY ([EscConEsc], [EscAimCon]));
 CREATE TABLE [IteImp] ([AimConAim] INT NOT NULL, [AimImpCon] INT NOT NULL, PRIMARY KEY ([AimConAim], [AimImpCon]));

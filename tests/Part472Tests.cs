@@ -1,4 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.SessionState;
+using GeneXus.Configuration;
+using GeneXus.Encryption;
 using GeneXus.Programs;
 using Xunit;
 
@@ -32,5 +38,110 @@ public class Part472Tests
 		Fails("arrfr019", () => new PersonMovementReport().execute(ref per, ref doc, ref nom, ref alm, ref tip, ref ini, ref fin));
 		Fails("arrfr038", () => new PcStockPeriodProcedure().execute(ref usu, ref ini, ref fin, ref alm, ref aim));
 		Fails("arrfr037", () => new WorkstationStateReport().execute(ref usu, ref wrk, ref ini, ref fin, ref alm));
+	}
+
+	// The web component wv0706 ("Reportes" of the stock), at its own URL as the web app serves it:
+	// a link (user, warehouse) encrypted with the site key.
+	const string Off = "wv0706 is out of the build: prfp002 and prpp009, which it calls, are held by no file";
+	const string Key = "0123456789ABCDEF0123456789ABCDEF";
+
+	static string Link(string tail = "")
+	{
+		string plain = "wv0706.aspx" + HttpUtility.UrlEncode("ADMON") + ",1";
+		return "/wv0706.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key) + tail;
+	}
+
+	static Dictionary<string, string> Form(string html)
+	{
+		var f = new Dictionary<string, string>();
+		foreach (Match m in Regex.Matches(html, "<input ([^>]*)/?>"))
+		{
+			Match name = Regex.Match(m.Groups[1].Value, "name=\"([^\"]*)\""), value = Regex.Match(m.Groups[1].Value, "value=\"([^\"]*)\"");
+			if (name.Success && !m.Groups[1].Value.Contains("type=\"submit\"") && !f.ContainsKey(name.Groups[1].Value))
+				f[HttpUtility.HtmlDecode(name.Groups[1].Value)] = value.Success ? HttpUtility.HtmlDecode(value.Groups[1].Value) : "";
+		}
+		foreach (Match m in Regex.Matches(html, "<select [^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+		{
+			Match sel = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
+			f[m.Groups[1].Value] = sel.Success ? HttpUtility.HtmlDecode(sel.Groups[1].Value) : "";
+		}
+		return f;
+	}
+
+	static string Post(string page, SessionStateItemCollection session, string evt, Dictionary<string, string> changes = null)
+	{
+		Dictionary<string, string> f = Form(page);
+		if (changes != null)
+			foreach (var kv in changes)
+				f[kv.Key] = kv.Value;
+		f["_EventName"] = evt;
+		return WebRequest.Run(Link(), session, f).Body;
+	}
+
+	/// <summary>The report window's link, decrypted (empty when no report is opened).</summary>
+	static string Target(string page)
+	{
+		string t = HttpUtility.HtmlDecode(Regex.Match(page, "name=\"INNEWWINDOW1_Target\"[^>]*value=\"([^\"]*)\"").Groups[1].Value);
+		return t.Length == 0 ? "" : t.Substring(0, t.IndexOf('?')) + " " + HttpUtility.UrlDecode(Crypto.Decrypt64(t.Substring(t.IndexOf('?') + 1), Key));
+	}
+
+	/// <summary>Two warehouses, two report groups (RRFR007, RRFR012, RRFR031 in the first, RRFR032 in
+	/// the second), two families, two items and two supplier invoices' movements.</summary>
+	static SessionStateItemCollection Setup()
+	{
+		TestDb.Fresh();
+		Config.SetValue("SiteKey", Key);
+		TestDb.Exec("INSERT INTO [Almace] ([AlmConAlm], [AlmCodAlm], [AlmNomAlm]) VALUES (1, 'A1', 'ALMACEN CENTRAL'), (2, 'A2', 'BODEGA NORTE')");
+		TestDb.Exec("INSERT INTO [REPORTES_SUB] ([RepCodSub], [RepNomSub], [RepCodMod]) VALUES (1, 'ACTIVOS FIJOS', 'AF'), (2, 'OTROS', 'OT')");
+		TestDb.Exec("INSERT INTO [REPORTES_REC] ([RepCodSub], [RepCodRep], [RepNomRec]) VALUES (1, 'RRFR007', 'Factura'), (1, 'RRFR012', 'Items'), (1, 'RRFR031', 'Familia'), (2, 'RRFR032', 'Usuarios')");
+		TestDb.Exec("INSERT INTO [FamGru] ([FamGruCon], [FamGruDes]) VALUES (1, 'MUEBLES'), (2, 'EQUIPOS')");
+		TestDb.Exec("INSERT INTO [IteMae] ([AimConAim], [AimCodAim], [AimDesAim]) VALUES (10, 'SIL-01', 'SILLA'), (11, 'MES-01', 'MESA')");
+		TestDb.Exec("INSERT INTO [Provee] ([PrvCodPrv], [PrvNomPrv]) VALUES ('P1', 'MUEBLES SA'), ('P2', 'OFICINAS LTDA')");
+		TestDb.Exec("INSERT INTO [Movimi] ([MovConMov], [MovTipMov], [MovFchMov], [AiaAlmCon], [AiAConAim], [PrvCodPrv], [MovOrdCom], [MovNroFac], [MovNroRem]) VALUES (1, '2', '2026-12-01', 1, 10, 'P1', 77, 5001, 9), (2, '2', '2026-12-02', 1, 11, 'P2', 78, 5002, 10)");
+		return new SessionStateItemCollection();
+	}
+
+	[Fact(Skip = Off)]
+	public void SupplierInvoiceReportOpensWithTheChosenMovement()
+	{
+		var s = Setup();
+		string page = WebRequest.Run(Link(), s).Body;
+		Assert.Contains("BODEGA NORTE", page);
+		page = Post(page, s, "EVREPCODREP.CLICK.", new Dictionary<string, string> { { "vREPCODREP", "RRFR007" } });
+		Assert.Contains("name=\"MOVNROFAC_0002\"", page);
+		page = Post(page, s, "ERFR.", new Dictionary<string, string> { { "vMOVNROFAC", "5002" } });
+		Assert.DoesNotContain("name=\"MOVNROFAC_0002\"", page);
+		page = Post(page, s, "E'IMPRINIR'.", new Dictionary<string, string> { { "GRID1_ROW", "0001" } });
+		Assert.Matches("^arrfr007.aspx arrfr007.aspx5002,10,78,P2,[^,]+,1.{6}$", Target(page));
+	}
+
+	[Fact(Skip = Off)]
+	public void PrintRefusesAMissingRowOrFamily()
+	{
+		var s = Setup();
+		string page = WebRequest.Run(Link(), s).Body;
+		string noRow = Post(page, s, "E'IMPRINIR'.", new Dictionary<string, string> { { "vREPCODREP", "RRFR007" } });
+		Assert.Contains("Seleccione un registro", noRow);
+		Assert.Equal("", Target(noRow));
+		string noFamily = Post(page, s, "E'IMPRINIR'.", new Dictionary<string, string> { { "vREPCODREP", "RRFR031" } });
+		Assert.Contains("Debe seleccionar La Familia", noFamily);
+		Assert.StartsWith("arrfr031.aspx arrfr031.aspx1,2", Target(Post(noFamily, s, "E'IMPRINIR'.", new Dictionary<string, string> { { "vREPCODREP", "RRFR031" }, { "vFAMGRUCON", "2" } })));
+	}
+
+	[Fact(Skip = Off)]
+	public void AnotherGroupListsItsOwnReports()
+	{
+		var s = Setup();
+		string page = Post(WebRequest.Run(Link(), s).Body, s, "ERFR.", new Dictionary<string, string> { { "vREPCODSUB", "2" } });
+		string list = Regex.Match(page, "<select id=\"vREPCODREP\".*?</select>", RegexOptions.Singleline).Value;
+		Assert.Contains("RRFR032", list);
+		Assert.DoesNotContain("RRFR007", list);
+	}
+
+	[Fact(Skip = Off)]
+	public void AlteredLinkIsForbidden()
+	{
+		Setup();
+		Assert.Contains("403 Forbidden", WebRequest.Run(Link("x"), new SessionStateItemCollection()).Body);
 	}
 }

@@ -41,12 +41,12 @@ public partial class wv0706 : GXWebComponent, System.Web.SessionState.IRequiresS
 		AV17prvnomprv = "";
 		AV13aimdesaim = "";
 		AV19CodArtic = "";
-		AimDescriptionSearch = "";
+		AV23AiaDesAim = "";
 		AV24PerNumDoc = "";
-		PersonFullName2 = "";
+		AV25PerNomCom = "";
 		AV31EscCodigo = "";
-		EscapeNameFilter = "";
-		reportCode = "";
+		AV32EscNomEsc = "";
+		AV7RepCodRep = "";
 		GXKey = "";
 		sDynURL = "";
 		FormProcess = "";
@@ -62,26 +62,26 @@ public partial class wv0706 : GXWebComponent, System.Web.SessionState.IRequiresS
 		Grid2Container = new GeneXus.WebControls.GXWebGrid( context);
 		Grid3Container = new GeneXus.WebControls.GXWebGrid( context);
 		Grid5Container = new GeneXus.WebControls.GXWebGrid( context);
-		Form = new GeneXus.Http.GXWebForm();
-		EventName = "";
+		Form = new GeneXus.WebControls.GXWebForm();
+		sXEvt = "";
 		OldPrincipal = "";
 		WebComp_Principal_Component = "";
-		currentEvent = "";
+		sEvt = "";
 		EvtGridId = "";
 		EvtRowId = "";
 		sEvtType = "";
-		AimCode2 = "";
-		AimDescription = "";
-		WarehouseCode = "";
-		WarehouseName = "";
+		A88AiACodAim = "";
+		A89AiaDesAim = "";
+		A85AiaAlmCod = "";
+		A86AiaAlmNom = "";
 		A141PerNumDoc = "";
-		PersonFullName = "";
+		A124PerNomCom = "";
 		A1543EscCodigo = "";
-		EscapeName = "";
-		MovementType = "";
-		MovementDate = DateTime.MinValue;
-		ProviderCode = "";
-		ProviderName = "";
+		A1544EscNomEsc = "";
+		A81MovTipMov = "";
+		A82MovFchMov = DateTime.MinValue;
+		A136PrvCodPrv = "";
+		A137PrvNomPrv = "";
 		GXDecQS = "";
 		gxdynajaxctrlcodr = new GeneXus.Utils.GxStringCollection();
 		gxdynajaxctrldescr = new GeneXus.Utils.GxStringCollection();
@@ -90,8 +90,8 @@ public partial class wv0706 : GXWebComponent, System.Web.SessionState.IRequiresS
 		// One-element arrays act as output buffers that the data store fills on each fetch. They
 		// have to exist before pr_default is built, because the provider keeps these same
 		// references.
-		warehouseIds = new int[1] ;
-		warehouseNames = new string[] {""} ;
+		H00V52_A98AlmConAlm = new int[1] ;
+		H00V52_A100AlmNomAlm = new string[] {""} ;
 		// The n-prefixed bool arrays carry a null flag for the column next to them. A true flag
 		// means the database value was null and the paired buffer holds only a default.
 		H00V52_n100AlmNomAlm = new bool[] {false} ;
@@ -125,7 +125,7 @@ public partial class wv0706 : GXWebComponent, System.Web.SessionState.IRequiresS
 		H00V56_n136PrvCodPrv = new bool[] {false} ;
 		// This long buffer sits in the movement cursor's group between the provider code and its
 		// null flag. Its position in that group, not its name, decides which column it receives.
-		invoiceNumbers = new long[1] ;
+		H00V56_A3092MovNroFac = new long[1] ;
 		H00V56_n3092MovNroFac = new bool[] {false} ;
 		H00V56_A82MovFchMov = new DateTime[] {DateTime.MinValue} ;
 		H00V56_n82MovFchMov = new bool[] {false} ;
@@ -149,7 +149,7 @@ public partial class wv0706 : GXWebComponent, System.Web.SessionState.IRequiresS
 		H00V57_n1543EscCodigo = new bool[] {false} ;
 		H00V57_A321EscConEsc = new int[1] ;
 		lV24PerNumDoc = "";
-		personNameQuery = "";
+		lV25PerNomCom = "";
 		H00V58_A124PerNomCom = new string[] {""} ;
 		H00V58_n124PerNomCom = new bool[] {false} ;
 		H00V58_A141PerNumDoc = new string[] {""} ;
@@ -158,7 +158,7 @@ public partial class wv0706 : GXWebComponent, System.Web.SessionState.IRequiresS
 		lV19CodArtic = "";
 		// A separate padded copy of the item description search is kept so the query parameter can
 		// differ from the value shown on screen.
-		AimDescriptionSearchPadded = "";
+		lV23AiaDesAim = "";
 		H00V59_A86AiaAlmNom = new string[] {""} ;
 		H00V59_n86AiaAlmNom = new bool[] {false} ;
 		H00V59_A84AiaAlmCon = new int[1] ;
@@ -242,7 +242,7 @@ public partial class wv0706 : GXWebComponent, System.Web.SessionState.IRequiresS
 		pr_default = new DataStoreProvider(context, new wv0706__default(),
 			new Object[][]{
 			new Object[] {
-			warehouseIds, warehouseNames, H00V52_n100AlmNomAlm
+			H00V52_A98AlmConAlm, H00V52_A100AlmNomAlm, H00V52_n100AlmNomAlm
 			}
 			, new Object[] {
 			H00V53_A4960RepCodSub, H00V53_A4961RepNomSub, H00V53_n4961RepNomSub, H00V53_A4729RepCodMod
@@ -255,7 +255,7 @@ public partial class wv0706 : GXWebComponent, System.Web.SessionState.IRequiresS
 			}
 			, new Object[] {
 			H00V56_A80MovConMov, H00V56_A87AiAConAim, H00V56_n87AiAConAim, H00V56_A89AiaDesAim, H00V56_n89AiaDesAim, H00V56_A88AiACodAim, H00V56_n88AiACodAim, H00V56_A137PrvNomPrv, H00V56_n137PrvNomPrv, H00V56_A136PrvCodPrv,
-			H00V56_n136PrvCodPrv, invoiceNumbers, H00V56_n3092MovNroFac, H00V56_A82MovFchMov, H00V56_n82MovFchMov, H00V56_A84AiaAlmCon, H00V56_n84AiaAlmCon, H00V56_A81MovTipMov, H00V56_n81MovTipMov, H00V56_A3091MovOrdCom,
+			H00V56_n136PrvCodPrv, H00V56_A3092MovNroFac, H00V56_n3092MovNroFac, H00V56_A82MovFchMov, H00V56_n82MovFchMov, H00V56_A84AiaAlmCon, H00V56_n84AiaAlmCon, H00V56_A81MovTipMov, H00V56_n81MovTipMov, H00V56_A3091MovOrdCom,
 			H00V56_n3091MovOrdCom, H00V56_A3093MovNroRem, H00V56_n3093MovNroRem
 			}
 			, new Object[] {

@@ -35,11 +35,11 @@ namespace GeneXus.Programs
       {
          // The posted event name is read before any check, so the prefix test below can match it
          // against this component's prefix.
-         EventName = cgiGet( "_EventName");
+         sXEvt = cgiGet( "_EventName");
          // Events run only on a POST that is not the first render of a freshly created component,
          // and only when this component has no prefix or the event name contains its prefix. Any
          // other request leaves every field below untouched.
-         if ( ( StringUtil.Len( sPrefix) == 0 || ( StringUtil.StringSearch( EventName, sPrefix, 1) > 0 ) ) && ( ! GetJustCreated( ) ) && StringUtil.StrCmp(context.GetRequestMethod(), "POST") == 0 )
+         if ( ( StringUtil.Len( sPrefix) == 0 || ( StringUtil.StringSearch( sXEvt, sPrefix, 1) > 0 ) ) && ( ! GetJustCreated( ) ) && StringUtil.StrCmp(context.GetRequestMethod(), "POST") == 0 )
          {
             // Stop if an earlier handler already claimed the request or a redirect is pending.
             // Running a second handler would overwrite its result.
@@ -53,34 +53,34 @@ namespace GeneXus.Programs
                      if ( context.wbHandled == 0 )
                      {
                         // Only a component without a prefix reads the event, grid and row ids from
-                        // the request. A prefixed component keeps whatever currentEvent already
+                        // the request. A prefixed component keeps whatever sEvt already
                         // holds.
                         if ( StringUtil.Len( sPrefix) == 0 )
                         {
-                           currentEvent = cgiGet( "_EventName");
+                           sEvt = cgiGet( "_EventName");
                            EvtGridId = cgiGet( "_EventGridId");
                            EvtRowId = cgiGet( "_EventRowId");
                         }
                         // An empty event name skips all dispatch and leaves wbHandled unchanged.
-                        if ( StringUtil.Len( currentEvent) > 0 )
+                        if ( StringUtil.Len( sEvt) > 0 )
                         {
                            // The first character gives the kind of event. "E" is an event of this
                            // panel, and "W" is an event forwarded to an embedded component. For
                            // example, "EIMAGE1.CLICK." gives the kind "E" and the rest
                            // "IMAGE1.CLICK.".
-                           sEvtType = StringUtil.Left( currentEvent, 1);
-                           currentEvent = StringUtil.Right( currentEvent, (short)(StringUtil.Len( currentEvent)-1));
+                           sEvtType = StringUtil.Left( sEvt, 1);
+                           sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-1));
                            if ( StringUtil.StrCmp(sEvtType, "E") == 0 )
                            {
                               // A trailing "." marks an event that is not tied to a grid row.
                               // Anything else ends in a four-digit row number.
-                              sEvtType = StringUtil.Right( currentEvent, 1);
+                              sEvtType = StringUtil.Right( sEvt, 1);
                               if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
                               {
                                  // The trailing "." is removed so the name can be compared
                                  // exactly, for example "IMAGE1.CLICK." becomes "IMAGE1.CLICK".
-                                 currentEvent = StringUtil.Left( currentEvent, (short)(StringUtil.Len( currentEvent)-1));
-                                 if ( StringUtil.StrCmp(currentEvent, "RFR") == 0 )
+                                 sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                                 if ( StringUtil.StrCmp(sEvt, "RFR") == 0 )
                                  {
                                     // A prefixed component runs its startup once per request
                                     // before any user event. nDoneStart guards against running it
@@ -107,7 +107,7 @@ namespace GeneXus.Programs
                                        }
                                     }
                                  }
-                                 else if ( StringUtil.StrCmp(currentEvent, "'IMPRINIR'") == 0 )
+                                 else if ( StringUtil.StrCmp(sEvt, "'IMPRINIR'") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -129,7 +129,7 @@ namespace GeneXus.Programs
                                        }
                                     }
                                  }
-                                 else if ( StringUtil.StrCmp(currentEvent, "VREPCODREP.CLICK") == 0 )
+                                 else if ( StringUtil.StrCmp(sEvt, "VREPCODREP.CLICK") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -149,7 +149,7 @@ namespace GeneXus.Programs
                                        }
                                     }
                                  }
-                                 else if ( StringUtil.StrCmp(currentEvent, "IMAGE1.CLICK") == 0 )
+                                 else if ( StringUtil.StrCmp(sEvt, "IMAGE1.CLICK") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -169,7 +169,7 @@ namespace GeneXus.Programs
                                        }
                                     }
                                  }
-                                 else if ( StringUtil.StrCmp(currentEvent, "IMAGE3.CLICK") == 0 )
+                                 else if ( StringUtil.StrCmp(sEvt, "IMAGE3.CLICK") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -189,7 +189,7 @@ namespace GeneXus.Programs
                                        }
                                     }
                                  }
-                                 else if ( StringUtil.StrCmp(currentEvent, "IMAGE2.CLICK") == 0 )
+                                 else if ( StringUtil.StrCmp(sEvt, "IMAGE2.CLICK") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -209,7 +209,7 @@ namespace GeneXus.Programs
                                        }
                                     }
                                  }
-                                 else if ( StringUtil.StrCmp(currentEvent, "IMAGE4.CLICK") == 0 )
+                                 else if ( StringUtil.StrCmp(sEvt, "IMAGE4.CLICK") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -229,7 +229,7 @@ namespace GeneXus.Programs
                                        }
                                     }
                                  }
-                                 else if ( StringUtil.StrCmp(currentEvent, "IMAGE6.CLICK") == 0 )
+                                 else if ( StringUtil.StrCmp(sEvt, "IMAGE6.CLICK") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -249,7 +249,7 @@ namespace GeneXus.Programs
                                        }
                                     }
                                  }
-                                 else if ( StringUtil.StrCmp(currentEvent, "IMAGE5.CLICK") == 0 )
+                                 else if ( StringUtil.StrCmp(sEvt, "IMAGE5.CLICK") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -269,7 +269,7 @@ namespace GeneXus.Programs
                                        }
                                     }
                                  }
-                                 else if ( StringUtil.StrCmp(currentEvent, "IMAGE10.CLICK") == 0 )
+                                 else if ( StringUtil.StrCmp(sEvt, "IMAGE10.CLICK") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -289,7 +289,7 @@ namespace GeneXus.Programs
                                        }
                                     }
                                  }
-                                 else if ( StringUtil.StrCmp(currentEvent, "IMAGE9.CLICK") == 0 )
+                                 else if ( StringUtil.StrCmp(sEvt, "IMAGE9.CLICK") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -309,7 +309,7 @@ namespace GeneXus.Programs
                                        }
                                     }
                                  }
-                                 else if ( StringUtil.StrCmp(currentEvent, "LSCR") == 0 )
+                                 else if ( StringUtil.StrCmp(sEvt, "LSCR") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -340,11 +340,11 @@ namespace GeneXus.Programs
                                  // For row events the last four characters are the row number. For
                                  // example, "GRID2.LOAD.0003" gives the row "0003" and the
                                  // remaining name "GRID2.LOAD.".
-                                 sEvtType = StringUtil.Right( currentEvent, 4);
-                                 currentEvent = StringUtil.Left( currentEvent, (short)(StringUtil.Len( currentEvent)-4));
+                                 sEvtType = StringUtil.Right( sEvt, 4);
+                                 sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-4));
                                  // Only the first ten characters are compared because the trailing
                                  // "." is still attached at this point.
-                                 if ( StringUtil.StrCmp(StringUtil.Left( currentEvent, 10), "GRID2.LOAD") == 0 )
+                                 if ( StringUtil.StrCmp(StringUtil.Left( sEvt, 10), "GRID2.LOAD") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -357,7 +357,7 @@ namespace GeneXus.Programs
                                     nGXsfl_116_idx = (int)(NumberUtil.Val( sEvtType, ".")) ;
                                     // The row number is zero-padded to four digits to build
                                     // per-row control names. For example, row 3 becomes "0003".
-                                    Grid2RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_116_idx), 4, 0), 4, "0");
+                                    sGXsfl_116_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_116_idx), 4, 0), 4, "0");
                                     // Row control names must be set before the cgiGet calls below,
                                     // because those calls read the posted value of this row's
                                     // controls.
@@ -365,36 +365,36 @@ namespace GeneXus.Programs
                                     // Numbers are parsed with "," as the thousands separator and
                                     // "." as the decimal separator. Each value read clears its
                                     // matching null flag.
-                                    AimCode = (int)(context.localUtil.CToN( cgiGet( edtAiAConAim_Internalname), ",", "."));
-                                    AimControlIsNull = false;
-                                    AimCode2 = cgiGet( edtAiACodAim_Internalname);
-                                    AimCodeIsNull = false;
+                                    A87AiAConAim = (int)(context.localUtil.CToN( cgiGet( edtAiAConAim_Internalname), ",", "."));
+                                    n87AiAConAim = false;
+                                    A88AiACodAim = cgiGet( edtAiACodAim_Internalname);
+                                    n88AiACodAim = false;
                                     // Text descriptions are upper-cased as they are read, so later
                                     // comparisons see upper-case text.
-                                    AimDescription = StringUtil.Upper( cgiGet( edtAiaDesAim_Internalname));
-                                    AimDescriptionIsNull = false;
+                                    A89AiaDesAim = StringUtil.Upper( cgiGet( edtAiaDesAim_Internalname));
+                                    n89AiaDesAim = false;
                                     A95AiaCanAct = (int)(context.localUtil.CToN( cgiGet( edtAiaCanAct_Internalname), ",", "."));
                                     n95AiaCanAct = false;
-                                    WarehouseCode = cgiGet( edtAiaAlmCod_Internalname);
-                                    AimWarehouseCodeIsNull = false;
-                                    WarehouseConsecutive = (int)(context.localUtil.CToN( cgiGet( edtAiaAlmCon_Internalname), ",", "."));
-                                    AimWarehouseControlIsNull = false;
-                                    WarehouseName = StringUtil.Upper( cgiGet( edtAiaAlmNom_Internalname));
-                                    AimWarehouseNameIsNull = false;
+                                    A85AiaAlmCod = cgiGet( edtAiaAlmCod_Internalname);
+                                    n85AiaAlmCod = false;
+                                    A84AiaAlmCon = (int)(context.localUtil.CToN( cgiGet( edtAiaAlmCon_Internalname), ",", "."));
+                                    n84AiaAlmCon = false;
+                                    A86AiaAlmNom = StringUtil.Upper( cgiGet( edtAiaAlmNom_Internalname));
+                                    n86AiaAlmNom = false;
                                     // Row security is checked after the row values are loaded. A
                                     // web error ends processing before any user event runs.
-                                    CheckSecurityRowV5116( Grid2RowIndexText) ;
+                                    CheckSecurityRowV5116( sGXsfl_116_idx) ;
                                     if ( GxWebError != 0 )
                                     {
                                        return  ;
                                     }
                                     // Once the row number is removed, the name still ends with "."
                                     // and is then dispatched exactly like a plain event.
-                                    sEvtType = StringUtil.Right( currentEvent, 1);
+                                    sEvtType = StringUtil.Right( sEvt, 1);
                                     if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
                                     {
-                                       currentEvent = StringUtil.Left( currentEvent, (short)(StringUtil.Len( currentEvent)-1));
-                                       if ( StringUtil.StrCmp(currentEvent, "GRID2.LOAD") == 0 )
+                                       sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                                       if ( StringUtil.StrCmp(sEvt, "GRID2.LOAD") == 0 )
                                        {
                                           if ( ! context.WillRedirect( ) && context.nUserReturn != 1 )
                                           {
@@ -409,7 +409,7 @@ namespace GeneXus.Programs
                                              }
                                           }
                                        }
-                                       else if ( StringUtil.StrCmp(currentEvent, "LSCR") == 0 )
+                                       else if ( StringUtil.StrCmp(sEvt, "LSCR") == 0 )
                                        {
                                           if ( StringUtil.Len( sPrefix) != 0 )
                                           {
@@ -431,7 +431,7 @@ namespace GeneXus.Programs
                                        }
                                     }
                                  }
-                                 else if ( StringUtil.StrCmp(StringUtil.Left( currentEvent, 10), "GRID3.LOAD") == 0 )
+                                 else if ( StringUtil.StrCmp(StringUtil.Left( sEvt, 10), "GRID3.LOAD") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -444,25 +444,25 @@ namespace GeneXus.Programs
                                     nGXsfl_151_idx = (int)(NumberUtil.Val( sEvtType, ".")) ;
                                     // Grid3 uses the same four-digit row suffix scheme as Grid2,
                                     // with its own row index.
-                                    Grid3RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_151_idx), 4, 0), 4, "0");
+                                    sGXsfl_151_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_151_idx), 4, 0), 4, "0");
                                     SetPersonGridControlNames( ) ;
-                                    personConsecutive = (int)(context.localUtil.CToN( cgiGet( edtPerConPer_Internalname), ",", "."));
+                                    A122PerConPer = (int)(context.localUtil.CToN( cgiGet( edtPerConPer_Internalname), ",", "."));
                                     A141PerNumDoc = cgiGet( edtPerNumDoc_Internalname);
                                     n141PerNumDoc = false;
-                                    PersonFullName = StringUtil.Upper( cgiGet( edtPerNomCom_Internalname));
-                                    IsPersonFullNameNull = false;
+                                    A124PerNomCom = StringUtil.Upper( cgiGet( edtPerNomCom_Internalname));
+                                    n124PerNomCom = false;
                                     // A failed row security check on Grid3 returns before the load
                                     // handler runs.
-                                    CheckSecurityRowV5151( Grid3RowIndexText) ;
+                                    CheckSecurityRowV5151( sGXsfl_151_idx) ;
                                     if ( GxWebError != 0 )
                                     {
                                        return  ;
                                     }
-                                    sEvtType = StringUtil.Right( currentEvent, 1);
+                                    sEvtType = StringUtil.Right( sEvt, 1);
                                     if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
                                     {
-                                       currentEvent = StringUtil.Left( currentEvent, (short)(StringUtil.Len( currentEvent)-1));
-                                       if ( StringUtil.StrCmp(currentEvent, "GRID3.LOAD") == 0 )
+                                       sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                                       if ( StringUtil.StrCmp(sEvt, "GRID3.LOAD") == 0 )
                                        {
                                           if ( ! context.WillRedirect( ) && context.nUserReturn != 1 )
                                           {
@@ -477,7 +477,7 @@ namespace GeneXus.Programs
                                              }
                                           }
                                        }
-                                       else if ( StringUtil.StrCmp(currentEvent, "LSCR") == 0 )
+                                       else if ( StringUtil.StrCmp(sEvt, "LSCR") == 0 )
                                        {
                                           if ( StringUtil.Len( sPrefix) != 0 )
                                           {
@@ -499,7 +499,7 @@ namespace GeneXus.Programs
                                        }
                                     }
                                  }
-                                 else if ( StringUtil.StrCmp(StringUtil.Left( currentEvent, 10), "GRID5.LOAD") == 0 )
+                                 else if ( StringUtil.StrCmp(StringUtil.Left( sEvt, 10), "GRID5.LOAD") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -511,32 +511,32 @@ namespace GeneXus.Programs
                                     /* Determine the grid sub-control changed */
                                     nGXsfl_184_idx = (int)(NumberUtil.Val( sEvtType, ".")) ;
                                     // Grid5 uses the same row suffix scheme as Grid2 and Grid3.
-                                    Grid5RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_184_idx), 4, 0), 4, "0");
+                                    sGXsfl_184_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_184_idx), 4, 0), 4, "0");
                                     SetSchoolGridControlNames( ) ;
-                                    EscapeConsumption = (int)(context.localUtil.CToN( cgiGet( edtEscConEsc_Internalname), ",", "."));
+                                    A321EscConEsc = (int)(context.localUtil.CToN( cgiGet( edtEscConEsc_Internalname), ",", "."));
                                     A1543EscCodigo = cgiGet( edtEscCodigo_Internalname);
                                     n1543EscCodigo = false;
-                                    EscapeName = StringUtil.Upper( cgiGet( edtEscNomEsc_Internalname));
-                                    IsEscapeNameNull = false;
+                                    A1544EscNomEsc = StringUtil.Upper( cgiGet( edtEscNomEsc_Internalname));
+                                    n1544EscNomEsc = false;
                                     // The site combo receives both its control name and its posted
                                     // value, so it can render the current selection. The numeric
                                     // value is read separately.
-                                    EscapeSiteCombo.Name = dynEscSedUbi_Internalname;
-                                    EscapeSiteCombo.CurrentValue = cgiGet( dynEscSedUbi_Internalname);
-                                    EscapeSiteLocation = (int)(NumberUtil.Val( cgiGet( dynEscSedUbi_Internalname), "."));
-                                    IsEscapeSiteNull = false;
+                                    dynEscSedUbi.Name = dynEscSedUbi_Internalname;
+                                    dynEscSedUbi.CurrentValue = cgiGet( dynEscSedUbi_Internalname);
+                                    A2025EscSedUbi = (int)(NumberUtil.Val( cgiGet( dynEscSedUbi_Internalname), "."));
+                                    n2025EscSedUbi = false;
                                     // A failed row security check on Grid5 returns before the load
                                     // handler runs.
-                                    CheckSecurityRowV5184( Grid5RowIndexText) ;
+                                    CheckSecurityRowV5184( sGXsfl_184_idx) ;
                                     if ( GxWebError != 0 )
                                     {
                                        return  ;
                                     }
-                                    sEvtType = StringUtil.Right( currentEvent, 1);
+                                    sEvtType = StringUtil.Right( sEvt, 1);
                                     if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
                                     {
-                                       currentEvent = StringUtil.Left( currentEvent, (short)(StringUtil.Len( currentEvent)-1));
-                                       if ( StringUtil.StrCmp(currentEvent, "GRID5.LOAD") == 0 )
+                                       sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                                       if ( StringUtil.StrCmp(sEvt, "GRID5.LOAD") == 0 )
                                        {
                                           if ( ! context.WillRedirect( ) && context.nUserReturn != 1 )
                                           {
@@ -551,7 +551,7 @@ namespace GeneXus.Programs
                                              }
                                           }
                                        }
-                                       else if ( StringUtil.StrCmp(currentEvent, "LSCR") == 0 )
+                                       else if ( StringUtil.StrCmp(sEvt, "LSCR") == 0 )
                                        {
                                           if ( StringUtil.Len( sPrefix) != 0 )
                                           {
@@ -573,7 +573,7 @@ namespace GeneXus.Programs
                                        }
                                     }
                                  }
-                                 else if ( StringUtil.StrCmp(StringUtil.Left( currentEvent, 5), "START") == 0 || StringUtil.StrCmp(StringUtil.Left( currentEvent, 10), "GRID1.LOAD") == 0 || StringUtil.StrCmp(StringUtil.Left( currentEvent, 5), "ENTER") == 0 || StringUtil.StrCmp(StringUtil.Left( currentEvent, 6), "CANCEL") == 0 )
+                                 else if ( StringUtil.StrCmp(StringUtil.Left( sEvt, 5), "START") == 0 || StringUtil.StrCmp(StringUtil.Left( sEvt, 10), "GRID1.LOAD") == 0 || StringUtil.StrCmp(StringUtil.Left( sEvt, 5), "ENTER") == 0 || StringUtil.StrCmp(StringUtil.Left( sEvt, 6), "CANCEL") == 0 )
                                  {
                                     if ( StringUtil.Len( sPrefix) != 0 )
                                     {
@@ -586,35 +586,35 @@ namespace GeneXus.Programs
                                     nGXsfl_78_idx = (int)(NumberUtil.Val( sEvtType, ".")) ;
                                     // The Grid1 row number is zero-padded to four digits, like the
                                     // other grids.
-                                    Grid1RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_78_idx), 4, 0), 4, "0");
+                                    sGXsfl_78_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_78_idx), 4, 0), 4, "0");
                                     SetGridRowControlNames( ) ;
                                     A3093MovNroRem = (int)(context.localUtil.CToN( cgiGet( edtMovNroRem_Internalname), ",", "."));
                                     n3093MovNroRem = false;
-                                    MovementPurchaseOrder = (int)(context.localUtil.CToN( cgiGet( edtMovOrdCom_Internalname), ",", "."));
-                                    IsMovementOrderNull = false;
-                                    MovementTypeCombo.Name = cmbMovTipMov_Internalname;
-                                    MovementTypeCombo.CurrentValue = cgiGet( cmbMovTipMov_Internalname);
-                                    MovementType = cgiGet( cmbMovTipMov_Internalname);
-                                    IsMovementTypeNull = false;
+                                    A3091MovOrdCom = (int)(context.localUtil.CToN( cgiGet( edtMovOrdCom_Internalname), ",", "."));
+                                    n3091MovOrdCom = false;
+                                    cmbMovTipMov.Name = cmbMovTipMov_Internalname;
+                                    cmbMovTipMov.CurrentValue = cgiGet( cmbMovTipMov_Internalname);
+                                    A81MovTipMov = cgiGet( cmbMovTipMov_Internalname);
+                                    n81MovTipMov = false;
                                     // The warehouse consecutive is read from the same control name
                                     // that Grid2 uses.
-                                    WarehouseConsecutive = (int)(context.localUtil.CToN( cgiGet( edtAiaAlmCon_Internalname), ",", "."));
-                                    AimWarehouseControlIsNull = false;
+                                    A84AiaAlmCon = (int)(context.localUtil.CToN( cgiGet( edtAiaAlmCon_Internalname), ",", "."));
+                                    n84AiaAlmCon = false;
                                     // Dates are parsed with date format 2 of the local settings.
                                     // The same format is used when the filter date is compared on
                                     // ENTER.
-                                    MovementDate = context.localUtil.CToD( cgiGet( edtMovFchMov_Internalname), 2);
-                                    IsMovementDateNull = false;
-                                    MovementInvoiceNumber = (long)(context.localUtil.CToN( cgiGet( edtMovNroFac_Internalname), ",", "."));
-                                    IsMovementInvoiceNull = false;
-                                    ProviderCode = cgiGet( edtPrvCodPrv_Internalname);
-                                    IsProviderCodeNull = false;
-                                    ProviderName = StringUtil.Upper( cgiGet( edtPrvNomPrv_Internalname));
-                                    IsProviderNameNull = false;
-                                    AimCode2 = cgiGet( edtAiACodAim_Internalname);
-                                    AimCodeIsNull = false;
-                                    AimDescription = StringUtil.Upper( cgiGet( edtAiaDesAim_Internalname));
-                                    AimDescriptionIsNull = false;
+                                    A82MovFchMov = context.localUtil.CToD( cgiGet( edtMovFchMov_Internalname), 2);
+                                    n82MovFchMov = false;
+                                    A3092MovNroFac = (long)(context.localUtil.CToN( cgiGet( edtMovNroFac_Internalname), ",", "."));
+                                    n3092MovNroFac = false;
+                                    A136PrvCodPrv = cgiGet( edtPrvCodPrv_Internalname);
+                                    n136PrvCodPrv = false;
+                                    A137PrvNomPrv = StringUtil.Upper( cgiGet( edtPrvNomPrv_Internalname));
+                                    n137PrvNomPrv = false;
+                                    A88AiACodAim = cgiGet( edtAiACodAim_Internalname);
+                                    n88AiACodAim = false;
+                                    A89AiaDesAim = StringUtil.Upper( cgiGet( edtAiaDesAim_Internalname));
+                                    n89AiaDesAim = false;
                                     // The hidden field W0044 holds the name of the embedded
                                     // component from the previous response.
                                     OldPrincipal = cgiGet( sPrefix+"W0044");
@@ -631,16 +631,16 @@ namespace GeneXus.Programs
                                     }
                                     // Security for the Grid1 row is checked after any child
                                     // component has been restored.
-                                    CheckSecurityRowV578( Grid1RowIndexText) ;
+                                    CheckSecurityRowV578( sGXsfl_78_idx) ;
                                     if ( GxWebError != 0 )
                                     {
                                        return  ;
                                     }
-                                    sEvtType = StringUtil.Right( currentEvent, 1);
+                                    sEvtType = StringUtil.Right( sEvt, 1);
                                     if ( StringUtil.StrCmp(sEvtType, ".") == 0 )
                                     {
-                                       currentEvent = StringUtil.Left( currentEvent, (short)(StringUtil.Len( currentEvent)-1));
-                                       if ( StringUtil.StrCmp(currentEvent, "START") == 0 )
+                                       sEvt = StringUtil.Left( sEvt, (short)(StringUtil.Len( sEvt)-1));
+                                       if ( StringUtil.StrCmp(sEvt, "START") == 0 )
                                        {
                                           if ( ! context.WillRedirect( ) && context.nUserReturn != 1 )
                                           {
@@ -655,7 +655,7 @@ namespace GeneXus.Programs
                                              }
                                           }
                                        }
-                                       else if ( StringUtil.StrCmp(currentEvent, "GRID1.LOAD") == 0 )
+                                       else if ( StringUtil.StrCmp(sEvt, "GRID1.LOAD") == 0 )
                                        {
                                           if ( ! context.WillRedirect( ) && context.nUserReturn != 1 )
                                           {
@@ -670,7 +670,7 @@ namespace GeneXus.Programs
                                              }
                                           }
                                        }
-                                       else if ( StringUtil.StrCmp(currentEvent, "ENTER") == 0 )
+                                       else if ( StringUtil.StrCmp(sEvt, "ENTER") == 0 )
                                        {
                                           if ( ! context.WillRedirect( ) && context.nUserReturn != 1 )
                                           {
@@ -679,60 +679,60 @@ namespace GeneXus.Programs
                                              {
                                                 // Each filter is compared with its hidden GXH_ copy
                                                 // from the last render. Any difference sets
-                                                // FilterChanged, so paging can restart from the new
+                                                // Rfr0gs, so paging can restart from the new
                                                 // filter.
-                                                FilterChanged = false;
+                                                Rfr0gs = false;
                                                 // The date filter is compared as a date, using
                                                 // format 2 as when the date was read.
                                                 if ( context.localUtil.CToD( cgiGet( sPrefix+"GXH_vMOVFCHMOV"), 2) != AV14MovFchmov )
                                                 {
-                                                   FilterChanged = true;
+                                                   Rfr0gs = true;
                                                 }
                                                 // The invoice filter is compared as a decimal, so
                                                 // "0012" and "12" count as equal.
-                                                if ( context.localUtil.CToN( cgiGet( sPrefix+"GXH_vMOVNROFAC"), ",", ".") != Convert.ToDecimal( InvoiceNumber) )
+                                                if ( context.localUtil.CToN( cgiGet( sPrefix+"GXH_vMOVNROFAC"), ",", ".") != Convert.ToDecimal( AV15MovNroFac) )
                                                 {
-                                                   FilterChanged = true;
+                                                   Rfr0gs = true;
                                                 }
                                                 // Text filters are compared with StrCmp. A change in
                                                 // case or spacing therefore counts as a change.
                                                 if ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vPRVNOMPRV"), AV17prvnomprv) != 0 )
                                                 {
-                                                   FilterChanged = true;
+                                                   Rfr0gs = true;
                                                 }
                                                 if ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vAIMDESAIM"), AV13aimdesaim) != 0 )
                                                 {
-                                                   FilterChanged = true;
+                                                   Rfr0gs = true;
                                                 }
                                                 if ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vCODARTIC"), AV19CodArtic) != 0 )
                                                 {
-                                                   FilterChanged = true;
+                                                   Rfr0gs = true;
                                                 }
-                                                if ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vAIADESAIM"), AimDescriptionSearch) != 0 )
+                                                if ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vAIADESAIM"), AV23AiaDesAim) != 0 )
                                                 {
-                                                   FilterChanged = true;
+                                                   Rfr0gs = true;
                                                 }
                                                 if ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vPERNUMDOC"), AV24PerNumDoc) != 0 )
                                                 {
-                                                   FilterChanged = true;
+                                                   Rfr0gs = true;
                                                 }
-                                                if ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vPERNOMCOM"), PersonFullName2) != 0 )
+                                                if ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vPERNOMCOM"), AV25PerNomCom) != 0 )
                                                 {
-                                                   FilterChanged = true;
+                                                   Rfr0gs = true;
                                                 }
                                                 if ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vESCCODIGO"), AV31EscCodigo) != 0 )
                                                 {
-                                                   FilterChanged = true;
+                                                   Rfr0gs = true;
                                                 }
-                                                if ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vESCNOMESC"), EscapeNameFilter) != 0 )
+                                                if ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vESCNOMESC"), AV32EscNomEsc) != 0 )
                                                 {
-                                                   FilterChanged = true;
+                                                   Rfr0gs = true;
                                                 }
                                                 dynload_actions( ) ;
                                              }
                                           }
                                        }
-                                       else if ( StringUtil.StrCmp(currentEvent, "LSCR") == 0 )
+                                       else if ( StringUtil.StrCmp(sEvt, "LSCR") == 0 )
                                        {
                                           if ( StringUtil.Len( sPrefix) != 0 )
                                           {
@@ -761,8 +761,8 @@ namespace GeneXus.Programs
                               // For a "W" event, the next four characters are the target component
                               // id. For example, "0044CLICK" gives component 44 and the event
                               // "CLICK".
-                              sEvtType = StringUtil.Left( currentEvent, 4);
-                              currentEvent = StringUtil.Right( currentEvent, (short)(StringUtil.Len( currentEvent)-4));
+                              sEvtType = StringUtil.Left( sEvt, 4);
+                              sEvt = StringUtil.Right( sEvt, (short)(StringUtil.Len( sEvt)-4));
                               nCmpId = (short)(NumberUtil.Val( sEvtType, "."));
                               // Only component 44, the one held in hidden field W0044, is handled.
                               // Events for any other id are consumed with no effect.
@@ -783,7 +783,7 @@ namespace GeneXus.Programs
                                  // receives the event.
                                  if ( StringUtil.Len( WebComp_Principal_Component) != 0 )
                                  {
-                                    WebComp_Principal.componentprocess(sPrefix+"W0044", "", currentEvent);
+                                    WebComp_Principal.componentprocess(sPrefix+"W0044", "", sEvt);
                                  }
                                  // The loaded name is set from the hidden field afterwards,
                                  // whether or not the event was forwarded.
@@ -810,7 +810,7 @@ namespace GeneXus.Programs
          {
             // A full render always treats the filters as changed, so the refresh reloads the grids
             // from the first page.
-            FilterChanged = true;
+            Rfr0gs = true;
             Refresh();
             // The refresh itself may trigger a redirect, so this is checked again before the form
             // is closed.

@@ -35,10 +35,10 @@ namespace GeneXus.Programs {
 			// The values must be formatted with the same pictures used when the hash was emitted;
 			// a different picture changes the string and every row of this grid fails with 403.
 			forbiddenHiddens.Add("MovNroRem", context.localUtil.Format( (decimal)(A3093MovNroRem), "ZZZZZZZ9"));
-			forbiddenHiddens.Add("MovOrdCom", context.localUtil.Format( (decimal)(MovementPurchaseOrder), "ZZZZZZZ9"));
-			forbiddenHiddens.Add("MovFchMov", context.localUtil.Format(MovementDate, "99/99/99"));
-			forbiddenHiddens.Add("MovNroFac", context.localUtil.Format( (decimal)(MovementInvoiceNumber), "ZZZZZZZZZZZ9"));
-			forbiddenHiddens.Add("PrvCodPrv", StringUtil.RTrim( context.localUtil.Format( ProviderCode, "")));
+			forbiddenHiddens.Add("MovOrdCom", context.localUtil.Format( (decimal)(A3091MovOrdCom), "ZZZZZZZ9"));
+			forbiddenHiddens.Add("MovFchMov", context.localUtil.Format(A82MovFchMov, "99/99/99"));
+			forbiddenHiddens.Add("MovNroFac", context.localUtil.Format( (decimal)(A3092MovNroFac), "ZZZZZZZZZZZ9"));
+			forbiddenHiddens.Add("PrvCodPrv", StringUtil.RTrim( context.localUtil.Format( A136PrvCodPrv, "")));
 			hsh = cgiGet( sPrefix + "hsh_78_" +  sGXChecksfl_idx );
 			// A mismatch between the posted hash and the recomputed one means the row's read-only
 			// values were altered on the client; the request is answered with 403 and GxWebError
@@ -68,7 +68,7 @@ namespace GeneXus.Programs {
 			}
 			wbStart = 184 ;
 			nGXsfl_184_idx = 1 ;
-			Grid5RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_184_idx), 4, 0), 4, "0");
+			sGXsfl_184_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_184_idx), 4, 0), 4, "0");
 			SetSchoolGridControlNames( ) ;
 			bGXsfl_184_Refreshing = true ;
 			Grid5Container.AddObjectProperty("GridName", "Grid5");
@@ -95,24 +95,24 @@ namespace GeneXus.Programs {
 				// becomes "AB%%%%%%%%" and acts as a prefix match; an empty filter becomes all '%'
 				// and matches every row.
 				lV31EscCodigo = StringUtil.PadR( StringUtil.RTrim( AV31EscCodigo), 10, "%");
-				lV32EscNomEsc = StringUtil.PadR( StringUtil.RTrim( EscapeNameFilter), 50, "%");
+				lV32EscNomEsc = StringUtil.PadR( StringUtil.RTrim( AV32EscNomEsc), 50, "%");
 				/* Using cursor H00V57 */
 				pr_default.execute(5, new Object[] {lV31EscCodigo, lV32EscNomEsc, GXPagingFrom3, GXPagingTo3});
 				nGXsfl_184_idx = 1 ;
-				Grid5RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_184_idx), 4, 0), 4, "0");
+				sGXsfl_184_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_184_idx), 4, 0), 4, "0");
 				SetSchoolGridControlNames( ) ;
 				// Rows are read until the cursor reports status 101 or a full page is produced, so
 				// at most subGrid5_fnc_Recordsperpage rows are rendered even though one more was
 				// requested.
 				while ( ( (pr_default.getStatus(5) != 101) ) && ( GRID5_nCurrentRecord < subGrid5_fnc_Recordsperpage( ) ) )
 				{
-					EscapeSiteLocation = H00V57_A2025EscSedUbi[0];
-					IsEscapeSiteNull = H00V57_n2025EscSedUbi[0];
-					EscapeName = H00V57_A1544EscNomEsc[0];
-					IsEscapeNameNull = H00V57_n1544EscNomEsc[0];
+					A2025EscSedUbi = H00V57_A2025EscSedUbi[0];
+					n2025EscSedUbi = H00V57_n2025EscSedUbi[0];
+					A1544EscNomEsc = H00V57_A1544EscNomEsc[0];
+					n1544EscNomEsc = H00V57_n1544EscNomEsc[0];
 					A1543EscCodigo = H00V57_A1543EscCodigo[0];
 					n1543EscCodigo = H00V57_n1543EscCodigo[0];
-					EscapeConsumption = H00V57_A321EscConEsc[0];
+					A321EscConEsc = H00V57_A321EscConEsc[0];
 					ProcessGrid5Row ();
 					pr_default.readNext(5);
 				}
@@ -138,9 +138,9 @@ namespace GeneXus.Programs {
 			forbiddenHiddens.Add("hshsalt", sPrefix + "hsh_184_" + sGXChecksfl_idx + "Wv0706");
 			// The fields and pictures here must match those hashed when Grid5 rows were sent; "@!"
 			// renders the name in upper case before hashing.
-			forbiddenHiddens.Add("EscConEsc", context.localUtil.Format( (decimal)(EscapeConsumption), "ZZZZZ9"));
+			forbiddenHiddens.Add("EscConEsc", context.localUtil.Format( (decimal)(A321EscConEsc), "ZZZZZ9"));
 			forbiddenHiddens.Add("EscCodigo", StringUtil.RTrim( context.localUtil.Format( A1543EscCodigo, "")));
-			forbiddenHiddens.Add("EscNomEsc", StringUtil.RTrim( context.localUtil.Format( EscapeName, "@!")));
+			forbiddenHiddens.Add("EscNomEsc", StringUtil.RTrim( context.localUtil.Format( A1544EscNomEsc, "@!")));
 			hsh = cgiGet( sPrefix + "hsh_184_" +  sGXChecksfl_idx );
 			if ( ! ( GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) ) )
 			{
@@ -163,7 +163,7 @@ namespace GeneXus.Programs {
 			}
 			wbStart = 151 ;
 			nGXsfl_151_idx = 1 ;
-			Grid3RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_151_idx), 4, 0), 4, "0");
+			sGXsfl_151_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_151_idx), 4, 0), 4, "0");
 			SetPersonGridControlNames( ) ;
 			bGXsfl_151_Refreshing = true ;
 			Grid3Container.AddObjectProperty("GridName", "Grid3");
@@ -183,19 +183,19 @@ namespace GeneXus.Programs {
 				GXPagingFrom4 = (int)(GRID3_nFirstRecordOnPage);
 				GXPagingTo4 = (int)(subGrid3_fnc_Recordsperpage( )+1);
 				lV24PerNumDoc = StringUtil.PadR( StringUtil.RTrim( AV24PerNumDoc), 15, "%");
-				personNameQuery = StringUtil.PadR( StringUtil.RTrim( PersonFullName2), 40, "%");
+				lV25PerNomCom = StringUtil.PadR( StringUtil.RTrim( AV25PerNomCom), 40, "%");
 				/* Using cursor H00V58 */
-				pr_default.execute(6, new Object[] {lV24PerNumDoc, personNameQuery, GXPagingFrom4, GXPagingTo4});
+				pr_default.execute(6, new Object[] {lV24PerNumDoc, lV25PerNomCom, GXPagingFrom4, GXPagingTo4});
 				nGXsfl_151_idx = 1 ;
-				Grid3RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_151_idx), 4, 0), 4, "0");
+				sGXsfl_151_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_151_idx), 4, 0), 4, "0");
 				SetPersonGridControlNames( ) ;
 				while ( ( (pr_default.getStatus(6) != 101) ) && ( GRID3_nCurrentRecord < subGrid3_fnc_Recordsperpage( ) ) )
 				{
-					PersonFullName = H00V58_A124PerNomCom[0];
-					IsPersonFullNameNull = H00V58_n124PerNomCom[0];
+					A124PerNomCom = H00V58_A124PerNomCom[0];
+					n124PerNomCom = H00V58_n124PerNomCom[0];
 					A141PerNumDoc = H00V58_A141PerNumDoc[0];
 					n141PerNumDoc = H00V58_n141PerNumDoc[0];
-					personConsecutive = H00V58_A122PerConPer[0];
+					A122PerConPer = H00V58_A122PerConPer[0];
 					ProcessGrid3Row ();
 					pr_default.readNext(6);
 				}
@@ -218,9 +218,9 @@ namespace GeneXus.Programs {
 			forbiddenHiddens.Add("hshsalt", sPrefix + "hsh_151_" + sGXChecksfl_idx + "Wv0706");
 			// These three person fields form the row hash of Grid3; adding or dropping one
 			// requires the same change where the hash is produced.
-			forbiddenHiddens.Add("PerConPer", context.localUtil.Format( (decimal)(personConsecutive), "ZZZZZ9"));
+			forbiddenHiddens.Add("PerConPer", context.localUtil.Format( (decimal)(A122PerConPer), "ZZZZZ9"));
 			forbiddenHiddens.Add("PerNumDoc", StringUtil.RTrim( context.localUtil.Format( A141PerNumDoc, "")));
-			forbiddenHiddens.Add("PerNomCom", StringUtil.RTrim( context.localUtil.Format( PersonFullName, "@!")));
+			forbiddenHiddens.Add("PerNomCom", StringUtil.RTrim( context.localUtil.Format( A124PerNomCom, "@!")));
 			hsh = cgiGet( sPrefix + "hsh_151_" +  sGXChecksfl_idx );
 			if ( ! ( GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) ) )
 			{
@@ -243,7 +243,7 @@ namespace GeneXus.Programs {
 			}
 			wbStart = 116 ;
 			nGXsfl_116_idx = 1 ;
-			Grid2RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_116_idx), 4, 0), 4, "0");
+			sGXsfl_116_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_116_idx), 4, 0), 4, "0");
 			InitGrid2RowControls( ) ;
 			bGXsfl_116_Refreshing = true ;
 			Grid2Container.AddObjectProperty("GridName", "Grid2");
@@ -265,38 +265,38 @@ namespace GeneXus.Programs {
 				lV19CodArtic = StringUtil.PadR( StringUtil.RTrim( AV19CodArtic), 15, "%");
 				// Unlike the other filters, the description gets one trailing '%' rather than
 				// padding to a width, so "TOR" becomes "TOR%" and an empty filter becomes "%".
-				AimDescriptionSearchPadded = StringUtil.Concat( StringUtil.RTrim( AimDescriptionSearch), "%", "");
+				lV23AiaDesAim = StringUtil.Concat( StringUtil.RTrim( AV23AiaDesAim), "%", "");
 				/* Using cursor H00V59 */
-				pr_default.execute(7, new Object[] {warehouseCode, lV19CodArtic, AimDescriptionSearchPadded, GXPagingFrom5, GXPagingTo5});
+				pr_default.execute(7, new Object[] {AV9AlmConAlm, lV19CodArtic, lV23AiaDesAim, GXPagingFrom5, GXPagingTo5});
 				nGXsfl_116_idx = 1 ;
-				Grid2RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_116_idx), 4, 0), 4, "0");
+				sGXsfl_116_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_116_idx), 4, 0), 4, "0");
 				InitGrid2RowControls( ) ;
 				while ( ( (pr_default.getStatus(7) != 101) ) && ( GRID2_nCurrentRecord < subGrid2_fnc_Recordsperpage( ) ) )
 				{
-					WarehouseName = H00V59_A86AiaAlmNom[0];
-					AimWarehouseNameIsNull = H00V59_n86AiaAlmNom[0];
-					WarehouseConsecutive = H00V59_A84AiaAlmCon[0];
-					AimWarehouseControlIsNull = H00V59_n84AiaAlmCon[0];
-					WarehouseCode = H00V59_A85AiaAlmCod[0];
-					AimWarehouseCodeIsNull = H00V59_n85AiaAlmCod[0];
+					A86AiaAlmNom = H00V59_A86AiaAlmNom[0];
+					n86AiaAlmNom = H00V59_n86AiaAlmNom[0];
+					A84AiaAlmCon = H00V59_A84AiaAlmCon[0];
+					n84AiaAlmCon = H00V59_n84AiaAlmCon[0];
+					A85AiaAlmCod = H00V59_A85AiaAlmCod[0];
+					n85AiaAlmCod = H00V59_n85AiaAlmCod[0];
 					A95AiaCanAct = H00V59_A95AiaCanAct[0];
 					n95AiaCanAct = H00V59_n95AiaCanAct[0];
-					AimDescription = H00V59_A89AiaDesAim[0];
-					AimDescriptionIsNull = H00V59_n89AiaDesAim[0];
-					AimCode2 = H00V59_A88AiACodAim[0];
-					AimCodeIsNull = H00V59_n88AiACodAim[0];
-					AimCode = H00V59_A87AiAConAim[0];
-					AimControlIsNull = H00V59_n87AiAConAim[0];
+					A89AiaDesAim = H00V59_A89AiaDesAim[0];
+					n89AiaDesAim = H00V59_n89AiaDesAim[0];
+					A88AiACodAim = H00V59_A88AiACodAim[0];
+					n88AiACodAim = H00V59_n88AiACodAim[0];
+					A87AiAConAim = H00V59_A87AiAConAim[0];
+					n87AiAConAim = H00V59_n87AiAConAim[0];
 					// These columns were already copied above; the second copy assigns the same
 					// values again and leaves the row content unchanged.
-					WarehouseName = H00V59_A86AiaAlmNom[0];
-					AimWarehouseNameIsNull = H00V59_n86AiaAlmNom[0];
-					WarehouseCode = H00V59_A85AiaAlmCod[0];
-					AimWarehouseCodeIsNull = H00V59_n85AiaAlmCod[0];
-					AimDescription = H00V59_A89AiaDesAim[0];
-					AimDescriptionIsNull = H00V59_n89AiaDesAim[0];
-					AimCode2 = H00V59_A88AiACodAim[0];
-					AimCodeIsNull = H00V59_n88AiACodAim[0];
+					A86AiaAlmNom = H00V59_A86AiaAlmNom[0];
+					n86AiaAlmNom = H00V59_n86AiaAlmNom[0];
+					A85AiaAlmCod = H00V59_A85AiaAlmCod[0];
+					n85AiaAlmCod = H00V59_n85AiaAlmCod[0];
+					A89AiaDesAim = H00V59_A89AiaDesAim[0];
+					n89AiaDesAim = H00V59_n89AiaDesAim[0];
+					A88AiACodAim = H00V59_A88AiACodAim[0];
+					n88AiACodAim = H00V59_n88AiACodAim[0];
 					ProcessGrid2Row ();
 					pr_default.readNext(7);
 				}
@@ -319,7 +319,7 @@ namespace GeneXus.Programs {
 			forbiddenHiddens.Add("hshsalt", sPrefix + "hsh_116_" + sGXChecksfl_idx + "Wv0706");
 			// Only the AiAConAim value is protected in Grid2 rows; the other article columns are
 			// not part of the hash and are not checked here.
-			forbiddenHiddens.Add("AiAConAim", context.localUtil.Format( (decimal)(AimCode), "ZZZZZ9"));
+			forbiddenHiddens.Add("AiAConAim", context.localUtil.Format( (decimal)(A87AiAConAim), "ZZZZZ9"));
 			hsh = cgiGet( sPrefix + "hsh_116_" +  sGXChecksfl_idx );
 			if ( ! ( GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) ) )
 			{
@@ -352,13 +352,13 @@ namespace GeneXus.Programs {
 			// filter values listed here and the arguments passed to execute must stay in step with
 			// the cursor definition.
 			pr_default.dynParam(8, new Object[]{ new Object[]{
-			                                     InvoiceNumber ,
-			                                     MovementInvoiceNumber ,
-			                                     AimDescription ,
+			                                     AV15MovNroFac ,
+			                                     A3092MovNroFac ,
+			                                     A89AiaDesAim ,
 			                                     AV13aimdesaim ,
-			                                     MovementDate ,
+			                                     A82MovFchMov ,
 			                                     AV14MovFchmov ,
-			                                     ProviderName ,
+			                                     A137PrvNomPrv ,
 			                                     AV17prvnomprv } ,
 			                                     new int[]{
 			                                     4, 4, 10, 7, 10, 7, 8, 10, 8, 7, 10, 7
@@ -369,7 +369,7 @@ namespace GeneXus.Programs {
 			lV13aimdesaim = StringUtil.Concat( StringUtil.RTrim( AV13aimdesaim), "%", "");
 			lV17prvnomprv = StringUtil.PadR( StringUtil.RTrim( AV17prvnomprv), 50, "%");
 			/* Using cursor H00V510 */
-			pr_default.execute(8, new Object[] {lV13aimdesaim, AV14MovFchmov, lV17prvnomprv, InvoiceNumber});
+			pr_default.execute(8, new Object[] {lV13aimdesaim, AV14MovFchmov, lV17prvnomprv, AV15MovNroFac});
 			GRID1_nRecordCount = H00V510_AGRID1_nRecordCount[0];
 			pr_default.close(8);
 			return (int)(GRID1_nRecordCount) ;
@@ -481,7 +481,7 @@ namespace GeneXus.Programs {
 			// The filters are rebuilt here from the same fields and widths as the Grid5 page
 			// query, so the count covers the same rows.
 			lV31EscCodigo = StringUtil.PadR( StringUtil.RTrim( AV31EscCodigo), 10, "%");
-			lV32EscNomEsc = StringUtil.PadR( StringUtil.RTrim( EscapeNameFilter), 50, "%");
+			lV32EscNomEsc = StringUtil.PadR( StringUtil.RTrim( AV32EscNomEsc), 50, "%");
 			/* Using cursor H00V511 */
 			pr_default.execute(9, new Object[] {lV31EscCodigo, lV32EscNomEsc});
 			GRID5_nRecordCount = H00V511_AGRID5_nRecordCount[0];
@@ -579,9 +579,9 @@ namespace GeneXus.Programs {
 		protected int subGrid3_fnc_Recordcount( )
 		{
 			lV24PerNumDoc = StringUtil.PadR( StringUtil.RTrim( AV24PerNumDoc), 15, "%");
-			personNameQuery = StringUtil.PadR( StringUtil.RTrim( PersonFullName2), 40, "%");
+			lV25PerNomCom = StringUtil.PadR( StringUtil.RTrim( AV25PerNomCom), 40, "%");
 			/* Using cursor H00V512 */
-			pr_default.execute(10, new Object[] {lV24PerNumDoc, personNameQuery});
+			pr_default.execute(10, new Object[] {lV24PerNumDoc, lV25PerNomCom});
 			GRID3_nRecordCount = H00V512_AGRID3_nRecordCount[0];
 			pr_default.close(10);
 			return (int)(GRID3_nRecordCount) ;

@@ -36,19 +36,19 @@ public partial class wv0706 : GXWebComponent, IRequiresSessionState
       // request.
       context.wbGlbDoneStart = 1;
       nDoneStart = 1;
-      EventName = cgiGet( "_EventName");
+      sXEvt = cgiGet( "_EventName");
       // Posted values are read back only on a POST to a component that was not just created. A
       // first load or a GET runs dynload_actions instead.
       if ( ! GetJustCreated( ) && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) )
       {
          // Row counts and first-record offsets come back from hidden fields, so paging resumes
          // where the client left it. A missing field reads as zero.
-         Grid1RowCount = (int)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_GXsfl_78"), ",", "."));
-         Grid2RowCount = (int)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_GXsfl_116"), ",", "."));
-         Grid3RowCount = (int)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_GXsfl_151"), ",", "."));
-         Grid5RowCount = (int)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_GXsfl_184"), ",", "."));
+         nRC_GXsfl_78 = (int)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_GXsfl_78"), ",", "."));
+         nRC_GXsfl_116 = (int)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_GXsfl_116"), ",", "."));
+         nRC_GXsfl_151 = (int)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_GXsfl_151"), ",", "."));
+         nRC_GXsfl_184 = (int)(context.localUtil.CToN( cgiGet( sPrefix+"nRC_GXsfl_184"), ",", "."));
          wcpOAV8usucod = cgiGet( sPrefix+"wcpOAV8usucod");
-         PreviousWarehouseControl = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9AlmConAlm"), ",", "."));
+         wcpOAV9AlmConAlm = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9AlmConAlm"), ",", "."));
          GRID1_nFirstRecordOnPage = (long)(context.localUtil.CToN( cgiGet( sPrefix+"GRID1_nFirstRecordOnPage"), ",", "."));
          GRID2_nFirstRecordOnPage = (long)(context.localUtil.CToN( cgiGet( sPrefix+"GRID2_nFirstRecordOnPage"), ",", "."));
          GRID3_nFirstRecordOnPage = (long)(context.localUtil.CToN( cgiGet( sPrefix+"GRID3_nFirstRecordOnPage"), ",", "."));
@@ -82,8 +82,8 @@ public partial class wv0706 : GXWebComponent, IRequiresSessionState
          AssignAttri(sPrefix, false, "AV6RepCodSub", StringUtil.LTrimStr( (decimal)(AV6RepCodSub), 4, 0));
          dynavRepcodrep.Name = dynavRepcodrep_Internalname;
          dynavRepcodrep.CurrentValue = cgiGet( dynavRepcodrep_Internalname);
-         reportCode = cgiGet( dynavRepcodrep_Internalname);
-         AssignAttri(sPrefix, false, "AV7RepCodRep", reportCode);
+         AV7RepCodRep = cgiGet( dynavRepcodrep_Internalname);
+         AssignAttri(sPrefix, false, "AV7RepCodRep", AV7RepCodRep);
          // A date that fails validation adds a message and moves focus to the field. It also sets
          // wbErr and stores DateTime.MinValue, so later steps never see the unparsed text.
          if ( context.localUtil.VCDate( cgiGet( edtavFechai_Internalname), 2) == 0 )
@@ -116,8 +116,8 @@ public partial class wv0706 : GXWebComponent, IRequiresSessionState
          }
          dynavFamgrucon.Name = dynavFamgrucon_Internalname;
          dynavFamgrucon.CurrentValue = cgiGet( dynavFamgrucon_Internalname);
-         FamilyGroupCode = (int)(NumberUtil.Val( cgiGet( dynavFamgrucon_Internalname), "."));
-         AssignAttri(sPrefix, false, "AV20FamGruCon", StringUtil.LTrimStr( (decimal)(FamilyGroupCode), 6, 0));
+         AV20FamGruCon = (int)(NumberUtil.Val( cgiGet( dynavFamgrucon_Internalname), "."));
+         AssignAttri(sPrefix, false, "AV20FamGruCon", StringUtil.LTrimStr( (decimal)(AV20FamGruCon), 6, 0));
          if ( context.localUtil.VCDate( cgiGet( edtavMovfchmov_Internalname), 2) == 0 )
          {
             GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Mov Fchmov"}), 1, "vMOVFCHMOV");
@@ -140,13 +140,13 @@ public partial class wv0706 : GXWebComponent, IRequiresSessionState
             GX_FocusControl = edtavMovnrofac_Internalname;
             AssignAttri(sPrefix, false, "GX_FocusControl", GX_FocusControl);
             wbErr = true;
-            InvoiceNumber = 0;
-            AssignAttri(sPrefix, false, "AV15MovNroFac", StringUtil.LTrimStr( (decimal)(InvoiceNumber), 12, 0));
+            AV15MovNroFac = 0;
+            AssignAttri(sPrefix, false, "AV15MovNroFac", StringUtil.LTrimStr( (decimal)(AV15MovNroFac), 12, 0));
          }
          else
          {
-            InvoiceNumber = (long)(context.localUtil.CToN( cgiGet( edtavMovnrofac_Internalname), ",", "."));
-            AssignAttri(sPrefix, false, "AV15MovNroFac", StringUtil.LTrimStr( (decimal)(InvoiceNumber), 12, 0));
+            AV15MovNroFac = (long)(context.localUtil.CToN( cgiGet( edtavMovnrofac_Internalname), ",", "."));
+            AssignAttri(sPrefix, false, "AV15MovNroFac", StringUtil.LTrimStr( (decimal)(AV15MovNroFac), 12, 0));
          }
          // Text filters are uppercased here, and the hidden-field checks below compare against
          // these uppercased values.
@@ -156,21 +156,21 @@ public partial class wv0706 : GXWebComponent, IRequiresSessionState
          AssignAttri(sPrefix, false, "AV13aimdesaim", AV13aimdesaim);
          AV19CodArtic = cgiGet( edtavCodartic_Internalname);
          AssignAttri(sPrefix, false, "AV19CodArtic", AV19CodArtic);
-         AimDescriptionSearch = StringUtil.Upper( cgiGet( edtavAiadesaim_Internalname));
-         AssignAttri(sPrefix, false, "AV23AiaDesAim", AimDescriptionSearch);
+         AV23AiaDesAim = StringUtil.Upper( cgiGet( edtavAiadesaim_Internalname));
+         AssignAttri(sPrefix, false, "AV23AiaDesAim", AV23AiaDesAim);
          AV24PerNumDoc = cgiGet( edtavPernumdoc_Internalname);
          AssignAttri(sPrefix, false, "AV24PerNumDoc", AV24PerNumDoc);
-         PersonFullName2 = StringUtil.Upper( cgiGet( edtavPernomcom_Internalname));
-         AssignAttri(sPrefix, false, "AV25PerNomCom", PersonFullName2);
+         AV25PerNomCom = StringUtil.Upper( cgiGet( edtavPernomcom_Internalname));
+         AssignAttri(sPrefix, false, "AV25PerNomCom", AV25PerNomCom);
          AV31EscCodigo = cgiGet( edtavEsccodigo_Internalname);
          AssignAttri(sPrefix, false, "AV31EscCodigo", AV31EscCodigo);
-         EscapeNameFilter = StringUtil.Upper( cgiGet( edtavEscnomesc_Internalname));
-         AssignAttri(sPrefix, false, "AV32EscNomEsc", EscapeNameFilter);
+         AV32EscNomEsc = StringUtil.Upper( cgiGet( edtavEscnomesc_Internalname));
+         AssignAttri(sPrefix, false, "AV32EscNomEsc", AV32EscNomEsc);
          /* Read saved values. */
          nGXsfl_78_idx = (int)(context.localUtil.CToN( cgiGet( subGrid1_Internalname+"_ROW"), ",", "."));
          // The row index is left-padded to four digits, for example 7 becomes "0007". This suffix
          // forms the control names of that row.
-         Grid1RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_78_idx), 4, 0), 4, "0");
+         sGXsfl_78_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_78_idx), 4, 0), 4, "0");
          SetGridRowControlNames( ) ;
          // A row index above zero means the post came from a row of this list. Only then are the
          // row's cells read back.
@@ -178,26 +178,26 @@ public partial class wv0706 : GXWebComponent, IRequiresSessionState
          {
             A3093MovNroRem = (int)(context.localUtil.CToN( cgiGet( edtMovNroRem_Internalname), ",", "."));
             n3093MovNroRem = false;
-            MovementPurchaseOrder = (int)(context.localUtil.CToN( cgiGet( edtMovOrdCom_Internalname), ",", "."));
-            IsMovementOrderNull = false;
-            MovementTypeCombo.Name = cmbMovTipMov_Internalname;
-            MovementTypeCombo.CurrentValue = cgiGet( cmbMovTipMov_Internalname);
-            MovementType = cgiGet( cmbMovTipMov_Internalname);
-            IsMovementTypeNull = false;
-            WarehouseConsecutive = (int)(context.localUtil.CToN( cgiGet( edtAiaAlmCon_Internalname), ",", "."));
-            AimWarehouseControlIsNull = false;
-            MovementDate = context.localUtil.CToD( cgiGet( edtMovFchMov_Internalname), 2);
-            IsMovementDateNull = false;
-            MovementInvoiceNumber = (long)(context.localUtil.CToN( cgiGet( edtMovNroFac_Internalname), ",", "."));
-            IsMovementInvoiceNull = false;
-            ProviderCode = cgiGet( edtPrvCodPrv_Internalname);
-            IsProviderCodeNull = false;
-            ProviderName = StringUtil.Upper( cgiGet( edtPrvNomPrv_Internalname));
-            IsProviderNameNull = false;
-            AimCode2 = cgiGet( edtAiACodAim_Internalname);
-            AimCodeIsNull = false;
-            AimDescription = StringUtil.Upper( cgiGet( edtAiaDesAim_Internalname));
-            AimDescriptionIsNull = false;
+            A3091MovOrdCom = (int)(context.localUtil.CToN( cgiGet( edtMovOrdCom_Internalname), ",", "."));
+            n3091MovOrdCom = false;
+            cmbMovTipMov.Name = cmbMovTipMov_Internalname;
+            cmbMovTipMov.CurrentValue = cgiGet( cmbMovTipMov_Internalname);
+            A81MovTipMov = cgiGet( cmbMovTipMov_Internalname);
+            n81MovTipMov = false;
+            A84AiaAlmCon = (int)(context.localUtil.CToN( cgiGet( edtAiaAlmCon_Internalname), ",", "."));
+            n84AiaAlmCon = false;
+            A82MovFchMov = context.localUtil.CToD( cgiGet( edtMovFchMov_Internalname), 2);
+            n82MovFchMov = false;
+            A3092MovNroFac = (long)(context.localUtil.CToN( cgiGet( edtMovNroFac_Internalname), ",", "."));
+            n3092MovNroFac = false;
+            A136PrvCodPrv = cgiGet( edtPrvCodPrv_Internalname);
+            n136PrvCodPrv = false;
+            A137PrvNomPrv = StringUtil.Upper( cgiGet( edtPrvNomPrv_Internalname));
+            n137PrvNomPrv = false;
+            A88AiACodAim = cgiGet( edtAiACodAim_Internalname);
+            n88AiACodAim = false;
+            A89AiaDesAim = StringUtil.Upper( cgiGet( edtAiaDesAim_Internalname));
+            n89AiaDesAim = false;
             OldPrincipal = cgiGet( sPrefix+"W0044");
             if ( StringUtil.RTrim( WebComp_Principal_Component) == "" && StringUtil.RTrim( OldPrincipal) != "" )
             {
@@ -218,68 +218,68 @@ public partial class wv0706 : GXWebComponent, IRequiresSessionState
             }
             // Each row is checked before going on. A non-zero GxWebError stops the whole read, and
             // later lists are not read.
-            CheckSecurityRowV578( Grid1RowIndexText) ;
+            CheckSecurityRowV578( sGXsfl_78_idx) ;
             if ( GxWebError != 0 )
             {
                return  ;
             }
          }
          nGXsfl_116_idx = (int)(context.localUtil.CToN( cgiGet( subGrid2_Internalname+"_ROW"), ",", "."));
-         Grid2RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_116_idx), 4, 0), 4, "0");
+         sGXsfl_116_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_116_idx), 4, 0), 4, "0");
          InitGrid2RowControls( ) ;
          if ( nGXsfl_116_idx > 0 )
          {
-            AimCode = (int)(context.localUtil.CToN( cgiGet( edtAiAConAim_Internalname), ",", "."));
-            AimControlIsNull = false;
-            AimCode2 = cgiGet( edtAiACodAim_Internalname);
-            AimCodeIsNull = false;
-            AimDescription = StringUtil.Upper( cgiGet( edtAiaDesAim_Internalname));
-            AimDescriptionIsNull = false;
+            A87AiAConAim = (int)(context.localUtil.CToN( cgiGet( edtAiAConAim_Internalname), ",", "."));
+            n87AiAConAim = false;
+            A88AiACodAim = cgiGet( edtAiACodAim_Internalname);
+            n88AiACodAim = false;
+            A89AiaDesAim = StringUtil.Upper( cgiGet( edtAiaDesAim_Internalname));
+            n89AiaDesAim = false;
             A95AiaCanAct = (int)(context.localUtil.CToN( cgiGet( edtAiaCanAct_Internalname), ",", "."));
             n95AiaCanAct = false;
-            WarehouseCode = cgiGet( edtAiaAlmCod_Internalname);
-            AimWarehouseCodeIsNull = false;
-            WarehouseConsecutive = (int)(context.localUtil.CToN( cgiGet( edtAiaAlmCon_Internalname), ",", "."));
-            AimWarehouseControlIsNull = false;
-            WarehouseName = StringUtil.Upper( cgiGet( edtAiaAlmNom_Internalname));
-            AimWarehouseNameIsNull = false;
-            CheckSecurityRowV5116( Grid2RowIndexText) ;
+            A85AiaAlmCod = cgiGet( edtAiaAlmCod_Internalname);
+            n85AiaAlmCod = false;
+            A84AiaAlmCon = (int)(context.localUtil.CToN( cgiGet( edtAiaAlmCon_Internalname), ",", "."));
+            n84AiaAlmCon = false;
+            A86AiaAlmNom = StringUtil.Upper( cgiGet( edtAiaAlmNom_Internalname));
+            n86AiaAlmNom = false;
+            CheckSecurityRowV5116( sGXsfl_116_idx) ;
             if ( GxWebError != 0 )
             {
                return  ;
             }
          }
          nGXsfl_151_idx = (int)(context.localUtil.CToN( cgiGet( subGrid3_Internalname+"_ROW"), ",", "."));
-         Grid3RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_151_idx), 4, 0), 4, "0");
+         sGXsfl_151_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_151_idx), 4, 0), 4, "0");
          SetPersonGridControlNames( ) ;
          if ( nGXsfl_151_idx > 0 )
          {
-            personConsecutive = (int)(context.localUtil.CToN( cgiGet( edtPerConPer_Internalname), ",", "."));
+            A122PerConPer = (int)(context.localUtil.CToN( cgiGet( edtPerConPer_Internalname), ",", "."));
             A141PerNumDoc = cgiGet( edtPerNumDoc_Internalname);
             n141PerNumDoc = false;
-            PersonFullName = StringUtil.Upper( cgiGet( edtPerNomCom_Internalname));
-            IsPersonFullNameNull = false;
-            CheckSecurityRowV5151( Grid3RowIndexText) ;
+            A124PerNomCom = StringUtil.Upper( cgiGet( edtPerNomCom_Internalname));
+            n124PerNomCom = false;
+            CheckSecurityRowV5151( sGXsfl_151_idx) ;
             if ( GxWebError != 0 )
             {
                return  ;
             }
          }
          nGXsfl_184_idx = (int)(context.localUtil.CToN( cgiGet( subGrid5_Internalname+"_ROW"), ",", "."));
-         Grid5RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_184_idx), 4, 0), 4, "0");
+         sGXsfl_184_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_184_idx), 4, 0), 4, "0");
          SetSchoolGridControlNames( ) ;
          if ( nGXsfl_184_idx > 0 )
          {
-            EscapeConsumption = (int)(context.localUtil.CToN( cgiGet( edtEscConEsc_Internalname), ",", "."));
+            A321EscConEsc = (int)(context.localUtil.CToN( cgiGet( edtEscConEsc_Internalname), ",", "."));
             A1543EscCodigo = cgiGet( edtEscCodigo_Internalname);
             n1543EscCodigo = false;
-            EscapeName = StringUtil.Upper( cgiGet( edtEscNomEsc_Internalname));
-            IsEscapeNameNull = false;
-            EscapeSiteCombo.Name = dynEscSedUbi_Internalname;
-            EscapeSiteCombo.CurrentValue = cgiGet( dynEscSedUbi_Internalname);
-            EscapeSiteLocation = (int)(NumberUtil.Val( cgiGet( dynEscSedUbi_Internalname), "."));
-            IsEscapeSiteNull = false;
-            CheckSecurityRowV5184( Grid5RowIndexText) ;
+            A1544EscNomEsc = StringUtil.Upper( cgiGet( edtEscNomEsc_Internalname));
+            n1544EscNomEsc = false;
+            dynEscSedUbi.Name = dynEscSedUbi_Internalname;
+            dynEscSedUbi.CurrentValue = cgiGet( dynEscSedUbi_Internalname);
+            A2025EscSedUbi = (int)(NumberUtil.Val( cgiGet( dynEscSedUbi_Internalname), "."));
+            n2025EscSedUbi = false;
+            CheckSecurityRowV5184( sGXsfl_184_idx) ;
             if ( GxWebError != 0 )
             {
                return  ;
@@ -291,7 +291,7 @@ public partial class wv0706 : GXWebComponent, IRequiresSessionState
          {
             GRID2_nFirstRecordOnPage = 0;
          }
-         if ( ! ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vAIADESAIM"), AimDescriptionSearch) == 0 ) )
+         if ( ! ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vAIADESAIM"), AV23AiaDesAim) == 0 ) )
          {
             GRID2_nFirstRecordOnPage = 0;
          }
@@ -299,7 +299,7 @@ public partial class wv0706 : GXWebComponent, IRequiresSessionState
          {
             GRID3_nFirstRecordOnPage = 0;
          }
-         if ( ! ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vPERNOMCOM"), PersonFullName2) == 0 ) )
+         if ( ! ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vPERNOMCOM"), AV25PerNomCom) == 0 ) )
          {
             GRID3_nFirstRecordOnPage = 0;
          }
@@ -307,7 +307,7 @@ public partial class wv0706 : GXWebComponent, IRequiresSessionState
          {
             GRID5_nFirstRecordOnPage = 0;
          }
-         if ( ! ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vESCNOMESC"), EscapeNameFilter) == 0 ) )
+         if ( ! ( StringUtil.StrCmp(cgiGet( sPrefix+"GXH_vESCNOMESC"), AV32EscNomEsc) == 0 ) )
          {
             GRID5_nFirstRecordOnPage = 0;
          }
@@ -321,7 +321,7 @@ public partial class wv0706 : GXWebComponent, IRequiresSessionState
          {
             GRID1_nFirstRecordOnPage = 0;
          }
-         if ( ! ( context.localUtil.CToN( cgiGet( sPrefix+"GXH_vMOVNROFAC"), ",", ".") == InvoiceNumber ) )
+         if ( ! ( context.localUtil.CToN( cgiGet( sPrefix+"GXH_vMOVNROFAC"), ",", ".") == AV15MovNroFac ) )
          {
             GRID1_nFirstRecordOnPage = 0;
          }
@@ -348,9 +348,9 @@ public partial class wv0706 : GXWebComponent, IRequiresSessionState
    protected int subGrid2_fnc_Recordcount( )
    {
       lV19CodArtic = StringUtil.PadR( StringUtil.RTrim( AV19CodArtic), 15, "%");
-      AimDescriptionSearchPadded = StringUtil.Concat( StringUtil.RTrim( AimDescriptionSearch), "%", "");
+      lV23AiaDesAim = StringUtil.Concat( StringUtil.RTrim( AV23AiaDesAim), "%", "");
       /* Using cursor H00V513 */
-      pr_default.execute(11, new Object[] {warehouseCode, lV19CodArtic, AimDescriptionSearchPadded});
+      pr_default.execute(11, new Object[] {AV9AlmConAlm, lV19CodArtic, lV23AiaDesAim});
       // The count cursor returns one row, and its first element is the total.
       GRID2_nRecordCount = H00V513_AGRID2_nRecordCount[0] ;
       pr_default.close(11);

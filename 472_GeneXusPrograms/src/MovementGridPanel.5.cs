@@ -33,7 +33,7 @@ namespace GeneXus.Programs {
 			// method before any link is built or the window opens.
 			ApplyReportVisibility ();
 			if (returnInSub) return;
-			if ( StringUtil.StrCmp(reportCode, "RRFR009") == 0 )
+			if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR009") == 0 )
 			{
 				// Every branch fetches the site key right before encrypting, so each link is
 				// always signed with the current site key.
@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
 				// The page name is part of the checksummed text, so a link checks out only on the
 				// page it was built for. Renaming the page on one side only would make the link
 				// fail.
-				GXEncryptionTmp = "arrfr009.aspx"+UrlEncode(""+warehouseCode);
+				GXEncryptionTmp = "arrfr009.aspx"+UrlEncode(""+AV9AlmConAlm);
 				// The query string is the page name plus the encoded parameters plus a
 				// six-character checksum, all encrypted with the site key. Changing the checksum
 				// length or the key on one side only would make the target page reject the link.
@@ -50,81 +50,81 @@ namespace GeneXus.Programs {
 				// method, or the popup opens the old link.
 				ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR010") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR010") == 0 )
 			{
 				GXKey = Crypto.GetSiteKey( );
-				GXEncryptionTmp = "arrfr010.aspx"+UrlEncode(""+warehouseCode);
+				GXEncryptionTmp = "arrfr010.aspx"+UrlEncode(""+AV9AlmConAlm);
 				Innewwindow1_Target = formatLink("arrfr010.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 				ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR011") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR011") == 0 )
 			{
 				GXKey = Crypto.GetSiteKey( );
-				GXEncryptionTmp = "arrfr011.aspx"+UrlEncode(""+warehouseCode);
+				GXEncryptionTmp = "arrfr011.aspx"+UrlEncode(""+AV9AlmConAlm);
 				Innewwindow1_Target = formatLink("arrfr011.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 				ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR012") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR012") == 0 )
 			{
 				GXKey = Crypto.GetSiteKey( );
-				GXEncryptionTmp = "arrfr012.aspx"+UrlEncode(""+warehouseCode);
+				GXEncryptionTmp = "arrfr012.aspx"+UrlEncode(""+AV9AlmConAlm);
 				Innewwindow1_Target = formatLink("arrfr012.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 				ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR013") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR013") == 0 )
 			{
 				GXKey = Crypto.GetSiteKey( );
-				GXEncryptionTmp = "arrfr013.aspx"+UrlEncode(""+warehouseCode);
+				GXEncryptionTmp = "arrfr013.aspx"+UrlEncode(""+AV9AlmConAlm);
 				Innewwindow1_Target = formatLink("arrfr013.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 				ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR014") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR014") == 0 )
 			{
 				GXKey = Crypto.GetSiteKey( );
-				GXEncryptionTmp = "arrfr014.aspx"+UrlEncode(""+warehouseCode);
+				GXEncryptionTmp = "arrfr014.aspx"+UrlEncode(""+AV9AlmConAlm);
 				Innewwindow1_Target = formatLink("arrfr014.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 				ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR030") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR030") == 0 )
 			{
 				GXKey = Crypto.GetSiteKey( );
 				// Parameters are comma-separated and read by position, so their order must match
 				// the receiving page. The leading literal is a fixed first argument for that page,
 				// and the dates go through FormatDateParm so they reach it in the parameter
 				// format.
-				GXEncryptionTmp = "arrfr0301.aspx" + UrlEncode(StringUtil.RTrim("3")) + "," + UrlEncode(""+warehouseCode) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
+				GXEncryptionTmp = "arrfr0301.aspx" + UrlEncode(StringUtil.RTrim("3")) + "," + UrlEncode(""+AV9AlmConAlm) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
 				Innewwindow1_Target = formatLink("arrfr0301.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 				ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR026") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR026") == 0 )
 			{
 				GXKey = Crypto.GetSiteKey( );
-				GXEncryptionTmp = "arrfr026.aspx" + UrlEncode(StringUtil.RTrim("7")) + "," + UrlEncode(""+warehouseCode) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
+				GXEncryptionTmp = "arrfr026.aspx" + UrlEncode(StringUtil.RTrim("7")) + "," + UrlEncode(""+AV9AlmConAlm) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
 				Innewwindow1_Target = formatLink("arrfr026.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 				ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR025") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR025") == 0 )
 			{
 				GXKey = Crypto.GetSiteKey( );
-				GXEncryptionTmp = "arrfr025.aspx" + UrlEncode(StringUtil.RTrim("6")) + "," + UrlEncode(""+warehouseCode) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
+				GXEncryptionTmp = "arrfr025.aspx" + UrlEncode(StringUtil.RTrim("6")) + "," + UrlEncode(""+AV9AlmConAlm) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
 				Innewwindow1_Target = formatLink("arrfr025.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 				ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR023") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR023") == 0 )
 			{
 				GXKey = Crypto.GetSiteKey( );
-				GXEncryptionTmp = "arrfr023.aspx" + UrlEncode(StringUtil.RTrim("5")) + "," + UrlEncode(""+warehouseCode) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
+				GXEncryptionTmp = "arrfr023.aspx" + UrlEncode(StringUtil.RTrim("5")) + "," + UrlEncode(""+AV9AlmConAlm) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
 				Innewwindow1_Target = formatLink("arrfr023.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 				ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR018") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR018") == 0 )
 			{
 				GXKey = Crypto.GetSiteKey( );
-				GXEncryptionTmp = "arrfr018.aspx" + UrlEncode(StringUtil.RTrim("4")) + "," + UrlEncode(""+warehouseCode) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
+				GXEncryptionTmp = "arrfr018.aspx" + UrlEncode(StringUtil.RTrim("4")) + "," + UrlEncode(""+AV9AlmConAlm) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
 				Innewwindow1_Target = formatLink("arrfr018.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 				ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR015") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR015") == 0 )
 			{
 				GXKey = Crypto.GetSiteKey( );
 				// This report takes only a fixed literal argument and no selection from the
@@ -133,24 +133,24 @@ namespace GeneXus.Programs {
 				Innewwindow1_Target = formatLink("arrfr015.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 				ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR021") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR021") == 0 )
 			{
 				GXKey = Crypto.GetSiteKey( );
 				GXEncryptionTmp = "arrfr021.aspx"+UrlEncode(StringUtil.RTrim("2"));
 				Innewwindow1_Target = formatLink("arrfr021.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 				ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR007") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR007") == 0 )
 			{
 				// A zero invoice number is read as no row being selected. The user gets a warning
 				// instead of a link, and the target keeps its earlier value.
-				if ( (MovementInvoiceNumber != 0) )
+				if ( (A3092MovNroFac != 0) )
 				{
 					GXKey = Crypto.GetSiteKey( );
 					// The remission number and provider code come from the current row's
 					// attributes. They are only meaningful when a row is selected, which the check
 					// above ensures.
-					GXEncryptionTmp = "arrfr007.aspx" + UrlEncode(""+MovementInvoiceNumber) + "," + UrlEncode(""+A3093MovNroRem) + "," + UrlEncode(""+MovementPurchaseOrder) + "," + UrlEncode(StringUtil.RTrim(ProviderCode)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(MovementDate)) + "," + UrlEncode(""+warehouseCode);
+					GXEncryptionTmp = "arrfr007.aspx" + UrlEncode(""+A3092MovNroFac) + "," + UrlEncode(""+A3093MovNroRem) + "," + UrlEncode(""+A3091MovOrdCom) + "," + UrlEncode(StringUtil.RTrim(A136PrvCodPrv)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(A82MovFchMov)) + "," + UrlEncode(""+AV9AlmConAlm);
 					Innewwindow1_Target = formatLink("arrfr007.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 					ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 				}
@@ -159,11 +159,11 @@ namespace GeneXus.Programs {
 					GX_msglist.addItem("Seleccione un registro");
 				}
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR008") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR008") == 0 )
 			{
-				// Zero in AimCode means no item is selected. The same guard protects RRFR020,
+				// Zero in A87AiAConAim means no item is selected. The same guard protects RRFR020,
 				// RRFR024, RRFR022 and RRFR038.
-				if ( (0==AimCode) )
+				if ( (0==A87AiAConAim) )
 				{
 					GX_msglist.addItem("Seleccione un registro");
 				}
@@ -172,56 +172,56 @@ namespace GeneXus.Programs {
 					GXKey = Crypto.GetSiteKey( );
 					// Unlike the date-range reports above, here the warehouse comes first and the
 					// literal comes third. Each report's own order must be kept.
-					GXEncryptionTmp = "arrfr008.aspx" + UrlEncode(""+warehouseCode) + "," + UrlEncode(""+AimCode) + "," + UrlEncode(StringUtil.RTrim("1")) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
+					GXEncryptionTmp = "arrfr008.aspx" + UrlEncode(""+AV9AlmConAlm) + "," + UrlEncode(""+A87AiAConAim) + "," + UrlEncode(StringUtil.RTrim("1")) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
 					Innewwindow1_Target = formatLink("arrfr008.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 					ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 				}
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR020") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR020") == 0 )
 			{
-				if ( (0==AimCode) )
+				if ( (0==A87AiAConAim) )
 				{
 					GX_msglist.addItem("Seleccione un registro");
 				}
 				else
 				{
 					GXKey = Crypto.GetSiteKey( );
-					GXEncryptionTmp = "arrfr020.aspx" + UrlEncode(""+warehouseCode) + "," + UrlEncode(""+AimCode) + "," + UrlEncode(StringUtil.RTrim("4")) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
+					GXEncryptionTmp = "arrfr020.aspx" + UrlEncode(""+AV9AlmConAlm) + "," + UrlEncode(""+A87AiAConAim) + "," + UrlEncode(StringUtil.RTrim("4")) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
 					Innewwindow1_Target = formatLink("arrfr020.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 					ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 				}
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR019") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR019") == 0 )
 			{
-				// Zero in personConsecutive means no person is selected, so the document number
+				// Zero in A122PerConPer means no person is selected, so the document number
 				// and name below would not belong to a chosen row.
-				if ( (0==personConsecutive) )
+				if ( (0==A122PerConPer) )
 				{
 					GX_msglist.addItem("Seleccione un registro");
 				}
 				else
 				{
 					GXKey = Crypto.GetSiteKey( );
-					GXEncryptionTmp = "arrfr019.aspx" + UrlEncode(""+personConsecutive) + "," + UrlEncode(StringUtil.RTrim(A141PerNumDoc)) + "," + UrlEncode(StringUtil.RTrim(PersonFullName)) + "," + UrlEncode(""+warehouseCode) + "," + UrlEncode(StringUtil.RTrim("4")) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
+					GXEncryptionTmp = "arrfr019.aspx" + UrlEncode(""+A122PerConPer) + "," + UrlEncode(StringUtil.RTrim(A141PerNumDoc)) + "," + UrlEncode(StringUtil.RTrim(A124PerNomCom)) + "," + UrlEncode(""+AV9AlmConAlm) + "," + UrlEncode(StringUtil.RTrim("4")) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
 					Innewwindow1_Target = formatLink("arrfr019.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 					ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 				}
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR024") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR024") == 0 )
 			{
-				if ( (0==AimCode) )
+				if ( (0==A87AiAConAim) )
 				{
 					GX_msglist.addItem("Seleccione un registro");
 				}
 				else
 				{
 					GXKey = Crypto.GetSiteKey( );
-					GXEncryptionTmp = "arrfr024.aspx" + UrlEncode(""+warehouseCode) + "," + UrlEncode(""+AimCode) + "," + UrlEncode(StringUtil.RTrim("5")) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
+					GXEncryptionTmp = "arrfr024.aspx" + UrlEncode(""+AV9AlmConAlm) + "," + UrlEncode(""+A87AiAConAim) + "," + UrlEncode(StringUtil.RTrim("5")) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF));
 					Innewwindow1_Target = formatLink("arrfr024.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 					ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 				}
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR027") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR027") == 0 )
 			{
 				// The embedded component is only created when a different one is loaded, so
 				// repeated clicks reuse the existing instance.
@@ -242,7 +242,7 @@ namespace GeneXus.Programs {
 				// component to the warehouse variable, so it follows the current selection.
 				if ( StringUtil.Len( WebComp_Principal_Component) != 0 )
 				{
-					WebComp_Principal.componentprepare(new Object[] {(string)sPrefix+"W0044",(string)"",(string)AV8usucod,(int)warehouseCode});
+					WebComp_Principal.componentprepare(new Object[] {(string)sPrefix+"W0044",(string)"",(string)AV8usucod,(int)AV9AlmConAlm});
 					WebComp_Principal.componentbind(new Object[] {(string)"",(string)sPrefix+"vALMCONALM"});
 				}
 				// Visibility is applied again after loading the component so that the screen
@@ -250,82 +250,82 @@ namespace GeneXus.Programs {
 				ApplyReportVisibility ();
 				if (returnInSub) return;
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR031") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR031") == 0 )
 			{
-				// Zero in FamilyGroupCode means no family is selected, so the report is not
+				// Zero in AV20FamGruCon means no family is selected, so the report is not
 				// linked.
-				if ( (0==FamilyGroupCode) )
+				if ( (0==AV20FamGruCon) )
 				{
 					GX_msglist.addItem("Debe seleccionar La Familia");
 				}
 				else
 				{
 					GXKey = Crypto.GetSiteKey( );
-					GXEncryptionTmp = "arrfr031.aspx"+UrlEncode(""+warehouseCode)+","+UrlEncode(""+FamilyGroupCode);
+					GXEncryptionTmp = "arrfr031.aspx"+UrlEncode(""+AV9AlmConAlm)+","+UrlEncode(""+AV20FamGruCon);
 					Innewwindow1_Target = formatLink("arrfr031.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 					ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 				}
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR016") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR016") == 0 )
 			{
-				// Zero in EscapeConsumption means no scenario is selected.
-				if ( (0==EscapeConsumption) )
+				// Zero in A321EscConEsc means no scenario is selected.
+				if ( (0==A321EscConEsc) )
 				{
 					GX_msglist.addItem("Debe seleccionar un escenario");
 				}
 				else
 				{
 					GXKey = Crypto.GetSiteKey( );
-					GXEncryptionTmp = "arrfr016.aspx" + UrlEncode(""+EscapeConsumption) + "," + UrlEncode(StringUtil.RTrim(A1543EscCodigo)) + "," + UrlEncode(StringUtil.RTrim(EscapeName));
+					GXEncryptionTmp = "arrfr016.aspx" + UrlEncode(""+A321EscConEsc) + "," + UrlEncode(StringUtil.RTrim(A1543EscCodigo)) + "," + UrlEncode(StringUtil.RTrim(A1544EscNomEsc));
 					Innewwindow1_Target = formatLink("arrfr016.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 					ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 				}
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR017") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR017") == 0 )
 			{
-				if ( (0==personConsecutive) )
+				if ( (0==A122PerConPer) )
 				{
 					GX_msglist.addItem("Seleccione un registro");
 				}
 				else
 				{
 					GXKey = Crypto.GetSiteKey( );
-					GXEncryptionTmp = "arrfr017.aspx" + UrlEncode(""+personConsecutive) + "," + UrlEncode(StringUtil.RTrim(A141PerNumDoc)) + "," + UrlEncode(StringUtil.RTrim(PersonFullName));
+					GXEncryptionTmp = "arrfr017.aspx" + UrlEncode(""+A122PerConPer) + "," + UrlEncode(StringUtil.RTrim(A141PerNumDoc)) + "," + UrlEncode(StringUtil.RTrim(A124PerNomCom));
 					Innewwindow1_Target = formatLink("arrfr017.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 					ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 				}
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR022") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR022") == 0 )
 			{
-				if ( (0==AimCode) )
+				if ( (0==A87AiAConAim) )
 				{
 					GX_msglist.addItem("Seleccione un registro");
 				}
 				else
 				{
 					GXKey = Crypto.GetSiteKey( );
-					GXEncryptionTmp = "arrfr022.aspx" + UrlEncode(StringUtil.RTrim("1")) + "," + UrlEncode(""+AimCode);
+					GXEncryptionTmp = "arrfr022.aspx" + UrlEncode(StringUtil.RTrim("1")) + "," + UrlEncode(""+A87AiAConAim);
 					Innewwindow1_Target = formatLink("arrfr022.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 					ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 				}
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR038") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR038") == 0 )
 			{
-				if ( (0==AimCode) )
+				if ( (0==A87AiAConAim) )
 				{
 					GX_msglist.addItem("Seleccione un registro");
 				}
 				else
 				{
 					GXKey = Crypto.GetSiteKey( );
-					GXEncryptionTmp = "arrfr038.aspx" + UrlEncode(StringUtil.RTrim(AV8usucod)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF)) + "," + UrlEncode(""+warehouseCode) + "," + UrlEncode(""+AimCode);
+					GXEncryptionTmp = "arrfr038.aspx" + UrlEncode(StringUtil.RTrim(AV8usucod)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF)) + "," + UrlEncode(""+AV9AlmConAlm) + "," + UrlEncode(""+A87AiAConAim);
 					Innewwindow1_Target = formatLink("arrfr038.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 					ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 				}
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR037") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR037") == 0 )
 			{
-				if ( (0==FamilyGroupCode) )
+				if ( (0==AV20FamGruCon) )
 				{
 					GX_msglist.addItem("Debe seleccionar La Familia");
 				}
@@ -337,20 +337,20 @@ namespace GeneXus.Programs {
 					// This call runs before the link is built, and it may change the user code and
 					// family code through its ref parameters. The link below uses the values as
 					// they are after the call.
-					new prpp009(context ).execute( ref  AV8usucod, ref  GXt_char1, ref  FamilyGroupCode) ;
+					new prpp009(context ).execute( ref  AV8usucod, ref  GXt_char1, ref  AV20FamGruCon) ;
 					// The changed values are pushed back to the client so that the screen matches
 					// what the report receives.
 					AssignAttri(sPrefix, false, "AV8usucod", AV8usucod);
-					AssignAttri(sPrefix, false, "AV20FamGruCon", StringUtil.LTrimStr( (decimal)(FamilyGroupCode), 6, 0));
+					AssignAttri(sPrefix, false, "AV20FamGruCon", StringUtil.LTrimStr( (decimal)(AV20FamGruCon), 6, 0));
 					GXKey = Crypto.GetSiteKey( );
 					// The report code is also sent as a parameter. The family code is not part of
 					// the link.
-					GXEncryptionTmp = "arrfr037.aspx" + UrlEncode(StringUtil.RTrim(AV8usucod)) + "," + UrlEncode(StringUtil.RTrim("RRFR037")) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF)) + "," + UrlEncode(""+warehouseCode);
+					GXEncryptionTmp = "arrfr037.aspx" + UrlEncode(StringUtil.RTrim(AV8usucod)) + "," + UrlEncode(StringUtil.RTrim("RRFR037")) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV10FechaI)) + "," + UrlEncode(DateTimeUtil.FormatDateParm(AV11FechaF)) + "," + UrlEncode(""+AV9AlmConAlm);
 					Innewwindow1_Target = formatLink("arrfr037.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 					ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 				}
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR032") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR032") == 0 )
 			{
 				GXKey = Crypto.GetSiteKey( );
 				// Only the user code is passed, with no warehouse or dates.
@@ -358,7 +358,7 @@ namespace GeneXus.Programs {
 				Innewwindow1_Target = formatLink("arrfr032.aspx")+ "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey);
 				ucInnewwindow1.SendProperty(context, sPrefix, false, Innewwindow1_Internalname, "Target", Innewwindow1_Target);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "PRFP002") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "PRFP002") == 0 )
 			{
 				// This branch runs a procedure instead of building a link. It may change the user
 				// code, which is then sent back to the client.

@@ -55,7 +55,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Visibility is recomputed on every refresh, since only the server state of reportCode
+		/// Visibility is recomputed on every refresh, since only the server state of AV7RepCodRep
 		/// decides which panels the page should show.
 		/// </summary>
 		protected void HandleRefresh( )
@@ -66,7 +66,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Decides which panels are visible from reportCode alone. Each branch sets every panel,
+		/// Decides which panels are visible from AV7RepCodRep alone. Each branch sets every panel,
 		/// the embedded wrapper and the button, so the result never depends on what an earlier
 		/// request left visible. A new report code must be added to a branch here, otherwise it
 		/// falls to the final branch and only the button is shown. An empty or unknown code also
@@ -75,7 +75,7 @@ namespace GeneXus.Programs
 		protected void ApplyReportVisibility( )
 		{
 			/* 'HIDEOBJECTS' Routine */
-			if ( StringUtil.StrCmp(reportCode, "RRFR030") == 0 || StringUtil.StrCmp(reportCode, "RRFR026") == 0 || StringUtil.StrCmp(reportCode, "RRFR025") == 0 || StringUtil.StrCmp(reportCode, "RRFR023") == 0 || StringUtil.StrCmp(reportCode, "RRFR018") == 0 )
+			if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR030") == 0 || StringUtil.StrCmp(AV7RepCodRep, "RRFR026") == 0 || StringUtil.StrCmp(AV7RepCodRep, "RRFR025") == 0 || StringUtil.StrCmp(AV7RepCodRep, "RRFR023") == 0 || StringUtil.StrCmp(AV7RepCodRep, "RRFR018") == 0 )
 			{
 				tblTable2_Visible = 1;
 				AssignProp(sPrefix, false, tblTable2_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(tblTable2_Visible), 5, 0)), true);
@@ -94,7 +94,7 @@ namespace GeneXus.Programs
 				bttButton1_Visible = 1;
 				AssignProp(sPrefix, false, bttButton1_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(bttButton1_Visible), 5, 0)), true);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR007") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR007") == 0 )
 			{
 				tblTable3_Visible = 1;
 				AssignProp(sPrefix, false, tblTable3_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(tblTable3_Visible), 5, 0)), true);
@@ -113,7 +113,7 @@ namespace GeneXus.Programs
 				bttButton1_Visible = 1;
 				AssignProp(sPrefix, false, bttButton1_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(bttButton1_Visible), 5, 0)), true);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR008") == 0 || StringUtil.StrCmp(reportCode, "RRFR020") == 0 || StringUtil.StrCmp(reportCode, "RRFR024") == 0 || StringUtil.StrCmp(reportCode, "RRFR022") == 0 || StringUtil.StrCmp(reportCode, "RRFR038") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR008") == 0 || StringUtil.StrCmp(AV7RepCodRep, "RRFR020") == 0 || StringUtil.StrCmp(AV7RepCodRep, "RRFR024") == 0 || StringUtil.StrCmp(AV7RepCodRep, "RRFR022") == 0 || StringUtil.StrCmp(AV7RepCodRep, "RRFR038") == 0 )
 			{
 				tblTable3_Visible = 0;
 				AssignProp(sPrefix, false, tblTable3_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(tblTable3_Visible), 5, 0)), true);
@@ -132,7 +132,7 @@ namespace GeneXus.Programs
 				bttButton1_Visible = 1;
 				AssignProp(sPrefix, false, bttButton1_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(bttButton1_Visible), 5, 0)), true);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR019") == 0 || StringUtil.StrCmp(reportCode, "RRFR017") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR019") == 0 || StringUtil.StrCmp(AV7RepCodRep, "RRFR017") == 0 )
 			{
 				tblTable3_Visible = 0;
 				AssignProp(sPrefix, false, tblTable3_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(tblTable3_Visible), 5, 0)), true);
@@ -151,7 +151,7 @@ namespace GeneXus.Programs
 				bttButton1_Visible = 1;
 				AssignProp(sPrefix, false, bttButton1_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(bttButton1_Visible), 5, 0)), true);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR027") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR027") == 0 )
 			{
 				tblTable3_Visible = 0;
 				AssignProp(sPrefix, false, tblTable3_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(tblTable3_Visible), 5, 0)), true);
@@ -190,7 +190,7 @@ namespace GeneXus.Programs
 					// or visibility changes would target a different element than the one the
 					// component renders into. The user code and the selected warehouse are passed
 					// in, so a warehouse change takes effect on the next refresh.
-					WebComp_Principal.componentprepare(new Object[] {(string)sPrefix+"W0044",(string)"",(string)AV8usucod,(int)warehouseCode});
+					WebComp_Principal.componentprepare(new Object[] {(string)sPrefix+"W0044",(string)"",(string)AV8usucod,(int)AV9AlmConAlm});
 					// Binds the embedded component to this page's warehouse combo (prefixed
 					// vALMCONALM), so its events see the same warehouse value as this panel.
 					WebComp_Principal.componentbind(new Object[] {(string)"",(string)sPrefix+"vALMCONALM"});
@@ -200,7 +200,7 @@ namespace GeneXus.Programs
 				bttButton1_Visible = 0;
 				AssignProp(sPrefix, false, bttButton1_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(bttButton1_Visible), 5, 0)), true);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR031") == 0 || StringUtil.StrCmp(reportCode, "RRFR037") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR031") == 0 || StringUtil.StrCmp(AV7RepCodRep, "RRFR037") == 0 )
 			{
 				tblTable3_Visible = 0;
 				AssignProp(sPrefix, false, tblTable3_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(tblTable3_Visible), 5, 0)), true);
@@ -219,7 +219,7 @@ namespace GeneXus.Programs
 				bttButton1_Visible = 1;
 				AssignProp(sPrefix, false, bttButton1_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(bttButton1_Visible), 5, 0)), true);
 			}
-			else if ( StringUtil.StrCmp(reportCode, "RRFR016") == 0 )
+			else if ( StringUtil.StrCmp(AV7RepCodRep, "RRFR016") == 0 )
 			{
 				tblTable3_Visible = 0;
 				AssignProp(sPrefix, false, tblTable3_Internalname, "Visible", StringUtil.LTrim( StringUtil.Str( (decimal)(tblTable3_Visible), 5, 0)), true);
@@ -424,10 +424,10 @@ namespace GeneXus.Programs
 				/* Text block */
 				GxWebStd.gx_label_ctrl( context, lblTextblock3_Internalname, "Almacén: ", "", "", lblTextblock3_Jsonclick, "'"+sPrefix+"'"+",false,"+"''", "", "TextBlock", 0, "", 1, 1, 0, "HLP_Wv0706.htm");
 				/* Combobox Control */
-				GxWebStd.gx_combobox_ctrl1( context, dynavAlmconalm, dynavAlmconalm_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(warehouseCode), 6, 0)), 1, dynavAlmconalm_Jsonclick, 0, "'"+sPrefix+"'"+",false,"+"''", "int", "", 1, 0, 0, 0, 300, "px", 0, "", "", "Attribute", "", "", "", "", true, "HLP_Wv0706.htm");
+				GxWebStd.gx_combobox_ctrl1( context, dynavAlmconalm, dynavAlmconalm_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV9AlmConAlm), 6, 0)), 1, dynavAlmconalm_Jsonclick, 0, "'"+sPrefix+"'"+",false,"+"''", "int", "", 1, 0, 0, 0, 300, "px", 0, "", "", "Attribute", "", "", "", "", true, "HLP_Wv0706.htm");
 				// CurrentValue is set after rendering, and the value list is pushed to the client,
 				// so the combo keeps the selected warehouse on later responses.
-				dynavAlmconalm.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(warehouseCode), 6, 0));
+				dynavAlmconalm.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV9AlmConAlm), 6, 0));
 				AssignProp(sPrefix, false, dynavAlmconalm_Internalname, "Values", dynavAlmconalm.ToJavascriptSource(), true);
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
@@ -440,7 +440,7 @@ namespace GeneXus.Programs
 				context.WriteHtmlText( "<td data-align=\"center\"  style=\""+CSSHelper.Prettify( "text-align:-khtml-center;text-align:-moz-center;text-align:-webkit-center")+"\">") ;
 				// The number passed to onfocus is the control's event id; it matches the onblur
 				// handler of the same combo, so the two must be changed together.
-				TempTags = "  onfocus=\"gx.evt.onfocus(this, 17,'"+sPrefix+"',false,'"+Grid1RowIndexText+"',0)\"";
+				TempTags = "  onfocus=\"gx.evt.onfocus(this, 17,'"+sPrefix+"',false,'"+sGXsfl_78_idx+"',0)\"";
 				/* Combobox Control */
 				GxWebStd.gx_combobox_ctrl1( context, dynavRepcodsub, dynavRepcodsub_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV6RepCodSub), 4, 0)), 1, dynavRepcodsub_Jsonclick, 0, "'"+sPrefix+"'"+",false,"+"''", "int", "", 1, 1, 0, 0, 300, "px", 0, "", "", "Attribute", "", "", TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,17);\"", "", true, "HLP_Wv0706.htm");
 				dynavRepcodsub.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV6RepCodSub), 4, 0));
@@ -449,10 +449,10 @@ namespace GeneXus.Programs
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
 				context.WriteHtmlText( "<td data-align=\"center\"  style=\""+CSSHelper.Prettify( "text-align:-khtml-center;text-align:-moz-center;text-align:-webkit-center")+"\">") ;
-				TempTags = "  onfocus=\"gx.evt.onfocus(this, 20,'"+sPrefix+"',false,'"+Grid1RowIndexText+"',0)\"";
+				TempTags = "  onfocus=\"gx.evt.onfocus(this, 20,'"+sPrefix+"',false,'"+sGXsfl_78_idx+"',0)\"";
 				/* Combobox Control */
-				GxWebStd.gx_combobox_ctrl1( context, dynavRepcodrep, dynavRepcodrep_Internalname, StringUtil.RTrim( reportCode), 1, dynavRepcodrep_Jsonclick, 5, "'"+sPrefix+"'"+",false,"+"'"+sPrefix+"EVREPCODREP.CLICK."+"'", "char", "", 1, 1, 0, 0, 300, "px", 0, "", "", "Attribute", "", "", TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,20);\"", "", true, "HLP_Wv0706.htm");
-				dynavRepcodrep.CurrentValue = StringUtil.RTrim( reportCode);
+				GxWebStd.gx_combobox_ctrl1( context, dynavRepcodrep, dynavRepcodrep_Internalname, StringUtil.RTrim( AV7RepCodRep), 1, dynavRepcodrep_Jsonclick, 5, "'"+sPrefix+"'"+",false,"+"'"+sPrefix+"EVREPCODREP.CLICK."+"'", "char", "", 1, 1, 0, 0, 300, "px", 0, "", "", "Attribute", "", "", TempTags+" onchange=\";gx.evt.onchange(this, event)\"  onblur=\";gx.evt.onblur(this,20);\"", "", true, "HLP_Wv0706.htm");
+				dynavRepcodrep.CurrentValue = StringUtil.RTrim( AV7RepCodRep);
 				AssignProp(sPrefix, false, dynavRepcodrep_Internalname, "Values", dynavRepcodrep.ToJavascriptSource(), true);
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;

@@ -86,7 +86,7 @@ namespace GeneXus.Programs
          // object alone carries the cells.
          if ( Grid2Container.GetWrapped() == 1 )
          {
-            context.WriteHtmlText( "<tr "+" class=\""+subGrid2_Linesclass+"\""+" style=\""+""+"\""+" gxrow=\""+Grid2RowIndexText+"\">") ;
+            context.WriteHtmlText( "<tr "+" class=\""+subGrid2_Linesclass+"\""+" style=\""+""+"\""+" gxrow=\""+sGXsfl_116_idx+"\">") ;
          }
          if ( Grid2Container.GetWrapped() == 1 )
          {
@@ -96,19 +96,19 @@ namespace GeneXus.Programs
          }
          ROClassString = "Attribute";
          /* Attribute/Variable Type 'Number' */
-         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtAiAConAim_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(AimCode), 6, 0, ",", "")),context.localUtil.Format( (decimal)(AimCode), "ZZZZZ9"),"","'"+sPrefix+"'"+",false,''","","","","",edtAiAConAim_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)6,(short)0,(short)0,(short)116,(short)1,(short)-1,(short)0,(Boolean)true,"Consecu","right",(Boolean)false,""});
+         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtAiAConAim_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A87AiAConAim), 6, 0, ",", "")),context.localUtil.Format( (decimal)(A87AiAConAim), "ZZZZZ9"),"","'"+sPrefix+"'"+",false,''","","","","",edtAiAConAim_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)6,(short)0,(short)0,(short)116,(short)1,(short)-1,(short)0,(Boolean)true,"Consecu","right",(Boolean)false,""});
          if ( Grid2Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\""+" align=\""+"left"+"\""+" style=\""+""+"\""+">") ;
          }
          ROClassString = "Attribute";
-         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtAiACodAim_Internalname,StringUtil.RTrim( AimCode2),"","","'"+sPrefix+"'"+",false,''","","","","",edtAiACodAim_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"text","",(short)85,"px",(short)17,"px",(short)15,(short)0,(short)0,(short)116,(short)1,(short)-1,(short)-1,(Boolean)true,"CodArticulo","left",(Boolean)true,""});
+         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtAiACodAim_Internalname,StringUtil.RTrim( A88AiACodAim),"","","'"+sPrefix+"'"+",false,''","","","","",edtAiACodAim_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"text","",(short)85,"px",(short)17,"px",(short)15,(short)0,(short)0,(short)116,(short)1,(short)-1,(short)-1,(Boolean)true,"CodArticulo","left",(Boolean)true,""});
          if ( Grid2Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\""+" align=\""+"left"+"\""+" style=\""+""+"\""+">") ;
          }
          ROClassString = "Attribute";
-         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtAiaDesAim_Internalname,(string)AimDescription,StringUtil.RTrim( context.localUtil.Format( AimDescription, "@!")),"","'"+sPrefix+"'"+",false,''","","","","",edtAiaDesAim_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"text","",(short)300,"px",(short)17,"px",(short)80,(short)0,(short)0,(short)116,(short)1,(short)-1,(short)-1,(Boolean)true,"","left",(Boolean)true,""});
+         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtAiaDesAim_Internalname,(string)A89AiaDesAim,StringUtil.RTrim( context.localUtil.Format( A89AiaDesAim, "@!")),"","'"+sPrefix+"'"+",false,''","","","","",edtAiaDesAim_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"text","",(short)300,"px",(short)17,"px",(short)80,(short)0,(short)0,(short)116,(short)1,(short)-1,(short)-1,(Boolean)true,"","left",(Boolean)true,""});
          if ( Grid2Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\""+" align=\""+"right"+"\""+" style=\""+""+"\""+">") ;
@@ -122,19 +122,19 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<td valign=\"middle\""+" align=\""+"left"+"\""+" style=\""+"display:none;"+""+"\""+">") ;
          }
          ROClassString = "Attribute";
-         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtAiaAlmCod_Internalname,StringUtil.RTrim( WarehouseCode),"","","'"+sPrefix+"'"+",false,''","","","","",edtAiaAlmCod_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)116,(short)1,(short)-1,(short)-1,(Boolean)true,"Codigos","left",(Boolean)true,""});
+         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtAiaAlmCod_Internalname,StringUtil.RTrim( A85AiaAlmCod),"","","'"+sPrefix+"'"+",false,''","","","","",edtAiaAlmCod_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)10,(short)0,(short)0,(short)116,(short)1,(short)-1,(short)-1,(Boolean)true,"Codigos","left",(Boolean)true,""});
          if ( Grid2Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\""+" align=\""+"right"+"\""+" style=\""+"display:none;"+""+"\""+">") ;
          }
          ROClassString = "Attribute";
-         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtAiaAlmCon_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(WarehouseConsecutive), 6, 0, ",", "")),context.localUtil.Format( (decimal)(WarehouseConsecutive), "ZZZZZ9"),"","'"+sPrefix+"'"+",false,''","","","","",edtAiaAlmCon_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)6,(short)0,(short)0,(short)116,(short)1,(short)-1,(short)0,(Boolean)true,"Consecu","right",(Boolean)false,""});
+         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtAiaAlmCon_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A84AiaAlmCon), 6, 0, ",", "")),context.localUtil.Format( (decimal)(A84AiaAlmCon), "ZZZZZ9"),"","'"+sPrefix+"'"+",false,''","","","","",edtAiaAlmCon_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)6,(short)0,(short)0,(short)116,(short)1,(short)-1,(short)0,(Boolean)true,"Consecu","right",(Boolean)false,""});
          if ( Grid2Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\""+" align=\""+"left"+"\""+" style=\""+"display:none;"+""+"\""+">") ;
          }
          ROClassString = "Attribute";
-         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtAiaAlmNom_Internalname,StringUtil.RTrim( WarehouseName),StringUtil.RTrim( context.localUtil.Format( WarehouseName, "@!")),"","'"+sPrefix+"'"+",false,''","","","","",edtAiaAlmNom_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)50,(short)0,(short)0,(short)116,(short)1,(short)-1,(short)-1,(Boolean)true,"NombresLargos","left",(Boolean)true,""});
+         Grid2Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtAiaAlmNom_Internalname,StringUtil.RTrim( A86AiaAlmNom),StringUtil.RTrim( context.localUtil.Format( A86AiaAlmNom, "@!")),"","'"+sPrefix+"'"+",false,''","","","","",edtAiaAlmNom_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"text","",(short)0,"px",(short)17,"px",(short)50,(short)0,(short)0,(short)116,(short)1,(short)-1,(short)-1,(Boolean)true,"NombresLargos","left",(Boolean)true,""});
          // Integrity hashes are sent before the row is added and before the per-row security field
          // is written.
          send_integrity_lvl_hashesV55( ) ;
@@ -146,7 +146,7 @@ namespace GeneXus.Programs
          // The index is zero-padded to four digits, so row 7 gives "0007"; control names, the
          // gxrow attribute and the hash field name all use this text, so they must be built after
          // this line.
-         Grid2RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_116_idx), 4, 0), 4, "0");
+         sGXsfl_116_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_116_idx), 4, 0), 4, "0");
          // Control names are rebuilt from the new index text so the next row's controls get
          // distinct ids.
          InitGrid2RowControls( ) ;
@@ -161,12 +161,12 @@ namespace GeneXus.Programs
          GXKey = Crypto.GetSiteKey( );
          forbiddenHiddens = new GXProperties();
          /* Safe check to avoid client side hashing for security reason. */
-         forbiddenHiddens.Add("hshsalt", sPrefix+"hsh"+"_116_"+Grid2RowIndexText+"Wv0706");
-         forbiddenHiddens.Add("AiAConAim", context.localUtil.Format( (decimal)(AimCode), "ZZZZZ9"));
-         // The hash covers only the per-row salt and the formatted AimCode, so only that key value
+         forbiddenHiddens.Add("hshsalt", sPrefix+"hsh"+"_116_"+sGXsfl_116_idx+"Wv0706");
+         forbiddenHiddens.Add("AiAConAim", context.localUtil.Format( (decimal)(A87AiAConAim), "ZZZZZ9"));
+         // The hash covers only the per-row salt and the formatted A87AiAConAim, so only that key value
          // is protected against change on the client; the other Grid2 columns are not part of this
          // hash.
-         GxWebStd.gx_hidden_field( context, sPrefix+"hsh"+"_116_"+Grid2RowIndexText, GetEncryptedHash( ((Object)(forbiddenHiddens)).ToString(), GXKey));
+         GxWebStd.gx_hidden_field( context, sPrefix+"hsh"+"_116_"+sGXsfl_116_idx, GetEncryptedHash( ((Object)(forbiddenHiddens)).ToString(), GXKey));
          // The logged JSON includes the salt and values but not the site key.
          GXUtil.WriteLogInfo("wv0706:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
       }
@@ -177,9 +177,9 @@ namespace GeneXus.Programs
       /// </summary>
       protected void SetPersonGridControlNames( )
       {
-         edtPerConPer_Internalname = sPrefix+"PERCONPER_"+Grid3RowIndexText;
-         edtPerNumDoc_Internalname = sPrefix+"PERNUMDOC_"+Grid3RowIndexText;
-         edtPerNomCom_Internalname = sPrefix+"PERNOMCOM_"+Grid3RowIndexText;
+         edtPerConPer_Internalname = sPrefix+"PERCONPER_"+sGXsfl_151_idx;
+         edtPerNumDoc_Internalname = sPrefix+"PERNUMDOC_"+sGXsfl_151_idx;
+         edtPerNomCom_Internalname = sPrefix+"PERNOMCOM_"+sGXsfl_151_idx;
       }
 
       /// <summary>
@@ -254,7 +254,7 @@ namespace GeneXus.Programs
          }
          if ( Grid3Container.GetWrapped() == 1 )
          {
-            context.WriteHtmlText( "<tr "+" class=\""+subGrid3_Linesclass+"\""+" style=\""+""+"\""+" gxrow=\""+Grid3RowIndexText+"\">") ;
+            context.WriteHtmlText( "<tr "+" class=\""+subGrid3_Linesclass+"\""+" style=\""+""+"\""+" gxrow=\""+sGXsfl_151_idx+"\">") ;
          }
          if ( Grid3Container.GetWrapped() == 1 )
          {
@@ -263,7 +263,7 @@ namespace GeneXus.Programs
          }
          ROClassString = "Attribute";
          /* Attribute/Variable Type 'Number' */
-         Grid3Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtPerConPer_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(personConsecutive), 6, 0, ",", "")),context.localUtil.Format( (decimal)(personConsecutive), "ZZZZZ9"),"","'"+sPrefix+"'"+",false,''","","","","",edtPerConPer_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)6,(short)0,(short)0,(short)151,(short)1,(short)-1,(short)0,(Boolean)true,"Consec","right",(Boolean)false,""});
+         Grid3Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtPerConPer_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A122PerConPer), 6, 0, ",", "")),context.localUtil.Format( (decimal)(A122PerConPer), "ZZZZZ9"),"","'"+sPrefix+"'"+",false,''","","","","",edtPerConPer_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)0,(short)0,(short)0,"number","1",(short)0,"px",(short)17,"px",(short)6,(short)0,(short)0,(short)151,(short)1,(short)-1,(short)0,(Boolean)true,"Consec","right",(Boolean)false,""});
          if ( Grid3Container.GetWrapped() == 1 )
          {
             context.WriteHtmlText( "<td valign=\"middle\""+" align=\""+"left"+"\""+" style=\""+""+"\""+">") ;
@@ -275,13 +275,13 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "<td valign=\"middle\""+" align=\""+"left"+"\""+" style=\""+""+"\""+">") ;
          }
          ROClassString = "Attribute";
-         Grid3Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtPerNomCom_Internalname,StringUtil.RTrim( PersonFullName),StringUtil.RTrim( context.localUtil.Format( PersonFullName, "@!")),"","'"+sPrefix+"'"+",false,''","","","","",edtPerNomCom_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"text","",(short)300,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)151,(short)1,(short)-1,(short)-1,(Boolean)true,"","left",(Boolean)true,""});
+         Grid3Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(string)edtPerNomCom_Internalname,StringUtil.RTrim( A124PerNomCom),StringUtil.RTrim( context.localUtil.Format( A124PerNomCom, "@!")),"","'"+sPrefix+"'"+",false,''","","","","",edtPerNomCom_Jsonclick,(short)0,"Attribute","",ROClassString,"","",(short)-1,(short)0,(short)0,"text","",(short)300,"px",(short)17,"px",(short)40,(short)0,(short)0,(short)151,(short)1,(short)-1,(short)-1,(Boolean)true,"","left",(Boolean)true,""});
          send_integrity_lvl_hashesV54( ) ;
          Grid3Container.AddRow(Grid3Row);
          SendPersonGridSecurityRow( ) ;
          // Same wrap rule as the stock grid: back to 1 on the last page once past the page size.
          nGXsfl_151_idx = ((subGrid3_Islastpage==1)&&(nGXsfl_151_idx+1>subGrid3_fnc_Recordsperpage( )) ? 1 : nGXsfl_151_idx+1);
-         Grid3RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_151_idx), 4, 0), 4, "0");
+         sGXsfl_151_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_151_idx), 4, 0), 4, "0");
          SetPersonGridControlNames( ) ;
       }
 
@@ -290,15 +290,15 @@ namespace GeneXus.Programs
          GXKey = Crypto.GetSiteKey( );
          forbiddenHiddens = new GXProperties();
          /* Safe check to avoid client side hashing for security reason. */
-         forbiddenHiddens.Add("hshsalt", sPrefix+"hsh"+"_151_"+Grid3RowIndexText+"Wv0706");
+         forbiddenHiddens.Add("hshsalt", sPrefix+"hsh"+"_151_"+sGXsfl_151_idx+"Wv0706");
          // Unlike the stock grid, all three person values are hashed, so the document number and
          // full name are protected too.
-         forbiddenHiddens.Add("PerConPer", context.localUtil.Format( (decimal)(personConsecutive), "ZZZZZ9"));
+         forbiddenHiddens.Add("PerConPer", context.localUtil.Format( (decimal)(A122PerConPer), "ZZZZZ9"));
          forbiddenHiddens.Add("PerNumDoc", StringUtil.RTrim( context.localUtil.Format( A141PerNumDoc, "")));
          // The name is hashed in its "@!" formatted, right-trimmed form, so it must match exactly
          // how the value is rendered.
-         forbiddenHiddens.Add("PerNomCom", StringUtil.RTrim( context.localUtil.Format( PersonFullName, "@!")));
-         GxWebStd.gx_hidden_field( context, sPrefix+"hsh"+"_151_"+Grid3RowIndexText, GetEncryptedHash( ((Object)(forbiddenHiddens)).ToString(), GXKey));
+         forbiddenHiddens.Add("PerNomCom", StringUtil.RTrim( context.localUtil.Format( A124PerNomCom, "@!")));
+         GxWebStd.gx_hidden_field( context, sPrefix+"hsh"+"_151_"+sGXsfl_151_idx, GetEncryptedHash( ((Object)(forbiddenHiddens)).ToString(), GXKey));
          GXUtil.WriteLogInfo("wv0706:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
       }
 
@@ -308,10 +308,10 @@ namespace GeneXus.Programs
       /// </summary>
       protected void SetSchoolGridControlNames( )
       {
-         edtEscConEsc_Internalname = sPrefix+"ESCCONESC_"+Grid5RowIndexText;
-         edtEscCodigo_Internalname = sPrefix+"ESCCODIGO_"+Grid5RowIndexText;
-         edtEscNomEsc_Internalname = sPrefix+"ESCNOMESC_"+Grid5RowIndexText;
-         dynEscSedUbi_Internalname = sPrefix+"ESCSEDUBI_"+Grid5RowIndexText;
+         edtEscConEsc_Internalname = sPrefix+"ESCCONESC_"+sGXsfl_184_idx;
+         edtEscCodigo_Internalname = sPrefix+"ESCCODIGO_"+sGXsfl_184_idx;
+         edtEscNomEsc_Internalname = sPrefix+"ESCNOMESC_"+sGXsfl_184_idx;
+         dynEscSedUbi_Internalname = sPrefix+"ESCSEDUBI_"+sGXsfl_184_idx;
       }
 
       /// <summary>

@@ -70,7 +70,7 @@ namespace GeneXus.Programs {
 				// wrapped; otherwise the container builds the markup from the column properties.
 				if ( Grid5Container.GetWrapped() == 1 )
 				{
-					context.WriteHtmlText( "<tr "+" class=\""+subGrid5_Linesclass+"\""+" style=\""+""+"\""+" gxrow=\""+Grid5RowIndexText+"\">") ;
+					context.WriteHtmlText( "<tr "+" class=\""+subGrid5_Linesclass+"\""+" style=\""+""+"\""+" gxrow=\""+sGXsfl_184_idx+"\">") ;
 				}
 				if ( Grid5Container.GetWrapped() == 1 )
 				{
@@ -81,7 +81,7 @@ namespace GeneXus.Programs {
 				/* Subfile cell */
 				ROClassString = "Attribute";
 				/* Subfile cell */
-				Grid5Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtEscConEsc_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(EscapeConsumption), 8, 0, ",", "")),context.localUtil.Format( (decimal)(EscapeConsumption), "ZZZZZ9"),(String)"",(String)"'"+sPrefix+"'"+",false,"+"''",(String)"",(String)"",(String)"",(String)"",(String)edtEscConEsc_Jsonclick,(short)0,(String)"Attribute",(String)"",(String)ROClassString,(String)"",(String)"",(short)0,(short)0,(short)0,(String)"number",(String)"1",(short)0,(String)"px",(short)17,(String)"px",(short)8,(short)0,(short)0,(short)184,(short)1,(short)-1,(short)0,(bool)true,"cons",(String)"right",(bool)false,(String)""});
+				Grid5Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtEscConEsc_Internalname,StringUtil.LTrim( StringUtil.NToC( (decimal)(A321EscConEsc), 8, 0, ",", "")),context.localUtil.Format( (decimal)(A321EscConEsc), "ZZZZZ9"),(String)"",(String)"'"+sPrefix+"'"+",false,"+"''",(String)"",(String)"",(String)"",(String)"",(String)edtEscConEsc_Jsonclick,(short)0,(String)"Attribute",(String)"",(String)ROClassString,(String)"",(String)"",(short)0,(short)0,(short)0,(String)"number",(String)"1",(short)0,(String)"px",(short)17,(String)"px",(short)8,(short)0,(short)0,(short)184,(short)1,(short)-1,(short)0,(bool)true,"cons",(String)"right",(bool)false,(String)""});
 				if ( Grid5Container.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"left\""+" style=\""+""+"\">") ;
@@ -97,44 +97,44 @@ namespace GeneXus.Programs {
 				/* Subfile cell */
 				ROClassString = "Attribute";
 				/* Subfile cell */
-				Grid5Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtEscNomEsc_Internalname,StringUtil.RTrim( EscapeName),StringUtil.RTrim( context.localUtil.Format( EscapeName, "@!")),(String)"",(String)"'"+sPrefix+"'"+",false,"+"''",(String)"",(String)"",(String)"",(String)"",(String)edtEscNomEsc_Jsonclick,(short)0,(String)"Attribute",(String)"",(String)ROClassString,(String)"",(String)"",(short)-1,(short)0,(short)0,(String)"text",(String)"",(short)300,(String)"px",(short)17,(String)"px",(short)50,(short)0,(short)0,(short)184,(short)1,(short)-1,(short)-1,(bool)true,"NombresLargos",(String)"left",(bool)true,(String)""});
+				Grid5Row.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {(String)edtEscNomEsc_Internalname,StringUtil.RTrim( A1544EscNomEsc),StringUtil.RTrim( context.localUtil.Format( A1544EscNomEsc, "@!")),(String)"",(String)"'"+sPrefix+"'"+",false,"+"''",(String)"",(String)"",(String)"",(String)"",(String)edtEscNomEsc_Jsonclick,(short)0,(String)"Attribute",(String)"",(String)ROClassString,(String)"",(String)"",(short)-1,(short)0,(short)0,(String)"text",(String)"",(short)300,(String)"px",(short)17,(String)"px",(short)50,(short)0,(short)0,(short)184,(short)1,(short)-1,(short)-1,(bool)true,"NombresLargos",(String)"left",(bool)true,(String)""});
 				if ( Grid5Container.GetWrapped() == 1 )
 				{
 					context.WriteHtmlText( "<td valign=\"middle\" align=\"left\""+" style=\""+""+"\">") ;
 				}
 				/* Subfile cell */
-				if ( ( EscapeSiteCombo.ItemCount == 0 ) && isAjaxCallMode( ) )
+				if ( ( dynEscSedUbi.ItemCount == 0 ) && isAjaxCallMode( ) )
 				{
 					// Each row gets its own combo name so posted values map back to the right row.
-					GXCCtl = "ESCSEDUBI_" + Grid5RowIndexText;
-					EscapeSiteCombo.Name = GXCCtl;
-					EscapeSiteCombo.WebTags = "";
-					EscapeSiteCombo.removeAllItems();
+					GXCCtl = "ESCSEDUBI_" + sGXsfl_184_idx;
+					dynEscSedUbi.Name = GXCCtl;
+					dynEscSedUbi.WebTags = "";
+					dynEscSedUbi.removeAllItems();
 					/* Using cursor H00V514 */
 					pr_default.execute(12);
 					// Status 101 marks the end of the cursor; every record becomes one option,
 					// value the number as text and label the name.
 					while ( (pr_default.getStatus(12) != 101) )
 					{
-						EscapeSiteCombo.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(H00V514_A109RegConReg[0]), 6, 0)), H00V514_A110RegNomReg[0], 0);
+						dynEscSedUbi.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(H00V514_A109RegConReg[0]), 6, 0)), H00V514_A110RegNomReg[0], 0);
 						pr_default.readNext(12);
 					}
 					// The cursor is closed after the loop so it can be executed again for a later
 					// row.
 					pr_default.close(12);
-					if ( EscapeSiteCombo.ItemCount > 0 )
+					if ( dynEscSedUbi.ItemCount > 0 )
 					{
 						// Keeps the current location if it is among the loaded options, otherwise
 						// replaces it with whatever valid value the combo returns.
-						EscapeSiteLocation = (int)(NumberUtil.Val( EscapeSiteCombo.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(EscapeSiteLocation), 6, 0))), "."));
-						IsEscapeSiteNull = false;
+						A2025EscSedUbi = (int)(NumberUtil.Val( dynEscSedUbi.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A2025EscSedUbi), 6, 0))), "."));
+						n2025EscSedUbi = false;
 					}
 				}
 				/* ComboBox */
-				Grid5Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)EscapeSiteCombo,(String)dynEscSedUbi_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(EscapeSiteLocation), 6, 0)),(short)1,(String)dynEscSedUbi_Jsonclick,(short)0,(String)"'"+sPrefix+"'"+",false,"+"''",(String)"int",(String)"",(short)-1,(short)0,(short)0,(short)0,(short)240,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)"",(String)"",(bool)true});
-				EscapeSiteCombo.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(EscapeSiteLocation), 6, 0));
+				Grid5Row.AddColumnProperties("combobox", 2, isAjaxCallMode( ), new Object[] {(GXCombobox)dynEscSedUbi,(String)dynEscSedUbi_Internalname,StringUtil.Trim( StringUtil.Str( (decimal)(A2025EscSedUbi), 6, 0)),(short)1,(String)dynEscSedUbi_Jsonclick,(short)0,(String)"'"+sPrefix+"'"+",false,"+"''",(String)"int",(String)"",(short)-1,(short)0,(short)0,(short)0,(short)240,(String)"px",(short)0,(String)"px",(String)"",(String)"Attribute",(String)"",(String)"",(String)"",(String)"",(bool)true});
+				dynEscSedUbi.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A2025EscSedUbi), 6, 0));
 				// The options are pushed to the client only while the grid is not refreshing.
-				AssignProp(sPrefix, false, dynEscSedUbi_Internalname, "Values", (String)(EscapeSiteCombo.ToJavascriptSource()), !bGXsfl_184_Refreshing);
+				AssignProp(sPrefix, false, dynEscSedUbi_Internalname, "Values", (String)(dynEscSedUbi.ToJavascriptSource()), !bGXsfl_184_Refreshing);
 				// Row integrity hashes are sent before the row is added to the container.
 				send_integrity_lvl_hashesV53( ) ;
 				Grid5Container.AddRow(Grid5Row);
@@ -148,7 +148,7 @@ namespace GeneXus.Programs {
 				nGXsfl_184_idx = (short)(((subGrid5_Islastpage==1)&&(nGXsfl_184_idx+1>subGrid5_fnc_Recordsperpage( )) ? 1 : nGXsfl_184_idx+1));
 				// Row text is the index padded to four digits, e.g. 7 becomes "0007"; control
 				// names and the hash salt are built from it.
-				Grid5RowIndexText = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_184_idx), 4, 0), 4, "0");
+				sGXsfl_184_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_184_idx), 4, 0), 4, "0");
 				// Control names are rebuilt so the next row's controls use the new row text.
 				SetSchoolGridControlNames( ) ;
 			}
@@ -162,17 +162,17 @@ namespace GeneXus.Programs {
 			// The salt carries the component prefix, grid number and zero-padded row text, so each
 			// row's hash is tied to that row; the row index text must already point at the row
 			// being sent when this runs.
-			forbiddenHiddens.Add("hshsalt", sPrefix+"hsh_184_"+Grid5RowIndexText+"Wv0706");
+			forbiddenHiddens.Add("hshsalt", sPrefix+"hsh_184_"+sGXsfl_184_idx+"Wv0706");
 			// Uses the same "ZZZZZ9" format as the consumption cell in SendGrid5Row; change both
 			// together.
-			forbiddenHiddens.Add("EscConEsc", context.localUtil.Format( (decimal)(EscapeConsumption), "ZZZZZ9"));
+			forbiddenHiddens.Add("EscConEsc", context.localUtil.Format( (decimal)(A321EscConEsc), "ZZZZZ9"));
 			forbiddenHiddens.Add("EscCodigo", StringUtil.RTrim( context.localUtil.Format( A1543EscCodigo, "")));
 			// Uses the same "@!" format as the name cell; keep them in step.
-			forbiddenHiddens.Add("EscNomEsc", StringUtil.RTrim( context.localUtil.Format( EscapeName, "@!")));
+			forbiddenHiddens.Add("EscNomEsc", StringUtil.RTrim( context.localUtil.Format( A1544EscNomEsc, "@!")));
 			// The hash covers the formatted values, not the raw ones, so the formats here must
 			// match the ones used when the grid cells are rendered, or the check on postback will
 			// fail for unchanged rows.
-			GxWebStd.gx_hidden_field(context, sPrefix+"hsh_184_" + Grid5RowIndexText, GetEncryptedHash(((GXProperties)forbiddenHiddens).ToString(), GXKey));
+			GxWebStd.gx_hidden_field(context, sPrefix+"hsh_184_" + sGXsfl_184_idx, GetEncryptedHash(((GXProperties)forbiddenHiddens).ToString(), GXKey));
 			GXUtil.WriteLogInfo("wv0706:[ SendSecurityCheck value for]"+forbiddenHiddens.ToJSonString());
 		}
 
@@ -186,36 +186,36 @@ namespace GeneXus.Programs {
 			dynavRepcodrep.WebTags = "";
 			dynavFamgrucon.Name = "vFAMGRUCON";
 			dynavFamgrucon.WebTags = "";
-			GXCCtl = "MOVTIPMOV_" + Grid1RowIndexText;
-			MovementTypeCombo.Name = GXCCtl;
-			MovementTypeCombo.WebTags = "";
+			GXCCtl = "MOVTIPMOV_" + sGXsfl_78_idx;
+			cmbMovTipMov.Name = GXCCtl;
+			cmbMovTipMov.WebTags = "";
 			// The codes are not contiguous; 11, 13, 15 and 16 have no entry, so a movement with
 			// such a type shows no matching option.
-			MovementTypeCombo.addItem("1", "Entrada por Formato Libre", 0);
-			MovementTypeCombo.addItem("2", "Entrada por Orden de Compra", 0);
-			MovementTypeCombo.addItem("3", "Salida por Préstamo de Items", 0);
-			MovementTypeCombo.addItem("4", "Salida por consumo", 0);
-			MovementTypeCombo.addItem("5", "Salida por Venta", 0);
-			MovementTypeCombo.addItem("6", "Salida de Activo Fijo", 0);
-			MovementTypeCombo.addItem("7", "Translado de Activo Fijo", 0);
-			MovementTypeCombo.addItem("8", "Translado de Items entre almacenes", 0);
-			MovementTypeCombo.addItem("9", "Devoluciones", 0);
-			MovementTypeCombo.addItem("10", "Cambio de Localización de Items", 0);
-			MovementTypeCombo.addItem("12", "Ajuste Negativos", 0);
-			MovementTypeCombo.addItem("14", "Ajustes Positivos", 0);
-			MovementTypeCombo.addItem("17", "Dar de Baja un Activo Fijo", 0);
-			MovementTypeCombo.addItem("18", "Salida de Items por Reparación o Cambio", 0);
+			cmbMovTipMov.addItem("1", "Entrada por Formato Libre", 0);
+			cmbMovTipMov.addItem("2", "Entrada por Orden de Compra", 0);
+			cmbMovTipMov.addItem("3", "Salida por Préstamo de Items", 0);
+			cmbMovTipMov.addItem("4", "Salida por consumo", 0);
+			cmbMovTipMov.addItem("5", "Salida por Venta", 0);
+			cmbMovTipMov.addItem("6", "Salida de Activo Fijo", 0);
+			cmbMovTipMov.addItem("7", "Translado de Activo Fijo", 0);
+			cmbMovTipMov.addItem("8", "Translado de Items entre almacenes", 0);
+			cmbMovTipMov.addItem("9", "Devoluciones", 0);
+			cmbMovTipMov.addItem("10", "Cambio de Localización de Items", 0);
+			cmbMovTipMov.addItem("12", "Ajuste Negativos", 0);
+			cmbMovTipMov.addItem("14", "Ajustes Positivos", 0);
+			cmbMovTipMov.addItem("17", "Dar de Baja un Activo Fijo", 0);
+			cmbMovTipMov.addItem("18", "Salida de Items por Reparación o Cambio", 0);
 			// Uses the Grid5 row text at initialisation time, so this name is only a starting
 			// value that SendGrid5Row replaces per row.
-			GXCCtl = "ESCSEDUBI_" + Grid5RowIndexText;
-			EscapeSiteCombo.Name = GXCCtl;
-			EscapeSiteCombo.WebTags = "";
-			EscapeSiteCombo.removeAllItems();
+			GXCCtl = "ESCSEDUBI_" + sGXsfl_184_idx;
+			dynEscSedUbi.Name = GXCCtl;
+			dynEscSedUbi.WebTags = "";
+			dynEscSedUbi.removeAllItems();
 			/* Using cursor H00V515 */
 			pr_default.execute(13);
 			while ( (pr_default.getStatus(13) != 101) )
 			{
-				EscapeSiteCombo.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(H00V515_A109RegConReg[0]), 6, 0)), H00V515_A110RegNomReg[0], 0);
+				dynEscSedUbi.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(H00V515_A109RegConReg[0]), 6, 0)), H00V515_A110RegNomReg[0], 0);
 				pr_default.readNext(13);
 			}
 			pr_default.close(13);
