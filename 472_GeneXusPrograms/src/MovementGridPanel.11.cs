@@ -326,8 +326,6 @@ namespace GeneXus.Programs {
             RenderBody( ) ;
          }
          bGXsfl_78_Refreshing = true ;
-         // The grid's own values stay those of the line posted (the chosen movement), not of
-         // the last line drawn.
       }
 
       protected void SetGridRowControlNames( )
