@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Configuration;
 using GeneXus.Encryption;
 using GeneXus.Programs;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
 using Xunit;
 
 /// <summary>Part 472: the launchers of the stock reports (each hands its values, by position, to
@@ -42,7 +45,6 @@ public class Part472Tests
 
 	// The web component wv0706 ("Reportes" of the stock), at its own URL as the web app serves it:
 	// a link (user, warehouse) encrypted with the site key.
-	const string Off = "wv0706 is out of the build: prfp002 and prpp009, which it calls, are held by no file";
 	const string Key = "0123456789ABCDEF0123456789ABCDEF";
 
 	static string Link(string tail = "")
@@ -93,7 +95,7 @@ public class Part472Tests
 		Config.SetValue("SiteKey", Key);
 		TestDb.Exec("INSERT INTO [Almace] ([AlmConAlm], [AlmCodAlm], [AlmNomAlm]) VALUES (1, 'A1', 'ALMACEN CENTRAL'), (2, 'A2', 'BODEGA NORTE')");
 		TestDb.Exec("INSERT INTO [REPORTES_SUB] ([RepCodSub], [RepNomSub], [RepCodMod]) VALUES (1, 'ACTIVOS FIJOS', 'AF'), (2, 'OTROS', 'OT')");
-		TestDb.Exec("INSERT INTO [REPORTES_REC] ([RepCodSub], [RepCodRep], [RepNomRec]) VALUES (1, 'RRFR007', 'Factura'), (1, 'RRFR012', 'Items'), (1, 'RRFR031', 'Familia'), (2, 'RRFR032', 'Usuarios')");
+		TestDb.Exec("INSERT INTO [REPORTES_REC] ([RepCodSub], [RepCodRep], [RepNomRec]) VALUES (1, 'RRFR007', 'Factura'), (1, 'RRFR012', 'Items'), (1, 'RRFR031', 'Familia'), (2, 'RRFR032', 'Usuarios'), (1, 'PRFP002', 'Exportador'), (1, 'RRFR037', 'Balance Familia')");
 		TestDb.Exec("INSERT INTO [FamGru] ([FamGruCon], [FamGruDes]) VALUES (1, 'MUEBLES'), (2, 'EQUIPOS')");
 		TestDb.Exec("INSERT INTO [IteMae] ([AimConAim], [AimCodAim], [AimDesAim]) VALUES (10, 'SIL-01', 'SILLA'), (11, 'MES-01', 'MESA')");
 		TestDb.Exec("INSERT INTO [Provee] ([PrvCodPrv], [PrvNomPrv]) VALUES ('P1', 'MUEBLES SA'), ('P2', 'OFICINAS LTDA')");
@@ -101,7 +103,7 @@ public class Part472Tests
 		return new SessionStateItemCollection();
 	}
 
-	[Fact(Skip = Off)]
+	[Fact]
 	public void SupplierInvoiceReportOpensWithTheChosenMovement()
 	{
 		var s = Setup();
@@ -115,7 +117,7 @@ public class Part472Tests
 		Assert.Matches("^arrfr007.aspx arrfr007.aspx5002,10,78,P2,[^,]+,1.{6}$", Target(page));
 	}
 
-	[Fact(Skip = Off)]
+	[Fact]
 	public void PrintRefusesAMissingRowOrFamily()
 	{
 		var s = Setup();
@@ -128,7 +130,7 @@ public class Part472Tests
 		Assert.StartsWith("arrfr031.aspx arrfr031.aspx1,2", Target(Post(noFamily, s, "E'IMPRINIR'.", new Dictionary<string, string> { { "vREPCODREP", "RRFR031" }, { "vFAMGRUCON", "2" } })));
 	}
 
-	[Fact(Skip = Off)]
+	[Fact]
 	public void AnotherGroupListsItsOwnReports()
 	{
 		var s = Setup();
@@ -138,10 +140,41 @@ public class Part472Tests
 		Assert.DoesNotContain("RRFR007", list);
 	}
 
-	[Fact(Skip = Off)]
+	[Fact]
 	public void AlteredLinkIsForbidden()
 	{
 		Setup();
 		Assert.Contains("403 Forbidden", WebRequest.Run(Link("x"), new SessionStateItemCollection()).Body);
+	}
+
+	[Fact]
+	public void ExportWritesEveryFixedAssetAndRegistersTheDownload()
+	{
+		var s = Setup();
+		string dir = Path.Combine(Path.GetTempPath(), "af-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(dir);
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisUrlDoc], [SisPagCab]) VALUES (1, '" + dir + "', 'http://127.0.0.1/docs')");
+		TestDb.Exec("INSERT INTO [Articu] ([AiaAlmCon], [ArtNroPla], [AiAConAim], [ArtEstArt], [ArtMarArt]) VALUES (2, 'PL-2', 11, 'A', 'RIMAX'), (1, 'PL-1', 10, 'B', 'ACME')");
+		new XSSFWorkbook(); // NPOI's first workbook reads .NET config, which the test's fake request can't map
+		string page = Post(WebRequest.Run(Link(), s).Body, s, "E'IMPRINIR'.", new Dictionary<string, string> { { "vREPCODREP", "PRFP002" } });
+		Assert.Equal("", Target(page));
+		ISheet sheet;
+		using (var stream = File.OpenRead(Path.Combine(dir, "ExportadorActivosFijos1.xlsx")))
+			sheet = new XSSFWorkbook(stream).GetSheetAt(0);
+		Assert.Equal(4, sheet.LastRowNum);
+		IRow first = sheet.GetRow(3), second = sheet.GetRow(4);
+		Assert.Equal("1|PL-1|SIL-01|SILLA|B|ACME", string.Join("|", first.GetCell(0).NumericCellValue, first.GetCell(1).StringCellValue, first.GetCell(2).StringCellValue, first.GetCell(3).StringCellValue, first.GetCell(4).StringCellValue, first.GetCell(6).StringCellValue));
+		Assert.Equal("2|PL-2|MESA", second.GetCell(0).NumericCellValue + "|" + second.GetCell(1).StringCellValue + "|" + second.GetCell(3).StringCellValue);
+		Assert.Equal("http://127.0.0.1/docs/ExportadorActivosFijos1.xlsx", Convert.ToString(TestDb.Scalar("SELECT TRIM([ProBatUrl]) FROM [PROBATCH] WHERE [ProBatUsu] = 'ADMON'")));
+	}
+
+	[Fact]
+	public void FamilyBalanceOpensWithTheUserAndReportCode()
+	{
+		var s = Setup();
+		string page = WebRequest.Run(Link(), s).Body;
+		string noFamily = Post(page, s, "E'IMPRINIR'.", new Dictionary<string, string> { { "vREPCODREP", "RRFR037" } });
+		Assert.Contains("Debe seleccionar La Familia", noFamily);
+		Assert.StartsWith("arrfr037.aspx arrfr037.aspxADMON,RRFR037,", Target(Post(noFamily, s, "E'IMPRINIR'.", new Dictionary<string, string> { { "vREPCODREP", "RRFR037" }, { "vFAMGRUCON", "2" } })));
 	}
 }
