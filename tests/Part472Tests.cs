@@ -15,7 +15,8 @@ using Xunit;
 /// the report program it loads by name: arrfr008, arrfr012, arrfr013, arrfr017, arrfr018, arrfr019,
 /// arrfr022, arrfr023, arrfr026, arrfr037, arrfr038). No file holds those report programs, so each
 /// run ends in the loader's TypeLoadException naming the report. Nothing in the build calls the
-/// launchers: they run through execute.</summary>
+/// launchers: they run through execute. wv0706, the panel that opens the reports, runs through its page
+/// class; its PRFP002 export (prfp002) writes the fixed assets' workbook.</summary>
 public class Part472Tests
 {
 	static void Fails(string report, Action run)
