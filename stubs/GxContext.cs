@@ -116,6 +116,14 @@ namespace GeneXus.Application
 			values.Add(prefix + name, members.ToJSonString());
 		}
 
+		/// <summary>A collection of SDTs' new value for the answer to an Ajax request: its JSON.</summary>
+		public void ajax_rsp_assign_sdt_attri(string prefix, bool ajax, string name, GeneXus.Utils.IGxCollection col)
+		{
+			if (col == null)
+				return;
+			values.Add(prefix + name, col.ToJSonString(false));
+		}
+
 		/// <summary>An SDT the page keeps between its requests: a hidden field of the form holding
 		/// its JSON, which the page reads back with ajax_req_read_hidden_sdt.</summary>
 		public void ajax_rsp_assign_hidden_sdt(string name, object sdt)

@@ -1,5 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.SessionState;
+using GeneXus.Encryption;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using Xunit;
@@ -8,7 +12,9 @@ using Xunit;
 /// indicators (IndAlu) with the rating band of the module's program, then runs pro909
 /// (GradeAverageProcedure): each student's objective score (LogAlu) from the weighted indicators,
 /// the period grade (AlVaNu) from the weighted objectives, and the curriculum row (Pensum).
-/// Nothing in the build calls pro908: it runs through execute.</summary>
+/// wv0915b, the grade sheet of one objective for a group, shows the sede's grade range and the
+/// user's sheet (TmpValUn) with the students' scores; its Grabar checks the grid (pro907), stores
+/// it through pro908, reloads it and rebuilds the sheet (482's pro241).</summary>
 public class Part484Tests
 {
 	static string Rows(string sql)
@@ -120,5 +126,79 @@ public class Part484Tests
 		grid.Add(Row("A1", 101, 4.5m, 3m), 0);
 		new pro908().execute("DOC1", grid, "MOG9", 7, "G1", 2026, 1, "LOG1");
 		Assert.Equal("I1,4.5, | I2,3,", Rows("SELECT [IndCodInd], [ValCodVca], [VaICodInd] FROM [IndAlu] WHERE [AluCodAlu] = 'A1' ORDER BY [IndCodInd]"));
+	}
+
+	const string Key = "0123456789ABCDEF0123456789ABCDEF";
+
+	/// <summary>The page's link: user, program, period, program name, group, year, module,
+	/// objective and its name, with checksum, encrypted with the site key.</summary>
+	static string Link()
+	{
+		string plain = "wv0915b.aspxDOC1,7,1,Ingles,G1,2026,MOG1,LOG1,Saludos";
+		return "/wv0915b.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key);
+	}
+
+	/// <summary>Group() plus the sede of G1 with grades 1 to 5, objective LOG1 of program 7 in
+	/// period 1 with indicators I1 and I2, and user DOC1's sheet of A1 (101) and A2 (102).</summary>
+	static SessionStateItemCollection Sheet()
+	{
+		Group();
+		GeneXus.Configuration.Config.SetValue("SiteKey", Key);
+		TestDb.Exec("INSERT INTO [MatGru] ([PrPCodPrP], [MaGCodGru], [RegConReg]) VALUES (1, 'G1', 3)");
+		TestDb.Exec("INSERT INTO [CfVaCt] ([CCnConCCn], [CCnVlrMin], [CCnVlrMax], [RegConReg], [CCnVlrApr]) VALUES (1, 1, 5, 3, 3)");
+		TestDb.Exec("INSERT INTO [LogPro] ([ProConPro], [ProCodLog], [ProPerLog], [ProPorLog]) VALUES (7, 'LOG1', 1, 100)");
+		TestDb.Exec("INSERT INTO [Logros1] ([LogCodLog], [LogIndCon], [IndCodInd]) VALUES ('LOG1', 1, 'I1'), ('LOG1', 2, 'I2')");
+		TestDb.Exec("INSERT INTO [TmpValUn] ([TudUsuCod], [TudPerCon], [TudCodAlu], [TudPerNom], [TudFalAlu]) VALUES ('DOC1', 101, 'A1', 'ANA RUIZ', 2), ('DOC1', 102, 'A2', 'BETO DIAZ', 0)");
+		return new SessionStateItemCollection();
+	}
+
+	/// <summary>Grabar posted with the page's fields and the grid the grid control sends.</summary>
+	static WebRequest Grabar(WebRequest page, SessionStateItemCollection session, params SdtGrillaDatos[] rows)
+	{
+		var f = new Dictionary<string, string>();
+		foreach (Match m in Regex.Matches(page.Body, "<input [^>]*name=\"([^\"]*)\"[^>]*value=\"([^\"]*)\""))
+			f[m.Groups[1].Value] = HttpUtility.HtmlDecode(m.Groups[2].Value);
+		var grid = new GXBaseCollection<SdtGrillaDatos>();
+		foreach (var r in rows)
+			grid.Add(r, 0);
+		f["vDATAGRID"] = grid.ToJSonString(false);
+		f["_EventName"] = "E'GRABAR'.";
+		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		return WebRequest.Run(action, session, f);
+	}
+
+	[Fact]
+	public void TheSheetShowsTheRangeAndScoresAndGrabarStoresThem()
+	{
+		var session = Sheet();
+		TestDb.Exec("UPDATE [IndAlu] SET [ValCodVca] = 2 WHERE [AluCodAlu] = 'A1' AND [IndCodInd] = 'I2'");
+		WebRequest page = WebRequest.Run(Link(), session);
+		Assert.Equal(200, page.Status);
+		Assert.Contains("name=\"vCCNVLRMIN\" value=\"1,00\"", page.Body);
+		Assert.Contains("name=\"vCCNVLRMAX\" value=\"5,00\"", page.Body);
+		// Code, name, absences, the objective's score, then the indicators' scores in order.
+		string grid = page.Hidden("vDATAGRID");
+		Assert.Matches("\"Columna1\":\"A1 *\",\"Columna2\":\"ANA RUIZ *\",\"Columna3\":2,\"Columna4\":0,\"Columna5\":0,\"Columna6\":2,", grid);
+		Assert.Contains("I-I2", HttpUtility.HtmlDecode(page.Hidden("vHEADERS_GRIDUPWARE")));
+		// A2's score left at 0 is not given yet and does not stop the save.
+		WebRequest saved = Grabar(page, session, Row("A1", 101, 4.5m, 3m), Row("A2", 102, 0m, 0m));
+		Assert.Contains("wv0232.aspx?", saved.Body);
+		Assert.Equal("A1,I1,4.5,AL | A1,I2,3,BS | A2,I1,0,BA", Rows("SELECT [AluCodAlu], [IndCodInd], [ValCodVca], [VaICodInd] FROM [IndAlu] ORDER BY [AluCodAlu], [IndCodInd]"));
+		// The grid sent back is the one reloaded from the database.
+		Assert.Contains("\"Columna5\":4.5,\"Columna6\":3,", saved.Hidden("vDATAGRID"));
+		// A link that was altered is refused.
+		Assert.Equal(403, WebRequest.Run(Link() + "A", session).Status);
+	}
+
+	[Fact]
+	public void AScoreOutsideTheSedesRangeOrARowOffTheSheetIsNotSaved()
+	{
+		var session = Sheet();
+		WebRequest page = WebRequest.Run(Link(), session);
+		WebRequest refused = Grabar(page, session, Row("A2", 102, 4m, 0m), Row("A1", 101, 6m, 3m));
+		Assert.DoesNotContain("wv0232.aspx?", refused.Body);
+		// A row whose student is not on the user's sheet under that number.
+		Assert.DoesNotContain("wv0232.aspx?", Grabar(page, session, Row("A1", 102, 4m, 3m)).Body);
+		Assert.Equal("null | null | null", Rows("SELECT [ValCodVca] FROM [IndAlu] ORDER BY [AluCodAlu], [IndCodInd]"));
 	}
 }

@@ -845,7 +845,7 @@ namespace GeneXus.Programs {
          pr_default.close(1);
          // pvlp164a supplies the minimum and maximum shown in the read-only fields. The third
          // output, AV69CCnVlrApr, is not used further on this page.
-         new pvlp164a(context ).execute(  AV68RegConReg, out  AV48CCnVlrMin, out  AV49CCnVlrMax, out  AV69CCnVlrApr) ;
+         new ConceptValueCalculator(context ).execute(  AV68RegConReg, out  AV48CCnVlrMin, out  AV49CCnVlrMax, out  AV69CCnVlrApr) ;
          AssignAttri("", false, "AV48CCnVlrMin", StringUtil.LTrimStr( AV48CCnVlrMin, 6, 2));
          AssignAttri("", false, "AV49CCnVlrMax", StringUtil.LTrimStr( AV49CCnVlrMax, 6, 2));
          edtavMogcodmog_Visible = 0;
