@@ -463,7 +463,7 @@ namespace GeneXus.Application
 		}
 
 		/// <summary>The page a URL names: its file name, without folder or query.</summary>
-		static string PagePath(string url)
+		internal static string PagePath(string url)
 		{
 			int q = (url ?? "").IndexOf('?');
 			string path = q < 0 ? url ?? "" : url.Substring(0, q);
@@ -480,16 +480,34 @@ namespace GeneXus.Application
 		public bool Wrapped { get; private set; }
 		public void SetWrapped(bool isWrapped) { Wrapped = isWrapped; }
 
-		/// <summary>Another program opened for the user: shown as a link on the page.</summary>
+		/// <summary>The session's record of a page opened by PopUp ("GX_POPUP direc.aspx"): ","
+		/// and the opener's controls, one a value that the page returns ("" for none).</summary>
+		internal const string PopUpKey = "GX_POPUP ";
+
+		/// <summary>Another program opened for the user: shown as a link that opens it in a new
+		/// window, which keeps this page as its opener. The session records the controls that its
+		/// returned values go to: an attribute's (A221PerDirecc: PERDIRECC), a variable's
+		/// (AV43PrePais: vPREPAIS); see GXHttpHandler.ReturnToCaller.</summary>
 		public void PopUp(string url, object[] returnParms)
 		{
+			if (HttpContext != null)
+				GetSession().Set(PopUpKey + PagePath(url).ToLowerInvariant(), "," + string.Join(",", (returnParms ?? new object[0]).Select(p => ControlOf(Convert.ToString(p)))));
+			string link = "<a class=\"gx-popup\" target=\"_blank\" href=\"" + HttpUtility.HtmlAttributeEncode(url) + "\" rel=\"opener\">" + HttpUtility.HtmlEncode(url) + "</a>";
 			// One opened by an event, before the page's document has begun, is shown in the page.
 			if (!DocumentStarted && HttpContext != null)
 			{
-				EarlyHtml.Add("<a class=\"gx-popup\" target=\"_blank\" href=\"" + HttpUtility.HtmlAttributeEncode(url) + "\">" + HttpUtility.HtmlEncode(url) + "</a>");
+				EarlyHtml.Add(link);
 				return;
 			}
-			WriteHtmlTextNl("<a class=\"gx-popup\" target=\"_blank\" href=\"" + HttpUtility.HtmlAttributeEncode(url) + "\">" + HttpUtility.HtmlEncode(url) + "</a>");
+			WriteHtmlTextNl(link);
+		}
+
+		/// <summary>The control an attribute or variable is drawn as: A221PerDirecc is PERDIRECC,
+		/// AV43PrePais vPREPAIS.</summary>
+		static string ControlOf(string name)
+		{
+			var m = System.Text.RegularExpressions.Regex.Match(name ?? "", "^(AV|A)[0-9]+(.*)$");
+			return !m.Success ? (name ?? "").ToUpperInvariant() : (m.Groups[1].Value == "AV" ? "v" : "") + m.Groups[2].Value.ToUpperInvariant();
 		}
 
 		/// <summary>Plain forms keep no state in the browser's storage.</summary>

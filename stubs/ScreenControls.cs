@@ -205,8 +205,13 @@ namespace GeneXus.Http
 		}
 
 		/// <summary>Sends the user on to another program when the request ends: the page
-		/// redirects to it.</summary>
-		protected void CallWebObject(string url) { context.wjLoc = url; }
+		/// redirects to it, and it goes back to this page when it returns, though PopUp opened it
+		/// before.</summary>
+		protected void CallWebObject(string url)
+		{
+			context.wjLoc = url;
+			context.GetSession().Remove(GxContext.PopUpKey + GxContext.PagePath(url).ToLowerInvariant());
+		}
 
 		/// <summary>The value is no longer in the post.</summary>
 		protected void DeletePostValue(string name) { postOverrides[name] = ""; }

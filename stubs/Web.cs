@@ -91,11 +91,31 @@ namespace GeneXus.Http
 
 		/// <summary>A program that returns values to its caller (setWebReturnParms, then
 		/// nUserReturn) goes back to the page that opened it, as PushCurrentUrl recorded it. One
-		/// that no page opened closes: its answer is an empty page.</summary>
+		/// that no page opened closes: its answer is an empty page. One that PopUp opened answers
+		/// its returned values as the fields of the opener's controls that PopUp recorded, and a
+		/// script puts them into the opener's form (where a read-only field posts them with the
+		/// opener's next post) and closes the window.</summary>
 		void ReturnToCaller(HttpContext http)
 		{
 			string caller = context.GetCallerUrl();
+			string popUp = context.GetSession().Get(GxContext.PopUpKey + GxContext.PagePath(http.Request.RawUrl).ToLowerInvariant());
 			http.Response.ClearContent();
+			if (popUp.Length > 0)
+			{
+				string[] controls = popUp.Substring(1).Split(',');
+				var page = new StringBuilder("<!DOCTYPE html><html><head><meta charset=\"utf-8\"/><title></title></head><body><form id=\"GXPOPUPRETURN\">");
+				for (int i = 0; i < controls.Length && i < context.WebReturnParms.Length; i++)
+					if (controls[i].Length > 0)
+						page.Append("<input type=\"hidden\" name=\"" + HttpUtility.HtmlAttributeEncode(controls[i]) + "\" value=\"" + HttpUtility.HtmlAttributeEncode(ReturnedText(context.WebReturnParms[i])) + "\"/>");
+				page.Append("</form><script>var o = window.opener, f = document.getElementById('GXPOPUPRETURN').elements;"
+					+ "for (var i = 0; o && !o.closed && i < f.length; i++) { var t = o.document.getElementsByName(f[i].name), v = f[i].value;"
+					+ " for (var j = 0; j < t.length; j++) { var e = t[j];"
+					+ " if (e.tagName == 'SELECT' && !Array.prototype.some.call(e.options, function (x) { return x.value == v; })) e.add(new o.Option(v, v));"
+					+ " e.value = e.maxLength > 0 ? v.substring(0, e.maxLength) : v; } }"
+					+ "window.close();</script></body></html>");
+				http.Response.Write(page.ToString());
+				return;
+			}
 			if (caller.Length > 0)
 			{
 				http.Response.StatusCode = 302;
@@ -103,6 +123,17 @@ namespace GeneXus.Http
 				return;
 			}
 			http.Response.Write("<!DOCTYPE html><html><head><title></title></head><body></body></html>");
+		}
+
+		/// <summary>A returned value as the opener's field shows it: a text without its trailing
+		/// blanks, a date as dd/mm/yyyy, a number with a decimal comma.</summary>
+		string ReturnedText(object value)
+		{
+			if (value is string)
+				return StringUtil.RTrim((string)value);
+			if (value is DateTime)
+				return context.localUtil.Format((DateTime)value, "99/99/9999");
+			return value is IConvertible && !(value is bool) ? Convert.ToDecimal(value).ToString("0.##########", CultureInfo.InvariantCulture).Replace('.', ',') : Convert.ToString(value);
 		}
 
 		public abstract void webExecute();
