@@ -105,6 +105,31 @@ public class Part210Tests
 		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [Person]"));
 	}
 
+	/// <summary>The address, read-only, comes from direc's pop-up: its Confirmar answers the
+	/// opener's PERDIRECC, which the opener's next post stores.</summary>
+	[Fact]
+	public void TheAddressTypedInDirecIsStoredWithTheNewCompany()
+	{
+		var session = Setup();
+		Dictionary<string, string> typed = Company("900123456");
+		typed.Remove("PERDIRECC");
+		Dictionary<string, string> f = Form(WebRequest.Run(Link("ADMON", 0, "INS"), session).Body);
+		foreach (var kv in typed)
+			f[kv.Key] = kv.Value;
+		f["_EventName"] = "E'DIRECCION'.";
+		WebRequest page = WebRequest.Run(Link("ADMON", 0, "INS"), session, f);
+		Assert.Equal("900123456", Form(page.Body)["PERNUMDOC"]);
+		string link = "/" + HttpUtility.HtmlDecode(Regex.Match(page.Body, "class=\"gx-popup\"[^>]*href=\"(direc\\.aspx\\?[^\"]*)\"").Groups[1].Value);
+		WebRequest direc = WebRequest.Run(link, session);
+		Dictionary<string, string> d = Form(direc.Body);
+		d["vDIRECCION"] = "AV 68 # 12-30";
+		d["_EventName"] = "EENTER.";
+		Dictionary<string, string> back = Form(WebRequest.Run(link, session, d).Body);
+		Assert.Equal("AV 68 # 12-30", back["PERDIRECC"]);
+		Enter(page, session, back);
+		Assert.Equal("AV 68 # 12-30|900123456", Value("SELECT [PerDirecc] || '|' || [PerNumDoc] FROM [Person] WHERE [PerConPer] = 1"));
+	}
+
 	[Fact]
 	public void RefusesACompanyWithoutNit()
 	{

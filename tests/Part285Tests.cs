@@ -106,6 +106,31 @@ public class Part285Tests
 		Assert.Equal(0L, Rows());
 	}
 
+	/// <summary>The › beside the read-only address pops up direc (what was typed stays on the
+	/// page); its Confirmar answers a page that puts the address into PERDIRECC of the opener and
+	/// closes, and the opener's next post stores it.</summary>
+	[Fact]
+	public void TheAddressTypedInDirecReachesTheReadOnlyFieldAndIsStored()
+	{
+		var session = Setup();
+		Dictionary<string, string> typed = Person("laura@example.org");
+		typed.Remove("PERDIRECC");
+		WebRequest page = Post(Ins, WebRequest.Run(Ins, session), session, "E'DIRECCION'.", typed);
+		Assert.Contains(" readonly", Regex.Match(page.Body, "<input [^>]*name=\"PERDIRECC\"[^>]*>").Value);
+		Assert.Equal("GOMEZ", Form(page.Body)["PERPRIAPE"]);
+		string link = "/" + HttpUtility.HtmlDecode(Regex.Match(page.Body, "class=\"gx-popup\" target=\"_blank\" href=\"(direc\\.aspx\\?[^\"]*)\" rel=\"opener\"").Groups[1].Value);
+		WebRequest direc = WebRequest.Run(link, session);
+		Assert.Equal(200, direc.Status);
+		Assert.Equal(403, WebRequest.Run(link.Substring(0, link.Length - 2) + "xx", session).Status);
+
+		WebRequest back = Post(link, direc, session, "EENTER.", new Dictionary<string, string> { { "vDIRECCION", "CALLE 10 20-30" } });
+		Assert.Equal(new Dictionary<string, string> { { "PERDIRECC", "CALLE 10 20-30" } }, Form(back.Body));
+		Assert.Contains("window.close()", back.Body);
+		// The browser does what the returned page's script does: the field posts the address.
+		Assert.Contains("Los datos se agregaron", Text(Post(Ins, page, session, "EENTER.", Form(back.Body))));
+		Assert.Equal("CALLE 10 20-30", ((string)TestDb.Scalar("SELECT [PerDirecc] FROM [Person] WHERE [PerConPer] = 1")).Trim());
+	}
+
 	[Fact]
 	public void AMissingEmailIsRefusedWithTheRulesMessage()
 	{
