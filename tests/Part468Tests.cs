@@ -40,6 +40,8 @@ public class Part468Tests
 			Match sel = Regex.Match(m.Groups[3].Value, "<option value=\"([^\"]*)\" selected");
 			f[m.Groups[1].Value] = sel.Success ? HttpUtility.HtmlDecode(sel.Groups[1].Value) : "";
 		}
+		foreach (Match m in Regex.Matches(html, "<textarea [^>]*name=\"([^\"]*)\"[^>]*>(.*?)</textarea>", RegexOptions.Singleline))
+			f[m.Groups[1].Value] = HttpUtility.HtmlDecode(m.Groups[2].Value);
 		return f;
 	}
 
@@ -154,6 +156,70 @@ public class Part468Tests
 		Assert.Equal("3", Scalar("SELECT [PerEstMan] FROM [PerAPr] WHERE [PerAprAca] = 'ING1'"));
 		Assert.Equal("0", Scalar("SELECT [PerEstMan] FROM [PerAPr] WHERE [PerAprAca] = 'FRA1'"));
 		Assert.Equal("ANA", Scalar("SELECT RTRIM([LogUsuCod]) FROM [LogTrn] WHERE [LogOpeLog] = 'UPD'"));
+	}
+
+	/// <summary>The page that a button of wv0604a opened for the user (its pop-up's link).</summary>
+	static WebRequest Opened(WebRequest page, SessionStateItemCollection session)
+	{
+		string href = HttpUtility.HtmlDecode(Regex.Match(page.Body, "class=\"gx-popup\"[^>]*href=\"(ecoobsf.aspx\\?[^\"]*)\"").Groups[1].Value);
+		Assert.NotEqual("", href);
+		return WebRequest.Run("/" + href, session);
+	}
+
+	static string EcoObs(int number)
+	{
+		return Scalar("SELECT [EcoObsDes] || '|' || RTRIM([EcoObsUsu]) || '|' || RTRIM([EcoCodPro]) || '|' || IFNULL(substr([EcoObsFeP], 1, 10), 'null') || '|' || [EcoObsVal] || '|' || [EcoNoCon] || '|' || [EcoConEfec] FROM [EcoObsF] WHERE [EcoObsPer] = 7 AND [EcoObsCon] = " + number);
+	}
+
+	[Fact]
+	public void NuevoModificarAndEliminarAddChangeAndDeleteANoteThroughEcoobsf()
+	{
+		var session = Setup();
+		School("111");
+		// pautonumdoc's counter of the notes, past the three there.
+		TestDb.Exec("INSERT INTO [Serial] ([SerCodCon], [SerDesCon], [SerUltNum]) VALUES ('EcoObsF', 'EcoObsF', 3)");
+		WebRequest page = Post(WebRequest.Run(Link("ANA", 7, "ANA PEREZ", 1), session), session, "EVPENCODPRO.CLICK.", "vPENCODPRO", "ING1");
+
+		WebRequest form = Opened(Post(page, session, "E'NUEVO'."), session);
+		Dictionary<string, string> f = Form(form.Body);
+		Assert.Equal("7", f["ECOOBSPER"]);
+		Assert.Equal("0", f["ECOOBSCON"]);
+		Assert.Equal("ING1", f["ECOCODPRO"]);
+		Assert.Equal("ANA", f["ECOOBSUSU"]);
+		Assert.Contains("<option value=\"5\">Prorroga</option>", form.Body);
+		WebRequest saved = Post(form, session, "EENTER.", "ECOOBSDES", "Pagara el viernes", "ECOOBSFEP", "15/01/2027", "ECOOBSVAL", "250000", "ECONOCON", "1", "ECOCONEFEC", "1");
+		// Saved, it goes back to the page that opened it.
+		Assert.Equal(302, saved.Status);
+		Assert.StartsWith("/wv0604a.aspx?", saved.Headers["Location"]);
+		Assert.Equal("Pagara el viernes|ANA|ING1|2027-01-15|250000|1|1", EcoObs(4));
+
+		page = Post(page, session, "EVPENCODPRO.CLICK.", "vPENCODPRO", "ING1");
+		Assert.Equal("4 2 1", Notes(page));
+		form = Opened(Post(page, session, "E'MODIFICAR'.", "GRID1_ROW", "1"), session);
+		Assert.Equal("Pagara el viernes", Form(form.Body)["ECOOBSDES"]);
+		Post(form, session, "EENTER.", "ECOOBSDES", "Pagara el lunes", "ECOOBSFEP", "", "ECOCONEFEC", "5");
+		Assert.Equal("Pagara el lunes|ANA|ING1|null|250000|1|5", EcoObs(4));
+
+		form = Opened(Post(page, session, "E'ELIMINAR'.", "GRID1_ROW", "2"), session);
+		Assert.Contains("Confirme que desea eliminar los datos", Messages(form));
+		Assert.Contains("maxlength=\"500\" readonly>No contesta</textarea>", form.Body);
+		Post(form, session, "EENTER.");
+		Assert.Equal("1 3 4", Scalar("SELECT GROUP_CONCAT([EcoObsCon], ' ') FROM (SELECT [EcoObsCon] FROM [EcoObsF] ORDER BY 1)"));
+	}
+
+	[Fact]
+	public void EcoobsfRefusesAnEmptyNoteAndReportsAnUnknownOne()
+	{
+		var session = Setup();
+		School("111");
+		WebRequest page = Post(WebRequest.Run(Link("ANA", 7, "ANA PEREZ", 1), session), session, "EVPENCODPRO.CLICK.", "vPENCODPRO", "FRA1");
+		WebRequest refused = Post(Opened(Post(page, session, "E'NUEVO'."), session), session, "EENTER.", "ECOOBSDES", "");
+		Assert.Contains("La Observación debe ser ingresada", Messages(refused));
+		Assert.Equal(3L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [EcoObsF]")));
+		Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [Serial]")));
+		string plain = "ecoobsf.aspxANA,7,99,UPD,ING1";
+		WebRequest unknown = WebRequest.Run("/ecoobsf.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key), session);
+		Assert.Contains("El registro no se pudo agregar", Messages(unknown));
 	}
 
 	[Fact]
