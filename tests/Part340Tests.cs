@@ -102,4 +102,18 @@ public class Part340Tests
 		Assert.Contains("El número no es válido", Text(Post(page, session, "EENTER.", Settings("1", "10.0.0.5", "-5", "EMP01"))));
 		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [TSevenC]"));
 	}
+
+	[Fact]
+	public void AnAlteredHiddenValueIsRefusedWithNoFormDrawnAgainAndNothingIsStored()
+	{
+		var session = Setup();
+		WebRequest page = WebRequest.Run("/tsevenc.aspx", session);
+		Dictionary<string, string> altered = Settings("1", "10.0.0.5", "1433", "EMP01");
+		altered["SEVCODMONN"] = "7";
+		WebRequest r = Post(page, session, "EENTER.", altered);
+		Assert.Equal(403, r.Status);
+		Assert.DoesNotContain("MAINFORM", r.Body);
+		Assert.Equal(403, Post(page, session, "EENTER.", altered).Status);
+		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [TSevenC]"));
+	}
 }
