@@ -108,10 +108,11 @@ public class Part236Tests
 		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [SerEco]"));
 	}
 
-	/// <summary>A second service with a code its group already has is refused by the group's
-	/// validation (its › button).</summary>
+	/// <summary>A new service with a code its group already has is refused by the group's validation
+	/// (its › button) and on Confirmar, and one with no group on Confirmar: the message is shown and
+	/// nothing is stored.</summary>
 	[Fact]
-	public void ACodeTheGroupAlreadyHasIsRefused()
+	public void ARepeatedCodeOrNoGroupIsRefused()
 	{
 		SessionStateItemCollection session = Setup();
 		Post(WebRequest.Run(Link("ADMON,0,0,INS"), session), session, Service("PEN01", "PENSION ENERO", "1", "350000"));
@@ -123,6 +124,9 @@ public class Part236Tests
 		f["_EventName"] = "GRUSERCON_client";
 		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
 		Assert.Contains("El servicio ya existe", Text(WebRequest.Run("/" + action, session, f)));
+
+		Assert.Contains("El servicio ya existe", Text(Post(page, session, Service("PEN01", "PENSION OTRA", "1", "100000"))));
+		Assert.Contains("Debe seleccionar un grupo de servicios financieros.", Text(Post(page, session, Service("PEN02", "PENSION SIN GRUPO", "0", "100000"))));
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [SerEco]"));
 	}
 }

@@ -1,153 +1,69 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Text;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.SessionState;
-using GeneXus.Application;
 using GeneXus.Configuration;
-using GeneXus.Data.NTier;
-using GeneXus.Programs;
+using GeneXus.Encryption;
 using Xunit;
 
 /// <summary>Part 288: titealm, a warehouse's item ("Item Almacén", on IteAlm), a web component that
-/// no screen in the build holds. Its code answers 404 at its own URL unless a screen holds it, so
-/// the tests hold it as a screen does (prefix W0001): they prepare, start and draw it with its
-/// parameters (user, item, warehouse, mode), and post its Confirmar through componentprocess.
-/// Confirmar inserts, updates and deletes the row; an inactive item is refused with the rule's
-/// message; an item that a stock movement names is not deleted.</summary>
+/// no screen in the build holds, served at its own URL with the user, the item, the warehouse and
+/// the mode in an encrypted link: Confirmar inserts, updates and deletes the row; an inactive item
+/// is refused with the rule's message; an item that a stock movement names is not deleted.</summary>
 public class Part288Tests
 {
-	const string P = "W0001";
+	const string Key = "0123456789ABCDEF0123456789ABCDEF";
 
-	/// <summary>One request of the screen that holds the component: a GET draws it afresh with its
-	/// parameters, a POST of the drawn fields runs its event, then it is drawn again.</summary>
-	class Holder : HttpWorkerRequest
+	static string Link(int item, int warehouse, string mode)
 	{
-		readonly byte[] body;
-		readonly string verb;
-		readonly MemoryStream output = new MemoryStream();
-		public string Body { get { return Encoding.UTF8.GetString(output.ToArray()); } }
-
-		Holder(string verb, string form) { this.verb = verb; body = Encoding.UTF8.GetBytes(form ?? ""); }
-
-		public static string Run(SessionStateItemCollection session, object[] parms, Dictionary<string, string> form, string evt)
-		{
-			string posted = null;
-			if (form != null)
-			{
-				var b = new StringBuilder();
-				foreach (var kv in form)
-					b.Append(b.Length > 0 ? "&" : "").Append(HttpUtility.UrlEncode(kv.Key)).Append('=').Append(HttpUtility.UrlEncode(kv.Value));
-				posted = b.ToString();
-			}
-			var w = new Holder(form == null ? "GET" : "POST", posted);
-			var http = new HttpContext(w);
-			SessionStateUtility.AddHttpSessionStateToContext(http, new HttpSessionStateContainer("test", session,
-				new HttpStaticObjectsCollection(), 20, false, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-			HttpContext.Current = http;
-			try
-			{
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				var form0 = new GeneXus.WebControls.GXWebForm();
-				GeneXus.Http.GxWebStd.gx_html_headers(context, 0, "", "", form0.Meta, form0.Metaequiv, false);
-				var c = new titealm(context);
-				if (form == null)
-				{
-					c.setjustcreated();
-					c.componentprepare(parms);
-					c.componentstart();
-				}
-				else
-				{
-					c.componentprepare(new object[] {P, ""});
-					c.componentprocess(P, "", evt);
-				}
-				c.componentdraw();
-				c.cleanup();
-				context.CloseConnections();
-				http.Response.Flush();
-			}
-			finally
-			{
-				HttpContext.Current = null;
-			}
-			return HttpUtility.HtmlDecode(w.Body);
-		}
-
-		public override string GetUriPath() { return "/holder.aspx"; }
-		public override string GetQueryString() { return ""; }
-		public override string GetRawUrl() { return "/holder.aspx"; }
-		public override string GetHttpVerbName() { return verb; }
-		public override string GetHttpVersion() { return "HTTP/1.0"; }
-		public override string GetRemoteAddress() { return "127.0.0.1"; }
-		public override int GetRemotePort() { return 50000; }
-		public override string GetLocalAddress() { return "127.0.0.1"; }
-		public override int GetLocalPort() { return 80; }
-		public override string GetFilePath() { return "/holder.aspx"; }
-		public override string GetAppPath() { return "/"; }
-		public override string GetAppPathTranslated() { return AppDomain.CurrentDomain.BaseDirectory; }
-		public override string GetFilePathTranslated() { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "holder.aspx"); }
-		public override string GetKnownRequestHeader(int index)
-		{
-			if (verb != "POST") return null;
-			if (index == HeaderContentType) return "application/x-www-form-urlencoded";
-			if (index == HeaderContentLength) return body.Length.ToString();
-			return null;
-		}
-		public override byte[] GetPreloadedEntityBody() { return body; }
-		public override bool IsEntireEntityBodyIsPreloaded() { return true; }
-		public override void SendStatus(int statusCode, string statusDescription) { }
-		public override void SendKnownResponseHeader(int index, string value) { }
-		public override void SendUnknownResponseHeader(string name, string value) { }
-		public override void SendResponseFromMemory(byte[] data, int length) { output.Write(data, 0, length); }
-		public override void SendResponseFromFile(string filename, long offset, long length) { }
-		public override void SendResponseFromFile(IntPtr handle, long offset, long length) { }
-		public override void FlushResponse(bool finalFlush) { }
-		public override void EndOfRequest() { }
+		string plain = "titealm.aspx" + "ADMON," + item + "," + warehouse + "," + mode;
+		return "/titealm.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key);
 	}
 
 	static Dictionary<string, string> Form(string html)
 	{
 		var f = new Dictionary<string, string>();
-		foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<input ([^>]*)/?>"))
+		foreach (Match m in Regex.Matches(html, "<input ([^>]*)/?>"))
 		{
 			string a = m.Groups[1].Value;
 			string name = Attr(a, "name"), type = Attr(a, "type");
-			if (name != null && type != "submit" && !f.ContainsKey(name))
+			if (name != null && type != "submit" && type != "button" && !f.ContainsKey(name))
 				f[name] = Attr(a, "value") ?? "";
 		}
-		foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(html, "<select [^>]*name=\"([^\"]*)\"([^>]*)>(.*?)</select>", System.Text.RegularExpressions.RegexOptions.Singleline))
+		foreach (Match m in Regex.Matches(html, "<select [^>]*name=\"([^\"]*)\"([^>]*)>(.*?)</select>", RegexOptions.Singleline))
 		{
-			var sel = System.Text.RegularExpressions.Regex.Match(m.Groups[3].Value, "<option value=\"([^\"]*)\" selected");
-			f[m.Groups[1].Value] = sel.Success ? sel.Groups[1].Value : "";
+			Match sel = Regex.Match(m.Groups[3].Value, "<option value=\"([^\"]*)\" selected");
+			f[m.Groups[1].Value] = sel.Success ? HttpUtility.HtmlDecode(sel.Groups[1].Value) : "";
 		}
 		return f;
 	}
 
 	static string Attr(string attrs, string name)
 	{
-		var m = System.Text.RegularExpressions.Regex.Match(attrs, "\\b" + name + "=\"([^\"]*)\"");
-		return m.Success ? m.Groups[1].Value : null;
+		Match m = Regex.Match(attrs, "\\b" + name + "=\"([^\"]*)\"");
+		return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : null;
 	}
 
-	/// <summary>Draws the component for the item and warehouse in that mode, then posts Confirmar
-	/// with the fields changed.</summary>
+	/// <summary>Opens the link of the item and warehouse in that mode, then posts Confirmar with the
+	/// fields changed, to the page's form action.</summary>
 	static string Confirm(SessionStateItemCollection s, int item, int warehouse, string mode, params string[] nameValue)
 	{
-		string page = Holder.Run(s, new object[] {P, "", "ADMON", item, warehouse, mode}, null, null);
-		Dictionary<string, string> f = Form(page);
+		WebRequest page = WebRequest.Run(Link(item, warehouse, mode), s);
+		Assert.Equal(200, page.Status);
+		Dictionary<string, string> f = Form(page.Body);
 		for (int i = 0; i < nameValue.Length; i += 2)
-			f[P + nameValue[i]] = nameValue[i + 1];
-		f["_EventName"] = P + "EENTER.";
-		return Holder.Run(s, null, f, "EENTER.");
+			f[nameValue[i]] = nameValue[i + 1];
+		f["_EventName"] = "EENTER.";
+		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		return HttpUtility.HtmlDecode(WebRequest.Run("/" + action, s, f).Body);
 	}
 
 	/// <summary>A fresh database with warehouse 1, family 3 and items 5 (active) and 6 (inactive).</summary>
 	static SessionStateItemCollection Setup()
 	{
 		TestDb.Fresh();
+		Config.SetValue("SiteKey", Key);
 		TestDb.Exec("INSERT INTO [Almace] ([AlmConAlm], [AlmCodAlm], [AlmNomAlm]) VALUES (1, 'ALM01', 'ALMACEN CENTRAL')");
 		TestDb.Exec("INSERT INTO [FamGru] ([FamGruCon], [FamGruNom], [FamGruCod]) VALUES (3, 'PAPELERIA', 'PAP')");
 		TestDb.Exec("INSERT INTO [UniMed] ([UmeCodUme], [UmeNomUme]) VALUES ('UND', 'UNIDAD')");
@@ -165,7 +81,7 @@ public class Part288Tests
 		Assert.Contains("Los datos se agregaron", r);
 		Assert.Equal("EST-A1|10|200|50|1500.5|19|2500|2", Convert.ToString(TestDb.Scalar("SELECT RTRIM([AiaLocIte]) || '|' || [AiaCanMin] || '|' || [AiaCanMax] || '|' || [AiaCanAct] || '|' || [AiaValApr] || '|' || [AiAImpVta] || '|' || [AiaPreVta] || '|' || [AiaTipCri] FROM [IteAlm] WHERE [AiaAlmCon] = 1 AND [AiAConAim] = 5")));
 
-		string page = Holder.Run(s, new object[] {P, "", "ADMON", 5, 1, "UPD"}, null, null);
+		string page = HttpUtility.HtmlDecode(WebRequest.Run(Link(5, 1, "UPD"), s).Body);
 		Assert.Contains("LAPIZ", page);
 		Assert.Contains("ALM01", page);
 		r = Confirm(s, 5, 1, "UPD", "AIALOCITE", "EST-B2", "AIACANMAX", "300");

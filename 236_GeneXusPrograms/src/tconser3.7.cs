@@ -255,6 +255,22 @@ namespace GeneXus.Programs
          A276GruSerNom = T00IK4_A276GruSerNom[0];
          n276GruSerNom = T00IK4_n276GruSerNom[0];
          pr_default.close(2);
+         if ( ( IsIns( ) ) && ( A275GruSerCon == 0 ) )
+         {
+            GX_msglist.addItem("Debe seleccionar un grupo de servicios financieros.", 1, "GRUSERCON");
+            AnyError = 1;
+            GX_FocusControl = dynGruSerCon_Internalname;
+         }
+         if ( IsIns( ) )
+         {
+            new pro140(context ).execute(  A275GruSerCon,  A278SerEcoCod, out  AV12existe) ;
+         }
+         if ( ( StringUtil.StrCmp(AV12existe, "S") == 0 ) && IsIns( ) )
+         {
+            GX_msglist.addItem("El servicio ya existe", 1, "GRUSERCON");
+            AnyError = 1;
+            GX_FocusControl = dynGruSerCon_Internalname;
+         }
          /* Using cursor T00IK5 */
          pr_default.execute(3, new Object[] {n106CenCosCod, A106CenCosCod});
          // A missing centre is an error only when a non-zero code was entered. A code of 0 means

@@ -16,8 +16,10 @@ namespace GeneXus.Programs {
    public partial class titealm : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
       /// <summary>
-      /// At its own URL: the request's start, its event and its page. INITTRN refuses a request
-      /// that is neither held by a screen nor a dynamic component (404), so only those are drawn.
+      /// At its own URL (no screen in the build holds it): the request's start, with the
+      /// parameters of its encrypted link, its event and its page; once a row was updated or
+      /// deleted (nUserReturn) it goes back to the page that opened it (an empty page when none
+      /// did). A dynamic component's request is drawn by INITTRN.
       /// </summary>
       public override void webExecute( )
       {
@@ -31,7 +33,12 @@ namespace GeneXus.Programs {
          if ( ( GxWebError == 0 ) && ! isAjaxCallMode( ) )
          {
             UserMain( ) ;
-            if ( ! isFullAjaxMode( ) && ( nDynComponent == 0 ) )
+            if ( context.nUserReturn == 1 )
+            {
+               context.setWebReturnParms(new Object[] {});
+               context.setWebReturnParmsMetadata(new Object[] {});
+            }
+            else if ( ( GxWebError == 0 ) && ! isFullAjaxMode( ) && ( nDynComponent == 0 ) )
             {
                Draw( ) ;
             }
@@ -255,8 +262,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The form's drawing: at the page's level (no prefix) the page with its form; inside the
-      /// screen that holds it a div. Then the messages, the controls and the hidden values.
+      /// The form's drawing: at the page's level (no prefix) the page with its form, which posts
+      /// back to its encrypted link; inside the screen that holds it a div. Then the messages, the
+      /// controls and the hidden values.
       /// </summary>
       protected void Draw( )
       {
@@ -277,7 +285,8 @@ namespace GeneXus.Programs {
                context.WriteHtmlTextNl( "</title>") ;
                context.CloseHtmlHeader();
                context.WriteHtmlText( "<body class=\"Form\">") ;
-               context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" class=\"Form\" action=\""+formatLink("titealm.aspx")+"\">") ;
+               GXEncryptionTmp = "titealm.aspx"+UrlEncode(StringUtil.RTrim(AV7UsuCod))+","+UrlEncode(""+AV8AiAConAim)+","+UrlEncode(""+A84AiaAlmCon)+","+UrlEncode(StringUtil.RTrim(Gx_mode));
+               context.WriteHtmlTextNl( "<form id=\"MAINFORM\" autocomplete=\"off\" name=\"MAINFORM\" method=\"post\" class=\"Form\" action=\""+formatLink("titealm.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey)+"\">") ;
                GxWebStd.gx_hidden_field( context, "_EventName", "");
                GxWebStd.gx_hidden_field( context, "_EventGridId", "");
                GxWebStd.gx_hidden_field( context, "_EventRowId", "");

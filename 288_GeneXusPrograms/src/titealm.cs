@@ -290,6 +290,21 @@ namespace GeneXus.Programs
 				{
 					entryPointCalled = false;
 					gxfirstwebparm = GetNextPar( );
+					// At its own URL the link gives the user, the item, the warehouse and the
+					// mode; a viewer link gives the warehouse and the item, which
+					// standaloneStartupServer reads.
+					if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") != 0 )
+					{
+						AV7UsuCod = gxfirstwebparm;
+						AssignAttri(sPrefix, false, "AV7UsuCod", AV7UsuCod);
+						AV8AiAConAim = (int)(NumberUtil.Val( GetNextPar( ), "."));
+						AssignAttri(sPrefix, false, "AV8AiAConAim", StringUtil.LTrimStr( (decimal)(AV8AiAConAim), 6, 0));
+						A84AiaAlmCon = (int)(NumberUtil.Val( GetNextPar( ), "."));
+						n84AiaAlmCon = false;
+						AssignAttri(sPrefix, false, "A84AiaAlmCon", StringUtil.LTrimStr( (decimal)(A84AiaAlmCon), 6, 0));
+						Gx_mode = GetNextPar( );
+						AssignAttri(sPrefix, false, "Gx_mode", Gx_mode);
+					}
 				}
 			}
 			// Captured once, so later output decisions in this request use the same setting.
@@ -327,17 +342,6 @@ namespace GeneXus.Programs
 					if ( ! ( GetJustCreated( ) || ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 ) ) )
 					{
 					}
-				}
-				// nDynComponent is set to 1 only in the dyncomponent branch, which returns before
-				// reaching here. Any top-level request (empty prefix) that gets this far is
-				// therefore answered with 404. The component only renders when embedded with a
-				// prefix.
-				if ( nDynComponent == 0 )
-				{
-					context.HttpContext.Response.StatusDescription = 404.ToString();
-					context.HttpContext.Response.StatusCode = 404;
-					GXUtil.WriteLog("send_http_error_code " + 404.ToString());
-					GxWebError = 1;
 				}
 			}
 			// Initial focus goes to the dynAiaTipCri combo. The value is also sent to the client
