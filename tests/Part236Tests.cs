@@ -10,7 +10,7 @@ using Xunit;
 /// <summary>Part 236: tconser3, the financial services transaction (SerEco), as the web app serves
 /// it: its encrypted link (user, service, group, mode) opens the form, Confirmar inserts (numbered
 /// by pobtser), updates or deletes the service, and a new service whose code its group already
-/// has is refused.</summary>
+/// has, or with no group, is refused.</summary>
 public class Part236Tests
 {
 	const string Key = "0123456789ABCDEF0123456789ABCDEF";
