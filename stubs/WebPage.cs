@@ -393,6 +393,11 @@ namespace GeneXus.Http
 
 		public void setDataArea(GXDataArea dataArea, bool isSpa) { this.dataArea = dataArea; }
 
+		static bool Refused(IGxContext page)
+		{
+			return page.HttpContext != null && page.HttpContext.Response.StatusCode == 403;
+		}
+
 		/// <summary>The master page's own style sheets, written into the screen's head.</summary>
 		public virtual void master_styles() { }
 
@@ -400,6 +405,10 @@ namespace GeneXus.Http
 		{
 			short ajaxCall = dataArea.ExecuteStartEvent();
 			IGxContext page = dataArea.PageContext;
+			// A post refused by the screen's tamper check (403) gets its error page alone: no form is
+			// drawn again, with a new hash over the altered values.
+			if (Refused(page))
+				return;
 			// The posted event runs after the start, unless the start already handled it (the
 			// transactions dispatch theirs while they start).
 			if (ajaxCall == 0 && page.wbHandled == 0 && page.GetRequestMethod() == "POST" && !page.WillRedirect())
@@ -409,6 +418,8 @@ namespace GeneXus.Http
 				page.Redirect(page.wjLoc);
 				return;
 			}
+			if (Refused(page))
+				return;
 			DocumentStart(page);
 			dataArea.RenderHtmlHeaders();
 			dataArea.RenderHtmlOpenForm();
