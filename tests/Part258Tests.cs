@@ -140,4 +140,38 @@ public class Part258Tests
 		Assert.Contains("existe información relacionada en DFi", Text(r));
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Escena]"));
 	}
+
+	/// <summary>The page that a program opens as its pop-up (the link PopUp draws).</summary>
+	static string PopUpLink(string html, string page)
+	{
+		return "/" + HttpUtility.HtmlDecode(Regex.Match(html, "class=\"gx-popup\" target=\"_blank\" href=\"(" + page + "\\.aspx\\?[^\"]*)\"").Groups[1].Value);
+	}
+
+	/// <summary>The values a page handed back to the program that opened it.</summary>
+	static object[] HandedBack(WebRequest r) { return ((GeneXus.Application.GxContext)r.Page.Context).WebReturnParms; }
+
+	static WebRequest PostEvent(WebRequest page, SessionStateItemCollection session, string evt)
+	{
+		Dictionary<string, string> f = Form(page.Body);
+		f["_EventName"] = evt;
+		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		return WebRequest.Run("/" + action.TrimStart('/'), session, f);
+	}
+
+	[Fact]
+	public void Wv0465ListsThePersonsAndHandsTheChosenResponsibleBackToTheScenario()
+	{
+		SessionStateItemCollection session = Setup();
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerCodPer]) VALUES (7, 'ANA PEREZ', 'P007')");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerCodPer]) VALUES (9, 'BETO RUIZ', 'P009')");
+		// The responsible person's fields are read-only: its button (SELECCIONARE) opens wv0465.
+		WebRequest opened = PostEvent(WebRequest.Run(Link("ADMIN,0,INS"), session), session, "E'SELECCIONARE'.");
+		WebRequest chooser = WebRequest.Run(PopUpLink(opened.Body, "wv0465"), session);
+		Assert.Equal(200, chooser.Status);
+		Assert.Equal("ANA PEREZ", Form(chooser.Body)["PERNOMCOM_0001"]);
+		WebRequest chosen = PostEvent(chooser, session, "EENTER.0002");
+		Assert.Equal(new object[] { 9, "P009", "BETO RUIZ", "", "" }, HandedBack(chosen));
+		Assert.Equal(302, chosen.Status);
+		Assert.StartsWith("/tescena.aspx?", chosen.Headers["Location"]);
+	}
 }

@@ -132,4 +132,52 @@ public class Part272Tests
 		Assert.Contains("existe información relacionada en Asignación de Cupos", Text(Post(page, session, new Dictionary<string, string>())));
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [MatGru]"));
 	}
+
+	/// <summary>The page that a program opens as its pop-up (the link PopUp draws).</summary>
+	static string PopUpLink(string html, string page)
+	{
+		return "/" + HttpUtility.HtmlDecode(Regex.Match(html, "class=\"gx-popup\" target=\"_blank\" href=\"(" + page + "\\.aspx\\?[^\"]*)\"").Groups[1].Value);
+	}
+
+	/// <summary>The values a page handed back to the program that opened it.</summary>
+	static object[] HandedBack(WebRequest r) { return ((GeneXus.Application.GxContext)r.Page.Context).WebReturnParms; }
+
+	static WebRequest PostEvent(WebRequest page, SessionStateItemCollection session, string evt, Dictionary<string, string> changes = null)
+	{
+		Dictionary<string, string> f = Form(page.Body);
+		if (changes != null)
+			foreach (var kv in changes)
+				f[kv.Key] = kv.Value;
+		f["_EventName"] = evt;
+		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		return WebRequest.Run("/" + action.TrimStart('/'), session, f);
+	}
+
+	[Fact]
+	public void WslescseListsTheVenuesOfTheCampusForTheSeatsAndHandsTheChosenOneBackToTheGroup()
+	{
+		TestDb.Fresh();
+		Config.SetValue("SiteKey", Key);
+		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (1, 'SEDE NORTE')");
+		TestDb.Exec("INSERT INTO [RegInst] ([RegConReg], [RegNomReg]) VALUES (2, 'SEDE SUR')");
+		TestDb.Exec("INSERT INTO [Escena] ([EscConEsc], [EscCodigo], [EscNomEsc], [EscSedUbi], [EscCapGrl]) VALUES (4, 'A101', 'AULA 101', 1, 30)");
+		TestDb.Exec("INSERT INTO [Escena] ([EscConEsc], [EscCodigo], [EscNomEsc], [EscSedUbi], [EscCapGrl]) VALUES (5, 'A102', 'AULA 102', 1, 10)");
+		TestDb.Exec("INSERT INTO [Escena] ([EscConEsc], [EscCodigo], [EscNomEsc], [EscSedUbi], [EscCapGrl]) VALUES (6, 'B201', 'AULA 201', 2, 40)");
+		var session = new SessionStateItemCollection();
+		// wv0126 (part 387) keeps the venue's number hidden and its code and name read-only: its
+		// 'Escenario' button opens wslescse with the campus and the seats.
+		string plain = "wv0126.aspx" + "ADMON";
+		WebRequest group = WebRequest.Run("/wv0126.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key), session);
+		WebRequest opened = PostEvent(group, session, "E'ESCENARIO'.", new Dictionary<string, string> { { "vREGCONREG", "1" }, { "vMAGCUPTOT", "20" } });
+		WebRequest chooser = WebRequest.Run(PopUpLink(opened.Body, "wslescse"), session);
+		Assert.Equal(200, chooser.Status);
+		// Only the venue of campus 1 that holds 20.
+		Dictionary<string, string> lines = Form(chooser.Body);
+		Assert.Equal("AULA 101", lines["ESCNOMESC_0001"]);
+		Assert.False(lines.ContainsKey("ESCNOMESC_0002"));
+		WebRequest chosen = PostEvent(chooser, session, "EENTER.0001");
+		Assert.Equal(new object[] { 4, "A101", "AULA 101" }, HandedBack(chosen));
+		Assert.Equal(302, chosen.Status);
+		Assert.StartsWith("/wv0126.aspx?", chosen.Headers["Location"]);
+	}
 }

@@ -129,4 +129,48 @@ public class Part321Tests
 		Assert.Contains("Eliminación no válida, existe información relacionada en Producto Programado", body);
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [ProAca1]"));
 	}
+	/// <summary>The page that a program opens as its pop-up (the link PopUp draws).</summary>
+	static string PopUpLink(string html, string page)
+	{
+		return "/" + HttpUtility.HtmlDecode(Regex.Match(html, "class=\"gx-popup\" target=\"_blank\" href=\"(" + page + "\\.aspx\\?[^\"]*)\"").Groups[1].Value);
+	}
+
+	static WebRequest Post(WebRequest page, SessionStateItemCollection session, string evt, Dictionary<string, string> changes = null)
+	{
+		Dictionary<string, string> f = Form(page.Body);
+		if (changes != null)
+			foreach (var kv in changes)
+				f[kv.Key] = kv.Value;
+		f["_EventName"] = evt;
+		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		return WebRequest.Run("/" + action.TrimStart('/'), session, f);
+	}
+
+	/// <summary>The values a page handed back to the program that opened it.</summary>
+	static object[] HandedBack(WebRequest r) { return ((GeneXus.Application.GxContext)r.Page.Context).WebReturnParms; }
+
+	[Fact]
+	public void Wv0220ListsThePersonsAndHandsTheChosenNumberBackToTheSiteThatOpenedIt()
+	{
+		var session = Setup();
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc], [PerCodPer]) VALUES (9, 'BETO RUIZ', '71234567', 'P009')");
+		string plain = "tregsed.aspx" + "ADMON,1,0,INS";
+		WebRequest site = WebRequest.Run("/tregsed.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key), session);
+		// The Rector caption (E'COORDINADOR') opens the search; the rector's number is read-only.
+		WebRequest opened = Post(site, session, "E'COORDINADOR'.");
+		WebRequest chooser = WebRequest.Run(PopUpLink(opened.Body, "wv0220"), session);
+		Assert.Equal(200, chooser.Status);
+		Dictionary<string, string> lines = Form(chooser.Body);
+		Assert.Equal("ANA ROJAS", lines["PERNOMCOM_0001"]);
+		Assert.Equal("71234567", lines["PERNUMDOC_0002"]);
+		// Seleccionar on the second line hands its number back and returns to tregsed.
+		WebRequest chosen = Post(chooser, session, "EENTER.0002");
+		Assert.Equal(new object[] { 9 }, HandedBack(chosen));
+		Assert.Equal(302, chosen.Status);
+		Assert.StartsWith("/tregsed.aspx?", chosen.Headers["Location"]);
+		// A line whose number was altered on the way is refused and hands nothing back.
+		WebRequest altered = Post(chooser, session, "EENTER.0002", new Dictionary<string, string> { { "PERCONPER_0002", "7" } });
+		Assert.Equal(403, altered.Status);
+		Assert.Null(HandedBack(altered));
+	}
 }

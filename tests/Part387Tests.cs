@@ -126,4 +126,46 @@ public class Part387Tests
 		Assert.Contains("El código del grupo digitado ya existe.", HttpUtility.HtmlDecode(r.Body));
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [MatGru]"));
 	}
+
+	/// <summary>The page that a program opens as its pop-up (the link PopUp draws).</summary>
+	static string PopUpLink(string html, string page)
+	{
+		return "/" + HttpUtility.HtmlDecode(Regex.Match(html, "class=\"gx-popup\" target=\"_blank\" href=\"(" + page + "\\.aspx\\?[^\"]*)\"").Groups[1].Value);
+	}
+
+	/// <summary>The values a page handed back to the program that opened it.</summary>
+	static object[] HandedBack(WebRequest r) { return ((GeneXus.Application.GxContext)r.Page.Context).WebReturnParms; }
+
+	static WebRequest PostTo(WebRequest page, SessionStateItemCollection session, string evt, params string[] changes)
+	{
+		Dictionary<string, string> f = Form(page.Body);
+		for (int i = 0; i < changes.Length; i += 2)
+			f[changes[i]] = changes[i + 1];
+		f["_EventName"] = evt;
+		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		return WebRequest.Run("/" + action.TrimStart('/'), session, f);
+	}
+
+	[Fact]
+	public void WsldosecoListsTheTeachersAndHandsTheChosenOneBackToTheGroup()
+	{
+		var session = Setup();
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (8, 'LUIS GOMEZ', '777')");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (9, 'BETO RUIZ', '999')");
+		TestDb.Exec("INSERT INTO [Docente] ([PerConPer], [EmpConEmp], [DocConDoc]) VALUES (9, 'E9', 4)");
+		TestDb.Exec("INSERT INTO [Docente] ([PerConPer], [EmpConEmp], [DocConDoc]) VALUES (9, 'E9', 5)");
+		// The teacher's number is hidden and its document and name read-only: Buscar opens wsldoseco.
+		WebRequest opened = Post(WebRequest.Run(Link(), session), session, "E'BUSCAR'.");
+		WebRequest chooser = WebRequest.Run(PopUpLink(opened.Body, "wsldoseco"), session);
+		Assert.Equal(200, chooser.Status);
+		// The teachers only (not person 8), each once, by name.
+		Dictionary<string, string> lines = Form(chooser.Body);
+		Assert.Equal("ANA PEREZ", lines["PERNOMCOM_0001"]);
+		Assert.Equal("BETO RUIZ", lines["PERNOMCOM_0002"]);
+		Assert.False(lines.ContainsKey("PERNOMCOM_0003"));
+		WebRequest chosen = PostTo(chooser, session, "EENTER.0002");
+		Assert.Equal(new object[] { 9, "999", "BETO RUIZ" }, HandedBack(chosen));
+		Assert.Equal(302, chosen.Status);
+		Assert.StartsWith("/wv0126.aspx?", chosen.Headers["Location"]);
+	}
 }

@@ -27,6 +27,9 @@ class WebRequest : HttpWorkerRequest
 
 	public string Body { get { return Encoding.UTF8.GetString(output.ToArray()); } }
 
+	/// <summary>The program that answered (e.g. to read the values it handed back).</summary>
+	public GXHttpHandler Page;
+
 	/// <summary>Requests "/name.aspx?query" (a GET, or a POST of the form fields) in the given
 	/// session.</summary>
 	public static WebRequest Run(string pathAndQuery, SessionStateItemCollection session, IDictionary<string, string> form = null)
@@ -50,6 +53,7 @@ class WebRequest : HttpWorkerRequest
 		try
 		{
 			IHttpHandler handler = new HandlerFactory().GetHandler(http, w.verb, path, path);
+			w.Page = handler as GXHttpHandler;
 			handler.ProcessRequest(http);
 			http.Response.Flush();
 		}
