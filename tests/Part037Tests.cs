@@ -287,4 +287,40 @@ public class Part037Tests
 		Post(page, session, "E'GRABAR'.", Fields());
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Tramites] WHERE [TraTipTra] = 3 AND [TraSerPer] = 20 AND [TraNroHor] = 120 AND [TraProAso] = 'FRA1' AND [TraNueIdi] = 2"));
 	}
+
+	/// <summary>The page that a program opens as its pop-up (the link PopUp draws).</summary>
+	static string PopUpLink(string html, string page)
+	{
+		return "/" + HttpUtility.HtmlDecode(Regex.Match(html, "class=\"gx-popup\" target=\"_blank\" href=\"(" + page + "\\.aspx\\?[^\"]*)\"").Groups[1].Value);
+	}
+
+	/// <summary>The values a page handed back to the program that opened it.</summary>
+	static object[] HandedBack(WebRequest r) { return ((GeneXus.Application.GxContext)r.Page.Context).WebReturnParms; }
+
+	/// <summary>Posts a page's fields with an event (a line's Seleccionar: "EENTER." and its number).</summary>
+	static WebRequest PostEvent(WebRequest page, SessionStateItemCollection session, string evt, Dictionary<string, string> changes = null)
+	{
+		Dictionary<string, string> f = Form(page.Body);
+		if (changes != null)
+			foreach (var kv in changes)
+				f[kv.Key] = kv.Value;
+		f["_EventName"] = evt;
+		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		return WebRequest.Run("/" + action.TrimStart('/'), session, f);
+	}
+
+	[Fact]
+	public void Fin013ListsThePersonsAndHandsTheChosenOneBackToTheRequest()
+	{
+		var session = Setup();
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (31, 'AAA SOLICITANTE', '31031')");
+		// The request's person is hidden and its name read-only: Seleccionar opens fin013.
+		WebRequest opened = PostEvent(WebRequest.Run(Link("ADMON"), session), session, "E'SELECCIONAR'.");
+		WebRequest chooser = WebRequest.Run(PopUpLink(opened.Body, "fin013"), session);
+		Assert.Equal(200, chooser.Status);
+		Assert.Equal("AAA SOLICITANTE", Form(chooser.Body)["PERNOMCOM_0001"]);
+		WebRequest chosen = PostEvent(chooser, session, "EENTER.0001");
+		Assert.Equal(new object[] { 31, "AAA SOLICITANTE" }, HandedBack(chosen));
+		Assert.StartsWith("/fin012.aspx?", chosen.Headers["Location"]);
+	}
 }

@@ -159,4 +159,37 @@ public class Part126Tests
 		Confirm("ADMON,7,1001,A002,UPD", new Dictionary<string, string> { { "ALUTIPEST", "5" } });
 		Assert.Equal("A001:2;A002:;A003:2;A004:1", Str("SELECT group_concat(RTRIM([AluCodAlu]) || ':' || IFNULL([AluTipEst], ''), ';') FROM (SELECT * FROM [Alumno] ORDER BY [AluCodAlu])"));
 	}
+
+	/// <summary>The page that a program opens as its pop-up (the link PopUp draws).</summary>
+	static string PopUpLink(string html, string page)
+	{
+		return "/" + HttpUtility.HtmlDecode(Regex.Match(html, "class=\"gx-popup\" target=\"_blank\" href=\"(" + page + "\\.aspx\\?[^\"]*)\"").Groups[1].Value);
+	}
+
+	[Fact]
+	public void Wv0415ListsThePersonsAndHandsTheChosenAdviserBack()
+	{
+		Setup();
+		var session = new SessionStateItemCollection();
+		// The adviser (AluAseEst) is read-only; the event 'BUSCAR', which the form draws no button
+		// for, opens wv0415.
+		WebRequest page = WebRequest.Run("/talumno.aspx?ADMON,7,1001,,INS", session);
+		Dictionary<string, string> f = Form(page.Body);
+		f["_EventName"] = "E'BUSCAR'.";
+		WebRequest opened = WebRequest.Run("/talumno.aspx?ADMON,7,1001,,INS", session, f);
+		WebRequest chooser = WebRequest.Run(PopUpLink(opened.Body, "wv0415"), session);
+		Assert.Equal(200, chooser.Status);
+		Dictionary<string, string> lines = Form(chooser.Body);
+		int line = 1;
+		while (lines["PERCONPER_" + line.ToString("0000")] != "8")
+			line++;
+		var choose = Form(chooser.Body);
+		choose["_EventName"] = "EENTER." + line.ToString("0000");
+		string action = HttpUtility.HtmlDecode(Regex.Match(chooser.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		WebRequest chosen = WebRequest.Run("/" + action, session, choose);
+		object[] back = ((GeneXus.Application.GxContext)chosen.Page.Context).WebReturnParms;
+		Assert.Equal(8, back[0]);
+		Assert.Equal(lines["PERNOMCOM_" + line.ToString("0000")], back[2]);
+		Assert.StartsWith("/talumno.aspx?", chosen.Headers["Location"]);
+	}
 }

@@ -141,4 +141,24 @@ public class Part158Tests
 		string link = Link("ADMON");
 		Assert.Equal(403, WebRequest.Run(link.Substring(0, link.Length - 2) + "xx", new SessionStateItemCollection()).Status);
 	}
+
+	[Fact]
+	public void Webpanel5SendsTheBrowserToTheReportServerItWasHanded()
+	{
+		Setup();
+		foreach (string sql in new[] {
+			"INSERT INTO [REPORTES_SUB] VALUES (90, 'Otros', '9')",
+			"INSERT INTO [REPORTES_REC] ([RepCodSub], [RepCodRep], [RepNomRec], [RepUbiPer]) VALUES (90, 'RBE090', 'Informe', 'bienestar.rpt')",
+			"INSERT INTO [ObjUsu] ([UsuCod], [ObjCodAut]) VALUES ('ADMON', 'RBE090')",
+			"INSERT INTO [SERVIDOR] ([SerCodCon], [SerDesCon], [SerDesExt]) VALUES ('1', 'school', 'http://127.0.0.1:8408/rpt?')" })
+			TestDb.Exec(sql);
+		WebRequest page = Post(Link("ADMON"), "E'IMPRIMIR'.", "vREPCODSUB", "90", "vREPCODREP", "RBE090", "vPEACODPEA", "20261", "vGRUPO", "6A", "vFECHAI", "15/01/2026", "vFECHAF", "30/06/2026");
+		string href = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<a class=\"gx-popup\"[^>]*href=\"(webpanel5[^\"]*)\"").Groups[1].Value);
+		WebRequest report = WebRequest.Run("/" + href, new SessionStateItemCollection());
+		// The browser goes to the address of the first SERVIDOR row with the report's parameters.
+		Assert.Equal(302, report.Status);
+		Assert.StartsWith("http://127.0.0.1:8408/rpt?a=reports-db.example&b=school&c=reportsuser&", report.Headers["Location"]);
+		Assert.EndsWith("&l=bienestar.rpt", report.Headers["Location"]);
+		Assert.Equal(403, WebRequest.Run("/" + href.Replace("?", "?x"), new SessionStateItemCollection()).Status);
+	}
 }

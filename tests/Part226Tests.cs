@@ -108,4 +108,50 @@ public class Part226Tests
 		Assert.Contains("Seleccione un tipo de ausencia", Text(r));
 		Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [Ausencia]")));
 	}
+
+	/// <summary>The page that a program opens as its pop-up (the link PopUp draws).</summary>
+	static string PopUpLink(string html, string page)
+	{
+		return "/" + HttpUtility.HtmlDecode(Regex.Match(html, "class=\"gx-popup\" target=\"_blank\" href=\"(" + page + "\\.aspx\\?[^\"]*)\"").Groups[1].Value);
+	}
+
+	/// <summary>The values a page handed back to the program that opened it.</summary>
+	static object[] HandedBack(WebRequest r) { return ((GeneXus.Application.GxContext)r.Page.Context).WebReturnParms; }
+
+	/// <summary>Posts a page's fields with an event (a line's Seleccionar: "EENTER." and its number).</summary>
+	static WebRequest PostEvent(WebRequest page, SessionStateItemCollection session, string evt, Dictionary<string, string> changes = null)
+	{
+		Dictionary<string, string> f = Form(page.Body);
+		if (changes != null)
+			foreach (var kv in changes)
+				f[kv.Key] = kv.Value;
+		f["_EventName"] = evt;
+		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		return WebRequest.Run("/" + action.TrimStart('/'), session, f);
+	}
+
+	[Fact]
+	public void Wv0213ListsThePersonsSubjectsOfThePeriodAndHandsTheChosenOneBack()
+	{
+		var session = Setup();
+		TestDb.Exec("INSERT INTO [ProAsi] ([ProConPro], [ProCodPro], [ProNomPro]) VALUES (11, 'MAT', 'MATEMATICAS')");
+		TestDb.Exec("INSERT INTO [ProAsi] ([ProConPro], [ProCodPro], [ProNomPro]) VALUES (12, 'BIO', 'BIOLOGIA')");
+		TestDb.Exec("INSERT INTO [ProAsi] ([ProConPro], [ProCodPro], [ProNomPro]) VALUES (13, 'ART', 'ARTES')");
+		TestDb.Exec("INSERT INTO [AluPro] ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod]) VALUES ('A7', 7, 'M1', 11, 'G1', 3)");
+		TestDb.Exec("INSERT INTO [AluPro] ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod]) VALUES ('A7', 7, 'M1', 12, 'G1', 3)");
+		TestDb.Exec("INSERT INTO [AluPro] ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod]) VALUES ('A7', 7, 'M1', 13, 'G1', 4)");
+		TestDb.Exec("INSERT INTO [AluPro] ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [EdAPeriod]) VALUES ('A8', 8, 'M1', 13, 'G1', 3)");
+		// The subject list is read-only: for an absence (type 1) its image opens wv0213 with the
+		// person and the period of the link.
+		WebRequest opened = PostEvent(WebRequest.Run(Link(0, 7, "INS"), session), session, "EASIG.CLICK.", new Dictionary<string, string> { { "AUSTIPAUS", "1" } });
+		WebRequest chooser = WebRequest.Run(PopUpLink(opened.Body, "wv0213"), session);
+		Assert.Equal(200, chooser.Status);
+		Dictionary<string, string> lines = Form(chooser.Body);
+		Assert.Equal("BIOLOGIA", lines["PRONOMPRO_0001"]);
+		Assert.Equal("MATEMATICAS", lines["PRONOMPRO_0002"]);
+		Assert.False(lines.ContainsKey("PRONOMPRO_0003"));
+		WebRequest chosen = PostEvent(chooser, session, "EENTER.0002");
+		Assert.Equal(new object[] { 11 }, HandedBack(chosen));
+		Assert.StartsWith("/tausencias.aspx?", chosen.Headers["Location"]);
+	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Application;
@@ -193,5 +194,27 @@ public class Part288Tests
 		string r = Confirm(s, 5, 1, "DLT");
 		Assert.Contains("Movimientos Recursos Fisicos", r);
 		Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [IteAlm]")));
+	}
+
+	[Fact]
+	public void Wv0641ListsTheItemsAndHandsTheChosenOneBack()
+	{
+		var s = Setup();
+		// The item's fields are hidden or read-only: Seleccionar opens wv0641 with the user.
+		string page = Holder.Run(s, new object[] {P, "", "ADMON", 0, 1, "INS"}, null, null);
+		Dictionary<string, string> f = Form(page);
+		f["_EventName"] = P + "E'SELECCIONAR'.";
+		string opened = Holder.Run(s, null, f, "E'SELECCIONAR'.");
+		string link = "/" + Regex.Match(opened, "class=\"gx-popup\" target=\"_blank\" href=\"(wv0641\\.aspx\\?[^\"]*)\"").Groups[1].Value;
+		WebRequest chooser = WebRequest.Run(link, s);
+		Assert.Equal(200, chooser.Status);
+		Dictionary<string, string> lines = Form(chooser.Body);
+		Assert.Equal("BORRADOR", lines["AIADESAIM_0001"]);
+		Assert.Equal("LAPIZ", lines["AIADESAIM_0002"]);
+		var choose = Form(chooser.Body);
+		choose["_EventName"] = "EENTER.0002";
+		string action = HttpUtility.HtmlDecode(Regex.Match(chooser.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		WebRequest chosen = WebRequest.Run("/" + action, s, choose);
+		Assert.Equal(new object[] { 5, "LAP001", "LAPIZ", 3, "L1", "UND" }, ((GeneXus.Application.GxContext)chosen.Page.Context).WebReturnParms);
 	}
 }

@@ -151,4 +151,44 @@ public class Part307Tests
 			Assert.Equal(0L, Count("SELECT COUNT(*) FROM [ObsPerAl]"));
 		}
 	}
+
+	/// <summary>The page that a program opens as its pop-up (the link PopUp draws).</summary>
+	static string PopUpLink(string html, string page)
+	{
+		return "/" + HttpUtility.HtmlDecode(Regex.Match(html, "class=\"gx-popup\" target=\"_blank\" href=\"(" + page + "\\.aspx\\?[^\"]*)\"").Groups[1].Value);
+	}
+
+	/// <summary>The values a page handed back to the program that opened it.</summary>
+	static object[] HandedBack(WebRequest r) { return ((GeneXus.Application.GxContext)r.Page.Context).WebReturnParms; }
+
+	/// <summary>Posts a page's fields with an event (a line's Seleccionar: "EENTER." and its number).</summary>
+	static WebRequest PostEvent(WebRequest page, SessionStateItemCollection session, string evt, Dictionary<string, string> changes = null)
+	{
+		Dictionary<string, string> f = Form(page.Body);
+		if (changes != null)
+			foreach (var kv in changes)
+				f[kv.Key] = kv.Value;
+		f["_EventName"] = evt;
+		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		return WebRequest.Run("/" + action.TrimStart('/'), session, f);
+	}
+
+	[Fact]
+	public void Wv0411ListsThePersonsAndHandsTheChosenReporterBack()
+	{
+		using (var server = new MailServerStandIn())
+		{
+		var session = Setup(server);
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (21, 'AAA DOCENTE', '9001')");
+		// The reporting person's number is hidden and its document and name read-only: Seleccionar
+		// opens wv0411.
+		WebRequest opened = PostEvent(WebRequest.Run(Link(0, 7, "INS", "ADMON", 2026, 1), session), session, "E'SELECCIONAR'.");
+		WebRequest chooser = WebRequest.Run(PopUpLink(opened.Body, "wv0411"), session);
+		Assert.Equal(200, chooser.Status);
+		Assert.Equal("AAA DOCENTE", Form(chooser.Body)["PERNOMCOM_0001"]);
+		WebRequest chosen = PostEvent(chooser, session, "EENTER.0001");
+		Assert.Equal(new object[] { 21, "9001", "AAA DOCENTE", "" }, HandedBack(chosen));
+		Assert.StartsWith("/tobsperalu.aspx?", chosen.Headers["Location"]);
+		}
+	}
 }
