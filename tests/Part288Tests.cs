@@ -110,4 +110,28 @@ public class Part288Tests
 		Assert.Contains("Movimientos Recursos Fisicos", r);
 		Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [IteAlm]")));
 	}
+
+	[Fact]
+	public void Wv0641ListsTheItemsAndHandsTheChosenOneBack()
+	{
+		var s = Setup();
+		// A new row's item is hidden and its code, description and unit read-only: Seleccionar
+		// opens wv0641 with the user.
+		WebRequest page = WebRequest.Run(Link(0, 1, "INS"), s);
+		Dictionary<string, string> f = Form(page.Body);
+		f["_EventName"] = "E'SELECCIONAR'.";
+		string action = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		WebRequest opened = WebRequest.Run("/" + action, s, f);
+		string link = "/" + HttpUtility.HtmlDecode(Regex.Match(opened.Body, "class=\"gx-popup\" target=\"_blank\" href=\"(wv0641\\.aspx\\?[^\"]*)\"").Groups[1].Value);
+		WebRequest chooser = WebRequest.Run(link, s);
+		Assert.Equal(200, chooser.Status);
+		Dictionary<string, string> lines = Form(chooser.Body);
+		Assert.Equal("BORRADOR", lines["AIADESAIM_0001"]);
+		Assert.Equal("LAPIZ", lines["AIADESAIM_0002"]);
+		lines["_EventName"] = "EENTER.0002";
+		action = HttpUtility.HtmlDecode(Regex.Match(chooser.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
+		WebRequest chosen = WebRequest.Run("/" + action, s, lines);
+		Assert.Equal(new object[] { 5, "LAP001", "LAPIZ", 3, "L1", "UND" }, ((GeneXus.Application.GxContext)chosen.Page.Context).WebReturnParms);
+		Assert.StartsWith("/titealm.aspx?", chosen.Headers["Location"]);
+	}
 }
