@@ -321,6 +321,7 @@ public class Part037Tests
 		Assert.Equal("AAA SOLICITANTE", Form(chooser.Body)["PERNOMCOM_0001"]);
 		WebRequest chosen = PostEvent(chooser, session, "EENTER.0001");
 		Assert.Equal(new object[] { 31, "AAA SOLICITANTE" }, HandedBack(chosen));
-		Assert.StartsWith("/fin012.aspx?", chosen.Headers["Location"]);
+		// The pop-up hands them to the opener's fields and closes.
+		Assert.Contains("name=\"vTRAPERTRA\" value=\"31\"", chosen.Body);
 	}
 }

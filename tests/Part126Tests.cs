@@ -190,6 +190,7 @@ public class Part126Tests
 		object[] back = ((GeneXus.Application.GxContext)chosen.Page.Context).WebReturnParms;
 		Assert.Equal(8, back[0]);
 		Assert.Equal(lines["PERNOMCOM_" + line.ToString("0000")], back[2]);
-		Assert.StartsWith("/talumno.aspx?", chosen.Headers["Location"]);
+		// The pop-up hands them to the opener's fields and closes.
+		Assert.Contains("name=\"ALUASEEST\" value=\"8\"", chosen.Body);
 	}
 }

@@ -152,6 +152,7 @@ public class Part226Tests
 		Assert.False(lines.ContainsKey("PRONOMPRO_0003"));
 		WebRequest chosen = PostEvent(chooser, session, "EENTER.0002");
 		Assert.Equal(new object[] { 11 }, HandedBack(chosen));
-		Assert.StartsWith("/tausencias.aspx?", chosen.Headers["Location"]);
+		// The pop-up hands them to the opener's fields and closes.
+		Assert.Contains("name=\"AUSPROCON\" value=\"11\"", chosen.Body);
 	}
 }

@@ -171,7 +171,7 @@ public class Part258Tests
 		Assert.Equal("ANA PEREZ", Form(chooser.Body)["PERNOMCOM_0001"]);
 		WebRequest chosen = PostEvent(chooser, session, "EENTER.0002");
 		Assert.Equal(new object[] { 9, "P009", "BETO RUIZ", "", "" }, HandedBack(chosen));
-		Assert.Equal(302, chosen.Status);
-		Assert.StartsWith("/tescena.aspx?", chosen.Headers["Location"]);
+		// The pop-up hands them to the opener's fields and closes.
+		Assert.Contains("name=\"ESCRESCON\" value=\"9\"", chosen.Body);
 	}
 }

@@ -177,7 +177,7 @@ public class Part272Tests
 		Assert.False(lines.ContainsKey("ESCNOMESC_0002"));
 		WebRequest chosen = PostEvent(chooser, session, "EENTER.0001");
 		Assert.Equal(new object[] { 4, "A101", "AULA 101" }, HandedBack(chosen));
-		Assert.Equal(302, chosen.Status);
-		Assert.StartsWith("/wv0126.aspx?", chosen.Headers["Location"]);
+		// The pop-up hands them to the opener's fields and closes.
+		Assert.Contains("name=\"vESCCONESC\" value=\"4\"", chosen.Body);
 	}
 }

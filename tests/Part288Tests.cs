@@ -132,6 +132,7 @@ public class Part288Tests
 		action = HttpUtility.HtmlDecode(Regex.Match(chooser.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value);
 		WebRequest chosen = WebRequest.Run("/" + action, s, lines);
 		Assert.Equal(new object[] { 5, "LAP001", "LAPIZ", 3, "L1", "UND" }, ((GeneXus.Application.GxContext)chosen.Page.Context).WebReturnParms);
-		Assert.StartsWith("/titealm.aspx?", chosen.Headers["Location"]);
+		// The pop-up hands them to the opener's fields and closes.
+		Assert.Contains("name=\"AIACONAIM\" value=\"5\"", chosen.Body);
 	}
 }

@@ -188,7 +188,8 @@ public class Part307Tests
 		Assert.Equal("AAA DOCENTE", Form(chooser.Body)["PERNOMCOM_0001"]);
 		WebRequest chosen = PostEvent(chooser, session, "EENTER.0001");
 		Assert.Equal(new object[] { 21, "9001", "AAA DOCENTE", "" }, HandedBack(chosen));
-		Assert.StartsWith("/tobsperalu.aspx?", chosen.Headers["Location"]);
+		// The pop-up hands them to the opener's fields and closes.
+		Assert.Contains("name=\"OBSDOCPER\" value=\"21\"", chosen.Body);
 		}
 	}
 }

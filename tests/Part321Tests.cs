@@ -163,11 +163,10 @@ public class Part321Tests
 		Dictionary<string, string> lines = Form(chooser.Body);
 		Assert.Equal("ANA ROJAS", lines["PERNOMCOM_0001"]);
 		Assert.Equal("71234567", lines["PERNUMDOC_0002"]);
-		// Seleccionar on the second line hands its number back and returns to tregsed.
+		// Seleccionar on the second line hands its number back to tregsed's field and closes.
 		WebRequest chosen = Post(chooser, session, "EENTER.0002");
 		Assert.Equal(new object[] { 9 }, HandedBack(chosen));
-		Assert.Equal(302, chosen.Status);
-		Assert.StartsWith("/tregsed.aspx?", chosen.Headers["Location"]);
+		Assert.Contains("name=\"REGPERECN\" value=\"9\"", chosen.Body);
 		// A line whose number was altered on the way is refused and hands nothing back.
 		WebRequest altered = Post(chooser, session, "EENTER.0002", new Dictionary<string, string> { { "PERCONPER_0002", "7" } });
 		Assert.Equal(403, altered.Status);

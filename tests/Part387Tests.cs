@@ -165,7 +165,7 @@ public class Part387Tests
 		Assert.False(lines.ContainsKey("PERNOMCOM_0003"));
 		WebRequest chosen = PostTo(chooser, session, "EENTER.0002");
 		Assert.Equal(new object[] { 9, "999", "BETO RUIZ" }, HandedBack(chosen));
-		Assert.Equal(302, chosen.Status);
-		Assert.StartsWith("/wv0126.aspx?", chosen.Headers["Location"]);
+		// The pop-up hands them to the opener's fields and closes.
+		Assert.Contains("name=\"vPERCONPER\" value=\"9\"", chosen.Body);
 	}
 }

@@ -188,9 +188,8 @@ public class Part468Tests
 		Assert.Equal("ANA", f["ECOOBSUSU"]);
 		Assert.Contains("<option value=\"5\">Prorroga</option>", form.Body);
 		WebRequest saved = Post(form, session, "EENTER.", "ECOOBSDES", "Pagara el viernes", "ECOOBSFEP", "15/01/2027", "ECOOBSVAL", "250000", "ECONOCON", "1", "ECOCONEFEC", "1");
-		// Saved, it goes back to the page that opened it.
-		Assert.Equal(302, saved.Status);
-		Assert.StartsWith("/wv0604a.aspx?", saved.Headers["Location"]);
+		// Saved, it hands its values to the page that opened it and closes.
+		Assert.Contains("name=\"vPENCODPRO\" value=\"ING1\"", saved.Body);
 		Assert.Equal("Pagara el viernes|ANA|ING1|2027-01-15|250000|1|1", EcoObs(4));
 
 		page = Post(page, session, "EVPENCODPRO.CLICK.", "vPENCODPRO", "ING1");

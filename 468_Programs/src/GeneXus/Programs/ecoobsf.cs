@@ -604,14 +604,15 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// After Trn: the link's values go back to the caller in its order, the observation's
-      /// number as stored (a new one's, drawn on insert), and the page closes.
+      /// After Trn: the values its callers take back (wv0604a's pop-ups name three: the
+      /// observation's number as stored, a new one's drawn on insert, the mode and the program) go
+      /// back in the link's order, and the page closes.
       /// </summary>
       protected void E11ZT2( )
       {
          /* After Trn Routine */
-         context.setWebReturnParms(new Object[] {AV7UsuCod,A5573EcoObsPer,A5574EcoObsCon,Gx_mode,A5816EcoCodPro});
-         context.setWebReturnParmsMetadata(new Object[] {"AV7UsuCod","A5573EcoObsPer","A5574EcoObsCon","Gx_mode","A5816EcoCodPro"});
+         context.setWebReturnParms(new Object[] {A5574EcoObsCon,Gx_mode,A5816EcoCodPro});
+         context.setWebReturnParmsMetadata(new Object[] {"A5574EcoObsCon","Gx_mode","A5816EcoCodPro"});
          context.wjLocDisableFrm = 1;
          context.nUserReturn = 1;
          returnInSub = true;
