@@ -287,4 +287,22 @@ public class Part037Tests
 		Post(page, session, "E'GRABAR'.", Fields());
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Tramites] WHERE [TraTipTra] = 3 AND [TraSerPer] = 20 AND [TraNroHor] = 120 AND [TraProAso] = 'FRA1' AND [TraNueIdi] = 2"));
 	}
+
+	/// <summary>wv0232, the notice that fin012 pops up when the chosen program's contract has
+	/// expired: it shows the text it is handed, and Aceptar closes it, handing back no value (the
+	/// caller names no field for it).</summary>
+	[Fact]
+	public void AnExpiredContractPopsUpTheNoticeWithItsText()
+	{
+		var session = Setup();
+		Student();
+		TestDb.Exec("UPDATE [PerAPr] SET [PerAprFli] = '" + Day(-1) + "'");
+		WebRequest page = Choose(session, 2, "ING1");
+		string link = HttpUtility.HtmlDecode(Regex.Match(page.Body, "class=\"gx-popup\"[^>]*href=\"(wv0232.aspx[^\"]*)\"").Groups[1].Value);
+		WebRequest notice = WebRequest.Run("/" + link, session);
+		Assert.Equal("No se puede realizar el tramite. El contrato esta vencido", HttpUtility.HtmlDecode(Regex.Match(notice.Body, "<span id=\"TBMENSAJE\"[^>]*>([^<]*)</span>").Groups[1].Value));
+		WebRequest answer = Post(notice, session, "EENTER.", Fields());
+		Assert.Contains("window.close()", answer.Body);
+		Assert.DoesNotContain("<input", answer.Body);
+	}
 }

@@ -127,4 +127,27 @@ public class Part383Tests
 		WebRequest page = WebRequest.Run(link, session);
 		Assert.Equal(403, Post(page, session, "E'GRABAR'.", "vPLAESTMED", "Otro").Status);
 	}
+
+	[Fact]
+	public void EstandaresPopsUpWv0119WhichHandsBackAGroupOfTheSubject()
+	{
+		SessionStateItemCollection session = Setup();
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerCodPer]) VALUES (8, 'DOCENTE DOS', 'D8')");
+		// G1 is the caller's own group; G3 has another module and G4 another year.
+		foreach (string g in new[] { "'G1', 'ESP01', 2026, 7", "'G2', 'ESP01', 2026, 8", "'G3', 'ESP02', 2026, 8", "'G4', 'ESP01', 2025, 8" })
+			TestDb.Exec("INSERT INTO [EstGru] ([EsGCodGru], [EsGCodMod], [EsGPerAca], [EsGPerCon], [EsGConPro]) VALUES (" + g + ", 12)");
+		WebRequest page = WebRequest.Run(Link(), session);
+		WebRequest opened = Post(page, session, "E'ESTANDAR'.", "GRID1_ROW", "1");
+		string link = HttpUtility.HtmlDecode(Regex.Match(opened.Body, "class=\"gx-popup\"[^>]*href=\"(wv0119.aspx[^\"]*)\"").Groups[1].Value);
+		WebRequest groups = WebRequest.Run("/" + link, session);
+		Dictionary<string, string> f = Form(groups.Body);
+		Assert.Equal("Matematicas|Espanol", f["vESGNOMPRO"] + "|" + f["vESGNOMMOD"]);
+		Assert.Equal("2026|G2|D8|DOCENTE DOS|1", f["ESGPERACA_0001"] + "|" + f["ESGCODGRU_0001"] + "|" + f["ESGPERCOD_0001"] + "|" + f["ESGPERNOM_0001"] + "|" + f["nRC_GXsfl_12"]);
+		// The group's button: the nine values, in the order wv0113 named its fields.
+		WebRequest answer = Post(groups, session, "E'SELECCIONAR'.0001");
+		var back = new List<string>();
+		foreach (Match m in Regex.Matches(answer.Body, "<input type=\"hidden\" name=\"([^\"]*)\" value=\"([^\"]*)\"/>"))
+			back.Add(m.Groups[1].Value + "=" + HttpUtility.HtmlDecode(m.Groups[2].Value));
+		Assert.Equal("vUSUCOD=DOC1|vUSUTIP=1|vPEACODPEA=2026|vEDAPEREVA=1|vESGCODMOD=ESP01|vESGNOMMOD=Espanol|vESGCONPRO=12|vESGCODGRU=G2|vESGNOMPRO=Matematicas", string.Join("|", back));
+	}
 }

@@ -226,4 +226,46 @@ public class Part453Tests
 		new adp024().execute(new DateTime(2027, 4, 1), out existe);
 		Assert.Equal("N", existe);
 	}
+
+	/// <summary>The values a pop-up hands back: its answer's fields, named as the opener's
+	/// controls that they go to.</summary>
+	static string Returned(WebRequest answer)
+	{
+		var l = new List<string>();
+		foreach (Match m in Regex.Matches(answer.Body, "<input type=\"hidden\" name=\"([^\"]*)\" value=\"([^\"]*)\"/>"))
+			l.Add(m.Groups[1].Value + "=" + HttpUtility.HtmlDecode(m.Groups[2].Value));
+		return string.Join("|", l);
+	}
+
+	[Fact]
+	public void ResidenciaPopsUpAdm005WhichHandsBackACityWithItsDepartment()
+	{
+		var session = Setup(Folder());
+		foreach (string sql in new[] {
+			"INSERT INTO [Pais] ([PaiConPai], [PaiNomPai]) VALUES (58, 'VENEZUELA')",
+			"INSERT INTO [Dptos] ([DptoCod], [DptoPai], [DptoNom]) VALUES ('11', 57, 'BOGOTA D.C.')",
+			"INSERT INTO [Dptos] ([DptoCod], [DptoPai], [DptoNom]) VALUES ('V1', 58, 'ZULIA')",
+			"INSERT INTO [Ciudad] ([DptoCod], [CiuCod], [CiuNom]) VALUES ('11', '001', 'BOGOTA')",
+			"INSERT INTO [Ciudad] ([DptoCod], [CiuCod], [CiuNom]) VALUES ('V1', '001', 'MARACAIBO')",
+			"INSERT INTO [Barrio] ([DptoCod], [CiuCod], [BarCod], [BarDes]) VALUES ('11', '001', '005', 'CHAPINERO')" })
+			TestDb.Exec(sql);
+		WebRequest page = Post(WebRequest.Run(Link("ADMON", 7, 1), session), session, "E'RESIDENCIA'.");
+		string link = HttpUtility.HtmlDecode(Regex.Match(page.Body, "class=\"gx-popup\"[^>]*href=\"(adm005.aspx[^\"]*)\"").Groups[1].Value);
+		WebRequest popup = WebRequest.Run("/" + link, session);
+		Assert.Equal("57:COLOMBIA,58:VENEZUELA", Options(popup, "vPAICONPAI"));
+		Assert.Equal("05:ANTIOQUIA,11:BOGOTA D.C.", Options(popup, "vDPTOCOD"));
+		Assert.Equal("001:MEDELLIN", Options(popup, "vCIUCOD"));
+		Assert.Equal("010:LAURELES", Options(popup, "vBARCOD"));
+		// Each list's change fills the lists after it for its value.
+		WebRequest venezuela = Post(popup, session, "vPAICONPAI_client", "vPAICONPAI", "58");
+		Assert.Equal("V1:ZULIA", Options(venezuela, "vDPTOCOD"));
+		Assert.Equal("001:MARACAIBO", Options(venezuela, "vCIUCOD"));
+		Assert.Equal("", Options(venezuela, "vBARCOD"));
+		WebRequest bogota = Post(popup, session, "vDPTOCOD_client", "vDPTOCOD", "11");
+		Assert.Equal("001:BOGOTA", Options(bogota, "vCIUCOD"));
+		Assert.Equal("005:CHAPINERO", Options(bogota, "vBARCOD"));
+		// Aceptar: the six values, in the order wv0474 named its fields, go back to those fields.
+		WebRequest answer = Post(bogota, session, "EENTER.");
+		Assert.Equal("vPREPAIS=57|vPREDEPRES=11|vPRECIURES=001|vPREBARRES=005|vCIUNOM=BOGOTA|vBARDES=CHAPINERO", Returned(answer));
+	}
 }
