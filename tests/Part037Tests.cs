@@ -299,6 +299,7 @@ public class Part037Tests
 		TestDb.Exec("UPDATE [PerAPr] SET [PerAprFli] = '" + Day(-1) + "'");
 		WebRequest page = Choose(session, 2, "ING1");
 		string link = HttpUtility.HtmlDecode(Regex.Match(page.Body, "class=\"gx-popup\"[^>]*href=\"(wv0232.aspx[^\"]*)\"").Groups[1].Value);
+		Assert.Equal(403, WebRequest.Run("/" + link.Substring(0, link.Length - 2) + "xx", session).Status);
 		WebRequest notice = WebRequest.Run("/" + link, session);
 		Assert.Equal("No se puede realizar el tramite. El contrato esta vencido", HttpUtility.HtmlDecode(Regex.Match(notice.Body, "<span id=\"TBMENSAJE\"[^>]*>([^<]*)</span>").Groups[1].Value));
 		WebRequest answer = Post(notice, session, "EENTER.", Fields());

@@ -150,4 +150,18 @@ public class Part383Tests
 			back.Add(m.Groups[1].Value + "=" + HttpUtility.HtmlDecode(m.Groups[2].Value));
 		Assert.Equal("vUSUCOD=DOC1|vUSUTIP=1|vPEACODPEA=2026|vEDAPEREVA=1|vESGCODMOD=ESP01|vESGNOMMOD=Espanol|vESGCONPRO=12|vESGCODGRU=G2|vESGNOMPRO=Matematicas", string.Join("|", back));
 	}
+
+	[Fact]
+	public void Wv0119ListsTheGroupsFifteenAPage()
+	{
+		SessionStateItemCollection session = Setup();
+		for (int g = 10; g < 27; g++)
+			TestDb.Exec("INSERT INTO [EstGru] ([EsGCodGru], [EsGCodMod], [EsGPerAca], [EsGConPro]) VALUES ('H" + g + "', 'ESP01', 2026, 12)");
+		string plain = "wv0119.aspx" + string.Join(",", new[] { "DOC1", "1", "2026", "1", "ESP01", "Espanol", "12", "G1", "Matematicas" });
+		WebRequest first = WebRequest.Run("/wv0119.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key), session);
+		Assert.Equal("15", Form(first.Body)["nRC_GXsfl_12"]);
+		WebRequest next = Post(first, session, "EGRID1PAGING.", "GRID1PAGING", "NEXT");
+		Assert.Equal("2|15", Form(next.Body)["nRC_GXsfl_12"] + "|" + Form(next.Body)["GRID1_nFirstRecordOnPage"]);
+		Assert.Equal("15", Form(Post(next, session, "EGRID1PAGING.", "GRID1PAGING", "FIRST").Body)["nRC_GXsfl_12"]);
+	}
 }
