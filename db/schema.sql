@@ -1388,7 +1388,7 @@ CREATE VIEW [Barrios] AS SELECT [BarCod], [CiuCod], [DptoCod], [BarDes] FROM [Ba
 CREATE VIEW [Departamentos] AS SELECT [DptoCod], [DptoNom] FROM [Departamento];
 CREATE VIEW [GrFamiliar] AS SELECT [PerConPer], [GrFPerCon], [GrFParent] FROM [GruFam];
 CREATE VIEW [PenOrdAsignatura] AS SELECT [ProConPro], [ProNomPro] FROM [ProAsi];
-CREATE TABLE [ConCue] ([SerEcoCon] INT NOT NULL, [PerConPer] INT NOT NULL, [ConCor] INT NOT NULL, [ConValSer] INT NULL, PRIMARY KEY ([SerEcoCon], [PerConPer], [ConCor]));
+CREATE TABLE [ConCue] ([SerEcoCon] INT NOT NULL, [PerConPer] INT NOT NULL, [ConCor] INT NOT NULL, PRIMARY KEY ([SerEcoCon], [PerConPer], [ConCor]));
 CREATE TABLE [ConCob] ([SerEcoCon] INT NOT NULL, [PerConPer] INT NOT NULL, [ConCor] INT NOT NULL, [CobAnoCob] SMALLINT NOT NULL, [CobMesCob] SMALLINT NOT NULL, [CobNroCuo] INT NOT NULL, [CobValCob] DECIMAL(11,2) NULL, PRIMARY KEY ([SerEcoCon], [PerConPer], [ConCor], [CobAnoCob], [CobMesCob], [CobNroCuo]));
 CREATE TABLE [Pag] ([PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(1) NOT NULL, [PagMesPag] SMALLINT NULL, [PagAnoPag] SMALLINT NULL, PRIMARY KEY ([PagNrDoCr], [PagTiDoCr]));
 CREATE TABLE [PagCue] ([PagNrDoCr] INT NOT NULL, [PagTiDoCr] CHAR(1) NOT NULL, [SerEcoCon] INT NOT NULL, [PerConPer] INT NOT NULL, [PagCuoNro] INT NOT NULL, [PagVlrAbo] DECIMAL(14,2) NULL, PRIMARY KEY ([PagNrDoCr], [PagTiDoCr], [SerEcoCon], [PerConPer], [PagCuoNro]));

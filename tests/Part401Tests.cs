@@ -11,7 +11,8 @@ using Xunit;
 /// student, user, person, program, level, class, class name and state in an encrypted link.
 /// Asignar checks the user's grant, the closed hours, the month's hours (PeriodApprovalCheck), the
 /// previous class (pro615), the state and the prerequisites, then shows the booking component
-/// wv0614b inside it; Cancelar frees a booked class (pro615b, pro618, alp001) and logs it.</summary>
+/// wv0614b inside it; Cancelar frees a booked class and its teacher's slot (pro615b, pro618,
+/// alp001) and logs it.</summary>
 public class Part401Tests
 {
 	const string Key = "0123456789ABCDEF0123456789ABCDEF";
@@ -144,6 +145,12 @@ public class Part401Tests
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [TmpPensu] WHERE [TPeCodUsu] = 'A001' AND [TpeAprobo] = 2 AND [TpeFecCla] IS NULL"));
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Pensum] WHERE [PenConPer] = 7 AND [PenEstApr] = 2 AND [PenTomFec] IS NULL"));
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [LogTrn] WHERE [LogObjLog] = 'CancelaCla' AND [LogUsuCod] = 'ANA' AND [LogError] = 'Cancela clase a estudiante: 5200 - ANA PEREZ, Clase: 101-Clase 1, Nivel: A1, Programa: ING1'"));
+
+		// The teacher's slot is free again: the same slot books once more.
+		WebRequest again = Post(WebRequest.Run(Link("A001", 7, 2), session), session, "E'ASIGNAR'.");
+		Post(Post(again, session, "W0033ERFR.", "W0033vDIA", "" + Dow), session, "W0033E'CONFIRMAR'.", "W0033GRID1_ROW", "1");
+		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [AsigCla] WHERE [AscConPer] = 7 AND [AscConPro] = 101 AND [AscConNro] = 1"));
+		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [NegAsig]"));
 	}
 
 	[Fact]

@@ -28,6 +28,24 @@ public class Part410Tests
 		Assert.Equal("other", TestDb.Scalar("SELECT trim([TmpCampo2]) FROM [TmpConEc] WHERE [TmpNroPc] = 'U2'"));
 	}
 
+	/// <summary>Service 10 (rate 100) has one charge of 80 in March (another in April) and a payment
+	/// of 30: its row counts 1 charge, 100 expected, 80 - 30 = 50 collected and 50 owed; service 998
+	/// (the second pass) gets a row of its charge of 40.</summary>
+	[Fact]
+	public void TheSummaryHasARowPerServiceWithItsChargesAndPayments()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoCod], [SerEcoNom], [ConValSer]) VALUES (10, 'PEN', 'Pension', 100), (998, 'OTR', 'Otros', 0)");
+		TestDb.Exec("INSERT INTO [ConCue] ([SerEcoCon], [PerConPer], [ConCor]) VALUES (10, 7, 1), (998, 7, 2)");
+		TestDb.Exec("INSERT INTO [ConCob] ([SerEcoCon], [PerConPer], [ConCor], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobValCob]) VALUES (10, 7, 1, 2026, 3, 1, 80), (10, 7, 1, 2026, 4, 2, 80), (998, 7, 2, 2026, 3, 1, 40)");
+		TestDb.Exec("INSERT INTO [Pag] ([PagNrDoCr], [PagTiDoCr], [PagMesPag], [PagAnoPag]) VALUES (5, 'R', 3, 2026)");
+		TestDb.Exec("INSERT INTO [PagCue] ([PagNrDoCr], [PagTiDoCr], [SerEcoCon], [PerConPer], [PagCuoNro], [PagVlrAbo]) VALUES (5, 'R', 10, 7, 1, 30)");
+		string user = "U1";
+		short tipo = 1;
+		new pcep157(new GxContext()).execute(ref user, ref tipo, 2026, 3);
+		Assert.Equal("1 Pension PEN 1 100 50 50;2 Otros OTR 1 40 40 0", TestDb.Scalar("SELECT group_concat(r, ';') FROM (SELECT trim([TmpCodAlu]) || ' ' || trim([TmpNomAlu]) || ' ' || trim([TmpCadMes]) || ' ' || trim([TmpCampo2]) || ' ' || trim([TmpCampo3]) || ' ' || trim([TmpCampo4]) || ' ' || trim([TmpCampo5]) AS r FROM [TmpConEc] WHERE [TmpNroPc] = 'U1' ORDER BY [TmpCodAlu])"));
+	}
+
 	/// <summary>CreditNoteExporter writes the header of ExportadorNC<n>.xlsx in Sistema's folder and
 	/// one row per credit note (NC) of the range; a receipt (RC) of the range is no note, so only the
 	/// header stands, and the run is registered with its link in PROBATCH. (A note's person data

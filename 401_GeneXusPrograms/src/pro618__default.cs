@@ -12,7 +12,8 @@ namespace GeneXus.Programs {
    /// one, the class assignment of the person, day and class (AsigCla) is read and deleted, the
    /// class's special-use type is read from ProAsi (ProUsoExc), and the slot's demand (DemandaCupo,
    /// or DemandaEspecial for a special-use class) is read and lowered by one or, at its last
-   /// student, deleted, the teacher's slot of that day being recorded free in SemFra. Cursors 9
+   /// student, deleted, the teacher's slot of that day (SemFra, which pro699 set to 1 when it
+   /// booked it) being set back to 'S', the state 212's teacher check (cor011) reads as free. Cursors 9
    /// and 13 are the record updates the procedure leaves as comments ("UPDATE RECORD"): nothing
    /// runs them.
    /// </summary>
@@ -149,7 +150,7 @@ namespace GeneXus.Programs {
                ,new CursorDef("P00PT23", "DELETE FROM [DemandaEspecial]  WHERE [DemEspSed] = @DemEspSed AND [DemEspFra] = @DemEspFra AND [DemEspFec] = @DemEspFec AND [DemEspTip] = @DemEspTip AND [DemEspEsc] = @DemEspEsc", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00PT23)
                ,new CursorDef("P00PT24", "UPDATE [DemandaEspecial] SET [DemEspUsa]=@DemEspUsa  WHERE [DemEspSed] = @DemEspSed AND [DemEspFra] = @DemEspFra AND [DemEspFec] = @DemEspFec AND [DemEspTip] = @DemEspTip AND [DemEspEsc] = @DemEspEsc", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00PT24)
                ,new CursorDef("P00PT25", "UPDATE [DemandaEspecial] SET [DemEspUsa]=@DemEspUsa  WHERE [DemEspSed] = @DemEspSed AND [DemEspFra] = @DemEspFra AND [DemEspFec] = @DemEspFec AND [DemEspTip] = @DemEspTip AND [DemEspEsc] = @DemEspEsc", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00PT24)
-               ,new CursorDef("P00PT26", "INSERT INTO [SemFra]([SemFchDia], [SemCodDia], [SemCodFra], [SemCodSed], [SemCodDoc], [SemCodEst]) VALUES(@SemFchDia, @SemCodDia, @SemCodFra, @SemCodSed, @SemCodDoc, 0)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00PT26)
+               ,new CursorDef("P00PT26", "UPDATE [SemFra] SET [SemCodEst]='S'  WHERE [SemFchDia] = @SemFchDia AND [SemCodDia] = @SemCodDia AND [SemCodFra] = @SemCodFra AND [SemCodSed] = @SemCodSed AND [SemCodDoc] = @SemCodDoc", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00PT26)
             };
          }
       }
