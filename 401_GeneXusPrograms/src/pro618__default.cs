@@ -13,9 +13,9 @@ namespace GeneXus.Programs {
    /// class's special-use type is read from ProAsi (ProUsoExc), and the slot's demand (DemandaCupo,
    /// or DemandaEspecial for a special-use class) is read and lowered by one or, at its last
    /// student, deleted, the teacher's slot of that day (SemFra, which pro699 set to 1 when it
-   /// booked it) being set back to 'S', the state 212's teacher check (cor011) reads as free. Cursors 9
-   /// and 13 are the record updates the procedure leaves as comments ("UPDATE RECORD"): nothing
-   /// runs them.
+   /// booked it) being set back to 'S', a state 212's teacher check (cor011) reads as free.
+   /// Cursors 9 and 13 are the record updates the procedure leaves as comments ("UPDATE RECORD"):
+   /// nothing runs them.
    /// </summary>
    public class pro618__default : DataStoreHelperBase, IDataStoreHelper
    {
