@@ -98,6 +98,8 @@ namespace GeneXus.Http
 			http.Response.ClearContent();
 			if (caller.Length > 0)
 			{
+				// Going back is no opening of the caller: it keeps the page that opened it.
+				context.GetSession().Set("GX_LAST_URL", caller);
 				http.Response.StatusCode = 302;
 				http.Response.RedirectLocation = caller;
 				return;

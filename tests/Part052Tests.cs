@@ -219,4 +219,40 @@ public class Part052Tests
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Emplea]"));
 		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [LogTrn]"));
 	}
+
+	[Fact]
+	public void ANewScheduleTypeIsStoredThroughTtipohorWhichReturnsAndTheEmployeeThenSaves()
+	{
+		var session = Setup();
+		var job = Job("DOC");
+		job["EMPTIPHOR"] = "5";
+		WebRequest r = Enter(WebRequest.Run(Link("ADMON", 7, "", "INS", 1), session), session, job);
+		Assert.Equal(302, r.Status);
+		string location = r.Headers["Location"];
+		string plain = Crypto.Decrypt64(location.Substring(location.IndexOf('?') + 1), Key);
+		Assert.Equal("ttipohor.aspxADMON,5,INS", plain.Substring(0, plain.Length - 6));
+		WebRequest type = WebRequest.Run("/" + location, session);
+		Assert.Matches("name=\"EMPTIPHOR\" value=\"5\"[^>]* readonly", type.Body);
+		WebRequest back = Enter(type, session, new Dictionary<string, string> { { "EMPTIHODE", "medio tiempo" } });
+		Assert.Equal(302, back.Status);
+		location = back.Headers["Location"];
+		plain = Crypto.Decrypt64(location.Substring(location.IndexOf('?') + 1), Key);
+		Assert.StartsWith("templea.aspxADMON,7,", plain);
+		Assert.Equal("MEDIO TIEMPO", Value("SELECT [EmpTiHoDe] FROM [TipoHor] WHERE [EmpTipHor] = 5"));
+		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [Emplea]"));
+		WebRequest saved = Enter(WebRequest.Run(location, session), session, job);
+		Assert.False(saved.Headers.ContainsKey("Location"));
+		Assert.Equal(5L, Count("SELECT [EmpTipHor] FROM [Emplea] WHERE [PerConPer] = 7"));
+	}
+
+	[Fact]
+	public void TtipohorRefusesAScheduleTypeWithoutDescription()
+	{
+		var session = Setup();
+		string plain = "ttipohor.aspxADMON,5,INS";
+		WebRequest page = WebRequest.Run("/ttipohor.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key), session);
+		WebRequest r = Enter(page, session, new Dictionary<string, string> { { "EMPTIHODE", " " } });
+		Assert.Contains("La Descripción del tipo de horario debe ser ingresada", Text(r));
+		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [TipoHor]"));
+	}
 }

@@ -275,4 +275,42 @@ public class Part053Tests
 		Assert.Equal("tlogpro.aspxADMON,0,LG01,DLT", plain.Substring(0, plain.Length - 6));
 		Assert.Equal("LG01", Value("SELECT [LogCodLog] FROM [Logros]"));
 	}
+
+	[Fact]
+	public void AnAchievementThatLogProNamesIsDeletedAfterTlogproDeletesItsProductRowAndReturns()
+	{
+		var session = Setup();
+		Store("LG01", "Comprende lo que lee", "LEE", 30);
+		TestDb.Exec("INSERT INTO [LogPro] ([ProConPro], [ProCodLog], [ProPerLog], [ProPorLog]) VALUES (0, 'LG01', 2, 30.5)");
+		TestDb.Exec("INSERT INTO [LogPro] ([ProConPro], [ProCodLog], [ProPerLog], [ProPorLog]) VALUES (0, 'LG02', 1, 20)");
+		WebRequest page = WebRequest.Run(Link("ADMON", "LG01", "DLT"), session);
+		Assert.Contains("existe información relacionada en Logros.Prod", Text(page));
+		WebRequest popup = Post(page, session, "E'LOGROS.PROD'.");
+		string href = HttpUtility.HtmlDecode(Regex.Match(popup.Body, "class=\"gx-popup\"[^>]*href=\"(tlogpro.aspx\\?[^\"]*)\"").Groups[1].Value);
+		WebRequest product = WebRequest.Run("/" + href, session);
+		Dictionary<string, string> f = Form(product.Body);
+		Assert.Equal("0|LG01|2|30,50", f["PROCONPRO"] + "|" + f["PROCODLOG"] + "|" + f["PROPERLOG"] + "|" + f["PROPORLOG"]);
+		Assert.Matches("id=\"PROPERLOG\"[^>]* readonly", product.Body);
+		Assert.Contains("Confirme que desea eliminar los datos", Text(product));
+		WebRequest back = Post(product, session, "EENTER.");
+		Assert.Equal(302, back.Status);
+		Assert.StartsWith("/tlogros2.aspx?", back.Headers["Location"]);
+		Assert.Equal("LG02", Value("SELECT GROUP_CONCAT(TRIM([ProCodLog])) FROM [LogPro]"));
+		page = WebRequest.Run(back.Headers["Location"], session);
+		Assert.DoesNotContain("Logros.Prod", Text(page));
+		Post(page, session, "EENTER.");
+		Assert.Null(TestDb.Scalar("SELECT [LogCodLog] FROM [Logros]"));
+	}
+
+	[Fact]
+	public void TlogproRefusesALinkThatNamesNoProductRowAndDeletesNothing()
+	{
+		var session = Setup();
+		TestDb.Exec("INSERT INTO [LogPro] ([ProConPro], [ProCodLog], [ProPerLog], [ProPorLog]) VALUES (0, 'LG01', 2, 30)");
+		string plain = "tlogpro.aspxADMON,3,LG01,DLT";
+		WebRequest page = WebRequest.Run("/tlogpro.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key), session);
+		Assert.Contains("El registro no se pudo agregar", Text(page));
+		Post(page, session, "EENTER.");
+		Assert.Equal("1", Value("SELECT COUNT(*) FROM [LogPro]"));
+	}
 }
