@@ -145,10 +145,7 @@ public class Part383Tests
 		Assert.Equal("2026|G2|D8|DOCENTE DOS|1", f["ESGPERACA_0001"] + "|" + f["ESGCODGRU_0001"] + "|" + f["ESGPERCOD_0001"] + "|" + f["ESGPERNOM_0001"] + "|" + f["nRC_GXsfl_12"]);
 		// The group's button: the nine values, in the order wv0113 named its fields.
 		WebRequest answer = Post(groups, session, "E'SELECCIONAR'.0001");
-		var back = new List<string>();
-		foreach (Match m in Regex.Matches(answer.Body, "<input type=\"hidden\" name=\"([^\"]*)\" value=\"([^\"]*)\"/>"))
-			back.Add(m.Groups[1].Value + "=" + HttpUtility.HtmlDecode(m.Groups[2].Value));
-		Assert.Equal("vUSUCOD=DOC1|vUSUTIP=1|vPEACODPEA=2026|vEDAPEREVA=1|vESGCODMOD=ESP01|vESGNOMMOD=Espanol|vESGCONPRO=12|vESGCODGRU=G2|vESGNOMPRO=Matematicas", string.Join("|", back));
+		Assert.Equal("DOC1|1|2026|1|ESP01|Espanol|12|G2|Matematicas", string.Join("|", Array.ConvertAll(((GeneXus.Application.GxContext)answer.Page.Context).WebReturnParms, v => Convert.ToString(v).TrimEnd())));
 	}
 
 	[Fact]

@@ -227,14 +227,10 @@ public class Part453Tests
 		Assert.Equal("N", existe);
 	}
 
-	/// <summary>The values a pop-up hands back: its answer's fields, named as the opener's
-	/// controls that they go to.</summary>
-	static string Returned(WebRequest answer)
+	/// <summary>The values a page handed back to the program that opened it.</summary>
+	static string HandedBack(WebRequest r)
 	{
-		var l = new List<string>();
-		foreach (Match m in Regex.Matches(answer.Body, "<input type=\"hidden\" name=\"([^\"]*)\" value=\"([^\"]*)\"/>"))
-			l.Add(m.Groups[1].Value + "=" + HttpUtility.HtmlDecode(m.Groups[2].Value));
-		return string.Join("|", l);
+		return string.Join("|", Array.ConvertAll(((GeneXus.Application.GxContext)r.Page.Context).WebReturnParms, v => Convert.ToString(v).TrimEnd()));
 	}
 
 	[Fact]
@@ -266,6 +262,6 @@ public class Part453Tests
 		Assert.Equal("005:CHAPINERO", Options(bogota, "vBARCOD"));
 		// Aceptar: the six values, in the order wv0474 named its fields, go back to those fields.
 		WebRequest answer = Post(bogota, session, "EENTER.");
-		Assert.Equal("vPREPAIS=57|vPREDEPRES=11|vPRECIURES=001|vPREBARRES=005|vCIUNOM=BOGOTA|vBARDES=CHAPINERO", Returned(answer));
+		Assert.Equal("57|11|001|005|BOGOTA|CHAPINERO", HandedBack(answer));
 	}
 }
