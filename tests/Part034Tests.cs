@@ -97,6 +97,20 @@ public class Part034Tests
 		return plain.Substring("arcer043.aspx".Length, plain.Length - "arcer043.aspx".Length - 6);
 	}
 
+	/// <summary>The rows of a report's page: its cells joined by '|', rows by ';'.</summary>
+	static string Cells(WebRequest page)
+	{
+		var rows = new List<string>();
+		foreach (Match r in Regex.Matches(page.Body, "<tr>(<td>.*?)</tr>"))
+		{
+			var cells = new List<string>();
+			foreach (Match c in Regex.Matches(r.Groups[1].Value, "<td>(.*?)</td>"))
+				cells.Add(HttpUtility.HtmlDecode(c.Groups[1].Value));
+			rows.Add(string.Join("|", cells));
+		}
+		return string.Join(";", rows);
+	}
+
 	[Fact]
 	public void OpensTheFormOfANewReceiptOfOtherIncome()
 	{
@@ -122,6 +136,11 @@ public class Part034Tests
 		WebRequest page = WebRequest.Run(Link("ADMON", 0, "INS"), session);
 		WebRequest r = Post(page, session, "EENTER.", Receipt("03/06/2024 09:30", "79123456", "JUAN PEREZ", "150000,50", "Venta de uniformes"));
 		Assert.Equal("1,OI", Printed(r));
+		// The print: the receipt just stored, read by the number and type handed.
+		WebRequest print = WebRequest.Run("/" + r.Headers["Location"], session);
+		Assert.Contains("<h1>Otros Ingresos</h1>", print.Body);
+		Assert.Contains("<tr><th>N&#250;mero</th><td>1</td></tr>", print.Body);
+		Assert.Equal("1|OI|03/06/2024 09:30:00|79123456|JUAN PEREZ||Venta de uniformes|150000.50||||||1|||||||ADMON|" + DateTime.Today.ToString("dd/MM/yyyy"), Cells(print));
 		var second = Receipt("04/06/2024 10:00", "80111222", "LUIS GOMEZ", "0", "Certificado");
 		second["DCRVLRCHE"] = "20000";
 		second["DCRCHENRO"] = "123456";

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.SessionState;
+using GeneXus.Application;
 using GeneXus.Configuration;
+using GeneXus.Programs;
 using GeneXus.Encryption;
 using Xunit;
 
@@ -122,9 +124,43 @@ public class Part158Tests
 		string href = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<a class=\"gx-popup\"[^>]*href=\"([^\"]*)\"").Groups[1].Value);
 		string plain = Crypto.Decrypt64(href.Substring(href.IndexOf('?') + 1), Key);
 		Assert.Equal("arber013.aspxADMON,6A,20261,2026%2f01%2f15,2026%2f06%2f30", plain.Substring(0, plain.Length - 6));
+		// The report's page: its title, the values it was handed and the rows of this
+		// workstation and user.
+		WebRequest report = WebRequest.Run("/" + href, new SessionStateItemCollection());
+		Assert.Equal(200, report.Status);
+		Assert.Contains("<h1>Consultas Psicol\u00f3gicas por Curso</h1>", HttpUtility.HtmlDecode(report.Body));
+		Assert.Contains("<tr><th>Grupo</th><td>6A</td></tr>", report.Body);
+		Assert.Contains("<tr><th>Fecha inicial</th><td>15/01/2026</td></tr>", report.Body);
+		Assert.Equal("A101|ANA PEREZ|101|6A|", Cells(report));
 		// Another report replaces the user's rows.
-		Print("ADMON", "RBER014");
+		page = Print("ADMON", "RBER014");
 		Assert.Equal("A101:ANA PEREZ:6A,A103:EVA RUIZ:6A", Listed());
+		href = HttpUtility.HtmlDecode(Regex.Match(page.Body, "<a class=\"gx-popup\"[^>]*href=\"([^\"]*)\"").Groups[1].Value);
+		report = WebRequest.Run("/" + href, new SessionStateItemCollection());
+		Assert.Contains("<h1>Consultas M&#233;dicas por Curso</h1>", report.Body);
+		Assert.Equal("A101|ANA PEREZ|101|6A|;A103|EVA RUIZ|103|6A|", Cells(report));
+		Assert.Equal(403, WebRequest.Run("/" + href.Substring(0, href.Length - 2) + "xx", new SessionStateItemCollection()).Status);
+		// rber013 runs arber013 by name with the link's values.
+		string user = "ADMON", group = "6A";
+		int period = 20261;
+		DateTime from = new DateTime(2026, 1, 15), to = new DateTime(2026, 6, 30);
+		IGxContext context = new GxContext();
+		new rber013(context).execute(ref user, ref group, ref period, ref from, ref to);
+		context.CloseConnections();
+	}
+
+	/// <summary>The rows of a report's page: its cells joined by '|', rows by ';'.</summary>
+	static string Cells(WebRequest page)
+	{
+		var rows = new List<string>();
+		foreach (Match r in Regex.Matches(page.Body, "<tr>(<td>.*?)</tr>"))
+		{
+			var cells = new List<string>();
+			foreach (Match c in Regex.Matches(r.Groups[1].Value, "<td>(.*?)</td>"))
+				cells.Add(HttpUtility.HtmlDecode(c.Groups[1].Value));
+			rows.Add(string.Join("|", cells));
+		}
+		return string.Join(";", rows);
 	}
 
 	[Fact]

@@ -170,6 +170,8 @@ public class Part163Tests
 			Rows("trim([Campo1]) || ':' || trim([NomAlumno]) || ':' || coalesce([CampoR75], [CampoR77])", "[Campo1] <> ''"));
 	}
 
+	/// <summary>ppgp082: VLR022 lists the group's students of the subject for the user (ANA; LUIS
+	/// left it) and goes to arvlr022, whose page shows them.</summary>
 	[Fact]
 	public void AValuationReportListsTheGroupForTheUserAndGoesToTheReport()
 	{
@@ -177,9 +179,44 @@ public class Part163Tests
 		WebRequest page = Print("ADMON", "11", "VLR022");
 		Assert.Equal("A101:ANA PEREZ:12", Convert.ToString(TestDb.Scalar("SELECT group_concat(trim([TmpCodAlu]) || ':' || trim([TmpNomAlu]) || ':' || [TmpValor1], ',') FROM [TmpConEc] WHERE [TmpWrkSta] = 'ADMON' AND [TmpNroPc] = ''")));
 		Assert.Equal("arvlr022.aspxADMON,12,6A,2026,Periodo1,Matematicas,1,1", Plain(page.Headers["Location"]));
-		page = Print("ADMON", "11", "VLR031");
+		WebRequest report = WebRequest.Run("/" + page.Headers["Location"], new SessionStateItemCollection());
+		Assert.Contains("<h1>Reporte - Planilla valoraci&#243;n logros III</h1>", report.Body);
+		Assert.Contains("<tr><th>Nombre de la asignatura</th><td>Matematicas</td></tr>", report.Body);
+		Assert.Equal("1|A101|ANA PEREZ|6A|12|101", Cells(report));
+	}
+
+	/// <summary>pvlp166 and pvlp167: VLR031 lists the group's students for the user and goes to
+	/// arvlr031, whose page shows the user's list; VLR014, whose link carries no user, shows the
+	/// lists of the group.</summary>
+	[Fact]
+	public void AConsolidatedReportListsTheGroupsStudentsAndShowsThem()
+	{
+		Setup();
+		TestDb.Exec("INSERT INTO [ObjUsu] ([UsuCod], [ObjCodAut]) VALUES ('ADMON', 'VLR014')");
+		TestDb.Exec("INSERT INTO [TmpConEc] ([TmpNroPc], [TmpWrkSta], [TmpCodAlu], [TmpMatGru], [TmpConsec]) VALUES ('', 'ANA', 'A999', '7B', 1)");
+		WebRequest page = Print("ADMON", "11", "VLR031");
 		Assert.Equal("arvlr031.aspx6A,100,2026,1,ADMON", Plain(page.Headers["Location"]));
-		Assert.Equal("A101,A102", Convert.ToString(TestDb.Scalar("SELECT group_concat(trim([TmpCodAlu]), ',') FROM (SELECT * FROM [TmpConEc] WHERE [TmpNroPc] = '' ORDER BY [TmpConsec])")));
+		Assert.Equal("A101,A102", Convert.ToString(TestDb.Scalar("SELECT group_concat(trim([TmpCodAlu]), ',') FROM (SELECT * FROM [TmpConEc] WHERE [TmpNroPc] = '' AND [TmpWrkSta] = 'ADMON' ORDER BY [TmpConsec])")));
+		WebRequest report = WebRequest.Run("/" + page.Headers["Location"], new SessionStateItemCollection());
+		Assert.Contains("<h1>Reporte - Consolidado por periodo Cualitativo</h1>", report.Body);
+		Assert.Equal("1|A101|ANA PEREZ|6A|101;2|A102|LUIS GOMEZ|6A|102", Cells(report));
+		page = Print("ADMON", "11", "VLR014");
+		Assert.Equal("arvlr014.aspx12,6A,2026,Periodo1,Matematicas,1,1", Plain(page.Headers["Location"]));
+		Assert.Equal("1|A101|ANA PEREZ|6A|101;2|A102|LUIS GOMEZ|6A|102", Cells(WebRequest.Run("/" + page.Headers["Location"], new SessionStateItemCollection())));
+	}
+
+	/// <summary>The rows of a report's page: its cells joined by '|', rows by ';'.</summary>
+	static string Cells(WebRequest page)
+	{
+		var rows = new List<string>();
+		foreach (Match r in Regex.Matches(page.Body, "<tr>(<td>.*?)</tr>"))
+		{
+			var cells = new List<string>();
+			foreach (Match c in Regex.Matches(r.Groups[1].Value, "<td>(.*?)</td>"))
+				cells.Add(HttpUtility.HtmlDecode(c.Groups[1].Value));
+			rows.Add(string.Join("|", cells));
+		}
+		return string.Join(";", rows);
 	}
 
 	[Fact]
@@ -231,27 +268,30 @@ public class Part163Tests
 	}
 
 	[Fact]
-	public void TheReportLaunchersNeedTheirReportsWhichAreNotInTheBuild()
+	public void TheReportLaunchersRunTheirReportsByNameAndFailOnTheOnesNotInTheBuild()
 	{
 		Setup();
 		IGxContext context = new GxContext();
-		// Each launcher loads its report by name (arvlrNNN, apvlr047); none is in the build.
+		// Each launcher loads its report by name (arvlrNNN, apvlr047) and hands it its values;
+		// arvlr013, arvlr061 and apvlr047 are not in the build.
 		var launchers = new Dictionary<Type, string> {
-			{ typeof(rvlr021), "arvlr021" }, { typeof(rvlr051), "arvlr051" }, { typeof(rvlr061), "arvlr061" },
-			{ typeof(EvaluationLauncher), "apvlr047" }, { typeof(EvaluationDetailReport), "arvlr048" },
-			{ typeof(EvaluationSummaryReport), "arvlr028" }, { typeof(GroupCourseExport), "arvlr057" },
-			{ typeof(GroupCourseReport), "arvlr031" }, { typeof(GroupPeriodEvaluationReport), "arvlr034" },
-			{ typeof(ReportRunner022), "arvlr022" }, { typeof(ReportRunner029), "arvlr029" },
-			{ typeof(StudentPeriodReport), "arvlr014" }, { typeof(UserProgramReport), "arvlr024" },
-			{ typeof(UserConceptReport), "arvlr023" }, { typeof(ConceptPeriodReport), "arvlr013" },
-			{ typeof(UserConceptSummaryReport), "arvlr026" } };
+			{ typeof(rvlr021), null }, { typeof(rvlr051), null }, { typeof(rvlr061), "arvlr061" },
+			{ typeof(EvaluationLauncher), "apvlr047" }, { typeof(EvaluationDetailReport), null },
+			{ typeof(EvaluationSummaryReport), null }, { typeof(GroupCourseExport), null },
+			{ typeof(GroupCourseReport), null }, { typeof(GroupPeriodEvaluationReport), null },
+			{ typeof(ReportRunner022), null }, { typeof(ReportRunner029), null },
+			{ typeof(StudentPeriodReport), null }, { typeof(UserProgramReport), null },
+			{ typeof(UserConceptReport), null }, { typeof(ConceptPeriodReport), "arvlr013" },
+			{ typeof(UserConceptSummaryReport), null } };
 		foreach (var l in launchers)
 		{
 			var execute = l.Key.GetMethod("execute");
 			var args = Array.ConvertAll(execute.GetParameters(), p => { Type t = p.ParameterType.GetElementType() ?? p.ParameterType; return t == typeof(string) ? (object)"" : Activator.CreateInstance(t); });
 			object launcher = Activator.CreateInstance(l.Key, context);
-			var e = Assert.ThrowsAny<Exception>(() => execute.Invoke(launcher, args));
-			Assert.Contains(l.Value, e.ToString());
+			if (l.Value == null)
+				execute.Invoke(launcher, args);
+			else
+				Assert.Contains(l.Value, Assert.ThrowsAny<Exception>(() => execute.Invoke(launcher, args)).ToString());
 		}
 		context.CloseConnections();
 	}

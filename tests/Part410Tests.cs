@@ -130,6 +130,89 @@ public class Part410Tests
 		Assert.Equal(403, WebRequest.Run(Link("ADMON") + "A", session).Status);
 	}
 
+	/// <summary>The rows of a report's page: its cells joined by '|', rows by ';'.</summary>
+	static string Cells(WebRequest page)
+	{
+		var rows = new List<string>();
+		foreach (Match r in Regex.Matches(page.Body, "<tr>(<td>.*?)</tr>"))
+		{
+			var cells = new List<string>();
+			foreach (Match c in Regex.Matches(r.Groups[1].Value, "<td>(.*?)</td>"))
+				cells.Add(HttpUtility.HtmlDecode(c.Groups[1].Value));
+			rows.Add(string.Join("|", cells));
+		}
+		return string.Join(";", rows);
+	}
+
+	/// <summary>RCER009 (pcep157): service 10 (rate 100) with a charge of 80 in March and a payment
+	/// of 30, and service 998 (the second pass) with a charge of 40; arcer009 shows the user's
+	/// rows of this workstation, not the user's rows left at another.</summary>
+	[Fact]
+	public void TheMonthsSummaryReportShowsARowPerService()
+	{
+		SessionStateItemCollection session = Panel();
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoCod], [SerEcoNom], [ConValSer]) VALUES (10, 'PEN', 'Pension', 100), (998, 'OTR', 'Otros', 0)");
+		TestDb.Exec("INSERT INTO [ConCue] ([SerEcoCon], [PerConPer], [ConCor]) VALUES (10, 7, 1), (998, 7, 2)");
+		TestDb.Exec("INSERT INTO [ConCob] ([SerEcoCon], [PerConPer], [ConCor], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobValCob]) VALUES (10, 7, 1, 2026, 3, 1, 80), (998, 7, 2, 2026, 3, 1, 40)");
+		TestDb.Exec("INSERT INTO [Pag] ([PagNrDoCr], [PagTiDoCr], [PagMesPag], [PagAnoPag]) VALUES (5, 'R', 3, 2026)");
+		TestDb.Exec("INSERT INTO [PagCue] ([PagNrDoCr], [PagTiDoCr], [SerEcoCon], [PerConPer], [PagCuoNro], [PagVlrAbo]) VALUES (5, 'R', 10, 7, 1, 30)");
+		WebRequest open = Post(WebRequest.Run(Link("ADMON"), session), session, "E'IMPRIMIR'.", "vREPCODSUB", "16", "vREPCODREP", "RCER009", "vANO", "2026", "vMES", "3", "vFECHAI", "01/03/2026", "vFECHAF", "31/03/2026");
+		TestDb.Exec("INSERT INTO [TmpConEc] ([TmpNroPc], [TmpWrkSta], [TmpCodAlu], [TmpNomAlu]) VALUES ('ADMON', 'PC1', '9', 'Otro puesto')");
+		WebRequest report = WebRequest.Run("/" + open.Headers["Location"], session);
+		Assert.Contains("<h1>Reporte de Causaci&#243;n Mensual</h1>", report.Body);
+		Assert.Contains("<tr><th>Mes</th><td>3</td></tr>", report.Body);
+		Assert.Equal("1|Pension|PEN|1|100|50|50;2|Otros|OTR|1|40|40|0", Cells(report));
+	}
+
+	/// <summary>RCER027 (pcep110): the paying parent of category A, owing 300,000 by the cut-off
+	/// and with a payment of 100,000 taken by then; arcer027 shows the debt, payments, balance,
+	/// category and group.</summary>
+	[Fact]
+	public void TheDebtReportShowsTheBalancesAtTheCutOff()
+	{
+		SessionStateItemCollection session = Panel();
+		TestDb.Exec("INSERT INTO [REPORTES_SUB] ([RepCodSub], [RepNomSub], [RepCodMod]) VALUES (17, 'Cartera', 'CER')");
+		TestDb.Exec("INSERT INTO [REPORTES_REC] ([RepCodSub], [RepCodRep], [RepNomRec]) VALUES (17, 'RCER027', 'Cartera General a una Fecha')");
+		TestDb.Exec("INSERT INTO [Personas] ([PerConPer], [PerNomCom], [PerCatAfi]) VALUES (7, 'PADRE UNO', 'A'), (8, 'PADRE DOS', '0')");
+		TestDb.Exec("INSERT INTO [CupoAlumno] ([CUPAluCod]) VALUES ('101'), ('102')");
+		TestDb.Exec("INSERT INTO [SchCobros] ([CobId], [CobPadPer1], [CobAluCod], [CobBonCoeExe], [CobParEst], [CobCodPea], [CobAnuFla], [CobFecVen]) VALUES (1, 7, '101', 'S', 'S', 2, 'N', NULL), (2, 7, '101', 'N', 'N', 2, 'N', '" + SqlServerStandIn.DateText(new DateTime(2026, 3, 1)) + "'), (3, 8, '102', 'S', 'S', 2, 'N', NULL)");
+		TestDb.Exec("INSERT INTO [SchCobEspecial] ([CobId], [CobValCob]) VALUES (2, 300000)");
+		TestDb.Exec("INSERT INTO [PeriodoAcademico] ([PeaCodPea]) VALUES (20261)");
+		TestDb.Exec("INSERT INTO [ProgramaPerspectiva] ([PrPCodPrP], [MaGCodGru]) VALUES (5, 'G5')");
+		TestDb.Exec("INSERT INTO [Asignaturas] ([AsiCupNro], [PrPCodPrP], [AsiPeACod], [AsiPerCon]) VALUES (1, 5, 20261, 7)");
+		TestDb.Exec("INSERT INTO [DcoCru] ([DCrNroDCr], [DCrTipDCr], [DCrFchRec], [PerConPer]) VALUES (10, 'RC', '" + SqlServerStandIn.DateText(new DateTime(2026, 3, 2)) + "', 7)");
+		TestDb.Exec("INSERT INTO [Pagos] ([PerConPer], [PagMesPag], [PagAnoPag], [SerEcoCon], [PagNrDoCr], [PagTiDoCr], [PagCuoNro], [PagVlrAbo]) VALUES (7, 3, 2026, 40, 10, 'RC', 1, 100000)");
+		WebRequest open = Post(WebRequest.Run(Link("ADMON"), session), session, "E'IMPRIMIR'.", "vREPCODSUB", "17", "vREPCODREP", "RCER027", "vFECHAF", "31/03/2026");
+		Assert.Equal("arcer027.aspx2026/03/31 23:59:59,ADMON,      0.00,2026/03/31 00:00:00", Unlink(open.Headers["Location"]));
+		WebRequest report = WebRequest.Run("/" + open.Headers["Location"], session);
+		Assert.Contains("<h1>Cartera General a una Fecha</h1>", report.Body);
+		Assert.Equal("101|PADRE UNO|300000|100000|200000|A|G5", Cells(report));
+	}
+
+	/// <summary>RPRO304 (pro304): the seller's 5% commission on a paid enrollment and the fixed
+	/// 20,000 of the slot-2 position; acer400 shows the user's 'Comisiones' rows and the lines per
+	/// person.</summary>
+	[Fact]
+	public void TheCommissionReportShowsTheCommissionsAndTheirLines()
+	{
+		SessionStateItemCollection session = Panel();
+		TestDb.Exec("INSERT INTO [REPORTES_SUB] ([RepCodSub], [RepNomSub], [RepCodMod]) VALUES (17, 'Comisiones', 'CER')");
+		TestDb.Exec("INSERT INTO [REPORTES_REC] ([RepCodSub], [RepCodRep], [RepNomRec]) VALUES (17, 'RPRO304', 'Reporte de comisiones')");
+		string d = SqlServerStandIn.DateText(new DateTime(2026, 3, 5, 10, 0, 0));
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoNom], [SerNroCuo]) VALUES (40, 'Curso ingles', 1)");
+		TestDb.Exec("INSERT INTO [AsiCup] ([AsiCupNro], [PrPCodPrP], [MaGCodGru], [PrpPerCon], [AsiFcHoCu], [AsiVlrTar], [AsiCupBan], [AsiPerVen], [AsiValPag]) VALUES (1, 1, 'G1', 7, '" + d + "', 40, 900, 50, 1500000)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobGruSer]) VALUES (7, 1, 3, 2026, 40, 1, 1500000, 1500000, 1)");
+		TestDb.Exec("INSERT INTO [Emplea] ([EmpConEmp], [PerConPer], [EmpSedEmp], [EmpComCar]) VALUES ('E1', 50, 3, 1), ('E2', 60, 3, 2)");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom]) VALUES (50, 'VENDEDOR UNO'), (60, 'COORDINADOR')");
+		TestDb.Exec("INSERT INTO [Comision] ([ComSerEco], [ComCargoV], [ComCa1Tip], [ComCa1Val], [ComCargo2], [ComCa2Tip], [ComCa2Val], [ComCargo3], [ComCa3Tip], [ComCa3Val], [ComCargo4], [ComCa4Tip], [ComCa4Val], [ComCargo5], [ComCa5Tip], [ComCa5Val]) VALUES (40, 1, 1, 5, 2, 2, 20000, 0, 0, 0, 0, 0, 0, 0, 0, 0)");
+		WebRequest open = Post(WebRequest.Run(Link("ADMON"), session), session, "E'IMPRIMIR'.", "vREPCODSUB", "17", "vREPCODREP", "RPRO304", "vFECHAI", "01/03/2026", "vFECHAF", "05/03/2026");
+		Assert.Equal("acer400.aspxADMON,2026/03/01 00:00:00,2026/03/05 23:59:59", Unlink(open.Headers["Location"]));
+		WebRequest report = WebRequest.Run("/" + open.Headers["Location"], session);
+		Assert.Contains("<h1>Reporte de comisiones</h1>", report.Body);
+		// The seller's row and the slot-2 row (TmpConEc), then a line a person (TTmpVent).
+		Assert.Equal("1|Curso ingles|COORDINADOR|900|3|60|0|2|20000.00|;2|Curso ingles|VENDEDOR UNO|900|3|50|75000|1|0.00|1;50|0|3|1|75000.00|0.00;60|0|3|2|0.00|20000.00", Cells(report));
+	}
+
 	/// <summary>A date that is not one is refused with its message and no report runs; RCER049
 	/// sends the end date at midnight and at 23:59:59 with the chosen payment site and its
 	/// description (MediosPago); the closed site is not offered.</summary>

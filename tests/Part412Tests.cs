@@ -103,6 +103,20 @@ public class Part412Tests
 		return new SessionStateItemCollection();
 	}
 
+	/// <summary>The rows of a report's page: its cells joined by '|', rows by ';'.</summary>
+	static string Cells(WebRequest page)
+	{
+		var rows = new List<string>();
+		foreach (Match r in Regex.Matches(page.Body, "<tr>(<td>.*?)</tr>"))
+		{
+			var cells = new List<string>();
+			foreach (Match c in Regex.Matches(r.Groups[1].Value, "<td>(.*?)</td>"))
+				cells.Add(HttpUtility.HtmlDecode(c.Groups[1].Value));
+			rows.Add(string.Join("|", cells));
+		}
+		return string.Join(";", rows);
+	}
+
 	[Fact]
 	public void OpensFromTheCallersLinkAndListsTheChosenProgramsCharges()
 	{
@@ -127,7 +141,16 @@ public class Part412Tests
 	{
 		var session = Setup();
 		WebRequest page = Post(WebRequest.Run(Link("ANA"), session), session, "E'DOSALDOS'.", "vPENCODPRO", "ING01");
-		Post(page, session, "EENTER.", "vDCRSITPAG", "1", "vDCRCODSED", "1", "vDCRVLREFE", "150,00", "vABOGADOS", "AB01", "vHONORARIOS", "30,00", "vDCRVLRTCRA", "30,00", "vINTERESES", "20,00", "vDCRVLREFEI", "15,00", "vDCRVLROTRI", "5,00");
+		WebRequest done = Post(page, session, "EENTER.", "vDCRSITPAG", "1", "vDCRCODSED", "1", "vDCRVLREFE", "150,00", "vABOGADOS", "AB01", "vHONORARIOS", "30,00", "vDCRVLRTCRA", "30,00", "vINTERESES", "20,00", "vDCRVLREFEI", "15,00", "vDCRVLROTRI", "5,00");
+		WebRequest print = WebRequest.Run("/" + done.Headers["Location"], session);
+		// The print: the fee, interest and debt receipts (1, 3 and 2), each with its payment lines;
+		// the fee and interest are charged in the month of the payment.
+		Assert.Contains("<caption>Recibo de Caja 3</caption>", print.Body);
+		string today = DateTime.Today.ToString("dd/MM/yyyy"), month = DateTime.Today.Month + "|" + DateTime.Today.Year;
+		Assert.Equal("1|RC|hoy|0.00|0.00|30.00|0.00|1||1|AB01|950|7||PAGO HONORARIOS A ABOGADOS ASOCIADOS|0|0|ANA|hoy;950||" + month + "|0|30.00|1|1;"
+			+ "3|RC|hoy|15.00|0.00|0.00|5.00|1||1||997|7|||0|0|ANA|hoy;997||" + month + "|0|20.00|2|1;"
+			+ "2|RC|hoy|150.00|0.00|0.00|0.00|1||1|||7|||0|0|ANA|hoy;10||5|2024|1|100.00||1;10||6|2024|2|50.00||1",
+			Regex.Replace(Cells(print), today + "( [0-9:]{8})?", "hoy"));
 		Assert.Equal("1/RC/0/30/AB01/950;2/RC/150/0//0;3/RC/15/0//997", Rows("SELECT [DCrNroDCr] || '/' || RTRIM([DCrTipDCr]) || '/' || [DCrVlrEfe] || '/' || [DCrVlrTCr] || '/' || COALESCE(RTRIM([DcrCasCob]), '') || '/' || COALESCE([DcrSerCon], 0) AS [r] FROM [DcoCru] ORDER BY [DCrNroDCr]"));
 		Assert.Equal("1/100;2/50", Rows("SELECT [CobNroCuo] || '/' || [CobValAbo] AS [r] FROM [TCobros] WHERE [SerEcoCon] = 10 ORDER BY [CobNroCuo]"));
 		Assert.Equal("950/30/30;997/20/20", Rows("SELECT [SerEcoCon] || '/' || [CobValCob] || '/' || [CobValAbo] AS [r] FROM [TCobros] WHERE [SerEcoCon] <> 10 ORDER BY [SerEcoCon]"));

@@ -103,6 +103,20 @@ public class Part413Tests
 		return Post(WebRequest.Run(Link(), session), session, "E'DOSALDOS'.", "vPENCODPRO", "PAC1", "vTIPOD", "1", "vVALORD", "10,00");
 	}
 
+	/// <summary>The rows of a report's page: its cells joined by '|', rows by ';'.</summary>
+	static string Cells(WebRequest page)
+	{
+		var rows = new List<string>();
+		foreach (Match r in Regex.Matches(page.Body, "<tr>(<td>.*?)</tr>"))
+		{
+			var cells = new List<string>();
+			foreach (Match c in Regex.Matches(r.Groups[1].Value, "<td>(.*?)</td>"))
+				cells.Add(HttpUtility.HtmlDecode(c.Groups[1].Value));
+			rows.Add(string.Join("|", cells));
+		}
+		return string.Join(";", rows);
+	}
+
 	[Fact]
 	public void OpensFromTheCallersLinkAndWorksOutTheProgramsDebtAndDiscount()
 	{
@@ -129,6 +143,12 @@ public class Part413Tests
 		WebRequest done = Post(Saldos(session), session, "E'CALCULAR'.", "vDCRCODSED", "1", "vDCRSITPAG", "2", "vDCRVLREFE", "200,00", "vDCRVLRTCR", "7,00");
 		Assert.Equal(302, done.Status);
 		Assert.StartsWith("arcer002b.aspx?", done.Headers["Location"]);
+		WebRequest print = WebRequest.Run("/" + done.Headers["Location"], session);
+		// The print: the credit note and the receipt just recorded, each with its payment lines.
+		Assert.Contains("<caption>Nota Cr&#233;dito 1</caption>", print.Body);
+		Assert.Equal("1|NC|hoy|23.00|0.00|0.00|0.00|2||1|||7|5011||0|1|ADMON|hoy;30||12|2026|1|23.00|5011|1;"
+			+ "1|RC|hoy|200.00|0.00|7.00|0.00|2||1|||7|5011||0|0|ADMON|hoy;30||12|2026|1|77.00|5011|1;30||1|2027|2|80.00|5011|1;30||2|2027|3|50.00|5011|1",
+			Regex.Replace(Cells(print), DateTime.Today.ToString("dd/MM/yyyy") + "( [0-9:]{8})?", "hoy"));
 		// Credit note 1 for 23 and receipt 1 for 207, both under registration number 5011.
 		Assert.Equal("NC|23|0|2|1|5011|1,RC|200|7|2|1|5011|0", Rows("SELECT RTRIM([DCrTipDCr]) || '|' || CAST([DCrVlrEfe] AS INT) || '|' || CAST([DCrVlrTCr] AS INT) || '|' || [DcrSitPag] || '|' || [DcrCodSed] || '|' || [DcrNroFac] || '|' || [DcrNcdDia] FROM [DcoCru] ORDER BY [DCrTipDCr]"));
 		Assert.Equal("NC1:23,RC1:77,RC2:80,RC3:50", Rows("SELECT RTRIM([PagTiDoCr]) || [PagCuoNro] || ':' || CAST([PagVlrAbo] AS INT) FROM [Pagos] ORDER BY [PagTiDoCr], [PagCuoNro]"));
