@@ -288,6 +288,24 @@ public class Part037Tests
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Tramites] WHERE [TraTipTra] = 3 AND [TraSerPer] = 20 AND [TraNroHor] = 120 AND [TraProAso] = 'FRA1' AND [TraNueIdi] = 2"));
 	}
 
+	/// <summary>wv0232, the notice that fin012 pops up when the chosen program's contract has
+	/// expired: it shows the text it is handed, and Aceptar closes it, handing back no value (the
+	/// caller names no field for it).</summary>
+	[Fact]
+	public void AnExpiredContractPopsUpTheNoticeWithItsText()
+	{
+		var session = Setup();
+		Student();
+		TestDb.Exec("UPDATE [PerAPr] SET [PerAprFli] = '" + Day(-1) + "'");
+		WebRequest page = Choose(session, 2, "ING1");
+		string link = HttpUtility.HtmlDecode(Regex.Match(page.Body, "class=\"gx-popup\"[^>]*href=\"(wv0232.aspx[^\"]*)\"").Groups[1].Value);
+		Assert.Equal(403, WebRequest.Run("/" + link.Substring(0, link.Length - 2) + "xx", session).Status);
+		WebRequest notice = WebRequest.Run("/" + link, session);
+		Assert.Equal("No se puede realizar el tramite. El contrato esta vencido", HttpUtility.HtmlDecode(Regex.Match(notice.Body, "<span id=\"TBMENSAJE\"[^>]*>([^<]*)</span>").Groups[1].Value));
+		WebRequest answer = Post(notice, session, "EENTER.", Fields());
+		Assert.Equal(new object[] { "No se puede realizar el tramite. El contrato esta vencido" }, HandedBack(answer));
+	}
+
 	/// <summary>The page that a program opens as its pop-up (the link PopUp draws).</summary>
 	static string PopUpLink(string html, string page)
 	{

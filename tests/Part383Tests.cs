@@ -127,4 +127,38 @@ public class Part383Tests
 		WebRequest page = WebRequest.Run(link, session);
 		Assert.Equal(403, Post(page, session, "E'GRABAR'.", "vPLAESTMED", "Otro").Status);
 	}
+
+	[Fact]
+	public void EstandaresPopsUpWv0119WhichHandsBackAGroupOfTheSubject()
+	{
+		SessionStateItemCollection session = Setup();
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerCodPer]) VALUES (8, 'DOCENTE DOS', 'D8')");
+		// G1 is the caller's own group; G3 has another module and G4 another year.
+		foreach (string g in new[] { "'G1', 'ESP01', 2026, 7", "'G2', 'ESP01', 2026, 8", "'G3', 'ESP02', 2026, 8", "'G4', 'ESP01', 2025, 8" })
+			TestDb.Exec("INSERT INTO [EstGru] ([EsGCodGru], [EsGCodMod], [EsGPerAca], [EsGPerCon], [EsGConPro]) VALUES (" + g + ", 12)");
+		WebRequest page = WebRequest.Run(Link(), session);
+		WebRequest opened = Post(page, session, "E'ESTANDAR'.", "GRID1_ROW", "1");
+		string link = HttpUtility.HtmlDecode(Regex.Match(opened.Body, "class=\"gx-popup\"[^>]*href=\"(wv0119.aspx[^\"]*)\"").Groups[1].Value);
+		WebRequest groups = WebRequest.Run("/" + link, session);
+		Dictionary<string, string> f = Form(groups.Body);
+		Assert.Equal("Matematicas|Espanol", f["vESGNOMPRO"] + "|" + f["vESGNOMMOD"]);
+		Assert.Equal("2026|G2|D8|DOCENTE DOS|1", f["ESGPERACA_0001"] + "|" + f["ESGCODGRU_0001"] + "|" + f["ESGPERCOD_0001"] + "|" + f["ESGPERNOM_0001"] + "|" + f["nRC_GXsfl_12"]);
+		// The group's button: the nine values, in the order wv0113 named its fields.
+		WebRequest answer = Post(groups, session, "E'SELECCIONAR'.0001");
+		Assert.Equal("DOC1|1|2026|1|ESP01|Espanol|12|G2|Matematicas", string.Join("|", Array.ConvertAll(((GeneXus.Application.GxContext)answer.Page.Context).WebReturnParms, v => Convert.ToString(v).TrimEnd())));
+	}
+
+	[Fact]
+	public void Wv0119ListsTheGroupsFifteenAPage()
+	{
+		SessionStateItemCollection session = Setup();
+		for (int g = 10; g < 27; g++)
+			TestDb.Exec("INSERT INTO [EstGru] ([EsGCodGru], [EsGCodMod], [EsGPerAca], [EsGConPro]) VALUES ('H" + g + "', 'ESP01', 2026, 12)");
+		string plain = "wv0119.aspx" + string.Join(",", new[] { "DOC1", "1", "2026", "1", "ESP01", "Espanol", "12", "G1", "Matematicas" });
+		WebRequest first = WebRequest.Run("/wv0119.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key), session);
+		Assert.Equal("15", Form(first.Body)["nRC_GXsfl_12"]);
+		WebRequest next = Post(first, session, "EGRID1PAGING.", "GRID1PAGING", "NEXT");
+		Assert.Equal("2|15", Form(next.Body)["nRC_GXsfl_12"] + "|" + Form(next.Body)["GRID1_nFirstRecordOnPage"]);
+		Assert.Equal("15", Form(Post(next, session, "EGRID1PAGING.", "GRID1PAGING", "FIRST").Body)["nRC_GXsfl_12"]);
+	}
 }
