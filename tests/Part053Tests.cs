@@ -293,10 +293,10 @@ public class Part053Tests
 		Assert.Matches("id=\"PROPERLOG\"[^>]* readonly", product.Body);
 		Assert.Contains("Confirme que desea eliminar los datos", Text(product));
 		WebRequest back = Post(product, session, "EENTER.");
-		Assert.Equal(302, back.Status);
-		Assert.StartsWith("/tlogros2.aspx?", back.Headers["Location"]);
+		// The pop-up hands its values to tlogros2's fields and closes.
+		Assert.Contains("name=\"LOGCODLOG\" value=\"LG01\"", back.Body);
 		Assert.Equal("LG02", Value("SELECT GROUP_CONCAT(TRIM([ProCodLog])) FROM [LogPro]"));
-		page = WebRequest.Run(back.Headers["Location"], session);
+		page = WebRequest.Run(Link("ADMON", "LG01", "DLT"), session);
 		Assert.DoesNotContain("Logros.Prod", Text(page));
 		Post(page, session, "EENTER.");
 		Assert.Null(TestDb.Scalar("SELECT [LogCodLog] FROM [Logros]"));
