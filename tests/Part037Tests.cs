@@ -304,6 +304,7 @@ public class Part037Tests
 		Assert.Equal("No se puede realizar el tramite. El contrato esta vencido", HttpUtility.HtmlDecode(Regex.Match(notice.Body, "<span id=\"TBMENSAJE\"[^>]*>([^<]*)</span>").Groups[1].Value));
 		WebRequest answer = Post(notice, session, "EENTER.", Fields());
 		Assert.Equal(new object[] { "No se puede realizar el tramite. El contrato esta vencido" }, HandedBack(answer));
+		Assert.Contains("window.close()", answer.Body);
 	}
 
 	/// <summary>The page that a program opens as its pop-up (the link PopUp draws).</summary>

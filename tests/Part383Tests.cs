@@ -146,6 +146,8 @@ public class Part383Tests
 		// The group's button: the nine values, in the order wv0113 named its fields.
 		WebRequest answer = Post(groups, session, "E'SELECCIONAR'.0001");
 		Assert.Equal("DOC1|1|2026|1|ESP01|Espanol|12|G2|Matematicas", string.Join("|", Array.ConvertAll(((GeneXus.Application.GxContext)answer.Page.Context).WebReturnParms, v => Convert.ToString(v).TrimEnd())));
+		Assert.Contains("name=\"vESGCODGRU\" value=\"G2\"", answer.Body);
+		Assert.Contains("window.close()", answer.Body);
 	}
 
 	[Fact]

@@ -263,5 +263,8 @@ public class Part453Tests
 		// Aceptar: the six values, in the order wv0474 named its fields, go back to those fields.
 		WebRequest answer = Post(bogota, session, "EENTER.");
 		Assert.Equal("57|11|001|005|BOGOTA|CHAPINERO", HandedBack(answer));
+		Assert.Contains("name=\"vPRECIURES\" value=\"001\"", answer.Body);
+		Assert.Contains("name=\"vPREDEPRES\" value=\"11\"", answer.Body);
+		Assert.Contains("name=\"vCIUNOM\" value=\"BOGOTA\"", answer.Body);
 	}
 }
