@@ -131,6 +131,27 @@ public class Part165Tests
 	}
 
 	[Fact]
+	public void AfterTheAddressPopUpAnsweredConfirmarReturnsAsWithoutIt()
+	{
+		var session = Setup();
+		Store(4, "52123456");
+		// Opened by no page, an update returns by closing: an empty page, no redirect.
+		WebRequest plain = Enter(WebRequest.Run(Link("ADMON", 4, "UPD"), session), session);
+		Assert.False(plain.Headers.ContainsKey("Location"));
+		Dictionary<string, string> f = Form(WebRequest.Run(Link("ADMON", 4, "UPD"), session).Body);
+		f["_EventName"] = "E'DIRECCION'.";
+		WebRequest opened = WebRequest.Run(Link("ADMON", 4, "UPD"), session, f);
+		string direc = "/" + HttpUtility.HtmlDecode(Regex.Match(opened.Body, "class=\"gx-popup\" target=\"_blank\" href=\"(direc\\.aspx\\?[^\"]*)\"").Groups[1].Value);
+		Assert.Equal(200, WebRequest.Run(direc, session).Status);
+		WebRequest answer = WebRequest.Run(direc, session, new Dictionary<string, string> { { "vDIRECCION", "CALLE 10 # 5-20" }, { "_EventName", "EENTER." } });
+		Assert.Contains("name=\"PERDIRECC\" value=\"CALLE 10 # 5-20\"", answer.Body);
+		WebRequest r = Enter(opened, session, new Dictionary<string, string> { { "PERDIRECC", "CALLE 10 # 5-20" } });
+		Assert.Equal("CALLE 10 # 5-20", Value("SELECT [PerDirecc] FROM [Person] WHERE [PerConPer] = 4"));
+		Assert.Equal(plain.Status, r.Status);
+		Assert.False(r.Headers.ContainsKey("Location"));
+	}
+
+	[Fact]
 	public void RefusesAPersonWithoutSurnameOrBornTomorrowAndADocumentOfAStudent()
 	{
 		var session = Setup();
