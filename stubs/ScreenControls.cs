@@ -118,7 +118,8 @@ namespace GeneXus.Http
 				GxWebStd.gx_hidden_field(context, ctrlName, shown ?? first ?? value);
 		}
 
-		/// <summary>A check box posting the checked value when checked.</summary>
+		/// <summary>A check box posting the checked value when checked; a disabled one drawn checked
+		/// still posts it.</summary>
 		public static void gx_checkbox_ctrl(IGxContext context, string ctrlName, string value, string tooltip, string jsonclick, int visible, int enabled, string checkedValue, string caption, string style, string cssClass, string roClass, string columnClass, string tags)
 		{
 			string on = (checkedValue ?? "").Trim();
@@ -126,6 +127,8 @@ namespace GeneXus.Http
 				+ ((value ?? "").Trim() == on ? " checked" : "") + (enabled == 0 ? " disabled" : "") + (visible == 0 ? " style=\"display:none\"" : "") + " class=\"" + Attr(cssClass) + "\"/>"
 				+ (string.IsNullOrEmpty(caption) ? "" : "<label for=\"" + Attr(ctrlName) + "\">" + HttpUtility.HtmlEncode(caption) + "</label>")
 				+ (visible == 0 ? "" : EventButton(EventOf(jsonclick), ctrlName)));
+			if (enabled == 0 && (value ?? "").Trim() == on)
+				GxWebStd.gx_hidden_field(context, ctrlName, on);
 		}
 
 		public static void gx_html_textarea(IGxContext context, string ctrlName, string value, string link, string tags, int format, int visible, int enabled, int isRTL, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string roClass, string columnClass, string maxLength, int autoComplete, int isHtml, string placeholder, string tooltip, int gridId, bool validate, string domain, string evt, int onGrid, string helpPage)

@@ -21,7 +21,8 @@ public class Part210Tests
 		return "/personj.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key);
 	}
 
-	/// <summary>The fields the browser posts: inputs, selected options and text areas.</summary>
+	/// <summary>The fields the browser posts: inputs (check boxes when checked), selected options
+	/// and text areas, none disabled.</summary>
 	static Dictionary<string, string> Form(string html)
 	{
 		var f = new Dictionary<string, string>();
@@ -29,11 +30,13 @@ public class Part210Tests
 		{
 			string a = m.Groups[1].Value;
 			string name = Attr(a, "name"), type = Attr(a, "type");
-			if (name != null && type != "submit")
+			if (name != null && type != "submit" && !Regex.IsMatch(a, "\\bdisabled\\b") && (type != "checkbox" || Regex.IsMatch(a, "\\bchecked\\b")))
 				f[name] = Attr(a, "value") ?? "";
 		}
 		foreach (Match m in Regex.Matches(html, "<select [^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
 		{
+			if (Regex.IsMatch(m.Value, "^<select [^>]*\\bdisabled\\b"))
+				continue;
 			Match sel = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
 			f[m.Groups[1].Value] = sel.Success ? HttpUtility.HtmlDecode(sel.Groups[1].Value) : "";
 		}
@@ -128,6 +131,19 @@ public class Part210Tests
 		Assert.Equal("AV 68 # 12-30", back["PERDIRECC"]);
 		Enter(page, session, back);
 		Assert.Equal("AV 68 # 12-30|900123456", Value("SELECT [PerDirecc] || '|' || [PerNumDoc] FROM [Person] WHERE [PerConPer] = 1"));
+	}
+
+	/// <summary>"Empresa jurídica" is drawn checked and disabled: the company is stored from what a
+	/// browser posts, with no disabled control's value.</summary>
+	[Fact]
+	public void InsertsACompanyFromWhatABrowserPosts()
+	{
+		var session = Setup();
+		Dictionary<string, string> typed = Company("900123456");
+		typed.Remove("PERTIPDOC");
+		WebRequest r = Enter(WebRequest.Run(Link("ADMON", 0, "INS"), session), session, typed);
+		Assert.Equal(200, r.Status);
+		Assert.Equal("1|900123456", Value("SELECT [PerEmpJur] || '|' || [PerNumDoc] FROM [Person] WHERE [PerConPer] = 1"));
 	}
 
 	[Fact]
