@@ -393,7 +393,7 @@ namespace GeneXus.Http
 
 		public void setDataArea(GXDataArea dataArea, bool isSpa) { this.dataArea = dataArea; }
 
-		static bool Refused(IGxContext page)
+		internal static bool Refused(IGxContext page)
 		{
 			return page.HttpContext != null && page.HttpContext.Response.StatusCode == 403;
 		}
@@ -574,13 +574,14 @@ namespace GeneXus.Http
 				context.WriteHtmlText(" class=\"" + HttpUtility.HtmlAttributeEncode(cssClass) + "\"");
 		}
 
-		/// <summary>True when a redirect is pending, which ends the drawing of the page; a page
-		/// request (not an Ajax one) is sent on to it here.</summary>
+		/// <summary>True when a redirect is pending, or the request was refused (403: its error page
+		/// is the answer alone), which ends the drawing of the page; a page request (not an Ajax one)
+		/// is sent on to a pending redirect here.</summary>
 		public static bool gx_redirect(IGxContext context)
 		{
 			if (context.WillRedirect() && !context.isAjaxRequest())
 				context.Redirect(context.wjLoc);
-			return context.WillRedirect();
+			return context.WillRedirect() || GXMasterPage.Refused(context);
 		}
 
 		/// <summary>Response headers of a page: no caching.</summary>

@@ -10,7 +10,7 @@ using Xunit;
 /// <summary>Part 236: tconser3, the financial services transaction (SerEco), as the web app serves
 /// it: its encrypted link (user, service, group, mode) opens the form, Confirmar inserts (numbered
 /// by pobtser), updates or deletes the service, and a new service whose code its group already
-/// has, or with no group, is refused.</summary>
+/// has, or with no group, is refused, as is a post with an altered signed value (403 alone).</summary>
 public class Part236Tests
 {
 	const string Key = "0123456789ABCDEF0123456789ABCDEF";
@@ -128,5 +128,21 @@ public class Part236Tests
 		Assert.Contains("El servicio ya existe", Text(Post(page, session, Service("PEN01", "PENSION OTRA", "1", "100000"))));
 		Assert.Contains("Debe seleccionar un grupo de servicios financieros.", Text(Post(page, session, Service("PEN02", "PENSION SIN GRUPO", "0", "100000"))));
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [SerEco]"));
+	}
+
+	/// <summary>A signed hidden value altered in the post is refused (403) with the error page alone,
+	/// no form with a new hash over it, and so again; nothing is stored.</summary>
+	[Fact]
+	public void AnAlteredHiddenValueIsRefusedWithNoFormDrawnAgainAndNothingIsStored()
+	{
+		SessionStateItemCollection session = Setup();
+		WebRequest page = WebRequest.Run(Link("ADMON,0,0,INS"), session);
+		Dictionary<string, string> altered = Service("PEN01", "PENSION ENERO", "1", "350000");
+		altered["CONANOTAR"] = "2030";
+		WebRequest r = Post(page, session, altered);
+		Assert.Equal(403, r.Status);
+		Assert.DoesNotContain("<form", r.Body);
+		Assert.Equal(403, Post(page, session, altered).Status);
+		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [SerEco]"));
 	}
 }
