@@ -114,10 +114,25 @@ namespace GeneXus.Http
 				return evt;
 			eventMetadata.Clear();
 			InitializeDynEvents();
-			string handler = ValidationHandler(control);
-			if (handler != null)
-				Run(handler);
+			Validate(control, new HashSet<string>());
 			return "E" + control.ToUpperInvariant() + ".CLICK.";
+		}
+
+		/// <summary>Runs the control's validation; a control of its outputs whose value it changed
+		/// from the one posted is validated in turn, as its own change would be (a country's change
+		/// puts the department on the new country's list, whose towns then load).</summary>
+		void Validate(string control, HashSet<string> done)
+		{
+			string handler = ValidationHandler(control);
+			if (handler == null || !done.Add(control))
+				return;
+			var before = new Dictionary<string, string>(assigned);
+			Run(handler);
+			string meta = eventMetadata[(control[0] == 'v' ? "VALIDV_" + control.Substring(1) : "VALID_" + control).ToUpperInvariant()], v, old;
+			foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(meta.Substring(Math.Max(0, meta.IndexOf("oparms:"))), "av:'(\\w+)',fld:'(\\w+)'"))
+				if (assigned.TryGetValue(m.Groups[1].Value, out v) && !(before.TryGetValue(m.Groups[1].Value, out old) && old == v)
+					&& v.Trim() != PostedValue(m.Groups[2].Value).Trim())
+					Validate(m.Groups[2].Value, done);
 		}
 
 		/// <summary>The control's validation handler named in the page's event metadata (VALIDV_X

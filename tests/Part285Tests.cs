@@ -106,6 +106,25 @@ public class Part285Tests
 		Assert.Equal(0L, Rows());
 	}
 
+	/// <summary>The country's change (its ›) puts the department on the new country's list and
+	/// loads that department's towns, with no message; the town chosen there is stored.</summary>
+	[Fact]
+	public void TheCountrysChangeLoadsTheTownsAndTheTownChosenIsStored()
+	{
+		var session = Setup();
+		TestDb.Exec("INSERT INTO [Pais] ([PaiConPai], [PaiNomPai], [PaiNacPai]) VALUES (30, 'ECUADOR', 'ECUATORIANA')");
+		TestDb.Exec("INSERT INTO [Dptos] ([DptoCod], [DptoPai], [DptoNom]) VALUES ('EC1', 30, 'PICHINCHA')");
+		TestDb.Exec("INSERT INTO [Ciudad] ([DptoCod], [CiuCod], [CiuNom]) VALUES ('EC1', '001', 'QUITO')");
+		WebRequest page = Post(Ins, WebRequest.Run(Ins, session), session, "PERPAINAC_client", new Dictionary<string, string> { { "PERPAINAC", "30" } });
+		Assert.DoesNotContain("No existe", Text(page));
+		Assert.Matches("<select [^>]*name=\"PERMUNNAC\"[^>]*><option value=\"001\" selected>QUITO</option>", page.Body);
+		Dictionary<string, string> typed = Person("laura@example.org");
+		typed.Remove("PERDEPNAC");
+		typed.Remove("PERMUNNAC");
+		Assert.Contains("Los datos se agregaron", Text(Post(Ins, page, session, "EENTER.", typed)));
+		Assert.Equal("EC1 001", ((string)TestDb.Scalar("SELECT [PerDepNac] || ' ' || [PerMunNac] FROM [Person] WHERE [PerConPer] = 1")).Trim());
+	}
+
 	/// <summary>The › beside the read-only address pops up direc (what was typed stays on the
 	/// page); its Confirmar answers a page that puts the address into PERDIRECC of the opener and
 	/// closes, and the opener's next post stores it.</summary>

@@ -131,7 +131,7 @@ namespace GeneXus.Programs {
 			// Status 101 means no matching row was found. A zero country code counts as "no
 			// country chosen", so a missing row is reported as an error only when the code is
 			// non-zero.
-			if ( (pr_default.getStatus(33) != 101) )
+			if ( (pr_default.getStatus(33) == 101) )
 			{
 				if ( ! ( (0==A2655PerPaiNac) ) )
 				{
@@ -218,7 +218,7 @@ namespace GeneXus.Programs {
 			pr_default.execute(32, new Object[] {n2658PerDepNac, A2658PerDepNac});
 			// A blank department is not reported as an error; only a non-blank code with no
 			// matching row is.
-			if ( (pr_default.getStatus(32) != 101) )
+			if ( (pr_default.getStatus(32) == 101) )
 			{
 				if ( ! String.IsNullOrEmpty(StringUtil.RTrim( A2658PerDepNac)) )
 				{
@@ -329,7 +329,7 @@ namespace GeneXus.Programs {
 			n2661PerNomMun = false;
 			/* Using cursor T008C39 */
 			pr_default.execute(37, new Object[] {n2662PerDepMun, A2662PerDepMun, n2660PerMunNac, A2660PerMunNac});
-			if ( (pr_default.getStatus(37) != 101) )
+			if ( (pr_default.getStatus(37) == 101) )
 			{
 				// The city key is the pair of department and city code. A missing row is an error
 				// only when both parts are filled; if either part is blank, no error is raised.
@@ -485,7 +485,7 @@ namespace GeneXus.Programs {
 			pr_default.execute(34, new Object[] {n1802EstCodEst, A1802EstCodEst});
 			// The marital status is reported only when its code is non-blank and no row matches
 			// it.
-			if ( (pr_default.getStatus(34) != 101) )
+			if ( (pr_default.getStatus(34) == 101) )
 			{
 				if ( ! String.IsNullOrEmpty(StringUtil.RTrim( A1802EstCodEst)) )
 				{
@@ -547,7 +547,7 @@ namespace GeneXus.Programs {
 			/* Using cursor T008C37 */
 			pr_default.execute(35, new Object[] {n2664PerIdiMat, A2664PerIdiMat});
 			// The mother tongue is reported only when its code is non-blank and no row matches it.
-			if ( (pr_default.getStatus(35) != 101) )
+			if ( (pr_default.getStatus(35) == 101) )
 			{
 				if ( ! String.IsNullOrEmpty(StringUtil.RTrim( A2664PerIdiMat)) )
 				{
