@@ -374,4 +374,23 @@ public class Part405Tests
 		Assert.Contains("La caja fue cerrada", Register(s, "E'CERRAR CAJA'."));
 		Assert.Equal("I,C", S("SELECT GROUP_CONCAT([IcaTipMov], ',') FROM (SELECT * FROM [ICaja] ORDER BY [IcaConIca])"));
 	}
+
+	[Fact]
+	public void CashRegisterPaymentsLoadThePersonsChargesAndOpenWv0267cListingThem()
+	{
+		TestDb.Fresh();
+		Charges();
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (7, 'GOMEZ ANA', '1007')");
+		TestDb.Exec("INSERT INTO [Usuari] ([UsuCod], [UsuEst], [UsuTip]) VALUES ('CAJERO', 1, 1)");
+		TestDb.Exec("INSERT INTO [ObjUsu] ([UsuCod], [ObjCodAut]) VALUES ('CAJERO', 'WV0267')");
+		var s = new SessionStateItemCollection();
+		string page = Register(s, "E'MOVIMIENTOS'.");
+		Assert.Equal("1|300000|50000;2|100000|100000", S("SELECT GROUP_CONCAT(x, ';') FROM (SELECT [TpaNroCuo] || '|' || [TpaValCob] || '|' || [TpaValAbo] AS x FROM [TmpPagos] WHERE [TpaUsuCod] = 'CAJERO' AND [TpaPerCon] = 7 ORDER BY [TpaNroCuo])"));
+		var link = System.Text.RegularExpressions.Regex.Match(page, "class=\"gx-popup\" target=\"_blank\" href=\"(wv0267c\\.aspx\\?[^\"]*)\"");
+		Assert.True(link.Success, page);
+		WebRequest wv0267c = WebRequest.Run("/" + link.Groups[1].Value, s);
+		Assert.Equal(200, wv0267c.Status);
+		Assert.Contains("name=\"vSALDOCOBRO_0001\" value=\"250000,00\"", wv0267c.Body);
+		Assert.Contains("name=\"vPERNUMDOC\" value=\"1007\"", wv0267c.Body);
+	}
 }
