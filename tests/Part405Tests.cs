@@ -10,7 +10,7 @@ using GeneXus.Programs;
 using Xunit;
 
 /// <summary>Part 405: the cash register's procedures, each through execute (the page that calls
-/// them, CashRegisterPage, is not in the build): the shift check, the loaders of the user's working
+/// them, wv0249e, is held by no screen in the build): the shift check, the loaders of the user's working
 /// list of charges (TmpPagos) and of the sale of a person's installments, and the interest
 /// procedures that price that list.</summary>
 public class Part405Tests
