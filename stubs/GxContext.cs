@@ -445,7 +445,8 @@ namespace GeneXus.Application
 		}
 
 		/// <summary>The URL the user can come back to ("GX_LAST_URL" in the session). When the
-		/// last one was another page's, that page is kept as this page's caller.</summary>
+		/// last one was another page's, that page is kept as this page's caller. A page that PopUp
+		/// opened gets its opener as caller but leaves the opener the last page, answered or not.</summary>
 		public void PushCurrentUrl()
 		{
 			if (HttpContext == null)
@@ -453,7 +454,8 @@ namespace GeneXus.Application
 			string url = HttpContext.Request.RawUrl, last = GetSession().Get("GX_LAST_URL");
 			if (last.Length > 0 && !string.Equals(PagePath(last), PagePath(url), StringComparison.OrdinalIgnoreCase))
 				GetSession().Set("GX_CALLER " + PagePath(url).ToLowerInvariant(), last);
-			GetSession().Set("GX_LAST_URL", url);
+			if (GetSession().Get(PopUpKey + PagePath(url).ToLowerInvariant()).Length == 0)
+				GetSession().Set("GX_LAST_URL", url);
 		}
 
 		/// <summary>The URL of the page that opened this one, "" when none did.</summary>

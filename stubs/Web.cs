@@ -94,7 +94,8 @@ namespace GeneXus.Http
 		/// that no page opened closes: its answer is an empty page. One that PopUp opened answers
 		/// its returned values as the fields of the opener's controls that PopUp recorded, and a
 		/// script puts them into the opener's form (where a read-only field posts them with the
-		/// opener's next post) and closes the window, leaving the opener as the last page.</summary>
+		/// opener's next post) and closes the window; the opener stays the last page, as
+		/// PushCurrentUrl left it.</summary>
 		void ReturnToCaller(HttpContext http)
 		{
 			string caller = context.GetCallerUrl();
@@ -102,7 +103,6 @@ namespace GeneXus.Http
 			http.Response.ClearContent();
 			if (popUp.Length > 0)
 			{
-				context.GetSession().Set("GX_LAST_URL", caller);
 				string[] controls = popUp.Substring(1).Split(',');
 				var page = new StringBuilder("<!DOCTYPE html><html><head><meta charset=\"utf-8\"/><title></title></head><body><form id=\"GXPOPUPRETURN\">");
 				for (int i = 0; i < controls.Length && i < context.WebReturnParms.Length; i++)

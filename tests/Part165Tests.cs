@@ -152,6 +152,24 @@ public class Part165Tests
 	}
 
 	[Fact]
+	public void AnAddressPopUpClosedUnansweredIsNoCallerOfConfirmar()
+	{
+		var session = Setup();
+		Store(4, "52123456");
+		string plain = "wv0082.aspxADMON", opener = "/wv0082.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key);
+		WebRequest.Run(opener, session);
+		Dictionary<string, string> f = Form(WebRequest.Run(Link("ADMON", 4, "UPD"), session).Body);
+		f["_EventName"] = "E'DIRECCION'.";
+		WebRequest opened = WebRequest.Run(Link("ADMON", 4, "UPD"), session, f);
+		string direc = "/" + HttpUtility.HtmlDecode(Regex.Match(opened.Body, "class=\"gx-popup\" target=\"_blank\" href=\"(direc\\.aspx\\?[^\"]*)\"").Groups[1].Value);
+		Assert.Equal(200, WebRequest.Run(direc, session).Status);
+		WebRequest r = Enter(opened, session, new Dictionary<string, string> { { "PERNOMBRE", "ana lucia" } });
+		Assert.Equal("ROJAS DIAZ ANA LUCIA", Value("SELECT [PerNomCom] FROM [Person] WHERE [PerConPer] = 4"));
+		Assert.Equal(302, r.Status);
+		Assert.Equal(opener, r.Headers["Location"]);
+	}
+
+	[Fact]
 	public void RefusesAPersonWithoutSurnameOrBornTomorrowAndADocumentOfAStudent()
 	{
 		var session = Setup();
