@@ -97,11 +97,37 @@ public class Part404Tests
 		WebRequest r = Post(list, session, "E'MOVIMIENTOS'.", row1);
 		Assert.Contains("wv0267.aspx?", r.Body);
 		Assert.Equal("CAJERO|7|1|300000|50000;CAJERO|7|2|100000|0", S("SELECT GROUP_CONCAT(x, ';') FROM (SELECT TRIM([TpaUsuCod]) || '|' || [TpaPerCon] || '|' || [TpaNroCuo] || '|' || [TpaValCob] || '|' || [TpaValAbo] AS x FROM [TmpPagos] ORDER BY [TpaNroCuo])"));
-		Assert.Equal("PRG1|INGLES", S("SELECT TRIM([TmpCodArt]) || '|' || [TmpDesArt] FROM [TTmpVent] WHERE [TmpPcVta] = '7'"));
+		Assert.Equal("PRG1|INGLES|7", S("SELECT TRIM([TmpCodArt]) || '|' || [TmpDesArt] || '|' || [TmpConCor] FROM [TTmpVent] WHERE [TmpPcVta] = '7'"));
 
 		Assert.Contains("La caja fue cerrada", Text(Post(list, session, "E'CERRAR CAJA'.")));
 		Assert.Contains("No es posible cerrar la caja porque no se encuentra el registro de apertura.", Text(Post(list, session, "E'CERRAR CAJA'.")));
 		Assert.Equal("I;C", S("SELECT GROUP_CONCAT([IcaTipMov], ';') FROM (SELECT [IcaTipMov] FROM [ICaja] ORDER BY [IcaConIca])"));
+	}
+
+	[Fact]
+	public void PagosPopsUpWv0267ListingThePersonsProgramUnderAnotherContractAndPaysIt()
+	{
+		var session = Setup();
+		TestDb.Exec("UPDATE [TCobros] SET [CobConCor] = 40");
+		WebRequest list = Search(session);
+		Post(list, session, "E'ABRIR CAJA'.");
+		WebRequest r = Post(list, session, "E'MOVIMIENTOS'.", new Dictionary<string, string> { { "GRID1_ROW", "0001" } });
+		string link = HttpUtility.HtmlDecode(Regex.Match(r.Body, "class=\"gx-popup\"[^>]*href=\"(wv0267\\.aspx\\?[^\"]*)\"").Groups[1].Value);
+		WebRequest page = WebRequest.Run("/" + link, session);
+		Assert.Matches("<select id=\"vPENCODPRO\" name=\"vPENCODPRO\"[^>]*><option value=\"\" selected>\\(Ninguno\\)</option><option value=\"PRG1\">INGLES</option></select>", page.Body);
+
+		// As a browser posts it: the enabled inputs and lists (no radio, no button), PRG1 chosen, 100000 typed on the first charge.
+		var f = new Dictionary<string, string>();
+		foreach (Match m in Regex.Matches(page.Body, "<(input|select) ([^>]*)>"))
+			if (!Regex.IsMatch(m.Groups[2].Value, "disabled|type=\"(radio|submit)\""))
+				f[Regex.Match(m.Groups[2].Value, "name=\"([^\"]*)\"").Groups[1].Value] = HttpUtility.HtmlDecode(Regex.Match(m.Groups[2].Value, "value=\"([^\"]*)\"").Groups[1].Value);
+		f["vPENCODPRO"] = "PRG1";
+		f["vTPAABONO_0001"] = "100000,00";
+		f["_EventName"] = "E'REALIZAR PAGO'.";
+		WebRequest paid = WebRequest.Run("/" + link, session, f);
+		Assert.DoesNotContain("Por favor seleccione el programa.", Text(paid));
+		Assert.Equal("100000", S("SELECT [TpaAbono] FROM [TmpPagos] WHERE [TpaNroCuo] = 1"));
+		Assert.Contains("class=\"gx-popup\" target=\"_blank\" href=\"wv0296.aspx?", paid.Body);
 	}
 
 	[Fact]

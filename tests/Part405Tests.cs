@@ -80,7 +80,7 @@ public class Part405Tests
 		TestDb.Exec("INSERT INTO [TTmpVent] ([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor]) VALUES ('WV0267', '7', 'OLD', 1)");
 		new InstallmentTempSalesLoader().execute(7);
 		Assert.Equal("0", S("SELECT COUNT(*) FROM [TTmpVent] WHERE [TmpCodArt] = 'OLD'"));
-		Assert.Equal("1", S("SELECT COUNT(*) FROM [TTmpVent] WHERE [TmpUsuVta] = 'WV0267' AND [TmpPcVta] = '7'"));
+		Assert.Equal("1", S("SELECT COUNT(*) FROM [TTmpVent] WHERE [TmpUsuVta] = 'WV0267' AND [TmpPcVta] = '7' AND [TmpConCor] = 7"));
 		Assert.Contains("BACHILLERATO", S("SELECT [TmpDesArt] || '|' || IFNULL([TmpCalVta], '') FROM [TTmpVent]"));
 	}
 

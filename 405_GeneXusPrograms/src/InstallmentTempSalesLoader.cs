@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
 				// loader's rows.
 				A4672TmpPcVta = StringUtil.Trim( StringUtil.Str( (decimal)(AV8PerConPer), 10, 0));
 				A4673TmpCodArt = StringUtil.Trim( AV9PenCodPro);
-				A6203TmpConCor = AV14CobConCor;
+				A6203TmpConCor = AV8PerConPer;
 				A4674TmpDesArt = AV10PacNomPac;
 				// The n* flags set to false mean the insert sends the actual values rather than
 				// NULL.
