@@ -104,12 +104,52 @@ public class Part404Tests
 		Assert.Equal("I;C", S("SELECT GROUP_CONCAT([IcaTipMov], ';') FROM (SELECT [IcaTipMov] FROM [ICaja] ORDER BY [IcaConIca])"));
 	}
 
+	/// <summary>What a browser posts of a page's form on pressing a button: its enabled inputs
+	/// (check boxes when checked), the option chosen in each enabled list (changed ones must be
+	/// offered), and the button's event, to the form's action.</summary>
+	static WebRequest Submit(WebRequest page, SessionStateItemCollection session, string evt, string list, string choice)
+	{
+		var f = new Dictionary<string, string>();
+		foreach (Match m in Regex.Matches(page.Body, "<input ([^>]*)/?>"))
+		{
+			string a = m.Groups[1].Value;
+			Match name = Regex.Match(a, "\\bname=\"([^\"]*)\""), value = Regex.Match(a, "\\bvalue=\"([^\"]*)\"");
+			if (name.Success && !Regex.IsMatch(a, "\\bdisabled\\b") && !Regex.IsMatch(a, "type=\"(submit|button)\"") && (!Regex.IsMatch(a, "type=\"(checkbox|radio)\"") || Regex.IsMatch(a, "\\bchecked\\b")) && !f.ContainsKey(name.Groups[1].Value))
+				f[HttpUtility.HtmlDecode(name.Groups[1].Value)] = value.Success ? HttpUtility.HtmlDecode(value.Groups[1].Value) : "";
+		}
+		foreach (Match m in Regex.Matches(page.Body, "<select ([^>]*)>(.*?)</select>", RegexOptions.Singleline))
+		{
+			string name = Regex.Match(m.Groups[1].Value, "\\bname=\"([^\"]*)\"").Groups[1].Value;
+			if (Regex.IsMatch(m.Groups[1].Value, "\\bdisabled\\b"))
+				continue;
+			var offered = new List<string>();
+			string chosen = null;
+			foreach (Match o in Regex.Matches(m.Groups[2].Value, "<option value=\"([^\"]*)\"( selected)?"))
+			{
+				offered.Add(HttpUtility.HtmlDecode(o.Groups[1].Value));
+				if (o.Groups[2].Success && chosen == null)
+					chosen = offered[offered.Count - 1];
+			}
+			if (name == list)
+			{
+				Assert.Contains(choice, offered);
+				chosen = choice;
+			}
+			if (chosen != null || offered.Count > 0)
+				f[name] = chosen ?? offered[0];
+		}
+		f["_EventName"] = evt;
+		return WebRequest.Run("/" + HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value), session, f);
+	}
+
 	[Fact]
 	public void RefinanciarOpensWv0267dForAPersonWithAnAdmissionContractAndQuadetraOtherwise()
 	{
 		var session = Setup();
+		// Person 8 holds admission contract 31 (program PRG1, approval APR-31) with a balance.
 		TestDb.Exec("INSERT INTO [AdmPer] ([AdmPerCon], [AdmPerPer]) VALUES (31, 8)");
-		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobFchVen], [CobFchGen], [CobNivCob], [CobFacNro], [CobValDes], [CobEstado]) VALUES (8, 1, 3, 2026, 10, 1, 90000, 0, '2000-03-10', '2026-02-20', 'PRG1', 601, 0, 'A')");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobFchVen], [CobFchGen], [CobNivCob], [CobFacNro], [CobValDes], [CobEstado]) VALUES (8, 1, 3, 2026, 10, 31, 90000, 0, '2000-03-10', '2026-02-20', 'PRG1', 601, 0, 'A')");
+		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod], [PerAdmCon]) VALUES (8, 'PRG1', 'APR-31', 31)");
 		WebRequest list = Search(session);
 		Post(list, session, "E'ABRIR CAJA'.");
 
@@ -117,7 +157,15 @@ public class Part404Tests
 		Assert.Contains("quadetra.aspx?", r.Body);
 		Assert.DoesNotContain("wv0267d.aspx?", r.Body);
 		r = Post(list, session, "E'REFINANCIAR'.", new Dictionary<string, string> { { "GRID1_ROW", "0002" } });
-		Assert.Contains("wv0267d.aspx?", r.Body);
-		Assert.Equal("PRG1", S("SELECT TRIM([TmpCodArt]) FROM [TTmpVent] WHERE [TmpPcVta] = '8'"));
+		Assert.Equal("31|INGLES", S("SELECT TRIM([TmpCodArt]) || '|' || [TmpDesArt] FROM [TTmpVent] WHERE [TmpPcVta] = '8'"));
+
+		// The wv0267d link it pops up, in the same session: contract 31 chosen in its list and
+		// the › beside it pressed load the contract's approval.
+		Match link = Regex.Match(r.Body, "class=\"gx-popup\"[^>]*href=\"[^\"]*?(wv0267d\\.aspx\\?[^\"]*)\"");
+		Assert.True(link.Success);
+		WebRequest page = WebRequest.Run("/" + HttpUtility.HtmlDecode(link.Groups[1].Value), session);
+		Assert.Equal(200, page.Status);
+		page = Submit(page, session, "E'VERIFICAR'.", "vPENCODPRO", "31");
+		Assert.Matches("name=\"vPERAPRCOD\" value=\"APR-31 *\"", page.Body);
 	}
 }

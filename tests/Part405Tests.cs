@@ -216,15 +216,18 @@ public class Part405Tests
 	}
 
 	[Fact]
-	public void PaymentFinalizeWithBalanceProcedureListsThePersonsProgramsWithABalance()
+	public void PaymentFinalizeWithBalanceProcedureListsThePersonsAdmissionContractsWithABalance()
 	{
 		TestDb.Fresh();
 		Charges();
-		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobNivCob], [CobEstado]) VALUES (7, 1, 3, 2026, 10, 2, 80000, 80000, 'PRG2', 'A')");
+		// Person 7's charges under contract 40 (PRG1, one with a balance), 41 (PRG2, paid), 42
+		// (PRG2, two with a balance) and 43 (a program Programa does not hold).
+		TestDb.Exec("UPDATE [TCobros] SET [CobConCor] = 40 WHERE [PerConPer] = 7");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobNivCob], [CobEstado]) VALUES (7, 1, 3, 2026, 10, 41, 80000, 80000, 'PRG2', 'A'), (7, 1, 3, 2026, 10, 42, 70000, 0, 'PRG2', 'A'), (7, 2, 4, 2026, 10, 42, 70000, 0, 'PRG2', 'A'), (7, 1, 3, 2026, 10, 43, 60000, 0, 'PRG9', 'A')");
 		TestDb.Exec("INSERT INTO [Programa] ([PacCodPac], [PacNomPac]) VALUES ('PRG1', 'BACHILLERATO'), ('PRG2', 'INGLES')");
 		TestDb.Exec("INSERT INTO [TTmpVent] ([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor]) VALUES ('WV0267', '7', 'OLD', 7)");
 		new PaymentFinalizeWithBalanceProcedure().execute(7);
-		Assert.Equal("7|PRG1|BACHILLERATO", S("SELECT GROUP_CONCAT([TmpConCor] || '|' || TRIM([TmpCodArt]) || '|' || [TmpDesArt], ';') FROM [TTmpVent]"));
+		Assert.Equal("7|40|BACHILLERATO;7|42|INGLES", S("SELECT GROUP_CONCAT([TmpConCor] || '|' || TRIM([TmpCodArt]) || '|' || [TmpDesArt], ';') FROM (SELECT * FROM [TTmpVent] ORDER BY [TmpCodArt])"));
 		new ObservationsProcedure().execute(7);
 		Assert.Equal("PRG1;PRG2", S("SELECT GROUP_CONCAT(TRIM([TmpCodArt]), ';') FROM (SELECT * FROM [TTmpVent] WHERE [TmpConCor] = 7 ORDER BY [TmpCodArt])"));
 	}

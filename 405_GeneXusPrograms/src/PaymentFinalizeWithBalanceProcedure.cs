@@ -11,13 +11,15 @@ namespace GeneXus.Programs {
 	/// Written here (no file of the project holds it) from its callers, the cash-desk pages wv0249e
 	/// and wv0249 (as FinishStudentPayment). It runs where InstallmentTempSalesLoader runs in the
 	/// page's other payment paths, after the person's charges are loaded and their interest applied,
-	/// just before the payment pages (wv0267c, wv0267d) open; those pages list the person's programs
-	/// from TTmpVent by TmpConCor = the person. It clears the person's list of this step (TmpUsuVta
-	/// WV0267, TmpPcVta the person's number, as InstallmentTempSalesLoader keys it) and writes one
-	/// line for each program (CobNivCob) of the person's charges in force (CobEstEdo A) that carry a
-	/// balance (CobValCob - CobValAbo not 0): TmpCodArt the program, TmpConCor the person, TmpDesArt
-	/// the program's name (TPacientes); a program that TPacientes does not hold is left out, as
-	/// InstallmentTempSalesLoader does.
+	/// just before the payment pages (wv0267c, wv0267d) open; those pages list the person's admission
+	/// contracts from TTmpVent by TmpConCor = the person and read the chosen line's TmpCodArt as the
+	/// contract's number (AdmPerCon, PerAPr's PerAdmCon). It clears the person's list of this step
+	/// (TmpUsuVta WV0267, TmpPcVta the person's number, as InstallmentTempSalesLoader keys it) and
+	/// writes one line for each admission contract (CobConCor) of the person's charges in force
+	/// (CobEstEdo A) that carry a balance (CobValCob - CobValAbo not 0): TmpCodArt the contract's
+	/// number as text, TmpConCor the person, TmpDesArt the name (TPacientes) of the contract's
+	/// program (CobNivCob, the lowest where its charges name several); a contract whose program
+	/// TPacientes does not hold is left out, as InstallmentTempSalesLoader leaves out such a program.
 	/// </summary>
 	public class PaymentFinalizeWithBalanceProcedure : GXProcedure
 	{
@@ -56,15 +58,18 @@ namespace GeneXus.Programs {
 			pr_default.close(0);
 			dsDefault.SmartCacheProvider.SetUpdated("TTmpVent") ;
 			AV9PenCodPro = "";
+			AV12TmpCodArt = "";
 			/* Using cursor P00PF3 */
 			pr_default.execute(1, new Object[] {AV8PerConPer});
 			while ( (pr_default.getStatus(1) != 101) )
 			{
 				A122PerConPer = P00PF3_A122PerConPer[0];
+				A5793CobConCor = P00PF3_A5793CobConCor[0];
 				A999CobNivCob = P00PF3_A999CobNivCob[0];
 				n999CobNivCob = P00PF3_n999CobNivCob[0];
-				if ( StringUtil.StrCmp(StringUtil.Trim( A999CobNivCob), AV9PenCodPro) != 0 )
+				if ( StringUtil.StrCmp(StringUtil.Trim( StringUtil.Str( (decimal)(A5793CobConCor), 10, 0)), AV12TmpCodArt) != 0 )
 				{
+					AV12TmpCodArt = StringUtil.Trim( StringUtil.Str( (decimal)(A5793CobConCor), 10, 0));
 					AV9PenCodPro = StringUtil.Trim( A999CobNivCob);
 					/* Execute user subroutine: 'EXISTE' */
 					S111 ();
@@ -102,7 +107,7 @@ namespace GeneXus.Programs {
 			{
 				A4671TmpUsuVta = "WV0267";
 				A4672TmpPcVta = AV11TmpPcVta;
-				A4673TmpCodArt = AV9PenCodPro;
+				A4673TmpCodArt = AV12TmpCodArt;
 				A6203TmpConCor = AV8PerConPer;
 				A4674TmpDesArt = AV10PacNomPac;
 				n4674TmpDesArt = false;
@@ -142,6 +147,7 @@ namespace GeneXus.Programs {
 		{
 			AV11TmpPcVta = "";
 			AV9PenCodPro = "";
+			AV12TmpCodArt = "";
 			AV13Existe = "";
 			AV10PacNomPac = "";
 			A999CobNivCob = "";
@@ -153,6 +159,7 @@ namespace GeneXus.Programs {
 			A4674TmpDesArt = "";
 			Gx_emsg = "";
 			P00PF3_A122PerConPer = new int[1] ;
+			P00PF3_A5793CobConCor = new int[1] ;
 			P00PF3_A999CobNivCob = new string[] {""} ;
 			P00PF3_n999CobNivCob = new bool[] {false} ;
 			P00PF4_A474PacCodPac = new string[] {""} ;
@@ -162,7 +169,7 @@ namespace GeneXus.Programs {
 			       new Object[] {
 			      }
 			      , new Object[] {
-			      P00PF3_A122PerConPer, P00PF3_A999CobNivCob, P00PF3_n999CobNivCob
+			      P00PF3_A122PerConPer, P00PF3_A5793CobConCor, P00PF3_A999CobNivCob, P00PF3_n999CobNivCob
 			      }
 			      , new Object[] {
 			      P00PF4_A474PacCodPac, P00PF4_A614PacNomPac
@@ -177,9 +184,11 @@ namespace GeneXus.Programs {
 
 		private int AV8PerConPer ;
 		private int A122PerConPer ;
+		private int A5793CobConCor ;
 		private int A6203TmpConCor ;
 		private string AV11TmpPcVta ;
 		private string AV9PenCodPro ;
+		private string AV12TmpCodArt ;
 		private string AV13Existe ;
 		private string AV10PacNomPac ;
 		private string A999CobNivCob ;
@@ -195,6 +204,7 @@ namespace GeneXus.Programs {
 		private IGxDataStore dsDefault ;
 		private IDataStoreProvider pr_default ;
 		private int[] P00PF3_A122PerConPer ;
+		private int[] P00PF3_A5793CobConCor ;
 		private string[] P00PF3_A999CobNivCob ;
 		private bool[] P00PF3_n999CobNivCob ;
 		private string[] P00PF4_A474PacCodPac ;
@@ -203,8 +213,8 @@ namespace GeneXus.Programs {
 
 	/// <summary>
 	/// Cursor helper of PaymentFinalizeWithBalanceProcedure: 0 clears the person's WV0267 lines of
-	/// TTmpVent, 1 the programs of the person's charges in force with a balance (TCobranza), 2 a
-	/// program's name (TPacientes), 3 writes a line (TTmpVent).
+	/// TTmpVent, 1 the contracts and programs of the person's charges in force with a balance, by
+	/// contract (TCobranza), 2 a program's name (TPacientes), 3 writes a line (TTmpVent).
 	/// </summary>
 	public class PaymentFinalizeWithBalanceProcedure__default : DataStoreHelperBase, IDataStoreHelper
 	{
@@ -246,7 +256,7 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 				    new CursorDef("P00PF2", "DELETE FROM [TTmpVent]  WHERE [TmpUsuVta] = 'WV0267' and [TmpPcVta] = @AV11TmpPcVta", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00PF2)
-				   ,new CursorDef("P00PF3", "SELECT [PerConPer], [CobNivCob] FROM [TCobranza] WITH (NOLOCK) WHERE [PerConPer] = @AV8PerConPer and [CobEstEdo] = 'A' and ([CobValCob] - [CobValAbo]) <> 0 ORDER BY [PerConPer], [CobNivCob] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PF3,100, GxCacheFrequency.OFF ,false,false )
+				   ,new CursorDef("P00PF3", "SELECT [PerConPer], [CobConCor], [CobNivCob] FROM [TCobranza] WITH (NOLOCK) WHERE [PerConPer] = @AV8PerConPer and [CobEstEdo] = 'A' and ([CobValCob] - [CobValAbo]) <> 0 ORDER BY [PerConPer], [CobConCor], [CobNivCob] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PF3,100, GxCacheFrequency.OFF ,false,false )
 				   ,new CursorDef("P00PF4", "SELECT TOP 1 [PacCodPac], [PacNomPac] FROM [TPacientes] WITH (NOLOCK) WHERE [PacCodPac] = @AV9PenCodPro ORDER BY [PacCodPac] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00PF4,1, GxCacheFrequency.OFF ,false,true )
 				   ,new CursorDef("P00PF5", "INSERT INTO [TTmpVent]([TmpUsuVta], [TmpPcVta], [TmpCodArt], [TmpConCor], [TmpDesArt]) VALUES(@TmpUsuVta, @TmpPcVta, @TmpCodArt, @TmpConCor, @TmpDesArt)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00PF5)
 				};
@@ -261,8 +271,9 @@ namespace GeneXus.Programs {
 			{
 					case 1 :
 						((int[]) buf[0])[0] = rslt.getInt(1);
-						((string[]) buf[1])[0] = rslt.getString(2, 10);
-						((bool[]) buf[2])[0] = rslt.wasNull(2);
+						((int[]) buf[1])[0] = rslt.getInt(2);
+						((string[]) buf[2])[0] = rslt.getString(3, 10);
+						((bool[]) buf[3])[0] = rslt.wasNull(3);
 						return;
 					case 2 :
 						((string[]) buf[0])[0] = rslt.getString(1, 20);
