@@ -105,16 +105,17 @@ public class Part404Tests
 	}
 
 	/// <summary>What a browser posts of a page's form on pressing a button: its enabled inputs
-	/// (check boxes when checked), the option chosen in each enabled list (changed ones must be
-	/// offered), and the button's event, to the form's action.</summary>
-	static WebRequest Submit(WebRequest page, SessionStateItemCollection session, string evt, string list, string choice)
+	/// (check boxes when checked; those typed must be there; of a repeated name, the last, as the
+	/// page reads it), the option chosen in each enabled list (changed ones must be offered), and
+	/// the button's event, to the form's action.</summary>
+	static WebRequest Submit(WebRequest page, SessionStateItemCollection session, string evt, string list, string choice, Dictionary<string, string> typed = null)
 	{
 		var f = new Dictionary<string, string>();
 		foreach (Match m in Regex.Matches(page.Body, "<input ([^>]*)/?>"))
 		{
 			string a = m.Groups[1].Value;
 			Match name = Regex.Match(a, "\\bname=\"([^\"]*)\""), value = Regex.Match(a, "\\bvalue=\"([^\"]*)\"");
-			if (name.Success && !Regex.IsMatch(a, "\\bdisabled\\b") && !Regex.IsMatch(a, "type=\"(submit|button)\"") && (!Regex.IsMatch(a, "type=\"(checkbox|radio)\"") || Regex.IsMatch(a, "\\bchecked\\b")) && !f.ContainsKey(name.Groups[1].Value))
+			if (name.Success && !Regex.IsMatch(a, "\\bdisabled\\b") && !Regex.IsMatch(a, "type=\"(submit|button)\"") && (!Regex.IsMatch(a, "type=\"(checkbox|radio)\"") || Regex.IsMatch(a, "\\bchecked\\b")))
 				f[HttpUtility.HtmlDecode(name.Groups[1].Value)] = value.Success ? HttpUtility.HtmlDecode(value.Groups[1].Value) : "";
 		}
 		foreach (Match m in Regex.Matches(page.Body, "<select ([^>]*)>(.*?)</select>", RegexOptions.Singleline))
@@ -138,6 +139,11 @@ public class Part404Tests
 			if (chosen != null || offered.Count > 0)
 				f[name] = chosen ?? offered[0];
 		}
+		foreach (var kv in typed ?? new Dictionary<string, string>())
+		{
+			Assert.True(f.ContainsKey(kv.Key), kv.Key);
+			f[kv.Key] = kv.Value;
+		}
 		f["_EventName"] = evt;
 		return WebRequest.Run("/" + HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value), session, f);
 	}
@@ -154,15 +160,8 @@ public class Part404Tests
 		WebRequest page = WebRequest.Run("/" + link, session);
 		Assert.Matches("<select id=\"vPENCODPRO\" name=\"vPENCODPRO\"[^>]*><option value=\"\" selected>\\(Ninguno\\)</option><option value=\"PRG1\">INGLES</option></select>", page.Body);
 
-		// As a browser posts it: the enabled inputs and lists (no radio, no button), PRG1 chosen, 100000 typed on the first charge.
-		var f = new Dictionary<string, string>();
-		foreach (Match m in Regex.Matches(page.Body, "<(input|select) ([^>]*)>"))
-			if (!Regex.IsMatch(m.Groups[2].Value, "disabled|type=\"(radio|submit)\""))
-				f[Regex.Match(m.Groups[2].Value, "name=\"([^\"]*)\"").Groups[1].Value] = HttpUtility.HtmlDecode(Regex.Match(m.Groups[2].Value, "value=\"([^\"]*)\"").Groups[1].Value);
-		f["vPENCODPRO"] = "PRG1";
-		f["vTPAABONO_0001"] = "100000,00";
-		f["_EventName"] = "E'REALIZAR PAGO'.";
-		WebRequest paid = WebRequest.Run("/" + link, session, f);
+		// PRG1 chosen and 100000 typed on the first charge.
+		WebRequest paid = Submit(page, session, "E'REALIZAR PAGO'.", "vPENCODPRO", "PRG1", new Dictionary<string, string> { { "vTPAABONO_0001", "100000,00" } });
 		Assert.DoesNotContain("Por favor seleccione el programa.", Text(paid));
 		Assert.Equal("100000", S("SELECT [TpaAbono] FROM [TmpPagos] WHERE [TpaNroCuo] = 1"));
 		Assert.Contains("class=\"gx-popup\" target=\"_blank\" href=\"wv0296.aspx?", paid.Body);
