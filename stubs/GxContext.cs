@@ -560,10 +560,15 @@ namespace GeneXus.Application
 
 		/// <summary>Ends the document's head. The screens start their body transparent for the
 		/// runtime's page scripts to reveal; a plain form has no such scripts, so the head shows
-		/// the body from the start.</summary>
+		/// the body from the start. The pages leave the Enter key to the runtime's script (their
+		/// first submit button is hidden and disabled): Enter in a text field of the form posts
+		/// the page's Enter event, "EENTER.", in its "_EventName" field.</summary>
 		public void CloseHtmlHeader()
 		{
 			WriteHtmlTextNl("<style>body{-moz-opacity:1 !important;opacity:1 !important}</style>");
+			WriteHtmlTextNl("<script>document.addEventListener(\"keydown\",function(e){var t=e.target,f=t.form,n=f&&f.querySelector(\"input[type=hidden][name='_EventName']\");"
+				+ "if(e.key!==\"Enter\"||!n||t.tagName!==\"INPUT\"||/^(button|submit|reset|image|checkbox|radio|file)$/i.test(t.type))return;"
+				+ "e.preventDefault();n.value='EENTER.';f.submit();});</script>");
 			WriteHtmlTextNl("</head>");
 		}
 

@@ -390,7 +390,8 @@ namespace GeneXus.Http
 					context.WriteHtmlTextNl("<meta name=\"" + HttpUtility.HtmlAttributeEncode(meta.Key) + "\" content=\"" + HttpUtility.HtmlAttributeEncode(meta.Value) + "\"/>");
 				context.WriteHtmlTextNl(form.Headerrawhtml);
 			}
-			context.WriteHtmlTextNl("</head><body>");
+			context.CloseHtmlHeader();
+			context.WriteHtmlTextNl("<body>");
 		}
 
 		/// <summary>The form that posts back to the screen's own link.</summary>

@@ -72,6 +72,17 @@ public class Part405Tests
 	}
 
 	[Fact]
+	public void TmpPagosUpdateProcedureKeepsEachChargeUnderItsContract()
+	{
+		TestDb.Fresh();
+		Charges();
+		TestDb.Exec("UPDATE [TCobros] SET [CobConCor] = 52");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobNivCob]) VALUES (7, 1, 3, 2026, 10, 53, 80000, 0, 'PRG2')");
+		new TmpPagosUpdateProcedure().execute("CAJERO", 7);
+		Assert.Equal("3|1|52|PRG1;3|1|53|PRG2;4|2|52|PRG1", S("SELECT GROUP_CONCAT(x, ';') FROM (SELECT [TpaMesCob] || '|' || [TpaNroCuo] || '|' || [TpaSerCon] || '|' || TRIM([TpaNombre]) AS x FROM [TmpPagos] ORDER BY [TpaMesCob], [TpaSerCon])"));
+	}
+
+	[Fact]
 	public void InstallmentTempSalesLoaderListsTheOpenChargesOfThePerson()
 	{
 		TestDb.Fresh();

@@ -333,6 +333,7 @@ namespace GeneXus.Programs {
          A5122TpaMesCob = AV10CobMesCob;
          A5123TpaNroCuo = AV9CobNroCuo;
          A5124TpaSerEco = AV12SerEcoCon;
+         A6202TpaSerCon = A5793CobConCor;
          A5125TpaNomSer = AV13SerEcoNom;
          n5125TpaNomSer = false;
          A5126TpaValCob = AV14CobValCob;
