@@ -18,6 +18,8 @@ public class Part401Tests
 	const string Key = "0123456789ABCDEF0123456789ABCDEF";
 	static readonly DateTime Tomorrow = DateTime.Today.AddDays(1);
 	static readonly int Dow = (int)Tomorrow.DayOfWeek + 1;
+	/// <summary>The hour of the day when bookings are closed: never the hour a test runs in.</summary>
+	static readonly string Closed = DateTime.Now.AddHours(12).ToString("HH");
 
 	static string Link(string student, int person, short state)
 	{
@@ -81,7 +83,7 @@ public class Part401Tests
 
 	/// <summary>Students A001 (Ana, person 7, 40 hours a month) and A002 (Luis, 8, none) of campus
 	/// Norte, due to take class 101 ("Clase 1", level A1, order 3) of ING1; user ANA granted Wv0614B
-	/// and CanceCla; bookings closed from 03:00 to 04:00 only; tomorrow Norte has slots 1 and 2 of
+	/// and CanceCla; bookings closed for one hour, twelve hours from now; tomorrow Norte has slots 1 and 2 of
 	/// A1, room 10 and teacher 500 on slot 1.</summary>
 	static SessionStateItemCollection School()
 	{
@@ -100,8 +102,8 @@ public class Part401Tests
 			"INSERT INTO [ObjUsu] ([UsuCod], [ObjCodAut]) VALUES ('ANA', 'Wv0614B')",
 			"INSERT INTO [ObjUsu] ([UsuCod], [ObjCodAut]) VALUES ('ANA', 'CanceCla')",
 			"INSERT INTO [Serial] ([SerCodCon], [SerDesExt]) VALUES ('HOMSJ', 'Programación cerrada')",
-			"INSERT INTO [Serial] ([SerCodCon], [SerDesExt]) VALUES ('HORINI', '03:00')",
-			"INSERT INTO [Serial] ([SerCodCon], [SerDesExt]) VALUES ('HORFIN', '04:00')",
+			"INSERT INTO [Serial] ([SerCodCon], [SerDesExt]) VALUES ('HORINI', '" + Closed + ":00')",
+			"INSERT INTO [Serial] ([SerCodCon], [SerDesExt]) VALUES ('HORFIN', '" + Closed + ":59')",
 			"INSERT INTO [Pac] ([PacCodPac], [PacNomPac]) VALUES ('ING1', 'Inglés 1')",
 			"INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod], [PerSedFij], [PerAprHra]) VALUES (7, 'ING1', 'AP-7', 0, 40)",
 			"INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod], [PerSedFij], [PerAprHra]) VALUES (8, 'ING1', 'AP-8', 0, 0)",

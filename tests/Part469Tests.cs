@@ -76,9 +76,12 @@ public class Part469Tests
 
 	static long Count(string sql) { return Convert.ToInt64(TestDb.Scalar(sql)); }
 
+	/// <summary>The hour of the day when bookings are closed: never the hour a test runs in.</summary>
+	static readonly string Closed = DateTime.Now.AddHours(12).ToString("HH");
+
 	/// <summary>Student A001 (Ana, person 7, 40 hours a month in ING1): class 101 ("Clase 1",
 	/// order 3) pending, class 102 ("Clase 2", order 4, group G1) booked for tomorrow at 07:00;
-	/// bookings closed from 03:00 to 04:00 only; cancelling closes 2 hours before a class.</summary>
+	/// bookings closed for one hour, twelve hours from now; cancelling closes 2 hours before a class.</summary>
 	static SessionStateItemCollection School()
 	{
 		TestDb.Fresh();
@@ -91,8 +94,8 @@ public class Part469Tests
 			"INSERT INTO [RegInst] ([RegConReg], [RegNomReg], [RegEstAul], [RegEduAdu]) VALUES (1, 'Norte', 12, 0)",
 			"INSERT INTO [CONSIS] ([SisCodSis], [SisHorPro], [SisTem001], [SiPerAct], [SisHorCan]) VALUES (1, 0, 7, 2026, 2)",
 			"INSERT INTO [Serial] ([SerCodCon], [SerDesExt]) VALUES ('HOMSJ', 'Programación cerrada')",
-			"INSERT INTO [Serial] ([SerCodCon], [SerDesExt]) VALUES ('HORINI', '03:00')",
-			"INSERT INTO [Serial] ([SerCodCon], [SerDesExt]) VALUES ('HORFIN', '04:00')",
+			"INSERT INTO [Serial] ([SerCodCon], [SerDesExt]) VALUES ('HORINI', '" + Closed + ":00')",
+			"INSERT INTO [Serial] ([SerCodCon], [SerDesExt]) VALUES ('HORFIN', '" + Closed + ":59')",
 			"INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod], [PerSedFij], [PerAprHra]) VALUES (7, 'ING1', 'AP-7', 0, 40)",
 			"INSERT INTO [ProAsi] ([ProConPro], [ProNomPro], [ProUsoExc], [ProTipFor], [ProExcHor]) VALUES (101, 'Clase 1', '', 0, 0)",
 			"INSERT INTO [ProAsi] ([ProConPro], [ProNomPro], [ProUsoExc], [ProTipFor], [ProExcHor]) VALUES (102, 'Clase 2', '', 0, 0)",
