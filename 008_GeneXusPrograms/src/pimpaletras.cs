@@ -202,6 +202,10 @@ namespace GeneXus.Programs {
                   // The separator follows the group's position: " MIL " after the first and third
                   // groups, " MILLON" after the second, and nothing after the units group.
                   AV9Letras = AV9Letras + AV13Separa[AV17i-1];
+                  if ( ( AV17i == 1 ) && ( AV16Vector[1] == Convert.ToDecimal( 0) ) )
+                  {
+                     AV9Letras = AV9Letras + "MILLONES ";
+                  }
                   // The millions group takes the plural only when it is not exactly one, so
                   // 1000000 gives "UN MILLON" and 2000000 gives "DOS MILLONES".
                   if ( AV17i == 2 )
