@@ -192,6 +192,10 @@ namespace GeneXus.Programs{
                   // The separator depends on group position: thousands of millions and thousands
                   // get " MIL ", millions get " MILLON", units get nothing.
                   AV9Letras = AV9Letras + AV13Separa[AV17i-1];
+                  if ( ( AV17i == 1 ) && ( AV16Vector[1] == Convert.ToDecimal( 0 ) ) )
+                  {
+                     AV9Letras = AV9Letras + "MILLONES ";
+                  }
                   // The millions group is pluralised here, so 1 gives "UN MILLON " and 2 gives
                   // "DOS MILLONES ".
                   if ( AV17i == 2 )
