@@ -69,10 +69,10 @@ namespace QueryViewer.Services.data.lineset
          objgxpl_addlines.AV18ShowDataLabelsIn = aP5_ShowDataLabelsIn;
          objgxpl_addlines.context.SetSubmitInitialConfig(context);
          objgxpl_addlines.initialize();
-         // Runs on a pool thread; the copy back below reads this instance's field, not the
-         // worker's result.
+         // Runs on a pool thread; the copy back below reads the submitted instance's field,
+         // which refers to the same line the worker updates in place.
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgxpl_addlines);
-         aP1_LineSubtotal=this.AV13LineSubtotal;
+         aP1_LineSubtotal=objgxpl_addlines.AV13LineSubtotal;
       }
 
       private void executePrivateCatch( Object stateInfo )
