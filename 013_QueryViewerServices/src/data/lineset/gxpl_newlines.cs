@@ -341,6 +341,10 @@ namespace QueryViewer.Services.data.lineset
       {
          /* 'UPDATESPIVOT' Routine */
          AV40TotRowsPerGroup = (int)(AV16DataFieldsInfo.gxTpr_Info.Count);
+         if ( AV40TotRowsPerGroup == 0 )
+         {
+            return;
+         }
          GXt_objcol_Sdtgxpl_Line5 = AV42SubtotalLinesGroup;
          new gxpl_getgroupoflines(context ).execute(  AV27Recordset,  AV27Recordset.gxTpr_Currentlineset.gxTpr_Lines.Count-AV40TotRowsPerGroup+1,  AV40TotRowsPerGroup, out  GXt_objcol_Sdtgxpl_Line5) ;
          AV42SubtotalLinesGroup = GXt_objcol_Sdtgxpl_Line5;
