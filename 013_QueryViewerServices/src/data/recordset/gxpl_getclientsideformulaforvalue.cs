@@ -101,14 +101,25 @@ namespace QueryViewer.Services.data.recordset
          while ( AV17GXV1 <= AV14FormulaItems.Count )
          {
             AV11FormulaItem = AV14FormulaItems.GetString(AV17GXV1);
-            // Only the first match of each item in the current formula is rewritten. If the item
-            // text also appears inside an earlier rewritten name, that earlier spot is the one
-            // found.
+            // Every whole-name match of each item in the current formula is rewritten. Matches
+            // that sit inside a longer name, such as an earlier rewritten one, are skipped.
             AV12Pos = (int)(StringUtil.StringSearch( AV10Formula, AV11FormulaItem, 1));
+            while ( AV12Pos > 0 )
+            {
+               if ( ! IsNameChar( AV10Formula, AV12Pos-1) && ! IsNameChar( AV10Formula, AV12Pos+StringUtil.Len( AV11FormulaItem)) )
+               {
             // Positions are 1-based. For example, with formula "A+B", item "B" and value "x": the
             // position is 3, the prefix is "A+", the result is "A+B_x", and the suffix length is
             // 3-3-1+1=0.
             AV10Formula = StringUtil.Substring( AV10Formula, 1, AV12Pos-1) + AV11FormulaItem + "_" + AV13Value + StringUtil.Substring( AV10Formula, AV12Pos+StringUtil.Len( AV11FormulaItem), StringUtil.Len( AV10Formula)-AV12Pos-StringUtil.Len( AV11FormulaItem)+1);
+                  AV12Pos = (int)(AV12Pos+StringUtil.Len( AV11FormulaItem)+1+StringUtil.Len( AV13Value));
+               }
+               else
+               {
+                  AV12Pos = (int)(AV12Pos+1);
+               }
+               AV12Pos = (int)(StringUtil.StringSearch( AV10Formula, AV11FormulaItem, AV12Pos));
+            }
             AV17GXV1 = (int)(AV17GXV1+1);
          }
          cleanup();
@@ -126,6 +137,12 @@ namespace QueryViewer.Services.data.recordset
 
       protected void CloseOpenCursors( )
       {
+      }
+
+      private bool IsNameChar( string text ,
+                               int pos )
+      {
+         return ( pos >= 1 ) && ( pos <= text.Length ) && ( char.IsLetterOrDigit( text[pos-1]) || ( text[pos-1] == '_' ) ) ;
       }
 
       public override void initialize( )
