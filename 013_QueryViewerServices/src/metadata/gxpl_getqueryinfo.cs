@@ -184,7 +184,7 @@ namespace QueryViewer.Services.metadata
          // Builds the current date as yyyy-MM-dd with zero padding, e.g. 2024, 3, 7 gives
          // "2024-03-07". Gx_date is set in initialize, so every "Today" value in one run shares
          // the same date.
-         AV44TodayStr = StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Year( Gx_date)), 10, 0), 4, "0")+"-"+StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Month( Gx_date)), 10, 0), 2, "0")+"-"+StringUtil.PadL( StringUtil.Str( (decimal)(DateTimeUtil.Day( Gx_date)), 10, 0), 2, "0");
+         AV44TodayStr = StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( Gx_date)), 10, 0)), 4, "0")+"-"+StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( Gx_date)), 10, 0)), 2, "0")+"-"+StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Day( Gx_date)), 10, 0)), 2, "0");
          AV16QueryInfo.gxTpr_Name = AV19XMLReader.GetAttributeByName("name");
          AV16QueryInfo.gxTpr_Textfornullvalues = AV19XMLReader.GetAttributeByName("textForNullValues");
          AV16QueryInfo.gxTpr_Errdsc = "";
