@@ -228,24 +228,23 @@ namespace QueryViewer.Services.data.recordset {
                         AV33NewValue.gxTpr_Isnull = true;
                      }
                      // Each new cell is inserted right after the target column being replaced
-                     // (position TargetColumnIndex+Offset+j), then the original cell at
+                     // (position TargetColumnIndex+j), then the original cell at
                      // TargetColumnIndex is removed, so the new block takes its place. With a null
-                     // group, Offset shifts the block one further so the null cell lands at slot 1
-                     // of the block.
-                     AV40Row.gxTpr_Columns.Add(AV33NewValue, AV52TargetColumnIndex+AV37Offset+AV30j);
+                     // group, the null cell is slot 1 of the block.
+                     AV40Row.gxTpr_Columns.Add(AV33NewValue, AV52TargetColumnIndex+AV30j);
                      AV30j = (int)(AV30j+1);
                   }
                   AV40Row.gxTpr_Columns.RemoveItem(AV52TargetColumnIndex);
                   AV27i = (int)(AV27i-1);
                }
-               // The source column index is looked up again, not reused, because the insertions
-               // and removals above moved the source column when it sits right of a target.
+               // The source column index is looked up again, and the cell removed is shifted past
+               // the new blocks of targets to its left, which moved the source column.
                // Allfieldnames itself is unchanged until the loop below, so every row sees the
                // same lookup.
                AV42SourceColumnIndex = AV39Recordset.gxTpr_Allfieldnames.IndexOf(AV43SourceDataField);
                // The pivot field's own cell is dropped from each row; its values now live only in
                // the new column names.
-               AV40Row.gxTpr_Columns.RemoveItem(AV42SourceColumnIndex);
+               AV40Row.gxTpr_Columns.RemoveItem(ShiftedSourceColumnIndex());
                AV67GXV3 = (int)(AV67GXV3+1);
             }
             // Field metadata and Allfieldnames are rewritten only after every row is reshaped,
@@ -330,6 +329,19 @@ namespace QueryViewer.Services.data.recordset {
             AV39Recordset.gxTpr_Allfieldnames.RemoveItem(AV42SourceColumnIndex);
             AV23Fields.RemoveItem(AV46SourceFieldIndex);
          }
+      }
+
+      private int ShiftedSourceColumnIndex( )
+      {
+         int shifted = AV42SourceColumnIndex;
+         for ( int k = 1 ; k <= AV54TargetDataFields.Count ; k++ )
+         {
+            if ( AV39Recordset.gxTpr_Allfieldnames.IndexOf(AV54TargetDataFields.GetString(k)) < AV42SourceColumnIndex )
+            {
+               shifted = shifted + AV14CantNewFields - 1;
+            }
+         }
+         return shifted;
       }
 
       /// <summary>
