@@ -44,6 +44,7 @@ namespace QueryViewer.Services{
 		public Sdtgxpl_Subtotal executeUdp( string aP0_Aggregation ,
 											Sdtgxpl_Subtotal aP1_Subtotal )
 		{
+			aP2_SubtotalAccumulator = new Sdtgxpl_Subtotal(context);
 			execute(aP0_Aggregation, aP1_Subtotal, ref aP2_SubtotalAccumulator);
 			return AV9SubtotalAccumulator ;
 		}
