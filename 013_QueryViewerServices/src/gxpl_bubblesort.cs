@@ -59,6 +59,7 @@ namespace QueryViewer.Services
 		public GXBaseCollection<Sdtgxpl_KeyValuePair> executeUdp( bool aP0_Ascending ,
 																  string aP1_GXType )
 		{
+			aP2_KeyValuePairList = new GXBaseCollection<Sdtgxpl_KeyValuePair>();
 			execute(aP0_Ascending, aP1_GXType, ref aP2_KeyValuePairList);
 			return AV11KeyValuePairList ;
 		}
@@ -77,7 +78,7 @@ namespace QueryViewer.Services
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objgxpl_bubblesort);
 			// The list is only reassigned, not copied. The worker sorts the same collection after
 			// this method returns.
-			aP2_KeyValuePairList=this.AV11KeyValuePairList;
+			aP2_KeyValuePairList=objgxpl_bubblesort.AV11KeyValuePairList;
 		}
 
 		private void executePrivateCatch( object stateInfo )
