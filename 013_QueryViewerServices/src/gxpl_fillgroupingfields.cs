@@ -128,10 +128,10 @@ namespace QueryViewer.Services
                   // Characters 1 to 4 of "2023-08-15" give "2023".
                   AV12NewValue.gxTpr_Value = StringUtil.Substring( AV17Value.gxTpr_Value, 1, 4);
                }
-               // Because the offset was already incremented, index OldColumnIndex+Offset-1 puts
+               // Because the offset was already incremented, index OldColumnIndex+Offset puts
                // the new column right after the date or after the previous derived column. The Add
                // method's second argument takes this position.
-               AV16Row.gxTpr_Columns.Add(AV12NewValue, AV15OldColumnIndex+AV14Offset-1);
+               AV16Row.gxTpr_Columns.Add(AV12NewValue, AV15OldColumnIndex+AV14Offset);
             }
             if ( AV9Field.gxTpr_Grouping.gxTpr_Groupbysemester )
             {
@@ -154,7 +154,7 @@ namespace QueryViewer.Services
                      AV12NewValue.gxTpr_Value = context.GetMessage( "GXPL_QViewer2ndSemester", "");
                   }
                }
-               AV16Row.gxTpr_Columns.Add(AV12NewValue, AV15OldColumnIndex+AV14Offset-1);
+               AV16Row.gxTpr_Columns.Add(AV12NewValue, AV15OldColumnIndex+AV14Offset);
             }
             if ( AV9Field.gxTpr_Grouping.gxTpr_Groupbyquarter )
             {
@@ -182,7 +182,7 @@ namespace QueryViewer.Services
                      AV12NewValue.gxTpr_Value = context.GetMessage( "GXPL_QViewer4thQuarter", "");
                   }
                }
-               AV16Row.gxTpr_Columns.Add(AV12NewValue, AV15OldColumnIndex+AV14Offset-1);
+               AV16Row.gxTpr_Columns.Add(AV12NewValue, AV15OldColumnIndex+AV14Offset);
             }
             if ( AV9Field.gxTpr_Grouping.gxTpr_Groupbymonth )
             {
@@ -243,7 +243,7 @@ namespace QueryViewer.Services
                      AV12NewValue.gxTpr_Value = context.GetMessage( "GXPL_QViewerDecember", "");
                   }
                }
-               AV16Row.gxTpr_Columns.Add(AV12NewValue, AV15OldColumnIndex+AV14Offset-1);
+               AV16Row.gxTpr_Columns.Add(AV12NewValue, AV15OldColumnIndex+AV14Offset);
             }
             if ( AV9Field.gxTpr_Grouping.gxTpr_Groupbydayofweek )
             {
@@ -284,7 +284,7 @@ namespace QueryViewer.Services
                      AV12NewValue.gxTpr_Value = context.GetMessage( "GXPL_QViewerSaturday", "");
                   }
                }
-               AV16Row.gxTpr_Columns.Add(AV12NewValue, AV15OldColumnIndex+AV14Offset-1);
+               AV16Row.gxTpr_Columns.Add(AV12NewValue, AV15OldColumnIndex+AV14Offset);
             }
             AV27GXV1 = (int)(AV27GXV1+1);
          }
