@@ -43,6 +43,7 @@ namespace QueryViewer.Services
 
       public Sdtgxpl_Row executeUdp( )
       {
+         aP0_Row = new Sdtgxpl_Row(context);
          execute(ref aP0_Row);
          return AV8Row ;
       }
