@@ -297,9 +297,9 @@ namespace QueryViewer.Services
 						AV17i = (int)(AV17i+1);
 					}
 					AV28Response.gxTpr_Pagenumber = AV24PageNumber;
-					// When nulls exist, the null counts as one extra value in the count used for
-					// the page total.
-					AV28Response.gxTpr_Valuescount = (AV21NullValueExist ? AV33TotalAvailableValues+1 : AV33TotalAvailableValues);
+					// When nulls exist and no filter is applied, the null counts as one extra value
+					// in the count used for the page total.
+					AV28Response.gxTpr_Valuescount = ((AV21NullValueExist&&(StringUtil.StrCmp(AV15Filter, "")==0)) ? AV33TotalAvailableValues+1 : AV33TotalAvailableValues);
 					GXt_int3 = 0;
                     new gxpl_getpagestotal(context).execute(AV28Response.gxTpr_Valuescount, AV25PageSize, out GXt_int3);
 					AV28Response.gxTpr_Pagescount = GXt_int3;
