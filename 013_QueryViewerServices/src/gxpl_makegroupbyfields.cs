@@ -56,12 +56,13 @@ namespace QueryViewer.Services
 		}
 
 		/// <summary>
-		/// Returns the updated name list. aP2_AllFieldNames here is the class field, so it must
-		/// already hold a list before this runs, or the Add in S111 fails on null.
+		/// Returns the updated name list. aP2_AllFieldNames here is the class field, which starts
+		/// each call as an empty list.
 		/// </summary>
 		public GxSimpleCollection<string> executeUdp( ref GXBaseCollection<Sdtgxpl_Field> aP0_Fields ,
 													  ref Sdtgxpl_SpecialFieldsInfo aP1_SpecialFieldsInfo )
 		{
+			aP2_AllFieldNames = new GxSimpleCollection<string>();
 			execute(ref aP0_Fields, ref aP1_SpecialFieldsInfo, ref aP2_AllFieldNames);
 			return AV19AllFieldNames ;
 		}
@@ -223,19 +224,19 @@ namespace QueryViewer.Services
 			AV24DataField = AV8Field.gxTpr_Datafield+"_"+StringUtil.Trim( StringUtil.Str( (decimal)(AV14Offset), 8, 0));
 			AV22Name = AV8Field.gxTpr_Name+"_"+StringUtil.Trim( StringUtil.Str( (decimal)(AV14Offset), 8, 0));
 			GXt_Sdtgxpl_Field1 = AV13NewField;
-			// The axis position is source position + offset - 1. With the source at 4, offset 1
-			// gives 4 and offset 2 gives 5, so derived fields fill the slots right after the
+			// The axis position is source position + offset. With the source at 4, offset 1
+			// gives 5 and offset 2 gives 6, so derived fields fill the slots right after the
 			// source. The new field takes the source's visibility, axis type, style, subtotals and
 			// click and drag settings, with aggregation "Sum".
-			new gxpl_makefield(context ).execute(  AV22Name,  AV24DataField,  AV23Caption,  AV25GXType,  "",  AV8Field.gxTpr_Visible,  AV8Field.gxTpr_Axis.gxTpr_Type,  AV18FieldOriginalPosition+AV14Offset-1,  true,  "Grouping",  AV8Field.gxTpr_Candragtopages,  AV8Field.gxTpr_Raiseitemclick,  "Sum",  AV8Field.gxTpr_Style,  AV8Field.gxTpr_Subtotals,  "",  "",  false,  "", out  GXt_Sdtgxpl_Field1) ;
+			new gxpl_makefield(context ).execute(  AV22Name,  AV24DataField,  AV23Caption,  AV25GXType,  "",  AV8Field.gxTpr_Visible,  AV8Field.gxTpr_Axis.gxTpr_Type,  AV18FieldOriginalPosition+AV14Offset,  true,  "Grouping",  AV8Field.gxTpr_Candragtopages,  AV8Field.gxTpr_Raiseitemclick,  "Sum",  AV8Field.gxTpr_Style,  AV8Field.gxTpr_Subtotals,  "",  "",  false,  "", out  GXt_Sdtgxpl_Field1) ;
 			AV13NewField = GXt_Sdtgxpl_Field1;
 			// The ordering has to be set before the field is added, because the added field is the
 			// one carrying it.
 			S121( ) ;
 			if (returnInSub) return;
 			new gxpl_addfield(context ).execute( ref  AV11Fields,  AV13NewField) ;
-			// Inserts at name position + offset - 1 to match the slot used on the axis.
-			AV19AllFieldNames.Add(AV13NewField.gxTpr_Datafield, AV20FieldNameOriginalPosition+AV14Offset-1);
+			// Inserts at name position + offset to match the slot used on the axis.
+			AV19AllFieldNames.Add(AV13NewField.gxTpr_Datafield, AV20FieldNameOriginalPosition+AV14Offset);
 		}
 
 		/// <summary>
