@@ -57,6 +57,7 @@ namespace QueryViewer.Services
          /// </summary>
          public GxSimpleCollection<string> executeUdp( ref GXBaseCollection<Sdtgxpl_Field> aP0_Fields )
          {
+            aP1_AllFieldNames = new GxSimpleCollection<string>();
             execute(ref aP0_Fields, ref aP1_AllFieldNames);
             return AV10AllFieldNames ;
          }
