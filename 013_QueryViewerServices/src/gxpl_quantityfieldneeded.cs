@@ -122,9 +122,9 @@ namespace QueryViewer.Services
                   cleanup();
                   if (true) return;
                }
-               // The field must be on the Data axis both in its own settings and in its datum
-               // info. The first field that satisfies all three tests ends the loop.
-               if ( AV8Field.gxTpr_Visible && ( StringUtil.StrCmp(AV8Field.gxTpr_Axis.gxTpr_Type, "Data") == 0 ) && ( StringUtil.StrCmp(AV15AxisTypeInDatumInfo, "Data") == 0 ) )
+               // The field's resolved axis type (datum info first, then its own settings) must be
+               // Data. The first field that satisfies both tests ends the loop.
+               if ( AV8Field.gxTpr_Visible && ( StringUtil.StrCmp(AV15AxisTypeInDatumInfo, "Data") == 0 ) )
                {
                   AV10QuantityFieldNeeded = false;
                   if (true) break;
