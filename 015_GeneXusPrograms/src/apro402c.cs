@@ -491,7 +491,7 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Writes one sheet row per P00XG10 attendance record of one student, filtered by the
-		/// student, the enrolment's AdmPerPac and the fixed date.
+		/// student, the enrolment's AdmPerPac and the dates from AV19FechaI to AV18FechaF.
 		/// </summary>
 		protected void S128( )
 		{
@@ -517,8 +517,8 @@ namespace GeneXus.Programs {
 			AV94PenCodAsi = 0;
 			AV101PenNotNum = 0;
 			AV104PenASiUsu = "";
-			// This is a fixed date built with format 2. It does not depend on AV19FechaI or
-			// AV18FechaF, which only appear in the header cells.
+			// This is a fixed date built with format 2 for the cursor. The loop below keeps only
+			// the rows from AV19FechaI to AV18FechaF.
 			AV105FechaII = (DateTime)(context.localUtil.CToD( "01/01/2000", 2));
 			/* Using cursor P00XG10 */
 			pr_default.execute(8, new Object[] {AV89PerConPer, AV80AdmPerPac, AV105FechaII});
@@ -536,6 +536,11 @@ namespace GeneXus.Programs {
 				A6066PenAsiCla = P00XG10_A6066PenAsiCla[0];
 				n6066PenAsiCla = P00XG10_n6066PenAsiCla[0];
 				A5405PenCodMod = P00XG10_A5405PenCodMod[0];
+				if ( ( DateTimeUtil.ResetTime( A6067PenFecAsi ) < DateTimeUtil.ResetTime( AV19FechaI ) ) || ( DateTimeUtil.ResetTime( A6067PenFecAsi ) > DateTimeUtil.ResetTime( AV18FechaF ) ) )
+				{
+					pr_default.readNext(8);
+					continue;
+				}
 				AV94PenCodAsi = A5406PenCodAsi;
 				AV101PenNotNum = A5408PenNotNum;
 				AV104PenASiUsu = A6069PenAsiUsu;
