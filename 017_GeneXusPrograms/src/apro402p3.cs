@@ -919,7 +919,7 @@ namespace GeneXus.Programs {
 				// progress stays 0.
 				AV92Avance = (decimal)(AV90Total/ (decimal)(AV127AdmHorTot)*100);
 			}
-			AV93PorAvance = StringUtil.Trim( StringUtil.Str( AV92Avance, 5, 2)) + "%";
+			AV93PorAvance = StringUtil.Trim( StringUtil.Str( AV92Avance, 9, 2)) + "%";
 			if ( AV90Total > Convert.ToDecimal( 0 ) && AV99sumaT > Convert.ToDecimal( 0 ) )
 			{
 				// Share of the hours taken that fall inside the chosen period: 18 in-period hours
