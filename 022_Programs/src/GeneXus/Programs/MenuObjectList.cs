@@ -82,9 +82,9 @@ namespace GeneXus.Programs
 			objMenuObjectList.context.SetSubmitInitialConfig(context);
 			objMenuObjectList.initialize();
 			ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new WaitCallback( executePrivateCatch )), objMenuObjectList);
-			aP0_ObjCod_BC=this.AV8ObjCod_BC;
-			aP1_ObjDsc_BC=this.AV9ObjDsc_BC;
-			aP2_Tope=this.AV10Tope;
+			aP0_ObjCod_BC=objMenuObjectList.AV8ObjCod_BC;
+			aP1_ObjDsc_BC=objMenuObjectList.AV9ObjDsc_BC;
+			aP2_Tope=objMenuObjectList.AV10Tope;
 		}
 
 		/// <summary>
