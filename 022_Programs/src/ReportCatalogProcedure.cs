@@ -107,10 +107,10 @@ public class ReportCatalogProcedure : GeneXus.Procedure.GXProcedure {
 		// PropagateCulture wraps the callback so the worker thread uses the caller's culture,
 		// which affects culture-dependent formatting and messages.
 		System.Threading.ThreadPool.QueueUserWorkItem( GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )), objReportCatalogProcedure);
-		aP0_ObjCon_BOL=this.AV11ObjCon_BOL;
-		aP1_ObjCod_BOL=this.AV8ObjCod_BOL;
-		aP2_ObjDsc_BOL=this.AV9ObjDsc_BOL;
-		aP3_Tope=this.AV10Tope;
+		aP0_ObjCon_BOL=objReportCatalogProcedure.AV11ObjCon_BOL;
+		aP1_ObjCod_BOL=objReportCatalogProcedure.AV8ObjCod_BOL;
+		aP2_ObjDsc_BOL=objReportCatalogProcedure.AV9ObjDsc_BOL;
+		aP3_Tope=objReportCatalogProcedure.AV10Tope;
 	}
 
 	/// <summary>
