@@ -48,9 +48,9 @@ public class Part024Tests
 		Assert.Equal(14L, Count("TypRec"));
 		Assert.Equal("No aplica", Text("SELECT [BarDes] FROM [Barrio] WHERE [DptoCod] = '00' AND [CiuCod] = '000' AND [BarCod] = '000'"));
 		Assert.Equal("MEDELLIN", Text("SELECT [CiuNom] FROM [Ciudad] WHERE [DptoCod] = '05' AND [CiuCod] = '001'"));
-		// A row whose key an earlier row of its catalogue took is refused and the first one stays:
-		// code 2 of the teaching levels, "08" of the academic modes.
-		Assert.Equal(6L, Count("Ensena"));
+		// Each teaching level has a code of its own; a row whose key an earlier row of its
+		// catalogue took is refused and the first one stays: "08" of the academic modes.
+		Assert.Equal(7L, Count("Ensena"));
 		Assert.Equal("Básica Primaria", Text("SELECT [EnsDesEns] FROM [Ensena] WHERE [EnsCodEns] = 2"));
 		Assert.Equal(11L, Count("TipMod"));
 

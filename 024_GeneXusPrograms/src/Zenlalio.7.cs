@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
          AV15EnsDesEns[4] = "Nivel";
          AV14EnsCodEns[5] = 6;
          AV15EnsDesEns[5] = "Ciclo";
-         AV14EnsCodEns[6] = 2;
+         AV14EnsCodEns[6] = 7;
          AV15EnsDesEns[6] = "Titulo(Maestria,Diplomado)";
          // Seven entries fill indexes 0 to 6.
          AV6Tope = 7;
