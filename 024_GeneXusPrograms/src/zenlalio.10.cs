@@ -136,7 +136,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Fills the medical-history categories. The codes are two-digit text with a leading zero.
-      /// The count set below is 6.
+      /// The count set below is 7.
       /// </summary>
       protected void S452( )
       {
@@ -153,9 +153,9 @@ namespace GeneXus.Programs {
          AV91AntTipDes[5-1] = "Antecedentes Nutricionales";
          AV90AntTipCod[6-1] = "06";
          AV91AntTipDes[6-1] = "Antecedentes Psicológicos";
-         AV90AntTipCod[6-1] = "99";
-         AV91AntTipDes[6-1] = "Antecedentes Discapacidades";
-         AV6Tope = (long)(6);
+         AV90AntTipCod[7-1] = "99";
+         AV91AntTipDes[7-1] = "Antecedentes Discapacidades";
+         AV6Tope = (long)(7);
          AssignAttri("", false, "AV6Tope", StringUtil.LTrimStr( (decimal)(AV6Tope), 10, 0));
       }
 

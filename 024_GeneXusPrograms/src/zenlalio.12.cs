@@ -362,13 +362,13 @@ namespace GeneXus.Programs {
          {
             AV88VacDesVac[GX_I-1] = "";
          }
-         AV90AntTipCod = new string[6] ;
-         for ( GX_I = 1 ; (GX_I <= 6) ; GX_I = (int)(GX_I+1) )
+         AV90AntTipCod = new string[7] ;
+         for ( GX_I = 1 ; (GX_I <= 7) ; GX_I = (int)(GX_I+1) )
          {
             AV90AntTipCod[GX_I-1] = "";
          }
-         AV91AntTipDes = new string[6] ;
-         for ( GX_I = 1 ; (GX_I <= 6) ; GX_I = (int)(GX_I+1) )
+         AV91AntTipDes = new string[7] ;
+         for ( GX_I = 1 ; (GX_I <= 7) ; GX_I = (int)(GX_I+1) )
          {
             AV91AntTipDes[GX_I-1] = "";
          }
