@@ -381,10 +381,10 @@ namespace GeneXus.Programs
 			AV55CesCodCes[4] = 5;
 			AV56CesIdrEce[4] = 0;
 			AV57CesDesCes[4] = "DAVIVIR";
-			AV55CesCodCes[5] = 1;
+			AV55CesCodCes[5] = 6;
 			AV56CesIdrEce[5] = 0;
 			AV57CesDesCes[5] = "COLPATRIA";
-			AV55CesCodCes[6] = 1;
+			AV55CesCodCes[6] = 7;
 			AV56CesIdrEce[6] = 0;
 			AV57CesDesCes[6] = "FONDO DE CESANTIAS";
 			AV6Tope = 7;
