@@ -48,11 +48,10 @@ public class Part024Tests
 		Assert.Equal(14L, Count("TypRec"));
 		Assert.Equal("No aplica", Text("SELECT [BarDes] FROM [Barrio] WHERE [DptoCod] = '00' AND [CiuCod] = '000' AND [BarCod] = '000'"));
 		Assert.Equal("MEDELLIN", Text("SELECT [CiuNom] FROM [Ciudad] WHERE [DptoCod] = '05' AND [CiuCod] = '001'"));
-		// Each teaching level has a code of its own; a row whose key an earlier row of its
-		// catalogue took is refused and the first one stays: "08" of the academic modes.
+		// Each teaching level and academic mode has a code of its own.
 		Assert.Equal(7L, Count("Ensena"));
 		Assert.Equal("Básica Primaria", Text("SELECT [EnsDesEns] FROM [Ensena] WHERE [EnsCodEns] = 2"));
-		Assert.Equal(11L, Count("TipMod"));
+		Assert.Equal(12L, Count("TipMod"));
 
 		// Aceptar goes back to the page the panel was opened from; the rows are there once.
 		WebRequest accept = WebRequest.Run(Action(page.Body), session, new System.Collections.Generic.Dictionary<string, string> { { "_EventName", "E'ACEPTAR'." } });

@@ -433,7 +433,7 @@ namespace GeneXus.Programs {
          AV13TMoDesTMo[7] = "Bellas Artes";
          AV12TMoCodTMo[8] = "18";
          AV13TMoDesTMo[8] = "Ciencias";
-         AV12TMoCodTMo[9] = "08";
+         AV12TMoCodTMo[9] = "19";
          AV13TMoDesTMo[9] = "Etnoeducación";
          AV12TMoCodTMo[10] = "20";
          AV13TMoDesTMo[10] = "Etno/Otros";
