@@ -56,7 +56,7 @@ namespace GeneXus.Programs
 			this.AV170TypRecCon[1] = 2;
 			this.AV171TypRecCod[1] = "c";
 			this.AV172TypRecDes[1] = "música impresa";
-			this.AV222TypRecLea[1] = "00000nmc  22#a#4500";
+			this.AV222TypRecLea[1] = "00000ncm  22#a#4500";
 			this.AV223TypRecFix[1] = "b1971xxxxck#g###00000000#spa##";
 			this.AV224TypRecSts[1] = "n";
 			this.AV225TypBibLev[1] = "m";
