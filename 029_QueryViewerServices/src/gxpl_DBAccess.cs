@@ -120,7 +120,17 @@ namespace QueryViewer.Services
 			}
 			// Must run before dsHelper is built. It drops unused parameters and rewrites the SQL,
 			// and dsHelper reads both the pruned list and privSQLSentence.
-			ProcessParameters(sqlSentence, bindParameters);
+			try
+			{
+				ProcessParameters(sqlSentence, bindParameters);
+			}
+			catch (Exception ex)
+			{
+				Sdtgxpl_Recordset errRecordset = new Sdtgxpl_Recordset();
+				errRecordset.gxTpr_Errdsc = ex.Message;
+				context.CloseConnections();
+				return errRecordset;
+			}
 			dataStoreProviderInstance = new DataStoreProvider(context, new dsHelper(dsName, privDBMS, privSQLSentence, GXTypes, privDateAsChar, bindParameters, privDynamicConnection), dataStoreBufferArray);
 			Sdtgxpl_Recordset recordset = new Sdtgxpl_Recordset();
 			recordset.gxTpr_Errdsc = "";
@@ -182,8 +192,8 @@ namespace QueryViewer.Services
 			}
 			catch (Exception ex)
 			{
-				// Failures at any point, including parsing of parameter values, end up here, and
-				// the rows read so far are kept.
+				// Failures while executing or reading end up here, and the rows read so far are
+				// kept.
 				recordset.gxTpr_Errdsc = ex.Message;
 			}
 			finally
