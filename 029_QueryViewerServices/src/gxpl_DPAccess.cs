@@ -6,7 +6,7 @@ namespace QueryViewer.Services
 {
 	/// <summary>
 	/// Calls a data provider's execute method by reflection and turns its output into generic SDT
-	/// structures. Each loaded assembly is cached for the life of this instance.
+	/// structures. Loaded assemblies are cached; the data provider assembly is reloaded when the name changes.
 	/// </summary>
 	public class gxpl_DPAccess
 	{
@@ -79,12 +79,12 @@ namespace QueryViewer.Services
 		}
 
 		/// <summary>
-		/// The first assembly loaded is reused, so later calls with a different dpName still use
-		/// it.
+		/// The loaded assembly is reused while dpName stays the same; a different dpName loads
+		/// its own assembly.
 		/// </summary>
 		private bool LoadDataProviderAssembly(string dpName, out string err)
 		{
-			if (privDataProvider == null)
+			if (privDataProvider == null || !string.Equals(privDataProvider.GetName().Name, dpName, StringComparison.OrdinalIgnoreCase))
 			{
 				try
 				{
