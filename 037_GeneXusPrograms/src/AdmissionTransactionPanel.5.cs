@@ -235,6 +235,7 @@ namespace GeneXus.Programs
 				BindGridRowControls( ) ;
 			}
 			context.httpAjaxContext.ajax_sending_grid_row(Grid1Container);
+			AddString( context.httpAjaxContext.getJSONContainerResponse( Grid1Container)) ;
 		}
 
 		protected void gxgrGrid1_refresh( String TransactionCreatorUser ,
