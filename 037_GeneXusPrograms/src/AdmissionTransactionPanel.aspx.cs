@@ -131,9 +131,8 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void LoadGridRecords( )
       {
-         // Existing rows are cleared only on a full request. An AJAX call leaves the container as
-         // it stands.
-         if ( ! isAjaxCallMode( ) )
+         // Existing rows are cleared on an AJAX call, so a refresh does not keep the previous rows.
+         if ( isAjaxCallMode( ) )
          {
             Grid1Container.ClearRows();
          }
