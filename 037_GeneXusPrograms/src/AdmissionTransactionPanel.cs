@@ -172,6 +172,8 @@ public partial class fin012 : GXDataArea , System.Web.SessionState.IRequiresSess
          }
       }
       AV87TPasado = 0;
+      AV91PenCodMod = "";
+      AssignAttri("", false, "AV91PenCodMod", AV91PenCodMod);
       AssignAttri("", false, "AV87TPasado", StringUtil.LTrimStr( (decimal)(AV87TPasado), 4, 0));
       /* Using cursor H012823 */
       pr_default.execute(21, new Object[] {TransactionPeriod, transferProgram});
