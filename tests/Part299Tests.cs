@@ -122,8 +122,8 @@ public class Part299Tests
 		var session = Setup();
 		string token = Form(WebRequest.Run("/tmovite.aspx", session).Body)["AJAX_SECURITY_TOKEN"];
 		var post = new Dictionary<string, string> { { "AJAX_SECURITY_TOKEN", token } };
-		Assert.Equal("[[\"ALM1\",\"ALMACEN CENTRAL\"],101]", WebRequest.Run("/tmovite.aspx?gxajaxExecAct_gxLoad_5,1", session, post).Body);
-		Assert.Equal("[[\"PAPELERIA ESTRELLA\"],101]", WebRequest.Run("/tmovite.aspx?gxajaxExecAct_gxLoad_4,800123", session, post).Body);
-		Assert.Equal("[[\"MAR\",\"MARCADOR\",\"CAJA\"],101]", WebRequest.Run("/tmovite.aspx?gxajaxExecAct_gxLoad_6,11", session, post).Body);
+		Assert.Equal("[[\"ALM1\",\"ALMACEN CENTRAL\"]]", WebRequest.Run("/tmovite.aspx?gxajaxExecAct_gxLoad_5,1", session, post).Body);
+		Assert.Equal("[[\"PAPELERIA ESTRELLA\"]]", WebRequest.Run("/tmovite.aspx?gxajaxExecAct_gxLoad_4,800123", session, post).Body);
+		Assert.Equal("[[\"MAR\",\"MARCADOR\",\"CAJA\"]]", WebRequest.Run("/tmovite.aspx?gxajaxExecAct_gxLoad_6,11", session, post).Body);
 	}
 }

@@ -129,10 +129,10 @@ public class Part303Tests
 		var session = Setup();
 		string token = Form(WebRequest.Run("/tnotrin.aspx", session).Body)["AJAX_SECURITY_TOKEN"];
 		var post = new Dictionary<string, string> { { "AJAX_SECURITY_TOKEN", token } };
-		Assert.Equal("[[\"80123456\",\"ANA RUIZ\"],101]", WebRequest.Run("/tnotrin.aspx?gxajaxExecAct_gxLoad_5,7", session, post).Body);
-		Assert.Equal("[[],101]", WebRequest.Run("/tnotrin.aspx?gxajaxExecAct_gxLoad_6,E8,8", session, post).Body);
-		Assert.Equal("[[\"TRANSPORTE INTERMUNICIPAL\"],101]", WebRequest.Run("/tnotrin.aspx?gxajaxExecAct_gxLoad_7,12", session, post).Body);
-		Assert.Equal("[[\"BOGOTA - GIRARDOT\",\"30000\"],101]", WebRequest.Run("/tnotrin.aspx?gxajaxExecAct_gxLoad_8,BOG-GIR", session, post).Body);
-		Assert.Equal("[[\"ADMINISTRACION\"],101]", WebRequest.Run("/tnotrin.aspx?gxajaxExecAct_gxLoad_9,500", session, post).Body);
+		Assert.Equal("[[\"80123456\",\"ANA RUIZ\"]]", WebRequest.Run("/tnotrin.aspx?gxajaxExecAct_gxLoad_5,7", session, post).Body);
+		Assert.Equal("[[]]", WebRequest.Run("/tnotrin.aspx?gxajaxExecAct_gxLoad_6,E8,8", session, post).Body);
+		Assert.Equal("[[\"TRANSPORTE INTERMUNICIPAL\"]]", WebRequest.Run("/tnotrin.aspx?gxajaxExecAct_gxLoad_7,12", session, post).Body);
+		Assert.Equal("[[\"BOGOTA - GIRARDOT\",\"30000\"]]", WebRequest.Run("/tnotrin.aspx?gxajaxExecAct_gxLoad_8,BOG-GIR", session, post).Body);
+		Assert.Equal("[[\"ADMINISTRACION\"]]", WebRequest.Run("/tnotrin.aspx?gxajaxExecAct_gxLoad_9,500", session, post).Body);
 	}
 }

@@ -450,11 +450,10 @@ namespace GeneXus.Programs
 			AddString( GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A93AiaValPro, 15, 2, ".", ""))) );
 			AddString( "\"" );
 			AddString( "]" );
-			// The "101" marker is appended only when the row was found, so the client sees
-			// ["qty","value"] for a match and ["qty","value"],101 otherwise; the test reads
-			// inverted next to the 101 "not found" status used above, so keep both in step with
-			// the client.
-			if ( (pr_default.getStatus(9) != 101) )
+			// The "101" marker is appended only when no row was found, so the client sees
+			// ["qty","value"] for a match and ["qty","value"],101 otherwise; the test matches
+			// the 101 "not found" status used above, so keep both in step with the client.
+			if ( (pr_default.getStatus(9) == 101) )
 			{
 				AddString( "," );
 				AddString( "101" );
@@ -495,7 +494,7 @@ namespace GeneXus.Programs
 			AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A86AiaAlmNom)) );
 			AddString( "\"" );
 			AddString( "]" );
-			if ( (pr_default.getStatus(10) != 101) )
+			if ( (pr_default.getStatus(10) == 101) )
 			{
 				AddString( "," );
 				AddString( "101" );
@@ -506,7 +505,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Returns the code and name of the withdrawing person as a two-string JSON array, adding
-		/// the 101 marker when the row exists.
+		/// the 101 marker when the row does not exist.
 		/// </summary>
 		protected void gxLoad_7( int A2967MovRePeCn )
 		{
@@ -536,7 +535,7 @@ namespace GeneXus.Programs
 			AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A2969MovRePeNo)) );
 			AddString( "\"" );
 			AddString( "]" );
-			if ( (pr_default.getStatus(11) != 101) )
+			if ( (pr_default.getStatus(11) == 101) )
 			{
 				AddString( "," );
 				AddString( "101" );
@@ -577,7 +576,7 @@ namespace GeneXus.Programs
 			AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A4078MovAsPeNo)) );
 			AddString( "\"" );
 			AddString( "]" );
-			if ( (pr_default.getStatus(12) != 101) )
+			if ( (pr_default.getStatus(12) == 101) )
 			{
 				AddString( "," );
 				AddString( "101" );

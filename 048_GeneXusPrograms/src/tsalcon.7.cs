@@ -122,7 +122,7 @@ namespace GeneXus.Programs {
          AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A2971MovCeCoOD)) );
          AddString( "\"" );
          AddString( "]" );
-         if ( (pr_default.getStatus(13) != 101) )
+         if ( (pr_default.getStatus(13) == 101) )
          {
             AddString( "," );
             AddString( "101" );
@@ -167,7 +167,7 @@ namespace GeneXus.Programs {
          AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A90AiaUniMed)) );
          AddString( "\"" );
          AddString( "]" );
-         if ( (pr_default.getStatus(14) != 101) )
+         if ( (pr_default.getStatus(14) == 101) )
          {
             AddString( "," );
             AddString( "101" );

@@ -434,11 +434,10 @@ namespace GeneXus.Programs
 			AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A96AiaLocIte)) );
 			AddString( "\"" );
 			AddString( "]" );
-			// The "101" marker is appended only when the row was found, so the client sees
-			// ["qty","location"] for a match and ["qty","location"],101 otherwise; the test reads
-			// inverted next to the 101 "not found" status used above, so keep both in step with
-			// the client.
-			if ( (pr_default.getStatus(8) != 101) )
+			// The "101" marker is appended only when no row was found, so the client sees
+			// ["qty","location"] for a match and ["qty","location"],101 otherwise; the test matches
+			// the 101 "not found" status used above, so keep both in step with the client.
+			if ( (pr_default.getStatus(8) == 101) )
 			{
 				AddString( "," );
 				AddString( "101" );
@@ -479,7 +478,7 @@ namespace GeneXus.Programs
 			AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A86AiaAlmNom)) );
 			AddString( "\"" );
 			AddString( "]" );
-			if ( (pr_default.getStatus(9) != 101) )
+			if ( (pr_default.getStatus(9) == 101) )
 			{
 				AddString( "," );
 				AddString( "101" );
@@ -490,7 +489,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Returns the code and name of the withdrawing person as a two-string JSON array, adding
-		/// the 101 marker when the row exists.
+		/// the 101 marker when the row does not exist.
 		/// </summary>
 		protected void gxLoad_7( int A2967MovRePeCn )
 		{
@@ -520,7 +519,7 @@ namespace GeneXus.Programs
 			AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A2969MovRePeNo)) );
 			AddString( "\"" );
 			AddString( "]" );
-			if ( (pr_default.getStatus(10) != 101) )
+			if ( (pr_default.getStatus(10) == 101) )
 			{
 				AddString( "," );
 				AddString( "101" );
@@ -561,7 +560,7 @@ namespace GeneXus.Programs
 			AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A4078MovAsPeNo)) );
 			AddString( "\"" );
 			AddString( "]" );
-			if ( (pr_default.getStatus(11) != 101) )
+			if ( (pr_default.getStatus(11) == 101) )
 			{
 				AddString( "," );
 				AddString( "101" );

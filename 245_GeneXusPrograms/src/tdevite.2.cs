@@ -277,15 +277,15 @@ namespace GeneXus.Programs {
          n96AiaLocIte = T004M9_n96AiaLocIte[0];
          AssignAttri("", false, "A96AiaLocIte", A96AiaLocIte);
          // The reply is a JSON array. Its first element is an array of the looked-up values. A
-         // second element, 101, is added only when the cursor status is not 101. For example,
-         // location "A1" gives [["A1"],101].
+         // second element, 101, is added only when the cursor status is 101 (no row). For example,
+         // location "A1" gives [["A1"]].
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          // RTrim removes trailing padding, and EncodeJSConstant escapes the value so it can sit
          // inside a JavaScript string literal.
          AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A96AiaLocIte)) + "\"")  ;
          AddString( "]")  ;
-         if ( (pr_default.getStatus(7) != 101) )
+         if ( (pr_default.getStatus(7) == 101) )
          {
             AddString( ",")  ;
             AddString( "101")  ;
@@ -319,7 +319,7 @@ namespace GeneXus.Programs {
          AddString( "[[")  ;
          AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A85AiaAlmCod)) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A86AiaAlmNom)) + "\"")  ;
          AddString( "]")  ;
-         if ( (pr_default.getStatus(8) != 101) )
+         if ( (pr_default.getStatus(8) == 101) )
          {
             AddString( ",")  ;
             AddString( "101")  ;
@@ -354,7 +354,7 @@ namespace GeneXus.Programs {
          AddString( "[[")  ;
          AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A1594MovDePeCo)) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A1595MovDePeNo)) + "\"")  ;
          AddString( "]")  ;
-         if ( (pr_default.getStatus(9) != 101) )
+         if ( (pr_default.getStatus(9) == 101) )
          {
             AddString( ",")  ;
             AddString( "101")  ;
@@ -392,7 +392,7 @@ namespace GeneXus.Programs {
          AddString( "[[")  ;
          AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A88AiACodAim)) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( A89AiaDesAim) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A90AiaUniMed)) + "\"")  ;
          AddString( "]")  ;
-         if ( (pr_default.getStatus(10) != 101) )
+         if ( (pr_default.getStatus(10) == 101) )
          {
             AddString( ",")  ;
             AddString( "101")  ;

@@ -404,8 +404,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Serves a client-side lookup for one document code. It returns a JSON-like array holding
-      /// the document name, followed by ",101" when the code exists. For example, a found code
-      /// gives [["Name"],101], and a missing one gives [[""]].
+      /// the document name, followed by ",101" when the code does not exist. For example, a found
+      /// code gives [["Name"]], and a missing one gives [[""],101].
       /// </summary>
       protected void gxLoad_6( string A1699DocSolCod )
       {
@@ -425,7 +425,7 @@ namespace GeneXus.Programs {
          AddString( "[[") ;
          AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A1700DocSolNom)) + "\"") ;
          AddString( "]") ;
-         if ( (pr_default.getStatus(19) != 101) )
+         if ( (pr_default.getStatus(19) == 101) )
          {
             AddString( ",") ;
             AddString( "101") ;
@@ -455,7 +455,7 @@ namespace GeneXus.Programs {
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "]") ;
-         if ( (pr_default.getStatus(20) != 101) )
+         if ( (pr_default.getStatus(20) == 101) )
          {
             AddString( ",") ;
             AddString( "101") ;

@@ -390,7 +390,7 @@ namespace GeneXus.Programs {
          AddString( "[[") ;
          AddString( "\""+GXUtil.EncodeJSConstant( A409AptPriApe)+"\""+","+"\""+GXUtil.EncodeJSConstant( A410AptSegApe)+"\""+","+"\""+GXUtil.EncodeJSConstant( A411AptNombre)+"\"") ;
          AddString( "]") ;
-         if ( (pr_default.getStatus(9) != 101) )
+         if ( (pr_default.getStatus(9) == 101) )
          {
             AddString( ",") ;
             AddString( "101") ;
@@ -413,7 +413,7 @@ namespace GeneXus.Programs {
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[") ;
          AddString( "]") ;
-         if ( (pr_default.getStatus(10) != 101) )
+         if ( (pr_default.getStatus(10) == 101) )
          {
             AddString( ",") ;
             AddString( "101") ;

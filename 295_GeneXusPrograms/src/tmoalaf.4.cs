@@ -323,7 +323,7 @@ namespace GeneXus.Programs
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[" );
 			AddString( "]" );
-			if ( (pr_default.getStatus(8) != 101) )
+			if ( (pr_default.getStatus(8) == 101) )
 			{
 				AddString( "," );
 				AddString( "101" );
@@ -360,7 +360,7 @@ namespace GeneXus.Programs
 			AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A86AiaAlmNom)) );
 			AddString( "\"" );
 			AddString( "]" );
-			if ( (pr_default.getStatus(9) != 101) )
+			if ( (pr_default.getStatus(9) == 101) )
 			{
 				AddString( "," );
 				AddString( "101" );
@@ -397,7 +397,7 @@ namespace GeneXus.Programs
 			AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A2969MovRePeNo)) );
 			AddString( "\"" );
 			AddString( "]" );
-			if ( (pr_default.getStatus(10) != 101) )
+			if ( (pr_default.getStatus(10) == 101) )
 			{
 				AddString( "," );
 				AddString( "101" );

@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
          AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A2971MovCeCoOD)) );
          AddString( "\"" );
          AddString( "]" );
-         if ( (pr_default.getStatus(11) != 101) )
+         if ( (pr_default.getStatus(11) == 101) )
          {
             AddString( "," );
             AddString( "101" );
@@ -161,7 +161,7 @@ namespace GeneXus.Programs {
          AddString( GXUtil.EncodeJSConstant( A89AiaDesAim) );
          AddString( "\"" );
          AddString( "]" );
-         if ( (pr_default.getStatus(12) != 101) )
+         if ( (pr_default.getStatus(12) == 101) )
          {
             AddString( "," );
             AddString( "101" );

@@ -388,11 +388,11 @@ namespace GeneXus.Programs {
 				}
 			}
 			GxWebStd.set_html_headers( context, 0, "", "");
-			// With no values to return, the reply is [[]] or, when the cursor returned a row,
+			// With no values to return, the reply is [[]] or, when the cursor returned no row,
 			// [[],101].
 			AddString( "[[")  ;
 			AddString( "]")  ;
-			if ( (pr_default.getStatus(7) != 101) )
+			if ( (pr_default.getStatus(7) == 101) )
 			{
 				AddString( ",")  ;
 				AddString( "101")  ;
@@ -428,11 +428,11 @@ namespace GeneXus.Programs {
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[")  ;
 			// The JSON reply is an array whose first element holds the looked-up values. When the
-			// cursor returned a row, a second element 101 follows, giving for example
-			// [["A1","Central"],101]; otherwise it is [["A1","Central"]].
+			// cursor returned no row, a second element 101 follows, giving for example
+			// [["",""],101]; otherwise it is [["A1","Central"]].
 			AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A85AiaAlmCod)) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A86AiaAlmNom)) + "\"")  ;
 			AddString( "]")  ;
-			if ( (pr_default.getStatus(8) != 101) )
+			if ( (pr_default.getStatus(8) == 101) )
 			{
 				AddString( ",")  ;
 				AddString( "101")  ;
@@ -466,7 +466,7 @@ namespace GeneXus.Programs {
 			AddString( "[[")  ;
 			AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A137PrvNomPrv)) + "\"")  ;
 			AddString( "]")  ;
-			if ( (pr_default.getStatus(9) != 101) )
+			if ( (pr_default.getStatus(9) == 101) )
 			{
 				AddString( ",")  ;
 				AddString( "101")  ;
@@ -507,7 +507,7 @@ namespace GeneXus.Programs {
 			// Only the description is sent without RTrim, so its trailing spaces reach the client.
 			AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A88AiACodAim)) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( A89AiaDesAim) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A90AiaUniMed)) + "\"")  ;
 			AddString( "]")  ;
-			if ( (pr_default.getStatus(10) != 101) )
+			if ( (pr_default.getStatus(10) == 101) )
 			{
 				AddString( ",")  ;
 				AddString( "101")  ;

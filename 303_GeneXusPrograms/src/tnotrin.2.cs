@@ -382,8 +382,8 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// Answers the browser's person lookup. It writes a bracketed array of the person's document
-      /// number and full name. When the cursor found a row, ",101" is appended after the inner
-      /// array. For example, a found person gives [["123","Ana"],101].
+      /// number and full name. When the cursor found no row, ",101" is appended after the inner
+      /// array. For example, a found person gives [["123","Ana"]].
       /// </summary>
       protected void gxLoad_5( int A122PerConPer )
       {
@@ -411,7 +411,7 @@ namespace GeneXus.Programs
          // quoted.
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A141PerNumDoc))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A124PerNomCom))+"\"")  ;
          AddString( "]")  ;
-         if ( (pr_default.getStatus(8) != 101) )
+         if ( (pr_default.getStatus(8) == 101) )
          {
             AddString( ",")  ;
             AddString( "101")  ;
@@ -442,7 +442,7 @@ namespace GeneXus.Programs
          GxWebStd.set_html_headers( context, 0, "", "");
          AddString( "[[")  ;
          AddString( "]")  ;
-         if ( (pr_default.getStatus(9) != 101) )
+         if ( (pr_default.getStatus(9) == 101) )
          {
             AddString( ",")  ;
             AddString( "101")  ;
@@ -476,7 +476,7 @@ namespace GeneXus.Programs
          AddString( "[[")  ;
          AddString( "\""+GXUtil.EncodeJSConstant( A836CcpDesCcp)+"\"")  ;
          AddString( "]")  ;
-         if ( (pr_default.getStatus(10) != 101) )
+         if ( (pr_default.getStatus(10) == 101) )
          {
             AddString( ",")  ;
             AddString( "101")  ;
@@ -514,7 +514,7 @@ namespace GeneXus.Programs
          // decimals, then left-trimmed, so 2500 is sent as "2500".
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A1370CTrDesCtr))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A1371CTrValTar), 7, 0, ".", "")))+"\"")  ;
          AddString( "]")  ;
-         if ( (pr_default.getStatus(11) != 101) )
+         if ( (pr_default.getStatus(11) == 101) )
          {
             AddString( ",")  ;
             AddString( "101")  ;
@@ -548,7 +548,7 @@ namespace GeneXus.Programs
          AddString( "[[")  ;
          AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A3122NoECeCoDe))+"\"")  ;
          AddString( "]")  ;
-         if ( (pr_default.getStatus(12) != 101) )
+         if ( (pr_default.getStatus(12) == 101) )
          {
             AddString( ",")  ;
             AddString( "101")  ;

@@ -295,9 +295,9 @@ namespace GeneXus.Programs
 			AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A124PerNomCom)))  ;
 			AddString( "\"")  ;
 			AddString( "]")  ;
-			// The reply is a JSON-like array: the looked-up values, followed by ",101" only when a
-			// row was found. For example, a hit gives [["code","name"],101].
-			if ( (pr_default.getStatus(7) != 101) )
+			// The reply is a JSON-like array: the looked-up values, followed by ",101" only when no
+			// row was found. For example, a hit gives [["code","name"]].
+			if ( (pr_default.getStatus(7) == 101) )
 			{
 				AddString( ",")  ;
 				AddString( "101")  ;
@@ -324,9 +324,9 @@ namespace GeneXus.Programs
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[")  ;
 			AddString( "]")  ;
-			// This reply carries no values, only the optional found marker, e.g. [[],101] on a hit
-			// and [[]] on a miss.
-			if ( (pr_default.getStatus(8) != 101) )
+			// This reply carries no values, only the optional not-found marker, e.g. [[]] on a hit
+			// and [[],101] on a miss.
+			if ( (pr_default.getStatus(8) == 101) )
 			{
 				AddString( ",")  ;
 				AddString( "101")  ;
@@ -354,9 +354,9 @@ namespace GeneXus.Programs
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[")  ;
 			AddString( "]")  ;
-			// Same shape as the employee reply: [[]] when the teacher triple is missing, [[],101]
+			// Same shape as the employee reply: [[],101] when the teacher triple is missing, [[]]
 			// when it exists.
-			if ( (pr_default.getStatus(9) != 101) )
+			if ( (pr_default.getStatus(9) == 101) )
 			{
 				AddString( ",")  ;
 				AddString( "101")  ;
@@ -389,8 +389,8 @@ namespace GeneXus.Programs
 			AddString( "\"")  ;
 			AddString( "]")  ;
 			// The description is encoded as a JS constant so quotes in the text cannot break the
-			// array. The found marker follows it as in the other replies.
-			if ( (pr_default.getStatus(10) != 101) )
+			// array. The not-found marker follows it as in the other replies.
+			if ( (pr_default.getStatus(10) == 101) )
 			{
 				AddString( ",")  ;
 				AddString( "101")  ;

@@ -343,10 +343,9 @@ namespace GeneXus.Programs {
          AddString( "\"")
          ;
          AddString( "]");
-         // The ",101" status marker is appended only when the row WAS found. This is the opposite
-         // of the 101 "not found" meaning used above, so the browser-side reader depends on this
-         // exact placement.
-         if ( (pr_default.getStatus(8) != 101) )
+         // The ",101" status marker is appended only when no row was found, the same 101 "not
+         // found" meaning used above.
+         if ( (pr_default.getStatus(8) == 101) )
          {
             AddString( ",")
             ;
@@ -396,7 +395,7 @@ namespace GeneXus.Programs {
          AddString( "\"")
          ;
          AddString( "]");
-         if ( (pr_default.getStatus(9) != 101) )
+         if ( (pr_default.getStatus(9) == 101) )
          {
             AddString( ",")
             ;
@@ -444,7 +443,7 @@ namespace GeneXus.Programs {
          AddString( "\"")
          ;
          AddString( "]");
-         if ( (pr_default.getStatus(10) != 101) )
+         if ( (pr_default.getStatus(10) == 101) )
          {
             AddString( ",")
             ;
@@ -485,7 +484,7 @@ namespace GeneXus.Programs {
          AddString( "\"")
          ;
          AddString( "]");
-         if ( (pr_default.getStatus(11) != 101) )
+         if ( (pr_default.getStatus(11) == 101) )
          {
             AddString( ",")
             ;
@@ -542,7 +541,7 @@ namespace GeneXus.Programs {
          AddString( "\"")
          ;
          AddString( "]");
-         if ( (pr_default.getStatus(12) != 101) )
+         if ( (pr_default.getStatus(12) == 101) )
          {
             AddString( ",")
             ;

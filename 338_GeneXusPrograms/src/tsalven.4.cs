@@ -272,7 +272,7 @@ namespace GeneXus.Programs {
          AddString( "[[")  ;
          AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( (decimal)(A95AiaCanAct), 7, 0, ".", ""))) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( StringUtil.LTrim( StringUtil.NToC( A93AiaValPro, 15, 2, ".", ""))) + "\"")  ;
          AddString( "]")  ;
-         if ( (pr_default.getStatus(7) != 101) )
+         if ( (pr_default.getStatus(7) == 101) )
          {
             AddString( ",")  ;
             AddString( "101")  ;
@@ -305,7 +305,7 @@ namespace GeneXus.Programs {
          AddString( "[[")  ;
          AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A85AiaAlmCod)) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A86AiaAlmNom)) + "\"")  ;
          AddString( "]")  ;
-         if ( (pr_default.getStatus(8) != 101) )
+         if ( (pr_default.getStatus(8) == 101) )
          {
             AddString( ",")  ;
             AddString( "101")  ;
@@ -338,7 +338,7 @@ namespace GeneXus.Programs {
          AddString( "[[")  ;
          AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A2968MovRePeCo)) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A2969MovRePeNo)) + "\"")  ;
          AddString( "]")  ;
-         if ( (pr_default.getStatus(9) != 101) )
+         if ( (pr_default.getStatus(9) == 101) )
          {
             AddString( ",")  ;
             AddString( "101")  ;
@@ -374,7 +374,7 @@ namespace GeneXus.Programs {
          AddString( "[[")  ;
          AddString( "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A88AiACodAim)) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( A89AiaDesAim) + "\"" + "," + "\"" + GXUtil.EncodeJSConstant( StringUtil.RTrim( A90AiaUniMed)) + "\"")  ;
          AddString( "]")  ;
-         if ( (pr_default.getStatus(10) != 101) )
+         if ( (pr_default.getStatus(10) == 101) )
          {
             AddString( ",")  ;
             AddString( "101")  ;

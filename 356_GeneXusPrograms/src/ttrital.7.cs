@@ -125,7 +125,7 @@ namespace GeneXus.Programs {
          AddString( GXUtil.EncodeJSConstant( StringUtil.RTrim( A90AiaUniMed)) );
          AddString( "\"" );
          AddString( "]" );
-         if ( (pr_default.getStatus(12) != 101) )
+         if ( (pr_default.getStatus(12) == 101) )
          {
             AddString( "," );
             AddString( "101" );
