@@ -436,7 +436,7 @@ public partial class tlogros2 : GXDataArea, IRequiresSessionState
             T009129_A125AluCodAlu, T009129_A122PerConPer, T009129_A126EdACodMod, T009129_A241EdAConPro, T009129_A130EdaCodGru, T009129_A1559LoAPeriod, T009129_A1560LoAPerVal, T009129_A1561LoACodLog
             }
             , new Object[] {
-            T009130_A125AluCodAlu, T009130_A122PerConPer, T009130_A126EdACodMod, T009130_A241EdAConPro, T009130_A1559LoAPeriod, T009130_A1560LoAPerVal, T009130_A1561LoACodLog, T009130_A4IndCodInd, T009130_A1540DesIndCod
+            T009130_A125AluCodAlu, T009130_A122PerConPer, T009130_A126EdACodMod, T009130_A241EdAConPro, T009130_A1559LoAPeriod, T009130_A1560LoAPerVal, T009130_A1561LoACodLog, T009130_A4IndCodInd, T009130_n4IndCodInd, T009130_A1540DesIndCod
             }
             , new Object[] {
             T009131_A10LogCodLog, T009131_A2929LogAcrCon
