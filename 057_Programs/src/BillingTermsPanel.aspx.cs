@@ -366,6 +366,8 @@ public partial class wv0474i : GXDataArea, System.Web.SessionState.IRequiresSess
 	/// </summary>
 	protected void RunFormRefresh( )
 	{
+		initialize_formulas( ) ;
+		clear_multi_value_controls( ) ;
 		gxdyncontrolsrefreshing = true;
 		fix_multi_value_controls();
 		gxdyncontrolsrefreshing = false;
