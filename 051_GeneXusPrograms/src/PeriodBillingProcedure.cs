@@ -563,8 +563,6 @@ namespace GeneXus.Programs
 				n5779AdmPerCu17 = false;
 				A5780AdmPerCu18 = (int)(AV22cuota[17]);
 				n5780AdmPerCu18 = false;
-				A5864AdmHorTot = (short)(AV9AdmPerHor+AV25Horas);
-				n5864AdmHorTot = false;
 				A6079AdmPerTot = AV44AdmPerTot;
 				n6079AdmPerTot = false;
 				A6080AdmVlrDes = AV40VDescuento;

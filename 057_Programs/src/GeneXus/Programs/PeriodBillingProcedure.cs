@@ -490,10 +490,6 @@ namespace GeneXus.Programs {
             n5779AdmPerCu17 = false;
             A5780AdmPerCu18 = (int)(AV22cuota[17]);
             n5780AdmPerCu18 = false;
-            // The saved hours include the extra entry hours, so they match the hour count used in
-            // the non-hourly total.
-            A5864AdmHorTot = (short)(AV9AdmPerHor+AV25Horas);
-            n5864AdmHorTot = false;
             A6079AdmPerTot = AV44AdmPerTot;
             n6079AdmPerTot = false;
             A6080AdmVlrDes = (decimal)(AV40VDescuento);
