@@ -63,6 +63,8 @@ namespace GeneXus.Programs {
 					// one, so the entry is treated as a new record.
 					if (A98AlmConAlm != Z98AlmConAlm)
 					{
+						Gx_mode = "INS";
+						AssignAttri("", false, "Gx_mode", Gx_mode);
 						GX_FocusControl = edtAlmCodAlm_Internalname;
 						AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 						Insert0F16( ) ;
@@ -85,6 +87,8 @@ namespace GeneXus.Programs {
 						}
 						else
 						{
+							Gx_mode = "INS";
+							AssignAttri("", false, "Gx_mode", Gx_mode);
 							GX_FocusControl = edtAlmCodAlm_Internalname;
 							AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
 							Insert0F16( ) ;
