@@ -136,7 +136,7 @@ namespace GeneXus.Programs
 					AV16TpeOrdAsi = A5479TpeOrdASi;
 					// The given position decides the direction. If the entry sits after it, count
 					// entries dated strictly before the class moment. Otherwise, including equal
-					// positions, count entries dated at or after that moment.
+					// positions, count entries dated strictly after that moment.
 					if ( AV17TpeOrdAsi2 < AV16TpeOrdAsi )
 					{
 						if ( AV14FechaN > AV10TpeFecCla )
@@ -146,7 +146,7 @@ namespace GeneXus.Programs
 					}
 					else
 					{
-						if ( AV14FechaN <= AV10TpeFecCla )
+						if ( AV14FechaN < AV10TpeFecCla )
 						{
 							AV15Contar = (short)(AV15Contar+1);
 						}
