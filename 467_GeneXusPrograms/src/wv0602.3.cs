@@ -154,7 +154,7 @@ namespace GeneXus.Programs {
 
       public override void webExecute( )
       {
-         if ( ! context.isSpaRequest( ) )
+         if ( context.isSpaRequest( ) )
          {
             disableJsOutput();
          }

@@ -140,7 +140,7 @@ namespace GeneXus.Programs {
 
       public override void webExecute( )
       {
-         if ( ! context.isSpaRequest( ) )
+         if ( context.isSpaRequest( ) )
          {
             disableJsOutput();
          }
