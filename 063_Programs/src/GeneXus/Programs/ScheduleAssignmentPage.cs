@@ -349,7 +349,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "GXH_vREGCONREG", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV10RegConReg), 6, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "GXH_vDIA", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV11Dia), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "GXH_vHORTEXT", StringUtil.RTrim( AV52HorText));
-         GxWebStd.gx_hidden_field( context, "GXH_vDIA", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV11Dia), 4, 0, ",", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vDIAT", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV21DiaT), 4, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "GXH_vDIA2", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV24Dia2), 4, 0, ",", "")));
          send_integrity_footer_hashes( ) ;
          // The grid row count is posted back so later requests know how many rows were rendered.

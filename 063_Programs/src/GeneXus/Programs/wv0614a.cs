@@ -337,7 +337,7 @@ namespace GeneXus.Programs {
                {
                   GRID1_nFirstRecordOnPage = 0;
                }
-               if ( context.localUtil.CToN( cgiGet( "GXH_vDIA"), ",", ".") != Convert.ToDecimal( AV11Dia) )
+               if ( context.localUtil.CToN( cgiGet( "GXH_vDIAT"), ",", ".") != Convert.ToDecimal( AV21DiaT) )
                {
                   GRID1_nFirstRecordOnPage = 0;
                }
