@@ -212,6 +212,10 @@ namespace GeneXus.Programs
 								AV9Letras += "ES ";
 							}
 						}
+						if ( ( AV17i == 1 ) && ( AV16Vector[1] == Convert.ToDecimal( 0 ) ) )
+						{
+							AV9Letras += "MILLONES ";
+						}
 					}
 					AV17i = (short)(AV17i+1);
 				}
