@@ -152,10 +152,9 @@ namespace GeneXus.Programs
                // allows exactly one, so widening a field also means changing its picture here.
                forbiddenHiddens.Add("TmpValNal", context.localUtil.Format( (decimal)(A4370TmpValNal), "ZZ9"));
                forbiddenHiddens.Add("TmpValPer", context.localUtil.Format( (decimal)(A4379TmpValPer), "ZZZZZ9"));
-               // This replaces the upper-cased name read earlier, so A4371TmpValNom keeps the
-               // posted text unchanged. Upper case is applied only through the "@!" picture for
-               // the hash.
-               A4371TmpValNom = cgiGet( edtTmpValNom_Internalname);
+               // This reads the posted name again and upper-cases it as before. The "@!" picture
+               // also applies upper case for the hash.
+               A4371TmpValNom = StringUtil.Upper( cgiGet( edtTmpValNom_Internalname));
                n4371TmpValNom = false;
                AssignAttri("", false, "A4371TmpValNom", A4371TmpValNom);
                forbiddenHiddens.Add("TmpValNom", StringUtil.RTrim( context.localUtil.Format( A4371TmpValNom, "@!")));
