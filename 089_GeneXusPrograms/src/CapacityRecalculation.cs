@@ -202,7 +202,7 @@ namespace GeneXus.Programs {
       protected void ProcessDateRanges( )
       {
          /* Using cursor P00SX6 */
-         pr_default.execute(4, new Object[] {AV20EscConEsc, AV15DPIDiaDPI, AV9HorSedHFi, AV8HorSedHIn});
+         pr_default.execute(4, new Object[] {AV20EscConEsc, AV15DPIDiaDPI, AV8HorSedHIn, AV9HorSedHFi});
          // Every date-range row matching the scenario, the day and the slot hours triggers a save.
          // Zero matches save nothing for this slot, but its total is still recomputed.
          while ( (pr_default.getStatus(4) != 101) )
