@@ -602,9 +602,9 @@ namespace GeneXus.Programs
 			{
 				context.Gx_err = 1;
 				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
-				/* Using cursor P011H14 */
-				pr_default.execute(12, new Object[] {AV39TpaValInt, n122PerConPer, A122PerConPer, A3281PagMesPag, A3282PagAnoPag, A277SerEcoCon, A3283PagNrDoCr, A3285PagTiDoCr, A3286PagCuoNro});
-				pr_default.close(12);
+				/* Using cursor P011H8 */
+				pr_default.execute(6, new Object[] {AV39TpaValInt, n122PerConPer, A122PerConPer, A3281PagMesPag, A3282PagAnoPag, A277SerEcoCon, A3283PagNrDoCr, A3285PagTiDoCr, A3286PagCuoNro});
+				pr_default.close(6);
 				dsDefault.SmartCacheProvider.SetUpdated("Pagos");
 			}
 			else
