@@ -262,6 +262,12 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S141( )
       {
+         AV36LoAVlrCtv = 0;
+         AV37LoANo1Cua = "";
+         AV38LoANo2Cua = "";
+         AV39LoANo3Cua = "";
+         AV40LoANo4Cua = "";
+         AV41LoANo5Cua = "";
          pr_default.execute(5, new Object[] {AV13EdAConPro, AV19Periodo});
          while ( (pr_default.getStatus(5) != 101) )
          {
