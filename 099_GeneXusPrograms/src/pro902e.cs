@@ -258,8 +258,8 @@ namespace GeneXus.Programs {
 					/* Using cursor P01167 */
 					pr_default.execute(5, new Object[] {n4776EdANotPer, A4776EdANotPer, A125AluCodAlu, A122PerConPer, A126EdACodMod, A241EdAConPro, A130EdaCodGru, A131EdAPerEva, A4774EdAPerAca});
 					pr_default.close(5);
-					// Marks AlVaNu as changed in the smart cache after the EvaDef write.
-					dsDefault.SmartCacheProvider.SetUpdated("AlVaNu") ;
+					// Marks EvaDef as changed in the smart cache after the EvaDef write.
+					dsDefault.SmartCacheProvider.SetUpdated("EvaDef") ;
 					// Only the first EvaDef row is updated. Cursor 4 is defined with a buffer of
 					// one row to match this.
 					break;
