@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
          edtMedNroDur_Enabled = (int)(context.localUtil.CToN( cgiGet( "MEDNRODUR_"+sGXsfl_55_idx+"Enabled"), ",", "."));
          cmbMedDurMed.Enabled = (int)(context.localUtil.CToN( cgiGet( "MEDDURMED_"+sGXsfl_55_idx+"Enabled"), ",", "."));
          edtMedObsMed_Enabled = (int)(context.localUtil.CToN( cgiGet( "MEDOBSMED_"+sGXsfl_55_idx+"Enabled"), ",", "."));
-         imgprompt_122_Link = cgiGet( "PROMPT_1166_"+sGXsfl_55_idx+"Link");
+         imgprompt_1166_Link = cgiGet( "PROMPT_1166_"+sGXsfl_55_idx+"Link");
          // Values outside 0 to 9999 queue a bad-number message on the row's control, set AnyError,
          // move focus there and store 0, so processing can continue and the whole form reports its
          // errors together.
