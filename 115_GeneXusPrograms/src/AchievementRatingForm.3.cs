@@ -23,8 +23,8 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Handles the grid's Enter event in two passes. The first pass validates every row's
       /// absences and achievement values and stops at the first student with a value outside the
-      /// configured range. The second pass runs only if that check ends with AV63ok2 set to "S",
-      /// and recalculates and saves each row.
+      /// configured range. The second pass runs only if that check ends with AV63ok2 set to "S"
+      /// and no field was out of its range, and recalculates and saves each row.
       /// </summary>
       protected void ProcessGridEnter( )
       {
@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
             personFullName = StringUtil.Upper( cgiGet( edtPerNomCom_Internalname));
             personFullNameNull = false;
             // Absences must lie between 0 and 999 inclusive. An out-of-range entry adds a message,
-            // sets wbErr and is stored as 0, and the row is still processed.
+            // sets wbErr and is stored as 0, and the row is still checked; nothing is saved.
             if ( ( context.localUtil.CToN( cgiGet( edtavFallas_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtavFallas_Internalname), ",", ".") > Convert.ToDecimal( 999 )) )
             {
                GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "vFALLAS");
@@ -277,11 +277,12 @@ namespace GeneXus.Programs {
          }
          // Resets the row index for the save pass and for later grid handling.
          nGXsfl_49_fel_idx = 1;
-         // The save pass runs only when AV63ok2 is "S". Any out-of-range value leaves it at "N",
+         // The save pass runs only when AV63ok2 is "S" and no field was flagged with wbErr while
+         // the rows were read. Any out-of-range value leaves AV63ok2 at "N",
          // because the validation loops break right after setting it. If no row had a chosen
          // achievement, AV63ok2 is never assigned above and keeps whatever value it held before
          // this method ran.
-         if ( StringUtil.StrCmp(AV63ok2, "S") == 0 )
+         if ( ( StringUtil.StrCmp(AV63ok2, "S") == 0 ) && ! wbErr )
          {
             // Every row is read again from the posted form before saving, because after the first
             // pass the row fields hold only the last row read, and that pass may have stopped
