@@ -489,9 +489,9 @@ namespace GeneXus.Programs
          n175AluNomRes = false;
          /* Using cursor T000I25 */
          pr_default.execute(19, new Object[] {n173AluConRes, A173AluConRes});
-         // On a cursor hit the error is raised only for a nonzero code; a hit with code 0 passes,
-         // so an empty responsible field never reports a missing foreign key here.
-         if ( (pr_default.getStatus(19) != 101) )
+         // On a cursor miss the error is raised only for a nonzero code; a miss with code 0
+         // passes, so an empty responsible field never reports a missing foreign key here.
+         if ( (pr_default.getStatus(19) == 101) )
          {
             if ( 0 != A173AluConRes )
             {
@@ -499,14 +499,18 @@ namespace GeneXus.Programs
                AnyError = 1;
                GX_FocusControl = edtAluConRes_Internalname;
             }
+            A174AluCodRes = "";
+            A175AluNomRes = "";
          }
-         // The responsible code and name are copied from the cursor buffers after the status
-         // check, whether or not a row was found, so on a miss they hold whatever the buffers last
-         // contained.
-         A174AluCodRes = T000I25_A174AluCodRes[0];
-         n174AluCodRes = T000I25_n174AluCodRes[0];
-         A175AluNomRes = T000I25_A175AluNomRes[0];
-         n175AluNomRes = T000I25_n175AluNomRes[0];
+         else
+         {
+            // The responsible code and name are copied from the cursor buffers only when a row
+            // was found; on a miss they are cleared.
+            A174AluCodRes = T000I25_A174AluCodRes[0];
+            n174AluCodRes = T000I25_n174AluCodRes[0];
+            A175AluNomRes = T000I25_A175AluNomRes[0];
+            n175AluNomRes = T000I25_n175AluNomRes[0];
+         }
          pr_default.close(19);
          // A responsible person is required only when AV27SisTem005 is 1 and the code is 0; the
          // insert and update checks add the same message, and display and delete modes are never
