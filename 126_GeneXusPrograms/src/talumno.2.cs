@@ -729,10 +729,10 @@ namespace GeneXus.Programs {
                forbiddenHiddens.Add("AluPazSal", context.localUtil.Format( (decimal)(A215AluPazSal), "9"));
                forbiddenHiddens.Add("AluActDat", context.localUtil.Format(A219AluActDat, "99/99/99"));
                hsh = cgiGet( "hsh");
-               // The tamper check runs only when the submitted key differs from the key the page
-               // was rendered with, or when the mode is "INS". A postback that keeps the same key
-               // in a non-insert mode skips the hash comparison at this point.
-               if ( ( StringUtil.StrCmp(A125AluCodAlu, Z125AluCodAlu) != 0 ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
+               // The tamper check runs when the submitted key matches the key the page was
+               // rendered with, or when the mode is "INS". A postback that changes the key in a
+               // non-insert mode skips the hash comparison at this point.
+               if ( ( StringUtil.StrCmp(A125AluCodAlu, Z125AluCodAlu) == 0 ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
                {
                   // The hash is checked against the string form of forbiddenHiddens, so the
                   // entries must be added with the same names, order and formats used when the
