@@ -271,9 +271,9 @@ namespace GeneXus.Programs
          AddString( "\"") ;
          AddString( "]") ;
          // The reply always starts with the two amounts as quoted strings. The trailing ",101"
-         // marker is appended only when the cursor did find a row, for example
-         // [["1500","400"],101]. Without a row the reply is [["0","0"]].
-         if ( (pr_default.getStatus(5) != 101) )
+         // marker is appended only when the cursor found no row, for example
+         // [["0","0"],101]. With a row the reply is [["1500","400"]].
+         if ( (pr_default.getStatus(5) == 101) )
          {
             AddString( ",") ;
             AddString( "101") ;
@@ -300,8 +300,8 @@ namespace GeneXus.Programs
          AddString( "[[") ;
          AddString( "]") ;
          // This reply carries no values. Only the ",101" suffix varies, and it is written when the
-         // cursor returned a row.
-         if ( (pr_default.getStatus(6) != 101) )
+         // cursor returned no row.
+         if ( (pr_default.getStatus(6) == 101) )
          {
             AddString( ",") ;
             AddString( "101") ;
