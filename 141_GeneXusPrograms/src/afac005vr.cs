@@ -136,6 +136,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S111( )
       {
+         AV8SDTFacEle = new SdtSdtFacEle(context);
          /* Using cursor P01083 */
          pr_default.execute(1, new Object[] {AV28FacEleCod});
          // Only the first settings row is used, since the loop body ends in a break. Its values go
