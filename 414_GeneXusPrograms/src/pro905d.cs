@@ -430,11 +430,12 @@ namespace GeneXus.Programs {
 			pr_default.close(5);
 			dsDefault.SmartCacheProvider.SetUpdated("PerAPr") ;
 			// A status of 1 from the insert is turned into the GXM_noupdate message on the
-			// context. The loop that called this routine continues either way.
+			// context and sets returnInSub, so the run stops before the old code is deleted.
 			if ( (pr_default.getStatus(5) == 1) )
 			{
 				context.Gx_err = 1;
 				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+				returnInSub = true;
 			}
 			else
 			{

@@ -123,7 +123,9 @@ namespace GeneXus.Programs
 			// Stays 0 if the counter cursor returns no row, which selects the starting value of 1.
 			AV77GXLvl1 = 0;
 			/* Using cursor P012G2 */
-			pr_default.execute(0, new Object[] {AV9PerConPer, AV10PenCodPro, AV56PerAdmCon});
+			// Its second parameter is compared with RefAprCod, which holds the replaced approval
+			// code (SaveRefinanceRecord), so the approval code is bound to it.
+			pr_default.execute(0, new Object[] {AV9PerConPer, AV11PerAprCod, AV56PerAdmCon});
 			// The WHERE clause only admits RefCob rows whose RefConCob equals AV56PerAdmCon, so
 			// every row gives the same result: PerAdmCon + 1. With no rows the counter is set to 1
 			// below. Example: PerAdmCon 3 with matching history gives 4, and no history gives 1.
@@ -435,13 +437,14 @@ namespace GeneXus.Programs
 			pr_default.close(5);
 			// Same cache invalidation after the insert into PerAPr.
 			dsDefault.SmartCacheProvider.SetUpdated("PerAPr") ;
-			// A status of 1 from the insert is reported only through context.Gx_err and Gx_emsg.
-			// executePrivate does not read them, so the old record is still deleted and the
-			// installments are still archived.
+			// A status of 1 from the insert is reported through context.Gx_err and Gx_emsg and
+			// sets returnInSub, so executePrivate stops before the old record is deleted and the
+			// installments are archived.
 			if ( (pr_default.getStatus(5) == 1) )
 			{
 				context.Gx_err = 1;
 				Gx_emsg = context.GetMessage( "GXM_noupdate", "");
+				returnInSub = true;
 			}
 			else
 			{
@@ -1024,7 +1027,7 @@ namespace GeneXus.Programs
 				Object[] prmP012G2;
 				prmP012G2 = new Object[] {
 				new ParDef("AV9PerConPer",GXType.Int32,8,0) ,
-				new ParDef("AV10PenCodPro",GXType.NChar,6,0) ,
+				new ParDef("AV10PenCodPro",GXType.NChar,9,0) ,
 				new ParDef("AV56PerAdmCon",GXType.Int32,8,0)
 				};
 				Object[] prmP012G3;
