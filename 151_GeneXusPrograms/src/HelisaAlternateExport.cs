@@ -455,34 +455,39 @@ namespace GeneXus.Programs {
          pr_default.close(9);
          AV78DCrTipDCr = "ND";
          AV115tipoDoc = StringUtil.Trim( AV124HelisaND);
-         pr_default.execute(10, new Object[] {AV78DCrTipDCr, AV66fchIni1, AV67fchFin1});
-         while ( (pr_default.getStatus(10) != 101) )
+         // P011O13 reads the same notes as P011O12 and also their family code, which the
+         // condition below checks.
+         pr_default.execute(11, new Object[] {AV78DCrTipDCr, AV66fchIni1, AV67fchFin1});
+         while ( (pr_default.getStatus(11) != 101) )
          {
-            A856DCrTipDCr = P011O12_A856DCrTipDCr[0];
-            A857DCrFchRec = P011O12_A857DCrFchRec[0];
-            n857DCrFchRec = P011O12_n857DCrFchRec[0];
-            A864DcrSitPag = P011O12_A864DcrSitPag[0];
-            n864DcrSitPag = P011O12_n864DcrSitPag[0];
-            A122PerConPer = P011O12_A122PerConPer[0];
-            n122PerConPer = P011O12_n122PerConPer[0];
-            A855DCrNroDCr = P011O12_A855DCrNroDCr[0];
-            A862DCrVlrOtr = P011O12_A862DCrVlrOtr[0];
-            n862DCrVlrOtr = P011O12_n862DCrVlrOtr[0];
-            A861DCrVlrTCr = P011O12_A861DCrVlrTCr[0];
-            n861DCrVlrTCr = P011O12_n861DCrVlrTCr[0];
-            A860DCrVlrChe = P011O12_A860DCrVlrChe[0];
-            n860DCrVlrChe = P011O12_n860DCrVlrChe[0];
-            A859DCrVlrEfe = P011O12_A859DCrVlrEfe[0];
-            n859DCrVlrEfe = P011O12_n859DCrVlrEfe[0];
+            A856DCrTipDCr = P011O13_A856DCrTipDCr[0];
+            A857DCrFchRec = P011O13_A857DCrFchRec[0];
+            n857DCrFchRec = P011O13_n857DCrFchRec[0];
+            A864DcrSitPag = P011O13_A864DcrSitPag[0];
+            n864DcrSitPag = P011O13_n864DcrSitPag[0];
+            A870DcrCodFam = P011O13_A870DcrCodFam[0];
+            n870DcrCodFam = P011O13_n870DcrCodFam[0];
+            A122PerConPer = P011O13_A122PerConPer[0];
+            n122PerConPer = P011O13_n122PerConPer[0];
+            A855DCrNroDCr = P011O13_A855DCrNroDCr[0];
+            A862DCrVlrOtr = P011O13_A862DCrVlrOtr[0];
+            n862DCrVlrOtr = P011O13_n862DCrVlrOtr[0];
+            A861DCrVlrTCr = P011O13_A861DCrVlrTCr[0];
+            n861DCrVlrTCr = P011O13_n861DCrVlrTCr[0];
+            A860DCrVlrChe = P011O13_A860DCrVlrChe[0];
+            n860DCrVlrChe = P011O13_n860DCrVlrChe[0];
+            A859DCrVlrEfe = P011O13_A859DCrVlrEfe[0];
+            n859DCrVlrEfe = P011O13_n859DCrVlrEfe[0];
             A858DCrVlrTot = (decimal)(A859DCrVlrEfe+A860DCrVlrChe+A861DCrVlrTCr+A862DCrVlrOtr);
             AV68DCrNroDCr = A855DCrNroDCr;
             AV69DcrSitPag = A864DcrSitPag;
+            AV108DcrCodFam = A870DcrCodFam;
             AV72DCrFchRec = A857DCrFchRec;
             AV18total = (long)(A858DCrVlrTot);
             PadDocumentNumber ();
             if ( returnInSub )
             {
-               pr_default.close(10);
+               pr_default.close(11);
                this.cleanup();
                if (true) return;
             }
@@ -494,29 +499,29 @@ namespace GeneXus.Programs {
                LoadStudentAndPersonData ();
                if ( returnInSub )
                {
-                  pr_default.close(10);
+                  pr_default.close(11);
                   this.cleanup();
                   if (true) return;
                }
                LoadPaymentMethodData ();
                if ( returnInSub )
                {
-                  pr_default.close(10);
+                  pr_default.close(11);
                   this.cleanup();
                   if (true) return;
                }
                WritePaymentNoteEntries ();
                if ( returnInSub )
                {
-                  pr_default.close(10);
+                  pr_default.close(11);
                   this.cleanup();
                   if (true) return;
                }
                new pcep311(context ).execute(  AV68DCrNroDCr,  AV78DCrTipDCr) ;
             }
-            pr_default.readNext(10);
+            pr_default.readNext(11);
          }
-         pr_default.close(10);
+         pr_default.close(11);
          AV78DCrTipDCr = "NC";
          AV115tipoDoc = StringUtil.Trim( AV123HelisaAM);
          pr_default.execute(11, new Object[] {AV78DCrTipDCr, AV66fchIni1, AV67fchFin1});

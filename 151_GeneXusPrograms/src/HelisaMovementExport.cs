@@ -664,36 +664,41 @@ namespace GeneXus.Programs{
          // Debit-note section, which uses the same filters and writer as the credit notes.
          AV78DCrTipDCr = "ND";
          AV115tipoDoc = StringUtil.Trim( AV124HelisaND);
-         /* Using cursor P011J13 */
-         pr_default.execute(11, new Object[] {AV78DCrTipDCr, AV66fchIni1, AV67fchFin1});
-         while ( (pr_default.getStatus(11) != 101) )
+         /* Using cursor P011J14 */
+         // P011J14 reads the same notes as P011J13 and also their family code, which the
+         // condition below checks.
+         pr_default.execute(12, new Object[] {AV78DCrTipDCr, AV66fchIni1, AV67fchFin1});
+         while ( (pr_default.getStatus(12) != 101) )
          {
-            A856DCrTipDCr = P011J13_A856DCrTipDCr[0];
-            A857DCrFchRec = P011J13_A857DCrFchRec[0];
-            n857DCrFchRec = P011J13_n857DCrFchRec[0];
-            A864DcrSitPag = P011J13_A864DcrSitPag[0];
-            n864DcrSitPag = P011J13_n864DcrSitPag[0];
-            A122PerConPer = P011J13_A122PerConPer[0];
-            n122PerConPer = P011J13_n122PerConPer[0];
-            A855DCrNroDCr = P011J13_A855DCrNroDCr[0];
-            A862DCrVlrOtr = P011J13_A862DCrVlrOtr[0];
-            n862DCrVlrOtr = P011J13_n862DCrVlrOtr[0];
-            A861DCrVlrTCr = P011J13_A861DCrVlrTCr[0];
-            n861DCrVlrTCr = P011J13_n861DCrVlrTCr[0];
-            A860DCrVlrChe = P011J13_A860DCrVlrChe[0];
-            n860DCrVlrChe = P011J13_n860DCrVlrChe[0];
-            A859DCrVlrEfe = P011J13_A859DCrVlrEfe[0];
-            n859DCrVlrEfe = P011J13_n859DCrVlrEfe[0];
+            A856DCrTipDCr = P011J14_A856DCrTipDCr[0];
+            A857DCrFchRec = P011J14_A857DCrFchRec[0];
+            n857DCrFchRec = P011J14_n857DCrFchRec[0];
+            A864DcrSitPag = P011J14_A864DcrSitPag[0];
+            n864DcrSitPag = P011J14_n864DcrSitPag[0];
+            A870DcrCodFam = P011J14_A870DcrCodFam[0];
+            n870DcrCodFam = P011J14_n870DcrCodFam[0];
+            A122PerConPer = P011J14_A122PerConPer[0];
+            n122PerConPer = P011J14_n122PerConPer[0];
+            A855DCrNroDCr = P011J14_A855DCrNroDCr[0];
+            A862DCrVlrOtr = P011J14_A862DCrVlrOtr[0];
+            n862DCrVlrOtr = P011J14_n862DCrVlrOtr[0];
+            A861DCrVlrTCr = P011J14_A861DCrVlrTCr[0];
+            n861DCrVlrTCr = P011J14_n861DCrVlrTCr[0];
+            A860DCrVlrChe = P011J14_A860DCrVlrChe[0];
+            n860DCrVlrChe = P011J14_n860DCrVlrChe[0];
+            A859DCrVlrEfe = P011J14_A859DCrVlrEfe[0];
+            n859DCrVlrEfe = P011J14_n859DCrVlrEfe[0];
             A858DCrVlrTot = (decimal)(A859DCrVlrEfe+A860DCrVlrChe+A861DCrVlrTCr+A862DCrVlrOtr);
             AV68DCrNroDCr = A855DCrNroDCr;
             AV69DcrSitPag = A864DcrSitPag;
+            AV108DcrCodFam = A870DcrCodFam;
             AV72DCrFchRec = A857DCrFchRec;
             AV18total = (long)(A858DCrVlrTot);
             /* Execute user subroutine: 'PadNoteNumber' */
             PadNoteNumber ();
             if ( returnInSub )
             {
-               pr_default.close(11);
+               pr_default.close(12);
                this.cleanup();
                if (true) return;
             }
@@ -706,7 +711,7 @@ namespace GeneXus.Programs{
                LoadStudentData ();
                if ( returnInSub )
                {
-                  pr_default.close(11);
+                  pr_default.close(12);
                   this.cleanup();
                   if (true) return;
                }
@@ -714,7 +719,7 @@ namespace GeneXus.Programs{
                LoadPaymentMethod ();
                if ( returnInSub )
                {
-                  pr_default.close(11);
+                  pr_default.close(12);
                   this.cleanup();
                   if (true) return;
                }
@@ -722,15 +727,15 @@ namespace GeneXus.Programs{
                WriteNoteAccountLines ();
                if ( returnInSub )
                {
-                  pr_default.close(11);
+                  pr_default.close(12);
                   this.cleanup();
                   if (true) return;
                }
                new pcep311(context ).execute(  AV68DCrNroDCr,  AV78DCrTipDCr) ;
             }
-            pr_default.readNext(11);
+            pr_default.readNext(12);
          }
-         pr_default.close(11);
+         pr_default.close(12);
          // Amortization section. It reads NC notes again but keeps only DcrSitPag 999, exactly the
          // ones the credit-note section left out. Each NC note therefore lands in only one of the
          // two sections. Its lines carry the amortization document type.
