@@ -215,6 +215,7 @@ namespace GeneXus.Programs {
          AV45PerPaiNac = 0;
          AV51PerResFis = "";
          AV56PernomPai = "";
+         AV57PaiNomPai = "";
          // Only the first matching person row is used, because the loop breaks after one pass. The
          // fields reset above keep their defaults when nothing matches.
          pr_default.execute(3, new Object[] {AV64Perconper2});
