@@ -79,8 +79,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The call runs on a pool thread with a new instance. The values copied back are this
-		/// instance's, so the queued call cannot change them.
+		/// The call runs on a pool thread with a new instance. The values copied back are read
+		/// from that instance before the call is queued, so the queued call cannot change them.
 		/// </summary>
 		public void executeSubmit( ref long aP0_MovNroFac ,
                                  ref int aP1_MovNroRem ,
@@ -99,13 +99,13 @@ namespace GeneXus.Programs
 			objDispatchReceiptProcedure.AV7AlmConAlm = aP5_AlmConAlm;
 			objDispatchReceiptProcedure.context.SetSubmitInitialConfig(context);
 			objDispatchReceiptProcedure.initialize();
+			aP0_MovNroFac=objDispatchReceiptProcedure.AV2MovNroFac;
+			aP1_MovNroRem=objDispatchReceiptProcedure.AV3MovNroRem;
+			aP2_MovOrdCom=objDispatchReceiptProcedure.AV4MovOrdCom;
+			aP3_PrvCodPrv=objDispatchReceiptProcedure.AV5PrvCodPrv;
+			aP4_MovFchMov=objDispatchReceiptProcedure.AV6MovFchMov;
+			aP5_AlmConAlm=objDispatchReceiptProcedure.AV7AlmConAlm;
 			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(executePrivateCatch)),(Object)(objDispatchReceiptProcedure));
-			aP0_MovNroFac=this.AV2MovNroFac;
-			aP1_MovNroRem=this.AV3MovNroRem;
-			aP2_MovOrdCom=this.AV4MovOrdCom;
-			aP3_PrvCodPrv=this.AV5PrvCodPrv;
-			aP4_MovFchMov=this.AV6MovFchMov;
-			aP5_AlmConAlm=this.AV7AlmConAlm;
 		}
 
 		private void executePrivateCatch( object stateInfo )
