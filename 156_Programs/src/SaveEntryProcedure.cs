@@ -236,9 +236,16 @@ public class pro656 : GXProcedure {
 				AV8promedio = 0;
 				// Weighted average cost: (stock quantity × current average + received quantity ×
 				// unit price) / (stock quantity + received quantity). For example, 10 in stock at
-				// 5.00 plus 30 received at 7.00 gives (50 + 210) / 40 = 6.50. If both quantities
-				// are zero, decimal division throws DivideByZeroException.
-				AV8promedio = (decimal)(((A95AiaCanAct*A93AiaValPro)+(A4544TmpEntCan*A4545TmpEntPun))/ (decimal)(A95AiaCanAct+A4544TmpEntCan));
+				// 5.00 plus 30 received at 7.00 gives (50 + 210) / 40 = 6.50. If the quantities
+				// sum to zero, the current average is kept.
+				if ( A95AiaCanAct+A4544TmpEntCan != 0 )
+				{
+					AV8promedio = (decimal)(((A95AiaCanAct*A93AiaValPro)+(A4544TmpEntCan*A4545TmpEntPun))/ (decimal)(A95AiaCanAct+A4544TmpEntCan));
+				}
+				else
+				{
+					AV8promedio = A93AiaValPro;
+				}
 				A95AiaCanAct = (int)(A95AiaCanAct+A4544TmpEntCan);
 				n95AiaCanAct = false;
 				A93AiaValPro = AV8promedio;
