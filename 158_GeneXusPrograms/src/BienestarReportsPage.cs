@@ -1326,7 +1326,7 @@ namespace GeneXus.Programs {
          }
          pr_default.close(8);
          /* Using cursor H00WI11 */
-         pr_default.execute(9, new Object[] {AV20SiPerAct});
+         pr_default.execute(9, new Object[] {AV21PeaCodPea});
          while ( (pr_default.getStatus(9) != 101) )
          {
             A129PeaCodPea = H00WI11_A129PeaCodPea[0];
@@ -1344,7 +1344,7 @@ namespace GeneXus.Programs {
          pr_default.close(9);
          cmbavGrupo.removeAllItems();
          /* Using cursor H00WI12 */
-         pr_default.execute(10, new Object[] {AV20SiPerAct});
+         pr_default.execute(10, new Object[] {AV21PeaCodPea});
          while ( (pr_default.getStatus(10) != 101) )
          {
             A129PeaCodPea = H00WI12_A129PeaCodPea[0];
