@@ -664,7 +664,7 @@ namespace GeneXus.Programs {
           Object[] prmP00O03;
           prmP00O03 = new Object[] {
           new ParDef("@AV8wkrst",GXType.NChar,10,0) ,
-          new ParDef("@AV9usucod",GXType.NChar,20,0)
+          new ParDef("@AV9usucod",GXType.NChar,10,0)
           };
           Object[] prmP00O04;
           prmP00O04 = new Object[] {
