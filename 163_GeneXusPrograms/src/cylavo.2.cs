@@ -1244,6 +1244,13 @@ namespace GeneXus.Programs {
                                                                         new paut000(context ).execute( ref  AV14UsuCod, ref  GXt_char1, ref  AV43Ok) ;
                                                                         AssignAttri("", false, "AV14UsuCod", AV14UsuCod);
                                                                         AssignAttri("", false, "AV43Ok", AV43Ok);
+                                                                        if ( StringUtil.StrCmp(AV43Ok, "S") == 0 )
+                                                                        {
+                                                                           GXEncryptionTmp = "arvlr025.aspx"+UrlEncode(StringUtil.RTrim(AV14UsuCod)) + "," + UrlEncode("" +AV8EsGConPro) + "," + UrlEncode(StringUtil.RTrim(AV7EsGCodGru)) + "," + UrlEncode("" +AV12PeACodPeA) + "," + UrlEncode(StringUtil.RTrim(AV17EsGPerNom)) + "," + UrlEncode(StringUtil.RTrim(AV15EsGNomPro)) + "," + UrlEncode("" +1) + "," + UrlEncode("" +1);
+                                                                           GXKey = Crypto.GetSiteKey( );
+                                                                           CallWebObject(formatLink("arvlr025.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6), GXKey));
+                                                                           context.wjLocDisableFrm = 2;
+                                                                        }
                                                                      }
                                                                      else
                                                                      {
