@@ -107,12 +107,12 @@ namespace GeneXus.Programs {
          objpbop036.context.SetSubmitInitialConfig(context);
          objpbop036.initialize();
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpbop036);
-         aP0_Usucod=this.AV58Usucod;
-         aP1_Pc=this.AV59Pc;
-         aP2_EsGCodGru=this.AV13EsGCodGru;
-         aP3_PeaCodPea=this.AV14PeaCodPea;
-         aP4_periodo=this.AV15periodo;
-         aP5_adicional=this.AV100adicional;
+         aP0_Usucod=objpbop036.AV58Usucod;
+         aP1_Pc=objpbop036.AV59Pc;
+         aP2_EsGCodGru=objpbop036.AV13EsGCodGru;
+         aP3_PeaCodPea=objpbop036.AV14PeaCodPea;
+         aP4_periodo=objpbop036.AV15periodo;
+         aP5_adicional=objpbop036.AV100adicional;
       }
 
       /// <summary>
