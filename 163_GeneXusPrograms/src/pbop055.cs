@@ -1693,15 +1693,15 @@ namespace GeneXus.Programs {
 				// Worked example: a row inserted with CampoR70 4.0 and CampoR75 1 meets a subject
 				// whose AV78Nota1[0] is 3.0. That gives (4.0 + 3.0) / 2 = 3.5, and CampoR75
 				// becomes 2. CampoR71 to CampoR74 follow the same rule with grades 2 to 5.
-				A3997CampoR70 = (A3997CampoR70+AV78Nota1[0])/ (decimal)((AV211Campor75+1));
+				A3997CampoR70 = (A3997CampoR70*AV211Campor75+AV78Nota1[0])/ (decimal)((AV211Campor75+1));
 				n3997CampoR70 = false;
-				A3998CampoR71 = (A3998CampoR71+AV78Nota1[1])/ (decimal)((AV211Campor75+1));
+				A3998CampoR71 = (A3998CampoR71*AV211Campor75+AV78Nota1[1])/ (decimal)((AV211Campor75+1));
 				n3998CampoR71 = false;
-				A3999CampoR72 = (A3999CampoR72+AV78Nota1[2])/ (decimal)((AV211Campor75+1));
+				A3999CampoR72 = (A3999CampoR72*AV211Campor75+AV78Nota1[2])/ (decimal)((AV211Campor75+1));
 				n3999CampoR72 = false;
-				A4000CampoR73 = (A4000CampoR73+AV78Nota1[3])/ (decimal)((AV211Campor75+1));
+				A4000CampoR73 = (A4000CampoR73*AV211Campor75+AV78Nota1[3])/ (decimal)((AV211Campor75+1));
 				n4000CampoR73 = false;
-				A4001CampoR74 = (A4001CampoR74+AV78Nota1[4])/ (decimal)((AV211Campor75+1));
+				A4001CampoR74 = (A4001CampoR74*AV211Campor75+AV78Nota1[4])/ (decimal)((AV211Campor75+1));
 				n4001CampoR74 = false;
 				A3948Campo89 = (decimal)(AV12ArACodAre);
 				n3948Campo89 = false;
