@@ -136,6 +136,14 @@ namespace GeneXus.Programs {
          }
          AV43HorText = AV41THor1 + ":" + AV42TMin1;
          AssignAttri(sPrefix, false, "AV43HorText", AV43HorText);
+         /* Using cursor H015D8 */
+         pr_default.execute(6, new Object[] {AV18AluSedAlu});
+         if ( (pr_default.getStatus(6) != 101) )
+         {
+            AV37RegEduAdu = H015D8_A3839RegEduAdu[0];
+            AssignAttri(sPrefix, false, "AV37RegEduAdu", StringUtil.Str( (decimal)(AV37RegEduAdu), 1, 0));
+         }
+         pr_default.close(6);
          AV19x = 1;
          // Lists AV36SisTem001 consecutive days, starting from AV21fechaP. Each day goes into the
          // date slot for its weekday (1 = Sunday to 7 = Saturday). If the count is 8 or more, a
@@ -206,9 +214,7 @@ namespace GeneXus.Programs {
                AV31fechaP7 = AV21fechaP;
                AssignAttri(sPrefix, false, "AV31fechaP7", context.localUtil.Format(AV31fechaP7, "99/99/9999"));
             }
-            // AV37RegEduAdu is read from cursor H015D8 further down in this method. So within this
-            // loop it holds whatever value it had before the method ran, not the value from that
-            // query.
+            // AV37RegEduAdu is read from cursor H015D8 for the student's site before this loop.
             if ( AV37RegEduAdu == 1 )
             {
                /* Execute user subroutine: 'HORARIOSOCUPADOS' */
