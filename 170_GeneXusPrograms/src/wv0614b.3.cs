@@ -34,19 +34,20 @@ namespace GeneXus.Programs {
          AssignAttri(sPrefix, false, "AV29fechaP6", context.localUtil.Format(AV29fechaP6, "99/99/9999"));
          AV31fechaP7 = DateTime.MinValue;
          AssignAttri(sPrefix, false, "AV31fechaP7", context.localUtil.Format(AV31fechaP7, "99/99/9999"));
-         /* Using cursor H015D13 */
-         pr_default.execute(11, new Object[] {AV10RegConReg});
+         /* Using cursor H015D8 */
+         pr_default.execute(6, new Object[] {AV10RegConReg});
          // Only the first row is used: the loop breaks after one pass. If the cursor returns no
          // row, AV37RegEduAdu keeps whatever value it already had.
-         while ( (pr_default.getStatus(11) != 101) )
+         while ( (pr_default.getStatus(6) != 101) )
          {
-            A109RegConReg = H015D13_A109RegConReg[0];
+            A109RegConReg = H015D8_A109RegConReg[0];
+            A3839RegEduAdu = H015D8_A3839RegEduAdu[0];
             AV37RegEduAdu = A3839RegEduAdu;
             AssignAttri(sPrefix, false, "AV37RegEduAdu", StringUtil.Str( (decimal)(AV37RegEduAdu), 1, 0));
             /* Exit For each command. Update data (if necessary), close cursors & exit. */
             if (true) break;
          }
-         pr_default.close(11);
+         pr_default.close(6);
          AV15fechaT = DateTimeUtil.ServerNow( context, pr_default);
          // When AV45horan is 24 or more, today is skipped. The list starts at midnight of
          // tomorrow, and AV15fechaT becomes that midnight rather than the current time.
