@@ -299,8 +299,9 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T00IW12_A5275AdmConse[0] == A5275AdmConse ) )
+            if ( (pr_default.getStatus(10) != 101) && ( T00IW12_A5275AdmConse[0] > A5275AdmConse ) )
             {
+               A5275AdmConse = T00IW12_A5275AdmConse[0];
                RcdFound634 = 1;
             }
          }
@@ -323,8 +324,9 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T00IW13_A5275AdmConse[0] == A5275AdmConse ) )
+            if ( (pr_default.getStatus(11) != 101) && ( T00IW13_A5275AdmConse[0] < A5275AdmConse ) )
             {
+               A5275AdmConse = T00IW13_A5275AdmConse[0];
                RcdFound634 = 1;
             }
          }
