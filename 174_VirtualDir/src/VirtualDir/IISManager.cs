@@ -515,12 +515,13 @@ namespace VirtualDir
 					}
 					catch
 					{
+						throw;
 
 					}
 				}
 				vDirEntry.Invoke("AppCreate", new object[] { true });
 				vDirEntry.CommitChanges();
-				// objVDir is null if the ruby child Add threw, so this call would then fail.
+				// objVDir is set here, since a failure while adding the ruby child propagates before any commit.
 				if (mode == "ruby")
 				{
 					objVDir.Invoke("AppCreate", new object[] { true });
