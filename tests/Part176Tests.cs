@@ -50,9 +50,9 @@ public class Part176Tests
 		// The new applicant: person 201 from the counter, a student guarded by person 80.
 		Assert.Equal("ROJAS DIAZ ANA|1001|1", Row("SELECT RTRIM([PerNomCom]) || '|' || RTRIM([PerNumDoc]) || '|' || [PerTipAlu] FROM [Person] WHERE [PerConPer] = 201"));
 		Assert.Equal("201|80|1|4", Row("SELECT [PerConPer] || '|' || [AluConRes] || '|' || [AluSedAlu] || '|' || [AluEstIni] FROM [Alumno] WHERE [AluCodAlu] = '1001'"));
-		// The student already there gets the site and guardian (carried from the applicant before)
-		// and the person's address is refreshed; no second student row.
-		Assert.Equal("1|80|1", Row("SELECT [AluSedAlu] || '|' || [AluConRes] || '|' || (SELECT COUNT(*) FROM [Alumno] WHERE [PerConPer] = 60) FROM [Alumno] WHERE [AluCodAlu] = '1002'"));
+		// The student already there gets the site and guardian (the quote's payer: no guardian
+		// document) and the person's address is refreshed; no second student row.
+		Assert.Equal("1|50|1", Row("SELECT [AluSedAlu] || '|' || [AluConRes] || '|' || (SELECT COUNT(*) FROM [Alumno] WHERE [PerConPer] = 60) FROM [Alumno] WHERE [AluCodAlu] = '1002'"));
 		Assert.Equal("NUEVA 2", Row("SELECT RTRIM([PerDirecc]) FROM [Person] WHERE [PerConPer] = 60"));
 		Assert.Equal("101:2:201|102:1:60", Row("SELECT group_concat([CotAdmCon] || ':' || [CotConCot] || ':' || [CotConPer], '|') FROM (SELECT * FROM [CotApro] ORDER BY [CotAdmCon])"));
 		Assert.Equal("101:1", Row("SELECT group_concat([AdmConse] || ':' || [AdmConCot], '|') FROM [AdmisioL]"));

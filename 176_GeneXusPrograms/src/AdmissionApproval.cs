@@ -109,8 +109,8 @@ namespace GeneXus.Programs
 				A6088AdmConCor = P00XY2_A6088AdmConCor[0];
 				n6088AdmConCor = P00XY2_n6088AdmConCor[0];
 				// AV32PerConPerAcu starts as the period's AdmPerPer. A guardian match replaces it
-				// with the guardian's person key. It is not reset between applicants, so an
-				// applicant without a guardian match keeps the value left by the applicant before.
+				// with the guardian's person key. Each applicant starts again from AdmPerPer, so an
+				// applicant without a guardian match gets the period's value.
 				AV32PerConPerAcu = A5736AdmPerPer;
 				AV96AdmPerPac = A5732AdmPerPac;
 				AV100AdmPerCuo = A5741AdmPerCuo;
@@ -299,6 +299,7 @@ namespace GeneXus.Programs
 			// The guardian lookup runs only when a guardian document was given. The matching
 			// person's key becomes the student's guardian link (AluConRes). If several persons
 			// match, the last one read wins.
+			AV32PerConPerAcu = A5736AdmPerPer;
 			if ( StringUtil.StrCmp(AV17AdmResDoc, "") != 0 )
 			{
 				AV28ExisteAcu = "N";
@@ -657,9 +658,9 @@ namespace GeneXus.Programs
 			while ( AV106x1 <= AV98PacMesCie )
 			{
 				AV106x1 = (short)(AV106x1+1);
-				// Days 30 and 31 are clamped to the target month so that short months still get a
-				// real day. Days below 30 are used as they are for every month.
-				if ( AV104diames >= 30 )
+				// Days 30 and 31, and day 29 in February, are clamped to the target month so that
+				// short months still get a real day. Other days are used as they are.
+				if ( ( AV104diames >= 30 ) || ( ( AV104diames == 29 ) && ( AV102MesHoy == 2 ) ) )
 				{
 					SetMonthEndDay( );
 					if ( returnInSub )

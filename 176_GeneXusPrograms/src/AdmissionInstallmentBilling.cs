@@ -1461,9 +1461,9 @@ namespace GeneXus.Programs
          while ( AV99x1 <= AV95PacMesCie )
          {
             AV99x1 = (short)(AV99x1+1);
-            // Days 30 and 31 are clamped to the length of the target month. Days 1 to 29 are used
-            // unchanged in every month.
-            if ( AV98diames >= 30 )
+            // Days 30 and 31, and day 29 in February, are clamped to the length of the target
+            // month. Other days are used unchanged.
+            if ( ( AV98diames >= 30 ) || ( ( AV98diames == 29 ) && ( AV96MesHoy == 2 ) ) )
             {
                SetEndOfMonthDueDay ();
                if (returnInSub) return;

@@ -317,6 +317,7 @@ namespace GeneXus.Programs {
 		protected void S111( )
 		{
 			/* 'EXISTEACUDIENTE' Routine */
+			AV32PerConPerAcu = A5736AdmPerPer;
 			if ( StringUtil.StrCmp(AV17AdmResDoc, "") != 0 )
 			{
 				AV28ExisteAcu = "N";
@@ -329,8 +330,7 @@ namespace GeneXus.Programs {
 					A226PerTipDoc = P00XW7_A226PerTipDoc[0];
 					n226PerTipDoc = P00XW7_n226PerTipDoc[0];
 					// If several people share the document, the last row read wins. If none
-					// matches, AV32PerConPerAcu keeps its previous value, which may be the
-					// previous applicant's guardian.
+					// matches, AV32PerConPerAcu keeps the quote's AdmPerPer set above.
 					AV32PerConPerAcu = A122PerConPer;
 					AV28ExisteAcu = "S";
 					pr_default.readNext(5);
@@ -507,7 +507,7 @@ namespace GeneXus.Programs {
 				A5402AluSedAlu = AV18AdmSede;
 				n5402AluSedAlu = false;
 				// Links the student to the guardian found above. Without a guardian match, it gets
-				// the carried-over AV32PerConPerAcu.
+				// the quote's AdmPerPer.
 				A173AluConRes = AV32PerConPerAcu;
 				n173AluConRes = false;
 				pr_default.execute(10, new Object[] {A125AluCodAlu, A122PerConPer, n149AluTipAlu, A149AluTipAlu, n150AluEstIni, A150AluEstIni, n153AluFecIng, A153AluFecIng, n164AluNroMat, A164AluNroMat, n173AluConRes, A173AluConRes, n5373AluEmpAlu, A5373AluEmpAlu, n5402AluSedAlu, A5402AluSedAlu});
@@ -770,9 +770,9 @@ namespace GeneXus.Programs {
 			while ( AV106x1 <= AV98PacMesCie )
 			{
 				AV106x1 = (short)(AV106x1+1);
-				// Only days 30 and 31 are adjusted to fit the target month. Earlier days are
-				// copied as they are.
-				if ( AV104diames >= 30 )
+				// Days 30 and 31, and day 29 in February, are adjusted to fit the target month.
+				// Earlier days are copied as they are.
+				if ( ( AV104diames >= 30 ) || ( ( AV104diames == 29 ) && ( AV102MesHoy == 2 ) ) )
 				{
 					/* Execute user subroutine: 'CALCULARBISIESTO' */
 					S141 ();

@@ -59,9 +59,9 @@ public partial class fin015 : GXDataArea, IRequiresSessionState
 			{
 				AV127x = (short)(AV127x+1);
 				AssignAttri("", false, "AV127x", StringUtil.LTrimStr( (decimal)(AV127x), 4, 0));
-				// Only billing days of 30 or more need clamping, because every month has at least
-				// 28 days and only February is shorter than 30. Days below 30 are used unchanged.
-				if ( AV126diames >= 30 )
+				// Billing days of 30 or more, and day 29 in February, need clamping, because every
+				// month has at least 28 days. Other days are used unchanged.
+				if ( ( AV126diames >= 30 ) || ( ( AV126diames == 29 ) && ( AV124MesHoy == 2 ) ) )
 				{
 					ClampDayOfMonth ();
 					if ( returnInSub )
