@@ -320,13 +320,13 @@ public class adp005b : GXProcedure
          // Gross-up runs only when the plan names a discount type and that type yields a positive
          // percentage. A type without a row, or with percentage 0, leaves the instalment amount
          // unchanged.
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             // Gross-up from net to full amount: the net instalment is divided by the share left
             // after the discount. With 90000 at 10 %, 90000 / 90 * 100 gives 100000. The
-            // percentage must stay below 100. At exactly 100 the divisor is zero and the decimal
-            // division throws DivideByZeroException. Above 100 the divisor is negative, and so is
+            // percentage must stay below 100. At exactly 100 the divisor would be zero, so the
+            // condition above skips this branch. Above 100 the divisor is negative, and so is
             // the gross amount.
             AV118ValorP = (decimal)(AV41cuota1/ (100-AV110TipPorDes)*100);
             // This step, the rounding to 0 places and the multiplication by 100 together round the
@@ -423,7 +423,7 @@ public class adp005b : GXProcedure
          // Reset in every block, so a discount computed for an earlier instalment cannot carry
          // into this row when no gross-up runs.
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV11Cuota2/ (100-AV110TipPorDes)*100);
@@ -486,7 +486,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV134cuota3P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV12Cuota3/ (100-AV110TipPorDes)*100);
@@ -549,7 +549,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV133cuota4P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV13Cuota4/ (100-AV110TipPorDes)*100);
@@ -612,7 +612,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV132cuota5P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV14Cuota5/ (100-AV110TipPorDes)*100);
@@ -675,7 +675,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV131cuota6P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV25Cuota6/ (100-AV110TipPorDes)*100);
@@ -738,7 +738,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV130cuota7P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV26Cuota7/ (100-AV110TipPorDes)*100);
@@ -801,7 +801,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV129cuota8P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV27Cuota8/ (100-AV110TipPorDes)*100);
@@ -864,7 +864,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV128cuota9P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV28Cuota9/ (100-AV110TipPorDes)*100);
@@ -927,7 +927,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV127cuota10P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV29Cuota10/ (100-AV110TipPorDes)*100);
@@ -990,7 +990,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV126cuota11P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV30Cuota11/ (100-AV110TipPorDes)*100);
@@ -1053,7 +1053,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV125cuota12P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV31Cuota12/ (100-AV110TipPorDes)*100);
@@ -1116,7 +1116,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV124cuota13P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV61Cuota13/ (100-AV110TipPorDes)*100);
@@ -1179,7 +1179,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV123cuota14P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV62Cuota14/ (100-AV110TipPorDes)*100);
@@ -1242,7 +1242,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV122cuota15P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV63Cuota15/ (100-AV110TipPorDes)*100);
@@ -1305,7 +1305,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV121cuota16P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV83Cuota16/ (100-AV110TipPorDes)*100);
@@ -1368,7 +1368,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV120cuota17P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV85Cuota17/ (100-AV110TipPorDes)*100);
@@ -1431,7 +1431,7 @@ public class adp005b : GXProcedure
          AV24CobAnoCob = (short)(DateTimeUtil.Year( AV22CobFchVen));
          AV119cuota18P = 0;
          AV116CobValDes = 0;
-         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) )
+         if ( ( AV108AdmPerDes > 0 ) && ( AV110TipPorDes > Convert.ToDecimal( 0 ) ) && ( AV110TipPorDes != Convert.ToDecimal( 100 ) ) )
          {
             AV118ValorP = 0;
             AV118ValorP = (decimal)(AV87Cuota18/ (100-AV110TipPorDes)*100);

@@ -656,7 +656,7 @@ public class pro906d : GXProcedure
          // Gross-up only applies when TipoD is 1 and VDescuento is above zero, because
          // AV21TipPorDes is set from VDescuento only for TipoD 1 and to 0 otherwise. In every
          // other case the instalment is charged at its net value with a zero discount.
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             // Grosses the net instalment up by the discount percentage and rounds the charged
@@ -665,7 +665,7 @@ public class pro906d : GXProcedure
             // divided by 100 is still 588.235…, rounded to 588, so the charged value is 58800 and
             // the discount is 8800. Because of the rounding, charge minus discount always equals
             // the net cuota, but the discount is not exactly pct% of the charge (15% of 58800 is
-            // 8820). A percentage of exactly 100 divides by zero.
+            // 8820). A percentage of exactly 100 would divide by zero and skips this branch.
             AV18ValorP = AV9cuota0/ (decimal)(100-AV21TipPorDes)*100;
             AV18ValorP = AV18ValorP/ (decimal)(100);
             AV18ValorP = NumberUtil.Round( AV18ValorP, 0);
@@ -698,7 +698,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV137cuota36P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV98cuota36/ (decimal)(100-AV21TipPorDes)*100;
@@ -731,7 +731,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV136cuota35P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV97cuota35/ (decimal)(100-AV21TipPorDes)*100;
@@ -762,7 +762,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV135cuota34P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV96cuota34/ (decimal)(100-AV21TipPorDes)*100;
@@ -793,7 +793,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV134cuota33P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV95cuota33/ (decimal)(100-AV21TipPorDes)*100;
@@ -824,7 +824,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV133cuota32P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV94cuota32/ (decimal)(100-AV21TipPorDes)*100;
@@ -855,7 +855,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV132cuota31P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV93cuota31/ (decimal)(100-AV21TipPorDes)*100;
@@ -886,7 +886,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV131cuota30P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV92cuota30/ (decimal)(100-AV21TipPorDes)*100;
@@ -917,7 +917,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV130cuota29P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV91cuota29/ (decimal)(100-AV21TipPorDes)*100;
@@ -948,7 +948,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV129cuota28P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV90cuota28/ (decimal)(100-AV21TipPorDes)*100;
@@ -979,7 +979,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV128cuota27P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV89cuota27/ (decimal)(100-AV21TipPorDes)*100;
@@ -1010,7 +1010,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV127cuota26P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV88cuota26/ (decimal)(100-AV21TipPorDes)*100;
@@ -1041,7 +1041,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV126cuota25P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV87Cuota25/ (decimal)(100-AV21TipPorDes)*100;
@@ -1072,7 +1072,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV125cuota24P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV86Cuota24/ (decimal)(100-AV21TipPorDes)*100;
@@ -1103,7 +1103,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV124cuota23P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV85Cuota23/ (decimal)(100-AV21TipPorDes)*100;
@@ -1134,7 +1134,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV123cuota22P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV84Cuota22/ (decimal)(100-AV21TipPorDes)*100;
@@ -1165,7 +1165,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV122cuota21P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV83Cuota21/ (decimal)(100-AV21TipPorDes)*100;
@@ -1196,7 +1196,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV121cuota20P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV82Cuota20/ (decimal)(100-AV21TipPorDes)*100;
@@ -1227,7 +1227,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV120cuota19P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV81cuota19/ (decimal)(100-AV21TipPorDes)*100;
@@ -1258,7 +1258,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV119cuota18P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV80cuota18/ (decimal)(100-AV21TipPorDes)*100;
@@ -1289,7 +1289,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV118cuota17P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV79cuota17/ (decimal)(100-AV21TipPorDes)*100;
@@ -1320,7 +1320,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV117cuota16P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV78cuota16/ (decimal)(100-AV21TipPorDes)*100;
@@ -1351,7 +1351,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV116cuota15P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV77cuota15/ (decimal)(100-AV21TipPorDes)*100;
@@ -1382,7 +1382,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV115cuota14P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV76cuota14/ (decimal)(100-AV21TipPorDes)*100;
@@ -1413,7 +1413,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV114cuota13P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV75cuota13/ (decimal)(100-AV21TipPorDes)*100;
@@ -1444,7 +1444,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV113cuota12P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV74cuota12/ (decimal)(100-AV21TipPorDes)*100;
@@ -1475,7 +1475,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV112cuota11P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV73cuota11/ (decimal)(100-AV21TipPorDes)*100;
@@ -1506,7 +1506,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV111cuota10P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV72cuota10/ (decimal)(100-AV21TipPorDes)*100;
@@ -1537,7 +1537,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV110cuota9P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV71cuota9/ (decimal)(100-AV21TipPorDes)*100;
@@ -1568,7 +1568,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV109cuota8P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV70cuota8/ (decimal)(100-AV21TipPorDes)*100;
@@ -1599,7 +1599,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV108cuota7P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV69Cuota7/ (decimal)(100-AV21TipPorDes)*100;
@@ -1630,7 +1630,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV107cuota6P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV68Cuota6/ (decimal)(100-AV21TipPorDes)*100;
@@ -1661,7 +1661,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV106cuota5P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV67Cuota5/ (decimal)(100-AV21TipPorDes)*100;
@@ -1692,7 +1692,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV105cuota4P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV66Cuota4/ (decimal)(100-AV21TipPorDes)*100;
@@ -1723,7 +1723,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV102cuota3P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV65Cuota3/ (decimal)(100-AV21TipPorDes)*100;
@@ -1754,7 +1754,7 @@ public class pro906d : GXProcedure
          AV13CobAnoCob = (short)(DateTimeUtil.Year( AV16CobFchVen));
          AV101cuota2P = 0;
          AV15CobValDes = 0;
-         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) )
+         if ( (AV20TipoD > 0) && ( AV21TipPorDes > Convert.ToDecimal( 0 )) && ( AV21TipPorDes != Convert.ToDecimal( 100 )) )
          {
             AV18ValorP = 0;
             AV18ValorP = AV64Cuota2/ (decimal)(100-AV21TipPorDes)*100;

@@ -916,7 +916,7 @@ namespace GeneXus.Programs {
             // A grossed-up amount needs both a positive TipoD and a positive percentage. Only
             // TipoD 1 sets a percentage, so for any other positive TipoD the amounts are posted as
             // passed with a zero discount, and instalment 1 then carries the whole of VParcial.
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                // Same gross-up as the numbered instalments. For example, 45000 at 10% gives 45000
@@ -962,14 +962,14 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV142cuota36P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                // Grosses the net instalment up so that the discount percentage taken off the gross
                // gives back the net. The gross is rounded to the nearest hundred. For example,
                // 10000 at 15% gives 10000 / 85 * 100 = 11764.70..., divided by 100 = 117.647,
-               // rounded to 118, so the gross is 11800 and the discount is 1800. The percentage
-               // must stay below 100, or the divisor is zero or negative.
+               // rounded to 118, so the gross is 11800 and the discount is 1800. At 100 the divisor
+               // would be zero, so the condition above skips this branch.
                AV19ValorP = (decimal)(AV102cuota36/ (decimal)((100-AV22TipPorDes))*100);
                AV19ValorP = (decimal)(AV19ValorP/ (decimal)(100));
                AV19ValorP = NumberUtil.Round( AV19ValorP, 0);
@@ -1008,7 +1008,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV141cuota35P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV101cuota35/ (decimal)((100-AV22TipPorDes))*100);
@@ -1047,7 +1047,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV140cuota34P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV100cuota34/ (decimal)((100-AV22TipPorDes))*100);
@@ -1086,7 +1086,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV139cuota33P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV99cuota33/ (decimal)((100-AV22TipPorDes))*100);
@@ -1125,7 +1125,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV138cuota32P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV98cuota32/ (decimal)((100-AV22TipPorDes))*100);
@@ -1164,7 +1164,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV137cuota31P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV97cuota31/ (decimal)((100-AV22TipPorDes))*100);
@@ -1203,7 +1203,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV136cuota30P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV96cuota30/ (decimal)((100-AV22TipPorDes))*100);
@@ -1242,7 +1242,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV135cuota29P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV95cuota29/ (decimal)((100-AV22TipPorDes))*100);
@@ -1281,7 +1281,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV134cuota28P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV94cuota28/ (decimal)((100-AV22TipPorDes))*100);
@@ -1320,7 +1320,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV133cuota27P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV93cuota27/ (decimal)((100-AV22TipPorDes))*100);
@@ -1359,7 +1359,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV132cuota26P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV92cuota26/ (decimal)((100-AV22TipPorDes))*100);
@@ -1398,7 +1398,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV131cuota25P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV91Cuota25/ (decimal)((100-AV22TipPorDes))*100);
@@ -1437,7 +1437,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV130cuota24P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV90Cuota24/ (decimal)((100-AV22TipPorDes))*100);
@@ -1476,7 +1476,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV129cuota23P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV89Cuota23/ (decimal)((100-AV22TipPorDes))*100);
@@ -1515,7 +1515,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV128cuota22P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV88Cuota22/ (decimal)((100-AV22TipPorDes))*100);
@@ -1554,7 +1554,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV127cuota21P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV87Cuota21/ (decimal)((100-AV22TipPorDes))*100);
@@ -1593,7 +1593,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV126cuota20P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV86Cuota20/ (decimal)((100-AV22TipPorDes))*100);
@@ -1632,7 +1632,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV125cuota19P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV85cuota19/ (decimal)((100-AV22TipPorDes))*100);
@@ -1671,7 +1671,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV124cuota18P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV84cuota18/ (decimal)((100-AV22TipPorDes))*100);
@@ -1710,7 +1710,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV123cuota17P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV83cuota17/ (decimal)((100-AV22TipPorDes))*100);
@@ -1749,7 +1749,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV122cuota16P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV82cuota16/ (decimal)((100-AV22TipPorDes))*100);
@@ -1788,7 +1788,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV121cuota15P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV81cuota15/ (decimal)((100-AV22TipPorDes))*100);
@@ -1827,7 +1827,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV120cuota14P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV80cuota14/ (decimal)((100-AV22TipPorDes))*100);
@@ -1866,7 +1866,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV119cuota13P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV79cuota13/ (decimal)((100-AV22TipPorDes))*100);
@@ -1905,7 +1905,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV118cuota12P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV78cuota12/ (decimal)((100-AV22TipPorDes))*100);
@@ -1944,7 +1944,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV117cuota11P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV77cuota11/ (decimal)((100-AV22TipPorDes))*100);
@@ -1983,7 +1983,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV116cuota10P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV76cuota10/ (decimal)((100-AV22TipPorDes))*100);
@@ -2022,7 +2022,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV115cuota9P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV75cuota9/ (decimal)((100-AV22TipPorDes))*100);
@@ -2061,7 +2061,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV114cuota8P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV74cuota8/ (decimal)((100-AV22TipPorDes))*100);
@@ -2100,7 +2100,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV113cuota7P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV73Cuota7/ (decimal)((100-AV22TipPorDes))*100);
@@ -2139,7 +2139,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV112cuota6P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV72Cuota6/ (decimal)((100-AV22TipPorDes))*100);
@@ -2178,7 +2178,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV111cuota5P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV71Cuota5/ (decimal)((100-AV22TipPorDes))*100);
@@ -2217,7 +2217,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV109cuota4P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV70Cuota4/ (decimal)((100-AV22TipPorDes))*100);
@@ -2256,7 +2256,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV106cuota3P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV69Cuota3/ (decimal)((100-AV22TipPorDes))*100);
@@ -2296,7 +2296,7 @@ namespace GeneXus.Programs {
             AV14CobAnoCob = (short)(DateTimeUtil.Year( AV17CobFchVen));
             AV105cuota2P = 0;
             AV16CobValDes = 0;
-            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) )
+            if ( AV21TipoD > 0 && AV22TipPorDes > Convert.ToDecimal(0) && AV22TipPorDes != Convert.ToDecimal(100) )
             {
                AV19ValorP = 0;
                AV19ValorP = (decimal)(AV68Cuota2/ (decimal)((100-AV22TipPorDes))*100);
