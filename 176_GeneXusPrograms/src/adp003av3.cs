@@ -185,6 +185,7 @@ namespace GeneXus.Programs {
 				A5524AdmResFin = P00XW3_A5524AdmResFin[0];
 				n5524AdmResFin = P00XW3_n5524AdmResFin[0];
 				A5275AdmConse = P00XW3_A5275AdmConse[0];
+				AV11AdmConse = A5275AdmConse;
 				// Applicant fields are copied to AV variables because S111's own cursors overwrite
 				// the shared A fields.
 				AV36PerNumDoc = A5277AdmNroDoc;
