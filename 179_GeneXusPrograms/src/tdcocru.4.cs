@@ -170,8 +170,8 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// Moves forward by skipping every row that still carries the current key. RcdFound78 becomes
-      /// 1 only if the row the loop stops on still matches the current key. When the cursor runs
-      /// out (status 101), it stays 0.
+      /// 1 only if the loop stops on a row with a different key, which becomes the current key.
+      /// When the cursor runs out (status 101), it stays 0.
       /// </summary>
       protected void move_next( )
       {
@@ -186,8 +186,10 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T00498_A855DCrNroDCr[0] == A855DCrNroDCr ) && ( StringUtil.StrCmp(T00498_A856DCrTipDCr[0], A856DCrTipDCr) == 0 ) )
+            if ( (pr_default.getStatus(6) != 101) && ( ( T00498_A855DCrNroDCr[0] != A855DCrNroDCr ) || ( StringUtil.StrCmp(T00498_A856DCrTipDCr[0], A856DCrTipDCr) != 0 ) ) )
             {
+               A855DCrNroDCr = T00498_A855DCrNroDCr[0];
+               A856DCrTipDCr = T00498_A856DCrTipDCr[0];
                RcdFound78 = 1;
             }
          }
@@ -209,8 +211,10 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T00499_A855DCrNroDCr[0] == A855DCrNroDCr ) && ( StringUtil.StrCmp(T00499_A856DCrTipDCr[0], A856DCrTipDCr) == 0 ) )
+            if ( (pr_default.getStatus(7) != 101) && ( ( T00499_A855DCrNroDCr[0] != A855DCrNroDCr ) || ( StringUtil.StrCmp(T00499_A856DCrTipDCr[0], A856DCrTipDCr) != 0 ) ) )
             {
+               A855DCrNroDCr = T00499_A855DCrNroDCr[0];
+               A856DCrTipDCr = T00499_A856DCrTipDCr[0];
                RcdFound78 = 1;
             }
          }
