@@ -305,10 +305,10 @@ public partial class fin015 : GXDataArea, System.Web.SessionState.IRequiresSessi
       AssignAttri("", false, "AV16PacNroHor", StringUtil.LTrimStr( (decimal)(packageHourCount), 4, 0));
       AssignAttri("", false, "AV15Htomadas", StringUtil.LTrimStr( AV15Htomadas, 6, 2));
       AssignAttri("", false, "AV14HDisponibles", StringUtil.LTrimStr( AV14HDisponibles, 6, 2));
-      if ( transactionType == 3 )
+      if ( ( transactionType == 3 ) && ( packageHourCount != 0 ) )
       {
-         // Type 3 divides the collected amount by the package hour count with no zero check, so
-         // this line relies on the person having a package with a nonzero hour count. Example:
+         // Type 3 divides the collected amount by the package hour count. With no package or a
+         // zero hour count the hourly value stays at the zero set above. Example:
          // 1,200,000 collected over 40 hours gives 30,000 per hour before rounding.
          AV46VHora = (decimal)(AV45Cobrado/ (decimal)(packageHourCount));
          AssignAttri("", false, "AV46VHora", StringUtil.LTrimStr( AV46VHora, 11, 2));
