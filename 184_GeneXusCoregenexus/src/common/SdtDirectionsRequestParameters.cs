@@ -167,9 +167,8 @@ namespace GeneXus.Core.genexus.common
       public  string gxTpr_Sourcelocation
       {
          get {
-            // Both locations must be set before serializing, since ToString is called on them
-            // directly.
-            return sdt.gxTpr_Sourcelocation.ToString() ;
+            // A location that is not set yet is written as null.
+            return (sdt.gxTpr_Sourcelocation == null) ? null : sdt.gxTpr_Sourcelocation.ToString() ;
          }
 
          set {
@@ -184,7 +183,7 @@ namespace GeneXus.Core.genexus.common
       public  string gxTpr_Destinationlocation
       {
          get {
-            return sdt.gxTpr_Destinationlocation.ToString() ;
+            return (sdt.gxTpr_Destinationlocation == null) ? null : sdt.gxTpr_Destinationlocation.ToString() ;
          }
 
          set {
