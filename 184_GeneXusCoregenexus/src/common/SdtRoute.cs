@@ -381,8 +381,8 @@ namespace GeneXus.Core.genexus.common
       public  string gxTpr_Geoline
       {
          get {
-            // Geoline must be set before serializing, since ToString is called on it directly.
-            return sdt.gxTpr_Geoline.ToString() ;
+            // An unset Geoline is written as null.
+            return (sdt.gxTpr_Geoline == null) ? null : sdt.gxTpr_Geoline.ToString() ;
          }
 
          set {
