@@ -367,6 +367,7 @@ namespace GeneXus.Core.genexus.common.notifications {
          if ( StringUtil.StrCmp(StringUtil.RTrim( AV17DeviceToken), "") == 0 )
          {
             new addmessage(context).execute(  AV10Messages,  2,  1,  "DeviceToken cannot be empty.") ;
+            AV11Success = false ;
             cleanup();
             return  ;
          }

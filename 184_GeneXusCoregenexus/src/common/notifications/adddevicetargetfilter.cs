@@ -113,6 +113,7 @@ namespace GeneXus.Core.genexus.common.notifications {
          if ( StringUtil.StrCmp(StringUtil.RTrim( AV20DeviceToken), "") == 0 )
          {
             new addmessage(context).execute(  AV15Messages,  2,  1,  "Device Token cannot be empty.") ;
+            AV12Success = false ;
             cleanup();
             return  ;
          }

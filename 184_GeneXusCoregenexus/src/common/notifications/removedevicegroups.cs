@@ -122,9 +122,8 @@ namespace GeneXus.Core.genexus.common.notifications
             // while " abc" passes.
             if ( String.IsNullOrEmpty(StringUtil.RTrim( AV17DeviceToken)) )
             {
-               // AV11Success is still true from loadconfig on this path, so the caller gets
-               // success together with the error message; only the message shows the rejection.
                new addmessage(context ).execute(  AV10Messages, 2, 1, "Device Token cannot be empty.") ;
+               AV11Success = false ;
                cleanup();
                return  ;
             }

@@ -106,10 +106,11 @@ namespace GeneXus.Core.genexus.common.notifications
          if ( AV12Success )
          {
             // Token and filter-name errors are added to AV11OutMessages, the collection the caller
-            // receives, while Success stays true from loadconfig.
+            // receives.
             if ( String.IsNullOrEmpty(StringUtil.RTrim( AV21DeviceToken)) )
             {
                new addmessage(context ).execute(  AV11OutMessages, 2, 1, "DeviceToken cannot be empty.") ;
+               AV12Success = false ;
                cleanup();
                return  ;
             }

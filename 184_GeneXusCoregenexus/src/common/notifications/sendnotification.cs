@@ -101,7 +101,7 @@ namespace GeneXus.Core.genexus.common.notifications
       /// </summary>
       private void executePrivate( )
       {
-         // On a rejected token, Success stays false from execute, unlike the remove procedures.
+         // On a rejected token, Success stays false from execute.
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV22DeviceToken)) )
          {
             new addmessage(context ).execute(  AV9Messages, 2, 1, "Device Token cannot be empty.") ;
