@@ -99,10 +99,10 @@ namespace GeneXus.Core.genexus.common.notifications
 
       private void executePrivate( )
       {
-         // Here loadconfig's messages go to AV17Messages and not to the output collection.
-         // Configuration errors therefore never reach the caller, who sees only the failed flag
-         // with an empty message list.
+         // Here loadconfig's messages go to AV17Messages, which then becomes the output collection.
+         // Configuration errors therefore reach the caller together with the failed flag.
          new loadconfig(context ).execute(  ref  AV19Configuration, out  AV15PushConfig, ref  AV14ProviderType, out  AV20ModuleName, out  AV17Messages, out  AV12Success) ;
+         AV11OutMessages = AV17Messages ;
          if ( AV12Success )
          {
             // Token and filter-name errors are added to AV11OutMessages, the collection the caller
