@@ -458,9 +458,9 @@ namespace GeneXus.Core.genexus.sd.notifications{
 				if (sdt.ShouldSerializegxTpr_Event_Json()) return new SdtRemoteNotification_Event_RESTInterface(sdt.gxTpr_Event); else return null;
 			}
 			set { 
-				// A payload that names Event with a null value gives a null here, and reading
-				// value.sdt then throws; leaving the member out skips this setter.
-				sdt.gxTpr_Event = value.sdt;
+				// A payload that names Event with a null value gives a null here, which leaves
+				// Event unset; leaving the member out skips this setter.
+				if (value != null) sdt.gxTpr_Event = value.sdt;
 			}
 		}
 
@@ -473,7 +473,7 @@ namespace GeneXus.Core.genexus.sd.notifications{
 				if (sdt.ShouldSerializegxTpr_Delivery_Json()) return new SdtRemoteNotification_Delivery_RESTInterface(sdt.gxTpr_Delivery); else return null;
 			}
 			set { 
-				sdt.gxTpr_Delivery = value.sdt;
+				if (value != null) sdt.gxTpr_Delivery = value.sdt;
 			}
 		}
 
