@@ -125,7 +125,8 @@ namespace GeneXus.Core.genexus.sd.notifications
 			{
 				GeneXus_SD_Notifications_RemoteNotifications_externalReference = new Artech.Genexus.SDAPI.Notifications();
 			}
-			GeneXus_SD_Notifications_RemoteNotifications_externalReference.Add(gxTp_RemoteNotification);
+			Artech.Genexus.SDAPI.RemoteNotification externalParm0 = (Artech.Genexus.SDAPI.RemoteNotification)(gxTp_RemoteNotification.ExternalInstance);
+			GeneXus_SD_Notifications_RemoteNotifications_externalReference.Add(externalParm0);
 			return  ;
 		}
 
