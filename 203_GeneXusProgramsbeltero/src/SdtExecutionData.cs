@@ -200,8 +200,8 @@ namespace GeneXus.Programs.beltero
 				else return null;
 			}
 			set {
-				// value.sdt is read without a null check, so an explicit null here throws.
-				sdt.gxTpr_Ui = value.sdt;
+				// An explicit null leaves UI absent.
+				sdt.gxTpr_Ui = (value == null) ? null : value.sdt;
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace GeneXus.Programs.beltero
 				else return null;
 			}
 			set {
-				sdt.gxTpr_Unit = value.sdt;
+				sdt.gxTpr_Unit = (value == null) ? null : value.sdt;
 			}
 		}
 

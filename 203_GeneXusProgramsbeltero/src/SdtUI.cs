@@ -215,8 +215,8 @@ namespace GeneXus.Programs.beltero
 			}
 
 			set { 
-				// A null value here throws, because value.sdt is read without a check.
-				sdt.gxTpr_Settings = value.sdt;
+				// An explicit null leaves settings absent.
+				sdt.gxTpr_Settings = (value == null) ? null : value.sdt;
 			}
 		}
 
