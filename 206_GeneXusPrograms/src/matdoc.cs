@@ -550,7 +550,7 @@ namespace GeneXus.Programs {
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( "IsConfirmed"), ",", "."));
                IsModified = (short)(context.localUtil.CToN( cgiGet( "IsModified"), ",", "."));
                Gx_mode = cgiGet( "Mode");
-               AV7MatDocCod = (int)(context.localUtil.CToN( cgiGet( "vMATDOCCOD"), ",", "."));
+               wcpOAV7MatDocCod = (int)(context.localUtil.CToN( cgiGet( "vMATDOCCOD"), ",", "."));
                A5351MatDocCod = (int)(context.localUtil.CToN( cgiGet( "MATDOCCOD"), ",", "."));
                AV9idioma2 = cgiGet( "vIDIOMA2");
                A5353MatDocNoA = cgiGet( "MATDOCNOA");
