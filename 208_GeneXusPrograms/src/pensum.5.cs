@@ -165,14 +165,18 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(7) != 101) )
          {
             // Rows equal to the current key are skipped so that navigation moves off the current
-            // record. RcdFound639 is set only if the cursor then stops on a row whose key still
-            // equals the current one.
+            // record. RcdFound639 is set only if the cursor then stops on a row whose key differs
+            // from the current one, and that key is loaded.
             while ( (pr_default.getStatus(7) != 101) && ( T00J09_A5403PenConPer[0] == A5403PenConPer ) && ( StringUtil.StrCmp(T00J09_A5404PenCodPro[0], A5404PenCodPro) == 0 ) && ( StringUtil.StrCmp(T00J09_A5405PenCodMod[0], A5405PenCodMod) == 0 ) && ( T00J09_A5406PenCodAsi[0] == A5406PenCodAsi ) )
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T00J09_A5403PenConPer[0] == A5403PenConPer ) && ( StringUtil.StrCmp(T00J09_A5404PenCodPro[0], A5404PenCodPro) == 0 ) && ( StringUtil.StrCmp(T00J09_A5405PenCodMod[0], A5405PenCodMod) == 0 ) && ( T00J09_A5406PenCodAsi[0] == A5406PenCodAsi ) )
+            if ( (pr_default.getStatus(7) != 101) && ( ( T00J09_A5403PenConPer[0] != A5403PenConPer ) || ( StringUtil.StrCmp(T00J09_A5404PenCodPro[0], A5404PenCodPro) != 0 ) || ( StringUtil.StrCmp(T00J09_A5405PenCodMod[0], A5405PenCodMod) != 0 ) || ( T00J09_A5406PenCodAsi[0] != A5406PenCodAsi ) ) )
             {
+               A5403PenConPer = T00J09_A5403PenConPer[0];
+               A5404PenCodPro = T00J09_A5404PenCodPro[0];
+               A5405PenCodMod = T00J09_A5405PenCodMod[0];
+               A5406PenCodAsi = T00J09_A5406PenCodAsi[0];
                RcdFound639 = 1;
             }
          }
@@ -192,8 +196,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T00J010_A5403PenConPer[0] == A5403PenConPer ) && ( StringUtil.StrCmp(T00J010_A5404PenCodPro[0], A5404PenCodPro) == 0 ) && ( StringUtil.StrCmp(T00J010_A5405PenCodMod[0], A5405PenCodMod) == 0 ) && ( T00J010_A5406PenCodAsi[0] == A5406PenCodAsi ) )
+            if ( (pr_default.getStatus(8) != 101) && ( ( T00J010_A5403PenConPer[0] != A5403PenConPer ) || ( StringUtil.StrCmp(T00J010_A5404PenCodPro[0], A5404PenCodPro) != 0 ) || ( StringUtil.StrCmp(T00J010_A5405PenCodMod[0], A5405PenCodMod) != 0 ) || ( T00J010_A5406PenCodAsi[0] != A5406PenCodAsi ) ) )
             {
+               A5403PenConPer = T00J010_A5403PenConPer[0];
+               A5404PenCodPro = T00J010_A5404PenCodPro[0];
+               A5405PenCodMod = T00J010_A5405PenCodMod[0];
+               A5406PenCodAsi = T00J010_A5406PenCodAsi[0];
                RcdFound639 = 1;
             }
          }
