@@ -315,10 +315,9 @@ namespace GeneXus.Programs {
                forbiddenHiddens.Add("PerCoDpBa", StringUtil.RTrim( context.localUtil.Format( A2721PerCoDpBa, "")));
                forbiddenHiddens.Add("PerCodMun", StringUtil.RTrim( context.localUtil.Format( A2722PerCodMun, "")));
                hsh = cgiGet( "hsh");
-               // The hash is verified only when the posted key differs from the saved key, or when
-               // inserting. A post that keeps the same key in update or delete mode is not checked
-               // here.
-               if ( ( A122PerConPer != Z122PerConPer ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
+               // The hash is verified when the posted key equals the saved key, or when inserting.
+               // A post whose key differs from the saved key in another mode is not checked here.
+               if ( ! ( A122PerConPer != Z122PerConPer ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
                {
                   // On a mismatch the request ends with 403. AnyError is set and the method
                   // returns, so standaloneNotModal and the later event processing see the error.
