@@ -215,12 +215,11 @@ namespace GeneXus.Programs {
             this.forbiddenHiddens.Add("hshsalt", "hshPlaCla");
             this.forbiddenHiddens.Add("Gx_mode", StringUtil.RTrim( context.localUtil.Format( Gx_mode, "@!")));
             hsh = cgiGet( "hsh");
-            // The tamper check runs only when the posted session number differs from its old value
-            // (Z5056PClaNroCla) and the mode is not insert. The hash covers a fixed salt and the
-            // upper-cased mode, so a request that changes the key while its mode does not match
-            // the signed mode is rejected with 403 and AnyError set, and standaloneNotModal is
-            // skipped.
-            if ( ( A5056PClaNroCla != Z5056PClaNroCla ) && ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) && ( ! GXUtil.CheckEncryptedHash( this.forbiddenHiddens.ToString(), hsh, GXKey) ) )
+            // The tamper check runs when the posted session number is unchanged or the mode is
+            // insert. The hash covers a fixed salt and the upper-cased mode, so a request whose
+            // mode does not match the signed mode is rejected with 403 and AnyError set, and
+            // standaloneNotModal is skipped.
+            if ( ( ! ( A5056PClaNroCla != Z5056PClaNroCla ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ( ! GXUtil.CheckEncryptedHash( this.forbiddenHiddens.ToString(), hsh, GXKey) ) )
             {
                GXUtil.WriteLogError("placla:[ SecurityCheckFailed (403 Forbidden) value for]"+this.forbiddenHiddens.ToJSonString());
                GxWebError = (short)(1);
