@@ -63,6 +63,8 @@ namespace GeneXus.Programs {
                // an insert.
                if ( ( A5052PClaConPro != Z5052PClaConPro ) || ( StringUtil.StrCmp(A5069PClaCodMod, Z5069PClaCodMod) != 0 ) || ( StringUtil.StrCmp(A5053PClaCodGru, Z5053PClaCodGru) != 0 ) || ( A5054PClaCodPea != Z5054PClaCodPea ) || ( A5055PClaPerEva != Z5055PClaPerEva ) || ( A5056PClaNroCla != Z5056PClaNroCla ) )
                {
+                  Gx_mode = "INS";
+                  AssignAttri("", false, "Gx_mode", Gx_mode);
                   GX_FocusControl = edtPClaNroCla_Internalname;
                   AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
                   /* Insert record */
