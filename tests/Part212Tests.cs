@@ -222,7 +222,7 @@ public class Part212Tests
 		Assert.Equal(2, sheet.LastRowNum);
 		Assert.Equal("Nro. Documento", sheet.GetRow(0).GetCell(0).StringCellValue);
 		Assert.Equal("1020|2024|1|12|150000|31/1/2024|PEN|ING01|0", Line(sheet.GetRow(1)));
-		// February takes 29 in 2024, whatever the day before.
+		// February caps the day at 29 in 2024.
 		Assert.Equal("3040|2024|2|3|90000|29/2/2024|PEN|FRA01|0", Line(sheet.GetRow(2)));
 		Assert.Equal("http://127.0.0.1/docs/ImportadorDeudas1.xlsx|2", Convert.ToString(TestDb.Scalar("SELECT TRIM([ProBatUrl]) || '|' || [ProBatEst] FROM [PROBATCH] WHERE [ProBatUsu] = 'SP'")));
 	}

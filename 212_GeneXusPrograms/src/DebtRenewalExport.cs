@@ -401,8 +401,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// February's day is set to 28 or 29 whatever the source day was, so a source day of 10
-		/// also becomes 28. The day is 29 only for the years listed here, and any other year gives
+		/// February's day is capped at 28 or 29, so a source day of 31 becomes 28 while a source
+		/// day of 10 stays 10. The cap is 29 only for the years listed here, and any other year gives
 		/// 28.
 		/// </summary>
 		protected void ComputeFebruaryLastDay( )
@@ -414,6 +414,10 @@ namespace GeneXus.Programs
 			else
 			{
 				AV28DiaNuevo = 29;
+			}
+			if ( AV25Dia < AV28DiaNuevo )
+			{
+				AV28DiaNuevo = AV25Dia;
 			}
 		}
 
