@@ -515,9 +515,9 @@ namespace QueryViewer.Services
 				else return null;
 			}
 			set { 
-				// A null value throws here, because value.sdt is read without a check. A JSON body
-				// that sends NotNullValues as null fails rather than clearing the field.
-				sdt.gxTpr_Notnullvalues = value.sdt;
+				// A JSON body that sends NotNullValues as null clears the field.
+				if (value == null) sdt.gxTv_Sdtgxpl_Filter_Notnullvalues_SetNull();
+				else sdt.gxTpr_Notnullvalues = value.sdt;
 			}
 		}
 		#endregion

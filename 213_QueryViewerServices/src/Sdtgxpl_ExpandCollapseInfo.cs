@@ -188,8 +188,9 @@ namespace QueryViewer.Services {
 			}
 
 			set { 
-				 // A null value throws here, because value.sdt is read without a null check.
-				 sdt.gxTpr_Notnullvalues = value.sdt;
+				 // A JSON body that sends NotNullValues as null clears the field.
+				 if (value == null) sdt.gxTv_Sdtgxpl_ExpandCollapseInfo_Notnullvalues_SetNull();
+				 else sdt.gxTpr_Notnullvalues = value.sdt;
 			}
 
 		}
