@@ -199,7 +199,7 @@ namespace GeneXus.Programs {
 						if (true) return;
 					}
 				}
-				else
+				else if ( AV10dia >= 1 && AV10dia <= 7 )
 				{
 					// Steps forward to the first date on or after the start date whose weekday
 					// equals the stored day. The stored day must be a value Dow can return for
@@ -228,9 +228,9 @@ namespace GeneXus.Programs {
 				AV51anoIni = (short)(DateTimeUtil.Year( AV8fechaIni));
 				AV49mesFin = (short)(DateTimeUtil.Month( AV9fechaFin));
 				AV15Diferencia = DateTimeUtil.TDiff(AV14horaFin, AV13horaIni);
-				// Months are compared by number, and every month is built in the start date's
-				// year.
-				while ( AV48mesIni <= AV49mesFin )
+				// Months are compared together with their year, and every month is built in its
+				// own year.
+				while ( AV51anoIni*12+AV48mesIni <= DateTimeUtil.Year( AV9fechaFin)*12+AV49mesFin )
 				{
 					// The string is built day first ("01/m/yyyy"), the same order the format-2
 					// conversions produce, so it parses as the first of that month.
@@ -245,7 +245,7 @@ namespace GeneXus.Programs {
 							if (true) return;
 						}
 					}
-					else
+					else if ( AV10dia >= 1 && AV10dia <= 7 )
 					{
 						while ( DateTimeUtil.Dow( AV29fechaPro) != AV10dia )
 						{
@@ -261,6 +261,11 @@ namespace GeneXus.Programs {
 					// AV22x is not reset between months. Only the first month's slot reuses the
 					// original code, and later months go through the extra-record path.
 					AV48mesIni = (short)(AV48mesIni+1);
+					if ( AV48mesIni > 12 )
+					{
+						AV48mesIni = 1;
+						AV51anoIni = (short)(AV51anoIni+1);
+					}
 				}
 			}
 			cleanup();
