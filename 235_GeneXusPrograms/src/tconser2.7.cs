@@ -109,9 +109,9 @@ namespace GeneXus.Programs {
                      {
                         if ( AnyError == 0 )
                         {
-                           // Sets nUserReturn only when the form is in neither update nor delete
+                           // Sets nUserReturn only when the form is in update or delete
                            // mode.
-                           if ( ! IsUpd() && ! IsDlt() )
+                           if ( IsUpd() || IsDlt() )
                            {
                               if ( AnyError == 0 )
                               {
@@ -162,7 +162,7 @@ namespace GeneXus.Programs {
                   {
                      if ( AnyError == 0 )
                      {
-                        if ( ! IsUpd() && ! IsDlt() )
+                        if ( IsUpd() || IsDlt() )
                         {
                            if ( AnyError == 0 )
                            {
