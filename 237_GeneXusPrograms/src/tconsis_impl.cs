@@ -424,7 +424,7 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// Looks for a neighbouring record relative to the current code, using cursor 12. The outcome
-      /// is reported only through RcdFound126.
+      /// is reported through RcdFound126, and the code found is loaded into A1265SisCodSis.
       /// </summary>
       protected void move_next( )
       {
@@ -443,9 +443,10 @@ namespace GeneXus.Programs
                pr_default.readNext(12);
             }
             // RcdFound126 is set to 1 only when this check passes right after the loop. The code
-            // is never copied back into A1265SisCodSis here.
-            if ( (pr_default.getStatus(12) != 101) && ( T003H14_A1265SisCodSis[0] == A1265SisCodSis ) )
+            // found is then copied back into A1265SisCodSis.
+            if ( (pr_default.getStatus(12) != 101) && ( T003H14_A1265SisCodSis[0] != A1265SisCodSis ) )
             {
+               A1265SisCodSis = T003H14_A1265SisCodSis[0];
                RcdFound126 = 1;
             }
          }
@@ -454,8 +455,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Looks for the record in the other direction, using cursor 13. The outcome is reported only
-      /// through RcdFound126.
+      /// Looks for the record in the other direction, using cursor 13. The outcome is reported
+      /// through RcdFound126, and the code found is loaded into A1265SisCodSis.
       /// </summary>
       protected void move_previous( )
       {
@@ -471,8 +472,9 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(13);
             }
-            if ( (pr_default.getStatus(13) != 101) && ( T003H15_A1265SisCodSis[0] == A1265SisCodSis ) )
+            if ( (pr_default.getStatus(13) != 101) && ( T003H15_A1265SisCodSis[0] != A1265SisCodSis ) )
             {
+               A1265SisCodSis = T003H15_A1265SisCodSis[0];
                RcdFound126 = 1;
             }
          }
