@@ -217,9 +217,8 @@ namespace GeneXus.Programs
 				A1642OrdDisDif = A1638OrdValPag - A1643OrdDisTot;
 				AssignAttri("", false, "A1642OrdDisDif", StringUtil.LTrimStr( A1642OrdDisDif, 14, 2));
 				// Line percentage of the order's payment value, e.g. 250.00 / 1000.00 * 100 =
-				// 25.00. A zero A1638OrdValPag makes this decimal division throw
-				// DivideByZeroException.
-				A1641OrdDisPor = A1640OrdDisVal / (decimal)(A1638OrdValPag) * 100;
+				// 25.00. A zero A1638OrdValPag gives a percentage of 0.
+				A1641OrdDisPor = ((Convert.ToDecimal(0)==A1638OrdValPag) ? 0 : A1640OrdDisVal / (decimal)(A1638OrdValPag) * 100);
 			}
 		}
 
