@@ -539,9 +539,8 @@ namespace GeneXus.Programs
 		protected void OnLoadActions4T167( )
 		{
 			// Share of the order's amount for this row, as a percentage: 250 of a 1000 amount
-			// gives 25. No guard for a zero amount here, so a zero amount makes the decimal
-			// division throw.
-			A1641OrdDisPor = (decimal)(A1640OrdDisVal/ (decimal)(A1638OrdValPag)*100);
+			// gives 25. A zero amount gives a share of zero.
+			A1641OrdDisPor = (decimal)(( A1638OrdValPag == 0 ) ? 0 : A1640OrdDisVal/ (decimal)(A1638OrdValPag)*100);
 			if ( IsIns( )  )
 			{
 				A1643OrdDisTot = (decimal)(O1643OrdDisTot+A1640OrdDisVal);
@@ -584,7 +583,7 @@ namespace GeneXus.Programs
 			nIsDirty_167 = 1;
 			// Same derivation as OnLoadActions4T167; both places must change together or the
 			// totals shown and the totals saved will drift apart.
-			A1641OrdDisPor = (decimal)(A1640OrdDisVal/ (decimal)(A1638OrdValPag)*100);
+			A1641OrdDisPor = (decimal)(( A1638OrdValPag == 0 ) ? 0 : A1640OrdDisVal/ (decimal)(A1638OrdValPag)*100);
 			if ( IsIns( )  )
 			{
 				nIsDirty_167 = 1;
