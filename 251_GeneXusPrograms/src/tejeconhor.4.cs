@@ -259,8 +259,8 @@ namespace GeneXus.Programs {
             Gx_mode = sMode182;
             AssignAttri("", false, "Gx_mode", Gx_mode);
          }
-         // Attributes are disabled in every mode except display and delete.
-         if ( ! ( IsDsp() || IsDlt() ) )
+         // Attributes are disabled only in display and delete modes.
+         if ( IsDsp() || IsDlt() )
          {
             DisableAttributes57182( ) ;
          }
