@@ -32,7 +32,7 @@ namespace GeneXus.Programs
 			n1807NivCodNiv = false;
 			n1808NivDesNiv = false;
 			pr_default.execute(25, new Object[] {n1807NivCodNiv, A1807NivCodNiv});
-			if ( (pr_default.getStatus(25) != 101) )
+			if ( (pr_default.getStatus(25) == 101) )
 			{
 				// A zero code never raises the missing-reference message, so an unset education
 				// level is accepted here.
@@ -64,7 +64,7 @@ namespace GeneXus.Programs
 			n1809OcPCodOcP = false;
 			n1810OcPDesOcP = false;
 			pr_default.execute(26, new Object[] {n1809OcPCodOcP, A1809OcPCodOcP});
-			if ( (pr_default.getStatus(26) != 101) )
+			if ( (pr_default.getStatus(26) == 101) )
 			{
 				if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A1809OcPCodOcP)) ) )
 				{
@@ -90,7 +90,7 @@ namespace GeneXus.Programs
 			n74DptoCod = false;
 			n75DptoNom = false;
 			pr_default.execute(27, new Object[] {n74DptoCod, A74DptoCod});
-			if ( (pr_default.getStatus(27) != 101) )
+			if ( (pr_default.getStatus(27) == 101) )
 			{
 				if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A74DptoCod)) ) )
 				{
@@ -117,7 +117,7 @@ namespace GeneXus.Programs
 			n76CiuCod = false;
 			n77CiuNom = false;
 			pr_default.execute(28, new Object[] {n74DptoCod, A74DptoCod, n76CiuCod, A76CiuCod});
-			if ( (pr_default.getStatus(28) != 101) )
+			if ( (pr_default.getStatus(28) == 101) )
 			{
 				if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A74DptoCod)) || String.IsNullOrEmpty(StringUtil.RTrim( A76CiuCod)) ) )
 				{
@@ -147,7 +147,7 @@ namespace GeneXus.Programs
 			n78BarCod = false;
 			n79BarDes = false;
 			pr_default.execute(29, new Object[] {n74DptoCod, A74DptoCod, n76CiuCod, A76CiuCod, n78BarCod, A78BarCod});
-			if ( (pr_default.getStatus(29) != 101) )
+			if ( (pr_default.getStatus(29) == 101) )
 			{
 				if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A74DptoCod)) || String.IsNullOrEmpty(StringUtil.RTrim( A76CiuCod)) || String.IsNullOrEmpty(StringUtil.RTrim( A78BarCod)) ) )
 				{
