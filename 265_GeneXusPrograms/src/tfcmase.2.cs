@@ -31,9 +31,9 @@ namespace GeneXus.Programs {
                GX_msglist.addItem(context.GetMessage( "GXM_lock", new   object[]  {"FcMaSe"}), "RecordIsLocked", 1, "");
                AnyError = 1;
             }
-            else if ( (pr_default.getStatus(0) != 101) && ( ( Z2183FcMInMaAf != T006X2_A2183FcMInMaAf[0] ) || ( Z2184FcMFiMaAf != T006X2_A2184FcMFiMaAf[0] ) || ( Z2185FcMInMaPa != T006X2_A2185FcMInMaPa[0] ) || ( Z2186FcMFiMaPa != T006X2_A2186FcMFiMaPa[0] ) || ( StringUtil.StrCmp(Z2187FcMCamFch, T006X2_A2187FcMCamFch[0]) != 0 ) ) )
+            else if ( (pr_default.getStatus(0) == 101) || ( ( Z2183FcMInMaAf != T006X2_A2183FcMInMaAf[0] ) || ( Z2184FcMFiMaAf != T006X2_A2184FcMFiMaAf[0] ) || ( Z2185FcMInMaPa != T006X2_A2185FcMInMaPa[0] ) || ( Z2186FcMFiMaPa != T006X2_A2186FcMFiMaPa[0] ) || ( StringUtil.StrCmp(Z2187FcMCamFch, T006X2_A2187FcMCamFch[0]) != 0 ) ) )
             {
-               // Status 101 means no row was found, so a deleted row is not reported as changed
+               // Status 101 means no row was found, so a deleted row is reported as changed
                // here. Any differing field sets the error. The per-field blocks only log which
                // field changed, to help trace conflicts.
                if ( Z2183FcMInMaAf != T006X2_A2183FcMInMaAf[0] )
