@@ -350,9 +350,9 @@ namespace GeneXus.Programs
 			// The reply carries an empty value list, giving "[[]" so far.
 			AddString( "[[");
 			AddString( "]");
-			// ",101" is appended only when the row was found. A found person gives "[[],101]" and
-			// a missing one gives "[[]]".
-			if ( (pr_default.getStatus(5) != 101) )
+			// ",101" is appended only when the row was not found. A found person gives "[[]]" and
+			// a missing one gives "[[],101]".
+			if ( (pr_default.getStatus(5) == 101) )
 			{
 				AddString( ",");
 				AddString( "101");
@@ -393,8 +393,8 @@ namespace GeneXus.Programs
 			AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A2277FicDocEnt))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A2278FicNomEnt))+"\"");
 			AddString( "]");
 			// The same trailing ",101" rule applies as in gxLoad_6: it appears only when the row
-			// exists.
-			if ( (pr_default.getStatus(6) != 101) )
+			// is missing.
+			if ( (pr_default.getStatus(6) == 101) )
 			{
 				AddString( ",");
 				AddString( "101");
