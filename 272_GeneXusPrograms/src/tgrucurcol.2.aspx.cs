@@ -553,6 +553,8 @@ namespace GeneXus.Programs
 			T007C2_n2328MagCeCoCo = new bool[] {false} ;
 			T007C2_A2355MagDocCon = new int[1] ;
 			T007C2_n2355MagDocCon = new bool[] {false} ;
+			T007C5_A3038PrpCupDis = new short[1] ;
+			T007C5_n3038PrpCupDis = new bool[] {false} ;
 			T007C6_A3038PrpCupDis = new short[1] ;
 			T007C6_n3038PrpCupDis = new bool[] {false} ;
 			T007C6_A3037PrpCupTot = new short[1] ;
