@@ -356,9 +356,9 @@ namespace GeneXus.Programs {
 			if ( ! ( IsIns( ) ) )
 			{
 				Gx_longc = false;
-				// A not-found status (101) is not tested for the programme row, unlike the group
-				// row. Only differences in field values mark it as changed.
-				if ( ( Z3038PrpCupDis != T007C6_A3038PrpCupDis[0] ) || ( StringUtil.StrCmp(Z1839PrpCodPro, T007C6_A1839PrpCodPro[0]) != 0 ) || ( StringUtil.StrCmp(Z790PrpNomPrp, T007C6_A790PrpNomPrp[0]) != 0 ) || ( Z1954PrpTipPro != T007C6_A1954PrpTipPro[0] ) || ( Z2324FHoIniMat != T007C6_A2324FHoIniMat[0] ) )
+				// A not-found status (101) is tested for the programme row, as for the group
+				// row, so a deleted programme row counts as changed.
+				if ( (pr_default.getStatus(3) == 101) || ( Z3038PrpCupDis != T007C6_A3038PrpCupDis[0] ) || ( StringUtil.StrCmp(Z1839PrpCodPro, T007C6_A1839PrpCodPro[0]) != 0 ) || ( StringUtil.StrCmp(Z790PrpNomPrp, T007C6_A790PrpNomPrp[0]) != 0 ) || ( Z1954PrpTipPro != T007C6_A1954PrpTipPro[0] ) || ( Z2324FHoIniMat != T007C6_A2324FHoIniMat[0] ) )
 				{
 					Gx_longc = true;
 				}
