@@ -586,8 +586,8 @@ namespace GeneXus.Programs {
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "<td>") ;
 			TempTags = "";
-			GxWebStd.gx_combobox_ctrl1( context, cmbHojNivEst, cmbHojNivEst_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A2480HojNivEst), 1, 0)), 1, cmbHojNivEst_Jsonclick, 0, "'"+""+"'"+",false,"+"'"+""+"'", "int", "", 1, cmbHojNivEst.Enabled, 0, 0, 0, "px", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" ", "", true, "HLP_THojVid.htm");
-			cmbHojNivEst.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A2480HojNivEst), 1, 0));
+			GxWebStd.gx_combobox_ctrl1( context, cmbHojNivEst, cmbHojNivEst_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(A2480HojNivEst), 2, 0)), 1, cmbHojNivEst_Jsonclick, 0, "'"+""+"'"+",false,"+"'"+""+"'", "int", "", 1, cmbHojNivEst.Enabled, 0, 0, 0, "px", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+""+";gx.evt.onchange(this, event)\" ", "", true, "HLP_THojVid.htm");
+			cmbHojNivEst.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A2480HojNivEst), 2, 0));
 			AssignProp("", false, cmbHojNivEst_Internalname, "Values", (String)(cmbHojNivEst.ToJavascriptSource()), true);
 			context.WriteHtmlText( "</td>") ;
 			context.WriteHtmlText( "</tr>") ;

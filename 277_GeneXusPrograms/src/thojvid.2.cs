@@ -304,7 +304,7 @@ namespace GeneXus.Programs
             cmbHojNivEst.CurrentValue = cgiGet( cmbHojNivEst_Internalname);
             A2480HojNivEst = (short)(NumberUtil.Val( cgiGet( cmbHojNivEst_Internalname), "."));
             n2480HojNivEst = false;
-            AssignAttri("", false, "A2480HojNivEst", StringUtil.Str( (decimal)(A2480HojNivEst), 1, 0));
+            AssignAttri("", false, "A2480HojNivEst", StringUtil.Str( (decimal)(A2480HojNivEst), 2, 0));
             n2480HojNivEst = ((0==A2480HojNivEst) ? true : false);
             A2481HojEstIns = StringUtil.Upper( cgiGet( edtHojEstIns_Internalname));
             n2481HojEstIns = false;

@@ -76,7 +76,7 @@ namespace GeneXus.Programs
 				AssignAttri("", false, "A2479HojCrrEle", A2479HojCrrEle);
 				A2480HojNivEst = T007O3_A2480HojNivEst[0];
 				n2480HojNivEst = T007O3_n2480HojNivEst[0];
-				AssignAttri("", false, "A2480HojNivEst", StringUtil.Str( (decimal)(A2480HojNivEst), 1, 0));
+				AssignAttri("", false, "A2480HojNivEst", StringUtil.Str( (decimal)(A2480HojNivEst), 2, 0));
 				A2481HojEstIns = T007O3_A2481HojEstIns[0];
 				n2481HojEstIns = T007O3_n2481HojEstIns[0];
 				AssignAttri("", false, "A2481HojEstIns", A2481HojEstIns);

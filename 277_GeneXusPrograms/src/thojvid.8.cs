@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
           n2479HojCrrEle = (string.IsNullOrEmpty(StringUtil.RTrim( A2479HojCrrEle)) );
           A2480HojNivEst = 0;
           n2480HojNivEst = false;
-          AssignAttri("", false, "A2480HojNivEst", StringUtil.Str( (decimal)(A2480HojNivEst), 1, 0));
+          AssignAttri("", false, "A2480HojNivEst", StringUtil.Str( (decimal)(A2480HojNivEst), 2, 0));
           n2480HojNivEst = ((0==A2480HojNivEst) ? true : false);
           A2481HojEstIns = "";
           n2481HojEstIns = false;

@@ -81,7 +81,7 @@ namespace GeneXus.Programs
 			n2480HojNivEst = false;
 			A2480HojNivEst = (short)(NumberUtil.Val( cmbHojNivEst.CurrentValue, "."));
 			n2480HojNivEst = false;
-			cmbHojNivEst.CurrentValue = StringUtil.Str( (decimal)(A2480HojNivEst), 1, 0);
+			cmbHojNivEst.CurrentValue = StringUtil.Str( (decimal)(A2480HojNivEst), 2, 0);
 			n2474HojDisHoj = false;
 			A2474HojDisHoj = (short)(NumberUtil.Val( cmbHojDisHoj.CurrentValue, "."));
 			n2474HojDisHoj = false;
@@ -114,9 +114,9 @@ namespace GeneXus.Programs
 			}
 			if ( cmbHojNivEst.ItemCount > 0 )
 			{
-				A2480HojNivEst = (short)(NumberUtil.Val( cmbHojNivEst.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A2480HojNivEst), 1, 0))), "."));
+				A2480HojNivEst = (short)(NumberUtil.Val( cmbHojNivEst.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A2480HojNivEst), 2, 0))), "."));
 				n2480HojNivEst = false;
-				cmbHojNivEst.CurrentValue = StringUtil.Str( (decimal)(A2480HojNivEst), 1, 0);
+				cmbHojNivEst.CurrentValue = StringUtil.Str( (decimal)(A2480HojNivEst), 2, 0);
 			}
 			if ( cmbHojGruSan.ItemCount > 0 )
 			{
@@ -204,8 +204,8 @@ namespace GeneXus.Programs
 			AssignAttri("", false, "A2477HojTelHoj", StringUtil.RTrim( A2477HojTelHoj));
 			AssignAttri("", false, "A2478HojDirHoj", A2478HojDirHoj);
 			AssignAttri("", false, "A2479HojCrrEle", StringUtil.RTrim( A2479HojCrrEle));
-			AssignAttri("", false, "A2480HojNivEst", StringUtil.LTrim( StringUtil.NToC( (decimal)(A2480HojNivEst), 1, 0, ".", "")));
-			cmbHojNivEst.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A2480HojNivEst), 1, 0));
+			AssignAttri("", false, "A2480HojNivEst", StringUtil.LTrim( StringUtil.NToC( (decimal)(A2480HojNivEst), 2, 0, ".", "")));
+			cmbHojNivEst.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(A2480HojNivEst), 2, 0));
 			AssignProp("", false, cmbHojNivEst_Internalname, "Values", cmbHojNivEst.ToJavascriptSource(), true);
 			AssignAttri("", false, "A2481HojEstIns", StringUtil.RTrim( A2481HojEstIns));
 			AssignAttri("", false, "A2482HojLibDis", StringUtil.LTrim( StringUtil.NToC( (decimal)(A2482HojLibDis), 2, 0, ".", "")));

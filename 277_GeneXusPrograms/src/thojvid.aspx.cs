@@ -70,9 +70,9 @@ namespace GeneXus.Programs
          cmbHojNivEst.addItem("13", "Doctorado Completo", 0);
          if ( cmbHojNivEst.ItemCount > 0 )
          {
-            A2480HojNivEst = (short)(NumberUtil.Val( cmbHojNivEst.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A2480HojNivEst), 1, 0))), "."));
+            A2480HojNivEst = (short)(NumberUtil.Val( cmbHojNivEst.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A2480HojNivEst), 2, 0))), "."));
             n2480HojNivEst = false;
-            AssignAttri("", false, "A2480HojNivEst", StringUtil.Str( (decimal)(A2480HojNivEst), 1, 0));
+            AssignAttri("", false, "A2480HojNivEst", StringUtil.Str( (decimal)(A2480HojNivEst), 2, 0));
          }
          cmbHojGruSan.Name = "HOJGRUSAN";
          cmbHojGruSan.WebTags = "";
