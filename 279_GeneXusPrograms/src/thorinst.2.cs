@@ -208,10 +208,9 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "A2515HorTipHor", StringUtil.LTrimStr( A2515HorTipHor, 4, 1));
 				}
 				n2515HorTipHor = (Convert.ToDecimal(0)==A2515HorTipHor) ;
-				// The Monday working hours accept values down to -9.9. Every other day and every
-				// surcharge field has a lower bound of 0. A posted -5 is accepted on Monday but
-				// rejected on Tuesday.
-				if ( ( context.localUtil.CToN( cgiGet( edtHorJorLun_Internalname), ",", ".") < Convert.ToDecimal( -9.9 )) || ( context.localUtil.CToN( cgiGet( edtHorJorLun_Internalname), ",", ".") > Convert.ToDecimal( 999.9 )) )
+				// The Monday working hours have a lower bound of 0, like every other day and every
+				// surcharge field. A posted -5 is rejected on Monday as on Tuesday.
+				if ( ( context.localUtil.CToN( cgiGet( edtHorJorLun_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtHorJorLun_Internalname), ",", ".") > Convert.ToDecimal( 999.9 )) )
 				{
 					GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "HORJORLUN");
 					AnyError = 1;
