@@ -287,11 +287,25 @@ namespace GeneXus.Programs
                AssignAttri("", false, "A2580IncFcFnIn", context.localUtil.Format(A2580IncFcFnIn, "99/99/99"));
             }
             n2580IncFcFnIn = ((DateTime.MinValue==A2580IncFcFnIn) ? true : false);
-            // The day count is parsed with no range check, unlike the period and week number. The
-            // cast to short is the only limit applied here.
-            A2581IncNumDia = (short)(context.localUtil.CToN( cgiGet( edtIncNumDia_Internalname), ",", "."));
-            n2581IncNumDia = false;
-            AssignAttri("", false, "A2581IncNumDia", StringUtil.LTrimStr( (decimal)(A2581IncNumDia), 3, 0));
+            // The day count allows 0..999, like the period and week number. This matches the
+            // three-digit width used when it is formatted back.
+            if ( ! ( ( context.localUtil.CToN( cgiGet( edtIncNumDia_Internalname), ",", ".") >= Convert.ToDecimal(0) ) && ( context.localUtil.CToN( cgiGet( edtIncNumDia_Internalname), ",", ".") <= Convert.ToDecimal(999) ) ) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "INCNUMDIA");
+               AnyError = 1;
+               GX_FocusControl = edtIncNumDia_Internalname;
+               AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
+               wbErr = true;
+               A2581IncNumDia = 0;
+               n2581IncNumDia = false;
+               AssignAttri("", false, "A2581IncNumDia", StringUtil.LTrimStr( (decimal)(A2581IncNumDia), 3, 0));
+            }
+            else
+            {
+               A2581IncNumDia = (short)(context.localUtil.CToN( cgiGet( edtIncNumDia_Internalname), ",", "."));
+               n2581IncNumDia = false;
+               AssignAttri("", false, "A2581IncNumDia", StringUtil.LTrimStr( (decimal)(A2581IncNumDia), 3, 0));
+            }
             cmbIndPrgInd.CurrentValue = cgiGet( cmbIndPrgInd_Internalname);
             A2582IndPrgInd = (short)(NumberUtil.Val( cgiGet( cmbIndPrgInd_Internalname), "."));
             n2582IndPrgInd = false;
