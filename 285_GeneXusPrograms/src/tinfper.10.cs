@@ -84,8 +84,7 @@ namespace GeneXus.Programs {
             n141PerNumDoc = ((String.IsNullOrEmpty(StringUtil.RTrim( A141PerNumDoc))) ? (short)(1) : (short)(0)) != 0;
          }
          // Both the insert and the update checks depend on the "S" flag. On update the flag is set
-         // only when the number changed, so a stale flag from an earlier request would still
-         // trigger here.
+         // only when the number changed, so the update check also asks for a changed number.
          if ( IsIns( )  && ( StringUtil.StrCmp(AV10Existe, "S") == 0 ) )
          {
             GX_msglist.addItem("El registro ya existe", 1, "PERNUMDOC");
@@ -93,7 +92,7 @@ namespace GeneXus.Programs {
             GX_FocusControl = edtPerNumDoc_Internalname;
             AssignAttri("", false, "GX_FocusControl", GX_FocusControl);
          }
-         if ( IsUpd( )  && ( StringUtil.StrCmp(AV10Existe, "S") == 0 ) )
+         if ( IsUpd( )  && ( StringUtil.StrCmp(A141PerNumDoc, O141PerNumDoc) != 0 ) && ( StringUtil.StrCmp(AV10Existe, "S") == 0 ) )
          {
             GX_msglist.addItem("El registro ya existe", 1, "PERNUMDOC");
             AnyError = 1;

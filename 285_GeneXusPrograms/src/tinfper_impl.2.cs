@@ -388,7 +388,7 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				GX_FocusControl = edtPerNumDoc_Internalname;
 			}
-			if ( IsUpd() && ( StringUtil.StrCmp(AV10Existe, "S") == 0 ) )
+			if ( IsUpd() && ( StringUtil.StrCmp(A141PerNumDoc, O141PerNumDoc) != 0 ) && ( StringUtil.StrCmp(AV10Existe, "S") == 0 ) )
 			{
 				GX_msglist.addItem("El registro ya existe", 1, "PERNUMDOC");
 				AnyError = 1;
