@@ -320,7 +320,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// This answers a client lookup of a warehouse with its code and name, trimmed and escaped
-		/// for JavaScript. Example: [["A1","Central"],101] when the row exists.
+		/// for JavaScript. Example: [["A1","Central"]] when the row exists.
 		/// </summary>
 		protected void gxLoad_9( int A84AiaAlmCon )
 		{
@@ -343,8 +343,8 @@ namespace GeneXus.Programs
 			AddString( "[[") ;
 			AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A85AiaAlmCod))+"\",\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A86AiaAlmNom))+"\"") ;
 			AddString( "]") ;
-			// The trailing 101 is appended only when the warehouse was found.
-			if ( (pr_default.getStatus(5) != 101) )
+			// The trailing 101 is appended only when the warehouse was not found.
+			if ( (pr_default.getStatus(5) == 101) )
 			{
 				AddString( ",") ;
 				AddString( "101") ;
@@ -378,7 +378,7 @@ namespace GeneXus.Programs
 			AddString( "[[") ;
 			AddString( "\""+GXUtil.EncodeJSConstant( StringUtil.RTrim( A88AiACodAim))+"\",\""+GXUtil.EncodeJSConstant( A89AiaDesAim)+"\"") ;
 			AddString( "]") ;
-			if ( (pr_default.getStatus(6) != 101) )
+			if ( (pr_default.getStatus(6) == 101) )
 			{
 				AddString( ",") ;
 				AddString( "101") ;
