@@ -25,7 +25,7 @@ namespace GeneXus.Programs {
          edtPrPTarCod_Enabled = (int)(context.localUtil.CToN( cgiGet( "PRPTARCOD_"+sGXsfl_214_idx+"Enabled"), ",", ".")) ;
          edtPrpTarDes_Enabled = (int)(context.localUtil.CToN( cgiGet( "PRPTARDES_"+sGXsfl_214_idx+"Enabled"), ",", ".")) ;
          edtPrpValTar_Enabled = (int)(context.localUtil.CToN( cgiGet( "PRPVALTAR_"+sGXsfl_214_idx+"Enabled"), ",", ".")) ;
-         imgprompt_474_Link = cgiGet( "PROMPT_3044_"+sGXsfl_214_idx+"Link") ;
+         imgprompt_3044_Link = cgiGet( "PROMPT_3044_"+sGXsfl_214_idx+"Link") ;
          // The deleted-row counter must lie in 0..9999. A value outside this range adds the
          // bad-number message, marks the page in error and falls back to 0 instead of being cast,
          // since the cast to short would not hold larger values.
