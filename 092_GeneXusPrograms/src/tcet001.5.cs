@@ -68,7 +68,7 @@ namespace GeneXus.Programs
 			// Formatting and parsing back keeps the cash amount in the field's shape of 14 digits
 			// with 2 decimals, so the value matches the radio control's value list. For example,
 			// 1234.5 becomes "1234.50" and parses back to 1234.5.
-			A859DCrVlrEfe = context.localUtil.CToN( StringUtil.LTrim( StringUtil.NToC( A859DCrVlrEfe, 14, 2, ".", "")), ",", ".");
+			A859DCrVlrEfe = context.localUtil.CToN( StringUtil.LTrim( StringUtil.NToC( A859DCrVlrEfe, 14, 2, ".", "")), ".", ",");
 			// Both fields are marked as not null so they are sent back as values, not as empty.
 			n859DCrVlrEfe = false;
 			n867DCrObsDCr = false;

@@ -596,7 +596,7 @@ namespace GeneXus.Programs
 			}
 			// The cash amount is formatted to 14 digits with 2 decimals and parsed back, so it
 			// matches what the field shows. For example, 7 becomes "7.00" and reads back as 7.
-			A859DCrVlrEfe = context.localUtil.CToN( StringUtil.LTrim( StringUtil.NToC( A859DCrVlrEfe, 14, 2, ".", "")), ",", ".");
+			A859DCrVlrEfe = context.localUtil.CToN( StringUtil.LTrim( StringUtil.NToC( A859DCrVlrEfe, 14, 2, ".", "")), ".", ",");
 			// After drawing, the cash amount and the observation radio are always treated as
 			// non-null, even when they are empty or zero.
 			n859DCrVlrEfe = false;

@@ -40,7 +40,7 @@ namespace GeneXus.Programs {
          // The cash amount is rounded through its display format (14 digits, 2 decimals) and
          // parsed back, so the stored value matches what the screen shows; for example 12.345
          // comes back as 12.35 or 12.34 according to NToC's rounding, never with three decimals.
-         A859DCrVlrEfe = context.localUtil.CToN( StringUtil.LTrim( StringUtil.NToC( A859DCrVlrEfe, 14, 2, ".", "")), ",", ".");
+         A859DCrVlrEfe = context.localUtil.CToN( StringUtil.LTrim( StringUtil.NToC( A859DCrVlrEfe, 14, 2, ".", "")), ".", ",");
          // Cash and remarks are flagged as non-null, so they are saved as values even when empty
          // or zero.
          n859DCrVlrEfe = false ;

@@ -587,7 +587,7 @@ namespace GeneXus.Programs
 			// then parsed back with the same "." decimal. For example 1234.5 becomes "1234.50" and
 			// then 1234.50. The separators must match the ones NToC writes, or the parse misreads
 			// the value.
-			A859DCrVlrEfe = context.localUtil.CToN( StringUtil.LTrim( StringUtil.NToC( A859DCrVlrEfe, 14, 2, ".", "")), ",", ".");
+			A859DCrVlrEfe = context.localUtil.CToN( StringUtil.LTrim( StringUtil.NToC( A859DCrVlrEfe, 14, 2, ".", "")), ".", ",");
 			// Both radio values are flagged as present after drawing, so a null read from the
 			// record is sent back as a value.
 			n859DCrVlrEfe = false;
