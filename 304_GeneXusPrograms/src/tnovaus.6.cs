@@ -20,10 +20,10 @@ namespace GeneXus.Programs {
 	public partial class tnovaus : GXDataArea, System.Web.SessionState.IRequiresSessionState {
       protected void GX4ASANOECONNOEA3350( string Gx_mode )
       {
-         if ( ! IsIns( )
+         if ( IsIns( )
          )
          {
-            // Only outside insert mode is the number fetched from pobtser; in insert mode the
+            // Only in insert mode is the number fetched from pobtser; outside insert mode the
             // current value of A3112NoEConNoE is echoed back unchanged.
             GXt_int1 = A3112NoEConNoE;
             GXt_char3 = "NovEmple";
