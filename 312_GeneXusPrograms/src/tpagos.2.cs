@@ -215,12 +215,12 @@ public partial class tpagos : GXDataArea, System.Web.SessionState.IRequiresSessi
             forbiddenHiddens.Add("PagConSed", context.localUtil.Format((decimal)(A6128PagConSed), "ZZZZZ9"));
             forbiddenHiddens.Add("PagConPag", context.localUtil.Format((decimal)(A6238PagConPag), "ZZZZZ9"));
             hsh = cgiGet("hsh");
-            // A changed key field rejects the post unless the mode is INS or the hash still
-            // matches. The hash is computed over the salt and the four hidden values PagConDes,
+            // When no key field changed, or the mode is INS, the post is rejected unless the hash
+            // still matches. The hash is computed over the salt and the four hidden values PagConDes,
             // PagNroFac, PagConSed and PagConPag, in that order. It is checked against the posted
             // "hsh" with the site key. Adding or renaming an entry in forbiddenHiddens changes the
             // hash, so the page that emits "hsh" must build the same list.
-            if ((A122PerConPer != Z122PerConPer || A3281PagMesPag != Z3281PagMesPag || A3282PagAnoPag != Z3282PagAnoPag || A277SerEcoCon != Z277SerEcoCon || A3283PagNrDoCr != Z3283PagNrDoCr || StringUtil.StrCmp(A3285PagTiDoCr, Z3285PagTiDoCr) != 0 || A3286PagCuoNro != Z3286PagCuoNro) && StringUtil.StrCmp(Gx_mode, "INS") != 0 && !GXUtil.CheckEncryptedHash(forbiddenHiddens.ToString(), hsh, GXKey))
+            if ((!(A122PerConPer != Z122PerConPer || A3281PagMesPag != Z3281PagMesPag || A3282PagAnoPag != Z3282PagAnoPag || A277SerEcoCon != Z277SerEcoCon || A3283PagNrDoCr != Z3283PagNrDoCr || StringUtil.StrCmp(A3285PagTiDoCr, Z3285PagTiDoCr) != 0 || A3286PagCuoNro != Z3286PagCuoNro) || StringUtil.StrCmp(Gx_mode, "INS") == 0) && !GXUtil.CheckEncryptedHash(forbiddenHiddens.ToString(), hsh, GXKey))
             {
                 GXUtil.WriteLogError("tpagos:[ SecurityCheckFailed (403 Forbidden) value for]" + forbiddenHiddens.ToJSonString());
                 GxWebError = 1;
