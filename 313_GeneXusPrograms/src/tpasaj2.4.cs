@@ -153,9 +153,9 @@ namespace GeneXus.Programs
 			dynload_actions( );
 			AssignAttri("", false, "A1553ParAbrPar", A1553ParAbrPar);
 			AssignAttri("", false, "A129PeaCodPea", StringUtil.LTrim( StringUtil.NToC( (decimal)(A129PeaCodPea), 5, 0, ".", "")));
-			// The time is formatted as a 10-character date part with 8 time characters, which fits
+			// The time is formatted with no date part and 5 time characters, which fits
 			// the 99:99 picture declared in the event metadata.
-			AssignAttri("", false, "A1554TraHraPar", context.localUtil.TToC( A1554TraHraPar, 10, 8, 0, 3, "/", ":", " "));
+			AssignAttri("", false, "A1554TraHraPar", context.localUtil.TToC( A1554TraHraPar, 0, 5, 0, 3, "/", ":", " "));
 			AssignAttri("", false, "A3307ParTotPas", StringUtil.LTrim( StringUtil.NToC( (decimal)(A3307ParTotPas), 2, 0, ".", "")));
 		}
 
