@@ -56,8 +56,8 @@ namespace GeneXus.Programs
 				Gx_mode = sMode296;
 				AssignAttri("", false, "Gx_mode", Gx_mode);
 			}
-			// Fields stay locked unless the screen is in display or delete mode.
-			if ( ! ( IsDsp() || IsDlt() ) )
+			// Fields are locked only when the screen is in display or delete mode.
+			if ( IsDsp() || IsDlt() )
 			{
 				DisableAttributesBF296( ) ;
 			}
