@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
 			pr_default.execute(32, new Object[] {n226PerTipDoc, A226PerTipDoc});
 			// The message is raised only for a non-zero document type. A zero type gets no error,
 			// and the name from the cursor buffer is still copied below.
-			if ( (pr_default.getStatus(32) != 101) )
+			if ( (pr_default.getStatus(32) == 101) )
 			{
 				if ( ! ( (0==A226PerTipDoc) ) )
 				{
@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
 			n2657PerNacPer = false;
 			/* Using cursor T00BF35 */
 			pr_default.execute(33, new Object[] {n2655PerPaiNac, A2655PerPaiNac});
-			if ( (pr_default.getStatus(33) != 101) )
+			if ( (pr_default.getStatus(33) == 101) )
 			{
 				// A zero country means none was chosen, so no message is raised for it.
 				if ( ! ( (0==A2655PerPaiNac) ) )
@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
 			n2659PerNomDep = false;
 			/* Using cursor T00BF36 */
 			pr_default.execute(34, new Object[] {n2658PerDepNac, A2658PerDepNac});
-			if ( (pr_default.getStatus(34) != 101) )
+			if ( (pr_default.getStatus(34) == 101) )
 			{
 				// RTrim turns a whitespace-only department code into an empty one, so it passes
 				// without a message.
@@ -124,7 +124,7 @@ namespace GeneXus.Programs {
 			n2661PerNomMun = false;
 			/* Using cursor T00BF37 */
 			pr_default.execute(35, new Object[] {n2662PerDepMun, A2662PerDepMun, n2660PerMunNac, A2660PerMunNac});
-			if ( (pr_default.getStatus(35) != 101) )
+			if ( (pr_default.getStatus(35) == 101) )
 			{
 				// The city key has two parts. The message is raised only when both the department
 				// and city codes are filled, so a half-entered key gives no error here.
@@ -153,7 +153,7 @@ namespace GeneXus.Programs {
 			n2724PerBarDes = false;
 			/* Using cursor T00BF38 */
 			pr_default.execute(36, new Object[] {n2721PerCoDpBa, A2721PerCoDpBa, n2722PerCodMun, A2722PerCodMun, n2723PerBarCod, A2723PerBarCod});
-			if ( (pr_default.getStatus(36) != 101) )
+			if ( (pr_default.getStatus(36) == 101) )
 			{
 				// All three parts of the neighbourhood key must be non-blank before the message is
 				// raised. Focus goes to the first part, PerCoDpBa, whichever part is wrong.
@@ -180,7 +180,7 @@ namespace GeneXus.Programs {
 			n1803EstDesEst = false;
 			/* Using cursor T00BF39 */
 			pr_default.execute(37, new Object[] {n1802EstCodEst, A1802EstCodEst});
-			if ( (pr_default.getStatus(37) != 101) )
+			if ( (pr_default.getStatus(37) == 101) )
 			{
 				if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A1802EstCodEst)) ) )
 				{
@@ -205,7 +205,7 @@ namespace GeneXus.Programs {
 			n2665PerMatNom = false;
 			/* Using cursor T00BF40 */
 			pr_default.execute(38, new Object[] {n2664PerIdiMat, A2664PerIdiMat});
-			if ( (pr_default.getStatus(38) != 101) )
+			if ( (pr_default.getStatus(38) == 101) )
 			{
 				if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A2664PerIdiMat)) ) )
 				{
@@ -230,7 +230,7 @@ namespace GeneXus.Programs {
 			n2733PerOtrNom = false;
 			/* Using cursor T00BF41 */
 			pr_default.execute(39, new Object[] {n2732PerOtrIdi, A2732PerOtrIdi});
-			if ( (pr_default.getStatus(39) != 101) )
+			if ( (pr_default.getStatus(39) == 101) )
 			{
 				if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A2732PerOtrIdi)) ) )
 				{
@@ -256,7 +256,7 @@ namespace GeneXus.Programs {
 			n2767PerMnoIns = false;
 			/* Using cursor T00BF42 */
 			pr_default.execute(40, new Object[] {n2768PerDmuIns, A2768PerDmuIns, n2668PerMunIns, A2668PerMunIns});
-			if ( (pr_default.getStatus(40) != 101) )
+			if ( (pr_default.getStatus(40) == 101) )
 			{
 				// Same two-part rule as the birth city: no message unless both the department and
 				// city codes are filled.
@@ -283,7 +283,7 @@ namespace GeneXus.Programs {
 			n2769PerDnoIns = false;
 			/* Using cursor T00BF43 */
 			pr_default.execute(41, new Object[] {n2667PerDptIns, A2667PerDptIns});
-			if ( (pr_default.getStatus(41) != 101) )
+			if ( (pr_default.getStatus(41) == 101) )
 			{
 				if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A2667PerDptIns)) ) )
 				{
