@@ -213,11 +213,10 @@ namespace GeneXus.Programs
             // earlier.
             forbiddenHiddens.Add("ObsPubInt", context.localUtil.Format( (decimal)(A3166ObsPubInt), "9"));
             hsh = cgiGet( "hsh") ;
-            // A key that differs from the one the page was rendered with, or any insert, must
-            // carry a hash that matches the protected values. Otherwise the request ends with 403
-            // and nothing else in this method runs. Updates that keep the same key skip this
-            // check.
-            if ( ( ( A3159ObsPerNro != Z3159ObsPerNro ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) ) )
+            // The key the page was rendered with, or any insert, must carry a hash that matches
+            // the protected values. Otherwise the request ends with 403 and nothing else in this
+            // method runs. A new key only loads another record.
+            if ( ( ( A3159ObsPerNro == Z3159ObsPerNro ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) ) )
             {
                GXUtil.WriteLogError("tobsper2:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
                GxWebError = 1 ;

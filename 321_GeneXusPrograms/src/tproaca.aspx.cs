@@ -290,10 +290,9 @@ namespace GeneXus.Programs {
             forbiddenHiddens.Add("PacCobHor", context.localUtil.Format( (decimal)(A5867PacCobHor), "9"));
             forbiddenHiddens.Add("PacTipUni", context.localUtil.Format( (decimal)(A6019PacTipUni), "9"));
             hsh = cgiGet( "hsh");
-            // The hash is checked only when the key posted differs from the key the page was drawn
-            // with, or when inserting; an update or delete that keeps the same key skips this
-            // check.
-            if ( ( StringUtil.StrCmp(A474PacCodPac, Z474PacCodPac) != 0 ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
+            // The hash is checked when the key posted is the key the page was drawn with, or when
+            // inserting; a new key only loads another record.
+            if ( ( StringUtil.StrCmp(A474PacCodPac, Z474PacCodPac) == 0 ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
             {
                // On a mismatch the request ends with a 403 page and AnyError set, and the return
                // skips standaloneNotModal, so no later step of this post runs on the tampered
