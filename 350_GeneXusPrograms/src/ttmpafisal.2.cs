@@ -18,6 +18,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.WebControls;
+using GeneXus.Utils;
 
 namespace GeneXus.Programs {
    public partial class ttmpafisal : GXDataArea, System.Web.SessionState.IRequiresSessionState
@@ -34,6 +35,11 @@ namespace GeneXus.Programs {
             A4439TmpSalTip = cmbTmpSalTip.getValidValue(A4439TmpSalTip);
             n4439TmpSalTip = false;
             AssignAttri("", false, "A4439TmpSalTip", A4439TmpSalTip);
+         }
+         if ( context.isAjaxRequest( ) )
+         {
+            cmbTmpSalTip.CurrentValue = StringUtil.RTrim( A4439TmpSalTip);
+            AssignProp("", false, cmbTmpSalTip_Internalname, "Values", cmbTmpSalTip.ToJavascriptSource(), true);
          }
       }
 
