@@ -709,6 +709,10 @@ namespace GeneXus.Programs {
 						Gx_emsg = "";
 					}
 				}
+				if ( AV29PerConPerA > 0 )
+				{
+					AV28PerConPer = AV29PerConPerA;
+				}
 				// The person already exists but has no student record, so only the Alumno row is
 				// added under the existing key.
 				if ( ( AV29PerConPerA > 0 ) && ( StringUtil.StrCmp(AV61existeAlumno, "N") == 0 ) )
