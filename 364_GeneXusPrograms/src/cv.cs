@@ -666,6 +666,8 @@ namespace GeneXus.Programs {
          AV84AluSedAlu = 0;
          AV86RegCodEnt = "";
          AV87RegMunEnt = "";
+         AV85RegCodReg = "";
+         AV81SevDiACco = A5251SevDiACco;
          /* Using cursor P00KV9 */
          pr_default.execute(7, new Object[] {AV19PerConper});
          // The loop keeps the last matching Alumno row. With no row, the responsible-party code
