@@ -116,14 +116,14 @@ namespace GeneXus.Programs
 			objUpdateStudentAchievements.context.SetSubmitInitialConfig(context);
 			objUpdateStudentAchievements.initialize();
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objUpdateStudentAchievements);
-			aP0_AluCodAlu=this.AV8AluCodAlu;
-			aP1_perconper=this.AV9perconper;
-			aP2_edacodmod=this.AV10edacodmod;
-			aP3_edaconpro=this.AV11edaconpro;
-			aP4_edacodgru=this.AV12edacodgru;
-			aP5_edapereva=this.AV13edapereva;
-			aP6_edaperaca=this.AV14edaperaca;
-			aP7_edaobsper=this.AV15edaobsper;
+			aP0_AluCodAlu=objUpdateStudentAchievements.AV8AluCodAlu;
+			aP1_perconper=objUpdateStudentAchievements.AV9perconper;
+			aP2_edacodmod=objUpdateStudentAchievements.AV10edacodmod;
+			aP3_edaconpro=objUpdateStudentAchievements.AV11edaconpro;
+			aP4_edacodgru=objUpdateStudentAchievements.AV12edacodgru;
+			aP5_edapereva=objUpdateStudentAchievements.AV13edapereva;
+			aP6_edaperaca=objUpdateStudentAchievements.AV14edaperaca;
+			aP7_edaobsper=objUpdateStudentAchievements.AV15edaobsper;
 		}
 
 		private void executePrivateCatch( Object stateInfo )
@@ -137,7 +137,6 @@ namespace GeneXus.Programs
 				// The caller has already returned by the time this fails, so the event log entry
 				// is the only trace of the error.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 
