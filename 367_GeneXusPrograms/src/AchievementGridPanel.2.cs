@@ -381,7 +381,7 @@ namespace GeneXus.Programs
 				GxWebStd.gx_hidden_field( context, "gxhash_vEDAOBSPER2", GetSecureSignedToken( "", Observation2, context));
 				AV22EdaNumAlu = (short)(A246EdaNumAlu);
 				// Rows with student number 9999 skip the achievement lookup. The three code and
-				// grade fields then keep whatever they already held.
+				// grade fields are then cleared.
 				if ( AV22EdaNumAlu != 9999 )
 				{
 					/* Execute user subroutine: LoadLogroValues */
@@ -400,6 +400,15 @@ namespace GeneXus.Programs
 					AV39LogroNot2 = achievementValues[1];
 					AV37LogroCod3 = AV33LoACodLog[2];
 					AV40LogroNot3 = achievementValues[2];
+				}
+				else
+				{
+					AV35LogroCod1 = "";
+					AV38LogroNot1 = "";
+					AV36LogroCod2 = "";
+					AV39LogroNot2 = "";
+					AV37LogroCod3 = "";
+					AV40LogroNot3 = "";
 				}
 				// wbStart is reset to 48 for each row unless it has been set to -1.
 				if ( wbStart != -1 )
