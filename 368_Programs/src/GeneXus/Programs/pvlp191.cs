@@ -168,6 +168,7 @@ namespace GeneXus.Programs {
 				A1561LoACodLog = P001E2_A1561LoACodLog[0];
 				A2885LoAVlrCtv = P001E2_A2885LoAVlrCtv[0];
 				n2885LoAVlrCtv = P001E2_n2885LoAVlrCtv[0];
+				AV20ProPorLog = 0;
 				/* Using cursor P001E3 */
 				pr_default.execute(1, new Object[] {A241EdAConPro, A1561LoACodLog});
 				// Only the first LogPro row matching this plan and log code is read. Its
@@ -189,8 +190,8 @@ namespace GeneXus.Programs {
 				// either the numerator or the denominator, so it does not pull the average down.
 				if ( AV23LoAVlrCtv > Convert.ToDecimal( 0) )
 				{
-					// The weight comes from the last LogPro read. It is multiplied by the raw
-					// value, and the weight is added to the denominator.
+					// The weight is this value's LogPro percentage (0 without one). It is multiplied
+					// by the raw value, and the weight is added to the denominator.
 					AV9PorXnot = AV20ProPorLog*A2885LoAVlrCtv;
 					AV10SporxNo = (decimal)(AV10SporxNo+AV9PorXnot);
 					AV11Sporcent = (decimal)(AV11Sporcent+AV20ProPorLog);
