@@ -178,13 +178,19 @@ public class ppgp098 : GXProcedure
                A4309TarHorTar = P00233_A4309TarHorTar[0] ;
                n4309TarHorTar = P00233_n4309TarHorTar[0] ;
                // In edit mode the running total becomes the new hours minus the stored hours of
-               // the task being edited, so the check compares the net change, not the group's full
-               // total. With no matching row the total stays at the new hours. Example: new 5,
+               // the task being edited; the group's stored total is added after the loop. With no
+               // matching row the total stays at the new hours. Example: new 5,
                // stored 3 gives 2.
                AV17sumah = (decimal)(AV11TarHorTar-A4309TarHorTar);
                pr_default.readNext(1);
             }
             pr_default.close(1);
+            /* Using cursor P00234 */
+            pr_default.execute(2, new Object[] {AV12TarCodGru, AV13TarPerTar, AV10Fecha});
+            c4309TarHorTar = P00234_A4309TarHorTar[0] ;
+            n4309TarHorTar = P00234_n4309TarHorTar[0] ;
+            pr_default.close(2);
+            AV17sumah = AV17sumah + c4309TarHorTar;
             // The total is formatted to 10 digits with no decimals and trimmed; the text is kept
             // in AV24Mensaje but not returned to the caller.
             AV24Mensaje = StringUtil.Trim( StringUtil.Str( AV17sumah, 10, 0));
