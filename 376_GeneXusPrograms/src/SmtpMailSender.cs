@@ -169,7 +169,7 @@ namespace GeneXus.Programs
 			// AttachDir, which is set from the cursor path above.
 			if ( ! (String.IsNullOrEmpty(StringUtil.RTrim( AV10attach))) )
 			{
-				AV21mail.Attachments.Add(AV10attach);
+				AV21mail.Attachments.Add(StringUtil.Trim( AV10attach));
 			}
 			AV21mail.Subject = StringUtil.Trim( AV8subject);
 			AV21mail.Text = AV9body;
