@@ -139,6 +139,7 @@ namespace GeneXus.Programs {
 
 		protected void LookUpPatientName( )
 		{
+			AV10PacNomPac = "";
 			/* Using cursor P00NF5 */
 			pr_default.execute(3, new Object[] {AV9PenCodPro});
 			// Only the first matching patient is used, since the loop breaks after one row.
