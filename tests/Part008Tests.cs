@@ -20,6 +20,12 @@ public class Part008Tests
 	}
 
 	[Fact]
+	public void WritesThousandsOfMillions()
+	{
+		Assert.Equal("DOS MIL MILLONES CIENTO CINCO PESOS. ", Words(2000000105m));
+	}
+
+	[Fact]
 	public void ZeroAndLessThanOnePeso()
 	{
 		Assert.Equal("CERO PESOS. ", Words(0m));

@@ -29,6 +29,8 @@ public class Part015Tests
 		TestDb.Exec("INSERT INTO [Pensum] ([PenConPer], [PenCodPro], [PenCodMod], [PenCodAsi], [PenFecAsi], [PenNotNum], [PenAsiUsu], [PenAsiCla]) VALUES (30, 'ING01', 'M1', 6, '2024-03-08 08:00:00', 0, 'NADIE', 0)");
 		// Before the register's fixed start date (2000): not listed.
 		TestDb.Exec("INSERT INTO [Pensum] ([PenConPer], [PenCodPro], [PenCodMod], [PenCodAsi], [PenFecAsi]) VALUES (30, 'ING01', 'M1', 7, '1999-12-31')");
+		// After the register's last date: not listed.
+		TestDb.Exec("INSERT INTO [Pensum] ([PenConPer], [PenCodPro], [PenCodMod], [PenCodAsi], [PenFecAsi]) VALUES (30, 'ING01', 'M1', 8, '2024-04-01 08:00:00')");
 		new apro402c().execute(10, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), "ANA");
 		ISheet sheet;
 		using (var stream = File.OpenRead(Path.Combine(dir, "ExportadorRegistrodeAsistencias1.xlsx")))

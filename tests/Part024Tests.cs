@@ -52,6 +52,7 @@ public class Part024Tests
 		Assert.Equal(7L, Count("Ensena"));
 		Assert.Equal("Básica Primaria", Text("SELECT [EnsDesEns] FROM [Ensena] WHERE [EnsCodEns] = 2"));
 		Assert.Equal(12L, Count("TipMod"));
+		Assert.Equal("Antecedentes Psicológicos", Text("SELECT [AntTipDes] FROM [AntTip] WHERE [AntTipCod] = '06'"));
 
 		// Aceptar goes back to the page the panel was opened from; the rows are there once.
 		WebRequest accept = WebRequest.Run(Action(page.Body), session, new System.Collections.Generic.Dictionary<string, string> { { "_EventName", "E'ACEPTAR'." } });
