@@ -120,4 +120,18 @@ public class Part051Tests
 		new pro805b().execute(7);
 		Assert.Equal("2|1110|1210|100|650", Period(7, "AdmPerIns AdmPerVlr AdmPerTot AdmVlrDes AdmPerCu1"));
 	}
+
+	[Fact]
+	public void Pro805RunAgainBillsTheSameHours()
+	{
+		TestDb.Fresh();
+		AddServices();
+		TestDb.Exec("INSERT INTO [Pac] ([PacCodPac], [PacNomPac], [PacSerDoc], [PacSerTra], [PacCobHor]) VALUES ('ING01', 'INGLES EMPRESARIAL', 200, 300, 0)");
+		AddPeriod(7, 10, 100, 1, "ING01", 2, 0);
+		Admissions(7, 1, 2, 3);
+		new pro805().execute(7);
+		new pro805().execute(7);
+		// (120 + 40) * (10 + 8) = 2880 again; the period keeps its 10 hours.
+		Assert.Equal("10|2880", Period(7, "AdmPerHor AdmPerTot"));
+	}
 }

@@ -313,4 +313,13 @@ public class Part053Tests
 		Post(page, session, "EENTER.");
 		Assert.Equal("1", Value("SELECT COUNT(*) FROM [LogPro]"));
 	}
+
+	[Fact]
+	public void ADeleteIsRefusedWhileAnIndicatorsPerformanceNamesTheAchievement()
+	{
+		var session = Setup();
+		Store("LG02", "Escribe", "ESC", 50);
+		TestDb.Exec("INSERT INTO [DesInd] ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [LoAPeriod], [LoAPerVal], [LoACodLog], [IndCodInd], [DesIndCod]) VALUES ('A1', 7, 'M1', 3, 2026, 1, 'LG02', 'ESC', 'D1')");
+		Assert.Contains("Eliminación no válida, existe información relacionada en Desempeños Indicadores", Text(WebRequest.Run(Link("ADMON", "LG02", "DLT"), session)));
+	}
 }

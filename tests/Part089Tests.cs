@@ -92,4 +92,15 @@ public class Part089Tests
 			Rows("SELECT [CapSedDia], [CapSedCla], [CapTipEsc], [CapTotCup] FROM [CapEsc] ORDER BY [CapTipEsc]"));
 		Assert.Equal("18,1", Rows("SELECT [HorSedCIn], [CapFCC] IS NOT NULL FROM [HorSed], [CapEsc] WHERE [CapTipEsc] = 'TALLER'"));
 	}
+
+	[Fact]
+	public void ARangeWithTheSlotsStartAndEndHoursStoresItsCapacity()
+	{
+		TestDb.Fresh();
+		Slot(5, 1, 1, "07:00", "08:45", 1);
+		Scenario(11, 5, 45, "VIP", 1);
+		Range(11, 1, "07:00", "08:50");
+		new pro502d().execute(5);
+		Assert.Equal("1,1,VIP,45", Rows("SELECT [CapSedDia], [CapSedCla], [CapTipEsc], [CapTotCup] FROM [CapEsc] WHERE [CapTipEsc] = 'VIP'"));
+	}
 }

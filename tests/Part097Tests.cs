@@ -134,4 +134,14 @@ public class Part097Tests
 		Assert.Equal(0m, Dec("SELECT [CobVlrPag] FROM [TCobros]"));
 		Assert.Equal(0L, Count("Pagos"));
 	}
+
+	[Fact]
+	public void TheInterestIsAddedToTheDocumentsPayment()
+	{
+		Instalment();
+		Pending(1, 90, 5);
+		Pay("RC", 1, 20, 88);
+		// 70 to the charge and 5 of interest, under the same document and instalment.
+		Assert.Equal(75m, Dec("SELECT [PagVlrAbo] FROM [Pagos] WHERE [PagNrDoCr] = 1 AND [PagTiDoCr] = 'RC'"));
+	}
 }
