@@ -135,6 +135,16 @@ public class Part115Tests
 	}
 
 	[Fact]
+	public void ANegativeNumberOfAbsencesIsRefusedAndNothingIsSaved()
+	{
+		SessionStateItemCollection session = Setup();
+		WebRequest page = WebRequest.Run(Link(), session);
+		Post(page, session, "E'GRABAR'.", "vL1_0002", "LG03", "vV1_0002", "2", "vFALLAS_0002", "-3");
+		Assert.Equal("", LogAlu("A002"));
+		Assert.Equal("0", "" + TestDb.Scalar("SELECT COUNT(*) FROM [AlVaNu] WHERE [AluCodAlu] = 'A002'"));
+	}
+
+	[Fact]
 	public void AnAlteredLinkOrAUserOfAnotherUnitIsTurnedAway()
 	{
 		SessionStateItemCollection session = Setup();

@@ -100,6 +100,18 @@ public class Part144Tests
 		Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM [TTmpVent]"));
 	}
 
+	/// <summary>When the refinanced code is already taken, the copy is refused and the approval is
+	/// kept, its instalments not archived.</summary>
+	[Fact]
+	public void AnApprovalWhoseNewCodeIsTakenIsKept()
+	{
+		Setup();
+		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod], [PerAdmCon]) VALUES (7, 'PRG01', 'A0001R1', 3)");
+		new GeneXus.Programs.RefinanceContractProcedure(new GeneXus.Application.GxContext()).execute("ADMON", 7, "PRG01", "A0001", 9, 1000000m);
+		Assert.Equal("A0001,A0001R1", TestDb.Scalar("SELECT GROUP_CONCAT(c) FROM (SELECT TRIM([PerAprCod]) AS c FROM [PerAPr] ORDER BY 1)"));
+		Assert.Equal(0L, TestDb.Scalar("SELECT COUNT(*) FROM [RefCob]"));
+	}
+
 	/// <summary>Once the program is refinanced, pro849 finds its RefCob rows (kept under the old
 	/// approval code A0001, as RefinanceContractProcedure writes them) and the page shows the
 	/// refinancing list and its button; before, neither shows.</summary>

@@ -109,6 +109,21 @@ public class Part151Tests
 		Assert.Equal("3", Rows("SELECT COUNT(*) FROM [PROBATCH] WHERE [ProBatEst] = 2"));
 	}
 
+	/// <summary>A debit note is written once; its mark keeps it out of the next run.</summary>
+	[Fact]
+	public void MovementExportWritesADebitNoteOnce()
+	{
+		TestDb.Fresh();
+		string dir = Setup();
+		TestDb.Exec("INSERT INTO [DcoCru] ([DCrNroDCr], [DCrTipDCr], [DCrFchRec], [DCrVlrEfe], [DCrVlrChe], [DCrVlrTCr], [DCrVlrOtr], [DcrSitPag], [PerConPer], [DcrCodFam]) VALUES (60, 'ND', '2026-03-12 10:00', 50000, 0, 0, 0, 1, 1, '0')");
+		TestDb.Exec("INSERT INTO [Pagos] ([PerConPer], [PagMesPag], [PagAnoPag], [SerEcoCon], [PagNrDoCr], [PagTiDoCr], [PagCuoNro], [PagVlrAbo]) VALUES (1, 3, 2026, 300, 60, 'ND', 1, 50000)");
+		new HelisaMovementExport().execute("ANA", March1, March31);
+		Assert.Contains(";416005;", File(dir, "MovimientosHelisa.csv"));
+		Assert.Equal("1", Rows("SELECT [DcrCodFam] FROM [DcoCru]"));
+		new HelisaMovementExport().execute("ANA", March1, March31);
+		Assert.Equal("", File(dir, "MovimientosHelisa.csv"));
+	}
+
 	[Fact]
 	public void AlternateExportWritesItsLayoutAndMarks()
 	{
