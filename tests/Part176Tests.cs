@@ -94,6 +94,19 @@ public class Part176Tests
 	}
 
 	[Fact]
+	public void OlderApprovalPostsTheInstalmentsOfAFullDiscountAsGiven()
+	{
+		TestDb.Fresh();
+		Quote();
+		TestDb.Exec("DELETE FROM [Admisio] WHERE [AdmConse] = 102");
+		TestDb.Exec("UPDATE [AdmPer] SET [AdmPerSer] = 310, [AdmPerDes] = 3, [AdmPerCu1] = 90000, [AdmPerCu2] = 45000, [AdmPerVlr] = 135000 WHERE [AdmPerCon] = 7");
+		TestDb.Exec("INSERT INTO [TipDec] ([TipDecCon], [TipPorDes]) VALUES (3, 100)");
+		new adp003av3().execute("ANA", 7);
+		Assert.Equal("1:90000:0|2:45000:0", Row(
+			"SELECT group_concat([CobNroCuo] || ':' || CAST([CobValCob] AS INTEGER) || ':' || CAST([CobValDes] AS INTEGER), '|') FROM (SELECT * FROM [TCobros] WHERE [PerConPer] = 50 AND [SerEcoCon] = 310 ORDER BY [CobNroCuo])"));
+	}
+
+	[Fact]
 	public void ADocumentOfAnotherTypeKeepsNumberZeroAndItsPaymentIsReplaced()
 	{
 		TestDb.Fresh();

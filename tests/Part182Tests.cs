@@ -153,6 +153,16 @@ public class Part182Tests
 	}
 
 	[Fact]
+	public void AProgramChangeOfAProgramWithoutHoursOpensWithNoHourlyValue()
+	{
+		var session = Setup(3);
+		TestDb.Exec("UPDATE [ProAca] SET [PacNroHor] = 0");
+		WebRequest page = WebRequest.Run(Link("ADMON", 5), session);
+		Assert.Equal(200, page.Status);
+		Assert.Equal("0,00", Form(page.Body)["vVHORA"]);
+	}
+
+	[Fact]
 	public void AWithdrawalOrRepetitionIsRecordedOnItsOwnRequest()
 	{
 		var session = Setup(5);
