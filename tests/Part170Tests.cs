@@ -151,6 +151,18 @@ public class Part170Tests
 	}
 
 	[Fact]
+	public void AHolidayIsNotOfferedWhereTheStudentsCampusLeavesHolidaysOut()
+	{
+		var session = School();
+		TestDb.Exec("UPDATE [RegInst] SET [RegEduAdu] = 1 WHERE [RegConReg] = 1");
+		TestDb.Exec("INSERT INTO [DiaFes] ([AnoCodAno], [AnoDiaAno]) VALUES (" + Tomorrow.Year + ", '" + Tomorrow.ToString("yyyy-MM-dd") + " 00:00:00')");
+		WebRequest page = WebRequest.Run(Link("A001", 7, "ANA"), session);
+		string days = Regex.Match(page.Body, "<select [^>]*name=\"vDIA\"[^>]*>(.*?)</select>", RegexOptions.Singleline).Groups[1].Value;
+		Assert.Contains("<option value=\"" + ((int)DateTime.Today.DayOfWeek + 1) + "\"", days);
+		Assert.DoesNotContain("<option value=\"" + Dow + "\"", days);
+	}
+
+	[Fact]
 	public void NothingIsBookedWithoutASlotWithAnAlteredLineOrLink()
 	{
 		var session = School();
