@@ -231,4 +231,22 @@ public class Part212Tests
 	{
 		return string.Join("|", r.GetCell(0).StringCellValue, r.GetCell(1).NumericCellValue, r.GetCell(2).NumericCellValue, r.GetCell(3).NumericCellValue, r.GetCell(4).NumericCellValue, r.GetCell(6).StringCellValue, r.GetCell(7).StringCellValue, r.GetCell(8).StringCellValue, r.GetCell(10).NumericCellValue);
 	}
+
+	[Fact]
+	public void Pro503KeepsADueDayThatFebruaryHas()
+	{
+		TestDb.Fresh();
+		string dir = Path.Combine(Path.GetTempPath(), "deudas-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(dir);
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisUrlDoc], [SisPagCab]) VALUES (1, '" + dir + "', 'http://127.0.0.1/docs')");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNumDoc]) VALUES (8, '3040')");
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoCod]) VALUES (300, 'PEN')");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobNivCob], [CobFchVen]) VALUES (8, 2, 1, 2024, 300, 1, 'FRA01', " + D(new DateTime(2024, 1, 10)) + ")");
+		TestDb.Exec("INSERT INTO [TmpConEc] ([TmpNroPc], [TmpWrkSta], [TmpCodAlu], [TmpValor1]) VALUES ('DEU', '3040', 'FRA01', 90000)");
+
+		new pro503().execute();
+
+		using (var stream = File.OpenRead(Path.Combine(dir, "ImportadorDeudas1.xlsx")))
+			Assert.Equal("3040|2024|2|3|90000|10/2/2024|PEN|FRA01|0", Line(new XSSFWorkbook(stream).GetSheetAt(0).GetRow(1)));
+	}
 }
