@@ -115,4 +115,16 @@ public class Part218Tests
 		Assert.Contains("Debe digitar el plan de acción", Text(r));
 		Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [SisSeg]")));
 	}
+
+	[Fact]
+	public void AMonthlyFollowUpOverTheYearEndGetsASlotEachMonth()
+	{
+		var session = Setup();
+		var added = FollowUp("Tutorias", "10/11/25");
+		added["SEGFECFIN"] = "20/02/26";
+		added["SEGFRESEG"] = "3";
+		Assert.Contains("Los datos se agregaron", Text(Post(WebRequest.Run(Link(7, "INS"), session), session, "EENTER.", added)));
+		// One slot a month, November to February; each after the first under a copy of the follow-up.
+		Assert.Equal(4L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [SisSegCo]")));
+	}
 }
