@@ -113,4 +113,14 @@ public class Part247Tests
 		Assert.Contains("existe información relacionada en OrPaEn1", Text(r));
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [DisOrd]"));
 	}
+
+	[Fact]
+	public void AnOrderOfNoPaymentValueSavesItsLine()
+	{
+		var session = Setup();
+		WebRequest r = Post(WebRequest.Run("/tdisord.aspx", session), session, "EENTER.", new Dictionary<string, string> {
+			{ "ORDNUMORD", "5" }, { "CEXIDECEX", "C1" }, { "ORDVALPAG", "0,00" }, { "DISCENCOS_0001", "10" }, { "ORDDISVAL_0001", "100,00" } });
+		Assert.Contains("Los datos se agregaron", Text(r));
+		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [DisOrd1] WHERE [OrdNumOrd] = 5"));
+	}
 }
