@@ -115,4 +115,14 @@ public class Part268Tests
 		Assert.Equal("MARTA RUIZ", Form(r.Body)["FICNOMENT"]);
 		Assert.DoesNotContain("id=\"BTN_ENTER\"", r.Body);
 	}
+
+	[Fact]
+	public void TheInterviewersLookupAnswersItsDocumentAndNameOr101()
+	{
+		var session = Setup();
+		string token = Form(WebRequest.Run("/tfictec.aspx", session).Body)["AJAX_SECURITY_TOKEN"];
+		var post = new Dictionary<string, string> { { "AJAX_SECURITY_TOKEN", token } };
+		Assert.Equal("[[\"52000111\",\"MARTA RUIZ\"]]", WebRequest.Run("/tfictec.aspx?gxajaxExecAct_gxLoad_7,20", session, post).Body);
+		Assert.Equal("[[\"\",\"\"],101]", WebRequest.Run("/tfictec.aspx?gxajaxExecAct_gxLoad_7,99", session, post).Body);
+	}
 }

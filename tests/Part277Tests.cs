@@ -130,4 +130,19 @@ public class Part277Tests
 		Assert.Contains("existe información relacionada en ExpHoV", Text(r));
 		Assert.Equal(1L, Rows());
 	}
+
+	/// <summary>A level of two digits (13, "Doctorado Completo") is stored, shown again when the
+	/// sheet is loaded, and kept by the next Confirmar.</summary>
+	[Fact]
+	public void ATwoDigitStudyLevelIsShownAndKept()
+	{
+		var session = Setup();
+		Dictionary<string, string> row = Row("05");
+		row["HOJNIVEST"] = "13";
+		WebRequest r = Post(WebRequest.Run("/thojvid.aspx", session), session, "EENTER.", row);
+		r = Post(r, session, "EFIRST.");
+		Assert.Equal("13", Form(r.Body)["HOJNIVEST"]);
+		Post(r, session, "EENTER.", new Dictionary<string, string> { { "HOJCARAPL", "Coordinador" } });
+		Assert.Equal(13L, Convert.ToInt64(Column("HojNivEst")));
+	}
 }

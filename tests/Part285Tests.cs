@@ -170,4 +170,20 @@ public class Part285Tests
 		Assert.Contains("existe información relacionada en Alumno", Text(r));
 		Assert.Equal(1L, Rows());
 	}
+
+	/// <summary>A number taken by another person is refused; typed back to the person's own, the
+	/// change is stored.</summary>
+	[Fact]
+	public void ANumberTypedBackToTheOwnAfterADuplicateIsStored()
+	{
+		var session = Setup();
+		Post(Ins, WebRequest.Run(Ins, session), session, "EENTER.", Person("laura@example.org"));
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom], [PerNumDoc]) VALUES (2, 'PEDRO DIAZ', '555')");
+		const string Upd = "/tinfper.aspx?admin,1,UPD,0";
+		WebRequest r = Post(Upd, WebRequest.Run(Upd, session), session, "EENTER.", new Dictionary<string, string> { { "PERNUMDOC", "555" } });
+		Assert.Contains("El registro ya existe", Text(r));
+		r = Post(Upd, r, session, "EENTER.", new Dictionary<string, string> { { "PERNUMDOC", "1020304" }, { "PERPRIAPE", "GOMES" } });
+		Assert.DoesNotContain("El registro ya existe", Text(r));
+		Assert.Equal("GOMES RUIZ LAURA MARIA", ((string)TestDb.Scalar("SELECT [PerNomCom] FROM [Person] WHERE [PerConPer] = 1")).Trim());
+	}
 }
