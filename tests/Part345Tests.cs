@@ -93,4 +93,15 @@ public class Part345Tests
 		Assert.Contains("Supera el nùmero maximo de horas por dia para programar tareas.", HttpUtility.HtmlDecode(r.Body));
 		Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [Tareas]")));
 	}
+
+	[Fact]
+	public void AnUpdatePastTheHoursADayWithTheOtherTasksIsRefused()
+	{
+		var session = Setup();
+		Confirm(Link(1, "INS"), session, new Dictionary<string, string> { { "TARNOMTAR", "Lectura" }, { "TARDESCRI", "x" }, { "TARHORTAR", "3" } });
+		Confirm(Link(2, "INS"), session, new Dictionary<string, string> { { "TARNOMTAR", "Ensayo" }, { "TARDESCRI", "y" }, { "TARHORTAR", "2" } });
+		WebRequest r = Confirm(Link(2, "UPD"), session, new Dictionary<string, string> { { "TARHORTAR", "2,5" } });
+		Assert.Contains("Supera el nùmero maximo de horas por dia para programar tareas.", HttpUtility.HtmlDecode(r.Body));
+		Assert.Equal(2m, Convert.ToDecimal(TestDb.Scalar("SELECT [TarHorTar] FROM [Tareas] WHERE [TarNroTar] = 2")));
+	}
 }

@@ -174,6 +174,17 @@ public class Part362Tests
 	}
 
 	[Fact]
+	public void AStudentAlreadyEnrolledIsChargedUnderHisOwnPerson()
+	{
+		Setup();
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNumDoc]) VALUES (5, '70555444')");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer]) VALUES ('70555444', 5)");
+		Assert.Equal(Answer(100, "Respuesta Exitosa"), JsonPost.Run("/rest/wsenrollperson", Body("ADMON", "", 0, 50000)).Body);
+		Assert.Equal("5", Rows("SELECT DISTINCT [PerAprCon] FROM [PerAPr]"));
+		Assert.Equal("5", Rows("SELECT DISTINCT [PerConPer] FROM [TCobros]"));
+	}
+
+	[Fact]
 	public void AMissingUserIsAnsweredWithItsCodeAndNothingIsWritten()
 	{
 		Setup();

@@ -48,4 +48,13 @@ public class Part378Tests
 		Assert.Equal(0L, Count("FROM [Pensum]"));
 		Assert.Equal(2L, Count("FROM [TTmpVent] WHERE [TmpUsuVta] = 'Wv0602' AND [TmpPcVta] = '7'"));
 	}
+
+	[Fact]
+	public void AProgramWithoutANameIsListedWithoutThePreviousOnesName()
+	{
+		Rows();
+		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod], [PerAprPen]) VALUES (9, 'ADM1', 'A5', 1), (9, 'ZZZ1', 'A6', 1)");
+		new pro681().execute(9);
+		Assert.Equal("ADM1=ADMINISTRACION|ZZZ1=", TestDb.Scalar("SELECT GROUP_CONCAT(RTRIM([TmpCodArt]) || '=' || IFNULL(RTRIM([TmpDesArt]), ''), '|') FROM (SELECT * FROM [TTmpVent] WHERE [TmpPcVta] = '9' ORDER BY [TmpCodArt])"));
+	}
 }
