@@ -28,6 +28,12 @@ public class Part013Tests
 	/// private folder, and three students: two of campus 1, one of campus 2.</summary>
 	static void Setup()
 	{
+		Setup("SELECT [AluSedAlu] AS F1, [AluCodAlu] AS F2, [AluTipAlu] AS F3 FROM [Alumno]",
+			Field("Campus", "Integer", "F1", "Rows") + Field("Student", "Character", "F2", "Rows") + Field("Type", "Integer", "F3", "Data"));
+	}
+
+	static void Setup(string sql, string fields)
+	{
 		TestDb.Fresh();
 		Config.SetValue("SiteKey", Key);
 		string folder = Path.Combine(new GxContext().GetPhysicalPath(), "private");
@@ -36,9 +42,7 @@ public class Part013Tests
 			"<Objects><Object name=\"StudentsByCampus\" type=\"Query\" id=\"1\"><DefaultOutput type=\"OutputTypeTable\"/></Object></Objects>");
 		File.WriteAllText(Path.Combine(folder, "QueryViewerQueries.xml"),
 			"<Queries><Query name=\"StudentsByCampus\" textForNullValues=\"\"><![CDATA[" +
-			Crypto.Encrypt64("SELECT [AluSedAlu] AS F1, [AluCodAlu] AS F2, [AluTipAlu] AS F3 FROM [Alumno]", Key) + "]]><IsDefault/><Fields>" +
-			Field("Campus", "Integer", "F1", "Rows") + Field("Student", "Character", "F2", "Rows") + Field("Type", "Integer", "F3", "Data") +
-			"</Fields></Query></Queries>");
+			Crypto.Encrypt64(sql, Key) + "]]><IsDefault/><Fields>" + fields + "</Fields></Query></Queries>");
 		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [AluSedAlu], [AluTipAlu]) VALUES ('A001', 1, 2), ('A002', 1, 1), ('A003', 2, 1)");
 	}
 
@@ -72,6 +76,29 @@ public class Part013Tests
 		page = Get("pagedatafortable", "{\"ApplicationNamespace\":\"\",\"ObjectName\":\"StudentsByCampus\",\"PageNumber\":1,\"PageSize\":5,\"ReturnTotPages\":true," +
 			"\"Filters\":[{\"DataField\":\"F1\",\"NullIncluded\":false,\"NotNullValues\":{\"Included\":[\"1\"],\"Excluded\":[],\"DefaultAction\":\"Exclude\"}}]}");
 		Assert.Contains("<Recordset RecordCount=\"2\" PageCount=\"1\"><Page PageNumber=\"1\"><Record><F1>1</F1><F2>A001</F2><F3>2</F3></Record><Record><F1>1</F1><F2>A002</F2><F3>1</F3></Record></Page></Recordset>", page);
+	}
+
+	[Fact]
+	public void AttributeValuesFilteredCountNoNull()
+	{
+		// A filter leaves the null campus out of the page, and so out of the count and the pages.
+		Setup();
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [AluSedAlu], [AluTipAlu]) VALUES ('A004', NULL, 1)");
+		Assert.Equal("{\"ValuesCount\":1,\"PagesCount\":1,\"PageNumber\":1,\"Null\":false,\"NotNullValues\":[\"1\"]}",
+			Get("attributevalues", "{\"ApplicationNamespace\":\"\",\"ObjectName\":\"StudentsByCampus\",\"DataField\":\"F1\",\"PageNumber\":1,\"PageSize\":1,\"Filter\":\"1\"}"));
+	}
+
+	[Fact]
+	public void TablePagePivotedByCampus()
+	{
+		// Type (F1) is split by the campus (F3, right of it): F1_1 for no campus, F1_2 campus 1, F1_3 campus 2.
+		Setup("SELECT [AluTipAlu] AS F1, [AluCodAlu] AS F2, [AluSedAlu] AS F3 FROM [Alumno]",
+			Field("Type", "Integer", "F1", "Data").Replace("<Field Aggregation=\"Sum\">", "<Field Aggregation=\"Sum\" ForEach=\"" + Crypto.Encrypt64("F3", Key) + "\">") +
+			Field("Student", "Character", "F2", "Rows").Replace(" Aggregation=\"Sum\"", "") + Field("Campus", "Integer", "F3", "Rows").Replace(" Aggregation=\"Sum\"", ""));
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [AluSedAlu], [AluTipAlu]) VALUES ('A004', NULL, 1)");
+		Assert.Contains("<Recordset RecordCount=\"4\" PageCount=\"1\"><Page PageNumber=\"1\"><Record><F2>A001</F2><F1_2>2</F1_2></Record><Record><F2>A002</F2><F1_2>1</F1_2></Record>" +
+			"<Record><F2>A003</F2><F1_3>1</F1_3></Record><Record><F2>A004</F2><F1_1>1</F1_1></Record></Page></Recordset>",
+			Get("pagedatafortable", "{\"ApplicationNamespace\":\"\",\"ObjectName\":\"StudentsByCampus\",\"PageNumber\":1,\"PageSize\":5,\"ReturnTotPages\":true}"));
 	}
 
 	static Sdtgxpl_Subtotal Subtotal(decimal value, int items)
