@@ -101,6 +101,17 @@ public class Part013Tests
 			Get("pagedatafortable", "{\"ApplicationNamespace\":\"\",\"ObjectName\":\"StudentsByCampus\",\"PageNumber\":1,\"PageSize\":5,\"ReturnTotPages\":true}"));
 	}
 
+	[Fact]
+	public void SampleDataOfADateField()
+	{
+		// Sample rows of a date field: this month, the row number as the day, zero-padded.
+		Setup("SELECT [AluFecIng] AS F1 FROM [Alumno]", Field("Entry", "Date", "F1", "Rows").Replace("</GXType>", "</GXType><GroupByYear>false</GroupByYear>" +
+			"<GroupBySemester>false</GroupBySemester><GroupByQuarter>false</GroupByQuarter><GroupByMonth>false</GroupByMonth><GroupByDayOfWeek>false</GroupByDayOfWeek><HideValue>false</HideValue>"));
+		string month = DateTime.Today.ToString("yyyy-MM", System.Globalization.CultureInfo.InvariantCulture);
+		Assert.Contains("<Record><F1>" + month + "-01</F1></Record><Record><F1>" + month + "-02</F1></Record>",
+			Get("pagedatafortable", "{\"ApplicationNamespace\":\"\",\"ObjectName\":\"StudentsByCampus\",\"PageNumber\":1,\"PageSize\":2,\"ReturnSampleData\":true}"));
+	}
+
 	static Sdtgxpl_Subtotal Subtotal(decimal value, int items)
 	{
 		var s = new Sdtgxpl_Subtotal(new GxContext());
