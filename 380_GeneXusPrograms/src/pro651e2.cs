@@ -225,6 +225,7 @@ namespace GeneXus.Programs {
 				AV54NegAsiFec = A5622NegAsiFec;
 				AV53NegAsiObs = A6179NegAsiObs;
 				AV58NegAsiIdi = A6180NegAsiIdi;
+				AV59Idioma = "";
 				// Language codes 1 to 6 are mapped to their display names.
 				if ( AV58NegAsiIdi == 1 )
 				{
@@ -356,6 +357,7 @@ namespace GeneXus.Programs {
 			// cells instead of the previous row's values.
 			AV44ProNomPro = "";
 			AV48ProCodPro = "";
+			AV51ProUsoExc = "";
 			/* Using cursor P00S84 */
 			pr_default.execute(2, new Object[] {AV42NegAsiCla});
 			while ( (pr_default.getStatus(2) != 101) )
