@@ -232,6 +232,7 @@ public class pro651e5 : GXProcedure
 			AV57NegAsiFec = A5622NegAsiFec;
 			AV54NegAsiObs = A6179NegAsiObs;
 			AV61NegAsiIdi = A6180NegAsiIdi;
+			AV62Idioma = "";
 			// Codes 1 to 6 map to language names.
 			if ( AV61NegAsiIdi == 1 )
 			{
@@ -385,6 +386,7 @@ public class pro651e5 : GXProcedure
 	{
 		AV42ProNomPro = "";
 		AV46ProCodPro = "";
+		AV56ProUsoExc = "";
 		/* Using cursor P00ZW5 */
 		pr_default.execute(3, new Object[] {AV40NegAsiCla});
 		while ( (pr_default.getStatus(3) != 101) )
