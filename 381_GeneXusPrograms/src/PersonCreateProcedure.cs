@@ -108,6 +108,7 @@ namespace GeneXus.Programs {
                                 ref short aP16_tipo ,
                                 out int aP17_PerConPad )
       {
+         this.aP18_PerSegNom = "";
          execute(ref aP0_PerNumDoc, ref aP1_PerTipDoc, ref aP2_PerPriApe, ref aP3_PerSegApe, ref aP4_PerNombre, ref aP5_PerLugExp, ref aP6_PerTipSex, ref aP7_PerFchNac, ref aP8_PerEstCiv, ref aP9_PerActEst, ref aP10_PerPagWeb, ref aP11_PerTelCel, ref aP12_PerDirecc, ref aP13_PerTelefo, ref aP14_PerLugNom, ref aP15_PerNomCom, ref aP16_tipo, out aP17_PerConPad, ref aP18_PerSegNom);
          return AV47PerSegNom ;
       }

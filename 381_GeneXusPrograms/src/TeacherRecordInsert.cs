@@ -86,6 +86,7 @@ public class TeacherRecordInsert : GXProcedure
 
     public string executeUdp(ref int aP0_PerConPad, ref int aP1_ConsEmp, ref short aP2_DocTipDoc, ref string aP3_DocEscDoc, ref string aP4_DocCodSed)
     {
+        this.aP5_DocCodUsu = "";
         execute(ref aP0_PerConPad, ref aP1_ConsEmp, ref aP2_DocTipDoc, ref aP3_DocEscDoc, ref aP4_DocCodSed, ref aP5_DocCodUsu);
         return AV10DocCodUsu;
     }
