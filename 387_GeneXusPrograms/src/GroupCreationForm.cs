@@ -1697,9 +1697,9 @@ public class wv0126 : GeneXus.Http.GXDataArea, IRequiresSessionState
       // the calculation.
       AV46Segundos = 0;
       // The end date-time is derived from the class intensity. For example, AV44ProIntHor = 2.50
-      // gives AV46Segundos = 150, which TAdd then adds to the start date-time to fill the
+      // gives AV46Segundos = 9000, which TAdd then adds to the start date-time to fill the
       // read-only end field.
-      AV46Segundos = (int)(AV44ProIntHor*60);
+      AV46Segundos = (int)(AV44ProIntHor*3600);
       AV38MagFchFin = DateTimeUtil.TAdd(AV11MagFchIni, AV46Segundos);
       AssignAttri("", false, "AV38MagFchFin", context.localUtil.TToC( AV38MagFchFin, 10, 5, 0, 3, "/", ":", " "));
    }
