@@ -272,12 +272,14 @@ namespace GeneXus.Programs {
 			pr_default.execute(2, new Object[] {A335AsiCupNro, A336PrPCodPrP, A337MaGCodGru, n338PrpPerCon, A338PrpPerCon, n341AsiCupHas, A341AsiCupHas, n342AsiForPag, A342AsiForPag, n343AsiEstPag, A343AsiEstPag, n344AsiTarifa, A344AsiTarifa, n345AsiVlrTar, A345AsiVlrTar, n346AsiValPag, A346AsiValPag, n347AsiValCon, A347AsiValCon, n348AsiValPig, A348AsiValPig, n349AsiEstCup, A349AsiEstCup, n350AsiFcHoCu, A350AsiFcHoCu, n351AsiModMat, A351AsiModMat, n352AsiTipAsi, A352AsiTipAsi, n353AsiEmplea, A353AsiEmplea, n354AsiUsuRes, A354AsiUsuRes, n355AsiPeACod, A355AsiPeACod});
 			pr_default.close(2);
 			dsDefault.SmartCacheProvider.SetUpdated("AsiCup");
-			// A status of 1 on the insert sets the error code and message. Execution still goes
-			// on: the log entry is written and the caller still gets "S".
+			// A status of 1 on the insert sets the error code and message and stops the run: the
+			// counts are not updated, no log entry is written and the caller does not get "S".
 			if ( (pr_default.getStatus(2) == 1) )
 			{
 				context.Gx_err = 1 ;
 				Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", "")) ;
+				returnInSub = true ;
+				return ;
 			}
 			else
 			{
