@@ -200,6 +200,9 @@ namespace GeneXus.Programs
 			}
 			if ( StringUtil.StrCmp(ReportCode, "RRPR001") == 0 )
 			{
+				// vOK (table 6) carries the user's medical-record choice in, and paut000 answers
+				// in the same variable: the choice is kept before the call.
+				medicalRecordOption = confirmOption;
 				GXt_char1 = "RRPR001";
 				new paut000(context ).execute( ref  userCode, ref  GXt_char1, ref  confirmOption) ;
 				AssignAttri("", false, "AV7UsuCod", userCode);
@@ -207,15 +210,14 @@ namespace GeneXus.Programs
 				if ( StringUtil.StrCmp(confirmOption, "S") == 0 )
 				{
 					// This block shows table 6 instead of the period table, and it builds the link
-					// from confirmOption rather than from a period.
+					// from the medical-record option rather than from a period.
 					tblTable6_Visible = 1;
 					AssignProp("", false, tblTable6_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTable6_Visible), 5, 0), true);
-					// The branch runs inside the "S" check, so confirmOption still holds the value
-					// paut000 returned.
-					if ( StringUtil.StrCmp(confirmOption, "0") != 0 )
+					// The medical-record option uses "0" to mean not chosen.
+					if ( StringUtil.StrCmp(medicalRecordOption, "0") != 0 )
 					{
 						GXKey = Crypto.GetSiteKey( );
-						GXEncryptionTmp = "arrpr001.aspx"+UrlEncode(StringUtil.RTrim(userCode)) + "," +UrlEncode(StringUtil.RTrim(confirmOption));
+						GXEncryptionTmp = "arrpr001.aspx"+UrlEncode(StringUtil.RTrim(userCode)) + "," +UrlEncode(StringUtil.RTrim(medicalRecordOption));
 						CallWebObject(formatLink("arrpr001.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum(GXEncryptionTmp,6), GXKey));
 						context.wjLocDisableFrm = 2;
 					}
@@ -224,6 +226,8 @@ namespace GeneXus.Programs
 						GX_msglist.addItem("Debe seleccionar si desea visualizar la ficha medica");
 					}
 				}
+				// The list shows the user's choice again, not paut000's answer.
+				confirmOption = medicalRecordOption;
 			}
 			if ( StringUtil.StrCmp(ReportCode, "RRPR002") == 0 )
 			{

@@ -1194,6 +1194,7 @@ namespace GeneXus.Programs
 		private string scmdbuf ;
 		private string confirmOption ;
 		private string AV34ok1 ;
+		private string medicalRecordOption ;
 		private string AV33Foto ;
 		private string StudentCodeFilter ;
 		private string PersonFirstSurnameFilter ;
