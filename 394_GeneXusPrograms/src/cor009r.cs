@@ -399,6 +399,7 @@ namespace GeneXus.Programs {
 			pr_default.close(2);
 			// Starts as "N" on every call so a match from an earlier row cannot survive.
 			AV60IdioHor = "N";
+			AV59ExisteI = "N";
 			/* Using cursor P00ZV5 */
 			pr_default.execute(3, new Object[] {AV11RegConReg, AV52Dia, AV10HorSedCla, AV53SemCodIdi});
 			while ( (pr_default.getStatus(3) != 101) )
