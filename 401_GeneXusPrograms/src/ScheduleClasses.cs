@@ -1120,7 +1120,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Start runs before the posted values are read, so the hour window and the class row are
       /// loaded again on every post. The hidden class number read below can then overwrite
-      /// AV19TPecodAsi.
+      /// AV19TPecodAsi only when it equals the page's own class number.
       /// </summary>
       protected void STRUP15C0( )
       {
@@ -1152,7 +1152,7 @@ namespace GeneXus.Programs {
                AV19TPecodAsi = 0;
                AssignAttri("", false, "AV19TPecodAsi", StringUtil.LTrimStr( (decimal)(AV19TPecodAsi), 6, 0));
             }
-            else
+            else if ( (int)(context.localUtil.CToN( cgiGet( edtavTpecodasi_Internalname), ",", ".")) == AV17PenCodAsi )
             {
                AV19TPecodAsi = (int)(context.localUtil.CToN( cgiGet( edtavTpecodasi_Internalname), ",", "."));
                AssignAttri("", false, "AV19TPecodAsi", StringUtil.LTrimStr( (decimal)(AV19TPecodAsi), 6, 0));
