@@ -382,6 +382,9 @@ namespace GeneXus.Programs
 			AV57Gsangui = "";
 			AV133sexo = "";
 			AV149AluSedAlu = 0;
+			AV51estado = 0;
+			AV35Codigo = "";
+			AV18aluRes = 0;
 			/* Using cursor P00YN8 */
 			pr_default.execute(6, new Object[] {AV13perconper});
 			// TOP 1 makes this loop run at most once; readNext then ends it.
@@ -578,7 +581,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Fills the responsible columns from Persona by AV18aluRes. Age, marital status and cell
-		/// phone are set only inside the loop, that is, only when the responsible row exists.
+		/// phone are cleared first and filled only when the responsible row exists.
 		/// </summary>
 		protected void LoadResponsible( )
 		{
@@ -595,6 +598,9 @@ namespace GeneXus.Programs
 			AV91PerFchNac4 = DateTime.MinValue;
 			AV86PerEstCiv4 = 0;
 			AV20DocDesDoc4 = "";
+			AV50edad4 = 0;
+			AV54EstCivr = "";
+			AV17celular4 = "";
 			/* Using cursor P00YN12 */
 			pr_default.execute(10, new Object[] {AV18aluRes});
 			while ( (pr_default.getStatus(10) != 101) )
