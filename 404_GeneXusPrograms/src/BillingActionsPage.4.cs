@@ -1510,6 +1510,13 @@ namespace GeneXus.Programs
 			{
 				AV5usucod = cgiGet(sPrefix + "AV5usucod_PARM");
 			}
+			GXKey = Crypto.GetSiteKey();
+			if (StringUtil.StrCmp(StringUtil.RTrim(Decrypt64(cgiGet(sPrefix + "AV5usucod_HSH"), GXKey)), StringUtil.RTrim(AV5usucod)) != 0)
+			{
+				GxWebError = 1;
+				AV5usucod = "";
+				AssignAttri(sPrefix, false, "AV5usucod", AV5usucod);
+			}
 		}
 
 		public override void componentprocess(string sPPrefix, string sPSFPrefix, string sCompEvt)
@@ -1550,6 +1557,8 @@ namespace GeneXus.Programs
 		protected void WCParametersSet()
 		{
 			GxWebStd.gx_hidden_field(context, sPrefix + "AV5usucod_PARM", StringUtil.RTrim(AV5usucod));
+			GXKey = Crypto.GetSiteKey();
+			GxWebStd.gx_hidden_field(context, sPrefix + "AV5usucod_HSH", Encrypt64(StringUtil.RTrim(AV5usucod), GXKey));
 			if (StringUtil.Len(StringUtil.RTrim(sCtrlAV5usucod)) > 0)
 			{
 				GxWebStd.gx_hidden_field(context, sPrefix + "AV5usucod_CTRL", StringUtil.RTrim(sCtrlAV5usucod));
