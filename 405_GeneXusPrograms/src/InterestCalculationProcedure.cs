@@ -248,6 +248,8 @@ namespace GeneXus.Programs {
                // with.
                if ( AV12SaldoCobro > Convert.ToDecimal( 0 ) )
                {
+                  AV24intereses = 0;
+                  AV9dia = (short)(DateTimeUtil.Day( AV29FechaDft));
                   ComputeCollectionInterest ();
                   // If the subroutine asks to stop, the cursor is closed and pending work is
                   // committed before returning.
