@@ -241,10 +241,11 @@ namespace GeneXus.Programs {
             if (true) break;
          }
          pr_default.close(2);
+         AV23ConCarFij = 0;
          /* Using cursor P00I85 */
          pr_default.execute(3, new Object[] {AV13serecocon});
-         // Only the first SerEco row is used. If none matches, the AV21 to AV26 settings keep the
-         // values from the previous record in this run.
+         // Only the first SerEco row is used. If none matches, the fixed-charge flag stays 0, so
+         // no charge is made.
          while ( (pr_default.getStatus(3) != 101) )
          {
             A277SerEcoCon = P00I85_A277SerEcoCon[0];

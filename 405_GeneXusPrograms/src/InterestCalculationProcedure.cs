@@ -323,10 +323,12 @@ namespace GeneXus.Programs {
                if (true) break;
             }
             pr_default.close(3);
+            AV23ConCarFij = 0;
+            AV31SerIntDms = 0;
             /* Using cursor P00IE6 */
             pr_default.execute(4, new Object[] {AV13serecocon});
-            // Reads the settings of the record's service. With no matching row, the previous
-            // settings stay in place.
+            // Reads the settings of the record's service. With no matching row, both flags stay
+            // 0 and no interest is charged.
             while ( (pr_default.getStatus(4) != 101) )
             {
                A277SerEcoCon = P00IE6_A277SerEcoCon[0];

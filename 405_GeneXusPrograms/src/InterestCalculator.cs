@@ -248,6 +248,8 @@ namespace GeneXus.Programs
 				if (true) break;
 			}
 			pr_default.close(2);
+			AV22ConIntMor = 0;
+			AV23ConCarFij = 0;
 			/* Using cursor P00I75 */
 			pr_default.execute(3, new Object[] {AV13serecocon});
 			while ( (pr_default.getStatus(3) != 101) )

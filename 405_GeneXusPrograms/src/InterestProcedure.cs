@@ -190,10 +190,11 @@ namespace GeneXus.Programs {
          {
             AV33diadif = 0;
          }
+         AV31SerIntDms = 0;
          /* Using cursor P00IA5 */
          pr_default.execute(3, new Object[] {AV13serecocon});
-         // As with the due date, only the first SerEco row counts. A missing row leaves the
-         // previous record's rate and flag in place.
+         // As with the due date, only the first SerEco row counts. A missing row leaves the flag
+         // at 0, so no interest is charged.
          while ( (pr_default.getStatus(3) != 101) )
          {
             A277SerEcoCon = P00IA5_A277SerEcoCon[0];

@@ -166,6 +166,8 @@ public class PaymentInterestCalculator : GXProcedure
    protected void ComputeInterest( )
    {
       /* 'CALCULO INTERESES' Routine */
+      AV22ConIntMor = 0;
+      AV31SerIntDms = 0;
       if ( AV16CobFcUlPa == DateTime.MinValue )
       {
          AV8fecha = DateTimeUtil.ServerDate( context, pr_default);

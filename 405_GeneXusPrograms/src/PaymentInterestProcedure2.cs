@@ -150,6 +150,7 @@ namespace GeneXus.Programs
          // month 1 of year 1, which never matches the reference month.
          AV37mesactual = (short)(DateTimeUtil.Month( AV16CobFcUlPa));
          AV38anoactual = (short)(DateTimeUtil.Year( AV16CobFcUlPa));
+         AV21SerIntMor = 0;
          /* Using cursor P00IC4 */
          pr_default.execute(2, new Object[] {AV13serecocon});
          while ( (pr_default.getStatus(2) != 101) )

@@ -262,6 +262,7 @@ namespace GeneXus.Programs
             /* 'INTERESES' Routine */
             AV37mesactual = (short)(DateTimeUtil.Month(AV16CobFcUlPa));
             AV38anoactual = (short)(DateTimeUtil.Year(AV16CobFcUlPa));
+            AV21SerIntMor = 0;
             /* Using cursor P00ID4 */
             pr_default.execute(2, new Object[] {AV13serecocon});
             while ( (pr_default.getStatus(2) != 101) )

@@ -153,12 +153,13 @@ namespace GeneXus.Programs {
 		protected void ComputeLateInterest( )
 		{
 			/* 'LEE_PARAMETROS_ECONOMICOS' Routine */
+			AV21SerIntMor = 0;
 			/* Using cursor P00IB4 */
 			pr_default.execute(2, new Object[] {AV13serecocon});
 			while ( (pr_default.getStatus(2) != 101) )
 			{
-				// Only the first matching service row is read. If none matches, the rate and other
-				// service values keep whatever they last held.
+				// Only the first matching service row is read. If none matches, the rate stays 0
+				// and no interest is charged.
 				A277SerEcoCon = P00IB4_A277SerEcoCon[0];
 				A1211ConVlCaFi = P00IB4_A1211ConVlCaFi[0];
 				n1211ConVlCaFi = P00IB4_n1211ConVlCaFi[0];

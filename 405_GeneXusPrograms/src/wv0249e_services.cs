@@ -343,6 +343,7 @@ namespace GeneXus.Programs {
 					AV9dia = (short)(AV9dia-AV28dia2);
 				}
 			}
+			AV31SerIntDms = 0;
 			/* Using cursor P00I94 */
 			pr_default.execute(2, new Object[] {AV13serecocon});
 			while ( (pr_default.getStatus(2) != 101) )
