@@ -166,6 +166,7 @@ public class PaymentInterestCalculator : GXProcedure
    protected void ComputeInterest( )
    {
       /* 'CALCULO INTERESES' Routine */
+      AV24intereses = 0;
       AV22ConIntMor = 0;
       AV31SerIntDms = 0;
       if ( AV16CobFcUlPa == DateTime.MinValue )
@@ -255,10 +256,10 @@ public class PaymentInterestCalculator : GXProcedure
                AV25Parcial = AV12SaldoCobro*(AV30SerPorIdm/ (decimal)(30)/ (decimal)(100))*AV9dia;
                AV24intereses = NumberUtil.Round( AV25Parcial, 0);
             }
-            if ( ( AV11ano == AV15CobAnoCob ) && ( AV10mes < AV14CobMesCob ) )
+            if ( ( AV11ano == AV15CobAnoCob ) && ( AV10mes > AV14CobMesCob ) )
             {
                AV39meses = 0;
-               AV39meses = (short)(AV10mes-A989CobMesCob);
+               AV39meses = (short)(AV10mes-AV14CobMesCob);
                AV25Parcial = AV12SaldoCobro*(AV21SerIntMor/ (decimal)(100))*AV39meses;
                AV34Parcial2 = AV12SaldoCobro*(AV30SerPorIdm/ (decimal)(30)/ (decimal)(100))*AV9dia;
                AV24intereses = NumberUtil.Round( AV25Parcial, 0)+NumberUtil.Round( AV34Parcial2, 0);
@@ -270,6 +271,7 @@ public class PaymentInterestCalculator : GXProcedure
                // Counts months from the charge month up to the current month, wrapping at 12. For
                // example, charge month 11 of year Y and today month 2 of Y+1 gives 11→12, 12→1 of
                // Y+1, 1→2, which is 3 months.
+               AV39meses = 0;
                while ( ( ( AV15CobAnoCob < AV11ano ) && ( AV14CobMesCob <= 12 ) ) || ( ( AV15CobAnoCob <= AV11ano ) && ( AV14CobMesCob < AV10mes ) ) )
                {
                   AV39meses = (short)(AV39meses+1);
@@ -363,7 +365,7 @@ public class PaymentInterestCalculator : GXProcedure
          }
          if ( ( AV36FcCCobTre != DateTime.MinValue ) && ( AV8fecha > AV35FcCCobDos ) && ( AV8fecha <= AV36FcCCobTre ) )
          {
-            AV9dia = (short)(DateTimeUtil.Day( AV35FcCCobDos));
+            AV9dia = (short)(DateTimeUtil.Day( AV36FcCCobTre));
          }
          if ( (DateTime.MinValue==AV35FcCCobDos) || (DateTime.MinValue==AV36FcCCobTre) )
          {
@@ -383,10 +385,10 @@ public class PaymentInterestCalculator : GXProcedure
                AV25Parcial = AV12SaldoCobro*(AV21SerIntMor/ (decimal)(30)/ (decimal)(100))*AV41dia3;
                AV24intereses = NumberUtil.Round( AV25Parcial, 0);
             }
-            if ( ( AV11ano == AV15CobAnoCob ) && ( AV10mes < AV14CobMesCob ) )
+            if ( ( AV11ano == AV15CobAnoCob ) && ( AV10mes > AV14CobMesCob ) )
             {
                AV39meses = 0;
-               AV39meses = (short)(AV10mes-A989CobMesCob);
+               AV39meses = (short)(AV10mes-AV14CobMesCob);
                AV25Parcial = AV12SaldoCobro*(AV21SerIntMor/ (decimal)(100))*AV39meses;
                AV34Parcial2 = AV12SaldoCobro*(AV30SerPorIdm/ (decimal)(30)/ (decimal)(100))*AV9dia;
                // The days of the payment month up to the payment day are taken off. For example, a
@@ -396,6 +398,7 @@ public class PaymentInterestCalculator : GXProcedure
             }
             if ( ( AV11ano > AV15CobAnoCob ) && ( AV10mes >= AV14CobMesCob ) || ( AV11ano > AV15CobAnoCob ) && ( AV10mes <= AV14CobMesCob ) )
             {
+               AV39meses = 0;
                while ( ( ( AV15CobAnoCob < AV11ano ) && ( AV14CobMesCob <= 12 ) ) || ( ( AV15CobAnoCob <= AV11ano ) && ( AV14CobMesCob < AV10mes ) ) )
                {
                   AV39meses = (short)(AV39meses+1);
