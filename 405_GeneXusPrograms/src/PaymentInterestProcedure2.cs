@@ -173,6 +173,7 @@ namespace GeneXus.Programs
          }
          pr_default.close(2);
          AV24intereses = 0;
+         AV9dia = 0;
          // Drops the time of day so the comparison and the cut-off window checks work on the date
          // alone.
          AV32fechatemp = DateTimeUtil.ResetTime( AV29FechaDft);
@@ -202,7 +203,7 @@ namespace GeneXus.Programs
                   AV35FcCCobDos = A2174FcCCobDos;
                   AV36FcCCobTre = A2175FcCCobTre;
                   // Days are reset for each cut-off row before the branches below choose a value.
-                  // If no row exists for the month, the value from the previous call stays.
+                  // If no row exists for the month, the days stay at zero.
                   AV9dia = 0;
                   // Applies when there is no last payment, or when the last payment fell in a
                   // month other than the reference month and in the billing year. The days run
@@ -238,9 +239,9 @@ namespace GeneXus.Programs
                      {
                         AV9dia = (short)(DateTimeUtil.DDiff( AV36FcCCobTre, AV20FcCCobUno));
                      }
-                     if ( ( AV35FcCCobDos != DateTime.MinValue ) && ( AV36FcCCobTre != DateTime.MinValue ) && ( AV32fechatemp > AV20FcCCobUno ) && ( AV32fechatemp <= AV35FcCCobDos ) && ( AV16CobFcUlPa < AV20FcCCobUno ) )
+                     if ( ( AV20FcCCobUno != DateTime.MinValue ) && ( AV35FcCCobDos != DateTime.MinValue ) && ( AV32fechatemp > AV20FcCCobUno ) && ( AV32fechatemp <= AV35FcCCobDos ) && ( AV16CobFcUlPa < AV20FcCCobUno ) )
                      {
-                        AV9dia = (short)(DateTimeUtil.DDiff( AV36FcCCobTre, AV35FcCCobDos));
+                        AV9dia = (short)(DateTimeUtil.DDiff( AV35FcCCobDos, AV20FcCCobUno));
                      }
                      // Zero days when the reference date and the last payment both fall in the
                      // first window.

@@ -359,9 +359,9 @@ namespace GeneXus.Programs
                             {
                                 AV9dia = (short)(DateTimeUtil.DDiff(AV36FcCCobTre, AV20FcCCobUno));
                             }
-                            if ( ( AV35FcCCobDos != DateTime.MinValue ) && ( AV36FcCCobTre != DateTime.MinValue ) && ( AV32fechatemp > AV20FcCCobUno ) && ( AV32fechatemp <= AV35FcCCobDos ) && ( AV16CobFcUlPa < AV20FcCCobUno ) )
+                            if ( ( AV20FcCCobUno != DateTime.MinValue ) && ( AV35FcCCobDos != DateTime.MinValue ) && ( AV32fechatemp > AV20FcCCobUno ) && ( AV32fechatemp <= AV35FcCCobDos ) && ( AV16CobFcUlPa < AV20FcCCobUno ) )
                             {
-                                AV9dia = (short)(DateTimeUtil.DDiff(AV36FcCCobTre, AV35FcCCobDos));
+                                AV9dia = (short)(DateTimeUtil.DDiff(AV35FcCCobDos, AV20FcCCobUno));
                             }
                             // A payment made inside the same cut-off window as the reference date
                             // leaves no overdue days.
