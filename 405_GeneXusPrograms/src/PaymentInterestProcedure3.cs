@@ -260,6 +260,7 @@ namespace GeneXus.Programs
         protected void CalculateInterest( )
         {
             /* 'INTERESES' Routine */
+            AV9dia = 0;
             AV37mesactual = (short)(DateTimeUtil.Month(AV16CobFcUlPa));
             AV38anoactual = (short)(DateTimeUtil.Year(AV16CobFcUlPa));
             AV21SerIntMor = 0;
