@@ -220,6 +220,8 @@ namespace GeneXus.Programs {
 
       protected void LoadServiceInfo( )
       {
+         AV13SerEcoNom = "";
+         AV20SerEcoCod = "";
          // Only the first matching service row is used.
          pr_default.execute(2, new Object[] {AV12SerEcoCon});
          while ( (pr_default.getStatus(2) != 101) )

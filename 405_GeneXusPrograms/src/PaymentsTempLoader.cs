@@ -321,11 +321,12 @@ public class PaymentsTempLoader : GXProcedure
 
 	/// <summary>
 	/// Only the first matching service row is used, because the loop breaks after one read. If no
-	/// row matches, AV13SerEcoNom and AV20SerEcoCod are not reset and keep the previous
-	/// installment's values.
+	/// row matches, AV13SerEcoNom and AV20SerEcoCod stay empty.
 	/// </summary>
 	protected void LoadServiceInfo( )
 	{
+		AV13SerEcoNom = "";
+		AV20SerEcoCod = "";
 		/* Using cursor P00I64 */
 		pr_default.execute(2, new Object[] {AV12SerEcoCon});
 		while ( (pr_default.getStatus(2) != 101) )

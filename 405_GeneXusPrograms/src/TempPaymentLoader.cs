@@ -205,6 +205,8 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void LoadServiceData( )
 		{
+			AV13SerEcoNom = "";
+			AV20SerEcoCod = "";
 			/* Using cursor P011W4 */
 			pr_default.execute(2, new Object[] {AV12SerEcoCon});
 			while ( (pr_default.getStatus(2) != 101) )

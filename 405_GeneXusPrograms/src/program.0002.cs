@@ -383,13 +383,14 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Only the first matching service row is used. When none matches, AV13SerEcoNom and
-      /// AV20SerEcoCod are not reset, so they keep the values from the previous receivable, or ""
-      /// on the first one. The null flags are read but not used, so a null name or code is stored
-      /// as it arrived.
+      /// AV20SerEcoCod stay "". The null flags are read but not used, so a null name or code is
+      /// stored as it arrived.
       /// </summary>
       protected void LoadServiceRecord( )
       {
          /* 'CARGA_DATOS_ECONOMICOS' Routine */
+         AV13SerEcoNom = "";
+         AV20SerEcoCod = "";
          /* Using cursor P00UM4 */
          pr_default.execute(2, new Object[] {AV12SerEcoCon});
          while ( (pr_default.getStatus(2) != 101) )
