@@ -178,6 +178,7 @@ namespace GeneXus.Programs {
 			}
 			pr_default.close(2);
 			AV24intereses = 0;
+			AV9dia = 0;
 			// The time part is dropped so the equality test and the due-date comparisons work on
 			// whole dates.
 			AV32fechatemp = DateTimeUtil.ResetTime( AV29FechaDft);
