@@ -260,8 +260,8 @@ namespace GeneXus.Programs {
 
 		private void executePrivate( )
 		{
-			// The run date is split once. Day, month and year are compared against every charge in
-			// the loop.
+			// The run date is split once, and the day is taken again for each charge. Day, month
+			// and year are compared against every charge in the loop.
 			AV9dia = (short)(DateTimeUtil.Day( AV29FechaDft));
 			AV10mes = (short)(DateTimeUtil.Month( AV29FechaDft));
 			AV11ano = (short)(DateTimeUtil.Year( AV29FechaDft));
@@ -296,6 +296,7 @@ namespace GeneXus.Programs {
 				// Only the month and day of the last payment are taken.
 				AV27mes2 = (short)(DateTimeUtil.Month(AV16CobFcUlPa));
 				AV28dia2 = (short)(DateTimeUtil.Day( AV16CobFcUlPa));
+				AV9dia = (short)(DateTimeUtil.Day( AV29FechaDft));
 				// The balance is the charged value minus the amount paid. When it is zero or
 				// negative, no interest is computed. The update below still runs and writes back
 				// the interest and day values as they were read.
