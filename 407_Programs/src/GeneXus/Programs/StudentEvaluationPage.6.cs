@@ -23,6 +23,7 @@ namespace GeneXus.Programs
       /// </summary>
       private void LoadStudentEvaluation( )
       {
+         bool evaluationFound = false;
          /* Using cursor H00R05 */
          pr_default.execute(3, new Object[] {A125AluCodAlu, A122PerConPer, A126EdACodMod, AV40EdAConPro, A130EdaCodGru, AV71periodo, A245EdAPeriod});
          while ( (pr_default.getStatus(3) != 101) )
@@ -58,6 +59,7 @@ namespace GeneXus.Programs
             AV43EdaPeriod = A245EdAPeriod;
             AssignAttri("", false, "AV43EdaPeriod", StringUtil.LTrimStr( (decimal)(AV43EdaPeriod), 5, 0));
             GxWebStd.gx_hidden_field( context, "gxhash_vEDAPERIOD", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV43EdaPeriod), "ZZZZ9"), context));
+            evaluationFound = true;
             AV41edaNotPer = A4776EdANotPer;
             AV80EdaObsPer = A4787EdAObsPer;
             ResetScores ();
@@ -87,8 +89,16 @@ namespace GeneXus.Programs
             if (true) break;
          }
          pr_default.close(3);
+         if ( ! evaluationFound )
+         {
+            AV46Fallas = 0;
+            AV41edaNotPer = 0;
+            AV80EdaObsPer = "";
+            AV79LoAVlrCtv = 0;
+            ResetScores ();
+         }
          // The grid row and security row are sent even when no evaluation row matched, and then
-         // the score columns keep their earlier values.
+         // the absence, grade and score columns show 0 and the remark is empty.
          SendGridRow( ) ;
          SendSecurityRow( ) ;
       }
@@ -637,6 +647,12 @@ namespace GeneXus.Programs
          AV54Id3 = 0;
          AV55Id4 = 0;
          AV56Id5 = 0;
+         AV58ie1 = 0;
+         AV100Ie2 = 0;
+         AV101Ie3 = 0;
+         AV102Ie4 = 0;
+         AV103Ie5 = 0;
+         AV50ia1 = 0;
       }
 
       /// <summary>
