@@ -246,7 +246,6 @@ namespace GeneXus.Programs
 					cleanup();
 					if (true) return;
 				}
-				ProcessStudentLogs ();
 				if ( returnInSub )
 				{
 					pr_default.close(1);
@@ -269,6 +268,14 @@ namespace GeneXus.Programs
 				A122PerConPer = P00FH4_A122PerConPer[0];
 				A125AluCodAlu = P00FH4_A125AluCodAlu[0];
 				AV11AluCodAlu = A125AluCodAlu;
+				AV24suma = 0;
+				AV18Nlogros = 0;
+				ProcessStudentLogs ();
+				if ( returnInSub )
+				{
+					pr_default.close(2);
+					return;
+				}
 				pr_default.readNext(2);
 			}
 			pr_default.close(2);
