@@ -196,8 +196,7 @@ namespace GeneXus.Programs
 						AV13SerEcoCon = A277SerEcoCon;
 						// This loads the rate and mode flags for this charge's service. If the
 						// service has no row, AV14ConIntMor, AV15SerIntMor, AV37ConCarFij and
-						// AV38ConVlCaFi keep the previous charge's values, because only the
-						// descriptive fields are cleared there.
+						// AV38ConVlCaFi are left at 0, so no surcharge is computed.
 						LoadServiceAndCostCenters ();
 						// This ends the whole run, not just this charge. cleanup still commits
 						// everything written so far.
@@ -673,6 +672,10 @@ namespace GeneXus.Programs
 			// previous value for the lookup below.
 			AV43CenCosCod = 0;
 			AV48SevArea = "";
+			AV14ConIntMor = 0;
+			AV15SerIntMor = 0;
+			AV37ConCarFij = 0;
+			AV38ConVlCaFi = 0;
 			/* Using cursor P00G613 */
 			pr_default.execute(11, new Object[] {AV13SerEcoCon});
 			while ( (pr_default.getStatus(11) != 101) )

@@ -220,6 +220,10 @@ public class pcep107 : GXProcedure
 
 	protected void ProcessContractCharges( )
 	{
+		AV14ConIntMor = 0;
+		AV15SerIntMor = 0;
+		AV24ConCarFij = 0;
+		AV25ConVlCaFi = 0;
 		/* Using cursor P00G04 */
 		pr_default.execute(2, new Object[] {AV13SerEcoCon});
 		while ( (pr_default.getStatus(2) != 101) )

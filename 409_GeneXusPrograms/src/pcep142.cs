@@ -298,11 +298,13 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Reads only the first matching service row. If no row matches, the flag and rate from the
-      /// previous payment stay in effect.
+      /// Reads only the first matching service row. If no row matches, the flag and rate are 0, so
+      /// no interest is charged.
       /// </summary>
       protected void LoadServiceTerms( )
       {
+         AV14ConIntMor = 0;
+         AV31SerPorIdm = 0;
          /* Using cursor P00G87 */
          pr_default.execute(5, new Object[] {AV13SerEcoCon});
          while ( (pr_default.getStatus(5) != 101) )

@@ -552,6 +552,8 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void LoadServiceLateRate( )
 		{
+			AV14ConIntMor = 0;
+			AV15SerIntMor = 0;
 			/* Using cursor P00G510 */
 			pr_default.execute(8, new Object[] {AV13SerEcoCon});
 			while ( (pr_default.getStatus(8) != 101) )

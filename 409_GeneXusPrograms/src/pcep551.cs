@@ -230,8 +230,7 @@ namespace GeneXus.Programs {
                      AV28anopago = A990CobAnoCob;
                   }
                   // Loads the service's interest switch and rate into AV14ConIntMor and
-                  // AV15SerIntMor. If the service has no row, both keep the values from the
-                  // previous charge, or 0 before any lookup.
+                  // AV15SerIntMor. If the service has no row, both are 0.
                   LoadLateInterestParameters ();
                   // If the subroutine asks to stop, the open cursor is closed and cleanup commits
                   // what was written so far before returning.
@@ -571,10 +570,12 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Reads SerEcoIntMor and SerIntMor for service AV13SerEcoCon. The two variables are
-      /// overwritten only when a row is found; nothing here resets them.
+      /// cleared first, so a service with no row gets no interest.
       /// </summary>
       protected void LoadLateInterestParameters( )
       {
+         AV14ConIntMor = 0;
+         AV15SerIntMor = 0;
          /* Using cursor P00G315 */
          pr_default.execute(8, new Object[] {AV13SerEcoCon});
          // Only the first row for the service is used; the loop breaks after it.

@@ -592,9 +592,9 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Only the text fields and AV61CenCosCod are cleared before the lookup. AV14ConIntMor,
-		/// AV15SerIntMor, AV24ConCarFij and AV25ConVlCaFi are not, so a service with no settings
-		/// row keeps the values read for the previous charge.
+		/// The text fields, AV61CenCosCod, AV14ConIntMor, AV15SerIntMor, AV24ConCarFij and
+		/// AV25ConVlCaFi are cleared before the lookup, so a service with no settings row gets no
+		/// interest or fixed charge.
 		/// </summary>
 		protected void LoadServiceSettings( )
 		{
@@ -605,6 +605,10 @@ namespace GeneXus.Programs
 			AV31SevProYec = "";
 			AV61CenCosCod = 0;
 			AV29SevArea = "";
+			AV14ConIntMor = 0;
+			AV15SerIntMor = 0;
+			AV24ConCarFij = 0;
+			AV25ConVlCaFi = 0;
 			/* Using cursor P00G48 */
 			pr_default.execute(6, new Object[] {AV13SerEcoCon});
 			while ( (pr_default.getStatus(6) != 101) )

@@ -275,6 +275,8 @@ namespace GeneXus.Programs {
          AV63SevProYec = "";
          AV81CenCosCod = 0;
          AV37SevArea = "";
+         AV14ConIntMor = 0;
+         AV31SerPorIdm = 0;
          /* Using cursor P00G76 */
          pr_default.execute(4, new Object[] {AV13SerEcoCon});
          while ( (pr_default.getStatus(4) != 101) )
