@@ -354,6 +354,7 @@ namespace GeneXus.Programs {
       protected void LoadCreditNoteDates( )
       {
          /* 'SELECTFACELE' Routine */
+         AV28FechaCob = DateTime.MinValue;
          /* Using cursor P00G79 */
          pr_default.execute(7, new Object[] {AV22PagNrDoCr});
          while ( (pr_default.getStatus(7) != 101) )
