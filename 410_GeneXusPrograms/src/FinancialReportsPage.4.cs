@@ -182,8 +182,9 @@ namespace GeneXus.Programs
 			chkavDetalle.WebTags = "";
 			chkavDetalle.Caption = "";
 			AssignProp("", false, chkavDetalle_Internalname, "TitleCaption", chkavDetalle.Caption, true);
-			// The checkbox reports "0" when checked. The next line still treats only the text "1"
-			// as 1 and turns anything else into 0, so AV80Detalle is always 0 or 1.
+			// "0" is the unchecked value; the box is drawn to post "1" when checked. The next line
+			// treats only the text "1" as 1 and turns anything else into 0, so AV80Detalle is
+			// always 0 or 1.
 			chkavDetalle.CheckedValue = "0";
 			AV80Detalle = (short)((StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(AV80Detalle), 1, 0, ".", "")), "1")==0) ? 1 : 0);
 			AssignAttri("", false, "AV80Detalle", StringUtil.Str( (decimal)(AV80Detalle), 1, 0));

@@ -683,7 +683,7 @@ namespace GeneXus.Programs
 				context.WriteHtmlText( "<tr>") ;
 				DrawLabel( lblTdetalle_Internalname, "Detalle:", lblTdetalle_Jsonclick, lblTdetalle_Visible) ;
 				context.WriteHtmlText( "<td>") ;
-				GxWebStd.gx_checkbox_ctrl( context, chkavDetalle_Internalname, StringUtil.Str( (decimal)(AV80Detalle), 1, 0), "", "", chkavDetalle.Visible, 1, chkavDetalle.CheckedValue, chkavDetalle.Caption, "", "Attribute", "", "", "");
+				GxWebStd.gx_checkbox_ctrl( context, chkavDetalle_Internalname, StringUtil.Str( (decimal)(AV80Detalle), 1, 0), "", "", chkavDetalle.Visible, 1, "1", chkavDetalle.Caption, "", "Attribute", "", "", "");
 				context.WriteHtmlText( "</td>") ;
 				context.WriteHtmlText( "</tr>") ;
 				context.WriteHtmlText( "<tr>") ;
