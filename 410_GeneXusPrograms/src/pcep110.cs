@@ -252,8 +252,15 @@ namespace GeneXus.Programs {
          // Only the first fetched row is read before the cursor is closed. With ORDER BY CobFecVen
          // that row is the earliest charge due by the cut-off, so the debt is one charge's value,
          // not a sum over all matching rows.
-         c991CobValCob = P00IN7_A991CobValCob[0];
-         n991CobValCob = P00IN7_n991CobValCob[0];
+         if ( (pr_default.getStatus(5) != 101) )
+         {
+            c991CobValCob = P00IN7_A991CobValCob[0];
+            n991CobValCob = P00IN7_n991CobValCob[0];
+         }
+         else
+         {
+            c991CobValCob = 0;
+         }
          pr_default.close(5);
          AV9Vdeuda = (decimal)(AV9Vdeuda+c991CobValCob);
       }
