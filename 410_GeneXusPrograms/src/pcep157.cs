@@ -182,8 +182,8 @@ namespace GeneXus.Programs {
 				AV28SerEcoCon = A277SerEcoCon;
 				AV48SerEcoCod = A278SerEcoCod;
 				AV20SerEcoNom = A279SerEcoNom;
-				// Pass 1 skips 997, 998 and 999; pass 2 picks them up.
-				if ( ( AV28SerEcoCon != 997 ) && ( AV28SerEcoCon != 998 ) && ( AV28SerEcoCon != 999 ) )
+				// Pass 1 skips 997, 998, 999 and zero-rate services; pass 2 picks them up.
+				if ( ( AV28SerEcoCon != 997 ) && ( AV28SerEcoCon != 998 ) && ( AV28SerEcoCon != 999 ) && ( A1206ConValSer != 0 ) )
 				{
 					AV22ValSer = 0;
 					AV34valser2 = 0;
@@ -193,6 +193,7 @@ namespace GeneXus.Programs {
 					// overwrites A1206ConValSer.
 					AV33Convalser = A1206ConValSer;
 					AV25y = 0;
+					AV39resta = 0;
 					/* Using cursor P00GA4 */
 					pr_default.execute(2, new Object[] {AV28SerEcoCon, AV24mes, AV23ano});
 					while ( (pr_default.getStatus(2) != 101) )
@@ -239,8 +240,7 @@ namespace GeneXus.Programs {
 					AV37valser4 = (decimal)(AV37valser4+(AV36valser3));
 					AV19Valtot = (decimal)(AV19Valtot+AV34valser2);
 					// In pass 1 a row is written for every service that passes the filter, even
-					// with zero charges. In that case the counts and amounts are 0 apart from any
-					// payment subtraction.
+					// with zero charges. In that case the counts and amounts are 0.
 					SaveTempRow( ) ;
 					if ( returnInSub )
 					{
