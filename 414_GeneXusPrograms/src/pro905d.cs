@@ -126,13 +126,15 @@ namespace GeneXus.Programs {
 				A6218RefNroCuo = P012O2_A6218RefNroCuo[0];
 				A6216RefCobFch = P012O2_A6216RefCobFch[0];
 				A6215RefConCob = P012O2_A6215RefConCob[0];
+				// The sequence is the highest RefConCob read, plus one, whatever the order in
+				// which the rows come. Example: if the highest RefConCob read is 2, the new
+				// sequence is 3.
+				if ( ( AV65GXLvl4 == 0 ) || ( A6215RefConCob >= AV17RefConCob ) )
+				{
+					AV17RefConCob = A6215RefConCob;
+					AV17RefConCob = (int)(AV17RefConCob+1);
+				}
 				AV65GXLvl4 = 1;
-				AV17RefConCob = A6215RefConCob;
-				// The sequence is the RefConCob of the row read last, plus one. Rows come ordered
-				// by RefConPer, RefNroCuo, RefConCor and then RefEcoCon descending, so the value
-				// depends on which row falls last in that order. Example: if the last row read has
-				// RefConCob 2, the new sequence is 3.
-				AV17RefConCob = (int)(AV17RefConCob+1);
 				pr_default.readNext(0);
 			}
 			pr_default.close(0);
