@@ -187,10 +187,11 @@ namespace GeneXus.Programs {
 				AssignProp("", false, edtavAdmperins_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavAdmperins_Visible), 5, 0), true);
 				edtavAdmhordoc_Visible = 1;
 				AssignProp("", false, edtavAdmhordoc_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavAdmhordoc_Visible), 5, 0), true);
+				AV191AdmPerTot = 0;
 				/* Using cursor H01578 */
 				pr_default.execute(6, new Object[] {AV175PerAdmCon});
-				// Only the first admission row is used. With no row, the admission values and
-				// AV191AdmPerTot keep their previous contents.
+				// Only the first admission row is used. With no row, the admission values keep
+				// their previous contents and AV191AdmPerTot stays zero.
 				while ( (pr_default.getStatus(6) != 101) )
 				{
 					A5728AdmPerCon = H01578_A5728AdmPerCon[0];
