@@ -221,6 +221,7 @@ namespace GeneXus.Programs {
 
       protected void RF1242( )
       {
+         clear_multi_value_controls( ) ;
          if ( isAjaxCallMode( ) )
          {
             // Rows are cleared only on Ajax calls, so a partial refresh does not add rows on top

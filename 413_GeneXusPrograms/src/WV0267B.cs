@@ -285,6 +285,7 @@ namespace GeneXus.Programs
 
         protected void RF12E2()
         {
+            clear_multi_value_controls();
             // On an ajax call the rows already on the client are cleared first, so the reloaded
             // page does not add to the old rows.
             if (isAjaxCallMode())

@@ -399,6 +399,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void RF1572( )
       {
+         clear_multi_value_controls( ) ;
          // The flag is set only around fix_multi_value_controls so that any list rebuilt during
          // that step on an Ajax request adds items without clearing first.
          gxdyncontrolsrefreshing = true;
