@@ -850,6 +850,8 @@ namespace GeneXus.Programs
 				{
 					AV5ErrCod = 2;
 					AV6ErrDes = e.ToString();
+					GX_msglist.addItem("No fue posible guardar el archivo: "+AV7FileName);
+					return;
 				}
 			}
 			else
