@@ -227,10 +227,11 @@ namespace GeneXus.Programs
          pr_default.execute(4, new Object[] {A4462TmpArcNro, A6249TmpArcUsu, n4469TmpArcTex, A4469TmpArcTex});
          pr_default.close(4);
          dsDefault.SmartCacheProvider.SetUpdated("TTmpArhD") ;
-         // A failed insert only sets Gx_err and the message. The read loop goes on with the next
-         // line.
+         // A failed insert sets Gx_err and the message and adds to the error counter. The read
+         // loop goes on with the next line.
          if ( (pr_default.getStatus(4) == 1) )
          {
+            AV25ContadorG = (int)(AV25ContadorG+1);
             context.Gx_err = 1;
             Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
