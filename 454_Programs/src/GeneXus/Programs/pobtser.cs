@@ -122,19 +122,36 @@ namespace GeneXus.Programs
 				pr_default.execute(2, new Object[] {A4179SerCodCon, n3486SerDesCon, A3486SerDesCon, n961SerUltNum, A961SerUltNum});
 				pr_default.close(2);
 				dsDefault.SmartCacheProvider.SetUpdated("Serial") ;
-				// Even when the insert reports status 1, the procedure still returns 1, and only
-				// Gx_err shows the failure.
+				// When the insert reports status 1, another caller created the row first, so the
+				// locked row is read again and incremented; Gx_err is set to 1 only if it is missing.
 				if ( (pr_default.getStatus(2) == 1) )
 				{
-					context.Gx_err = 1;
-					Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					pr_default.execute(0, new Object[] {AV10SerCodCon});
+					if ( (pr_default.getStatus(0) != 101) )
+					{
+						A4179SerCodCon = P00072_A4179SerCodCon[0];
+						A961SerUltNum = P00072_A961SerUltNum[0];
+						AV8UltNum = (int)(A961SerUltNum+1);
+						A961SerUltNum = AV8UltNum;
+						n961SerUltNum = false;
+						pr_default.execute(1, new Object[] {n961SerUltNum, A961SerUltNum, A4179SerCodCon});
+						pr_default.close(1);
+						context.Gx_err = 0;
+						Gx_emsg = "";
+					}
+					else
+					{
+						context.Gx_err = 1;
+						Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+					}
+					pr_default.close(0);
 				}
 				else
 				{
 					context.Gx_err = 0;
 					Gx_emsg = "";
+					AV8UltNum = 1;
 				}
-				AV8UltNum = 1;
 			}
 			this.cleanup();
 		}
