@@ -126,6 +126,10 @@ namespace GeneXus.Programs {
 			{
 				AV8Existe = "S";
 			}
+			else if ( StringUtil.StrCmp(AV12tipodoc1, "doc") == 0 )
+			{
+				AV8Existe = "S";
+			}
 			else if ( StringUtil.StrCmp(AV13tipodoc2, "jpeg") == 0 )
 			{
 				AV8Existe = "S";
