@@ -168,6 +168,11 @@ private void executePrivate( )
       n4470TmpArcExi = P00I14_n4470TmpArcExi[0];
       A4462TmpArcNro = P00I14_A4462TmpArcNro[0];
       A6249TmpArcUsu = P00I14_A6249TmpArcUsu[0];
+      if ( StringUtil.StrCmp(A6249TmpArcUsu, AV13UsuCod) != 0 )
+      {
+         pr_default.readNext(2);
+         continue;
+      }
       AV38TmpArcFec = A4465TmpArcFec;
       AV41TmpArcAlu = A4463TmpArcAlu;
       AV8ExisAlu = "N";

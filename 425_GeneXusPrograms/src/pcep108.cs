@@ -117,7 +117,7 @@ namespace GeneXus.Programs {
 			AV39Usucod2 = AV31Usucod;
 			/* Using cursor P00HQ3 */
 			pr_default.execute(1);
-			// Reads every TmpArc row, whatever its TmpArcUsu.
+			// Reads every TmpArc row; the rows of other users are skipped below.
 			while ( (pr_default.getStatus(1) != 101) )
 			{
 				A4463TmpArcAlu = P00HQ3_A4463TmpArcAlu[0];
@@ -126,6 +126,11 @@ namespace GeneXus.Programs {
 				n4465TmpArcFec = P00HQ3_n4465TmpArcFec[0];
 				A4462TmpArcNro = P00HQ3_A4462TmpArcNro[0];
 				A6249TmpArcUsu = P00HQ3_A6249TmpArcUsu[0];
+				if ( StringUtil.StrCmp(A6249TmpArcUsu, AV31Usucod) != 0 )
+				{
+					pr_default.readNext(1);
+					continue;
+				}
 				// Reset per row so a student found on an earlier row does not carry over.
 				AV8ExisAlu = "N";
 				AV10TmpArcAlu = A4463TmpArcAlu;

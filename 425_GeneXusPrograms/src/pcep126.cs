@@ -115,6 +115,11 @@ namespace GeneXus.Programs {
 				n4465TmpArcFec = P00HR3_n4465TmpArcFec[0];
 				A4462TmpArcNro = P00HR3_A4462TmpArcNro[0];
 				A6249TmpArcUsu = P00HR3_A6249TmpArcUsu[0];
+				if ( StringUtil.StrCmp(A6249TmpArcUsu, AV31Usucod) != 0 )
+				{
+					pr_default.readNext(1);
+					continue;
+				}
 				// This is reset per record, so a student found earlier does not carry over.
 				AV8ExisAlu = "N";
 				AV10TmpArcAlu = A4463TmpArcAlu;

@@ -155,6 +155,11 @@ namespace GeneXus.Programs {
 				n4467TmpArcVal = P00HW5_n4467TmpArcVal[0];
 				A4462TmpArcNro = P00HW5_A4462TmpArcNro[0];
 				A6249TmpArcUsu = P00HW5_A6249TmpArcUsu[0];
+				if ( StringUtil.StrCmp(A6249TmpArcUsu, AV13UsuCod) != 0 )
+				{
+					pr_default.readNext(3);
+					continue;
+				}
 				AV38TmpArcFec = A4465TmpArcFec;
 				AV41TmpArcAlu = A4463TmpArcAlu;
 				// Reset for each imported row, so a student missing from P00HW6 is skipped without

@@ -609,8 +609,8 @@ namespace GeneXus.Programs {
 			pr_default.close(14);
 			/* Using cursor P00I317 */
 			pr_default.execute(15);
-			// Every row of TTmpArhD is processed in TmpArcNro order, whatever its TmpArcUsu. The
-			// flag update at the end of each pass keys on both TmpArcNro and TmpArcUsu.
+			// The calling user's rows of TTmpArhD are processed in TmpArcNro order; the others are
+			// skipped. The flag update at the end of each pass keys on both TmpArcNro and TmpArcUsu.
 			while ((pr_default.getStatus(15) != 101) ) {
 				A4463TmpArcAlu = P00I317_A4463TmpArcAlu[0];
 				n4463TmpArcAlu = P00I317_n4463TmpArcAlu[0];
@@ -624,6 +624,10 @@ namespace GeneXus.Programs {
 				n4470TmpArcExi = P00I317_n4470TmpArcExi[0];
 				A4462TmpArcNro = P00I317_A4462TmpArcNro[0];
 				A6249TmpArcUsu = P00I317_A6249TmpArcUsu[0];
+				if ( StringUtil.StrCmp(A6249TmpArcUsu, AV13UsuCod) != 0 ) {
+					pr_default.readNext(15);
+					continue;
+				}
 				AV38TmpArcTex = "";
 				AV38TmpArcTex = A4469TmpArcTex;
 				if ( StringUtil.StrCmp(AV39ok, "S") == 0 ) {

@@ -287,6 +287,11 @@ namespace GeneXus.Programs {
 				n4465TmpArcFec = P00HS3_n4465TmpArcFec[0];
 				A4462TmpArcNro = P00HS3_A4462TmpArcNro[0];
 				A6249TmpArcUsu = P00HS3_A6249TmpArcUsu[0];
+				if ( StringUtil.StrCmp(A6249TmpArcUsu, AV31Usucod) != 0 )
+				{
+					pr_default.readNext(1);
+					continue;
+				}
 				AV8ExisAlu = "N";
 				AV10TmpArcAlu = A4463TmpArcAlu;
 				AV34fecha = A4465TmpArcFec;

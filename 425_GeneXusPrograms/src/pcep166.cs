@@ -865,6 +865,11 @@ namespace GeneXus.Programs {
 					n4470TmpArcExi = P00HY17_n4470TmpArcExi[0];
 					A4462TmpArcNro = P00HY17_A4462TmpArcNro[0];
 					A6249TmpArcUsu = P00HY17_A6249TmpArcUsu[0];
+					if ( StringUtil.StrCmp(A6249TmpArcUsu, AV13Usucod) != 0 )
+					{
+						pr_default.readNext(15);
+						continue;
+					}
 					AV38TmpArcTex = "";
 					AV38TmpArcTex = A4469TmpArcTex;
 					// With a configured position, the period is the AV40IfTamPImp characters of

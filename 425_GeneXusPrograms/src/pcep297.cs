@@ -105,8 +105,8 @@ namespace GeneXus.Programs {
 			AV39Usucod2 = AV31Usucod;
 			/* Using cursor P00HT3 */
 			pr_default.execute(1);
-			// The upload table is read under UPDLOCK with no filter on user. The passed user code
-			// is written only into CobUsuCod of new charges.
+			// The upload table is read under UPDLOCK and the rows of other users are skipped. The
+			// passed user code is also written into CobUsuCod of new charges.
 			while ( (pr_default.getStatus(1) != 101) )
 			{
 				A4463TmpArcAlu = P00HT3_A4463TmpArcAlu[0];
@@ -115,6 +115,11 @@ namespace GeneXus.Programs {
 				n4465TmpArcFec = P00HT3_n4465TmpArcFec[0];
 				A4462TmpArcNro = P00HT3_A4462TmpArcNro[0];
 				A6249TmpArcUsu = P00HT3_A6249TmpArcUsu[0];
+				if ( StringUtil.StrCmp(A6249TmpArcUsu, AV31Usucod) != 0 )
+				{
+					pr_default.readNext(1);
+					continue;
+				}
 				AV8ExisAlu = "N";
 				AV10TmpArcAlu = A4463TmpArcAlu;
 				AV34fecha = A4465TmpArcFec;
