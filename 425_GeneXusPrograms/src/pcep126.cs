@@ -248,7 +248,7 @@ namespace GeneXus.Programs {
 					AV47CobNroCuo = AV36mes3;
 				}
 				A122PerConPer = AV9PerConPer;
-				A988CobNroCuo = AV36mes3;
+				A988CobNroCuo = AV47CobNroCuo;
 				A989CobMesCob = AV13CobMesCob;
 				A990CobAnoCob = AV12CobAnoCob;
 				A277SerEcoCon = 997;
@@ -271,7 +271,7 @@ namespace GeneXus.Programs {
 				n998CobFecExp = false;
 				// The key takes A5793CobConCor from the last charge row fetched, and takes month
 				// and year from whatever that last pass left in AV13CobMesCob and AV12CobAnoCob.
-				// The concept is fixed at 997 and the instalment is the month.
+				// The concept is fixed at 997 and the instalment is AV47CobNroCuo.
 				pr_default.execute(4, new Object[] {A122PerConPer, A988CobNroCuo, A989CobMesCob, A990CobAnoCob, A277SerEcoCon, A5793CobConCor, n991CobValCob, A991CobValCob, n992CobValAbo, A992CobValAbo, n993CobFcUlPa, A993CobFcUlPa, n994CobFacNro, A994CobFacNro, n995CobFchVen, A995CobFchVen, n996CobFchGen, A996CobFchGen, n997CobUsuCod, A997CobUsuCod, n998CobFecExp, A998CobFecExp});
 				pr_default.close(4);
 				// The cache is marked stale even when the insert hit a duplicate key.
