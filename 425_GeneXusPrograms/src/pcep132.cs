@@ -344,9 +344,9 @@ namespace GeneXus.Programs {
 											}
 											else if ( AV16TmpArcVal > Convert.ToDecimal(0) )
 											{
-												// For a partial payment, the charge's paid amount is
-												// set to the remainder itself.
-												A992CobValAbo = AV16TmpArcVal;
+												// For a partial payment, the remainder is added to
+												// the charge's paid amount.
+												A992CobValAbo = AV44CobValAbo + AV16TmpArcVal;
 												n992CobValAbo = false;
 												/* Atualiza Pagos com relacion al cobro */
 												W122PerConPer = A122PerConPer;
