@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
             new ParDef("DCrBanCod",GXType.NChar,10,0){Nullable=true} ,
             new ParDef("DCrIdeGir",GXType.NChar,30,0){Nullable=true} ,
             new ParDef("DCrObsDCr",GXType.VarChar,255,0){Nullable=true} ,
-            new ParDef("DCrFchMov",GXType.Date,8,0){Nullable=true} ,
+            new ParDef("DCrFchMov",GXType.DateTime,8,5){Nullable=true} ,
             new ParDef("DCrUsuCod",GXType.NChar,10,0){Nullable=true} ,
             new ParDef("PerConPer",GXType.Int32,8,0){Nullable=true} ,
             new ParDef("DcrCodFam",GXType.NChar,8,0){Nullable=true} ,

@@ -1184,7 +1184,7 @@ namespace GeneXus.Programs {
 				new ParDef("DCrBanCod",GXType.VarChar,10,0){Nullable=true} ,
 				new ParDef("DCrIdeGir",GXType.VarChar,8,0){Nullable=true} ,
 				new ParDef("DCrObsDCr",GXType.VarChar,500,0){Nullable=true} ,
-				new ParDef("DCrFchMov",GXType.Date,8,0){Nullable=true} ,
+				new ParDef("DCrFchMov",GXType.DateTime,8,5){Nullable=true} ,
 				new ParDef("DCrUsuCod",GXType.VarChar,10,0){Nullable=true} ,
 				new ParDef("PerConPer",GXType.Int32,6,0){Nullable=true} ,
 				new ParDef("DcrCodFam",GXType.VarChar,12,0){Nullable=true}
