@@ -442,12 +442,11 @@ namespace GeneXus.Programs
 					{
 						// Underpayment: interest is taken first and the remainder goes to the
 						// charge. With 100, 30 and 5 and a payment of 50, 45 goes to the charge
-						// and 5 to interest. A payment below the interest gives a negative amount
-						// for the charge.
+						// and 5 to interest. A payment below the interest all goes to interest.
 						if ( A5135TpaAbono < A5126TpaValCob - A5127TpaValAbo + A5129TpaValInt )
 						{
-							AV38CobValAbo = A5135TpaAbono - A5129TpaValInt;
-							AV39TpaValInt = A5129TpaValInt;
+							AV39TpaValInt = ((A5135TpaAbono < A5129TpaValInt) ? A5135TpaAbono : A5129TpaValInt);
+							AV38CobValAbo = A5135TpaAbono - AV39TpaValInt;
 							S111 ();
 							if ( returnInSub )
 							{

@@ -558,8 +558,8 @@ namespace GeneXus.Programs {
 				}
 				A6239DcrConDcr = AV58TpaSerCon;
 				n6239DcrConDcr = false;
-				// OK1 becomes "S" before the insert runs, and a failed insert does not change it.
-				// The outcome of the insert shows only in Gx_err and Gx_emsg.
+				// OK1 becomes "S" before the insert runs, and turns back to "N" if the insert does
+				// not add the row. The outcome of the insert also shows in Gx_err and Gx_emsg.
 				AV55OK1 = "S";
 				/* Using cursor P00IH4 */
 				pr_default.execute(2, new Object[] {A855DCrNroDCr, A856DCrTipDCr, n857DCrFchRec, A857DCrFchRec, n859DCrVlrEfe, A859DCrVlrEfe, n860DCrVlrChe, A860DCrVlrChe, n861DCrVlrTCr, A861DCrVlrTCr, n862DCrVlrOtr, A862DCrVlrOtr, n863DCrCheNro, A863DCrCheNro, n864DcrSitPag, A864DcrSitPag, n865DCrBanCod, A865DCrBanCod, n866DCrIdeGir, A866DCrIdeGir, n867DCrObsDCr, A867DCrObsDCr, n868DCrFchMov, A868DCrFchMov, n869DCrUsuCod, A869DCrUsuCod, n122PerConPer, A122PerConPer, n870DcrCodFam, A870DcrCodFam, n871DcrNomFam, A871DcrNomFam, n1515DCrMtvCan, A1515DCrMtvCan, n1516DCrNomGir, A1516DCrNomGir, n1517DCrConCep, A1517DCrConCep, n1518DCrCtaCon, A1518DCrCtaCon, n1519DCrTelPag, A1519DCrTelPag, n1520DcrAnuDcr, A1520DcrAnuDcr, n1521DcrTarNro, A1521DcrTarNro, n5798DcrAdjDoc, A5798DcrAdjDoc, n5804DcrCodSed, A5804DcrCodSed, n5952DcrMotDia, A5952DcrMotDia, n5953DcrNroFac, A5953DcrNroFac, n6126DcrNcdDia, A6126DcrNcdDia, n6239DcrConDcr, A6239DcrConDcr});
@@ -573,6 +573,9 @@ namespace GeneXus.Programs {
 					// every later write resets them.
 					context.Gx_err = 1;
 					Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+					AV55OK1 = "N";
+					this.cleanup();
+					return;
 				}
 				else
 				{
@@ -673,8 +676,8 @@ namespace GeneXus.Programs {
 						// Underpayment: the interest is covered first and only what remains goes
 						// to principal. Example: 80 pending with 10 of interest and an abono of 50
 						// give 40 to principal and 10 to interest.
-						AV38CobValAbo = A5135TpaAbono - A5129TpaValInt;
-						AV39TpaValInt = A5129TpaValInt;
+						AV39TpaValInt = ((A5135TpaAbono < A5129TpaValInt) ? A5135TpaAbono : A5129TpaValInt);
+						AV38CobValAbo = A5135TpaAbono - AV39TpaValInt;
 						SaveCollectionPayment ();
 						if ( returnInSub )
 						{
