@@ -116,6 +116,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "vTUPIND022_Tooltiptext", StringUtil.RTrim( edtavTupind022_Tooltiptext));
          GxWebStd.gx_hidden_field( context, "vTUPIND021_Title", StringUtil.RTrim( edtavTupind021_Title));
          GxWebStd.gx_hidden_field( context, "vTUPIND021_Tooltiptext", StringUtil.RTrim( edtavTupind021_Tooltiptext));
+         GxWebStd.gx_hidden_field( context, "vTUPIND020_Title", StringUtil.RTrim( edtavTupind020_Title));
+         GxWebStd.gx_hidden_field( context, "vTUPIND020_Tooltiptext", StringUtil.RTrim( edtavTupind020_Tooltiptext));
          GxWebStd.gx_hidden_field( context, "vTUPIND019_Title", StringUtil.RTrim( edtavTupind019_Title));
          GxWebStd.gx_hidden_field( context, "vTUPIND019_Tooltiptext", StringUtil.RTrim( edtavTupind019_Tooltiptext));
          GxWebStd.gx_hidden_field( context, "vTUPIND018_Title", StringUtil.RTrim( edtavTupind018_Title));

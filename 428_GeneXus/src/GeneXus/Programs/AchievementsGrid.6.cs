@@ -204,9 +204,7 @@ namespace GeneXus.Programs
 					context.SendWebValue( edtavTupind019_Title);
 					context.WriteHtmlTextNl( "</th>") ;
 					context.WriteHtmlText( "<th align=\"right\" "+" width="+"35"+"px "+"class=\""+subGrid1_Linesclass+"\""+" "+" style=\""+((edtavTupind020_Visible==0) ? "display:none;" : "")+"font-family:'Arial'; font-size:8.0pt; font-weight:bold; font-style:normal;\""+" >") ;
-					// Indicator 20 uses a literal title, where the other indicators use their
-					// _Title field. A change to edtavTupind020_Title does not show in this header.
-					context.SendWebValue( "Ind 20");
+					context.SendWebValue( edtavTupind020_Title);
 					context.WriteHtmlTextNl( "</th>") ;
 					context.WriteHtmlText( "<th align=\"right\" "+" width="+"35"+"px "+"class=\""+subGrid1_Linesclass+"\""+" "+" style=\""+((edtavTupind021_Visible==0) ? "display:none;" : "")+"font-family:'Arial'; font-size:8.0pt; font-weight:bold; font-style:normal;\""+" >") ;
 					context.SendWebValue( edtavTupind021_Title);
@@ -450,9 +448,9 @@ namespace GeneXus.Programs
 					Grid1Column.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtavTupind019_Visible), 5, 0, ".", "")));
 					Grid1Container.AddColumnProperties(Grid1Column);
 					Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));
-					// Indicator 20 sends no Title or Tooltiptext, to match the literal header used
-					// above.
 					Grid1Column.AddObjectProperty("Value", StringUtil.LTrim( StringUtil.NToC( AV24TupInd020, 6, 1, ".", "")));
+					Grid1Column.AddObjectProperty("Title", StringUtil.RTrim( edtavTupind020_Title));
+					Grid1Column.AddObjectProperty("Tooltiptext", StringUtil.RTrim( edtavTupind020_Tooltiptext));
 					Grid1Column.AddObjectProperty("Visible", StringUtil.LTrim( StringUtil.NToC( (decimal)(edtavTupind020_Visible), 5, 0, ".", "")));
 					Grid1Container.AddColumnProperties(Grid1Column);
 					Grid1Column = GXWebColumn.GetNew(isAjaxCallMode( ));

@@ -283,6 +283,8 @@ public partial class wv0297 : GXHttpHandler, IRequiresSessionState
       edtavTupind018_Title = "Ind 18";
       edtavTupind019_Tooltiptext = "";
       edtavTupind019_Title = "Ind 19";
+      edtavTupind020_Tooltiptext = "";
+      edtavTupind020_Title = "Ind 20";
       edtavTupind021_Tooltiptext = "";
       edtavTupind021_Title = "Ind 21";
       edtavTupind022_Tooltiptext = "";
