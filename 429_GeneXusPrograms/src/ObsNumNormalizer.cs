@@ -117,7 +117,7 @@ namespace GeneXus.Programs
 				AV18Letra = StringUtil.Substring( AV10TudObsNum, 1, 1);
 				if ( StringUtil.StrCmp(AV18Letra, "-") == 0 )
 				{
-					AV10TudObsNum = StringUtil.Substring( AV10TudObsNum, 2, 100);
+					AV10TudObsNum = StringUtil.Substring( AV10TudObsNum, 2, StringUtil.Len( AV10TudObsNum) - 1);
 				}
 				// Example with log code "X": "X-A-X-B" becomes "-A--B", then "A--B", then "A-B".
 				// One pass turns "---" into "--".
