@@ -81,9 +81,9 @@ namespace GeneXus.Programs
 			objTmpValObsNumWriter.context.SetSubmitInitialConfig(context);
 			objTmpValObsNumWriter.initialize();
 			ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objTmpValObsNumWriter);
-			aP0_TudUsuCod=this.AV11TudUsuCod;
-			aP1_TudPerCon=this.AV18TudPerCon;
-			aP2_TudObsNum=this.AV14TudObsNum;
+			aP0_TudUsuCod=objTmpValObsNumWriter.AV11TudUsuCod;
+			aP1_TudPerCon=objTmpValObsNumWriter.AV18TudPerCon;
+			aP2_TudObsNum=objTmpValObsNumWriter.AV14TudObsNum;
 		}
 
 		private void executePrivateCatch( object stateInfo )

@@ -95,11 +95,11 @@ namespace GeneXus.Programs {
          objClassReminderProcedure.context.SetSubmitInitialConfig(context);
          objClassReminderProcedure.initialize();
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback(executePrivateCatch)),objClassReminderProcedure);
-         aP0_UsuCod=this.AV64UsuCod;
-         aP1_PerConPer=this.AV68PerConPer;
-         aP2_TPecodAsi=this.AV69TPecodAsi;
-         aP3_TpeOrdASi=this.AV71TpeOrdASi;
-         aP4_TpeFecCla=this.AV72TpeFecCla;
+         aP0_UsuCod=objClassReminderProcedure.AV64UsuCod;
+         aP1_PerConPer=objClassReminderProcedure.AV68PerConPer;
+         aP2_TPecodAsi=objClassReminderProcedure.AV69TPecodAsi;
+         aP3_TpeOrdASi=objClassReminderProcedure.AV71TpeOrdASi;
+         aP4_TpeFecCla=objClassReminderProcedure.AV72TpeFecCla;
       }
 
       /// <summary>
