@@ -644,8 +644,8 @@ namespace GeneXus.Programs {
                   // 90000.00 in the DET line.
                   AV103saldo = (decimal)(AV50FacValCob-AV97descuentos);
                   AV89Factura = AV89Factura + "DET|1.00|94|" + StringUtil.Trim( AV49FacSerNom) + "|" + StringUtil.Trim( StringUtil.Str( AV50FacValCob, 11, 2)) + "|" + StringUtil.Trim( StringUtil.Str( AV103saldo, 11, 2)) + "||||||||||||||||||999|" + StringUtil.Trim( AV90SerEcoCod) + StringUtil.NewLine( );
-                  // May append its own prompt-payment DDE line. That line follows the DET line and
-                  // comes before the discount DDE below.
+                  // May append its own prompt-payment DDE line, which then takes the place of the
+                  // discount DDE below. Its amount already includes the item's other discounts.
                   ApplyPromptPaymentDiscount ();
                   if ( returnInSub )
                   {
@@ -654,9 +654,8 @@ namespace GeneXus.Programs {
                      if (true) return;
                   }
                   // AV91TipPorDes and AV93TipDesNom here are the values left by
-                  // ApplyPromptPaymentDiscount, from its last discount-type lookup or its
-                  // prompt-payment branch.
-                  if ( AV98PagVlrAbo > Convert.ToDecimal( 0 ) )
+                  // ApplyPromptPaymentDiscount, from its last discount-type lookup.
+                  if ( ( AV98PagVlrAbo > Convert.ToDecimal( 0 ) ) && ( StringUtil.StrCmp(AV124ExistePP, "S") != 0 ) )
                   {
                      AV89Factura = AV89Factura + "DDE|D|false|09|" + StringUtil.Trim( StringUtil.Str( AV50FacValCob, 11, 2)) + "|" + StringUtil.Trim( StringUtil.Str( AV91TipPorDes, 6, 2)) + "|" + StringUtil.Trim( StringUtil.Str( AV98PagVlrAbo, 11, 2)) + "|" + StringUtil.Trim( AV93TipDesNom) + StringUtil.NewLine( );
                   }

@@ -623,9 +623,9 @@ namespace GeneXus.Programs {
 						// 180000.
 						AV103saldo = AV50FacValCob-AV97descuentos;
 						AV89Factura = AV89Factura+"DET|1.00|94|"+StringUtil.Trim( AV49FacSerNom)+"|"+StringUtil.Trim( StringUtil.Str( AV50FacValCob, 11, 2))+"|"+StringUtil.Trim( StringUtil.Str( AV103saldo, 11, 2))+"||||||||||||||||||999|"+StringUtil.Trim( AV90SerEcoCod)+StringUtil.NewLine( );
-						// This may append its own prompt-payment DDE line before the general DDE
-						// below. When both apply, it also leaves AV98PagVlrAbo including the
-						// prompt-payment amounts.
+						// This may append its own prompt-payment DDE line, which then takes the
+						// place of the general DDE below. Its amount already includes the other
+						// discounts of the line.
 						SumDiscountsAndPayments ();
 						if (returnInSub) {
 							pr_default.close(13);
@@ -634,7 +634,7 @@ namespace GeneXus.Programs {
 						}
 						// AV91TipPorDes and AV93TipDesNom hold whatever the last discount-type
 						// lookup set. That lookup runs for each discount row.
-						if ( AV98PagVlrAbo > Convert.ToDecimal( 0 )) {
+						if ( ( AV98PagVlrAbo > Convert.ToDecimal( 0 )) && ( StringUtil.StrCmp(AV124ExistePP, "S") != 0 ) ) {
 							AV89Factura = AV89Factura+"DDE|D|false|09|"+StringUtil.Trim( StringUtil.Str( AV50FacValCob, 11, 2))+"|"+StringUtil.Trim( StringUtil.Str( AV91TipPorDes, 6, 2))+"|"+StringUtil.Trim( StringUtil.Str( AV98PagVlrAbo, 11, 2))+"|"+StringUtil.Trim( AV93TipDesNom)+StringUtil.NewLine( );
 						}
 						if ( StringUtil.StrCmp(AV84DocCodDia, "31") != 0 )
