@@ -416,7 +416,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Each party is looked up by document number before any insert, so records already on file
-      /// are never duplicated. The order is person, student, father, mother, third person, then the
+      /// are never duplicated. The order is person, father, mother, student, third person, then the
       /// responsible link.
       /// </summary>
       protected void ProcessPrimaryPerson( )
@@ -442,29 +442,8 @@ namespace GeneXus.Programs {
          {
             InsertMainPerson ();
             if (returnInSub) return;
-            InsertStudent ();
-            if (returnInSub) return;
          }
-         // The student lookup uses the student's document number.
-         AV87ExisteA = "N";
-         /* Using cursor P00KX5 */
-         pr_default.execute(3, new Object[] {AV18PerNumDoc});
-         while ( (pr_default.getStatus(3) != 101) )
-         {
-            A125AluCodAlu = P00KX5_A125AluCodAlu[0] ;
-            A122PerConPer = P00KX5_A122PerConPer[0] ;
-            AV87ExisteA = "S";
-            pr_default.readNext(3);
-         }
-         pr_default.close(3);
-         // A student is inserted here only when the person already existed but had no student row.
-         // If the person was new, the student was inserted above, so the lookup just made finds it
-         // and this does not add a second one.
-         if ( ( StringUtil.StrCmp(AV87ExisteA, "N") == 0 ) && ( StringUtil.StrCmp(AV84Existe, "S") == 0 ) )
-         {
-            InsertStudent ();
-            if (returnInSub) return;
-         }
+         AV63PerConPer1 = 0;
          AV83Existe1 = "N";
          /* Using cursor P00KX6 */
          pr_default.execute(4, new Object[] {AV29PerNumDoc1});
@@ -473,6 +452,7 @@ namespace GeneXus.Programs {
             A141PerNumDoc = P00KX6_A141PerNumDoc[0] ;
             n141PerNumDoc = P00KX6_n141PerNumDoc[0] ;
             A122PerConPer = P00KX6_A122PerConPer[0] ;
+            AV63PerConPer1 = A122PerConPer ;
             AV83Existe1 = "S";
             pr_default.readNext(4);
          }
@@ -488,6 +468,7 @@ namespace GeneXus.Programs {
                if (returnInSub) return;
             }
          }
+         AV64PerConPer2 = 0;
          AV85Existe2 = "N";
          /* Using cursor P00KX7 */
          pr_default.execute(5, new Object[] {AV41PerNumDoc2});
@@ -496,6 +477,7 @@ namespace GeneXus.Programs {
             A141PerNumDoc = P00KX7_A141PerNumDoc[0] ;
             n141PerNumDoc = P00KX7_n141PerNumDoc[0] ;
             A122PerConPer = P00KX7_A122PerConPer[0] ;
+            AV64PerConPer2 = A122PerConPer ;
             AV85Existe2 = "S";
             pr_default.readNext(5);
          }
@@ -508,6 +490,25 @@ namespace GeneXus.Programs {
                InsertMotherPerson ();
                if (returnInSub) return;
             }
+         }
+         // The student lookup uses the student's document number.
+         AV87ExisteA = "N";
+         /* Using cursor P00KX5 */
+         pr_default.execute(3, new Object[] {AV18PerNumDoc});
+         while ( (pr_default.getStatus(3) != 101) )
+         {
+            A125AluCodAlu = P00KX5_A125AluCodAlu[0] ;
+            A122PerConPer = P00KX5_A122PerConPer[0] ;
+            AV87ExisteA = "S";
+            pr_default.readNext(3);
+         }
+         pr_default.close(3);
+         // A student is inserted here only when the person has no student row. It runs after the
+         // father and mother, so their keys are already set.
+         if ( StringUtil.StrCmp(AV87ExisteA, "N") == 0 )
+         {
+            InsertStudent ();
+            if (returnInSub) return;
          }
          AV97Existe3 = "N";
          /* Using cursor P00KX8 */
