@@ -60,8 +60,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// aP2_errorImp is 0 when the file was read and the final counter check found no errors, 2
-      /// when that check found errors, and 3 when the file could not be opened.
+      /// aP2_errorImp is 0 when the file was read and no line had errors, 2 when any line had
+      /// errors, and 3 when the file could not be opened.
       /// </summary>
       public void execute( string aP0_usucod ,
                            string aP1_TmpAtaDir ,
@@ -274,9 +274,13 @@ namespace GeneXus.Programs {
                      return;
                   }
                }
+               else
+               {
+                  AV10errorImp = 2;
+               }
             }
             AV14i = context.FileIOInstance.dfrclose();
-            if ( AV12ContadorG > 0 )
+            if ( AV10errorImp == 2 )
             {
                AV10errorImp = 2;
             }
