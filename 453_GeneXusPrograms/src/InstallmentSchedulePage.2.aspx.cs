@@ -93,6 +93,8 @@ namespace GeneXus.Programs {
                }
                // The dates are built before the balance is known, so they are set even when the
                // balance later turns out to be zero or negative.
+               AV32x = 0;
+               AssignAttri("", false, "AV32x", StringUtil.LTrimStr( (decimal)(AV32x), 4, 0));
                while ( AV32x < AV31cuotas )
                {
                   AV32x = (short)(AV32x+1);
