@@ -398,6 +398,9 @@ namespace GeneXus.Programs
          {
             AV38VDescuento = 0;
             AssignAttri("", false, "AV38VDescuento", StringUtil.LTrimStr( (decimal)(AV38VDescuento), 10, 0));
+            AV40TipDesCue = 0;
+            AV41TipValDes = 0;
+            AV42TipPorDes = 0;
             AV39VaPagar = AV63total;
             AssignAttri("", false, "AV39VaPagar", StringUtil.LTrimStr( (decimal)(AV39VaPagar), 10, 0));
             // The extra charges are recalculated through the same path as a product change. That
