@@ -87,6 +87,9 @@ public partial class wv0474a : GXHttpHandler, IRequiresSessionState
 
       protected void ApplyDiscount( )
       {
+         discountType = 0;
+         AV172TipValDes = 0;
+         percentDiscount = 0;
          /* Using cursor H011M18 */
          pr_default.execute(16, new Object[] {AV18descuento});
          while ( (pr_default.getStatus(16) != 101) )
@@ -106,8 +109,8 @@ public partial class wv0474a : GXHttpHandler, IRequiresSessionState
          }
          pr_default.close(16);
          // Type 1 subtracts a fixed value. Any other type uses the percentage, and only when it is
-         // above zero. If the query finds no row, the fields keep their earlier values, so the
-         // discount from a previous call still applies.
+         // above zero. If the query finds no row, the fields stay at the zero set above, so no
+         // discount applies.
          if ( discountType == 1 )
          {
             AV67VDescuento = AV172TipValDes;
