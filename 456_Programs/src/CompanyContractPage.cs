@@ -130,6 +130,8 @@ public partial class evledor : GXDataArea, System.Web.SessionState.IRequiresSess
          AssignAttri("", false, "AV46diames", StringUtil.LTrimStr( (decimal)(AV46diames), 4, 0));
          AdvanceMonthIfDecember ();
          if (returnInSub) return;
+         InstallmentIndex = 0;
+         AssignAttri("", false, "AV49x", StringUtil.LTrimStr( (decimal)(InstallmentIndex), 4, 0));
          // Counts up from whatever InstallmentIndex holds on entry, so it has to be 0 here for the
          // first date to land in slot 1. Installments past 18 still advance the month and year but
          // fill no slot, so only the first eighteen are shown.
