@@ -74,9 +74,10 @@ namespace GeneXus.Programs
 				if ( StringUtil.StrCmp(AV69Existe, "N") == 0 )
 				{
 					/* Using cursor H011B7 */
+					bool lAdmHallado = false;
 					pr_default.execute(5, new Object[] {AV60PerNumDoc});
 					// If this cursor returns no row, the AV8x fields keep whatever values they
-					// already held, and adp003b is still called with them.
+					// already held, and adp003b is not called with them.
 					while ( (pr_default.getStatus(5) != 101) )
 					{
 						A5277AdmNroDoc = H011B7_A5277AdmNroDoc[0] ;
@@ -128,12 +129,16 @@ namespace GeneXus.Programs
 						AV94AdmDepar = A5319AdmDepar;
 						AV95AdmCiuCod = A5320AdmCiuCod;
 						AV97AdmBarrio = A5321AdmBarrio;
+						lAdmHallado = true;
 						pr_default.readNext(5);
 					}
 					pr_default.close(5);
 					// The registration must run before the re-read below. Otherwise cursor 6 finds
 					// nothing, and AV69Existe stays "N", so the save is refused.
-					new GeneXus.Programs.adp003b(context ).execute(  AV60PerNumDoc,  AV83AdmPriApe,  AV84AdmSegApe,  AV85AdmPriNom,  AV86AdmSegNom,  AV87AdmSexo,  AV88AdmTipDoc,  AV89AdmFecNac,  AV96AdmDirAdm,  AV90AdmCorEle,  AV91AdmTelAdm,  AV92AdmTelAd1,  AV93AdmPais,  AV94AdmDepar,  AV95AdmCiuCod,  AV97AdmBarrio) ;
+					if ( lAdmHallado )
+					{
+						new GeneXus.Programs.adp003b(context ).execute(  AV60PerNumDoc,  AV83AdmPriApe,  AV84AdmSegApe,  AV85AdmPriNom,  AV86AdmSegNom,  AV87AdmSexo,  AV88AdmTipDoc,  AV89AdmFecNac,  AV96AdmDirAdm,  AV90AdmCorEle,  AV91AdmTelAdm,  AV92AdmTelAd1,  AV93AdmPais,  AV94AdmDepar,  AV95AdmCiuCod,  AV97AdmBarrio) ;
+					}
 					/* Using cursor H011B8 */
 					pr_default.execute(6, new Object[] {AV60PerNumDoc});
 					// Same field mapping as the first lookup. A successful registration turns
