@@ -203,8 +203,8 @@ public class ReassignUserProcedure : GXProcedure
    {
       // Str with length 10 and no decimals, then trimmed, turns 4521 into "Reasigna usuario nro:
       // 4521".
-      AV12RegAfec = "Reasigna usuario nro: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV9AdmConse), 10, 0));
-      AV13mensaje1 = "Reasigna usuario nro: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV9AdmConse), 10, 0)) + ", Persona: " + StringUtil.Trim( AV14nombre) + ", usuario anterior: " + StringUtil.Trim( AV15AdmUsuari) + ", usuario nuevo: " + StringUtil.Trim( AV10UsuCod1);
+      AV12RegAfec = "Reasigna usuario nro: " + StringUtil.Trim( StringUtil.Str( (decimal)(((AV11Registro == 1) ? AV9AdmConse : AV16AdmConse1)), 10, 0));
+      AV13mensaje1 = "Reasigna usuario nro: " + StringUtil.Trim( StringUtil.Str( (decimal)(((AV11Registro == 1) ? AV9AdmConse : AV16AdmConse1)), 10, 0)) + ", Persona: " + StringUtil.Trim( AV14nombre) + ", usuario anterior: " + StringUtil.Trim( AV15AdmUsuari) + ", usuario nuevo: " + StringUtil.Trim( AV10UsuCod1);
       GXt_char1 = "Reasigna";
       GXt_char2 = "DLT";
       // The acting user AV8usucod is logged, not the old or new owner. The constant arguments go
