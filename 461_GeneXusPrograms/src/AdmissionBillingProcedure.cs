@@ -382,6 +382,7 @@ namespace GeneXus.Programs
          A989CobMesCob = AV23CobMesCob;
          A990CobAnoCob = AV24CobAnoCob;
          A277SerEcoCon = AV40SerEcoCon;
+         A5793CobConCor = AV94CobConCor;
          A991CobValCob = AV168CobValCob;
          n991CobValCob = false;
          // Each charge starts with 0 paid and DateTime.MinValue as its last-payment date.
