@@ -1988,6 +1988,7 @@ namespace GeneXus.Programs
 			A989CobMesCob = AV23CobMesCob;
 			A990CobAnoCob = AV24CobAnoCob;
 			A277SerEcoCon = AV40SerEcoCon;
+			A5793CobConCor = AV94CobConCor;
 			A991CobValCob = AV168CobValCob;
 			n991CobValCob = false;
 			// A new entry starts with nothing paid.
