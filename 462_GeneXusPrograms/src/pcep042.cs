@@ -133,9 +133,10 @@ namespace GeneXus.Programs {
 				{
 					LoadSafForReceipt ();
 					if (returnInSub) { cleanup(); return; }
-					// AV19ok holds the outcome of the last balance check that LoadSafForReceipt
-					// ran. If no balance row matched, it stays as initialize left it and neither
-					// branch below runs, so nothing is changed and no message appears.
+					// AV19ok is "N" when a balance check that LoadSafForReceipt ran failed (it stops
+					// at the first), else the outcome of the last check. If no balance row matched,
+					// it stays as initialize left it and neither branch below runs, so nothing is
+					// changed and no message appears.
 					if ( StringUtil.StrCmp(AV19ok, "S") == 0 )
 					{
 						VoidDebitNotes ();
@@ -409,6 +410,10 @@ namespace GeneXus.Programs {
 					pr_default.close(12);
 					returnInSub = true;
 					return;
+				}
+				if ( StringUtil.StrCmp(AV19ok, "N") == 0 )
+				{
+					break;
 				}
 				pr_default.readNext(12);
 			}
