@@ -166,12 +166,15 @@ namespace GeneXus.Programs {
 			// mailer.exe "abc". If no configuration row was found, the command begins with a
 			// space.
 			AV43programa = StringUtil.Trim( AV46SerDesExt) + " \"" + StringUtil.StringReplace( StringUtil.Trim( AV35usucod), "\"", "") + "\"";
+			context.CommitDataStores( "pro042",pr_default);
 			AV44ret = (short)(GXUtil.Shell( AV43programa,0));
 			cleanup();
 		}
 
 		protected void S111( )
 		{
+			AV31AluConMad = 0;
+			AV32AluConPad = 0;
 			/* Using cursor P00Q57 */
 			pr_default.execute(5, new Object[] {AV30PerConPer});
 			// If a person has several rows, the values from the last row read are the ones kept.
