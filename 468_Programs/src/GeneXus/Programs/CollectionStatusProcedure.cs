@@ -138,7 +138,7 @@ public class fip005 : GXProcedure
       {
          AV17Estado = 1;
       }
-      else if ( AV16total > 1 && AV16total <= 60 )
+      else if ( AV16total >= 1 && AV16total <= 60 )
       {
          AV17Estado = 2;
       }
