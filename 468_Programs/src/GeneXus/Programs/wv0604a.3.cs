@@ -82,6 +82,8 @@ public partial class wv0604a : GXDataArea, System.Web.SessionState.IRequiresSess
       AV31PerEstMan = 0;
       AssignAttri("", false, "AV31PerEstMan", StringUtil.LTrimStr( (decimal)(AV31PerEstMan), 4, 0));
       AV42PerAprCuo = 0;
+      AV34PerAprTot = 0;
+      AssignAttri("", false, "AV34PerAprTot", StringUtil.LTrimStr( AV34PerAprTot, 11, 2));
       /* Using cursor H00ZQ8 */
       pr_default.execute(6, new Object[] {AV9PerConPer, AV8PenCodPro});
       // Every row of H00ZQ8 overwrites the AV fields, so when several plans match, the last row
