@@ -134,6 +134,7 @@ namespace GeneXus.Programs {
             }
          }
          AV17CalFchFin = context.localUtil.CToD( AV14TCalFchFin, 2);
+         AV10PerAprHra = 0;
          /* Using cursor P00SC2 */
          pr_default.execute(0, new Object[] {AV9PerAprCon, AV8PerAprAca});
          while ( (pr_default.getStatus(0) != 101) )
