@@ -87,6 +87,7 @@ namespace GeneXus.Programs
 			// The answer defaults to "S", so a user with no assignments past the given tab order,
 			// or none at all, gets "S".
 			AV8Ok = "S";
+			bool startFound = false;
 			// AV18x is the position of the current row in the first scan, starting at 1 for the
 			// first row read.
 			AV18x = 1;
@@ -122,6 +123,7 @@ namespace GeneXus.Programs
 				{
 					// This tab order becomes the inclusive lower bound of the approval scan below.
 					AV9TpeOrdASiT = A5510TpeOrdTab;
+					startFound = true;
 					if (true) break;
 				}
 				AV18x = (short)(AV18x+1);
@@ -130,6 +132,11 @@ namespace GeneXus.Programs
 			// Cursor 0 is closed here on every exit from the loop, whether the rows ran out or a
 			// match broke it off.
 			pr_default.close(0);
+			if ( ! startFound )
+			{
+				cleanup();
+				return;
+			}
 			/* Using cursor P00S63 */
 			pr_default.execute(1, new Object[] {AV11Usucod, AV9TpeOrdASiT});
 			while ( (pr_default.getStatus(1) != 101) )
