@@ -227,6 +227,10 @@ namespace GeneXus.Programs {
 				}
 			}
 			AV9i = 1;
+			if ( AV17vector.Length < AV10largomail - 1 )
+			{
+				Array.Resize(ref AV17vector, AV10largomail - 1);
+			}
 			while ( AV9i < AV10largomail )
 			{
 				AV13letra = StringUtil.Substring( AV8mail, AV9i, 1);
