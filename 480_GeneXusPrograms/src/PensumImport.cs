@@ -140,7 +140,7 @@ namespace GeneXus.Programs {
          AV99ContadorG = 0;
          AV128Errorimpa = 0;
          // The file is opened only if the combined path resolves inside the server folder.
-         // Otherwise AV52i is -1, no row is read, and errorImp stays 0.
+         // Otherwise AV52i is -1, no row is read, and errorImp is set to 3.
          if ( IsInsideFolder( StringUtil.Trim( AV98ServerPath), AV51grupo) )
          {
             // Records up to 2000 characters, ";"-separated fields, read as ISO-8859-1. A return of
@@ -209,10 +209,14 @@ namespace GeneXus.Programs {
             }
             AV52i = (short)(context.FileIOInstance.dfrclose());
          }
+         else
+         {
+            AV97errorImp = 3;
+         }
          if ( AV128Errorimpa > 0 )
          {
-            // errorImp is 2 when at least one row failed validation, and otherwise keeps the 0 set
-            // by the caller entry points.
+            // errorImp is 2 when at least one row failed validation, and otherwise keeps the value
+            // already set.
             AV97errorImp = 2;
          }
          this.cleanup();
