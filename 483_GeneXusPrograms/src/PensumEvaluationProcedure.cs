@@ -332,6 +332,8 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void ProcessStudentRecords( )
       {
+         AV46EdACodMod = "";
+         AV47EdAConPro = 0;
          /* Using cursor P00SJ4 */
          pr_default.execute(2, new Object[] {AV9aluCodAlu, AV8PerConPer, AV12EdaCodGru, AV14EdaPerEva, AV13EdaPerAca});
          while ( (pr_default.getStatus(2) != 101) )
