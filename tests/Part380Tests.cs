@@ -146,6 +146,20 @@ public class Part380Tests
 	}
 
 	[Fact]
+	public void ARefusalWithAnUnknownLanguageAndClassGetsThemBlankNotThePreviousRefusals()
+	{
+		string dir = Fresh();
+		Refusals();
+		TestDb.Exec("INSERT INTO [NegAsig] ([NegAsiCon], [NegAsiFec], [NegAsiPro], [NegAsiSed], [NegAsiNiv], [NegAsiCla], [NegAsiNCl], [NegAsiHrI], [NegAsiHrF], [NegAsiFRe], [NegAsiDoc], [NegAsiCod], [NegAsiObs], [NegAsiIdi]) VALUES "
+			+ "(4, " + D(new DateTime(2024, 3, 6, 9, 0, 0)) + ", 'ING', 1, 'N1', 9, 3, " + D(new DateTime(1, 1, 1, 7, 0, 0)) + ", " + D(new DateTime(1, 1, 1, 9, 0, 0)) + ", " + D(new DateTime(2024, 3, 8)) + ", 'A-13', 1, 'Sin cupo', 0)");
+		new pro651e2().execute("ANA", From, To, 1);
+		new pro651e5().execute("ANA", From, To);
+		string row = "2024-03-06||ING|Inglés|NT|Sede Norte|N1|Básico||||3|07:00-09:00|2024-03-08|Viernes|A-13|Sin cupo";
+		Assert.Equal(row, Row(Sheet(Path.Combine(dir, "InformacionNegaciones57.xlsx")), 6, 1, 17));
+		Assert.Equal(row, Row(Sheet(Path.Combine(dir, "InformacionNegacionesGeneral58.xlsx")), 6, 1, 17));
+	}
+
+	[Fact]
 	public void StudentsWithoutClassesSinceTheDaysOfAbsenceGoToTheWorkbook()
 	{
 		string dir = Fresh();
