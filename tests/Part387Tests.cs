@@ -104,6 +104,14 @@ public class Part387Tests
 	}
 
 	[Fact]
+	public void TheGroupEndsTheClassHoursAfterItsStart()
+	{
+		var session = Setup();
+		Group(session, "02/02/2026 08:00");
+		Assert.Equal(new DateTime(2026, 2, 2, 10, 0, 0), Convert.ToDateTime(TestDb.Scalar("SELECT [MaGFchFin] FROM [MatGru]")));
+	}
+
+	[Fact]
 	public void ASlotThatClashesWithABookingIsRefusedWithItsMessage()
 	{
 		var session = Setup();
