@@ -30,6 +30,19 @@ public class Part391Tests
 	}
 
 	[Fact]
+	public void AnAssignmentThatCannotBeSavedTakesNoPlaceAndIsNotReportedDone()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [ProPro] ([PrPCodPrP], [PeaCodPea]) VALUES (10, 7)");
+		TestDb.Exec("INSERT INTO [MatGru] ([PrPCodPrP], [MaGCodGru], [MaGCupDis], [MagCuPaDi]) VALUES (10, 'G1', 5, 3)");
+		// The number drawn next, 1, is already the group's assignment.
+		TestDb.Exec("INSERT INTO [AsiCup] ([AsiCupNro], [PrPCodPrP], [MaGCodGru]) VALUES (1, 10, 'G1')");
+		Assert.Equal("", Assign(10, "G1", 2026));
+		Assert.Equal(5, Convert.ToInt32(TestDb.Scalar("SELECT [MaGCupDis] FROM [MatGru] WHERE [MaGCodGru] = 'G1'")));
+		Assert.Equal(0, Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM [LogTrn]")));
+	}
+
+	[Fact]
 	public void AssignQuotaTakesNoPlaceOfAFullGroup()
 	{
 		TestDb.Fresh();
