@@ -98,6 +98,28 @@ public class Part394Tests
 	}
 
 	[Fact]
+	public void ASlotWhoseTeacherHasNoModulesIsNotExportedAfterOneWhoseTeacherHas()
+	{
+		TestDb.Fresh();
+		string dir = Path.Combine(Path.GetTempPath(), "docs-394-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(dir);
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisUrlDoc], [SisPagCab]) VALUES (1, '" + dir + "', 'http://127.0.0.1:9001/docs')");
+		Slot(1, 100, 1, 2, 1);
+		Slot(2, 500, 0, 2, 1);
+		TestDb.Exec("INSERT INTO [HorSed] ([HorSedCon], [HorSedDia], [HorSedCla], [HorSedIdi]) VALUES (4, 2, 1, 2), (4, 2, 2, 2)");
+		Teacher(100, "CC100", "Ana Lopez", "ING-A2");
+		Teacher(500, "CC500", "Raul Gil");
+		TestDb.Exec("INSERT INTO [ProAca] ([PacCodPac], [PacLanIdi]) VALUES ('PING', 2)");
+		TestDb.Exec("INSERT INTO [ProAca1] ([PacCodPac], [PacCodMog]) VALUES ('PING', 'ING-A2')");
+		new cor009r(new GxContext()).execute("ADMON", 4, "Sede Norte", new DateTime(2024, 3, 4));
+		ISheet sheet;
+		using (var stream = File.OpenRead(Path.Combine(dir, "DisponibilidadDocentes1.xlsx")))
+			sheet = new XSSFWorkbook(stream).GetSheetAt(0);
+		Assert.Equal("Lunes|1|Sede Norte|CC100|Ana Lopez|Inglés|ING-A2|Disp. Normal||SI|S|S", Row(sheet, 5));
+		Assert.Null(Row(sheet, 6));
+	}
+
+	[Fact]
 	public void TheResolversAndCert001HandTheirValuesToReportsThatNoFileHolds()
 	{
 		TestDb.Fresh();
@@ -199,5 +221,17 @@ public class Part394Tests
 		WebRequest denied = Post(page, session, "E'IMPRIMIR'.", "vREPCODREP", "RRPR005", "vPEACODPEA", "20251");
 		Assert.Equal(200, denied.Status);
 		Assert.DoesNotContain("Debe seleccionar", denied.Body);
+	}
+
+	[Fact]
+	public void TheMedicalRecordReportAsksForTheChoiceAndSendsIt()
+	{
+		SessionStateItemCollection session = Panel();
+		TestDb.Exec("INSERT INTO [ObjUsu] ([UsuCod], [ObjCodAut]) VALUES ('ADMON', 'RRPR001')");
+		TestDb.Exec("INSERT INTO [REPORTES_REC] ([RepCodSub], [RepCodRep], [RepNomRec]) VALUES (1, 'RRPR001', 'Reporte RRPR001')");
+		WebRequest page = WebRequest.Run(Link("ADMON"), session);
+		Assert.Contains("Debe seleccionar si desea visualizar la ficha medica", Post(page, session, "E'IMPRIMIR'.", "vREPCODREP", "RRPR001", "vOK", "0").Body);
+		WebRequest open = Post(page, session, "E'IMPRIMIR'.", "vREPCODREP", "RRPR001", "vOK", "N");
+		Assert.Equal("arrpr001.aspxADMON,N", Unlink(open.Headers["Location"]));
 	}
 }
