@@ -62,6 +62,16 @@ public class Part405Tests
 	}
 
 	[Fact]
+	public void TempPaymentLoaderLeavesTheServiceEmptyWhereTheChargesServiceIsMissing()
+	{
+		TestDb.Fresh();
+		Charges();
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo]) VALUES (7, 3, 5, 2026, 99, 1, 70000, 0)");
+		new TempPaymentLoader().execute("CAJERO", 7);
+		Assert.Equal("|", S("SELECT IFNULL(TRIM([TpaNomSer]), '') || '|' || IFNULL(TRIM([TpaSerCod]), '') FROM [TmpPagos] WHERE [TpaNroCuo] = 3"));
+	}
+
+	[Fact]
 	public void TmpPagosUpdateProcedureCarriesTheDiscount()
 	{
 		TestDb.Fresh();
@@ -153,6 +163,15 @@ public class Part405Tests
 	}
 
 	[Fact]
+	public void OverdueInterestProcedureCountsEachChargesDaysFromItsOwnLastPayment()
+	{
+		WorkingList(2026, 3, "2026-04-05");
+		TestDb.Exec("INSERT INTO [TmpPagos] ([TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco], [TpaSerCon], [TpaValCob], [TpaValAbo], [TpaFecUpa]) VALUES ('CAJERO', 7, 2026, 3, 3, 10, 1, 300000, 0, '2026-04-05')");
+		new OverdueInterestProcedure().execute("CAJERO", 7, new DateTime(2026, 4, 15));
+		Assert.Equal("3000|10;-|-;3000|10", Priced());
+	}
+
+	[Fact]
 	public void PaymentInterestProcedureChargesUpToTheSecondCut()
 	{
 		WorkingList(2026, 3, null);
@@ -177,6 +196,14 @@ public class Part405Tests
 	}
 
 	[Fact]
+	public void PaymentInterestProcedure2CountsTheFirstWindowForAPaymentBeforeTheFirstCut()
+	{
+		WorkingList(2026, 3, "2026-03-05");
+		new PaymentInterestProcedure2().execute("CAJERO", 7, new DateTime(2026, 3, 20));
+		Assert.Equal("4500|15;-|-", Priced());
+	}
+
+	[Fact]
 	public void PaymentInterestCalculatorChargesThisMonthsDays()
 	{
 		DateTime t = DateTime.Today;
@@ -195,6 +222,16 @@ public class Part405Tests
 	}
 
 	[Fact]
+	public void InterestCalculationProcedureChargesNoInterestForAServiceWithoutItAfterOneWithIt()
+	{
+		WorkingList(2026, 3, null);
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [ConCarFij], [SerIntDms]) VALUES (11, 0, 0)");
+		TestDb.Exec("INSERT INTO [TmpPagos] ([TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco], [TpaSerCon], [TpaValCob], [TpaValAbo]) VALUES ('CAJERO', 7, 2026, 3, 3, 11, 1, 100000, 0)");
+		new InterestCalculationProcedure().execute("CAJERO", 7, new DateTime(2026, 3, 20));
+		Assert.Equal("4800|16;-|-;0|20", Priced());
+	}
+
+	[Fact]
 	public void InterestCalculatorChargesTheFixedChargeAfterThisMonthsCut()
 	{
 		DateTime t = DateTime.Today;
@@ -202,6 +239,17 @@ public class Part405Tests
 		TestDb.Exec("INSERT INTO [FcCoMe] ([FcCAnoFcM], [FcCMesFcM], [FcCCobUno]) VALUES (" + t.Year + ", " + t.Month + ", '" + t.AddDays(-1).ToString("yyyy-MM-dd") + "')");
 		new InterestCalculator().execute("CAJERO", 7);
 		Assert.Equal("5000|" + t.Day + ";-|-", Priced());
+	}
+
+	[Fact]
+	public void InterestCalculatorChargesNothingForAChargeWhoseServiceIsMissing()
+	{
+		DateTime t = DateTime.Today;
+		WorkingList(t.Year, t.Month, null);
+		TestDb.Exec("INSERT INTO [FcCoMe] ([FcCAnoFcM], [FcCMesFcM], [FcCCobUno]) VALUES (" + t.Year + ", " + t.Month + ", '" + t.AddDays(-1).ToString("yyyy-MM-dd") + "')");
+		TestDb.Exec("INSERT INTO [TmpPagos] ([TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco], [TpaSerCon], [TpaValCob], [TpaValAbo]) VALUES ('CAJERO', 7, " + t.Year + ", " + t.Month + ", 3, 99, 1, 100000, 0)");
+		new InterestCalculator().execute("CAJERO", 7);
+		Assert.Equal("5000|" + t.Day + ";-|-;0|" + t.Day, Priced());
 	}
 
 	[Fact]
