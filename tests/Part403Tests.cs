@@ -74,4 +74,22 @@ public class Part403Tests
 			Text("SELECT [ProBatNom] FROM [PROBATCH] WHERE [ProBatUsu] = 'ADMON' AND [ProBatCon] = 1") + "|" + Text("SELECT [ProBatPro] FROM [PROBATCH] WHERE [ProBatCon] = 1") + "|" +
 			Text("SELECT [ProBatEst] FROM [PROBATCH] WHERE [ProBatCon] = 1") + "|" + Text("SELECT [ProBatUrl] FROM [PROBATCH] WHERE [ProBatCon] = 1"));
 	}
+
+	[Fact]
+	public void AContractWhosePersonHasNoStudentRowIsNotExportedWithThePreviousStudentsData()
+	{
+		string dir = Fresh();
+		Person(100, "Ana Muñoz Pérez", 1, "TI100", 2, D(2010, 5, 4), 6041234, "ana@correo.co");
+		Person(50, "Luis Rojas", 1, "TI050", 1, D(2011, 1, 1), 6040050, "");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluSedAlu], [AluTipEst]) VALUES ('A100', 100, 1, 1)");
+		// Person 50's contract comes after person 100's (highest first); person 50 is no student.
+		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod], [PerAprAceEst]) VALUES (100, 'ING-A1', 'CT-001', 1)");
+		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod], [PerAprAceEst]) VALUES (50, 'ING-A1', 'CT-050', 1)");
+
+		new StudentExportSubmit().execute("ADMON");
+
+		string[] lines = File.ReadAllText(Path.Combine(dir, "informacion_estudiantes.csv")).Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
+		Assert.Equal(2, lines.Length);
+		Assert.StartsWith("A100;TI100;", lines[1]);
+	}
 }
