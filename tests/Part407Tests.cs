@@ -144,4 +144,14 @@ public class Part407Tests
 		Assert.Equal(302, other.Status);
 		Assert.EndsWith("spw.aspx", other.Headers["Location"]);
 	}
+
+	[Fact]
+	public void AStudentWithNoValuationOfThePeriodShowsNoneOfThePreviousStudentsValues()
+	{
+		SessionStateItemCollection session = Setup();
+		TestDb.Exec("DELETE FROM [AlVaNu] WHERE [AluCodAlu] = 'A002'");
+		Dictionary<string, string> f = Form(WebRequest.Run(Link(), session).Body);
+		Assert.Equal("4,0|2|Participa", f["vD1_0001"] + "|" + f["vFALLAS_0001"] + "|" + f["vEDAOBSPER_0001"]);
+		Assert.Equal("0,0|0,0|0,0|0|", f["vD1_0002"] + "|" + f["vD2_0002"] + "|" + f["vA1_0002"] + "|" + f["vFALLAS_0002"] + "|" + f["vEDAOBSPER_0002"]);
+	}
 }
