@@ -49,4 +49,15 @@ public class Part408Tests
 		Run("ZZ");
 		Assert.Equal("A7:MOD1:1.00 A9:MOD1:2.50", Grades());
 	}
+
+	[Fact]
+	public void EachStudentCodeOfASeatsPersonGetsItsOwnGrade()
+	{
+		Setup();
+		// Person 7 has a second student code with its own score.
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer]) VALUES ('A7B', 7)");
+		TestDb.Exec("INSERT INTO [LogAlu] ([AluCodAlu], [PerConPer], [EdACodMod], [EdAConPro], [EdaCodGru], [LoAPeriod], [LoAPerVal], [LoACodLog], [LoAVlrCtv]) VALUES ('A7B', 7, 'MOD1', 12, 'G1', 2026, 1, '105CO', 2.0)");
+		Run("CO");
+		Assert.Equal("A7:MOD1:4.00 A7B:MOD1:2.00 A8:MOD2:3.00 A9:MOD1:2.50", Grades());
+	}
 }
