@@ -408,4 +408,21 @@ public class Part409Tests
 		Assert.Equal(0m, Num("SELECT COUNT(*) FROM [TCobros] WHERE [CobAnoCob] = 2027"));
 		Assert.Equal(0m, Num("SELECT [AlSFactSN] FROM [AluSer] WHERE [PerConPer] = 300"));
 	}
+
+	[Fact]
+	public void PgeinpaatChargesNoInterestOnAPaymentWhoseDocumentHasNoCreditNote()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [TSistema] ([SisCodSis], [SisIntDis]) VALUES (999, 1)");
+		TestDb.Exec("INSERT INTO [TServicios] ([SerEcoCon], [ConIntMor], [SerPorIdm], [SerEcoNom]) VALUES (10, 1, 2.5, 'Pension')");
+		// Document 1's credit note came after the first due date (10 March); document 4 has none.
+		TestDb.Exec("INSERT INTO [TDeudCreditos] ([DCrNroDCr], [DCrTipDCr], [DCrFchRec], [PerConPer]) VALUES (1, 'F', " + D(2026, 3, 20) + ", 100)");
+		TestDb.Exec("INSERT INTO [TPagos] ([PagAnoPag], [PagMesPag], [PagTiDoCr], [PagNrDoCr], [PerConPer], [SerEcoCon], [PagVlrAbo], [PagCuoNro]) VALUES (2026, 3, 'F', 1, 100, 10, 150000, 1)");
+		TestDb.Exec("INSERT INTO [TPagos] ([PagAnoPag], [PagMesPag], [PagTiDoCr], [PagNrDoCr], [PerConPer], [SerEcoCon], [PagVlrAbo], [PagCuoNro]) VALUES (2026, 3, 'F', 4, 200, 10, 100000, 1)");
+
+		new pgeinpaat().execute(3, 2026, new DateTime(2026, 3, 31), new DateTime(2026, 3, 10), "ADMON");
+
+		Assert.Equal(1m, Num("SELECT COUNT(*) FROM [TCobros]"));
+		Assert.Equal(3750m, Num("SELECT [CobValCob] FROM [TCobros] WHERE [PerConPer] = 100 AND [SerEcoCon] = 997"));
+	}
 }
