@@ -64,6 +64,19 @@ public class Part425Tests
 	}
 
 	[Fact]
+	public void Pcep108LeavesTheLinesOfAnotherUser()
+	{
+		LateStudent();
+		Line(1, "123403", new DateTime(2026, 4, 20), 0, "");
+		TestDb.Exec("INSERT INTO [TTmpArhD] ([TmpArcNro], [TmpArcUsu], [TmpArcAlu], [TmpArcFec]) VALUES (2, 'LUIS', '123403', " + D(new DateTime(2026, 4, 20)) + ")");
+		string user = "ADMON";
+		int ifs = 1;
+		new pcep108(new GxContext()).execute(ref user, ref ifs);
+		string now = DateTime.Today.Month + ":" + DateTime.Today.Year;
+		Assert.Equal("3:" + now + ":6000:ADMON", Interest());
+	}
+
+	[Fact]
 	public void Pcep108WritesUnderTheFirstFreeInstalmentFrom13WhenTheInterestIsThere()
 	{
 		LateStudent();
@@ -91,6 +104,20 @@ public class Part425Tests
 		Assert.Equal("3:" + now + ":12300:ADMON", Interest());
 		new pcep126(new GxContext()).execute(ref user, ref ifs);
 		Assert.Equal("3:" + now + ":24600:ADMON", Interest());
+	}
+
+	[Fact]
+	public void Pcep126PutsTheInterestUnderTheServiceWhenSisIntDisIs1()
+	{
+		LateStudent();
+		TestDb.Exec("UPDATE [CONSIS] SET [SisIntDis] = 1");
+		TestDb.Exec("INSERT INTO [TFcCierre] ([FcCAnoFcM], [FcCMesFcM], [FcCCobUno]) VALUES (2026, 3, " + D(new DateTime(2026, 3, 10)) + ")");
+		Line(1, "123403", new DateTime(2026, 4, 20), 0, "");
+		string user = "ADMON";
+		int ifs = 1;
+		new pcep126(new GxContext()).execute(ref user, ref ifs);
+		// Service 10's interest, under instalment 10.
+		Assert.Equal("10:" + DateTime.Today.Month + ":" + DateTime.Today.Year + ":12300:ADMON", Interest());
 	}
 
 	[Fact]
@@ -248,6 +275,21 @@ public class Part425Tests
 		Assert.Equal("41:RC:130000:0:F1:" + Surnames, Documents());
 		Assert.Equal("41:7:10:100000 41:8:11:30000", Payments());
 		Assert.Equal("7:0 8:0", Owed());
+	}
+
+	[Fact]
+	public void Pcep132AddsAPartialPaymentToWhatTheChargeHadPaid()
+	{
+		Family();
+		// A2's May charge is overpaid by 10000, so the family owes 120000.
+		Charge(8, 1, 5, 11, 1, 10000, 20000, new DateTime(2026, 5, 1));
+		Line(1, "F1", new DateTime(2026, 4, 2), 120000, "");
+		string user = "ADMON", rc = "RC";
+		int ifs = 1;
+		new pcep132(new GxContext()).execute(ref user, ref ifs, ref rc);
+		// A1's 100000, then 20000 of A2's April charge, which had 20000 paid.
+		Assert.Equal("41:7:10:100000 41:8:11:20000", Payments());
+		Assert.Equal("40000", Text("SELECT CAST([CobValAbo] AS INT) FROM [TCobros] WHERE [PerConPer] = 8 AND [CobMesCob] = 4"));
 	}
 
 	[Fact]
