@@ -93,6 +93,17 @@ public class Part428Tests
 	}
 
 	[Fact]
+	public void TheTwentiethIndicatorColumnIsTitledWithItsIndicatorCode()
+	{
+		Setup();
+		for (int k = 2; k <= 18; k++)
+			TestDb.Exec("INSERT INTO [Logros1] ([LogCodLog], [LogIndCon], [IndCodInd]) VALUES ('LG02', " + k + ", 'I" + (k + 2) + "')");
+		WebRequest page = WebRequest.Run(Link(), new SessionStateItemCollection());
+		Assert.Equal("I19|I20", Form(page.Body)["vTUPIND019_Title"] + "|" + Form(page.Body)["vTUPIND020_Title"]);
+		Assert.Matches(">\\s*I20\\s*</th>", page.Body);
+	}
+
+	[Fact]
 	public void AGradeOutOfRangeIsRefusedWithTheMessageAndSavedAsZero()
 	{
 		Setup();
