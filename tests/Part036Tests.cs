@@ -224,8 +224,8 @@ public class Part036Tests
 			// 0.966 % and 2.5 % of 300000, 2898 and 7500, make the tax total.
 			Assert.Equal("MON|COP|1.00|1180000.00|0.00||0.00||1180000.00|10398.00|0.00|0.00|1180000.00||UN MILLON CIENTO OCHENTA MIL  PESOS. M/CTE|2026-03-02|1180000.00|1180000.00|0.00||||||||", Line(text, "MON|"));
 			Assert.Equal("DET|1.00|94|PENSION MARZO|1000000.00|880000.00||||||||||||||||||999|PEN", Line(text, "DET|1.00|94|PENSION"));
-			// The prompt-payment line and the discount line both carry fee's discounts together.
-			Assert.Equal(2, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Count(l => l == "DDE|D|false|09|1000000.00|12.00|120000.00|Descuento pronto pago"));
+			// The prompt-payment line carries the fee's discounts together, in place of the discount line.
+			Assert.Equal(1, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Count(l => l == "DDE|D|false|09|1000000.00|12.00|120000.00|Descuento pronto pago"));
 			Assert.Equal("TLT|2898.00|1180000.00|2898.00|0.00|94|0.00|0.97|07|ReteICA|0.00", Line(text, "TLT|2898"));
 			Assert.Equal("TLT|7500.00|1180000.00|7500.00|0.00|94|0.00|2.50|06|ReteRenta|0.00", Line(text, "TLT|7500"));
 			// No zero-tax line per item for a NIT.
