@@ -32,6 +32,16 @@ public class Part429Tests
 	}
 
 	[Fact]
+	public void ALongTextKeepsItsEndAfterTheLeadingDash()
+	{
+		TestDb.Fresh();
+		string text = new string('A', 100) + "-" + new string('B', 49);
+		Row("U1", 3, "L7-" + text);
+		new ObsNumNormalizer().execute("U1", 3, "L7");
+		Assert.Equal(text, Obs("U1", 3));
+	}
+
+	[Fact]
 	public void TheWriterStoresTheTrimmedTextOnlyOnTheUsersPeriod()
 	{
 		TestDb.Fresh();
