@@ -57,6 +57,18 @@ public class Part447Tests
 	}
 
 	[Fact]
+	public void AStudentGetsTheFatherAndMotherOfItsOwnLine()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNumDoc], [PerNomCom]) VALUES (40, '900', 'DIAZ MARIA')");
+		// A1's father is new (person 2) and its mother on file (40); A2 names neither.
+		string file = Line(1, "A1", "ANA", "GOMEZ", "1001", "2001", "900", "", 1) + "\n"
+			+ Line(1, "A2", "LUIS", "PEREZ", "1002", "", "", "", 1) + "\n";
+		Assert.Equal(0, Import("alumnos.csv", file));
+		Assert.Equal("A1:2:40 A2:0:0", TestDb.Scalar("SELECT group_concat(x, ' ') FROM (SELECT trim([AluCodAlu]) || ':' || [AluConPad] || ':' || [AluConMad] AS x FROM [Alumno] ORDER BY [AluCodAlu])"));
+	}
+
+	[Fact]
 	public void AFileThatCannotBeOpenedGivesThreeAndImportsNothing()
 	{
 		TestDb.Fresh();
