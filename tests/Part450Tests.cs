@@ -62,6 +62,19 @@ public class Part450Tests
 	}
 
 	[Fact]
+	public void AFaultyLineBeforeAGoodOneStillGivesTwo()
+	{
+		Setup("S3;Transporte;G99;100;2;4100;1305;2805;AT1;6;2026;1000;0;0;0;0;0;0;0;1;0;0;PSC3",
+			"S4;Cafetería;G01;100;2;4100;1305;2805;AT1;6;2026;2000;0;0;0;0;0;0;0;1;0;0;PSC4");
+		short err;
+
+		new pro356h().execute("ADMON", "svc.txt", out err);
+
+		Assert.Equal(2, err);
+		Assert.Equal("S1 S4", Text("SELECT group_concat(trim([SerEcoCod]), ' ') FROM (SELECT [SerEcoCod] FROM [SerEco] ORDER BY [SerEcoCon])"));
+	}
+
+	[Fact]
 	public void AMissingFileGivesThree()
 	{
 		Setup("S5;Uniformes;G01;100;2;4100;1305;2805;AT1;6;2026;1000;0;0;0;0;0;0;0;1;0;0;PSC5");
