@@ -70,6 +70,17 @@ public class Part427Tests
 	}
 
 	[Fact]
+	public void AnAbonoSmallerThanTheInterestPaysOnlyInterestAndNeverLowersThePaidPrincipal()
+	{
+		// 5 on instalment 3, whose interest is 10: all 5 go to interest, none to principal.
+		Charges(5, 10, 0);
+		int nro;
+		Assert.Equal("SS", Post("RC", out nro));
+		Assert.Equal(30m, Dec("SELECT [CobValAbo] FROM [TCobros] WHERE [CobNroCuo] = 3"));
+		Assert.Equal(5m, Dec("SELECT [PagVlrAbo] FROM [Pagos] WHERE [PagCuoNro] = 3"));
+	}
+
+	[Fact]
 	public void NothingChosenPostsNothing()
 	{
 		Charges(0, 0, 0);
