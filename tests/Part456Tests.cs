@@ -126,6 +126,16 @@ public class Part456Tests
 	}
 
 	[Fact]
+	public void EnterWithADocumentOfNoPersonNorAdmissionRegistersNobody()
+	{
+		var session = Setup();
+		WebRequest page = WebRequest.Run(Link("ADMON", 7), session);
+		WebRequest none = Post(page, session, "EENTER.", "vCORPORATIVO", "1", "vPERNUMDOC", "5555");
+		Assert.Equal("", Field(none, "vPERNOMCOM").Trim());
+		Assert.Equal("0", Row("SELECT COUNT(*) FROM [Person]"));
+	}
+
+	[Fact]
 	public void GrabarRefusesAPastDeadlineAndAnUnknownCompany()
 	{
 		var session = Setup();
