@@ -47,7 +47,7 @@ public class Part460Tests
 		Reassign(0, 2);
 		Assert.Equal("10:NEW,11:NEW,12:OTHER", Users("Admisio"));
 		Assert.Equal("10:NEW,10:NEW,11:NEW,12:OTHER", Users("AdmisioL"));
-		Assert.Equal(2, Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM [LogTrn] WHERE [LogRegAfe] = 'Reasigna usuario nro: 0' AND [LogError] LIKE '%usuario anterior: OLD, usuario nuevo: NEW'")));
+		Assert.Equal("Reasigna usuario nro: 10,Reasigna usuario nro: 11", Convert.ToString(TestDb.Scalar("SELECT GROUP_CONCAT([LogRegAfe], ',') FROM (SELECT * FROM [LogTrn] WHERE [LogError] LIKE 'Reasigna usuario nro: 1_, %usuario anterior: OLD, usuario nuevo: NEW' ORDER BY [LogConLog])")));
 	}
 
 	[Fact]
