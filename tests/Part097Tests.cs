@@ -136,6 +136,16 @@ public class Part097Tests
 	}
 
 	[Fact]
+	public void AnAbonoSmallerThanTheInterestPaysOnlyInterestAndNeverLowersThePaidCharge()
+	{
+		Instalment();
+		Pending(1, 3, 5);
+		Pay("RC", 1, 20, 0);
+		Assert.Equal(0m, Dec("SELECT [CobVlrPag] FROM [TCobros] WHERE [CobConCor] = 1"));
+		Assert.Equal(3m, Dec("SELECT [PagVlrAbo] FROM [Pagos] WHERE [PagNrDoCr] = 1 AND [PagTiDoCr] = 'RC'"));
+	}
+
+	[Fact]
 	public void TheInterestIsAddedToTheDocumentsPayment()
 	{
 		Instalment();
