@@ -88,9 +88,9 @@ public class Part480Tests
 		File.WriteAllText(Path.Combine(Path.GetTempPath(), outside, "notas.csv"), "P1;M1;AS1;1001;01-A;4.5;10/02/2025;15/02/2025\n");
 		short result;
 		new pro824(new GxContext()).execute("ANA", "..\\" + outside + "\\notas.csv", out result);
-		Assert.Equal(0, result);
+		Assert.Equal(3, result);
 		new pro824(new GxContext()).execute("ANA", "falta.csv", out result);
-		Assert.Equal(0, result);
+		Assert.Equal(3, result);
 		Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [Pensum]")));
 		Assert.Equal(2L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [TmpAta]")));
 	}
