@@ -280,4 +280,16 @@ public class Part468Tests
 		Assert.Equal(61, total);
 		Assert.Equal("3", Scalar("SELECT [PerEstCar] FROM [PerAPr]"));
 	}
+
+	[Fact]
+	public void AChargeOneDayOverdueIsRecordedAsArrears()
+	{
+		Setup();
+		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod], [PerEstCar]) VALUES (7, 'ING1', 'AP-7', 9)");
+		Charge(1, 1, 100000, 0);
+		short total;
+		new fip005().execute("ANA", 7, "ING1", out total);
+		Assert.Equal(1, total);
+		Assert.Equal("2", Scalar("SELECT [PerEstCar] FROM [PerAPr]"));
+	}
 }
