@@ -5,6 +5,7 @@ using System.Web;
 using System.Web.SessionState;
 using GeneXus.Configuration;
 using GeneXus.Encryption;
+using GeneXus.Programs;
 using Xunit;
 
 /// <summary>Part 469: wv0613 ("Programar clases", English name CancelClassWebForm), opened with
@@ -161,5 +162,23 @@ public class Part469Tests
 		WebRequest altered = Post(page, session, "E'CANCELAR'.", "GRID1_ROW", "1", "TPEAPROBO_0001", "3");
 		Assert.Equal(403, altered.Status);
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [TmpPensu] WHERE [TpeAprobo] = 3"));
+	}
+
+	[Fact]
+	public void TheLastBookedClassCanBeCancelledBesideABookedClassWithoutOrder()
+	{
+		var session = School();
+		TestDb.Exec("INSERT INTO [TmpPensu] ([TPeCodUsu], [TPeConPer], [TPeCodPro], [TpeCodMod], [TPecodAsi], [TpeAprobo], [TpeOrdASi], [TpeOrdTab]) VALUES ('A001', 7, 'ING1', 'A1', 100, 3, 0, 0)");
+		WebRequest page = WebRequest.Run(Link("A001", 7), session);
+		Assert.Equal("", Messages(Post(page, session, "E'CANCELAR'.", "GRID1_ROW", "3")));
+		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [TmpPensu] WHERE [TPecodAsi] = 102 AND [TpeAprobo] = 2"));
+	}
+
+	[Fact]
+	public void PvalidaAcceptsAnAddressLongerThanSixtyCharacters()
+	{
+		short resp;
+		new pvalida().execute("ana.maria.rodriguez.de.la.torre.montoya@departamento.colegio.example", out resp);
+		Assert.Equal(0, resp);
 	}
 }
