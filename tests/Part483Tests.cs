@@ -102,4 +102,15 @@ public class Part483Tests
 		Assert.Equal("9,9,9,9", Rows("SELECT group_concat([EdAFalPer]) FROM [AlVaNu]").Replace(" ", ""));
 		Assert.Equal("9,9,9", Rows("SELECT group_concat([PenTraInt]) FROM [Pensum]"));
 	}
+
+	[Fact]
+	public void AStudentWithoutAnEvaluationRowKeepsHisCurriculum()
+	{
+		School();
+		Pending("PROF", 150, "DIEGO", "G1", 6, "1", "1", "1");
+		TestDb.Exec("INSERT INTO [Pensum] ([PenConPer], [PenCodPro], [PenCodMod], [PenCodAsi], [PenNotNum], [PenAsiTrs], [PenPerApr], [PenRegVal], [PenTraInt]) VALUES (150, 'PAC1', 'MOD1', 50, 4.8, 7, 7, 7, 9)");
+		new PensumEvaluationProcedure().execute("PROF", "G1", 2026, 2, 0);
+		// ANA (person 100, program 50) comes first; DIEGO has no row in AlVaNu.
+		Assert.Equal("9,4.8,7,7,7", Rows("SELECT [PenTraInt], [PenNotNum], [PenAsiTrs], [PenPerApr], [PenRegVal] FROM [Pensum] WHERE [PenConPer] = 150"));
+	}
 }
