@@ -352,4 +352,52 @@ public class Part410Tests
 		Assert.Equal("1;01/02/2024;M1;Ana Ruiz Gil;3001234;Administrador;Afiliado B;Nuevo;ana@x.co;G1;Curso;300000;100000;200000;150000;1305;100000 Abono, Saldo 15-Abril-200000", lines[4]);
 		Assert.Equal("2;  /  /    ;;Luis Paz;3005678;Administrador;Afiliado B;;luis@x.co;G1;Curso;0;0;0;0;1305;", lines[5]);
 	}
+
+	/// <summary>RCER085 with its Detalle box ticked: the browser posts the box's value, and
+	/// arcer210 gets the detail as 1.</summary>
+	[Fact]
+	public void ATickedDetailBoxOpensTheStudentsReportWithItsDetail()
+	{
+		SessionStateItemCollection session = Panel();
+		TestDb.Exec("INSERT INTO [REPORTES_REC] ([RepCodSub], [RepCodRep], [RepNomRec]) VALUES (15, 'RCER085', 'Estado de cuenta alumno')");
+		WebRequest report = Post(Post(WebRequest.Run(Link("ADMON"), session), session, "vREPCODSUB_client", "vREPCODSUB", "15"), session, "e11rd2_client", "vREPCODREP", "RCER085");
+		string ticked = HttpUtility.HtmlDecode(Regex.Match(report.Body, "<input type=\"checkbox\" id=\"vDETALLE\" name=\"vDETALLE\" value=\"([^\"]*)\"").Groups[1].Value);
+		WebRequest open = Post(report, session, "E'IMPRIMIR'.", "vALUCODALU", "101", "vANO", "2026", "vDETALLE", ticked);
+		Assert.Equal("arcer210.aspxADMON,2026,101,1", Unlink(open.Headers["Location"]));
+	}
+
+	/// <summary>pcep110: the parent of category B follows one who owes 300,000 but has no charge
+	/// due by the cut-off himself: his row owes nothing.</summary>
+	[Fact]
+	public void AParentWithoutChargesOwesNothing()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [Personas] ([PerConPer], [PerNomCom], [PerCatAfi]) VALUES (7, 'PADRE UNO', 'A'), (9, 'PADRE TRES', 'B')");
+		TestDb.Exec("INSERT INTO [CupoAlumno] ([CUPAluCod]) VALUES ('101'), ('103')");
+		TestDb.Exec("INSERT INTO [SchCobros] ([CobId], [CobPadPer1], [CobAluCod], [CobBonCoeExe], [CobParEst], [CobCodPea], [CobAnuFla], [CobFecVen]) VALUES (1, 7, '101', 'S', 'S', 2, 'N', NULL), (2, 7, '101', 'N', 'N', 2, 'N', '" + SqlServerStandIn.DateText(new DateTime(2026, 3, 1)) + "'), (3, 9, '103', 'S', 'S', 2, 'N', NULL)");
+		TestDb.Exec("INSERT INTO [SchCobEspecial] ([CobId], [CobValCob]) VALUES (2, 300000)");
+		string user = "ADMON";
+		DateTime cut = new DateTime(2026, 3, 31);
+		int period = 2026;
+		new pcep110(new GxContext()).execute(ref user, ref cut, ref period);
+		Assert.Equal("101:300000;103:0", Convert.ToString(TestDb.Scalar("SELECT group_concat(r, ';') FROM (SELECT trim([TmpCodAlu]) || ':' || CAST([TmpValor1] AS INTEGER) AS r FROM [TmpConEc] WHERE [TmpWrkSta] = 'ADMON' ORDER BY [TmpCodAlu])")));
+	}
+
+	/// <summary>pcep157: service SEG (rate 50) has no charge in March after PEN's payment of 30,
+	/// and TRA has no rate: SEG's row subtracts no payment and TRA's row is written once, in the
+	/// second pass.</summary>
+	[Fact]
+	public void TheSummaryWritesAZeroRateServiceOnceAndSubtractsOnlyItsOwnPayments()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoCod], [SerEcoNom], [ConValSer]) VALUES (10, 'PEN', 'Pension', 100), (20, 'SEG', 'Seguro', 50), (30, 'TRA', 'Transporte', 0)");
+		TestDb.Exec("INSERT INTO [ConCue] ([SerEcoCon], [PerConPer], [ConCor]) VALUES (10, 7, 1), (30, 7, 3)");
+		TestDb.Exec("INSERT INTO [ConCob] ([SerEcoCon], [PerConPer], [ConCor], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobValCob]) VALUES (10, 7, 1, 2026, 3, 1, 80), (30, 7, 3, 2026, 3, 1, 40)");
+		TestDb.Exec("INSERT INTO [Pag] ([PagNrDoCr], [PagTiDoCr], [PagMesPag], [PagAnoPag]) VALUES (5, 'R', 3, 2026)");
+		TestDb.Exec("INSERT INTO [PagCue] ([PagNrDoCr], [PagTiDoCr], [SerEcoCon], [PerConPer], [PagCuoNro], [PagVlrAbo]) VALUES (5, 'R', 10, 7, 1, 30)");
+		string user = "U1";
+		short tipo = 1;
+		new pcep157(new GxContext()).execute(ref user, ref tipo, 2026, 3);
+		Assert.Equal("PEN 1 100 50 50;SEG 0 0 0 0;TRA 1 40 40 0", TestDb.Scalar("SELECT group_concat(r, ';') FROM (SELECT trim([TmpCadMes]) || ' ' || trim([TmpCampo2]) || ' ' || trim([TmpCampo3]) || ' ' || trim([TmpCampo4]) || ' ' || trim([TmpCampo5]) AS r FROM [TmpConEc] WHERE [TmpNroPc] = 'U1' ORDER BY CAST([TmpCodAlu] AS INTEGER))"));
+	}
 }
