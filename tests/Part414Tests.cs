@@ -53,6 +53,18 @@ public class Part414Tests
 		Assert.Equal(2, Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM [RefCob] WHERE [RefConCob] = 2")));
 	}
 
+	/// <summary>Refinancings 1 and 2 are in RefCob, the row of 2 read before the row of 1 (by
+	/// RefConCor): the next one is 3, not 2 again.</summary>
+	[Fact]
+	public void AThirdRefinancingTakesTheNextSequenceWhateverTheRowsOrder()
+	{
+		Setup();
+		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod], [PerAdmCon], [PerCodOri], [PerRefPer]) VALUES (7, '2026A', 'AB123R2', 40, 'AB123', 2)");
+		TestDb.Exec("INSERT INTO [RefCob] ([RefConCob], [RefCobFch], [RefConPer], [RefNroCuo], [RefMesCob], [RefAnoCob], [RefEcoCon], [RefConCor]) VALUES (2, '2026-02-01', 7, 40, 1, 2026, 3, 1), (1, '2026-01-01', 7, 40, 2, 2026, 3, 2)");
+		Refinance("AB123R2");
+		Assert.Equal("AB123R3", TestDb.Scalar("SELECT trim([PerAprCod]) FROM [PerAPr]"));
+	}
+
 	static void Discount(short type, decimal partial, params int[] values)
 	{
 		var args = new object[83];
