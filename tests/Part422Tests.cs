@@ -123,6 +123,22 @@ public class Part422Tests
 		Assert.Null(TestDb.Scalar("SELECT [CRepCodi] FROM [ConRep]"));
 	}
 
+	/// <summary>The first SERVIDOR row names a folder that does not exist: Grabar cannot save the
+	/// file, says so and records nothing.</summary>
+	[Fact]
+	public void AFileThatCannotBeSavedIsNotRecorded()
+	{
+		var session = Setup(Path.Combine(Path.GetTempPath(), "wv0286-none-" + Guid.NewGuid().ToString("N").Substring(0, 8)) + "/");
+		WebRequest page = WebRequest.Run(Link(10, "BOL01"), session);
+		Dictionary<string, string> f = Form(page.Body);
+		f["vREPNOMREC"] = "Boletin por logros";
+		f["_EventName"] = "E'GRABAR'.";
+		string saved = Text(Upload.Run(Action(page.Body), session, f, "UPFILE", "boletin.rpt", "boletin"));
+		Assert.Contains("No fue posible guardar el archivo: boletin.rpt", saved);
+		Assert.DoesNotContain("Información grabada correctamente", saved);
+		Assert.Null(TestDb.Scalar("SELECT [RepCodRep] FROM [RepSubM1]"));
+	}
+
 	/// <summary>A form posted as multipart/form-data with one file, as a browser sends it.</summary>
 	class Upload : HttpWorkerRequest
 	{
