@@ -235,7 +235,6 @@ namespace GeneXus.Web.Security2 { }
 namespace GeneXus.WebServices.WSHelper { }
 namespace GeneXus.Message { }
 namespace GeneXus.Presentation { }
-namespace System.Web.Http { }
 namespace GeneXus.Utils.SdtMessages { }
 namespace GeneXus.Application.Executer { }
 namespace GeneXus.Structure { }
