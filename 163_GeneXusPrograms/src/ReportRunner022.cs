@@ -11,12 +11,12 @@ using GeneXus.Procedure;
 /// Forwards the eight report values to the class named arvlr022, loaded at run time, and hands back
 /// what it changes.
 /// </summary>
-public class ReportRunner022 : GXProcedure
+public class rvlr022 : GXProcedure
 {
 	/// <summary>
 	/// Standalone use: builds its own context and data stores, so cleanup closes their connections.
 	/// </summary>
-	public ReportRunner022( )
+	public rvlr022( )
 	{
 		context = new GxContext( ) ;
 		DataStoreUtil.LoadDataStores( context);
@@ -27,7 +27,7 @@ public class ReportRunner022 : GXProcedure
 	/// <summary>
 	/// Shared use: runs on the caller's context, which cleanup leaves open.
 	/// </summary>
-	public ReportRunner022( IGxContext context )
+	public rvlr022( IGxContext context )
 	{
 		this.context = context;
 		IsMain = false;
@@ -90,21 +90,21 @@ public class ReportRunner022 : GXProcedure
 							   ref short aP6_tipo ,
 							   ref short aP7_z )
 	{
-		ReportRunner022 objReportRunner022;
-		objReportRunner022 = new ReportRunner022();
-		objReportRunner022.AV2Usucod = aP0_Usucod;
-		objReportRunner022.AV3EdaConPro = aP1_EdaConPro;
-		objReportRunner022.AV4EdaCodGru = aP2_EdaCodGru;
-		objReportRunner022.AV5EdaPeriod = aP3_EdaPeriod;
-		objReportRunner022.AV6esgpernom = aP4_esgpernom;
-		objReportRunner022.AV7esgnompro = aP5_esgnompro;
-		objReportRunner022.AV8tipo = aP6_tipo;
-		objReportRunner022.AV9z = aP7_z;
+		rvlr022 objrvlr022;
+		objrvlr022 = new rvlr022();
+		objrvlr022.AV2Usucod = aP0_Usucod;
+		objrvlr022.AV3EdaConPro = aP1_EdaConPro;
+		objrvlr022.AV4EdaCodGru = aP2_EdaCodGru;
+		objrvlr022.AV5EdaPeriod = aP3_EdaPeriod;
+		objrvlr022.AV6esgpernom = aP4_esgpernom;
+		objrvlr022.AV7esgnompro = aP5_esgnompro;
+		objrvlr022.AV8tipo = aP6_tipo;
+		objrvlr022.AV9z = aP7_z;
 		// The worker gets its own context, seeded from this caller's configuration.
-		objReportRunner022.context.SetSubmitInitialConfig(context);
-		objReportRunner022.initialize();
+		objrvlr022.context.SetSubmitInitialConfig(context);
+		objrvlr022.initialize();
 		// Returns without waiting; the report runs on a pool thread under the caller's culture.
-		System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)), objReportRunner022);
+		System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)), objrvlr022);
 		aP0_Usucod=this.AV2Usucod;
 		aP1_EdaConPro=this.AV3EdaConPro;
 		aP2_EdaCodGru=this.AV4EdaCodGru;
@@ -119,7 +119,7 @@ public class ReportRunner022 : GXProcedure
 	{
 		try
 		{
-			((ReportRunner022)stateInfo).executePrivate();
+			((rvlr022)stateInfo).executePrivate();
 		}
 		catch ( Exception e )
 		{
