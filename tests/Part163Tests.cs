@@ -279,7 +279,7 @@ public class Part163Tests
 			{ typeof(EvaluationLauncher), "apvlr047" }, { typeof(EvaluationDetailReport), null },
 			{ typeof(EvaluationSummaryReport), null }, { typeof(GroupCourseExport), null },
 			{ typeof(GroupCourseReport), null }, { typeof(GroupPeriodEvaluationReport), null },
-			{ typeof(rvlr022), null }, { typeof(ReportRunner029), null },
+			{ typeof(rvlr022), null }, { typeof(rvlr029), null },
 			{ typeof(StudentPeriodReport), null }, { typeof(UserProgramReport), null },
 			{ typeof(UserConceptReport), null }, { typeof(ConceptPeriodReport), "arvlr013" },
 			{ typeof(UserConceptSummaryReport), null } };

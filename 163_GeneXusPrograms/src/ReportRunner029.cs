@@ -11,12 +11,12 @@ using GeneXus.Procedure;
 /// Forwards the eight report values to the class named arvlr029, loaded at run time, and hands back
 /// what it changes.
 /// </summary>
-public class ReportRunner029 : GXProcedure
+public class rvlr029 : GXProcedure
 {
 	/// <summary>
 	/// Standalone use: builds its own context and data stores, so cleanup closes their connections.
 	/// </summary>
-	public ReportRunner029( )
+	public rvlr029( )
 	{
 		context = new GxContext( ) ;
 		DataStoreUtil.LoadDataStores( context);
@@ -27,7 +27,7 @@ public class ReportRunner029 : GXProcedure
 	/// <summary>
 	/// Shared use: runs on the caller's context, which cleanup leaves open.
 	/// </summary>
-	public ReportRunner029( IGxContext context )
+	public rvlr029( IGxContext context )
 	{
 		this.context = context;
 		IsMain = false;
@@ -90,21 +90,21 @@ public class ReportRunner029 : GXProcedure
 							   ref short aP6_tipo ,
 							   ref short aP7_z )
 	{
-		ReportRunner029 objReportRunner029;
-		objReportRunner029 = new ReportRunner029();
-		objReportRunner029.AV2Usucod = aP0_Usucod;
-		objReportRunner029.AV3EdaConPro = aP1_EdaConPro;
-		objReportRunner029.AV4EdaCodGru = aP2_EdaCodGru;
-		objReportRunner029.AV5EdaPeriod = aP3_EdaPeriod;
-		objReportRunner029.AV6esgpernom = aP4_esgpernom;
-		objReportRunner029.AV7esgnompro = aP5_esgnompro;
-		objReportRunner029.AV8tipo = aP6_tipo;
-		objReportRunner029.AV9z = aP7_z;
+		rvlr029 objrvlr029;
+		objrvlr029 = new rvlr029();
+		objrvlr029.AV2Usucod = aP0_Usucod;
+		objrvlr029.AV3EdaConPro = aP1_EdaConPro;
+		objrvlr029.AV4EdaCodGru = aP2_EdaCodGru;
+		objrvlr029.AV5EdaPeriod = aP3_EdaPeriod;
+		objrvlr029.AV6esgpernom = aP4_esgpernom;
+		objrvlr029.AV7esgnompro = aP5_esgnompro;
+		objrvlr029.AV8tipo = aP6_tipo;
+		objrvlr029.AV9z = aP7_z;
 		// The worker gets its own context, seeded from this caller's configuration.
-		objReportRunner029.context.SetSubmitInitialConfig(context);
-		objReportRunner029.initialize();
+		objrvlr029.context.SetSubmitInitialConfig(context);
+		objrvlr029.initialize();
 		// Returns without waiting; the report runs on a pool thread under the caller's culture.
-		System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)), objReportRunner029);
+		System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)), objrvlr029);
 		aP0_Usucod=this.AV2Usucod;
 		aP1_EdaConPro=this.AV3EdaConPro;
 		aP2_EdaCodGru=this.AV4EdaCodGru;
@@ -119,7 +119,7 @@ public class ReportRunner029 : GXProcedure
 	{
 		try
 		{
-			((ReportRunner029)stateInfo).executePrivate();
+			((rvlr029)stateInfo).executePrivate();
 		}
 		catch ( Exception e )
 		{

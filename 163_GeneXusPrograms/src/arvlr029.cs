@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    /// students of the group and subject as ppgp082 leaves them in the user's list for the valuation
    /// reports (the user's TmpConEc rows with no workstation). cylavo's Imprimir opens it with the
    /// user, subject, group, academic year, the period's and subject's names, the type and z;
-   /// ReportRunner029 runs it by name with the same values. Written for the build (no file of the
+   /// rvlr029 runs it by name with the same values. Written for the build (no file of the
    /// project holds it); the page is ReportListing's.
    /// </summary>
    public class arvlr029 : GXWebProcedure
