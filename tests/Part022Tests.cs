@@ -38,7 +38,7 @@ public class Part022Tests
 	}
 
 	[Fact]
-	public void UserUpdateProcedureInsertsUsersThatThenValidate()
+	public void Pro120InsertsUsersThatThenValidate()
 	{
 		TestDb.Fresh();
 		foreach (string code in new[] { "ana", "luis" })
@@ -46,7 +46,7 @@ public class Part022Tests
 			string c = code, nombre = "Nombre " + code, pass = "pw-" + code, gru = "ADMIN";
 			long crf = 99; short est = 1, tip = 3;
 			DateTime cam = new DateTime(2024, 1, 2), nueva = new DateTime(2024, 2, 3);
-			var proc = new UserUpdateProcedure();
+			var proc = new pro120();
 			proc.execute(ref c, ref nombre, ref crf, ref est, ref cam, ref nueva, ref pass, ref tip, ref gru);
 			// The password-period row is fixed (code 1), so the second run's period insert is a
 			// duplicate and that outcome is what the context keeps.

@@ -14,13 +14,13 @@ namespace GeneXus.Programs {
 	/// context.Gx_err (1 on failure, 0 on success), so after the run only the second insert's
 	/// outcome remains there.
 	/// </summary>
-	public class UserUpdateProcedure : GXProcedure
+	public class pro120 : GXProcedure
 	{
 		/// <summary>
 		/// Standalone use: this instance owns its context, so IsMain makes cleanup close the
 		/// connections.
 		/// </summary>
-		public UserUpdateProcedure( )
+		public pro120( )
 		{
 			context = new GeneXus.Application.GxContext();
 			DataStoreUtil.LoadDataStores( context);
@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Uses the caller's context; IsMain is false, so the caller's connections stay open.
 		/// </summary>
-		public UserUpdateProcedure( IGxContext context )
+		public pro120( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false;
@@ -125,22 +125,22 @@ namespace GeneXus.Programs {
 		ref short aP7_UsuTip ,
 		ref string aP8_GruCodGru )
 		{
-			UserUpdateProcedure objUserUpdateProcedure;
-			objUserUpdateProcedure = new UserUpdateProcedure();
-			objUserUpdateProcedure.AV9UsuCod = aP0_UsuCod;
-			objUserUpdateProcedure.AV8UsuNombre = aP1_UsuNombre;
-			objUserUpdateProcedure.AV16UsuCrf = aP2_UsuCrf;
-			objUserUpdateProcedure.AV13UsuEst = aP3_UsuEst;
-			objUserUpdateProcedure.AV14UsuFchCam = aP4_UsuFchCam;
-			objUserUpdateProcedure.AV15UsuNewFch = aP5_UsuNewFch;
-			objUserUpdateProcedure.AV12UsuPass = aP6_UsuPass;
-			objUserUpdateProcedure.AV17UsuTip = aP7_UsuTip;
-			objUserUpdateProcedure.AV10GruCodGru = aP8_GruCodGru;
-			objUserUpdateProcedure.context.SetSubmitInitialConfig(context);
+			pro120 objpro120;
+			objpro120 = new pro120();
+			objpro120.AV9UsuCod = aP0_UsuCod;
+			objpro120.AV8UsuNombre = aP1_UsuNombre;
+			objpro120.AV16UsuCrf = aP2_UsuCrf;
+			objpro120.AV13UsuEst = aP3_UsuEst;
+			objpro120.AV14UsuFchCam = aP4_UsuFchCam;
+			objpro120.AV15UsuNewFch = aP5_UsuNewFch;
+			objpro120.AV12UsuPass = aP6_UsuPass;
+			objpro120.AV17UsuTip = aP7_UsuTip;
+			objpro120.AV10GruCodGru = aP8_GruCodGru;
+			objpro120.context.SetSubmitInitialConfig(context);
 			// This must run before queuing, so the worker finds its provider and today's date
 			// already set.
-			objUserUpdateProcedure.initialize();
-			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objUserUpdateProcedure);
+			objpro120.initialize();
+			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objpro120);
 			aP0_UsuCod=this.AV9UsuCod;
 			aP1_UsuNombre=this.AV8UsuNombre;
 			aP2_UsuCrf=this.AV16UsuCrf;
@@ -160,7 +160,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((UserUpdateProcedure)stateInfo).executePrivate();
+				((pro120)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

@@ -6,7 +6,7 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// Cursor helper of UserUpdateProcedure (pro120), written for this project from the parameters
+   /// Cursor helper of pro120, written for this project from the parameters
    /// it passes: 0 inserts the user row into Usuari, 1 inserts the password-period row into PerPss.
    /// </summary>
    public class pro120__default : DataStoreHelperBase, IDataStoreHelper
