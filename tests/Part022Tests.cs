@@ -60,12 +60,12 @@ public class Part022Tests
 	}
 
 	[Fact]
-	public void UserUpdateProcedure2UpperCasesEveryCodeAndKeepsTheRow()
+	public void Pro900UpperCasesEveryCodeAndKeepsTheRow()
 	{
 		TestDb.Fresh();
 		AddUser("jperez", "clave1");
 		AddUser("ADMON", "root");
-		new UserUpdateProcedure2().execute();
+		new pro900().execute();
 		Assert.Equal("JPEREZ", Convert.ToString(TestDb.Scalar("SELECT [UsuCod] FROM [Usuari] WHERE [UsuPass] = 'clave1'")).TrimEnd());
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Usuari] WHERE [UsuCod] = 'JPEREZ' AND [UsuPass] = 'clave1' AND [UsuNombre] = 'Juan Perez' " +
 			"AND [GruCodGru] = 'PROFESOR' AND [UsuCrf] = 1234567890 AND [UsuTip] = 2 AND [UsuPerCod] = 7 AND [UsuFchCam] = '2024-03-05 00:00:00'"));

@@ -45,9 +45,9 @@ using GeneXus.Programs;
 /// Rewrites every user record so its user code is upper case, and copies the other attributes back
 /// from the same row.
 /// </summary>
-public class UserUpdateProcedure2 : GXProcedure
+public class pro900 : GXProcedure
 {
-   public UserUpdateProcedure2( )
+   public pro900( )
    {
       // Creates its own context, so IsMain is true and cleanup closes the connections.
       context = new GxContext( );
@@ -60,7 +60,7 @@ public class UserUpdateProcedure2 : GXProcedure
    /// <summary>
    /// Uses the caller's context. IsMain is false, so cleanup leaves the caller's connections open.
    /// </summary>
-   public UserUpdateProcedure2( IGxContext context )
+   public pro900( IGxContext context )
    {
       this.context = context;
       IsMain = false;
@@ -79,22 +79,22 @@ public class UserUpdateProcedure2 : GXProcedure
 
    public void executeSubmit( )
    {
-      UserUpdateProcedure2 objUserUpdateProcedure2;
+      pro900 objpro900;
       // The submitted run uses a fresh instance. The caller's context settings are copied into it,
       // and it is initialized before it is queued.
-      objUserUpdateProcedure2 = new UserUpdateProcedure2();
-      objUserUpdateProcedure2.context.SetSubmitInitialConfig(context);
-      objUserUpdateProcedure2.initialize();
+      objpro900 = new pro900();
+      objpro900.context.SetSubmitInitialConfig(context);
+      objpro900.initialize();
       // Runs on a thread-pool thread with the caller's culture. The caller does not wait for the
       // result.
-      System.Threading.ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objUserUpdateProcedure2);
+      System.Threading.ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objpro900);
    }
 
    private void executePrivateCatch( object stateInfo )
    {
       try
       {
-         ((UserUpdateProcedure2)stateInfo).executePrivate();
+         ((pro900)stateInfo).executePrivate();
       }
       catch ( Exception e )
       {

@@ -6,7 +6,7 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// Cursor helper of UserUpdateProcedure2 (pro900), written for this project from the buffers
+   /// Cursor helper of pro900, written for this project from the buffers
    /// and parameters it uses: 0 reads every Usuari row in code order, 1 deletes a row by its code as
    /// read, 2 inserts the row again under the upper-case code (a key cannot be updated in place).
    /// </summary>
