@@ -188,18 +188,18 @@ public class Part405Tests
 	}
 
 	[Fact]
-	public void PaymentInterestProcedure2ChargesDailyInterestBetweenTheCuts()
+	public void Pro225ChargesDailyInterestBetweenTheCuts()
 	{
 		WorkingList(2026, 3, null);
-		new PaymentInterestProcedure2().execute("CAJERO", 7, new DateTime(2026, 3, 20));
+		new pro225().execute("CAJERO", 7, new DateTime(2026, 3, 20));
 		Assert.Equal("4500|15;-|-", Priced());
 	}
 
 	[Fact]
-	public void PaymentInterestProcedure2CountsTheFirstWindowForAPaymentBeforeTheFirstCut()
+	public void Pro225CountsTheFirstWindowForAPaymentBeforeTheFirstCut()
 	{
 		WorkingList(2026, 3, "2026-03-05");
-		new PaymentInterestProcedure2().execute("CAJERO", 7, new DateTime(2026, 3, 20));
+		new pro225().execute("CAJERO", 7, new DateTime(2026, 3, 20));
 		Assert.Equal("4500|15;-|-", Priced());
 	}
 

@@ -238,7 +238,7 @@ namespace GeneXus.Programs
 						}
 						else if ( systemTypeCode == 8 )
 						{
-							new PaymentInterestProcedure2(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new pro225(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 9 )
 						{
@@ -313,7 +313,7 @@ namespace GeneXus.Programs
 						}
 						else if ( systemTypeCode == 8 )
 						{
-							new PaymentInterestProcedure2(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new pro225(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 9 )
 						{
@@ -430,7 +430,7 @@ namespace GeneXus.Programs
 							}
 							else if ( systemTypeCode == 8 )
 							{
-								new PaymentInterestProcedure2(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+								new pro225(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 							}
 							else if ( systemTypeCode == 9 )
 							{

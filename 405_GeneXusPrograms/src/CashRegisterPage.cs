@@ -1485,7 +1485,7 @@ namespace GeneXus.Programs
 						}
 						else if (AV14SisTipInt == 8)
 						{
-							new PaymentInterestProcedure2(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new pro225(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						else if (AV14SisTipInt == 9)
 						{
@@ -1734,7 +1734,7 @@ namespace GeneXus.Programs
 					}
 					else if (AV14SisTipInt == 8)
 					{
-						new PaymentInterestProcedure2(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new pro225(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					else if (AV14SisTipInt == 9)
 					{
@@ -1806,7 +1806,7 @@ namespace GeneXus.Programs
 					}
 					else if (AV14SisTipInt == 8)
 					{
-						new PaymentInterestProcedure2(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new pro225(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					else if (AV14SisTipInt == 9)
 					{
@@ -1914,7 +1914,7 @@ namespace GeneXus.Programs
 						}
 						else if (AV14SisTipInt == 8)
 						{
-							new PaymentInterestProcedure2(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new pro225(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						else if (AV14SisTipInt == 9)
 						{

@@ -13,11 +13,11 @@ using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Summary description: PaymentInterestProcedure2
+	/// Summary description: pro225
 	/// </summary>
-	public class PaymentInterestProcedure2 : GXProcedure
+	public class pro225 : GXProcedure
 	{
-		public PaymentInterestProcedure2( )
+		public pro225( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -27,7 +27,7 @@ namespace GeneXus.Programs
 		   context.SetDefaultTheme("GeneXusX");
 		}
 
-		public PaymentInterestProcedure2( IGxContext context )
+		public pro225( IGxContext context )
 		{
 			// Shares the caller's context, so cleanup leaves the caller's connections open.
 			this.context = context;
@@ -58,24 +58,24 @@ namespace GeneXus.Programs
                                  int aP1_PerConPer ,
                                  DateTime aP2_FechaDft )
       {
-         PaymentInterestProcedure2 objPaymentInterestProcedure2;
-         objPaymentInterestProcedure2 = new PaymentInterestProcedure2();
-         objPaymentInterestProcedure2.AV18usucod = aP0_usucod;
-         objPaymentInterestProcedure2.AV19PerConPer = aP1_PerConPer;
-         objPaymentInterestProcedure2.AV29FechaDft = aP2_FechaDft;
+         pro225 objpro225;
+         objpro225 = new pro225();
+         objpro225.AV18usucod = aP0_usucod;
+         objpro225.AV19PerConPer = aP1_PerConPer;
+         objpro225.AV29FechaDft = aP2_FechaDft;
          // The new instance takes its submit settings from the caller's context.
-         objPaymentInterestProcedure2.context.SetSubmitInitialConfig(context);
-         objPaymentInterestProcedure2.initialize();
+         objpro225.context.SetSubmitInitialConfig(context);
+         objpro225.initialize();
          // Runs on a thread-pool thread using a separate instance with its own context, and
          // returns before the work is done.
-         ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objPaymentInterestProcedure2);
+         ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objpro225);
       }
 
       private void executePrivateCatch( object stateInfo )
       {
          try
          {
-            ((PaymentInterestProcedure2)stateInfo).executePrivate();
+            ((pro225)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

@@ -7,7 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// Written here (no file of the project holds it) from its procedure pro225 (PaymentInterestProcedure2): the arrays it reads and the
+	/// Written here (no file of the project holds it) from its procedure pro225: the arrays it reads and the
 	/// parameters it passes; its statements are those of its siblings' helpers in this part.
 	/// 0 reads the user's working charges (TmpPagos), 1 saves interest and days, 2 reads the service's
 	/// interest settings (SerEco), 3 the month's cut dates (FcCoMe).
