@@ -180,10 +180,10 @@ public class Part405Tests
 	}
 
 	[Fact]
-	public void PaymentInterestProcedure3ChargesTheMonthsRateBetweenTheCuts()
+	public void Pro226ChargesTheMonthsRateBetweenTheCuts()
 	{
 		WorkingList(2026, 3, null);
-		new PaymentInterestProcedure3().execute("CAJERO", 7, new DateTime(2026, 3, 20));
+		new pro226().execute("CAJERO", 7, new DateTime(2026, 3, 20));
 		Assert.Equal("9000|15;-|-", Priced());
 	}
 

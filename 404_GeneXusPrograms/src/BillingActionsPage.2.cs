@@ -230,7 +230,7 @@ namespace GeneXus.Programs
 						}
 						else if ( systemTypeCode == 6 )
 						{
-							new PaymentInterestProcedure3(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new pro226(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 7 )
 						{
@@ -305,7 +305,7 @@ namespace GeneXus.Programs
 						}
 						else if ( systemTypeCode == 6 )
 						{
-							new PaymentInterestProcedure3(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+							new pro226(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 						}
 						else if ( systemTypeCode == 7 )
 						{
@@ -422,7 +422,7 @@ namespace GeneXus.Programs
 							}
 							else if ( systemTypeCode == 6 )
 							{
-								new PaymentInterestProcedure3(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+								new pro226(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
 							}
 							else if ( systemTypeCode == 7 )
 							{

@@ -494,7 +494,7 @@ namespace GeneXus.Programs {
                      }
                      else if ( systemTypeCode == 6 )
                      {
-                        new PaymentInterestProcedure3(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
+                        new pro226(context ).execute(  AV5usucod,  personContractId,  AV11FchDefault) ;
                      }
                      else if ( systemTypeCode == 7 )
                      {

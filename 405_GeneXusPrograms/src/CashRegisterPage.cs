@@ -1477,7 +1477,7 @@ namespace GeneXus.Programs
 						}
 						else if (AV14SisTipInt == 6)
 						{
-							new PaymentInterestProcedure3(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new pro226(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						else if (AV14SisTipInt == 7)
 						{
@@ -1726,7 +1726,7 @@ namespace GeneXus.Programs
 					}
 					else if (AV14SisTipInt == 6)
 					{
-						new PaymentInterestProcedure3(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new pro226(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					else if (AV14SisTipInt == 7)
 					{
@@ -1798,7 +1798,7 @@ namespace GeneXus.Programs
 					}
 					else if (AV14SisTipInt == 6)
 					{
-						new PaymentInterestProcedure3(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+						new pro226(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 					}
 					else if (AV14SisTipInt == 7)
 					{
@@ -1906,7 +1906,7 @@ namespace GeneXus.Programs
 						}
 						else if (AV14SisTipInt == 6)
 						{
-							new PaymentInterestProcedure3(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
+							new pro226(context).execute(AV5usucod, A122PerConPer, AV10FchDefault);
 						}
 						else if (AV14SisTipInt == 7)
 						{

@@ -8,13 +8,13 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-    public class PaymentInterestProcedure3 : GXProcedure
+    public class pro226 : GXProcedure
     {
         /// <summary>
         /// Standalone entry that builds its own context and marks itself as main, so cleanup closes
         /// the connections it opened.
         /// </summary>
-        public PaymentInterestProcedure3()
+        public pro226()
         {
             context = new GxContext();
             DataStoreUtil.LoadDataStores(context);
@@ -27,7 +27,7 @@ namespace GeneXus.Programs
         /// Used when another procedure passes in its context. Cleanup then commits but leaves that
         /// context's connections open.
         /// </summary>
-        public PaymentInterestProcedure3(IGxContext context)
+        public pro226(IGxContext context)
         {
             this.context = context;
             IsMain = false;
@@ -166,21 +166,21 @@ namespace GeneXus.Programs
         /// </summary>
         public void executeSubmit(string aP0_usucod, int aP1_PerConPer, DateTime aP2_FechaDft)
         {
-            PaymentInterestProcedure3 objPaymentInterestProcedure3;
-            objPaymentInterestProcedure3 = new PaymentInterestProcedure3();
-            objPaymentInterestProcedure3.AV18usucod = aP0_usucod;
-            objPaymentInterestProcedure3.AV19PerConPer = aP1_PerConPer;
-            objPaymentInterestProcedure3.AV29FechaDft = aP2_FechaDft;
-            objPaymentInterestProcedure3.context.SetSubmitInitialConfig(context);
-            objPaymentInterestProcedure3.initialize();
-            ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(executePrivateCatch)),objPaymentInterestProcedure3);
+            pro226 objpro226;
+            objpro226 = new pro226();
+            objpro226.AV18usucod = aP0_usucod;
+            objpro226.AV19PerConPer = aP1_PerConPer;
+            objpro226.AV29FechaDft = aP2_FechaDft;
+            objpro226.context.SetSubmitInitialConfig(context);
+            objpro226.initialize();
+            ThreadPool.QueueUserWorkItem(PropagateCulture(new WaitCallback(executePrivateCatch)),objpro226);
         }
 
         private void executePrivateCatch(object stateInfo)
         {
             try
             {
-                ((PaymentInterestProcedure3)stateInfo).executePrivate();
+                ((pro226)stateInfo).executePrivate();
             }
             catch (Exception e)
             {
