@@ -1425,12 +1425,12 @@ CREATE VIEW [VCEPPERIODOCON] AS SELECT DISTINCT T1.[PerConPer], T1.[SerEcoCon], 
 -- 421 (ReportConfigUpdater, pro297): the report configuration, as 046's tconrep__default reads it.
 CREATE TABLE [ConRep] ([CRepCodi] CHAR(10) NOT NULL, [CRepNomb] CHAR(50) NULL, [CRepUbic] CHAR(150) NULL, [CRepDesc] VARCHAR(250) NULL, [CRepRuti] SMALLINT NULL, [CRepApli] CHAR(1) NULL, PRIMARY KEY ([CRepCodi]));
 -- Part 424: pro214 loads a user's file into TTmpArhD (one row a line, numbered by pobtser "TmpArcDat") and records
--- it in TmpAta; pcep027 works the lines (UserContextLoader, called by 410's wv0258, deletes them). Key of TTmpArhD as
+-- it in TmpAta; pcep027 works the lines (pro215, called by 410's wv0258, deletes them). Key of TTmpArhD as
 -- its updates and deletes give it (number, user). No file gives the text columns' lengths: the student reference
 -- CHAR(15) as AluCodAlu that it is looked up by, the observations and texts VARCHAR(200).
 CREATE TABLE [TmpAta] ([TmpAtaUsu] CHAR(20) NOT NULL, [TmpAtaDir] CHAR(200) NOT NULL, [TmpAtaLee] CHAR(1) NULL, [TmpAtaLData] DATETIME NULL, PRIMARY KEY ([TmpAtaUsu], [TmpAtaDir]));
 CREATE TABLE [TTmpArhD] ([TmpArcNro] INT NOT NULL, [TmpArcUsu] CHAR(20) NOT NULL, [TmpArcTex] VARCHAR(4000) NULL, [TmpArcAlu] CHAR(15) NULL, [TmpArcPer] INT NULL, [TmpArcFec] DATETIME NULL, [TmpArcObs] VARCHAR(200) NULL, [TmpArcVal] DECIMAL(15,2) NULL, [TmpArcRec] INT NULL, [TmpArcExi] CHAR(1) NULL, [TmpArcPro] CHAR(20) NULL, [TmpArcTx1] VARCHAR(200) NULL, [TmpArcTx2] VARCHAR(200) NULL, [TmpArcTxt3] VARCHAR(200) NULL, PRIMARY KEY ([TmpArcNro], [TmpArcUsu]));
--- 424's UserContextLoader (called by 410's wv0258): the user's TmpAta rows and TTmpArhD (425's, below).
+-- 424's pro215 (called by 410's wv0258): the user's TmpAta rows and TTmpArhD (425's, below).
 -- 425 (the bank imports pcep108, pcep163, pcep297 and pcep202): the uploaded lines of a user's file (as 424's TempArchiveImporter writes them), and the names each program reads the settings, students, lines, services and collection dates under.
 CREATE VIEW [TmpArc] AS SELECT * FROM [TTmpArhD];
 CREATE VIEW [TmpArcHt] AS SELECT * FROM [TTmpArhD];

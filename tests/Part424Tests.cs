@@ -12,7 +12,7 @@ using Xunit;
 
 /// <summary>Part 424: pro214 (TempArchiveImporter) loads a user's comma-delimited file of the upload
 /// folder (CONSIS ConArcUPl) into TTmpArhD, one row a line numbered by pobtser "TmpArcDat", and
-/// records it in TmpAta; pcep027 works those lines by a bank file layout (Tifs); UserContextLoader
+/// records it in TmpAta; pcep027 works those lines by a bank file layout (Tifs); pro215
 /// deletes them (410's wv0258 runs it); verexten tells an accepted file extension. Nothing in the
 /// build calls pro214, pcep027 or verexten: they run through execute.</summary>
 public class Part424Tests
@@ -104,7 +104,7 @@ public class Part424Tests
 		return WebRequest.Run("/" + action, session, f);
 	}
 
-	/// <summary>410's wv0258 runs UserContextLoader before its report: Imprimir of RCER140 deletes
+	/// <summary>410's wv0258 runs pro215 before its report: Imprimir of RCER140 deletes
 	/// the user's TmpAta rows (not another user's) and every TTmpArhD line, then opens arcer140.</summary>
 	[Fact]
 	public void TheFinancialReportsPanelClearsTheUsersFileAndTheLoadedLines()

@@ -26,7 +26,7 @@ public partial class wv0258 : GXHttpHandler, IRequiresSessionState
    {
       // Runs again before building the RCER140 link, so that report sees the context freshly
       // loaded for UserCode.
-      new UserContextLoader( context).execute( ref  UserCode) ;
+      new pro215( context).execute( ref  UserCode) ;
       // AV55fchfin2 is the end date at midnight. Only RCER049 sends it, as its first parameter, in
       // place of StartDate.
       AV54fecha2 = context.localUtil.DToC( AV45FechaF, 2, "/") + " 00:00:00";
@@ -235,7 +235,7 @@ public partial class wv0258 : GXHttpHandler, IRequiresSessionState
       }
       else if ( StringUtil.StrCmp(ReportCode, "RCER140") == 0 )
       {
-         new UserContextLoader( context).execute( ref  UserCode) ;
+         new pro215( context).execute( ref  UserCode) ;
          GXKey = Crypto.GetSiteKey( );
          GXEncryptionTmp = "arcer140.aspx" + UrlEncode(StringUtil.RTrim(UserCode)) + "," + UrlEncode(DateTimeUtil.FormatDateTimeParm( StartDate)) + "," + UrlEncode(DateTimeUtil.FormatDateTimeParm( AV51fchfin));
          CallWebObject(formatLink("arcer140.aspx") + "?" + Encrypt64( GXEncryptionTmp+Crypto.CheckSum( GXEncryptionTmp, 6)

@@ -1,5 +1,5 @@
 /*
-               File: GeneXus.Programs.UserContextLoader
+               File: GeneXus.Programs.pro215
         Description: Delete Tmp Ata
        Program type: Procedure
           Main DBMS: SQL Server
@@ -13,9 +13,9 @@ using System.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
-	public class UserContextLoader : GXProcedure
+	public class pro215 : GXProcedure
 	{
-		public UserContextLoader( )
+		public pro215( )
 		{
 			context = new GeneXus.Application.GxContext();
 			DataStoreUtil.LoadDataStores( context);
@@ -24,7 +24,7 @@ namespace GeneXus.Programs {
 			context.SetDefaultTheme("GeneXusX");
 		}
 
-		public UserContextLoader( IGxContext context )
+		public pro215( IGxContext context )
 		{
 			this.context = context;
 			IsMain = false ;
@@ -54,12 +54,12 @@ namespace GeneXus.Programs {
 
 		public void executeSubmit( ref string aP0_Usucod )
 		{
-			UserContextLoader objUserContextLoader;
-			objUserContextLoader = new UserContextLoader();
-			objUserContextLoader.AV8Usucod = aP0_Usucod;
-			objUserContextLoader.context.SetSubmitInitialConfig(context);
-			objUserContextLoader.initialize();
-			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(executePrivateCatch), objUserContextLoader);
+			pro215 objpro215;
+			objpro215 = new pro215();
+			objpro215.AV8Usucod = aP0_Usucod;
+			objpro215.context.SetSubmitInitialConfig(context);
+			objpro215.initialize();
+			System.Threading.ThreadPool.QueueUserWorkItem(PropagateCulture(executePrivateCatch), objpro215);
 			aP0_Usucod=this.AV8Usucod;
 		}
 
@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
 		{
 			try
 			{
-				((UserContextLoader)stateInfo).executePrivate();
+				((pro215)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
@@ -113,8 +113,8 @@ namespace GeneXus.Programs {
 		public override void initialize( )
 		{
 			// Cursor 0 is the filtered TmpAta delete and cursor 1 is the full TTmpArhD delete.
-			// Their order must match the definitions in UserContextLoader__default.
-			pr_default = new DataStoreProvider(context, new GeneXus.Programs.UserContextLoader__default(),
+			// Their order must match the definitions in pro215__default.
+			pr_default = new DataStoreProvider(context, new GeneXus.Programs.pro215__default(),
 				new Object[][] {
 					new Object[] {
 					}
@@ -131,7 +131,7 @@ namespace GeneXus.Programs {
 		private string aP0_Usucod ;
 	}
 
-	public class UserContextLoader__default : DataStoreHelperBase, IDataStoreHelper
+	public class pro215__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
 		{
