@@ -484,7 +484,7 @@ namespace GeneXus.Programs {
                            {
                               context.wbHandled = 1;
                               dynload_actions( ) ;
-                              HandleEvent16 ();
+                              OnLoadEvent ();
                            }
                            else if ( StringUtil.StrCmp(eventName, "ENTER") == 0 )
                            {
@@ -715,7 +715,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Load event: the page has no lines to load.
       /// </summary>
-      protected void HandleEvent16( )
+      protected void OnLoadEvent( )
       {
          /* Load Routine */
       }

@@ -376,7 +376,7 @@ public partial class wv0474i : GXDataArea, System.Web.SessionState.IRequiresSess
 		{
 			return  ;
 		}
-		HandleEvent16( ) ;
+		OnLoadEvent( ) ;
 		LoadWebBody( ) ;
 	}
 
