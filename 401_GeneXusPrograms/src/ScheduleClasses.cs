@@ -1051,7 +1051,7 @@ namespace GeneXus.Programs {
       public void Refresh( )
       {
          send_integrity_hashes( ) ;
-         Refresh2( ) ;
+         LoadAndRender( ) ;
          if ( isFullAjaxMode( ) )
          {
             send_integrity_footer_hashes( ) ;
@@ -1079,7 +1079,7 @@ namespace GeneXus.Programs {
       /// and Load and rendering come last. Rendering is skipped once a redirect or return is
       /// pending, such as after a cancellation.
       /// </summary>
-      protected void Refresh2( )
+      protected void LoadAndRender( )
       {
          if ( ( ! context.WillRedirect( ) ) && ( context.nUserReturn != 1 ) )
          {
@@ -1854,7 +1854,7 @@ namespace GeneXus.Programs {
                         context.setWebReturnParmsMetadata(new Object[] {});
                         context.wjLocDisableFrm = 1;
                         // Returning with no parameters closes the page. nUserReturn = 1 also stops
-                        // Refresh2 from loading and rendering again.
+                        // LoadAndRender from loading and rendering again.
                         context.nUserReturn = 1;
                         returnInSub = true;
                         if (true) return;
