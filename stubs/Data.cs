@@ -818,7 +818,7 @@ namespace GeneXus.Data.NTier
 				return true;
 			}
 			current = null;
-			Status = 101;
+			Status = EOF;
 			return false;
 		}
 
