@@ -571,7 +571,7 @@ namespace GeneXus.Data.NTier
 		/// (ObservationSubmitProcedure__default); they change nothing here.</summary>
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, int blockSize, GxCacheMisc cacheMisc, bool hasNestedCursor, bool isForFirst)
-			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, 0, hasNestedCursor, isForFirst)
+			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, blockSize, GxCacheFrequency.OFF, hasNestedCursor, isForFirst)
 		{
 		}
 
@@ -619,7 +619,7 @@ namespace GeneXus.Data.NTier
 		/// flag a buffer after the parameter list (pvepagr__default); they change nothing here.</summary>
 		public CursorDef(string name, string stmt, bool hold, GxErrorMask errMask, bool xmlRead, IDataStoreHelper parent,
 			Object[] parmDefs, string typeName, SqlDbType type, int length, int decimals, bool[] flags)
-			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, 1, 0, false, false)
+			: this(name, stmt, hold, errMask, xmlRead, parent, parmDefs, 1, GxCacheFrequency.OFF, false, false)
 		{
 		}
 
