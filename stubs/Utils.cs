@@ -474,7 +474,7 @@ namespace GeneXus.Utils
 			DateTime d;
 			if (!TryRead(s, format, out d))
 				return DateTime.MinValue;
-			return d.Date == new DateTime(1753, 1, 1) ? DateTime.MinValue + d.TimeOfDay : d;
+			return d.Date == GeneXus.Data.SqlServerStandIn.NullDate ? DateTime.MinValue + d.TimeOfDay : d;
 		}
 
 		/// <summary>A date and time in the program's own order (day, month, year).</summary>
