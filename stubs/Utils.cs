@@ -702,10 +702,6 @@ namespace GeneXus.Utils
 		}
 	}
 
-	/// <summary>A file named by Source, relative to the base folder it is made with.</summary>
-	/// <summary>The delimited file a run writes: fields of a record joined by the field
-	/// delimiter, each text put between the string delimiters, and records ending with CR LF.
-	/// Each call answers 0 when done, -1 when the file could not be opened or written.</summary>
 	/// <summary>The name some screens give GXUtil when they write a list's items as JavaScript.</summary>
 	public class GXutil
 	{
@@ -715,6 +711,9 @@ namespace GeneXus.Utils
 		}
 	}
 
+	/// <summary>The delimited file a run writes: fields of a record joined by the field
+	/// delimiter, each text put between the string delimiters, and records ending with CR LF.
+	/// Each call answers 0 when done, -1 when the file could not be opened or written.</summary>
 	public class GxFileIO
 	{
 		StreamWriter writer;
@@ -902,6 +901,7 @@ namespace GeneXus.Utils
 		}
 	}
 
+	/// <summary>A file named by Source, relative to the base folder it is made with.</summary>
 	public class GxFile
 	{
 		readonly string baseDirectory;
