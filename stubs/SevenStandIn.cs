@@ -198,8 +198,6 @@ namespace StandIns
 				new XElement(sev + "SyncFaClienResult", result.ToString(SaveOptions.DisableFormatting)))));
 		}
 
-		/// <summary>The check digit of a NIT: the digits weighted from the right, the sum's
-		/// remainder by 11, and 11 less it when it is above 1.</summary>
 		/// <summary>InsertarFactura (an invoice, answered with FAC_CONT and FAC_NUME) and InsertarTsRecad
 		/// (a receipt, answered with Tra_cont and Tra_nume): a document of a company it knows, with its
 		/// number and the document of its third party (digits), is kept under the next counter and
@@ -252,6 +250,8 @@ namespace StandIns
 				new XElement(sev + (operation + "Result"), result.ToString(SaveOptions.DisableFormatting)))));
 		}
 
+		/// <summary>The check digit of a NIT: the digits weighted from the right, the sum's
+		/// remainder by 11, and 11 less it when it is above 1.</summary>
 		public static int CheckDigit(string nit)
 		{
 			int sum = 0;
