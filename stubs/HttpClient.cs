@@ -140,7 +140,7 @@ namespace GeneXus.Http.Client
 					// An error status still has a body (a SOAP fault, an error page).
 					answer = (HttpWebResponse)e.Response;
 				}
-				StatusCode = (short)(int)answer.StatusCode;
+				StatusCode = (short)answer.StatusCode;
 				using (answer)
 				using (var reader = new StreamReader(answer.GetResponseStream(), Encoding.UTF8, true))
 					response = reader.ReadToEnd();
