@@ -191,8 +191,7 @@ namespace GeneXus.Utils
 		{
 			try
 			{
-				var doc = System.Xml.Linq.XElement.Parse(xml);
-				FromXmlElement(doc);
+				FromXmlElement(System.Xml.Linq.XElement.Parse(xml));
 				return true;
 			}
 			catch (System.Xml.XmlException) { return false; }
