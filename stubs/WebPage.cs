@@ -574,7 +574,6 @@ namespace GeneXus.Http
 			// The document starts: the grid lines loaded before it have all been sent.
 			context.httpAjaxContext.ajax_sending_grid_row(null);
 			GXHttpHandler.DocumentStart(context);
-			GXDataArea.DocumentStart(context);
 			set_html_headers(context, nocache, contentType, charset);
 			context.WriteHtmlTextNl("<!DOCTYPE html>");
 			context.WriteHtmlTextNl("<html><head><meta charset=\"utf-8\"/>");
