@@ -22,7 +22,7 @@ using System.Web.SessionState;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Cursor definitions, parameter binding and result mapping for the overdue-interest procedure.
+	/// Cursor definitions, parameter binding and result mapping for pro226.
 	/// </summary>
 	public class pro226__default : DataStoreHelperBase, IDataStoreHelper
 	{
