@@ -33,10 +33,10 @@ namespace GeneXus.Programs {
             RcdFound78 = 1 ;
             A855DCrNroDCr = T00AQ3_A855DCrNroDCr[0] ;
             AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-            // The key number is also written as a signed hidden token, formatted with "ZZZZZ9",
+            // The key number is also written as a signed hidden token, formatted with "ZZZZZZZ9",
             // each time it changes, so a posted key can be checked against the one the server set.
             // Every place that assigns A855DCrNroDCr repeats this step to keep the two in step.
-            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
             A856DCrTipDCr = T00AQ3_A856DCrTipDCr[0] ;
             AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
             A857DCrFchRec = T00AQ3_A857DCrFchRec[0] ;
@@ -165,7 +165,7 @@ namespace GeneXus.Programs {
             {
                A855DCrNroDCr = T00AQ8_A855DCrNroDCr[0];
                AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-               GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+               GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
                A856DCrTipDCr = T00AQ8_A856DCrTipDCr[0];
                AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
                RcdFound78 = 1;
@@ -193,7 +193,7 @@ namespace GeneXus.Programs {
             {
                A855DCrNroDCr = T00AQ9_A855DCrNroDCr[0];
                AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-               GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+               GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
                A856DCrTipDCr = T00AQ9_A856DCrTipDCr[0];
                AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
                RcdFound78 = 1;
@@ -234,7 +234,7 @@ namespace GeneXus.Programs {
                {
                   A855DCrNroDCr = Z855DCrNroDCr;
                   AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-                  GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+                  GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
                   A856DCrTipDCr = Z856DCrTipDCr;
                   AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
                   GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "DCRNRODCR");
@@ -317,7 +317,7 @@ namespace GeneXus.Programs {
          {
             A855DCrNroDCr = Z855DCrNroDCr;
             AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
             A856DCrTipDCr = Z856DCrTipDCr;
             AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
             GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "DCRNRODCR");

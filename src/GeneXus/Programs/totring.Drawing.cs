@@ -171,7 +171,7 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
 					// The key is signed again after it is read, so the next round trip can verify
 					// that it was not altered.
-					GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+					GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
 					// The amount must lie from 0 up to the decimal built from these bits with
 					// scale 2. When it is out of range, the error is recorded, the field gets
 					// focus, and the attribute is reset to 0 instead of keeping the bad input. The
@@ -399,7 +399,7 @@ namespace GeneXus.Programs
 						// first, then type. The page is then forced into display mode.
 						A855DCrNroDCr = (int)(NumberUtil.Val( GetNextPar( ), "."));
 						AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-						GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+						GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
 						A856DCrTipDCr = GetNextPar( );
 						AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
 						getEqualNoModal( ) ;

@@ -379,9 +379,8 @@ namespace GeneXus.Programs {
       {
          A855DCrNroDCr = 0;
          AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-         // The key is signed with picture "ZZZZZ9", six digits, while it is displayed with 8
-         // digits. A key with more than six significant digits will not fit this picture.
-         GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+         // The key is signed with picture "ZZZZZZZ9", the 8 digits it is displayed with.
+         GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
          // The receipt type is always set to "OI" when the record is initialised, and
          // DisableAttributesAQ78 turns its combo off, so a user cannot change it.
          A856DCrTipDCr = "OI";

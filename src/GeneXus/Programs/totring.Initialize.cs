@@ -275,9 +275,9 @@ namespace GeneXus.Programs
 				A855DCrNroDCr = GXt_int1;
 				AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
 				// Stores a signed hash of the number in a hidden field, so the value the server
-				// assigned can be matched against what is posted back. The hash uses the ZZZZZ9
-				// format, while the displayed number uses 8 digits.
-				GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+				// assigned can be matched against what is posted back. The hash uses the ZZZZZZZ9
+				// format, the 8 digits of the displayed number.
+				GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
 			}
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[") ;

@@ -487,7 +487,7 @@ namespace GeneXus.Programs {
             RcdFound78 = 1;
             A855DCrNroDCr = T00AQ13_A855DCrNroDCr[0];
             AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
             A856DCrTipDCr = T00AQ13_A856DCrTipDCr[0];
             AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
          }
@@ -504,7 +504,7 @@ namespace GeneXus.Programs {
             RcdFound78 = 1;
             A855DCrNroDCr = T00AQ13_A855DCrNroDCr[0];
             AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
             A856DCrTipDCr = T00AQ13_A856DCrTipDCr[0];
             AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
          }
@@ -531,7 +531,7 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
             // The hidden signed token must be refreshed whenever the key changes. Otherwise the
             // posted number would no longer match its hash.
-            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
          }
       }
 
