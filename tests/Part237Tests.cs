@@ -107,6 +107,16 @@ public class Part237Tests
 	}
 
 	[Fact]
+	public void AChangedHiddenSisTem010IsForbiddenAndNotSaved()
+	{
+		var session = School();
+		TestDb.Exec("INSERT INTO [CONSIS] ([SisCodSis], [SisTem010], [SisHorPro]) VALUES (1, 1, 45)");
+		WebRequest page = WebRequest.Run(Link(1, "ADMON", "UPD"), session);
+		Assert.Equal(403, Post(page, session, "EENTER.", "SISTEM010", "2").Status);
+		Assert.Equal(1, Convert.ToInt32(Value("SELECT [SisTem010] FROM [CONSIS] WHERE [SisCodSis] = 1")));
+	}
+
+	[Fact]
 	public void ACountryNotInPaisIsRefusedAndAnAlteredLinkForbidden()
 	{
 		var session = School();

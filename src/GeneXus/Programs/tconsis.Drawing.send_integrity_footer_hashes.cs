@@ -141,6 +141,7 @@ namespace GeneXus.Programs
 			forbiddenHiddens.Add("SisTem007", context.localUtil.Format( (decimal)(A233SisTem007), "9"));
 			forbiddenHiddens.Add("SisTem008", context.localUtil.Format( (decimal)(A234SisTem008), "9"));
 			forbiddenHiddens.Add("SisTem009", context.localUtil.Format( (decimal)(A235SisTem009), "9"));
+			forbiddenHiddens.Add("SisTem010", context.localUtil.Format( (decimal)(A620SisTem010), "9"));
 			forbiddenHiddens.Add("SisNumInv", context.localUtil.Format( (decimal)(A1308SisNumInv), "9"));
 			forbiddenHiddens.Add("SisSegInt", context.localUtil.Format( (decimal)(A1309SisSegInt), "9"));
 			forbiddenHiddens.Add("SisRecApa", context.localUtil.Format( (decimal)(A1310SisRecApa), "9"));
