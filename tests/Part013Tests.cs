@@ -147,4 +147,26 @@ public class Part013Tests
 		Assert.Equal("2024-03-05", new gxpl_datetojsonstring(context).executeUdp(new DateTime(2024, 3, 5)));
 		Assert.Equal("2024-03-05T14:07:09.000", new gxpl_datetimetojsonstring(context).executeUdp(new DateTime(2024, 3, 5, 14, 7, 9)));
 	}
+
+	[Fact]
+	public void CacheWritersWaitWhileTheCacheIsRead()
+	{
+		var info = new Sdtgxpl_RecordsetCacheInfo(new GxContext());
+		info.gxTpr_Minutestokeep = 10;
+		info.gxTpr_Maximumsize = 10;
+		var cache = new Sdtgxpl_StaticRecordsetCache(new GxContext());
+		// While a request reads the cache, an add and a remove by key each wait for it to end.
+		foreach (System.Threading.ThreadStart write in new System.Threading.ThreadStart[] {
+			() => new QueryViewer.Services.data.recordset.gxpl_staticrecordsetcacheadd(new GxContext()).execute(info, "Read1", new Sdtgxpl_Recordset(new GxContext())),
+			() => new QueryViewer.Services.data.recordset.gxpl_staticrecordsetcacheremovebykey(new GxContext()).execute(info, "Read1") })
+		{
+			cache.enternonexclusivelock();
+			var writer = new System.Threading.Thread(write);
+			writer.Start();
+			bool ended = writer.Join(1000);
+			cache.exitnonexclusivelock();
+			writer.Join();
+			Assert.False(ended);
+		}
+	}
 }

@@ -86,7 +86,7 @@ namespace QueryViewer.Services.data.recordset
 					{
 						// Entries are appended without checking for an existing key, so adding the
 						// same key twice gives two entries.
-						AV10StaticRecordsetCache.enternonexclusivelock() ;
+						AV10StaticRecordsetCache.enterexclusivelock() ;
 						AV11CacheEntry = new Sdtgxpl_RecordsetCacheEntry(context);
 						AV11CacheEntry.gxTpr_Key = AV8Key;
 						AV11CacheEntry.gxTpr_Recordset = AV9Recordset;
@@ -101,7 +101,7 @@ namespace QueryViewer.Services.data.recordset
 					{
 						// The lock is released in finally so a failed add never leaves the cache
 						// locked.
-						AV10StaticRecordsetCache.exitnonexclusivelock() ;
+						AV10StaticRecordsetCache.exitexclusivelock() ;
 					}
 				}
 			}

@@ -75,8 +75,8 @@ namespace QueryViewer.Services.data.recordset
                {
                   try
                   {
-                     // A non-exclusive lock guards the entries while they are scanned and changed.
-                     AV11StaticRecordsetCache.enternonexclusivelock();
+                     // An exclusive lock guards the entries while they are scanned and changed.
+                     AV11StaticRecordsetCache.enterexclusivelock();
                      AV14GXV1 = 1;
                      while ( AV14GXV1 <= AV11StaticRecordsetCache.gxTpr_Recordsetcache.gxTpr_Entries.Count )
                      {
@@ -100,7 +100,7 @@ namespace QueryViewer.Services.data.recordset
                finally
                {
                   // The lock is released even when the scan fails.
-                  AV11StaticRecordsetCache.exitnonexclusivelock();
+                  AV11StaticRecordsetCache.exitexclusivelock();
                }
             }
          }
