@@ -169,4 +169,11 @@ public class Part013Tests
 			Assert.False(ended);
 		}
 	}
+
+	[Fact]
+	public void SubtotalsGridAsAFunctionAnswersARecordset()
+	{
+		var context = new GxContext();
+		Assert.NotNull(new gxpl_subtotalsgridtorecordset(context).executeUdp(new Sdtgxpl_SubtotalsGrid(context)));
+	}
 }

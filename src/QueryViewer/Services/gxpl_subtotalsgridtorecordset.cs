@@ -40,11 +40,12 @@ namespace QueryViewer.Services
 		}
 
 		/// <summary>
-		/// This calls execute with the field aP1_Recordset, which is never set here, as the
-		/// recordset to fill.
+		/// This calls execute with a new, empty recordset as the one to fill, since this form takes
+		/// none from the caller.
 		/// </summary>
 		public Sdtgxpl_Recordset executeUdp( Sdtgxpl_SubtotalsGrid aP0_SubtotalsGrid )
 		{
+			aP1_Recordset = new Sdtgxpl_Recordset(context);
 			execute(aP0_SubtotalsGrid, ref aP1_Recordset);
 			return AV20Recordset ;
 		}
