@@ -36,6 +36,15 @@ public class Part018Tests
 	}
 
 	[Fact]
+	public void Pcep072KeepsAUserCodeOfTwelveLettersWhole()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [MPGENE] VALUES ('MAESCLI', 1, 'Cliente A')");
+		new pcep072().execute("SECRETARIA01");
+		Assert.Equal("SECRETARIA01,1,Cliente A,1,,,", Rows("TmpNroPc = 'SECRETARIA01'"));
+	}
+
+	[Fact]
 	public void Pcep073AddsToTheTotalOfTheUsersRow()
 	{
 		TestDb.Fresh();

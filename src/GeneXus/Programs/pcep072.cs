@@ -227,7 +227,7 @@ namespace GeneXus.Programs {
                   break;
                case 2 :
                   stmt.setVarchar(1, (string)parms[0], 30, false);
-                  stmt.setVarchar(2, (string)parms[1], 10, false);
+                  stmt.setVarchar(2, (string)parms[1], 20, false);
                   stmt.setVarchar(3, (string)parms[2], 30, false);
                   // parms[3] and parms[5] are null flags. When a flag is true, the value at the
                   // next index is not sent.
