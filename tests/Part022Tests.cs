@@ -88,8 +88,18 @@ public class Part022Tests
 		Assert.Equal(104L, tope);
 		Assert.Equal("WINSTIT", mod[103]);
 		new MenuObjectList().execute(ref cod, ref dsc, ref tope);
-		Assert.Equal(40L, tope);
-		Assert.Equal("Wv0870", cod[39]);
+		Assert.Equal(39L, tope);
+		Assert.Equal("Wv0870", cod[38]);
+	}
+
+	[Fact]
+	public void MenuObjectListWritesEveryEntryUpToItsCount()
+	{
+		string[] cod = new string[40], dsc = new string[40];
+		long tope = 0;
+		new MenuObjectList().execute(ref cod, ref dsc, ref tope);
+		for (int i = 0; i < tope; i++)
+			Assert.False(string.IsNullOrEmpty(cod[i]) || string.IsNullOrEmpty(dsc[i]), "entry " + i + " is empty");
 	}
 
 	[Fact]

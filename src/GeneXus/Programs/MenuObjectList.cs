@@ -105,8 +105,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Both arrays must be non-null with room for at least 40 entries, or these writes throw
-		/// IndexOutOfRangeException. Tope is set to 40, one past the highest index written.
+		/// Both arrays must be non-null with room for at least 39 entries, or these writes throw
+		/// IndexOutOfRangeException. Tope is set to 39, one past the highest index written.
 		/// </summary>
 		void executePrivate( )
 		{
@@ -170,27 +170,27 @@ namespace GeneXus.Programs
 			AV9ObjDsc_BC[28] = "Reportes - Inventario Medicamentos entregados";
 			AV8ObjCod_BC[29] = "RBER015";
 			AV9ObjDsc_BC[29] = "Reportes - Lista de Medicamentos";
-			AV8ObjCod_BC[31] = "RBER002";
-			AV9ObjDsc_BC[31] = "Reportes - Observaciones Grupo";
-			AV8ObjCod_BC[32] = "RBER017";
-			AV9ObjDsc_BC[32] = "Reportes - Listado Ausencias retardos-Fechas";
-			AV8ObjCod_BC[33] = "RBER016";
-			AV9ObjDsc_BC[33] = "Reportes - Consolidado Ausencias Retardos etc";
-			AV8ObjCod_BC[34] = "EDIOBSP";
-			AV9ObjDsc_BC[34] = "Manejo de Observ. Personalizadas";
-			AV8ObjCod_BC[35] = "PRO624";
-			AV9ObjDsc_BC[35] = "Reportes - Exportador Ficha Medica";
-			AV8ObjCod_BC[36] = "Wv0760";
-			AV9ObjDsc_BC[36] = "Utilitarios - Estados Psicología";
-			AV8ObjCod_BC[37] = "Wv0761";
-			AV9ObjDsc_BC[37] = "Utilitarios - Tipos Consulta Psicología";
-			AV8ObjCod_BC[38] = "Wv0807";
-			AV9ObjDsc_BC[38] = "Observador del Estudiante Docente";
-			AV8ObjCod_BC[39] = "Wv0870";
-			AV9ObjDsc_BC[39] = "Utilitarios - Remitido Psicologia";
-			// Callers read Tope as the entry count, so adding an entry past index 39 means raising
+			AV8ObjCod_BC[30] = "RBER002";
+			AV9ObjDsc_BC[30] = "Reportes - Observaciones Grupo";
+			AV8ObjCod_BC[31] = "RBER017";
+			AV9ObjDsc_BC[31] = "Reportes - Listado Ausencias retardos-Fechas";
+			AV8ObjCod_BC[32] = "RBER016";
+			AV9ObjDsc_BC[32] = "Reportes - Consolidado Ausencias Retardos etc";
+			AV8ObjCod_BC[33] = "EDIOBSP";
+			AV9ObjDsc_BC[33] = "Manejo de Observ. Personalizadas";
+			AV8ObjCod_BC[34] = "PRO624";
+			AV9ObjDsc_BC[34] = "Reportes - Exportador Ficha Medica";
+			AV8ObjCod_BC[35] = "Wv0760";
+			AV9ObjDsc_BC[35] = "Utilitarios - Estados Psicología";
+			AV8ObjCod_BC[36] = "Wv0761";
+			AV9ObjDsc_BC[36] = "Utilitarios - Tipos Consulta Psicología";
+			AV8ObjCod_BC[37] = "Wv0807";
+			AV9ObjDsc_BC[37] = "Observador del Estudiante Docente";
+			AV8ObjCod_BC[38] = "Wv0870";
+			AV9ObjDsc_BC[38] = "Utilitarios - Remitido Psicologia";
+			// Callers read Tope as the entry count, so adding an entry past index 38 means raising
 			// this value too.
-			this.AV10Tope = 40;
+			this.AV10Tope = 39;
 			cleanup();
 		}
 
