@@ -22,4 +22,13 @@ public class Part030Tests
 		Assert.Equal(2L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [CoEnEx]")));
 		Assert.Equal("Si", Convert.ToString(TestDb.Scalar("SELECT [CexObjCnt] FROM [CoEnEx] WHERE [CexIdeCex] = 'R1'")));
 	}
+
+	[Fact]
+	public void UpdateStoresTheNewContent()
+	{
+		TestDb.Fresh();
+		Assert.Equal(0, Save("R1", "Si", "INS"));
+		Assert.Equal(0, Save("R1", "No", "UPD"));
+		Assert.Equal("No", Convert.ToString(TestDb.Scalar("SELECT [CexObjCnt] FROM [CoEnEx] WHERE [CexIdeCex] = 'R1'")));
+	}
 }

@@ -233,7 +233,8 @@ namespace GeneXus.Programs {
                }
                return;
             case 1 :
-               stmt.SetParameter(1, (bool)parms[0]);
+               // True when the content is not null, so that the CASE stores it.
+               stmt.SetParameter(1, !(bool)parms[0]);
                stmt.SetParameter(2, (string)parms[1]);
                stmt.SetParameter(3, (string)parms[2]);
                return;
