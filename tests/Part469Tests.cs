@@ -165,6 +165,15 @@ public class Part469Tests
 	}
 
 	[Fact]
+	public void ALineWhoseClassOrClassNumberWasAlteredIsRefused()
+	{
+		var session = School();
+		WebRequest page = WebRequest.Run(Link("A001", 7), session);
+		Assert.Equal(403, Post(page, session, "E'ASIGNAR'.", "GRID1_ROW", "1", "TPECODASI_0001", "102").Status);
+		Assert.Equal(403, Post(page, session, "E'ASIGNAR'.", "GRID1_ROW", "1", "TPEORDASI_0001", "4,00").Status);
+	}
+
+	[Fact]
 	public void TheLastBookedClassCanBeCancelledBesideABookedClassWithoutOrder()
 	{
 		var session = School();

@@ -23,7 +23,9 @@ namespace GeneXus.Programs {
          // for another row.
          forbiddenHiddens.Add("hshsalt", "hsh"+"_25"+sGXChecksfl_idx+"Wv0613");
          forbiddenHiddens.Add("TpeOrdTab", context.localUtil.Format( (decimal)(A5510TpeOrdTab), "ZZZ9"));
+         forbiddenHiddens.Add("TPecodAsi", context.localUtil.Format( (decimal)(A5466TPecodAsi), "ZZZZZ9"));
          forbiddenHiddens.Add("TpeCodMod", StringUtil.RTrim( context.localUtil.Format( A5465TpeCodMod, "")));
+         forbiddenHiddens.Add("TpeOrdASi", context.localUtil.Format( attendanceOrderValue, "ZZZ9.99"));
          forbiddenHiddens.Add("TpeAprobo", context.localUtil.Format( (decimal)(A5468TpeAprobo), "9"));
          forbiddenHiddens.Add("TpeMatGru", StringUtil.RTrim( context.localUtil.Format( attendanceSubjectGroup, "")));
          forbiddenHiddens.Add("TPeCodPro", StringUtil.RTrim( context.localUtil.Format( attendanceProfessorCode, "")));
