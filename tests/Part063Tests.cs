@@ -262,6 +262,17 @@ public class Part063Tests
 	}
 
 	[Fact]
+	public void AnAdultEducationCampusLeavesItsHolidaysOutOfTheDays()
+	{
+		var session = Setup();
+		School();
+		TestDb.Exec("UPDATE [RegInst] SET [RegEduAdu] = 1 WHERE [RegConReg] = 1");
+		TestDb.Exec("INSERT INTO [DiaFes] ([AnoCodAno], [AnoDiaAno]) VALUES (" + Tomorrow.Year + ", " + Date(Tomorrow) + ")");
+		WebRequest page = WebRequest.Run(Link("ANA", 7, 101, "A1", 3), session);
+		Assert.DoesNotContain(Tomorrow.ToString("dd/MM/yyyy"), Regex.Match(page.Body, "<select id=\"vDIA\".*?</select>", RegexOptions.Singleline).Value);
+	}
+
+	[Fact]
 	public void AClassOfExclusiveUseIsBookedInARoomOfItsType()
 	{
 		var session = Setup();

@@ -122,6 +122,21 @@ namespace GeneXus.Programs {
          }
          AV52HorText = AV50THor1 + ":" + AV51TMin1;
          AssignAttri("", false, "AV52HorText", AV52HorText);
+         AV10RegConReg = AV18AluSedAlu;
+         AssignAttri("", false, "AV10RegConReg", StringUtil.LTrimStr( (decimal)(AV10RegConReg), 6, 0));
+         // For First: only the first matching row is read.
+         pr_default.execute(5, new Object[] {AV10RegConReg});
+         while ( (pr_default.getStatus(5) != 101) )
+         {
+            A109RegConReg = H00ZM7_A109RegConReg[0];
+            A3839RegEduAdu = H00ZM7_A3839RegEduAdu[0];
+            n3839RegEduAdu = H00ZM7_n3839RegEduAdu[0];
+            AV46RegEduAdu = A3839RegEduAdu;
+            AssignAttri("", false, "AV46RegEduAdu", StringUtil.Str( (decimal)(AV46RegEduAdu), 1, 0));
+            /* Exiting from a For First loop. */
+            break;
+         }
+         pr_default.close(5);
          // This lists AV45SisTem001 consecutive days from AV22fechaP. Each date is stored in the
          // slot for its weekday, with 1 = Sunday through 7 = Saturday, so E11ZM2 can turn the
          // chosen weekday back into a date. With more than seven days, a later date overwrites the
@@ -269,21 +284,6 @@ namespace GeneXus.Programs {
                return;
             }
          }
-         AV10RegConReg = AV18AluSedAlu;
-         AssignAttri("", false, "AV10RegConReg", StringUtil.LTrimStr( (decimal)(AV10RegConReg), 6, 0));
-         // For First: only the first matching row is read.
-         pr_default.execute(5, new Object[] {AV10RegConReg});
-         while ( (pr_default.getStatus(5) != 101) )
-         {
-            A109RegConReg = H00ZM7_A109RegConReg[0];
-            A3839RegEduAdu = H00ZM7_A3839RegEduAdu[0];
-            n3839RegEduAdu = H00ZM7_n3839RegEduAdu[0];
-            AV46RegEduAdu = A3839RegEduAdu;
-            AssignAttri("", false, "AV46RegEduAdu", StringUtil.Str( (decimal)(AV46RegEduAdu), 1, 0));
-            /* Exiting from a For First loop. */
-            break;
-         }
-         pr_default.close(5);
       }
 
       /// <summary>
