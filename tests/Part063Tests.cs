@@ -270,6 +270,9 @@ public class Part063Tests
 		TestDb.Exec("INSERT INTO [DiaFes] ([AnoCodAno], [AnoDiaAno]) VALUES (" + Tomorrow.Year + ", " + Date(Tomorrow) + ")");
 		WebRequest page = WebRequest.Run(Link("ANA", 7, 101, "A1", 3), session);
 		Assert.DoesNotContain(Tomorrow.ToString("dd/MM/yyyy"), Regex.Match(page.Body, "<select id=\"vDIA\".*?</select>", RegexOptions.Singleline).Value);
+		// Sur is no adult-education campus: choosing it lists tomorrow.
+		page = Post(page, session, "EVREGCONREG.CLICK.", "vREGCONREG", "2");
+		Assert.Contains(Tomorrow.ToString("dd/MM/yyyy"), Regex.Match(page.Body, "<select id=\"vDIA\".*?</select>", RegexOptions.Singleline).Value);
 	}
 
 	[Fact]

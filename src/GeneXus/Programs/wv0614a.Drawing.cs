@@ -48,6 +48,8 @@ namespace GeneXus.Programs
 			while ( (pr_default.getStatus(10) != 101) )
 			{
 				A109RegConReg = H00ZM12_A109RegConReg[0];
+				A3839RegEduAdu = H00ZM12_A3839RegEduAdu[0];
+				n3839RegEduAdu = H00ZM12_n3839RegEduAdu[0];
 				AV46RegEduAdu = A3839RegEduAdu;
 				AssignAttri("", false, "AV46RegEduAdu", StringUtil.Str( (decimal)(AV46RegEduAdu), 1, 0));
 				/* Exiting from a For First loop. */

@@ -749,6 +749,8 @@ namespace GeneXus.Programs {
       private DateTime[] H00ZM11_A1610AnoDiaAno ;
       private short[] H00ZM11_A1609AnoCodAno ;
       private int[] H00ZM12_A109RegConReg ;
+      private short[] H00ZM12_A3839RegEduAdu ;
+      private bool[] H00ZM12_n3839RegEduAdu ;
       private GXWebForm Form ;
    }
 

@@ -165,6 +165,8 @@ public partial class wv0614a : GXDataArea, System.Web.SessionState.IRequiresSess
 		H00ZM11_A1609AnoCodAno = new short[1] ;
 		A1610AnoDiaAno = (DateTime)(DateTime.MinValue);
 		H00ZM12_A109RegConReg = new int[1] ;
+		H00ZM12_A3839RegEduAdu = new short[1] ;
+		H00ZM12_n3839RegEduAdu = new bool[] {false} ;
 		lblTextblock3_Jsonclick = "";
 		ClassString = "";
 		StyleString = "";
@@ -219,7 +221,7 @@ public partial class wv0614a : GXDataArea, System.Web.SessionState.IRequiresSess
 				H00ZM11_A1610AnoDiaAno, H00ZM11_A1609AnoCodAno
 				}
 				, new Object[] {
-				H00ZM12_A109RegConReg
+				H00ZM12_A109RegConReg, H00ZM12_A3839RegEduAdu, H00ZM12_n3839RegEduAdu
 				}
 			}
 		);

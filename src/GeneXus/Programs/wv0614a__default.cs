@@ -167,7 +167,7 @@ namespace GeneXus.Programs {
                ,new CursorDef("H00ZM9", "SELECT [RegNomReg], [RegConReg] FROM [RegInst] WITH (NOLOCK) ORDER BY [RegNomReg] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00ZM9,100, GxCacheFrequency.OFF ,false,false )
                ,new CursorDef("H00ZM10", "SELECT TOP 1 [ProConPro], [ProUsoExc] FROM [ProAsi] WITH (NOLOCK) WHERE [ProConPro] = @AV9TPecodAsi ORDER BY [ProConPro] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00ZM10,1, GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("H00ZM11", "SELECT [AnoDiaAno], [AnoCodAno] FROM [DiaFes] WITH (NOLOCK) WHERE [AnoDiaAno] = @AV22fechaP ORDER BY [AnoCodAno], [AnoDiaAno] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00ZM11,100, GxCacheFrequency.OFF ,false,false )
-               ,new CursorDef("H00ZM12", "SELECT TOP 1 [RegConReg] FROM [RegInst] WITH (NOLOCK) WHERE [RegConReg] = @AV10RegConReg ORDER BY [RegConReg] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00ZM12,1, GxCacheFrequency.OFF ,false,true )
+               ,new CursorDef("H00ZM12", "SELECT TOP 1 [RegConReg], [RegEduAdu] FROM [RegInst] WITH (NOLOCK) WHERE [RegConReg] = @AV10RegConReg ORDER BY [RegConReg] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmH00ZM12,1, GxCacheFrequency.OFF ,false,true )
             };
          }
       }
@@ -243,6 +243,8 @@ namespace GeneXus.Programs {
                   return;
                case 10 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((bool[]) buf[2])[0] = rslt.wasNull(2);
                   return;
          }
       }
