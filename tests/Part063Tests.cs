@@ -22,9 +22,9 @@ public class Part063Tests
 	/// <summary>The link wv0613 writes: user, program, person, document type, class, pensum, level
 	/// between slashes, class order (Str 7,2) and program type, with a checksum, encrypted with the
 	/// site key.</summary>
-	static string Link(string user, int person, int cls, string level, decimal order)
+	static string Link(string user, int person, int cls, string level, decimal order, int program = 55)
 	{
-		string plain = "wv0614a.aspx" + Enc(user) + "," + Enc("55") + "," + Enc("" + person) + "," + Enc("1") + "," + Enc("" + cls) + "," + Enc("ING1") + "," + Enc("/" + level + "/") + "," + Enc(order.ToString("0.00").PadLeft(7)) + "," + Enc("ING");
+		string plain = "wv0614a.aspx" + Enc(user) + "," + Enc("" + program) + "," + Enc("" + person) + "," + Enc("1") + "," + Enc("" + cls) + "," + Enc("ING1") + "," + Enc("/" + level + "/") + "," + Enc(order.ToString("0.00").PadLeft(7)) + "," + Enc("ING");
 		return "/wv0614a.aspx?" + Crypto.Encrypt64(plain + Crypto.CheckSum(plain, 6), Key);
 	}
 
@@ -273,6 +273,15 @@ public class Part063Tests
 		// Sur is no adult-education campus: choosing it lists tomorrow.
 		page = Post(page, session, "EVREGCONREG.CLICK.", "vREGCONREG", "2");
 		Assert.Contains(Tomorrow.ToString("dd/MM/yyyy"), Regex.Match(page.Body, "<select id=\"vDIA\".*?</select>", RegexOptions.Singleline).Value);
+	}
+
+	[Fact]
+	public void TwoProgrammesOfEightDigitsAreSignedApart()
+	{
+		var session = Setup();
+		School();
+		Assert.NotEqual(Form(WebRequest.Run(Link("ANA", 7, 101, "A1", 3, 12345678), session).Body)["gxhash_vPRPCODPRP"],
+			Form(WebRequest.Run(Link("ANA", 7, 101, "A1", 3, 87654321), session).Body)["gxhash_vPRPCODPRP"]);
 	}
 
 	[Fact]

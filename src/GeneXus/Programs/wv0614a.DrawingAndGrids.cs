@@ -57,7 +57,7 @@ namespace GeneXus.Programs {
                      {
                         AV6PrpCodPrp = (int)(NumberUtil.Val( GetNextPar( ), "."));
                         AssignAttri("", false, "AV6PrpCodPrp", StringUtil.LTrimStr( (decimal)(AV6PrpCodPrp), 8, 0));
-                        GxWebStd.gx_hidden_field( context, "gxhash_vPRPCODPRP", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV6PrpCodPrp), "ZZZZZ9"), context));
+                        GxWebStd.gx_hidden_field( context, "gxhash_vPRPCODPRP", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV6PrpCodPrp), "ZZZZZZZ9"), context));
                         AV7PerConPer = (int)(NumberUtil.Val( GetNextPar( ), "."));
                         AssignAttri("", false, "AV7PerConPer", StringUtil.LTrimStr( (decimal)(AV7PerConPer), 6, 0));
                         AV8AdmDocNat = (short)(NumberUtil.Val( GetNextPar( ), "."));

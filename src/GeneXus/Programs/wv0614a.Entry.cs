@@ -357,9 +357,9 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "vUSUCOD", StringUtil.RTrim( AV5Usucod));
          GxWebStd.gx_hidden_field( context, "vPRPCODPRP", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV6PrpCodPrp), 8, 0, ",", "")));
          // The signed token is built from the picture-formatted value, not the trimmed text in the
-         // hidden field. With "ZZZZZ9", 42 is signed as "    42". Changing the picture changes
+         // hidden field. With "ZZZZZZZ9", 42 is signed as "      42". Changing the picture changes
          // every token.
-         GxWebStd.gx_hidden_field( context, "gxhash_vPRPCODPRP", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV6PrpCodPrp), "ZZZZZ9"), context));
+         GxWebStd.gx_hidden_field( context, "gxhash_vPRPCODPRP", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV6PrpCodPrp), "ZZZZZZZ9"), context));
          GxWebStd.gx_hidden_field( context, "vPERCONPER", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV7PerConPer), 6, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "vADMDOCNAT", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV8AdmDocNat), 1, 0, ",", "")));
          GxWebStd.gx_hidden_field( context, "vTPECODASI", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV9TPecodAsi), 6, 0, ",", "")));

@@ -36,9 +36,9 @@ namespace GeneXus.Programs {
          // in the page.
          AV6PrpCodPrp = Convert.ToInt32(getParm(obj,1));
          AssignAttri("", false, "AV6PrpCodPrp", StringUtil.LTrimStr( (decimal)(AV6PrpCodPrp), 8, 0));
-         // The hash is made from the value formatted with the picture "ZZZZZ9", so the check on
+         // The hash is made from the value formatted with the picture "ZZZZZZZ9", so the check on
          // postback must format it the same way or every request fails as tampered.
-         GxWebStd.gx_hidden_field( context, "gxhash_vPRPCODPRP", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV6PrpCodPrp), "ZZZZZ9"), context));
+         GxWebStd.gx_hidden_field( context, "gxhash_vPRPCODPRP", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(AV6PrpCodPrp), "ZZZZZZZ9"), context));
          AV7PerConPer = Convert.ToInt32(getParm(obj,2));
          AssignAttri("", false, "AV7PerConPer", StringUtil.LTrimStr( (decimal)(AV7PerConPer), 6, 0));
          AV8AdmDocNat = (short)(Convert.ToInt16(getParm(obj,3)));
