@@ -138,6 +138,15 @@ public class Part379Tests
 	}
 
 	[Fact]
+	public void BorrarGrupoOnAFreeLineCarryingAnotherGroupsCodeIsTurnedAway()
+	{
+		var session = School();
+		WebRequest page = WebRequest.Run(Link("ADMON"), session);
+		Assert.Equal(403, Post(page, session, "E'BORRAR GRUPO'.", "GRID1_ROW", "1", "MAGCODGRU_0001", "G2").Status);
+		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [MatGru] WHERE [MaGCodGru] = 'G2'"));
+	}
+
+	[Fact]
 	public void AUserOfACampusSeesOnlyItsGroupsAndModifGrupoOpensTheGroupForAnAllowedUser()
 	{
 		var session = School();

@@ -519,8 +519,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The line's signature: its free and total places, salted with the prefix, the grid, the
-      /// line's number and the component (CheckSecurityRowKW49 checks it on the post). It is
+      /// The line's signature: its group, free and total places, salted with the prefix, the grid,
+      /// the line's number and the component (CheckSecurityRowKW49 checks it on the post). It is
       /// sent after the line, so it takes the number of the line just sent.
       /// </summary>
       protected void sendsecurityrow_492( )
@@ -529,6 +529,7 @@ namespace GeneXus.Programs {
          GXKey = Crypto.GetSiteKey( );
          forbiddenHiddens = new GXProperties();
          forbiddenHiddens.Add("hshsalt", sPrefix+"hsh"+"_49_"+rowIdx+"Wv0096");
+         forbiddenHiddens.Add("MaGCodGru", StringUtil.RTrim( context.localUtil.Format( groupCode, "")));
          forbiddenHiddens.Add("MaGCupDis", context.localUtil.Format( (decimal)(groupAvailableQuota), "ZZZZ9"));
          forbiddenHiddens.Add("MaGCupTot", context.localUtil.Format( (decimal)(A912MaGCupTot), "ZZZZ9"));
          GxWebStd.gx_hidden_field( context, sPrefix+"hsh"+"_49_"+rowIdx, GetEncryptedHash( forbiddenHiddens.ToString(), GXKey));

@@ -165,13 +165,14 @@ namespace GeneXus.Programs {
          // The salt ties the hash to this component prefix and row index, so a hash posted for one
          // row does not validate another.
          forbiddenHiddens.Add("hshsalt", sPrefix+"hsh"+"_49_"+sGXChecksfl_idx+"Wv0096");
-         // Only the two quota values are covered by the row hash. DeleteGroup compares exactly
-         // these two, so they must arrive as they were rendered.
+         // The group code and the two quota values are covered by the row hash. DeleteGroup
+         // deletes that group when these two are equal, so all three must arrive as rendered.
+         forbiddenHiddens.Add("MaGCodGru", StringUtil.RTrim( context.localUtil.Format( groupCode, "")));
          forbiddenHiddens.Add("MaGCupDis", context.localUtil.Format( (decimal)(groupAvailableQuota), "ZZZZ9"));
          forbiddenHiddens.Add("MaGCupTot", context.localUtil.Format( (decimal)(A912MaGCupTot), "ZZZZ9"));
          hsh = cgiGet( sPrefix+"hsh"+"_49_"+sGXChecksfl_idx);
-         // A mismatch between the posted quotas and the hash sets GxWebError and answers 403. The
-         // caller must check GxWebError and stop.
+         // A mismatch between the posted group or quotas and the hash sets GxWebError and answers
+         // 403. The caller must check GxWebError and stop.
          if ( ! GXUtil.CheckEncryptedHash( forbiddenHiddens.ToString(), hsh, GXKey) )
          {
             GXUtil.WriteLogError("wv0096:[ SecurityCheckFailed (403 Forbidden) value for]"+forbiddenHiddens.ToJSonString());
@@ -420,7 +421,7 @@ namespace GeneXus.Programs {
                moduleCodeIsNull = false;
                A2330MaGFchFin = context.localUtil.CToT( cgiGet( edtMaGFchFin_Internalname));
                n2330MaGFchFin = false;
-               // These two quotas drive the delete rule and are the ones the row hash verifies.
+               // These two quotas drive the delete rule; the row hash verifies them and the group.
                groupAvailableQuota = (int)(context.localUtil.CToN( cgiGet( edtMaGCupDis_Internalname), ",", "."));
                n2342MaGCupDis = false;
                A912MaGCupTot = (int)(context.localUtil.CToN( cgiGet( edtMaGCupTot_Internalname), ",", "."));
@@ -434,7 +435,7 @@ namespace GeneXus.Programs {
                entryCode = (int)(context.localUtil.CToN( cgiGet( edtPeaCodPea_Internalname), ",", "."));
                n129PeaCodPea = false;
                // Runs after every posted row field has been read, because the hash is computed
-               // over the quota values just loaded.
+               // over the group code and quota values just loaded.
                CheckSecurityRowKW49( sGXsfl_49_idx) ;
                // Ends processing here so no event runs on row values that failed the check.
                if ( GxWebError != 0 )
