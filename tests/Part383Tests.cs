@@ -129,6 +129,16 @@ public class Part383Tests
 	}
 
 	[Fact]
+	public void AUserOfAnotherUnitIsSentToSpwBeforeTheAchievementIsLoaded()
+	{
+		SessionStateItemCollection session = Setup();
+		session["UNIDAD"] = "U2";
+		WebRequest page = WebRequest.Run(Link(), session);
+		Assert.Equal(302, page.Status);
+		Assert.Equal("", page.Page.GetType().GetField("AV28LogCodLog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(page.Page));
+	}
+
+	[Fact]
 	public void EstandaresPopsUpWv0119WhichHandsBackAGroupOfTheSubject()
 	{
 		SessionStateItemCollection session = Setup();

@@ -10,13 +10,15 @@ namespace GeneXus.Programs
 		protected void LoadPageData( )
 		{
 			// The session unit is compared with the unit looked up for the user. On a mismatch the
-			// page redirects to spw.aspx, but the loading below still runs in this call.
+			// page redirects to spw.aspx and the Start ends there, so nothing below is loaded.
 			AV7ID = AV9SESSION.Get("UNIDAD");
 			new pro008( context ).execute(  AV5usucod, out  AV8idr) ;
 			if ( StringUtil.StrCmp(AV7ID, AV8idr) != 0 )
 			{
 				CallWebObject( formatLink("spw.aspx") );
 				context.wjLocDisableFrm = 1;
+				returnInSub = true;
+				if (true) return;
 			}
 			 
 				pr_default.execute(2, new Object[] {SubjectControlCode});
