@@ -124,6 +124,16 @@ public class Part436Tests
 	}
 
 	[Fact]
+	public void TheReportDatabaseAccountIsNotSentToTheBrowser()
+	{
+		var session = School();
+		Config.SetValue("Wv0380ReportUser", "app_reader");
+		WebRequest page = WebRequest.Run(Link(7, "ADMON"), session);
+		Assert.Equal(200, page.Status);
+		Assert.DoesNotContain("app_reader", page.Body);
+	}
+
+	[Fact]
 	public void ReportDataWritesTheStudentsObservationsOfTheDatesForTheUser()
 	{
 		School();

@@ -319,12 +319,12 @@ public partial class wv0380 : GeneXus.Http.GXWebComponent, System.Web.SessionSta
 			if (true) break;
 		}
 		pr_default.close(3);
-		AV37usuario = "app_reader";
-		AssignAttri(sPrefix, false, "AV37usuario", AV37usuario);
-		AV38password = "<db-password>";
-		AssignAttri(sPrefix, false, "AV38password", AV38password);
-		AV39Servidor = "db-host.example";
-		AssignAttri(sPrefix, false, "AV39Servidor", AV39Servidor);
+		// The report database's user, password and server are the settings Wv0380ReportUser,
+		// Wv0380ReportPassword and Wv0380ReportServer (web.config); they are not sent to the client,
+		// only put into the encrypted link of Imprimir.
+		GeneXus.Configuration.Config.GetValueOf("Wv0380ReportUser", out AV37usuario);
+		GeneXus.Configuration.Config.GetValueOf("Wv0380ReportPassword", out AV38password);
+		GeneXus.Configuration.Config.GetValueOf("Wv0380ReportServer", out AV39Servidor);
 		// By default the date range runs from 8 days before to 8 days after the server date.
 		AV11fechai = DateTimeUtil.DAdd(DateTimeUtil.ServerDate( context, pr_default), -8);
 		AssignAttri(sPrefix, false, "AV11fechai", context.localUtil.Format(AV11fechai, "99/99/9999"));
