@@ -142,6 +142,18 @@ public class Part163Tests
 	}
 
 	[Fact]
+	public void TheReportDatabaseAccountIsNotSentToTheBrowser()
+	{
+		Setup();
+		Config.SetValue("CylavoReportUser", "reportuser");
+		WebRequest page = WebRequest.Run(Link("ADMON"), new SessionStateItemCollection());
+		Assert.DoesNotContain("reportuser", page.Body);
+		// Imprimir still hands the account to the report server.
+		page = Post(page, "E'IMPRIMIR'.", "10", "RBO022");
+		Assert.Contains("c%3dreportuser%26", Plain(Regex.Match(page.Body, "<a class=\"gx-popup\"[^>]*href=\"([^\"]*)\"").Groups[1].Value));
+	}
+
+	[Fact]
 	public void ImprimirFillsTheReportRowsAndOpensTheReportServer()
 	{
 		Setup();

@@ -1594,12 +1594,12 @@ namespace GeneXus.Programs {
             if (true) break;
          }
          pr_default.close(4);
-         AV36usuario = "reportuser";
-         AssignAttri("", false, "AV36usuario", AV36usuario);
-         AV23password = "<password>";
-         AssignAttri("", false, "AV23password", AV23password);
-         AV24Servidor = "reportdb.example";
-         AssignAttri("", false, "AV24Servidor", AV24Servidor);
+         // The report database's user, password and server are the settings CylavoReportUser,
+         // CylavoReportPassword and CylavoReportServer (web.config); they are not sent to the client,
+         // only put into the encrypted link of Imprimir.
+         GeneXus.Configuration.Config.GetValueOf("CylavoReportUser", out AV36usuario);
+         GeneXus.Configuration.Config.GetValueOf("CylavoReportPassword", out AV23password);
+         GeneXus.Configuration.Config.GetValueOf("CylavoReportServer", out AV24Servidor);
          AV35pc = StringUtil.Substring( GXUtil.WrkSt( context), 1, 10);
          AssignAttri("", false, "AV35pc", AV35pc);
       }
