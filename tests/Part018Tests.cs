@@ -75,4 +75,14 @@ public class Part018Tests
 		Assert.Equal(1, proc.Context.Gx_err);
 		Assert.Equal("ANA,15,,,900,5,", Rows("TmpNroPc = 'ANA'"));
 	}
+
+	[Fact]
+	public void Pcep159KeepsAUserCodeOfTwelveLettersWhole()
+	{
+		TestDb.Fresh();
+		int service = 15;
+		long value = 700;
+		new pcep159().execute("SECRETARIA01", ref service, ref value);
+		Assert.Equal("SECRETARIA01,15,,,700,2,", Rows("TmpNroPc = 'SECRETARIA01'"));
+	}
 }

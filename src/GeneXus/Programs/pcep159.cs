@@ -192,7 +192,7 @@ namespace GeneXus.Programs {
          {
                case 0 :
                   stmt.setVarchar(1, (string)parms[0], 30, false);
-                  stmt.setVarchar(2, (string)parms[1], 10, false);
+                  stmt.setVarchar(2, (string)parms[1], 20, false);
                   stmt.setVarchar(3, (string)parms[2], 30, false);
                   // parms[3] and parms[5] are null flags. When a flag is true, the value at the
                   // next index is not sent.
@@ -218,7 +218,7 @@ namespace GeneXus.Programs {
                   // columns.
                   stmt.setNumeric(1, (long)parms[0], 18, 0);
                   stmt.setVarchar(2, (string)parms[1], 30, false);
-                  stmt.setVarchar(3, (string)parms[2], 10, false);
+                  stmt.setVarchar(3, (string)parms[2], 20, false);
                   stmt.setVarchar(4, (string)parms[3], 30, false);
                   break;
          }
