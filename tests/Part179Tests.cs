@@ -127,6 +127,16 @@ public class Part179Tests
 	}
 
 	[Fact]
+	public void TheSignedKeyOfADocumentNumberedInTheMillionsTellsTheDocumentsApart()
+	{
+		var session = Setup();
+		TestDb.Exec("INSERT INTO [DcoCru] ([DCrNroDCr], [DCrTipDCr], [DCrVlrEfe]) VALUES (1000000, 'RC', 5000)");
+		TestDb.Exec("INSERT INTO [DcoCru] ([DCrNroDCr], [DCrTipDCr], [DCrVlrEfe]) VALUES (2000000, 'RC', 700)");
+		string first = Form(WebRequest.Run(Link(1000000, "RC", "UPD"), session).Body)["gxhash_DCRNRODCR"];
+		Assert.NotEqual(first, Form(WebRequest.Run(Link(2000000, "RC", "UPD"), session).Body)["gxhash_DCRNRODCR"]);
+	}
+
+	[Fact]
 	public void TheDeleteLinkShowsTheDocumentReadOnlyAndConfirmarDeletesIt()
 	{
 		var session = Setup();

@@ -135,6 +135,16 @@ public class Part311Tests
 	}
 
 	[Fact]
+	public void TheSignedKeyOfAReceiptNumberedInTheMillionsTellsTheReceiptsApart()
+	{
+		var session = Setup();
+		Store(1000000, 1000m, 0);
+		Store(2000000, 2000m, 0);
+		string first = Form(WebRequest.Run(Link("ADMON", 1000000, "UPD"), session).Body)["gxhash_DCRNRODCR"];
+		Assert.NotEqual(first, Form(WebRequest.Run(Link("ADMON", 2000000, "UPD"), session).Body)["gxhash_DCRNRODCR"]);
+	}
+
+	[Fact]
 	public void AnUpdateLinkStoresTheChangesAndADeleteLinkDeletesTheReceipt()
 	{
 		var session = Setup();

@@ -695,12 +695,12 @@ namespace GeneXus.Programs {
 				{
 					// Document number from the first parameter, parsed with "." as the decimal
 					// separator and truncated to int. Its signed token is built from the value
-					// formatted with the picture "ZZZZZ9".
+					// formatted with the picture "ZZZZZZZ9".
 					A855DCrNroDCr = (int)(NumberUtil.Val( gxfirstwebparm, "."));
 					AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
 					// The signed tokens for the number and type go out as hidden fields named
 					// gxhash_DCRNRODCR and gxhash_DCRTIPDCR.
-					GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+					GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
 					// When the first parameter is "viewer", no type or mode is read from the
 					// request. A856DCrTipDCr and Gx_mode then keep their current values.
 					if ( StringUtil.StrCmp(gxfirstwebparm, "viewer") != 0 )

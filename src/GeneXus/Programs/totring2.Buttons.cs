@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
             RcdFound78 = 1 ;
             A855DCrNroDCr = T00AR3_A855DCrNroDCr[0] ;
             AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
             A856DCrTipDCr = T00AR3_A856DCrTipDCr[0] ;
             AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
             A857DCrFchRec = T00AR3_A857DCrFchRec[0] ;
@@ -143,7 +143,7 @@ namespace GeneXus.Programs {
             {
                A855DCrNroDCr = T00AR8_A855DCrNroDCr[0];
                AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-               GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+               GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
                A856DCrTipDCr = T00AR8_A856DCrTipDCr[0];
                AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
                RcdFound78 = 1;
@@ -167,7 +167,7 @@ namespace GeneXus.Programs {
             {
                A855DCrNroDCr = T00AR9_A855DCrNroDCr[0];
                AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-               GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+               GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
                A856DCrTipDCr = T00AR9_A856DCrTipDCr[0];
                AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
                RcdFound78 = 1;
@@ -200,7 +200,7 @@ namespace GeneXus.Programs {
                {
                   A855DCrNroDCr = Z855DCrNroDCr;
                   AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-                  GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+                  GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
                   A856DCrTipDCr = Z856DCrTipDCr;
                   AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
                   GX_msglist.addItem(context.GetMessage( "GXM_getbeforeupd", ""), "CandidateKeyNotFound", 1, "DCRNRODCR");
@@ -273,7 +273,7 @@ namespace GeneXus.Programs {
          {
             A855DCrNroDCr = Z855DCrNroDCr;
             AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
             A856DCrTipDCr = Z856DCrTipDCr;
             AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
             GX_msglist.addItem(context.GetMessage( "GXM_getbeforedlt", ""), 1, "DCRNRODCR");

@@ -162,7 +162,7 @@ namespace GeneXus.Programs
 					AssignAttri("", false, "AV23fecha1", context.localUtil.TToC( AV23fecha1, 10, 5, 0, 3, "/", ":", " "));
 					A855DCrNroDCr = (int)(context.localUtil.CToN( cgiGet( edtDCrNroDCr_Internalname), ",", "."));
 					AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-					GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+					GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
 					if ( ( context.localUtil.CToN( cgiGet( edtDCrVlrEfe_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtDCrVlrEfe_Internalname), ",", ".") > new decimal(1316134911,2328,0,false,(byte)2) ) )
 					{
 						GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "DCRVLREFE");
@@ -328,7 +328,7 @@ namespace GeneXus.Programs
 						AssignAttri("", false, "Gx_mode", Gx_mode);
 						A855DCrNroDCr = (int)(NumberUtil.Val( GetNextPar( ), "."));
 						AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-						GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+						GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
 						A856DCrTipDCr = GetNextPar( );
 						AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
 						getEqualNoModal( ) ;

@@ -333,7 +333,7 @@ namespace GeneXus.Programs {
       {
          A855DCrNroDCr = 0;
          AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-         GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+         GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
          A856DCrTipDCr = "OI";
          AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
          InitializeNonKeyAR78( ) ;

@@ -252,9 +252,9 @@ namespace GeneXus.Programs
 				new pobtser(context ).execute( ref  GXt_char3, ref  GXt_char2, ref  GXt_int1) ;
 				A855DCrNroDCr = GXt_int1;
 				AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-				// This signed hash of the number, formatted as ZZZZZ9, is sent back along with it,
+				// This signed hash of the number, formatted as ZZZZZZZ9, is sent back along with it,
 				// so a number changed on the client can be detected when the form is posted.
-				GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+				GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
 			}
 			GxWebStd.set_html_headers( context, 0, "", "");
 			AddString( "[[") ;

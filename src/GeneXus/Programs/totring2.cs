@@ -511,7 +511,7 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
             // Each time the key is loaded a signed hash of it is written to a hidden field so the
             // key posted back can be checked against it; this must be renewed on every key change.
-            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
             A856DCrTipDCr = T00AR13_A856DCrTipDCr[0] ;
             AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
          }
@@ -528,7 +528,7 @@ namespace GeneXus.Programs {
             RcdFound78 = (short)(1) ;
             A855DCrNroDCr = T00AR13_A855DCrNroDCr[0] ;
             AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
-            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
             A856DCrTipDCr = T00AR13_A856DCrTipDCr[0] ;
             AssignAttri("", false, "A856DCrTipDCr", A856DCrTipDCr);
          }
@@ -556,7 +556,7 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A855DCrNroDCr", StringUtil.LTrimStr( (decimal)(A855DCrNroDCr), 8, 0));
             // The signed key hash is renewed here because the number has just changed; otherwise
             // the new number would not match the hash sent earlier.
-            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZ9"), context));
+            GxWebStd.gx_hidden_field( context, "gxhash_DCRNRODCR", GetSecureSignedToken( "", context.localUtil.Format( (decimal)(A855DCrNroDCr), "ZZZZZZZ9"), context));
          }
       }
 
