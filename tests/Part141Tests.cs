@@ -54,7 +54,7 @@ public class Part141Tests
 		using (var p = Provider())
 		{
 			Assert.Equal(0, afac005vr.Main(new string[0]));
-			Assert.Equal("C 4521 01|D 4522 00|C 5001 02", string.Join("|", p.Queries.Select(q => q.TipoDocumento + " " + q.IdTransaccion + " " + q.Code)));
+			Assert.Equal("C 4521 01|D 4522 00|F 4524 04|C 5001 02", string.Join("|", p.Queries.Select(q => q.TipoDocumento + " " + q.IdTransaccion + " " + q.Code)));
 			Assert.Equal("EMP09", p.Queries.Last().Empresa);
 		}
 		// Issued: status 9, CUFE and QR, a history row.
@@ -64,8 +64,21 @@ public class Part141Tests
 		Assert.Equal("0|00-En proceso|EN PROCESO", Row(102));
 		// The second branch's account is refused: status 2.
 		Assert.Equal("2|02- Credenciales invalidas|", Row(201));
-		Assert.Equal("101 4521 01- Documento emitido|201 5001 02- Credenciales invalidas", Convert.ToString(TestDb.Scalar(
+		Assert.Equal("101 4521 01- Documento emitido|104 4524 04- Transaccion no encontrada|201 5001 02- Credenciales invalidas", Convert.ToString(TestDb.Scalar(
 			"SELECT GROUP_CONCAT(h, '|') FROM (SELECT [EmiHisFac] || ' ' || [EmiHisRad] || ' ' || [EmoHisErr] AS h FROM [EmiHis] ORDER BY [EmiHisFac])")));
+	}
+
+	[Fact]
+	public void AnIssuedInvoiceIsAskedAboutAndFlagsItsRemittance()
+	{
+		TestDb.Fresh();
+		Branch(1, "EMP01");
+		Document("F", 104, 1, 4521, 1, 0);
+		TestDb.Exec("INSERT INTO [FacRem] ([FacRemBro], [FacRemSed], [FacRemFec], [feFacTip], [feFacFac], [feFacRad], [feFacEmi]) VALUES (7, 1, '2026-12-01', 'F', 104, 1, 0)");
+		using (Provider())
+			afac005vr.Main(new string[0]);
+		Assert.Equal("9|01- Documento emitido|ACEPTADO", Row(104));
+		Assert.Equal(1L, Count("SELECT [feFacEmi] FROM [FacRem] WHERE [FacRemBro] = 7"));
 	}
 
 	[Fact]

@@ -171,7 +171,7 @@ namespace GeneXus.Programs {
          pr_default.close(1);
          /* Using cursor P01084 */
          pr_default.execute(2, new Object[] {AV28FacEleCod});
-         // Pending set: EmiFacEst not 9 or -1, EmiFacTransProc 0 and type not 'F'. Rows with a
+         // Pending set: EmiFacEst not 9 or -1 and EmiFacTransProc 0, of every type. Rows with a
          // NULL EmiFacEst are not returned, because <> never matches NULL.
          while ( (pr_default.getStatus(2) != 101) )
          {
@@ -783,7 +783,7 @@ namespace GeneXus.Programs {
        def= new CursorDef[] {
            new CursorDef("P01082", "SELECT RegConReg FROM RegCon WITH (NOLOCK) ORDER BY RegConReg ",false, true, GxErrorMask.GX_NOMASK, false, this,prmP01082,100, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01083", "SELECT FacEleCod, FacEleIp, FacElePue, FacEleEp1, FacEleCta, FacEleEmp, FacEleUsu, FacEleHtp FROM FacEle WITH (NOLOCK) WHERE FacEleCod = @AV28FacEleCod ORDER BY FacEleCod ",true, true, GxErrorMask.GX_NOMASK, false, this,prmP01083,100, GxCacheFrequency.OFF ,true,false )
-          ,new CursorDef("P01084", "SELECT EmiFacEst, EmiFacSed, EmaFacRad, EmiFacTip, EmiFacNro FROM EmiFac WITH (NOLOCK) WHERE (EmiFacEst <> 9 and EmiFacEst <> -1) AND (EmiFacTransProc = 0) AND (EmiFacSed = @AV28FacEleCod) AND (EmiFacTip <> 'F') ORDER BY EmiFacSed, EmiFacTip, EmiFacNro ",true, true, GxErrorMask.GX_NOMASK, false, this,prmP01084,100, GxCacheFrequency.OFF ,true,false )
+          ,new CursorDef("P01084", "SELECT EmiFacEst, EmiFacSed, EmaFacRad, EmiFacTip, EmiFacNro FROM EmiFac WITH (NOLOCK) WHERE (EmiFacEst <> 9 and EmiFacEst <> -1) AND (EmiFacTransProc = 0) AND (EmiFacSed = @AV28FacEleCod) ORDER BY EmiFacSed, EmiFacTip, EmiFacNro ",true, true, GxErrorMask.GX_NOMASK, false, this,prmP01084,100, GxCacheFrequency.OFF ,true,false )
           ,new CursorDef("P01085", "UPDATE EmiFac SET EmiFacSta=@AV22estatus, EmiFacQR=@AV21CodigoQR, EmiFacCuf=@AV20cufe, EmiFacUbl=@AV19ubl, EmiFacErr=@AV17CodigoR + '-' + @AV18DescripcionR  WHERE EmiFacTip = @AV9EmiFacTip AND EmiFacNro = @AV11EmiFacNro AND EmiFacSed = @AV28FacEleCod", GxErrorMask.GX_NOMASK,prmP01085)
           ,new CursorDef("P01086", "SELECT EmiFacSed, EmiFacNro, EmiFacTip, EmiFacErr, EmiFacUbl, EmiFacCuf, EmiFacQR, EmiFacSta, EmiFacEst, EmiFacAct, EmaFacRad FROM EmiFac WITH (UPDLOCK) WHERE EmiFacTip = @AV9EmiFacTip and EmiFacNro = @AV11EmiFacNro and EmiFacSed = @AV28FacEleCod ORDER BY EmiFacTip, EmiFacNro, EmiFacSed ",true, true, GxErrorMask.GX_NOMASK, false, this,prmP01086,1, GxCacheFrequency.OFF ,true,false )
           ,new CursorDef("P01087", "UPDATE EmiFac SET EmiFacErr=@EmiFacErr, EmiFacUbl=@EmiFacUbl, EmiFacCuf=@EmiFacCuf, EmiFacQR=@EmiFacQR, EmiFacSta=@EmiFacSta, EmiFacEst=@EmiFacEst, EmiFacAct=@EmiFacAct  WHERE EmiFacTip = @EmiFacTip and EmiFacNro = @EmiFacNro and EmiFacSed = @EmiFacSed", GxErrorMask.GX_NOMASK,prmP01087)
