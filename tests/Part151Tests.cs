@@ -155,4 +155,16 @@ public class Part151Tests
 		Assert.Equal("1,1 | 2,1 | 3,0", Rows("SELECT [PerConPer], [PerSAPCon] FROM [Personas] ORDER BY [PerConPer]"));
 		Assert.Equal("ANA,2,http://127.0.0.1/docs/Terceros_Helisa.csv", Rows("SELECT [ProBatUsu], [ProBatEst], [ProBatUrl] FROM [PROBATCH]"));
 	}
+
+	[Fact]
+	public void ThirdPartiesExportFindsAPayerWhoseKeyIsAbove32767()
+	{
+		TestDb.Fresh();
+		string dir = Setup();
+		TestDb.Exec("INSERT INTO [Personas] ([PerConPer], [PerNumDoc], [PerNomCom], [PerPaiNac], [PerTipDoc], [PerSAPCon]) VALUES (40000, '800555', 'Padre Lopez', 57, 13, 0)");
+		TestDb.Exec("UPDATE [Alumnos] SET [AluConRes] = 40000 WHERE [AluCodAlu] = 'A-002'");
+		new pro848bt().execute("ANA");
+		Assert.Contains("800555;CC;", File(dir, "Terceros_Helisa.csv"));
+		Assert.Equal("1", Rows("SELECT [PerSAPCon] FROM [Personas] WHERE [PerConPer] = 40000"));
+	}
 }

@@ -133,11 +133,11 @@ namespace GeneXus.Programs {
             // Otherwise the payer's record is exported in place of the student's.
             if ( AV13AluConRes == 0 )
             {
-               AV64Perconper2 = (short)(AV14PerConPer);
+               AV64Perconper2 = AV14PerConPer;
             }
             else
             {
-               AV64Perconper2 = (short)(AV13AluConRes);
+               AV64Perconper2 = AV13AluConRes;
             }
             // Cleared before each lookup. If no person row is found, it stays empty and the row is
             // skipped without being written or marked.
@@ -640,7 +640,7 @@ namespace GeneXus.Programs {
       private short A1265SisCodSis ;
       private short AV31res ;
       private short AV32i ;
-      private short AV64Perconper2 ;
+      private int AV64Perconper2 ;
       private short AV34Pos ;
       private short AV35pos1 ;
       private short AV36pos3 ;

@@ -47,7 +47,7 @@ namespace GeneXus.Programs {
           };
           Object[] prmP011L5;
           prmP011L5 = new Object[] {
-          new ParDef("AV64Perconper2",GXType.Int16,4,0)
+          new ParDef("AV64Perconper2",GXType.Int32,8,0)
           };
           Object[] prmP011L6;
           prmP011L6 = new Object[] {
