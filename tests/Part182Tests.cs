@@ -171,4 +171,16 @@ public class Part182Tests
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Tramites] WHERE [TraConTra] = 5 AND [TraObsTra] = 'Repite pagando' AND [TraValMat] = 70000 AND [TraTipInt] = 2"));
 		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Tramites]"));
 	}
+
+	[Fact]
+	public void ARequestUpdateSentToTheBackgroundKeepsItsNumberAndWritesThatRequest()
+	{
+		Setup(1);
+		int request = 5;
+		new GeneXus.Programs.fip008d().executeSubmit("ADMON", 1, DateTime.Today, 1, 7, "ING1", "En cola", DateTime.Today, ref request, 1, 0, "", 0m, DateTime.Today, 1, 0, 0, 0, DateTime.Today.AddDays(365), "", 2, "", "", "", 0, 0, 0m, 0, 0m);
+		for (int i = 0; i < 100 && Count("SELECT COUNT(*) FROM [Tramites] WHERE [TraConTra] = 5 AND [TraObsTra] = 'En cola'") == 0; i++)
+			System.Threading.Thread.Sleep(100);
+		Assert.Equal(1L, Count("SELECT COUNT(*) FROM [Tramites] WHERE [TraConTra] = 5 AND [TraObsTra] = 'En cola'"));
+		Assert.Equal(5, request);
+	}
 }

@@ -188,7 +188,7 @@ namespace GeneXus.Programs {
          // PropagateCulture wraps the callback so the worker runs under the submitting thread's
          // culture, which affects how dates and decimals are handled there.
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objTramiteUpdateProcedure);
-         aP8_TraConTra=this.AV8TraConTra;
+         aP8_TraConTra=objTramiteUpdateProcedure.AV8TraConTra;
       }
 
       /// <summary>
