@@ -127,4 +127,17 @@ public class Part218Tests
 		// One slot a month, November to February; each after the first under a copy of the follow-up.
 		Assert.Equal(4L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [SisSegCo]")));
 	}
+
+	[Fact]
+	public void AFollowUpSentToTheBackgroundKeepsItsCodeAndGetsItsSlot()
+	{
+		Setup();
+		TestDb.Exec("INSERT INTO [SisSeg] ([SegCodSeg], [SegDepSeg], [SegDesSeg], [SegFreSeg], [SegDiaSeg], [SegFecIni], [SegFecFin], [SegHorIni], [SegMinIni], [SegHorFin], [SegMinFin]) VALUES (8, 'D1', 'Tutorias', 1, 2, '2026-03-10 00:00:00', '2026-03-10 00:00:00', '08', '00', '10', '30')");
+		int code = 8;
+		new GeneXus.Programs.pro020().executeSubmit(ref code);
+		for (int i = 0; i < 100 && Slots(8) == 0; i++)
+			System.Threading.Thread.Sleep(100);
+		Assert.Equal(1L, Slots(8));
+		Assert.Equal(8, code);
+	}
 }

@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
 			objpro020.context.SetSubmitInitialConfig(context);
 			objpro020.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objpro020);
-			aP0_SegCodSeg=this.AV21SegCodSeg;
+			aP0_SegCodSeg=objpro020.AV21SegCodSeg;
 		}
 
 		/// <summary>
