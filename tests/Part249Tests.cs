@@ -146,4 +146,15 @@ public class Part249Tests
 		Post(url, WebRequest.Run(url, session), session, "EENTER.");
 		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [Docente]"));
 	}
+
+	[Fact]
+	public void RetiringATeacherLeavesItsUserInactive()
+	{
+		var session = Setup();
+		StoredTeacher();
+		string url = Link("ADMON", 7, "1", 1, 2, "UPD");
+		Post(url, WebRequest.Run(url, session), session, "EENTER.", new Dictionary<string, string> { { "DOCESTDOC", "2" } });
+		Assert.Equal("2", Text("SELECT [DocEstDoc] FROM [Docente]"));
+		Assert.Equal(0L, Count("SELECT [UsuEst] FROM [Usuari] WHERE [UsuCod] = 'LROJAS'"));
+	}
 }

@@ -66,9 +66,9 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Runs after the user confirms. It numbers new records, logs every change, and then clears
-		/// or creates the linked user account, in that order. The account steps read the user code
-		/// as earlier steps leave it.
+		/// Runs after the user confirms. It numbers new records, logs every change, and then
+		/// withdraws and clears or creates the linked user account, in that order. The account steps
+		/// read the user code as earlier steps leave it.
 		/// </summary>
 		protected void AfterConfirm4W169( )
 		{
@@ -92,19 +92,8 @@ namespace GeneXus.Programs
 			GXt_char3 = "";
 			GXt_char2 = "";
 			new pcarlog(context ).execute( ref  AV15Pgmname, ref  Gx_mode, ref  AV7UsuCod, ref  GXt_char3, ref  GXt_char2) ;
-			if ( IsUpd() )
-			{
-				// On update, a teacher whose status is "2" loses the linked user code. The same
-				// test is then repeated, and its result depends on what this block has just done.
-				if ( ( StringUtil.StrCmp(A1669DocCodUsu, "") != 0 ) && ( StringUtil.StrCmp(A1652DocEstDoc, "2") == 0 ) )
-				{
-					A1669DocCodUsu = "";
-					n1669DocCodUsu = false;
-					AssignAttri("", false, "A1669DocCodUsu", A1669DocCodUsu);
-				}
-			}
-			// Runs only after the block above, so on a status-"2" update the code is already blank
-			// by now and pthp021 is not called from here.
+			// On update, a teacher whose status is "2" has its user withdrawn by pthp021 while the
+			// code still names it.
 			if ( IsUpd() )
 			{
 				if ( ( StringUtil.StrCmp(A1669DocCodUsu, "") != 0 ) && ( StringUtil.StrCmp(A1652DocEstDoc, "2") == 0 ) )
@@ -114,6 +103,16 @@ namespace GeneXus.Programs
 					// The null flag follows whatever pthp021 leaves in the code. A blank or
 					// all-space result is stored as NULL.
 					n1669DocCodUsu = (String.IsNullOrEmpty(StringUtil.RTrim( A1669DocCodUsu)) ? true : false);
+				}
+			}
+			if ( IsUpd() )
+			{
+				// Then the teacher loses the linked user code.
+				if ( ( StringUtil.StrCmp(A1669DocCodUsu, "") != 0 ) && ( StringUtil.StrCmp(A1652DocEstDoc, "2") == 0 ) )
+				{
+					A1669DocCodUsu = "";
+					n1669DocCodUsu = false;
+					AssignAttri("", false, "A1669DocCodUsu", A1669DocCodUsu);
 				}
 			}
 			// Creates a user account only when the user code changed from its value at load
