@@ -145,4 +145,19 @@ public class Part277Tests
 		Post(r, session, "EENTER.", new Dictionary<string, string> { { "HOJCARAPL", "Coordinador" } });
 		Assert.Equal(13L, Convert.ToInt64(Column("HojNivEst")));
 	}
+
+	/// <summary>"Estudiante Postgrado" is stored with a code of its own and shown again as itself.</summary>
+	[Fact]
+	public void APostgraduateStudentLevelIsShownAgainAsItself()
+	{
+		var session = Setup();
+		WebRequest page = WebRequest.Run("/thojvid.aspx", session);
+		Match option = Regex.Match(page.Body, "<option value=\"([^\"]*)\">Estudiante Postgrado<");
+		Assert.True(option.Success);
+		Dictionary<string, string> row = Row("05");
+		row["HOJNIVEST"] = option.Groups[1].Value;
+		WebRequest r = Post(Post(page, session, "EENTER.", row), session, "EFIRST.");
+		Match level = Regex.Match(Regex.Match(r.Body, "<select [^>]*name=\"HOJNIVEST\".*?</select>", RegexOptions.Singleline).Value, "<option [^>]*selected[^>]*>([^<]*)<");
+		Assert.Equal("Estudiante Postgrado", level.Groups[1].Value);
+	}
 }

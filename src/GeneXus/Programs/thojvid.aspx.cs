@@ -63,7 +63,7 @@ namespace GeneXus.Programs
          cmbHojNivEst.addItem("7", "Estudiante Universitario", 0);
          cmbHojNivEst.addItem("8", "Universidad Completa", 0);
          cmbHojNivEst.addItem("9", "Postgrado Completo", 0);
-         cmbHojNivEst.addItem("9", "Estudiante Postgrado", 0);
+         cmbHojNivEst.addItem("14", "Estudiante Postgrado", 0);
          cmbHojNivEst.addItem("10", "Postgrado Incompleto", 0);
          cmbHojNivEst.addItem("11", "Doctorado Incompleto", 0);
          cmbHojNivEst.addItem("12", "Estudiante Doctorado", 0);
