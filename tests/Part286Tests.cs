@@ -126,4 +126,15 @@ public class Part286Tests
 		Assert.Contains("existe información relacionada en SERASO", Text(r));
 		Assert.Equal(1L, Rows());
 	}
+
+	[Fact]
+	public void ACountOfTrailingLinesIsShownAndStoredAsEntered()
+	{
+		var session = Setup();
+		TestDb.Exec("INSERT INTO [Tifs] ([IfsCodigo], [IfsNombre], [CodSeparad], [Codbanco], [IfsColVal], [IfsColRef], [IfsColFec], [IfsLinFin], [IfsNroLfi]) VALUES (5, 'BANCO UNO CSV', ',', 1, 3, 1, 2, 1, 3)");
+		WebRequest page = WebRequest.Run(Link("ADMON", 5, "UPD"), session);
+		Assert.Equal("3", Form(page.Body)["IFSNROLFI"]);
+		Post(page, session, new Dictionary<string, string> { { "IFSNROLFI", "2" } });
+		Assert.Equal(2L, Convert.ToInt64(Column("IfsNroLfi")));
+	}
 }

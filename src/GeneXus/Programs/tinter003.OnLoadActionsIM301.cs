@@ -44,9 +44,10 @@ namespace GeneXus.Programs {
 				edtIfsNroLfi_Enabled = 1;
 				AssignProp("", false, edtIfsNroLfi_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtIfsNroLfi_Enabled), 5, 0), true);
 			}
-			// A value of 1 forces the closing-line count to 1. Zero forces it to 0. Any other
-			// nonzero value keeps whatever was entered, and the field stays editable for it.
-			if ( A2799IfsLinFin == 1 )
+			// A value of 1 sets a missing closing-line count to 1 and keeps a stored one. Zero
+			// forces it to 0. Any other nonzero value keeps whatever was entered, and the field
+			// stays editable for it.
+			if ( ( A2799IfsLinFin == 1 ) && ( A2800IfsNroLfi == 0 ) )
 			{
 				A2800IfsNroLfi = 1;
 				n2800IfsNroLfi = false;

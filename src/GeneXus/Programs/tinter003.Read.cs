@@ -76,10 +76,10 @@ namespace GeneXus.Programs
 				edtIfsNroLfi_Enabled = 1;
 				AssignProp("", false, edtIfsNroLfi_Internalname, "Enabled", StringUtil.LTrimStr( (decimal)(edtIfsNroLfi_Enabled), 5, 0), true);
 			}
-			// Turning trailing lines on sets the count to 1, and turning them off sets it to 0.
-			// This keeps the count consistent with the flag; any other value of the flag leaves
-			// the count unchanged.
-			if ( ( A2799IfsLinFin == 1 ) )
+			// Turning trailing lines on with no count sets the count to 1, and turning them off
+			// sets it to 0. A count entered with the flag on is kept; any other value of the flag
+			// leaves the count unchanged.
+			if ( ( A2799IfsLinFin == 1 ) && ( A2800IfsNroLfi == 0 ) )
 			{
 				nIsDirty_301 = 1;
 				A2800IfsNroLfi = 1;
