@@ -186,4 +186,22 @@ public class Part285Tests
 		Assert.DoesNotContain("El registro ya existe", Text(r));
 		Assert.Equal("GOMES RUIZ LAURA MARIA", ((string)TestDb.Scalar("SELECT [PerNomCom] FROM [Person] WHERE [PerConPer] = 1")).Trim());
 	}
+
+	/// <summary>A neighbourhood the list offered but another user has since removed is reported on
+	/// its choice; one that is still there shows its name with no message.</summary>
+	[Fact]
+	public void ANeighbourhoodRemovedSinceTheListWasDrawnIsReportedWhenChosen()
+	{
+		var session = Setup();
+		TestDb.Exec("INSERT INTO [Barrio] ([DptoCod], [CiuCod], [BarCod], [BarDes]) VALUES ('05', '001', 'B01', 'LAURELES')");
+		TestDb.Exec("INSERT INTO [Barrio] ([DptoCod], [CiuCod], [BarCod], [BarDes]) VALUES ('05', '001', 'B02', 'BELEN')");
+		WebRequest page = Post(Ins, WebRequest.Run(Ins, session), session, "PERDEPNAC_client", new Dictionary<string, string> { { "PERDEPNAC", "05" } });
+		page = Post(Ins, page, session, "PERMUNNAC_client", new Dictionary<string, string> { { "PERMUNNAC", "001" } });
+		Assert.Contains("<option value=\"B02\"", page.Body);
+		TestDb.Exec("DELETE FROM [Barrio] WHERE [BarCod] = 'B02'");
+		Assert.Contains("No existe 'Persona Barrio'.", Text(Post(Ins, page, session, "PERBARCOD_client", new Dictionary<string, string> { { "PERBARCOD", "B02" } })));
+		WebRequest r = Post(Ins, page, session, "PERBARCOD_client", new Dictionary<string, string> { { "PERBARCOD", "B01" } });
+		Assert.DoesNotContain("No existe", Text(r));
+		Assert.Equal("LAURELES", Form(r.Body)["PERBARDES"].Trim());
+	}
 }

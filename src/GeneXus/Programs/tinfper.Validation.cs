@@ -422,9 +422,9 @@ namespace GeneXus.Programs {
 			n2724PerBarDes = false;
 			/* Using cursor T008C40 */
 			pr_default.execute(38, new Object[] {n2721PerCoDpBa, A2721PerCoDpBa, n2722PerCodMun, A2722PerCodMun, n2723PerBarCod, A2723PerBarCod});
-			if ( (pr_default.getStatus(38) != 101) )
+			if ( (pr_default.getStatus(38) == 101) )
 			{
-				if ( ! ( ( ! String.IsNullOrEmpty(StringUtil.RTrim( A2721PerCoDpBa)) ) && ! String.IsNullOrEmpty(StringUtil.RTrim( A2722PerCodMun)) ) || String.IsNullOrEmpty(StringUtil.RTrim( A2723PerBarCod)) )
+				if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( A2721PerCoDpBa)) || String.IsNullOrEmpty(StringUtil.RTrim( A2722PerCodMun)) || String.IsNullOrEmpty(StringUtil.RTrim( A2723PerBarCod)) ) )
 				{
 					GX_msglist.addItem("No existe 'Persona Barrio'.", "ForeignKeyNotFound", 1, "PERBARCOD");
 					AnyError = 1;
