@@ -132,7 +132,7 @@ public class Part277Tests
 	}
 
 	/// <summary>A level of two digits (13, "Doctorado Completo") is stored, shown again when the
-	/// sheet is loaded, and kept by the next Confirmar.</summary>
+	/// sheet is loaded, and kept by the next Confirmar, which saves the sheet's changes.</summary>
 	[Fact]
 	public void ATwoDigitStudyLevelIsShownAndKept()
 	{
@@ -143,6 +143,7 @@ public class Part277Tests
 		r = Post(r, session, "EFIRST.");
 		Assert.Equal("13", Form(r.Body)["HOJNIVEST"]);
 		Post(r, session, "EENTER.", new Dictionary<string, string> { { "HOJCARAPL", "Coordinador" } });
+		Assert.Equal("Coordinador", Column("HojCarApl"));
 		Assert.Equal(13L, Convert.ToInt64(Column("HojNivEst")));
 	}
 

@@ -281,7 +281,7 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field( context, "Z2477HojTelHoj", StringUtil.RTrim( Z2477HojTelHoj));
 			GxWebStd.gx_hidden_field( context, "Z2478HojDirHoj", Z2478HojDirHoj);
 			GxWebStd.gx_hidden_field( context, "Z2479HojCrrEle", StringUtil.RTrim( Z2479HojCrrEle));
-			GxWebStd.gx_hidden_field( context, "Z2480HojNivEst", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z2480HojNivEst), 1, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "Z2480HojNivEst", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z2480HojNivEst), 2, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z2481HojEstIns", StringUtil.RTrim( Z2481HojEstIns));
 			GxWebStd.gx_hidden_field( context, "Z2482HojLibDis", StringUtil.LTrim( StringUtil.NToC( (decimal)(Z2482HojLibDis), 2, 0, ".", "")));
 			GxWebStd.gx_hidden_field( context, "Z2483HojGruSan", StringUtil.RTrim( Z2483HojGruSan));
