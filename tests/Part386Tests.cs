@@ -65,4 +65,19 @@ public class Part386Tests
 		Copy("B", "A");
 		Assert.Equal("1,02/01/2026 00:00:00,2,Propio,nov 1,obs | 2,02/02/2026 00:00:00,2,Decimales,nov 2,obs", Rows(Target));
 	}
+
+	[Fact]
+	public void ACopySentToTheBackgroundKeepsTheCallersGroupsAndCopiesTheClasses()
+	{
+		TestDb.Fresh();
+		Plan("A", 1, 1, "Fracciones");
+		string target = "B", source = "A", mod = "M1";
+		int pea = 2026, pro = 7;
+		short per = 1;
+		new pro078().executeSubmit(ref target, ref pea, ref per, ref mod, ref pro, ref source);
+		for (int i = 0; i < 100 && Rows(Target) == ""; i++)
+			System.Threading.Thread.Sleep(100);
+		Assert.Equal("1,02/01/2026 00:00:00,2,Fracciones,nov 1,obs", Rows(Target));
+		Assert.Equal("B A M1 2026 7 1", string.Join(" ", target, source, mod, pea, pro, per));
+	}
 }

@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Queues the work on the thread pool with a fresh instance and returns at once. The values
-		/// copied back are this instance's, not the queued one's, and nothing tells the caller
+		/// copied back are the queued one's, which holds the caller's, and nothing tells the caller
 		/// whether the copy succeeded.
 		/// </summary>
 		public void executeSubmit( ref String aP0_EsGCodGru ,
@@ -98,12 +98,12 @@ namespace GeneXus.Programs {
 			objpro078.context.SetSubmitInitialConfig(context);
 			objpro078.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), (Object)(objpro078));
-			aP0_EsGCodGru=this.AV8EsGCodGru;
-			aP1_PeACodPeA=this.AV10PeACodPeA;
-			aP2_EdaPerEva=this.AV11EdaPerEva;
-			aP3_EsGCodMod=this.AV12EsGCodMod;
-			aP4_EsGConPro=this.AV13EsGConPro;
-			aP5_EsGCodGru2=this.AV9EsGCodGru2;
+			aP0_EsGCodGru=objpro078.AV8EsGCodGru;
+			aP1_PeACodPeA=objpro078.AV10PeACodPeA;
+			aP2_EdaPerEva=objpro078.AV11EdaPerEva;
+			aP3_EsGCodMod=objpro078.AV12EsGCodMod;
+			aP4_EsGConPro=objpro078.AV13EsGConPro;
+			aP5_EsGCodGru2=objpro078.AV9EsGCodGru2;
 		}
 
 		/// <summary>
