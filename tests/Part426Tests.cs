@@ -56,4 +56,16 @@ public class Part426Tests
 		Assert.Equal("1:900", TestDb.Scalar("SELECT group_concat([DCrNroDCr] || ':' || [DCrVlrOtr]) FROM [DcoCru]"));
 		Assert.Equal("900", Convert.ToString(TestDb.Scalar("SELECT group_concat([PagVlrAbo]) FROM [Pagos]")));
 	}
+
+	[Fact]
+	public void ANoteSentToTheBackgroundKeepsTheCallersInstalmentAndWritesItsPayment()
+	{
+		TestDb.Fresh();
+		int note, instalment = 2;
+		new DebitNoteWriter().executeSubmit(7, 3, 2026, 100, "ANA", 50000m, 2, out note, "Intereses", 0, 0, ref instalment);
+		for (int i = 0; i < 100 && Convert.ToInt64(TestDb.Scalar("SELECT count(*) FROM [Pagos]")) == 0; i++)
+			System.Threading.Thread.Sleep(100);
+		Assert.Equal(1L, TestDb.Scalar("SELECT count(*) FROM [Pagos] WHERE [PerConPer] = 7 AND [PagCuoNro] = 2 AND [PagVlrAbo] = 50000"));
+		Assert.Equal(2, instalment);
+	}
 }

@@ -115,11 +115,11 @@ namespace GeneXus.Programs {
          objDebitNoteWriter.AV28CobNroCuo = aP11_CobNroCuo;
          objDebitNoteWriter.context.SetSubmitInitialConfig(context);
          objDebitNoteWriter.initialize();
-         // Runs on a pool thread. The outputs below are read from this instance, not from the
-         // queued one.
+         // Runs on a pool thread. The note number is drawn there later, so the caller gets this
+         // instance's 0; the instalment comes back from the queued copy that holds it.
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objDebitNoteWriter);
          aP7_DCrNroDCr=this.AV14DCrNroDCr;
-         aP11_CobNroCuo=this.AV28CobNroCuo;
+         aP11_CobNroCuo=objDebitNoteWriter.AV28CobNroCuo;
       }
 
       private void executePrivateCatch( object stateInfo )
