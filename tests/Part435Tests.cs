@@ -65,4 +65,17 @@ public class Part435Tests
 		Assert.Equal(new DateTime(2020, 1, 1), date);
 		Assert.Equal("X", name);
 	}
+
+	[Fact]
+	public void ACodeUpdateSentToTheBackgroundKeepsTheCallersChartAndTooth()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [FicDen1] ([DenFchNro], [DenCodDen]) VALUES (1, 11), (1, 12)");
+		int chart = 1; short tooth = 11;
+		new DenunciationCodeUpdate().executeSubmit(ref chart, ref tooth);
+		for (int i = 0; i < 100 && Convert.ToInt64(TestDb.Scalar("SELECT count(*) FROM [FicDen1]")) == 2; i++)
+			System.Threading.Thread.Sleep(100);
+		Assert.Equal("1:11", TestDb.Scalar("SELECT group_concat([DenFchNro] || ':' || [DenCodDen]) FROM [FicDen1]"));
+		Assert.Equal("1 11", chart + " " + tooth);
+	}
 }

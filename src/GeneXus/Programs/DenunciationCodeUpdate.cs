@@ -61,10 +61,10 @@ public class DenunciationCodeUpdate : GXProcedure
       objDenunciationCodeUpdate.context.SetSubmitInitialConfig(context);
       objDenunciationCodeUpdate.initialize();
       // Runs on a thread-pool thread against a new instance, and the ref arguments are copied back
-      // from this instance.
+      // from that instance, which holds them.
       ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)), objDenunciationCodeUpdate);
-      aP0_DenFchNro=this.A2198DenFchNro;
-      aP1_DenCodDen=this.A2201DenCodDen;
+      aP0_DenFchNro=objDenunciationCodeUpdate.A2198DenFchNro;
+      aP1_DenCodDen=objDenunciationCodeUpdate.A2201DenCodDen;
    }
 
    void executePrivateCatch( object stateInfo )
