@@ -108,6 +108,15 @@ public class Part430Tests
 	}
 
 	[Fact]
+	public void ChoosingNoDiscountAfterADiscountShowsNoDiscount()
+	{
+		var session = School();
+		WebRequest priced = Post(WebRequest.Run(Link(), session), session, "EVDESCUENTO.ISVALID.", "vDESCUENTO", "11");
+		WebRequest none = Post(priced, session, "EVDESCUENTO.ISVALID.", "vDESCUENTO", "0");
+		Assert.Equal("0 600000", Field(none, "vVDESCUENTO") + " " + Field(none, "vVAPAGAR"));
+	}
+
+	[Fact]
 	public void GrabarEnrolsANewPersonWithItsPlaceAndChargesOnceOnly()
 	{
 		var session = School();

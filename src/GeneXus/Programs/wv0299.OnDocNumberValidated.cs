@@ -346,7 +346,8 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				// Any non-fixed type with a zero or negative percentage leaves the full total to pay.
+				// Any non-fixed type with a zero or negative percentage, and no discount chosen
+				// (Seleccione, no row), discounts nothing and leaves the full total to pay.
 				if ( AV96TipPorDes > Convert.ToDecimal(0) )
 				{
 					// A percentage discount is truncated toward zero by the long cast before rounding,
@@ -362,6 +363,8 @@ namespace GeneXus.Programs
 				}
 				else
 				{
+					AV88VDescuento = 0;
+					AssignAttri("", false, "AV88VDescuento", StringUtil.LTrimStr( (decimal)(AV88VDescuento), 10, 0));
 					AV89VaPagar = AV31total;
 					AssignAttri("", false, "AV89VaPagar", StringUtil.LTrimStr( (decimal)(AV89VaPagar), 10, 0));
 				}
