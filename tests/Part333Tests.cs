@@ -113,6 +113,15 @@ public class Part333Tests
 	}
 
 	[Fact]
+	public void VerificarANewRouteShowsTheTotalsOfItsGridStops()
+	{
+		var session = Setup();
+		Dictionary<string, string> f = Form(Post(WebRequest.Run("/truta.aspx", session), session, "ECHECK.", Route("P2")).Body);
+		Assert.Equal("2 12 5,75", f["TRANROPAR"] + " " + f["TRACUPASI"] + " " + f["TRATOTKMS"]);
+		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [Ruta1]"));
+	}
+
+	[Fact]
 	public void AStopThatIsNotInParaderoIsRefusedWithTheRulesMessage()
 	{
 		var session = Setup();

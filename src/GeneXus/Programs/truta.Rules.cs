@@ -222,8 +222,9 @@ namespace GeneXus.Programs {
          /* Using cursor T00D47 */
          pr_default.execute(4, new Object[] {n1549TraCodRut, A1549TraCodRut});
          // Status 101 means the cursor found no stop rows for this route. In that case the first
-         // and last stop times become DateTime.MinValue, and the stop count, assigned seats and
-         // kilometres become 0, so the trip-time formula below has a defined zero span.
+         // and last stop times become DateTime.MinValue, so the trip-time formula below has a
+         // defined zero span; the stop count, assigned seats and kilometres keep what the grid's
+         // rows added up, as they do when rows are found.
          if ( (pr_default.getStatus(4) != 101) )
          {
             A4063TraHraIni = T00D47_A4063TraHraIni[0];
@@ -237,12 +238,6 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "A4063TraHraIni", context.localUtil.TToC( A4063TraHraIni, 0, 5, 0, 3, "/", ":", " "));
             A4064TraLasHra = DateTime.MinValue;
             AssignAttri("", false, "A4064TraLasHra", context.localUtil.TToC( A4064TraLasHra, 0, 5, 0, 3, "/", ":", " "));
-            A4065TraNroPar = 0;
-            AssignAttri("", false, "A4065TraNroPar", StringUtil.LTrimStr( (decimal)(A4065TraNroPar), 3, 0));
-            A4067TraCupAsi = 0;
-            AssignAttri("", false, "A4067TraCupAsi", StringUtil.LTrimStr( (decimal)(A4067TraCupAsi), 2, 0));
-            A4070TraTotKms = 0;
-            AssignAttri("", false, "A4070TraTotKms", StringUtil.LTrimStr( A4070TraTotKms, 6, 2));
          }
          // Trip time is the recorded time plus the span between the first and last stop, with the
          // date part dropped. For example, a recorded time of 00:20 plus a span from 08:00 to
