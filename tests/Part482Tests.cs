@@ -139,4 +139,16 @@ public class Part482Tests
 		new pro910().execute("ANA", "M1", 7, "G1", 2026, 1, 3);
 		Assert.Equal("101,7 | 102,7 | 102,8 | 103,7 | 104,7", Rows("SELECT [PenConPer], [PenCodAsi] FROM [Pensum] ORDER BY [PenConPer], [PenCodAsi]"));
 	}
+
+	[Fact]
+	public void ARecoveryProgramAddedLaterTakesTheNextOrderAfterTheExistingReinforcement()
+	{
+		Grades();
+		TestDb.Exec("UPDATE [ProAsi] SET [ProCodRec] = NULL WHERE [ProConPro] = 7");
+		new pro910().execute("ANA", "M1", 7, "G1", 2026, 1, 3);
+		TestDb.Exec("UPDATE [ProAsi] SET [ProCodRec] = 'REC7' WHERE [ProConPro] = 7");
+		new pro910().execute("ANA", "M1", 7, "G1", 2026, 1, 3);
+		// Ana's reinforcement from the first run stays at 5.10; the recovery is added at 5.20.
+		Assert.Equal("101,7,null | 101,8,5.1 | 101,9,5.2", Rows("SELECT [PenConPer], [PenCodAsi], [PenOrdAsi] FROM [Pensum] WHERE [PenConPer] = 101 ORDER BY [PenCodAsi]"));
+	}
 }

@@ -387,10 +387,11 @@ namespace GeneXus.Programs{
 					context.Gx_err = 0;
 					Gx_emsg = "";
 				}
-				// The order advances only after an insert, so an entry that already exists does
-				// not use up a step.
-				AV30x = AV30x + (decimal)(0.10);
 			}
+			// The order advances whether the entry was inserted or was there already, so the
+			// recovery entry is looked for and added at its own order after an existing
+			// reinforcement entry.
+			AV30x = AV30x + (decimal)(0.10);
 		}
 
 		protected void CloseOpenCursors()
