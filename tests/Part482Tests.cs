@@ -151,4 +151,13 @@ public class Part482Tests
 		// Ana's reinforcement from the first run stays at 5.10; the recovery is added at 5.20.
 		Assert.Equal("101,7,null | 101,8,5.1 | 101,9,5.2", Rows("SELECT [PenConPer], [PenCodAsi], [PenOrdAsi] FROM [Pensum] WHERE [PenConPer] = 101 ORDER BY [PenCodAsi]"));
 	}
+
+	[Fact]
+	public void EachStudentsEntryIsMarkedTransferredByItsOwnGrade()
+	{
+		Grades();
+		new pro910().execute("ANA", "M1", 7, "G1", 2026, 1, 3);
+		// Ana (2.5) under the passing grade: 0; Beto (4) after her: 1.
+		Assert.Equal("101,0 | 102,1", Rows("SELECT [PenConPer], [PenAsiTrs] FROM [Pensum] WHERE [PenCodAsi] = 7 AND [PenConPer] IN (101, 102) ORDER BY [PenConPer]"));
+	}
 }

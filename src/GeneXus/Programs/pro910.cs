@@ -153,13 +153,6 @@ namespace GeneXus.Programs{
 				{
 					if ( AV32TudValDef <= AV35CCnVlrMax )
 					{
-						ApplyPenaltyTransfer ();
-						if ( returnInSub )
-						{
-							pr_default.close(0);
-							cleanup();
-							return;
-						}
 						if ( AV32TudValDef >= AV38CCnVlrApr )
 						{
 							AV49PenAsiTrs = 1;
@@ -167,6 +160,13 @@ namespace GeneXus.Programs{
 						else
 						{
 							AV49PenAsiTrs = 0;
+						}
+						ApplyPenaltyTransfer ();
+						if ( returnInSub )
+						{
+							pr_default.close(0);
+							cleanup();
+							return;
 						}
 						if ( AV37TipProEva == 1 )
 						{
