@@ -157,6 +157,22 @@ public class Part014Tests
 		Assert.Equal("http://127.0.0.1:9014/docs/ExportadorPrematricula2.xlsx", Text("SELECT [ProBatUrl] FROM [PROBATCH] WHERE [ProBatUsu] = 'ADMON' AND [ProBatCon] = 2"));
 	}
 
+	[Fact]
+	public void AnAdmissionWithoutADiscountAfterOneWithItHasAnEmptyDiscountCell()
+	{
+		string dir = Fresh();
+		Catalogues();
+		Admission(50, 9201, 3, 2, 1, "VENDE1", 1, true);
+		Admission(51, 9202, 3, 3, 1, "VENDE1", 1, true);
+		TestDb.Exec("UPDATE [Admision] SET [AdmTipDes] = 0 WHERE [AdmConse] = 51");
+
+		new apro402().execute(March1, March31, "ADMON");
+
+		ISheet sheet = Sheet(Path.Combine(dir, "ExportadorPrematricula1.xlsx"));
+		Assert.Equal("Pronto pago", Row(sheet, 2, 31));
+		Assert.Equal("9202|", Row(sheet, 3, 1, 31));
+	}
+
 	static string Column(ISheet sheet, int column)
 	{
 		return string.Join("|", Array.ConvertAll(new[] { 2, 3, 4 }, r => Row(sheet, r, column)));

@@ -375,6 +375,7 @@ namespace GeneXus.Programs {
          }
          pr_default.close(2);
          /* Using cursor P00L45 */
+         AV30TipDecDes = "";
          pr_default.execute(3, new Object[] {AV8admTipDes});
          while ( (pr_default.getStatus(3) != 101) )
          {
