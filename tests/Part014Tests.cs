@@ -173,6 +173,21 @@ public class Part014Tests
 		Assert.Equal("9202|", Row(sheet, 3, 1, 31));
 	}
 
+	[Fact]
+	public void AnAdmissionByAUserWithoutAProfileAfterASalesUsersHasNoNameOrTitle()
+	{
+		string dir = Fresh();
+		Catalogues();
+		Admission(60, 9301, 3, 2, 1, "VENDE1", 1, true);
+		Admission(61, 9302, 3, 3, 1, "ADMON", 1, true);
+
+		new apro402().execute(March1, March31, "ADMON");
+
+		ISheet sheet = Sheet(Path.Combine(dir, "ExportadorPrematricula1.xlsx"));
+		Assert.Equal("VENDE1|Laura Gomez|Asesora", Row(sheet, 2, 39, 40, 41));
+		Assert.Equal("ADMON||", Row(sheet, 3, 39, 40, 41));
+	}
+
 	static string Column(ISheet sheet, int column)
 	{
 		return string.Join("|", Array.ConvertAll(new[] { 2, 3, 4 }, r => Row(sheet, r, column)));

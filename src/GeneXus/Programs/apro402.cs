@@ -388,6 +388,7 @@ namespace GeneXus.Programs {
          }
          pr_default.close(3);
          /* Using cursor P00L46 */
+         AV35NomUsu = "";
          pr_default.execute(4, new Object[] {AV34AdmUsuari});
          while ( (pr_default.getStatus(4) != 101) )
          {
@@ -797,12 +798,13 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Resolves the job title of the sales user in three steps: user code to PerConPer, PerConPer
       /// to OfiCodCom, and OfiCodCom to OfiNomOfi. The first two loops read every matching row, so
-      /// the last match wins. Only the final name is cleared beforehand, so a missing title leaves
-      /// it empty.
+      /// the last match wins. Each step's result is cleared beforehand, so a user with no profile
+      /// or no title leaves it empty.
       /// </summary>
       protected void S161( )
       {
          /* Using cursor P00L414 */
+         AV68PerConPerE = 0;
          pr_default.execute(12, new Object[] {AV34AdmUsuari});
          while ( (pr_default.getStatus(12) != 101) )
          {
@@ -814,6 +816,7 @@ namespace GeneXus.Programs {
          }
          pr_default.close(12);
          /* Using cursor P00L415 */
+         AV70OfiCodCom = "";
          pr_default.execute(13, new Object[] {AV68PerConPerE});
          while ( (pr_default.getStatus(13) != 101) )
          {
