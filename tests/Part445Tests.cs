@@ -39,6 +39,21 @@ public class Part445Tests
 		Assert.Equal("G1:M1:7:9 G1:M2:7:9 G2:M1:1:1", Text("SELECT group_concat(x, ' ') FROM (SELECT trim([EsGCodGru]) || ':' || trim([EsGCodMod]) || ':' || [EsGPerCon] || ':' || [EsgRegCon] AS x FROM [EstGru] ORDER BY [EsGCodGru], [EsGCodMod])"));
 	}
 
+	[Fact]
+	public void AGroupsNewEndDateIsStored()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [MatGru] ([PrPCodPrP], [MaGCodGru], [MaGFchIni], [MaGFchFin]) VALUES (100, 'G1', " + D(Day.AddHours(8)) + ", " + D(Day.AddHours(10)) + ")");
+		int prp = 100, cup = 25, doc = 7, esc = 4, reg = 9;
+		string gru = "G1";
+		DateTime ini = Day.AddDays(1).AddHours(14), fin = Day.AddDays(1).AddHours(16), esp = Day.AddDays(5);
+		short chk = 1, nro = 3;
+
+		new UpdateGroupProcedure().execute(ref prp, ref gru, ref cup, ref doc, ref esc, ref ini, ref fin, ref chk, ref nro, ref esp, ref reg);
+
+		Assert.Equal(SqlServerStandIn.DateText(fin), SqlServerStandIn.DateText(SqlServerStandIn.ReadDate(TestDb.Scalar("SELECT [MaGFchFin] FROM [MatGru] WHERE [MaGCodGru] = 'G1'"))));
+	}
+
 	/// <summary>Venue 4 and teacher 7 (employee E7, teacher number 3) are booked 08:00-10:00 that day.</summary>
 	static void Bookings()
 	{

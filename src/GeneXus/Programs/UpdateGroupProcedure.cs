@@ -151,7 +151,7 @@ namespace GeneXus.Programs
 		{
 			// The n-prefixed null flags are never assigned in this class, so they stay false for
 			// both statements.
-			pr_default.execute(0, new Object[] {n109RegConReg, AV19RegConReg, n5620MagFchEsp, AV18MagFchEsp, n2376MagNroEst, AV17MagNroEst, AV13MagFchIni, n2363MagChkTms, AV15MagChkTms, n2355MagDocCon, AV12MagDocCon, n321EscConEsc, AV9escConEsc, n912MaGCupTot, AV8magCupTot, AV10PrpCodPrp, AV11MagCodGru});
+			pr_default.execute(0, new Object[] {n109RegConReg, AV19RegConReg, n5620MagFchEsp, AV18MagFchEsp, n2376MagNroEst, AV17MagNroEst, AV13MagFchIni, AV14MagFchFin, n2363MagChkTms, AV15MagChkTms, n2355MagDocCon, AV12MagDocCon, n321EscConEsc, AV9escConEsc, n912MaGCupTot, AV8magCupTot, AV10PrpCodPrp, AV11MagCodGru});
 			pr_default.close(0);
 			// Marks the table changed in the smart cache after each statement so that cached reads
 			// of it are refreshed.

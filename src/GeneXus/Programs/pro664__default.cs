@@ -7,8 +7,8 @@ namespace GeneXus.Programs {
 	/// Statements of pro664 (UpdateGroupProcedure), written here because no file of the project holds
 	/// them, in the cursor numbers pro664 passes to pr_default: P00P92 (0) updates the group of the
 	/// program (MatGru, by program and group code) with the registration, expected date, number of
-	/// students, start date, check, teacher, venue and places it is given; P00P93 (1) writes the
-	/// registration and the teacher into the group's student lines (EstGru, by group code).
+	/// students, start and end dates, check, teacher, venue and places it is given; P00P93 (1) writes
+	/// the registration and the teacher into the group's student lines (EstGru, by group code).
 	/// </summary>
 	public class pro664__default : DataStoreHelperBase, IDataStoreHelper
 	{
@@ -32,6 +32,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@MagFchEsp",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@MagNroEst",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@MaGFchIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@MaGFchFin",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@MagChkTms",SqlDbType.SmallInt,1,0} ,
 				new Object[] {"@MagDocCon",SqlDbType.Int,6,0} ,
 				new Object[] {"@EscConEsc",SqlDbType.Int,6,0} ,
@@ -46,7 +47,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV11MagCodGru",SqlDbType.Char,10,0}
 				} ;
 				def= new CursorDef[] {
-					new CursorDef("P00P92", "UPDATE [MatGru] SET [RegConReg]=@RegConReg, [MagFchEsp]=@MagFchEsp, [MagNroEst]=@MagNroEst, [MaGFchIni]=@MaGFchIni, [MagChkTms]=@MagChkTms, [MagDocCon]=@MagDocCon, [EscConEsc]=@EscConEsc, [MaGCupTot]=@MaGCupTot  WHERE [PrPCodPrP] = @AV10PrpCodPrp and [MaGCodGru] = @AV11MagCodGru", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00P92)
+					new CursorDef("P00P92", "UPDATE [MatGru] SET [RegConReg]=@RegConReg, [MagFchEsp]=@MagFchEsp, [MagNroEst]=@MagNroEst, [MaGFchIni]=@MaGFchIni, [MaGFchFin]=@MaGFchFin, [MagChkTms]=@MagChkTms, [MagDocCon]=@MagDocCon, [EscConEsc]=@EscConEsc, [MaGCupTot]=@MaGCupTot  WHERE [PrPCodPrP] = @AV10PrpCodPrp and [MaGCodGru] = @AV11MagCodGru", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00P92)
 					,new CursorDef("P00P93", "UPDATE [EstGru] SET [EsgRegCon]=@EsgRegCon, [EsGPerCon]=@EsGPerCon  WHERE [EsGCodGru] = @AV11MagCodGru", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00P93)
 				};
 			}
@@ -90,40 +91,41 @@ namespace GeneXus.Programs {
 						stmt.SetParameter(3, (short)parms[5]);
 					}
 					stmt.SetParameterDatetime(4, (DateTime)parms[6]);
-					if ( (bool)parms[7] )
+					stmt.SetParameterDatetime(5, (DateTime)parms[7]);
+					if ( (bool)parms[8] )
 					{
-						stmt.setNull( 5 , SqlDbType.SmallInt );
+						stmt.setNull( 6 , SqlDbType.SmallInt );
 					}
 					else
 					{
-						stmt.SetParameter(5, (short)parms[8]);
+						stmt.SetParameter(6, (short)parms[9]);
 					}
-					if ( (bool)parms[9] )
-					{
-						stmt.setNull( 6 , SqlDbType.Int );
-					}
-					else
-					{
-						stmt.SetParameter(6, (int)parms[10]);
-					}
-					if ( (bool)parms[11] )
+					if ( (bool)parms[10] )
 					{
 						stmt.setNull( 7 , SqlDbType.Int );
 					}
 					else
 					{
-						stmt.SetParameter(7, (int)parms[12]);
+						stmt.SetParameter(7, (int)parms[11]);
 					}
-					if ( (bool)parms[13] )
+					if ( (bool)parms[12] )
 					{
 						stmt.setNull( 8 , SqlDbType.Int );
 					}
 					else
 					{
-						stmt.SetParameter(8, (int)parms[14]);
+						stmt.SetParameter(8, (int)parms[13]);
 					}
-					stmt.SetParameter(9, (int)parms[15]);
-					stmt.SetParameter(10, (string)parms[16]);
+					if ( (bool)parms[14] )
+					{
+						stmt.setNull( 9 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(9, (int)parms[15]);
+					}
+					stmt.SetParameter(10, (int)parms[16]);
+					stmt.SetParameter(11, (string)parms[17]);
 					return;
 				case 1 :
 					if ( (bool)parms[0] )
