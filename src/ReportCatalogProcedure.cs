@@ -231,7 +231,7 @@ public class ReportCatalogProcedure : GeneXus.Procedure.GXProcedure {
 		AV11ObjCon_BOL[98] = (short)(12) ;
 		AV8ObjCod_BOL[98] = "COR009R" ;
 		AV9ObjDsc_BOL[98] = "Exportador de Carga Académica Docentes" ;
-		// Slots 99 to 108 are never written here, and neither is anything below 70. Those elements
+		// Slots 100 to 108 are never written here, and neither is anything below 70. Those elements
 		// keep whatever the caller's arrays already held, yet they still count within Tope.
 		AV11ObjCon_BOL[109] = (short)(14) ;
 		AV8ObjCod_BOL[109] = "RCER013" ;
@@ -488,9 +488,9 @@ public class ReportCatalogProcedure : GeneXus.Procedure.GXProcedure {
 		AV11ObjCon_BOL[192] = (short)(100) ;
 		AV8ObjCod_BOL[192] = "RREP011" ;
 		AV9ObjDsc_BOL[192] = "Consolidado entre fechas persona" ;
-		AV11ObjCon_BOL[192] = (short)(100) ;
-		AV8ObjCod_BOL[192] = "ATP001" ;
-		AV9ObjDsc_BOL[192] = "Exportador Incidentes" ;
+		AV11ObjCon_BOL[99] = (short)(100) ;
+		AV8ObjCod_BOL[99] = "ATP001" ;
+		AV9ObjDsc_BOL[99] = "Exportador Incidentes" ;
 		AV11ObjCon_BOL[193] = (short)(17) ;
 		AV8ObjCod_BOL[193] = "EXP001" ;
 		AV9ObjDsc_BOL[193] = "Exportador de Notas Crédito" ;

@@ -157,4 +157,13 @@ public class Part022Tests
 		Assert.Equal(7L, Count("SELECT COUNT(*) FROM [EstCar]"));
 		Assert.Equal("ADMON", usu);
 	}
+
+	[Fact]
+	public void MenuCatalogueRegistersBothReportsOfSubmenu100()
+	{
+		TestDb.Fresh();
+		string usu = "ADMON";
+		new MenuCatalogProcedure().execute(ref usu);
+		Assert.Equal("ATP001 RREP011", (string)TestDb.Scalar("SELECT group_concat(c, ' ') FROM (SELECT trim([RepCodRep]) AS c FROM [RepSubM1] WHERE [RepCodSub] = 100 ORDER BY [RepCodRep])"));
+	}
 }
