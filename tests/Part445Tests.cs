@@ -54,6 +54,25 @@ public class Part445Tests
 		Assert.Equal(SqlServerStandIn.DateText(fin), SqlServerStandIn.DateText(SqlServerStandIn.ReadDate(TestDb.Scalar("SELECT [MaGFchFin] FROM [MatGru] WHERE [MaGCodGru] = 'G1'"))));
 	}
 
+	[Fact]
+	public void AnUpdateSentToTheBackgroundLeavesTheCallersValues()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [MatGru] ([PrPCodPrP], [MaGCodGru], [MaGCupTot]) VALUES (100, 'G1', 10)");
+		int prp = 100, cup = 25, doc = 7, esc = 4, reg = 9;
+		string gru = "G1";
+		DateTime ini = Day.AddHours(8), fin = Day.AddHours(10), esp = Day.AddDays(5);
+		short chk = 1, nro = 3;
+
+		new UpdateGroupProcedure().executeSubmit(ref prp, ref gru, ref cup, ref doc, ref esc, ref ini, ref fin, ref chk, ref nro, ref esp, ref reg);
+		for (int i = 0; i < 100 && Num("SELECT [MaGCupTot] FROM [MatGru]") != 25; i++)
+			System.Threading.Thread.Sleep(100);
+
+		Assert.Equal(25, Num("SELECT [MaGCupTot] FROM [MatGru]"));
+		Assert.Equal("100 G1 25 7 4 9 1 3", string.Join(" ", prp, gru, cup, doc, esc, reg, chk, nro));
+		Assert.Equal(new[] { Day.AddHours(8), Day.AddHours(10), Day.AddDays(5) }, new[] { ini, fin, esp });
+	}
+
 	/// <summary>Venue 4 and teacher 7 (employee E7, teacher number 3) are booked 08:00-10:00 that day.</summary>
 	static void Bookings()
 	{

@@ -115,21 +115,20 @@ namespace GeneXus.Programs
 			// connections (IsMain is true), so it can outlive this call.
 			objUpdateGroupProcedure.context.SetSubmitInitialConfig(context);
 			objUpdateGroupProcedure.initialize();
-			// The ref arguments below are reassigned from this instance's fields, not from the
-			// queued copy, so callers get back the values this instance already held, never
-			// results of the background run.
+			// The ref arguments below are reassigned from the queued copy, which holds the values
+			// passed in, never results of the background run.
 			System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )), objUpdateGroupProcedure);
-			aP0_PrpCodPrp=this.AV10PrpCodPrp;
-			aP1_MagCodGru=this.AV11MagCodGru;
-			aP2_magCupTot=this.AV8magCupTot;
-			aP3_MagDocCon=this.AV12MagDocCon;
-			aP4_escConEsc=this.AV9escConEsc;
-			aP5_MagFchIni=this.AV13MagFchIni;
-			aP6_MagFchFin=this.AV14MagFchFin;
-			aP7_MagChkTms=this.AV15MagChkTms;
-			aP8_MagNroEst=this.AV17MagNroEst;
-			aP9_MagFchEsp=this.AV18MagFchEsp;
-			aP10_RegConReg=this.AV19RegConReg;
+			aP0_PrpCodPrp=objUpdateGroupProcedure.AV10PrpCodPrp;
+			aP1_MagCodGru=objUpdateGroupProcedure.AV11MagCodGru;
+			aP2_magCupTot=objUpdateGroupProcedure.AV8magCupTot;
+			aP3_MagDocCon=objUpdateGroupProcedure.AV12MagDocCon;
+			aP4_escConEsc=objUpdateGroupProcedure.AV9escConEsc;
+			aP5_MagFchIni=objUpdateGroupProcedure.AV13MagFchIni;
+			aP6_MagFchFin=objUpdateGroupProcedure.AV14MagFchFin;
+			aP7_MagChkTms=objUpdateGroupProcedure.AV15MagChkTms;
+			aP8_MagNroEst=objUpdateGroupProcedure.AV17MagNroEst;
+			aP9_MagFchEsp=objUpdateGroupProcedure.AV18MagFchEsp;
+			aP10_RegConReg=objUpdateGroupProcedure.AV19RegConReg;
 		}
 
 		private void executePrivateCatch( object stateInfo )
