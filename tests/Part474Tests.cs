@@ -59,4 +59,21 @@ public class Part474Tests
 		Assert.Equal("1|05", Text("SELECT COUNT(*) || '|' || MAX([MovTipMov]) FROM [Movimi]"));
 		Assert.Equal("2", Text("SELECT [ArtEstArt] FROM [Articu] WHERE [AiaAlmCon] = 1 AND [ArtNroPla] = 'PL-1'"));
 	}
+
+	[Fact]
+	public void ATransferSentToTheBackgroundLeavesTheCallersValues()
+	{
+		Fresh();
+		int alm = 1, aim = 3, perDes = 20, perOri = 10;
+		long ccDes = 500, ccOri = 400;
+		short ubiAct = 4, ubiDes = 7;
+		string plate = "PL-1", obs = "Traslado PL-1";
+
+		new AssetMovementProcedure().executeSubmit(ref alm, ref aim, ref plate, ref perDes, ref ccDes, ref ubiAct, ref obs, ref perOri, ref ccOri, ref ubiDes);
+		for (int i = 0; i < 100 && Text("SELECT [ArtEstArt] FROM [Articu] WHERE [AiaAlmCon] = 1 AND [ArtNroPla] = 'PL-1'") != "2"; i++)
+			System.Threading.Thread.Sleep(100);
+
+		Assert.Equal("2", Text("SELECT [ArtEstArt] FROM [Articu] WHERE [AiaAlmCon] = 1 AND [ArtNroPla] = 'PL-1'"));
+		Assert.Equal("1|3|PL-1|20|500|4|Traslado PL-1|10|400|7", string.Join("|", alm, aim, plate, perDes, ccDes, ubiAct, obs, perOri, ccOri, ubiDes));
+	}
 }

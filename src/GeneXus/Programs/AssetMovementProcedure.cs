@@ -158,16 +158,16 @@ public class AssetMovementProcedure : GXProcedure
       objAssetMovementProcedure.initialize();
       // PropagateCulture makes the worker thread use the caller's culture.
       ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback( executePrivateCatch )),objAssetMovementProcedure);
-      aP0_AiaAlmCon=this.AV8AiaAlmCon;
-      aP1_AiaConAim=this.AV9AiaConAim;
-      aP2_MovIdeArt=this.AV10MovIdeArt;
-      aP3_ArtPerCon=this.AV11ArtPerCon;
-      aP4_ArtCenCos=this.AV12ArtCenCos;
-      aP5_ArtUbiAct=this.AV13ArtUbiAct;
-      aP6_MovObserv=this.AV14MovObserv;
-      aP7_MovRePeCn=this.AV15MovRePeCn;
-      aP8_MovCeCoOr=this.AV16MovCeCoOr;
-      aP9_ArtUbiDes=this.AV18ArtUbiDes;
+      aP0_AiaAlmCon=objAssetMovementProcedure.AV8AiaAlmCon;
+      aP1_AiaConAim=objAssetMovementProcedure.AV9AiaConAim;
+      aP2_MovIdeArt=objAssetMovementProcedure.AV10MovIdeArt;
+      aP3_ArtPerCon=objAssetMovementProcedure.AV11ArtPerCon;
+      aP4_ArtCenCos=objAssetMovementProcedure.AV12ArtCenCos;
+      aP5_ArtUbiAct=objAssetMovementProcedure.AV13ArtUbiAct;
+      aP6_MovObserv=objAssetMovementProcedure.AV14MovObserv;
+      aP7_MovRePeCn=objAssetMovementProcedure.AV15MovRePeCn;
+      aP8_MovCeCoOr=objAssetMovementProcedure.AV16MovCeCoOr;
+      aP9_ArtUbiDes=objAssetMovementProcedure.AV18ArtUbiDes;
    }
 
    private void executePrivateCatch( object stateInfo )
