@@ -41,6 +41,15 @@ public class Part417Tests
 	}
 
 	[Fact]
+	public void TheChargeTakesTheGroupOfThePersonsSeat()
+	{
+		Setup(1000);
+		TestDb.Exec("INSERT INTO [AsiCup] ([AsiCupNro], [PrPCodPrP], [MaGCodGru], [PrpPerCon]) VALUES (1, 3, 'G7', 7)");
+		new AllocateSeriesDiscount(new GxContext()).execute(100, 4, 7);
+		Assert.Equal("G7", Convert.ToString(TestDb.Scalar("SELECT [AlSMagGru] FROM [AluSer] WHERE [PerConPer] = 7 AND [SerEcoCon] = 100")).Trim());
+	}
+
+	[Fact]
 	public void AServiceThePersonHasOnlyGetsItsDiscountRewritten()
 	{
 		Setup(1000);

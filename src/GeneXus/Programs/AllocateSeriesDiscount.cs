@@ -227,6 +227,16 @@ namespace GeneXus.Programs {
 			n272AlSFchAsi = false;
 			A268AlSPeriod = AV23periodo;
 			n268AlSPeriod = false;
+			if ( StringUtil.StrCmp(AV12Existe, "S") == 0 )
+			{
+				A273AlSMagGru = AV16SrvMagGru;
+				n273AlSMagGru = false;
+			}
+			else
+			{
+				A273AlSMagGru = "No Grupo";
+				n273AlSMagGru = false;
+			}
 			/* Using cursor P00H47 */
 			pr_default.execute(5, new Object[] {A122PerConPer, n277SerEcoCon, A277SerEcoCon, n268AlSPeriod, A268AlSPeriod, n269AlSAluVal, A269AlSAluVal, n270AlSSumDes, A270AlSSumDes, n271AlSFactSN, A271AlSFactSN, n272AlSFchAsi, A272AlSFchAsi, n273AlSMagGru, A273AlSMagGru});
 			pr_default.close(5);
@@ -241,16 +251,6 @@ namespace GeneXus.Programs {
 				pr_default.execute(6, new Object[] {AV22ValDes, A122PerConPer, n277SerEcoCon, A277SerEcoCon});
 				pr_default.close(6);
 				dsDefault.SmartCacheProvider.SetUpdated("AluSer") ;
-				if ( StringUtil.StrCmp(AV12Existe, "S") == 0 )
-				{
-					A273AlSMagGru = AV16SrvMagGru;
-					n273AlSMagGru = false;
-				}
-				else
-				{
-					A273AlSMagGru = "No Grupo";
-					n273AlSMagGru = false;
-				}
 			}
 			else
 			{
