@@ -307,6 +307,20 @@ public class Part425Tests
 	}
 
 	[Fact]
+	public void Pcep165WithSisPagSep1ChargesTheLateDaysOfTheFormatsServices()
+	{
+		LateStudent();
+		TestDb.Exec("UPDATE [CONSIS] SET [SisPagSep] = 1");
+		TestDb.Exec("INSERT INTO [SERASO] ([IfsCodigo], [SerEcoCon]) VALUES (1, 10)");
+		Line(1, "1234", new DateTime(2026, 4, 20), 0, "");
+		string user = "ADMON";
+		int ifs = 1;
+		new pcep165(new GxContext()).execute(ref user, ref ifs);
+		// Service 10 belongs to format 1 (SERASO): 300000 x 3% / 30 x 20 days = 6000.
+		Assert.Equal("0:4:2026:6000:ADMON", Interest());
+	}
+
+	[Fact]
 	public void Pcep166PaysAStudentsDebtWhenTheLineMatchesItAndMarksTheStudentsLines()
 	{
 		Family();

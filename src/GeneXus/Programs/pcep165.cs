@@ -383,10 +383,18 @@ namespace GeneXus.Programs {
 				AV13CobMesCob = A989CobMesCob;
 				AV12CobAnoCob = A990CobAnoCob;
 				AV11CobFcUlPa = A993CobFcUlPa;
+				new pcep202(context ).execute( ref  AV59ifscodigo, ref  AV14serecocon, ref  AV60existes) ;
 				if ( StringUtil.StrCmp(AV60existes, "S") == 0 )
 				{
 					if ( AV15SaldoCobro > 0 )
 					{
+						CalculateInterestAmount ();
+						if ( returnInSub )
+						{
+							pr_default.close(3);
+							returnInSub = true;
+							return;
+						}
 						AV27intereses = NumberUtil.Round( AV27intereses, 0);
 						if ( AV27intereses > Convert.ToDecimal( 0 ) )
 						{
