@@ -149,17 +149,18 @@ public class Part362Tests
 		// invoiced (the site's first number 5000) with its credit note; the later one is not; the
 		// initial payment is charge 0, invoiced (5001) and paid.
 		string month = DateTime.Today.Month + "," + DateTime.Today.Year;
-		Assert.Equal("0," + month + ",90,50000,50000,5001 | 1,1,2020,90,200000,180000,5000 | 2,2,2099,90,200000,0,0",
-			Rows("SELECT [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], CAST([CobValCob] AS INT), CAST([CobValAbo] AS INT), [CobFacNro] FROM [TCobros] ORDER BY [CobNroCuo]"));
-		// The credit note NC 1 of instalment 1 (its value less the discount) is added to its payment;
+		// Each instalment stores its discount (10 %) in CobValDes.
+		Assert.Equal("0," + month + ",90,50000,50000,5001,0 | 1,1,2020,90,200000,20000,5000,20000 | 2,2,2099,90,200000,0,0,20000",
+			Rows("SELECT [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], CAST([CobValCob] AS INT), CAST([CobValAbo] AS INT), [CobFacNro], CAST([CobValDes] AS INT) FROM [TCobros] ORDER BY [CobNroCuo]"));
+		// The credit note NC 1 of instalment 1 (its discount) is added to its payment;
 		// the receipts RC 1 (the advance, dated the advance's day) and RC 2 (the initial payment)
 		// are in cash with the advance's situation 2.
-		Assert.Equal("1,RC,30000,2,ADMON,1,90 | 1,NC,180000,1,ADMON,1, | 2,RC,50000,2,ADMON,1,90",
+		Assert.Equal("1,RC,30000,2,ADMON,1,90 | 1,NC,20000,1,ADMON,1, | 2,RC,50000,2,ADMON,1,90",
 			Rows("SELECT [DCrNroDCr], [DCrTipDCr], CAST([DCrVlrEfe] AS INT), [DcrSitPag], [DCrUsuCod], [PerConPer], [DcrSerCon] FROM [DcoCru] ORDER BY [DCrNroDCr], [DCrTipDCr] DESC"));
 		Assert.Equal(new DateTime(2026, 1, 10), Convert.ToDateTime(TestDb.Scalar("SELECT [DCrFchRec] FROM [DcoCru] WHERE [DCrNroDCr] = 1 AND [DCrTipDCr] = 'RC'")));
 		// The advance stays as a balance in favour; the initial payment's receipt pays charge 0.
 		Assert.Equal("1,RC,1,90,30000", Rows("SELECT [SafNrDoCr], [SafTiDoCr], [PerConPer], [SerEcoCon], CAST([SafVlrTot] AS INT) FROM [SALFA]"));
-		Assert.Equal("2,RC,0," + month + ",90,50000 | 1,NC,1,1,2020,90,180000",
+		Assert.Equal("2,RC,0," + month + ",90,50000 | 1,NC,1,1,2020,90,20000",
 			Rows("SELECT [PagNrDoCr], [PagTiDoCr], [PagCuoNro], [PagMesPag], [PagAnoPag], [SerEcoCon], CAST([PagVlrAbo] AS INT) FROM [Pagos] ORDER BY [PagTiDoCr] DESC"));
 	}
 

@@ -1318,7 +1318,7 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Works out the discounted value of the current instalment from AV8CobValCob and
+		/// Works out the discount of the current instalment from AV8CobValCob and
 		/// AV46TipPorDes. It is only called when the percentage is above 0. When no percentage
 		/// applies, AV21CobValDes keeps 0 for every instalment, because TipPorDes does not change
 		/// inside the instalment loop.
@@ -1334,10 +1334,9 @@ namespace GeneXus.Programs {
 			AV48ValorP = (long)(AV8CobValCob*(AV46TipPorDes/ (decimal)(100)));
 			AV48ValorP = (long)(AV48ValorP/ (decimal)(100));
 			AV48ValorP = (long)(NumberUtil.Round( AV48ValorP, 0));
-			// CobValDes holds the charge minus the truncated discount, not the discount itself. In
-			// the example above it is 250000 - 38700 = 211300, and this value is what S161 stores
-			// and passes to pro258v2.
-			AV21CobValDes = (decimal)(AV8CobValCob-(decimal)(AV48ValorP*100));
+			// CobValDes holds the truncated discount, 38700 in the example above, and this value is
+			// what S161 stores and passes to pro258v2.
+			AV21CobValDes = (decimal)(AV48ValorP*100);
 		}
 
 		/// <summary>
