@@ -68,6 +68,14 @@ public class Part013Tests
 	}
 
 	[Fact]
+	public void DashboardSpecOfAnUnknownDashboardAnswersTheError()
+	{
+		Setup();
+		Assert.Equal("<Result OK=\"False\"><Dsc>La consulta o el dataprovider Enrolments no existe.</Dsc></Result>",
+			Get("dashboardspec", "{\"ApplicationNamespace\":\"\",\"ObjectName\":\"Enrolments\"}"));
+	}
+
+	[Fact]
 	public void TablePageSortedAndFiltered()
 	{
 		Setup();

@@ -86,12 +86,20 @@ namespace QueryViewer.Services
          // and id.
          new gxpl_decodedashboardspecpostinfo(context ).execute( ref  AV12PostInfo) ;
          new QueryViewer.Services.metadata.gxpl_getdashboardinfomain(context ).execute( AV12PostInfo.gxTpr_Applicationnamespace, AV14PrivateFolder, AV12PostInfo.gxTpr_Objectname, AV12PostInfo.gxTpr_Alt_objectid, out  AV15DashboardInfo, out  AV9ErrId, out  AV8ErrDsc) ;
-         // On a nonzero error id nothing is sent, so the caller gets no body and no content type
-         // from here.
+         // On a nonzero error id the error text is sent wrapped as XML, as the other services
+         // answer an error.
          if ( AV9ErrId == 0 )
          {
             new gxpl_addcontenttype(context ).execute(  "application/json") ;
             new gxpl_sendresponse(context ).execute(  AV15DashboardInfo.gxTpr_Spec,  false,  "",  "",  "",  "") ;
+         }
+         else
+         {
+            GXt_char1 = AV8ErrDsc;
+            new gxpl_errortoxml(context ).execute(  AV8ErrDsc, out  GXt_char1) ;
+            AV8ErrDsc = GXt_char1;
+            new gxpl_addcontenttype(context ).execute(  "text/xml") ;
+            new gxpl_sendresponse(context ).execute(  AV8ErrDsc,  false,  "",  "",  "",  "") ;
          }
          cleanup();
       }
@@ -115,6 +123,7 @@ namespace QueryViewer.Services
          AV12PostInfo = new Sdtgxpl_DashboardSpecPostInfo(context);
          AV15DashboardInfo = new Sdtgxpl_DashboardInfo(context);
          AV8ErrDsc = "";
+         GXt_char1 = "";
          context.Gx_err = 0;
       }
 
@@ -122,6 +131,7 @@ namespace QueryViewer.Services
       private String AV14PrivateFolder ;
       private String AV13PostInfoJSON ;
       private String AV8ErrDsc ;
+      private String GXt_char1 ;
       private Sdtgxpl_DashboardSpecPostInfo AV12PostInfo ;
       private Sdtgxpl_DashboardInfo AV15DashboardInfo ;
    }
