@@ -147,6 +147,15 @@ public class Part013Tests
 	}
 
 	[Fact]
+	public void SubtotalsSentToTheBackgroundKeepTheCallersAccumulator()
+	{
+		var sum = Subtotal(5, 2);
+		var accumulator = sum;
+		new gxpl_addsubtotals(new GxContext()).executeSubmit("Sum", Subtotal(7, 2), ref accumulator);
+		Assert.Same(sum, accumulator);
+	}
+
+	[Fact]
 	public void DatesToAndFromJson()
 	{
 		var context = new GxContext();

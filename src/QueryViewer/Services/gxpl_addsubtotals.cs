@@ -61,7 +61,7 @@ namespace QueryViewer.Services{
 			objgxpl_addsubtotals.context.SetSubmitInitialConfig(context);
 			objgxpl_addsubtotals.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem( PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objgxpl_addsubtotals);
-			aP2_SubtotalAccumulator=this.AV9SubtotalAccumulator;
+			aP2_SubtotalAccumulator=objgxpl_addsubtotals.AV9SubtotalAccumulator;
 		}
 
 		private void executePrivateCatch(Object stateInfo)
