@@ -272,7 +272,7 @@ public class Part410Tests
 	}
 
 	/// <summary>pcep110: one row a paying parent of category above '0' with a student's place: the
-	/// first charge due by the cut-off as debt, the payments of receipts taken by then (pcep023; a
+	/// charges due by the cut-off as debt, the payments of receipts taken by then (pcep023; a
 	/// later receipt is left out), the balance, the category and the group of the period.</summary>
 	[Fact]
 	public void ThePeriodDebtTakesOnlyPaymentsUpToTheCutOff()
@@ -381,6 +381,23 @@ public class Part410Tests
 		int period = 2026;
 		new pcep110(new GxContext()).execute(ref user, ref cut, ref period);
 		Assert.Equal("101:300000;103:0", Convert.ToString(TestDb.Scalar("SELECT group_concat(r, ';') FROM (SELECT trim([TmpCodAlu]) || ':' || CAST([TmpValor1] AS INTEGER) AS r FROM [TmpConEc] WHERE [TmpWrkSta] = 'ADMON' ORDER BY [TmpCodAlu])")));
+	}
+
+	/// <summary>pcep110: a parent with charges of 300,000 and 200,000 due by the cut-off (and one
+	/// of 50,000 due after it) owes their total, 500,000.</summary>
+	[Fact]
+	public void TheDebtIsTheTotalOfTheChargesDueByTheCutOff()
+	{
+		TestDb.Fresh();
+		TestDb.Exec("INSERT INTO [Personas] ([PerConPer], [PerNomCom], [PerCatAfi]) VALUES (7, 'PADRE UNO', 'A')");
+		TestDb.Exec("INSERT INTO [CupoAlumno] ([CUPAluCod]) VALUES ('101')");
+		TestDb.Exec("INSERT INTO [SchCobros] ([CobId], [CobPadPer1], [CobAluCod], [CobBonCoeExe], [CobParEst], [CobCodPea], [CobAnuFla], [CobFecVen]) VALUES (1, 7, '101', 'S', 'S', 2, 'N', NULL), (2, 7, '101', 'N', 'N', 2, 'N', '" + SqlServerStandIn.DateText(new DateTime(2026, 3, 1)) + "'), (3, 7, '101', 'N', 'N', 2, 'N', '" + SqlServerStandIn.DateText(new DateTime(2026, 3, 15)) + "'), (4, 7, '101', 'N', 'N', 2, 'N', '" + SqlServerStandIn.DateText(new DateTime(2026, 4, 15)) + "')");
+		TestDb.Exec("INSERT INTO [SchCobEspecial] ([CobId], [CobValCob]) VALUES (2, 300000), (3, 200000), (4, 50000)");
+		string user = "ADMON";
+		DateTime cut = new DateTime(2026, 3, 31);
+		int period = 2026;
+		new pcep110(new GxContext()).execute(ref user, ref cut, ref period);
+		Assert.Equal("500000|500000", Convert.ToString(TestDb.Scalar("SELECT CAST([TmpValor1] AS INTEGER) || '|' || CAST([TmpValor3] AS INTEGER) FROM [TmpConEc] WHERE [TmpWrkSta] = 'ADMON' AND [TmpCodAlu] = '101'")));
 	}
 
 	/// <summary>pcep157: service SEG (rate 50) has no charge in March after PEN's payment of 30,

@@ -249,9 +249,8 @@ namespace GeneXus.Programs {
          AV9Vdeuda = 0;
          /* Using cursor P00IN7 */
          pr_default.execute(5, new Object[] {AV10perconper, AV8fecha1});
-         // Only the first fetched row is read before the cursor is closed. With ORDER BY CobFecVen
-         // that row is the earliest charge due by the cut-off, so the debt is one charge's value,
-         // not a sum over all matching rows.
+         // The cursor returns one row, the sum of all the person's charges due by the cut-off, so
+         // the debt is their total.
          if ( (pr_default.getStatus(5) != 101) )
          {
             c991CobValCob = P00IN7_A991CobValCob[0];
@@ -514,7 +513,7 @@ namespace GeneXus.Programs {
              ,new CursorDef("P00IN4", "INSERT INTO TmpConEc(TmpNroPc, TmpWrkSta, TmpCodAlu, TmpNomAlu, TmpValor1, TmpValor2, TmpValor3, Tmpcampo1, TmpCampo2) VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmP00IN4)
              ,new CursorDef("P00IN5", "UPDATE TmpConEc SET TmpValor1=?, TmpValor2=?  WHERE (TmpNroPc = ( :A4457TmpNroPc)) AND (TmpWrkSta = ( :A3857TmpWrkSta)) AND (TmpCodAlu = :A4473TmpCodAlu)", GxErrorMask.GX_NOMASK,prmP00IN5)
              ,new CursorDef("P00IN6", "SELECT T3.AsiPeACod, T3.AsiPerCon, T1.MaGCodGru, T3.AsiCupNro, T1.PrPCodPrP FROM ((PeriodoAcademico T2 INNER JOIN Asignaturas T3 ON T3.AsiPeACod = T2.PeaCodPea) INNER JOIN ProgramaPerspectiva T1 ON T1.PrPCodPrP = T3.PrPCodPrP) WHERE (T3.AsiPeACod = :AV21PeaCodPea) AND (T3.AsiPerCon = :AV10perconper) ORDER BY T1.MaGCodGru ", true, GxErrorMask.GX_NOMASK, false, this,prmP00IN6,100,GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P00IN7", "SELECT COALESCE( T1.CobValCob, 0) FROM (SchCobros T2 LEFT JOIN SchCobEspecial T1 ON T1.CobId = T2.CobId) WHERE (T2.CobAnuFla = 'N') AND (T2.CobBonCoeExe = 'N') AND (T2.CobPadPer1 = :AV10perconper) AND (T1.CobValCob > 0) AND (T2.CobFecVen <= :AV8fecha1) ORDER BY T2.CobFecVen ", true, GxErrorMask.GX_NOMASK, false, this,prmP00IN7,100,GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P00IN7", "SELECT COALESCE( SUM(T1.CobValCob), 0) FROM (SchCobros T2 LEFT JOIN SchCobEspecial T1 ON T1.CobId = T2.CobId) WHERE (T2.CobAnuFla = 'N') AND (T2.CobBonCoeExe = 'N') AND (T2.CobPadPer1 = :AV10perconper) AND (T1.CobValCob > 0) AND (T2.CobFecVen <= :AV8fecha1) ", true, GxErrorMask.GX_NOMASK, false, this,prmP00IN7,100,GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00IN8", "SELECT PerConPer, PerNomCom FROM Personas WHERE PerConPer = :AV10perconper ORDER BY PerConPer ", true, GxErrorMask.GX_NOMASK, false, this,prmP00IN8,1,GxCacheFrequency.OFF ,true,false )
           };
        }
