@@ -187,4 +187,23 @@ public class Part380Tests
 		Assert.Null(sheet.GetRow(7));
 		Assert.Contains("adownload.aspx", context.wjLoc);
 	}
+	/// <summary>pro651e4: a student with no ALUMNO row after one whose responsible has contact data
+	/// gets blank contact cells, not the previous student's.</summary>
+	[Fact]
+	public void AStudentWithoutAResponsibleGetsNoContactDataNotThePreviousStudents()
+	{
+		string dir = Fresh();
+		DateTime today = DateTime.Today;
+		TestDb.Exec("INSERT INTO [PerAPr] ([PerAprCon], [PerAprAca], [PerAprCod], [PerAprSed], [PerAprUlF]) VALUES "
+			+ "(10, 'ING', 'C1', 1, " + D(today.AddDays(-60)) + "), (11, 'ING', 'C2', 1, " + D(today.AddDays(-70)) + ")");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNumDoc], [PerNomCom], [PerPagWeb], [PerTelCel], [PerTelefo]) VALUES "
+			+ "(10, '1010', 'Pedro Pérez', NULL, NULL, NULL), (11, '1011', 'Lina Díaz', NULL, NULL, NULL), (20, '2020', 'Rosa Pérez', 'rosa@example.org', '3105551234', 6012345)");
+		TestDb.Exec("INSERT INTO [Alumno] ([AluCodAlu], [PerConPer], [AluConRes]) VALUES ('A10', 10, 20)");
+		var context = new GxContext();
+		new pro651e4(context).execute("ANA", 1);
+		context.CloseConnections();
+		ISheet sheet = Sheet(Path.Combine(dir, "InformacionDesercion57.xlsx"));
+		Assert.Equal("1010|rosa@example.org|6012345|3105551234", Row(sheet, 6, 1, 1) + "|" + Row(sheet, 6, 12, 14));
+		Assert.Equal("1011||0|", Row(sheet, 7, 1, 1) + "|" + Row(sheet, 7, 12, 14));
+	}
 }

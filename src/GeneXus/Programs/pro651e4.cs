@@ -343,12 +343,13 @@ public class pro651e4 : GXProcedure
       }
       pr_default.close(4);
       // Email and phones come from the PERSON row whose PerConPer equals AluConRes, not from the
-      // student's own row. They are cleared and reloaded only when AluConRes is above 0.
+      // student's own row. They are cleared for each student and reloaded only when AluConRes is
+      // above 0.
+      AV54PerPagWeb = "";
+      AV55PerTelCel = "";
+      AV56PerTelefo = 0;
       if ( AV53AluConRes > 0 )
       {
-         AV54PerPagWeb = "";
-         AV55PerTelCel = "";
-         AV56PerTelefo = 0;
          /* Using cursor P00SA7 */
          pr_default.execute(5, new Object[] {AV53AluConRes});
          while ( (pr_default.getStatus(5) != 101) )
