@@ -271,6 +271,23 @@ public class Part410Tests
 		Assert.Equal("VENDEDOR UNO", Convert.ToString(TestDb.Scalar("SELECT [TmpCadMes] FROM [TmpConEc] WHERE [TmpNroPc] = 'Comisiones' AND [TmpCodAlu] = '2'")).Trim());
 	}
 
+	/// <summary>pro304: a slot whose position (4) has no holder at the seller's site, after the
+	/// slot-2 one that found its holder, is written with no name, not the slot-2 holder's.</summary>
+	[Fact]
+	public void ASlotWhosePositionHasNoHolderIsWrittenWithoutAName()
+	{
+		TestDb.Fresh();
+		string d = SqlServerStandIn.DateText(new DateTime(2026, 3, 5, 10, 0, 0));
+		TestDb.Exec("INSERT INTO [SerEco] ([SerEcoCon], [SerEcoNom], [SerNroCuo]) VALUES (40, 'Curso ingles', 1)");
+		TestDb.Exec("INSERT INTO [AsiCup] ([AsiCupNro], [PrPCodPrP], [MaGCodGru], [PrpPerCon], [AsiFcHoCu], [AsiVlrTar], [AsiCupBan], [AsiPerVen], [AsiValPag]) VALUES (1, 1, 'G1', 7, '" + d + "', 40, 900, 50, 1500000)");
+		TestDb.Exec("INSERT INTO [TCobros] ([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobGruSer]) VALUES (7, 1, 3, 2026, 40, 1, 1500000, 1500000, 1)");
+		TestDb.Exec("INSERT INTO [Emplea] ([EmpConEmp], [PerConPer], [EmpSedEmp], [EmpComCar]) VALUES ('E1', 50, 3, 1), ('E2', 60, 3, 2)");
+		TestDb.Exec("INSERT INTO [Person] ([PerConPer], [PerNomCom]) VALUES (50, 'VENDEDOR UNO'), (60, 'COORDINADOR')");
+		TestDb.Exec("INSERT INTO [Comision] ([ComSerEco], [ComCargoV], [ComCa1Tip], [ComCa1Val], [ComCargo2], [ComCa2Tip], [ComCa2Val], [ComCargo3], [ComCa3Tip], [ComCa3Val], [ComCargo4], [ComCa4Tip], [ComCa4Val], [ComCargo5], [ComCa5Tip], [ComCa5Val]) VALUES (40, 1, 1, 5, 2, 2, 20000, 4, 2, 10000, 0, 0, 0, 0, 0, 0)");
+		new pro304(new GxContext()).execute("ADMON", new DateTime(2026, 3, 1), new DateTime(2026, 3, 5));
+		Assert.Equal("2:COORDINADOR 4:", TestDb.Scalar("SELECT group_concat(x, ' ') FROM (SELECT [TmpValor4] || ':' || ifnull(trim([TmpCadMes]), '') AS x FROM [TmpConEc] WHERE [TmpNroPc] = 'Comisiones' AND [TmpValor4] > 1 ORDER BY [TmpValor4])"));
+	}
+
 	/// <summary>pcep110: one row a paying parent of category above '0' with a student's place: the
 	/// charges due by the cut-off as debt, the payments of receipts taken by then (pcep023; a
 	/// later receipt is left out), the balance, the category and the group of the period.</summary>

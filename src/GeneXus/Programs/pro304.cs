@@ -993,7 +993,7 @@ namespace GeneXus.Programs
         /// name. For position 6 the four alternate branches are also searched in turn, stopping at
         /// the first one that yields a row. Other positions are searched only by the branch itself.
         /// Within one query the last row read wins. When there is no holder, AV32PerConPer2 is 0,
-        /// the name lookup is skipped and the row is still written.
+        /// the name is empty, its lookup is skipped and the row is still written.
         /// </summary>
         protected void ResolveEmployeeCargo()
         {
@@ -1104,11 +1104,11 @@ namespace GeneXus.Programs
                     pr_default.close(19);
                 }
             }
+            AV33PerNomCom2 = "";
             // AV57existe was set to "N" by whichever branch ran above, so it is "S" only when a
             // holder was found in this call.
             if ( StringUtil.StrCmp(AV57existe, "S") == 0 )
             {
-                AV33PerNomCom2 = "";
                 pr_default.execute(20, new Object[] {AV32PerConPer2});
                 while ((pr_default.getStatus(20) != 101))
                 {
