@@ -69,6 +69,17 @@ public class Part447Tests
 	}
 
 	[Fact]
+	public void ALineWhoseStudentCannotBeRecordedGivesTwo()
+	{
+		TestDb.Fresh();
+		// Both lines name student code A1, the key of Alumno: the second student's row is refused.
+		string file = Line(1, "A1", "ANA", "GOMEZ", "1001", "", "", "", 1) + "\n"
+			+ Line(1, "A1", "LUIS", "PEREZ", "1002", "", "", "", 1) + "\n";
+		Assert.Equal(2, Import("alumnos.csv", file));
+		Assert.Equal("A1:1", TestDb.Scalar("SELECT group_concat(trim([AluCodAlu]) || ':' || [PerConPer], ' ') FROM [Alumno]"));
+	}
+
+	[Fact]
 	public void AFileThatCannotBeOpenedGivesThreeAndImportsNothing()
 	{
 		TestDb.Fresh();

@@ -49,8 +49,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Outcome codes: 0 means imported, 2 means ContadorG was above zero, 3 means the file could
-      /// not be opened.
+      /// Outcome codes: 0 means imported, 2 means a person or student insert failed (ContadorG was
+      /// above zero), 3 means the file could not be opened.
       /// </summary>
       public void execute( string aP0_usucod ,
                            string aP1_TmpAtaDir ,
@@ -390,7 +390,8 @@ namespace GeneXus.Programs {
                AV101ProgressIndicator.gxTpr_Value = (int)(AV103Por);
             }
             AV14i = (short)(context.FileIOInstance.dfrclose());
-            // The result is 2 when ContadorG is above zero and 0 otherwise.
+            // The result is 2 when ContadorG is above zero, that is when a person or student insert
+            // failed, and 0 otherwise.
             if ( AV12ContadorG > 0 )
             {
                AV10errorImp = 2;
@@ -622,10 +623,11 @@ namespace GeneXus.Programs {
          // Marks Person as changed so cached queries on it are refreshed. This happens after every
          // write to a table, whether or not it succeeded.
          dsDefault.SmartCacheProvider.SetUpdated("Person");
-         // A failed insert only records Gx_err and the message. The row's remaining steps still
-         // run.
+         // A failed insert records Gx_err and the message and adds to ContadorG. The row's
+         // remaining steps still run.
          if ( (pr_default.getStatus(7) == 1) )
          {
+            AV12ContadorG = (short)(AV12ContadorG+1);
             context.Gx_err = 1;
             Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
@@ -690,6 +692,7 @@ namespace GeneXus.Programs {
          dsDefault.SmartCacheProvider.SetUpdated("Person");
          if ( (pr_default.getStatus(8) == 1) )
          {
+            AV12ContadorG = (short)(AV12ContadorG+1);
             context.Gx_err = 1;
             Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
@@ -754,6 +757,7 @@ namespace GeneXus.Programs {
          dsDefault.SmartCacheProvider.SetUpdated("Person");
          if ( (pr_default.getStatus(9) == 1) )
          {
+            AV12ContadorG = (short)(AV12ContadorG+1);
             context.Gx_err = 1;
             Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
@@ -826,6 +830,7 @@ namespace GeneXus.Programs {
          dsDefault.SmartCacheProvider.SetUpdated("Person");
          if ( (pr_default.getStatus(10) == 1) )
          {
+            AV12ContadorG = (short)(AV12ContadorG+1);
             context.Gx_err = 1;
             Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
@@ -875,6 +880,7 @@ namespace GeneXus.Programs {
          dsDefault.SmartCacheProvider.SetUpdated("Alumno");
          if ( (pr_default.getStatus(11) == 1) )
          {
+            AV12ContadorG = (short)(AV12ContadorG+1);
             context.Gx_err = 1;
             Gx_emsg = context.GetMessage( "GXM_noupdate", "");
          }
