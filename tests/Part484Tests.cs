@@ -201,4 +201,14 @@ public class Part484Tests
 		Assert.DoesNotContain("wv0232.aspx?", Grabar(page, session, Row("A1", 102, 4m, 3m)).Body);
 		Assert.Equal("null | null | null", Rows("SELECT [ValCodVca] FROM [IndAlu] ORDER BY [AluCodAlu], [IndCodInd]"));
 	}
+
+	/// <summary>The objective's DEF column heads Columna4 (its score) and its indicators the
+	/// columns after it, each with an id of its own.</summary>
+	[Fact]
+	public void TheObjectiveAndEachIndicatorHeadTheirOwnColumn()
+	{
+		string headers = HttpUtility.HtmlDecode(WebRequest.Run(Link(), Sheet()).Hidden("vHEADERS_GRIDUPWARE"));
+		Assert.Contains("{\"Id\":4,\"Tittle\":\"DEF\"", headers);
+		Assert.Contains("{\"Id\":5,\"Tittle\":\"I-I1\"", headers);
+	}
 }

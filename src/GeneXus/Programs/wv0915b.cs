@@ -896,7 +896,7 @@ namespace GeneXus.Programs {
          AV5Cabecera.gxTpr_Type = "numeric";
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV5Cabecera", AV5Cabecera);
          AV22Headers_GridUpware.Add(AV5Cabecera, 0);
-         // Column ids 1 to 3 are fixed above, so the generated columns start after AV38Y = 4.
+         // Column ids 1 to 3 are fixed above, so the generated columns start at AV38Y = 4.
          AV37x = 1;
          AssignAttri("", false, "AV37x", StringUtil.LTrimStr( (decimal)(AV37x), 6, 0));
          AV38Y = 4;
@@ -1003,13 +1003,13 @@ namespace GeneXus.Programs {
             n2897ProPorLog = H014V4_n2897ProPorLog[0];
             AV46ProCodLog = A2894ProCodLog;
             AssignAttri("", false, "AV46ProCodLog", AV46ProCodLog);
-            // AV38Y is raised before the DEF header takes it as its id. S144 then gives its first
-            // indicator the same id before raising it again. Example: starting at 4 with one row
-            // that has two indicators gives DEF id 5, indicators ids 5 and 6, and AV38Y ends at 7.
-            AV38Y = (short)(AV38Y+1);
-            AssignAttri("", false, "AV38Y", StringUtil.LTrimStr( (decimal)(AV38Y), 4, 0));
+            // The DEF header takes AV38Y as its id before AV38Y is raised, so S144 gives its first
+            // indicator the next id. Example: starting at 4 with one row that has two indicators
+            // gives DEF id 4, indicators ids 5 and 6, and AV38Y ends at 7.
             AV5Cabecera = new SdtSDT_Headers_GridUpware(context);
             AV5Cabecera.gxTpr_Id = AV38Y;
+            AV38Y = (short)(AV38Y+1);
+            AssignAttri("", false, "AV38Y", StringUtil.LTrimStr( (decimal)(AV38Y), 4, 0));
             context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV5Cabecera", AV5Cabecera);
             AV5Cabecera.gxTpr_Tittle = "DEF";
             context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV5Cabecera", AV5Cabecera);
