@@ -211,4 +211,14 @@ public class Part484Tests
 		Assert.Contains("{\"Id\":4,\"Tittle\":\"DEF\"", headers);
 		Assert.Contains("{\"Id\":5,\"Tittle\":\"I-I1\"", headers);
 	}
+
+	/// <summary>The sede's minimum grade (1) shows beside "Nota Mínima:", its maximum (5) beside
+	/// "Nota Máxima:".</summary>
+	[Fact]
+	public void EachGradeLimitShowsBesideItsLabel()
+	{
+		string body = HttpUtility.HtmlDecode(WebRequest.Run(Link(), Sheet()).Body);
+		Assert.Matches("(?s)Nota Mínima:((?!Nota M).)*name=\"vCCNVLRMIN\" value=\"1,00\"", body);
+		Assert.Matches("(?s)Nota Máxima:((?!Nota M).)*name=\"vCCNVLRMAX\" value=\"5,00\"", body);
+	}
 }

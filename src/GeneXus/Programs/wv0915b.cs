@@ -1555,13 +1555,13 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td data-align=\"left\"  style=\""+CSSHelper.Prettify( "text-align:-khtml-left;text-align:-moz-left;text-align:-webkit-left")+"\">") ;
             /* Text block */
-            GxWebStd.gx_label_ctrl( context, lblSeleccion11_Internalname, "Nota Máxima:", "", "", lblSeleccion11_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_Wv0915B.htm");
+            GxWebStd.gx_label_ctrl( context, lblSeleccion11_Internalname, "Nota Mínima:", "", "", lblSeleccion11_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_Wv0915B.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             /* Single line edit */
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 13,'',false,'',0)\"";
             // The field is filled from AV48CCnVlrMin. The label written beside it is "Nota
-            // Máxima:".
+            // Mínima:".
             GxWebStd.gx_single_line_edit( context, edtavCcnvlrmin_Internalname, StringUtil.LTrim( StringUtil.NToC( AV48CCnVlrMin, 6, 2, ",", "")), ((edtavCcnvlrmin_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( AV48CCnVlrMin, "ZZ9.99")) : context.localUtil.Format( AV48CCnVlrMin, "ZZ9.99")), TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');"+";gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_decimal( this, '.',',','2');"+";gx.evt.onblur(this,13);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCcnvlrmin_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtavCcnvlrmin_Enabled, 0, "text", "", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0915B.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td data-align=\"right\"  style=\""+CSSHelper.Prettify( "text-align:-khtml-right;text-align:-moz-right;text-align:-webkit-right")+"\">") ;
@@ -1586,13 +1586,13 @@ namespace GeneXus.Programs {
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td data-align=\"left\"  style=\""+CSSHelper.Prettify( "text-align:-khtml-left;text-align:-moz-left;text-align:-webkit-left")+"\">") ;
             /* Text block */
-            GxWebStd.gx_label_ctrl( context, lblSeleccion10_Internalname, "Nota Mínima:", "", "", lblSeleccion10_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_Wv0915B.htm");
+            GxWebStd.gx_label_ctrl( context, lblSeleccion10_Internalname, "Nota Máxima:", "", "", lblSeleccion10_Jsonclick, "'"+""+"'"+",false,"+"'"+""+"'", "", "TextBlock", 0, "", 1, 1, 0, "HLP_Wv0915B.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
             /* Single line edit */
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 27,'',false,'',0)\"";
             // The field is filled from AV49CCnVlrMax. The label written beside it is "Nota
-            // Mínima:".
+            // Máxima:".
             GxWebStd.gx_single_line_edit( context, edtavCcnvlrmax_Internalname, StringUtil.LTrim( StringUtil.NToC( AV49CCnVlrMax, 6, 2, ",", "")), ((edtavCcnvlrmax_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( AV49CCnVlrMax, "ZZ9.99")) : context.localUtil.Format( AV49CCnVlrMax, "ZZ9.99")), TempTags+" onchange=\"gx.num.valid_decimal( this, '.',',','2');"+";gx.evt.onchange(this, event)\" "+" onblur=\"gx.num.valid_decimal( this, '.',',','2');"+";gx.evt.onblur(this,27);\"", "'"+""+"'"+",false,"+"'"+""+"'", "", "", "", "", edtavCcnvlrmax_Jsonclick, 0, "Attribute", "", "", "", "", 1, edtavCcnvlrmax_Enabled, 0, "text", "", 6, "chr", 1, "row", 6, 0, 0, 0, 1, -1, 0, true, "", "right", false, "", "HLP_Wv0915B.htm");
             context.WriteHtmlText( "</td>") ;
             context.WriteHtmlText( "<td>") ;
