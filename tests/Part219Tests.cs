@@ -123,4 +123,20 @@ public class Part219Tests
 		Assert.Equal(0L, Count("SELECT COUNT(*) FROM [TACTIND]"));
 		Assert.Equal("99", Form(r.Body)["MATCODMAT_0002"]);
 	}
+
+	/// <summary>T00056 (cursor 4) reads an activity by its indicator and number.</summary>
+	[Fact]
+	public void T00056ReadsTheActivityOfItsKey()
+	{
+		Setup();
+		TestDb.Exec("INSERT INTO [TACTIND] ([IndCodInd], [AcCoActi], [MatCodMat], [AcDeActi]) VALUES ('IND1', 1, 0, 'Lectura guiada'), ('IND2', 1, 0, 'Dictado')");
+		var description = new string[] { "" };
+		var buffers = new Object[5][];
+		buffers[4] = new Object[] { new short[1], description, new bool[1], new short[1], new bool[1], new DateTime[1], new bool[1], new string[1], new bool[1], new string[1] };
+		var pr = new GeneXus.Data.NTier.DataStoreProvider(new GeneXus.Application.GxContext(), new GeneXus.Programs.tactind__default(), buffers);
+		pr.execute(4, new Object[] { (short)1, "IND2" });
+		Assert.Equal(0, pr.getStatus(4));
+		Assert.Equal("Dictado", description[0]);
+		pr.close(4);
+	}
 }

@@ -705,7 +705,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Reads the activity of A4IndCodInd and A21AcCoActi into the form; with no such activity the
       /// other fields are cleared and the key typed stays, ready for an insert. T00058 reads it:
-      /// T00056, given for this step, filters with a FILTER clause that no server runs.
+      /// T00056, given for this step, reads the same row.
       /// </summary>
       protected void getByPrimaryKey( )
       {
