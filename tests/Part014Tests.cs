@@ -188,6 +188,21 @@ public class Part014Tests
 		Assert.Equal("ADMON||", Row(sheet, 3, 39, 40, 41));
 	}
 
+	[Fact]
+	public void AnAdmissionOfAnUnknownUnitAfterAnInstituteOneHasAnEmptyUnitCell()
+	{
+		string dir = Fresh();
+		Catalogues();
+		Admission(70, 9401, 3, 2, 1, "VENDE1", 1, true);
+		Admission(71, 9402, 3, 3, 1, "VENDE1", 7, true);
+
+		new apro402().execute(March1, March31, "ADMON");
+
+		ISheet sheet = Sheet(Path.Combine(dir, "ExportadorPrematricula1.xlsx"));
+		Assert.Equal("9401|INSTITUTO", Row(sheet, 2, 1, 36));
+		Assert.Equal("9402|", Row(sheet, 3, 1, 36));
+	}
+
 	static string Column(ISheet sheet, int column)
 	{
 		return string.Join("|", Array.ConvertAll(new[] { 2, 3, 4 }, r => Row(sheet, r, column)));

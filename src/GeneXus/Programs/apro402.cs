@@ -760,7 +760,8 @@ namespace GeneXus.Programs {
          pr_default.close(11);
          // Codes 1 and 2 map to fixed labels. Codes 3 and 4 prefer the text from the table and
          // fall back to a fixed label when that text is empty. Any other code leaves AV63TipProg
-         // unchanged.
+         // empty.
+         AV63TipProg = "";
          if ( AV62AdmConGra == 1 )
          {
             AV63TipProg = "INSTITUTO";
