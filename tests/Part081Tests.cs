@@ -127,6 +127,20 @@ public class Part081Tests
 		Assert.Equal("2", Convert.ToString(TestDb.Scalar("SELECT COUNT(*) FROM [PROBATCH] WHERE [ProBatEst] = 2")));
 	}
 
+	[Fact]
+	public void AStudentWithoutAnApprovedProgrammeAfterOneWithABalanceHasNoRow()
+	{
+		TestDb.Fresh();
+		string dir = Dir();
+		Catalogues();
+		Student(7, "1020", "Pérez", 8);
+		Student(9, "1030", "Soto", 8);
+		TestDb.Exec("DELETE FROM [PERSERAPROBADO] WHERE [PerConPer] = 9");
+		Instalment(7, 2, 1, "2026-02-15", 500000);
+		new zentavia().execute("ADMON", From, To, 0);
+		Assert.Equal(1, Sheet(Path.Combine(dir, "InformeDeCobranza1.xlsx")).LastRowNum);
+	}
+
 	static string Balance(DateTime from, DateTime to)
 	{
 		decimal paid, owed;

@@ -501,10 +501,12 @@ namespace GeneXus.Programs {
 		/// Walks the person's approved programmes (PerSerAprEst = 'A') and runs S125 for each. All
 		/// programmes write the same fields, so when S111 returns they hold what the last programme
 		/// read left there. The cursor orders only by PerConPer, so the database decides which
-		/// programme that is.
+		/// programme that is. The balance is cleared first, so a person with no approved programme
+		/// gets no row.
 		/// </summary>
 		protected void S111( )
 		{
+			AV225SaldoD = 0;
 			/* Using cursor P00U45 */
 			pr_default.execute(3, new Object[] {AV16perconper});
 			while ( (pr_default.getStatus(3) != 101) )
