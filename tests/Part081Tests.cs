@@ -127,6 +127,25 @@ public class Part081Tests
 		Assert.Equal("2", Convert.ToString(TestDb.Scalar("SELECT COUNT(*) FROM [PROBATCH] WHERE [ProBatEst] = 2")));
 	}
 
+	/// <summary>Column 27 sums each student's own charges in the range.</summary>
+	[Fact]
+	public void EachStudentsTotalBalanceIsItsOwnCharges()
+	{
+		TestDb.Fresh();
+		string dir = Dir();
+		Catalogues();
+		Student(7, "1020", "Pérez", 8);
+		Student(9, "1030", "Soto", 8);
+		Instalment(7, 2, 1, "2026-02-15", 500000);
+		Instalment(9, 2, 1, "2026-02-15", 300000);
+		TestDb.Exec("INSERT INTO [COBRANZAS] ([PerConPer], [CobConCor], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobFchVen], [CobValCob], [CobUsuCod]) VALUES (7, 1, 10, 2026, 2, 1, '2026-02-15 00:00:00', 500000, 'CAJA')");
+		TestDb.Exec("INSERT INTO [COBRANZAS] ([PerConPer], [CobConCor], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobFchVen], [CobValCob], [CobUsuCod]) VALUES (9, 1, 10, 2026, 2, 1, '2026-02-15 00:00:00', 300000, 'CAJA')");
+		new zentavia().execute("ADMON", From, To, 0);
+		ISheet sheet = Sheet(Path.Combine(dir, "InformeDeCobranza1.xlsx"));
+		Assert.Equal("1020|500000", sheet.GetRow(1).GetCell(13).StringCellValue + "|" + sheet.GetRow(1).GetCell(26).NumericCellValue);
+		Assert.Equal("1030|300000", sheet.GetRow(2).GetCell(13).StringCellValue + "|" + sheet.GetRow(2).GetCell(26).NumericCellValue);
+	}
+
 	[Fact]
 	public void AStudentWithoutAnApprovedProgrammeAfterOneWithABalanceHasNoRow()
 	{

@@ -728,11 +728,12 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Sums the person's charges for the programme's service (PacConSer) that fall due inside
-		/// the requested range. It then takes payments and debt from pcep023a and computes the
-		/// balance that decides inclusion.
+		/// the requested range, from zero for each programme. It then takes payments and debt from
+		/// pcep023a and computes the balance that decides inclusion.
 		/// </summary>
 		protected void S161( )
 		{
+			AV183SaldoR = 0;
 			/* Using cursor P00U411 */
 			pr_default.execute(9, new Object[] {AV16perconper, AV222PacConSer});
 			while ( (pr_default.getStatus(9) != 101) )
