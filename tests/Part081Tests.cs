@@ -146,6 +146,24 @@ public class Part081Tests
 		Assert.Equal("1030|300000", sheet.GetRow(2).GetCell(13).StringCellValue + "|" + sheet.GetRow(2).GetCell(26).NumericCellValue);
 	}
 
+	/// <summary>A student with no charge of COBRANZAS in the range has no account executive (column 45).</summary>
+	[Fact]
+	public void AStudentWithoutChargesAfterOneWithThemHasNoExecutive()
+	{
+		TestDb.Fresh();
+		string dir = Dir();
+		Catalogues();
+		Student(7, "1020", "Pérez", 8);
+		Student(9, "1030", "Soto", 8);
+		Instalment(7, 2, 1, "2026-02-15", 500000);
+		Instalment(9, 2, 1, "2026-02-15", 300000);
+		TestDb.Exec("INSERT INTO [COBRANZAS] ([PerConPer], [CobConCor], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobFchVen], [CobValCob], [CobUsuCod]) VALUES (7, 1, 10, 2026, 2, 1, '2026-02-15 00:00:00', 500000, 'CAJA')");
+		new zentavia().execute("ADMON", From, To, 0);
+		ISheet sheet = Sheet(Path.Combine(dir, "InformeDeCobranza1.xlsx"));
+		Assert.Equal("Carlos Caja", sheet.GetRow(1).GetCell(44).StringCellValue);
+		Assert.Equal("1030|", sheet.GetRow(2).GetCell(13).StringCellValue + "|" + sheet.GetRow(2).GetCell(44).StringCellValue);
+	}
+
 	[Fact]
 	public void AStudentWithoutAnApprovedProgrammeAfterOneWithABalanceHasNoRow()
 	{

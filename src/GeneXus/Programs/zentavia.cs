@@ -734,6 +734,7 @@ namespace GeneXus.Programs {
 		protected void S161( )
 		{
 			AV183SaldoR = 0;
+			AV154CobUsuCod = "";
 			/* Using cursor P00U411 */
 			pr_default.execute(9, new Object[] {AV16perconper, AV222PacConSer});
 			while ( (pr_default.getStatus(9) != 101) )
