@@ -398,9 +398,9 @@ namespace GeneXus.Programs
 			/* Bttbutton1_Click Routine */
 			if ( AV31total > 0 )
 			{
-				// This compares the chosen discount code, not the computed discount amount, against
+				// This compares the computed discount amount, not the chosen discount code, against
 				// the total.
-				if ( (0==AV32descuento) || ( AV32descuento <= AV31total ) )
+				if ( (0==AV32descuento) || ( AV88VDescuento <= AV31total ) )
 				{
 					// This message is reached only for a negative down payment; zero is accepted even
 					// though the message asks for a value greater than zero.
