@@ -104,15 +104,25 @@ public class Part428Tests
 	}
 
 	[Fact]
-	public void AGradeOutOfRangeIsRefusedWithTheMessageAndSavedAsZero()
+	public void AGradeOutOfRangeIsRefusedWithTheMessageAndItsRowKeepsItsGrades()
 	{
 		Setup();
 		WebRequest page = WebRequest.Run(Link(), new SessionStateItemCollection());
-		WebRequest next = Post(page, "E'AVANZAR'.", "vTUPIND001_0002", "99999", "vTUDFALALU_0003", "5");
+		WebRequest next = Post(page, "E'AVANZAR'.", "vTUPIND001_0002", "99999", "vTUDFALALU_0002", "6", "vTUDFALALU_0003", "5");
 		Assert.Equal(200, next.Status);
 		Assert.Contains("El número no es válido", HttpUtility.HtmlDecode(next.Body));
-		Assert.Equal("0|2", TestDb.Scalar("SELECT [TupInd001] || '|' || [TudFalAlu] FROM [TmpValUn] WHERE [TudCodAlu] = 'A002'"));
+		Assert.Equal("3.5|2", TestDb.Scalar("SELECT [TupInd001] || '|' || [TudFalAlu] FROM [TmpValUn] WHERE [TudCodAlu] = 'A002'"));
 		Assert.Equal(5L, Convert.ToInt64(TestDb.Scalar("SELECT [TudFalAlu] FROM [TmpValUn] WHERE [TudCodAlu] = 'A003'")));
+	}
+
+	[Fact]
+	public void GrabarWithAGradeOutOfRangeStaysWithTheMessageAndStoresNothing()
+	{
+		Setup();
+		WebRequest page = WebRequest.Run(Link(), new SessionStateItemCollection());
+		WebRequest saved = Post(page, "E'GRABAR'.", "vTUPIND001_0002", "99999");
+		Assert.Contains("El número no es válido", HttpUtility.HtmlDecode(saved.Body));
+		Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar("SELECT COUNT(*) FROM [IndAlu]")));
 	}
 
 	[Fact]

@@ -14,7 +14,8 @@ namespace GeneXus.Programs {
 	/// saved into the user's sheet (ProcessGradeRows, pro246), the sheet's achievements,
 	/// indicator grades, observations and absences are stored for the link's grade, subject,
 	/// group and periods (pro249, with the indicator and achievement of each column shown), and
-	/// the panel returns to its caller.
+	/// the panel returns to its caller; a value out of range keeps the panel open with its
+	/// message instead.
 	/// </summary>
 	public partial class wv0297 : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
@@ -23,7 +24,7 @@ namespace GeneXus.Programs {
 			/* 'GRABAR' Routine */
 			ProcessGradeRows ();
 			if (returnInSub) return;
-			if ( GxWebError != 0 )
+			if ( ( GxWebError != 0 ) || wbErr )
 			{
 				return  ;
 			}

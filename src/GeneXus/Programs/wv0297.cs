@@ -20,8 +20,8 @@ public partial class wv0297 : GXHttpHandler, IRequiresSessionState
 {
    /// <summary>
    /// Reads every grid row posted back and saves each one. A value out of range is reported and
-   /// replaced with 0, but the row is still saved. Setting wbErr only flags the page; it does not
-   /// stop the loop or the save.
+   /// replaced with 0, and its row is not saved, so the stored grades stay; the other rows are
+   /// still saved. Setting wbErr does not stop the loop.
    /// </summary>
    protected void ProcessGradeRows( )
    {
@@ -51,6 +51,10 @@ public partial class wv0297 : GXHttpHandler, IRequiresSessionState
          // Both key fields for the row are marked as not null, even when the posted value is
          // empty.
          n5148TudPerNom = false;
+         // wbErr flags this row's values alone until the row is saved; the flag of the rows
+         // before it is kept aside and joined back after the save.
+         bool earlierRowsErr = wbErr;
+         wbErr = false;
          /* Read variables values. */
          if ( ( context.localUtil.CToN( cgiGet( edtavTudfalalu_Internalname), ",", ".") < Convert.ToDecimal( 0 )) || ( context.localUtil.CToN( cgiGet( edtavTudfalalu_Internalname), ",", ".") > Convert.ToDecimal( 999 )) )
          {
@@ -76,7 +80,7 @@ public partial class wv0297 : GXHttpHandler, IRequiresSessionState
             GX_msglist.addItem(context.GetMessage( "GXM_badnum", ""), 1, "vTUPIND001");
             GX_FocusControl = edtavTupind001_Internalname;
             wbErr = true;
-            // A grade outside the range is sent to the procedure as 0, not left out.
+            // A grade outside the range is set to 0, and its row is not sent to the procedure.
             AV11TupInd001 = 0;
          }
          else
@@ -525,10 +529,14 @@ public partial class wv0297 : GXHttpHandler, IRequiresSessionState
          AV57nota[32] = AV44TupInd033;
          AV57nota[33] = AV45TupInd034;
          AV57nota[34] = AV46TupInd035;
-         // Runs once for each row, inside the loop, even when that row's values failed the range
-         // checks. In that case 0 is saved for the bad field. The period comes from the posted
-         // TudPerCon field, and the student comes from the posted TudUsuCod field.
-         new pro246(context ).execute(  StudentUserCode,  A5146TudPerCon,  AV54TudFalAlu,  selectedPeriodObservation,  AV57nota) ;
+         // Runs once for each row, inside the loop, unless that row's values failed the range
+         // checks. The period comes from the posted TudPerCon field, and the student comes from
+         // the posted TudUsuCod field.
+         if ( ! wbErr )
+         {
+            new pro246(context ).execute(  StudentUserCode,  A5146TudPerCon,  AV54TudFalAlu,  selectedPeriodObservation,  AV57nota) ;
+         }
+         wbErr = (wbErr || earlierRowsErr);
       }
       // A value of 0 here means the loop never ran, because no rows were posted. In that case the
       // grid controls are pointed at the first row so that later control name lookups still work.
