@@ -232,6 +232,15 @@ public class Part405Tests
 	}
 
 	[Fact]
+	public void InterestCalculationProcedureTakesTheThirdCutsDayForAnEarlierPaidChargePastTheSecondCut()
+	{
+		WorkingList(2026, 2, "2026-02-15");
+		new InterestCalculationProcedure().execute("CAJERO", 7, new DateTime(2026, 3, 28));
+		// 28 March is past the second cut (25) and before the third (31): 300000 x 3% / 30 x 31.
+		Assert.Equal("9300|31;-|-", Priced());
+	}
+
+	[Fact]
 	public void InterestCalculatorChargesTheFixedChargeAfterThisMonthsCut()
 	{
 		DateTime t = DateTime.Today;

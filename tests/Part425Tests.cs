@@ -321,6 +321,19 @@ public class Part425Tests
 	}
 
 	[Fact]
+	public void Pcep165TakesTheThirdCollectionDaysDayForAnEarlierPaidChargePastTheSecond()
+	{
+		LateStudent();
+		TestDb.Exec("INSERT INTO [TFcCierre] ([FcCAnoFcM], [FcCMesFcM], [FcCCobUno], [FcCCobDos], [FcCCobTre]) VALUES (2026, 4, " + D(new DateTime(2026, 4, 5)) + ", " + D(new DateTime(2026, 4, 15)) + ", " + D(new DateTime(2026, 4, 25)) + ")");
+		Line(1, "1234", new DateTime(2026, 4, 20), 0, "");
+		string user = "ADMON";
+		int ifs = 1;
+		new pcep165(new GxContext()).execute(ref user, ref ifs);
+		// 20 April is past the second date (15) and before the third (25): 300000 x 3% / 30 x 25.
+		Assert.Equal("0:4:2026:7500:ADMON", Interest());
+	}
+
+	[Fact]
 	public void Pcep166PaysAStudentsDebtWhenTheLineMatchesItAndMarksTheStudentsLines()
 	{
 		Family();

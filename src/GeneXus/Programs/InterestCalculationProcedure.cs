@@ -456,7 +456,7 @@ namespace GeneXus.Programs {
                   }
                   else if ( ( AV36FcCCobTre != DateTime.MinValue ) && ( AV42fechacorte > AV35FcCCobDos ) && ( AV42fechacorte <= AV36FcCCobTre ) )
                   {
-                     AV9dia = (short)(DateTimeUtil.Day( AV42fechacorte));
+                     AV9dia = (short)(DateTimeUtil.Day( AV36FcCCobTre));
                   }
                   else if ( ( AV35FcCCobDos == DateTime.MinValue ) || ( AV36FcCCobTre == DateTime.MinValue ) )
                   {

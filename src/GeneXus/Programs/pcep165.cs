@@ -708,7 +708,7 @@ namespace GeneXus.Programs {
 					}
 					else if ( (AV43FcCCobTre != DateTime.MinValue) && ( AV53fechacorte > AV42FcCCobDos ) && ( AV53fechacorte <= AV43FcCCobTre ) )
 					{
-						AV22dia = (short)(DateTimeUtil.Day( AV53fechacorte));
+						AV22dia = (short)(DateTimeUtil.Day( AV43FcCCobTre));
 					}
 					else if ( ( AV42FcCCobDos == DateTime.MinValue ) || ( AV43FcCCobTre == DateTime.MinValue ) )
 					{
