@@ -334,6 +334,22 @@ public class Part425Tests
 	}
 
 	[Fact]
+	public void Pcep165ChargesTheFixedChargeOnlyOnAChargePastItsDueDate()
+	{
+		LateStudent();
+		TestDb.Exec("UPDATE [SerEco] SET [SerIntDms] = 0, [ConCarFij] = 1, [ConVlCaFi] = 5000");
+		TestDb.Exec("UPDATE [TCobros] SET [CobFchVen] = " + D(new DateTime(2026, 3, 10)));
+		Charge(5, 5, 4, 10, 1, 100000, 0, new DateTime(2026, 4, 1));
+		TestDb.Exec("UPDATE [TCobros] SET [CobFchVen] = " + D(new DateTime(2026, 5, 10)) + " WHERE [CobNroCuo] = 5");
+		Line(1, "1234", new DateTime(2026, 4, 20), 0, "");
+		string user = "ADMON";
+		int ifs = 1;
+		new pcep165(new GxContext()).execute(ref user, ref ifs);
+		// March's charge was due on 10 March; April's is due on 10 May, after the line's 20 April.
+		Assert.Equal("0:4:2026:5000:ADMON", Interest());
+	}
+
+	[Fact]
 	public void Pcep166PaysAStudentsDebtWhenTheLineMatchesItAndMarksTheStudentsLines()
 	{
 		Family();

@@ -86,6 +86,8 @@ namespace GeneXus.Programs {
 		private short[] P00HS5_A989CobMesCob ;
 		private int[] P00HS5_A988CobNroCuo ;
 		private int[] P00HS5_A5793CobConCor ;
+		private DateTime[] P00HS5_A995CobFchVen ;
+		private bool[] P00HS5_n995CobFchVen ;
 		private DateTime AV11CobFcUlPa ;
 		private int AV14serecocon ;
 		private int AV62CobNroCuo ;
@@ -101,6 +103,8 @@ namespace GeneXus.Programs {
 		private short[] P00HS6_A989CobMesCob ;
 		private int[] P00HS6_A988CobNroCuo ;
 		private int[] P00HS6_A5793CobConCor ;
+		private DateTime[] P00HS6_A995CobFchVen ;
+		private bool[] P00HS6_n995CobFchVen ;
 		private String AV60existes ;
 		private int GX_INS693 ;
 		private DateTime A995CobFchVen ;
@@ -374,6 +378,8 @@ namespace GeneXus.Programs {
 				A989CobMesCob = P00HS5_A989CobMesCob[0];
 				A988CobNroCuo = P00HS5_A988CobNroCuo[0];
 				A5793CobConCor = P00HS5_A5793CobConCor[0];
+				A995CobFchVen = P00HS5_A995CobFchVen[0];
+				n995CobFchVen = P00HS5_n995CobFchVen[0];
 				AV32CobValCob = A991CobValCob;
 				AV33CobValAbo = A992CobValAbo;
 				// The cast drops the fractional part toward zero, so 1000.75 − 500.50 = 500.25
@@ -383,6 +389,7 @@ namespace GeneXus.Programs {
 				AV13CobMesCob = A989CobMesCob;
 				AV12CobAnoCob = A990CobAnoCob;
 				AV11CobFcUlPa = A993CobFcUlPa;
+				AV57CobFchVen = A995CobFchVen;
 				new pcep202(context ).execute( ref  AV59ifscodigo, ref  AV14serecocon, ref  AV60existes) ;
 				if ( StringUtil.StrCmp(AV60existes, "S") == 0 )
 				{
@@ -435,6 +442,8 @@ namespace GeneXus.Programs {
 				A989CobMesCob = P00HS6_A989CobMesCob[0];
 				A988CobNroCuo = P00HS6_A988CobNroCuo[0];
 				A5793CobConCor = P00HS6_A5793CobConCor[0];
+				A995CobFchVen = P00HS6_A995CobFchVen[0];
+				n995CobFchVen = P00HS6_n995CobFchVen[0];
 				AV32CobValCob = A991CobValCob;
 				AV33CobValAbo = A992CobValAbo;
 				AV15SaldoCobro = (int)(AV32CobValCob - AV33CobValAbo);
@@ -442,6 +451,7 @@ namespace GeneXus.Programs {
 				AV13CobMesCob = A989CobMesCob;
 				AV12CobAnoCob = A990CobAnoCob;
 				AV11CobFcUlPa = A993CobFcUlPa;
+				AV57CobFchVen = A995CobFchVen;
 				// Only a positive outstanding balance accrues interest; paid or overpaid charges
 				// are skipped.
 				if ( AV15SaldoCobro > 0 )
@@ -780,6 +790,8 @@ namespace GeneXus.Programs {
 			P00HS5_A989CobMesCob = new short[1] ;
 			P00HS5_A988CobNroCuo = new int[1] ;
 			P00HS5_A5793CobConCor = new int[1] ;
+			P00HS5_A995CobFchVen = new DateTime[] {DateTime.MinValue} ;
+			P00HS5_n995CobFchVen = new bool[] {false} ;
 			A993CobFcUlPa = DateTime.MinValue;
 			AV11CobFcUlPa = DateTime.MinValue;
 			AV60existes = "";
@@ -795,6 +807,8 @@ namespace GeneXus.Programs {
 			P00HS6_A989CobMesCob = new short[1] ;
 			P00HS6_A988CobNroCuo = new int[1] ;
 			P00HS6_A5793CobConCor = new int[1] ;
+			P00HS6_A995CobFchVen = new DateTime[] {DateTime.MinValue} ;
+			P00HS6_n995CobFchVen = new bool[] {false} ;
 			A995CobFchVen = DateTime.MinValue;
 			A996CobFchGen = DateTime.MinValue;
 			A997CobUsuCod = "";
@@ -857,11 +871,11 @@ namespace GeneXus.Programs {
 					}
 					, new Object[] {
 					P00HS5_A122PerConPer, P00HS5_A991CobValCob, P00HS5_n991CobValCob, P00HS5_A992CobValAbo, P00HS5_n992CobValAbo, P00HS5_A993CobFcUlPa, P00HS5_n993CobFcUlPa, P00HS5_A277SerEcoCon, P00HS5_A990CobAnoCob, P00HS5_A989CobMesCob,
-					P00HS5_A988CobNroCuo, P00HS5_A5793CobConCor
+					P00HS5_A988CobNroCuo, P00HS5_A5793CobConCor, P00HS5_A995CobFchVen, P00HS5_n995CobFchVen
 					}
 					, new Object[] {
 					P00HS6_A122PerConPer, P00HS6_A991CobValCob, P00HS6_n991CobValCob, P00HS6_A992CobValAbo, P00HS6_n992CobValAbo, P00HS6_A993CobFcUlPa, P00HS6_n993CobFcUlPa, P00HS6_A277SerEcoCon, P00HS6_A990CobAnoCob, P00HS6_A989CobMesCob,
-					P00HS6_A988CobNroCuo, P00HS6_A5793CobConCor
+					P00HS6_A988CobNroCuo, P00HS6_A5793CobConCor, P00HS6_A995CobFchVen, P00HS6_n995CobFchVen
 					}
 					, new Object[] {
 					}

@@ -97,8 +97,8 @@ namespace GeneXus.Programs {
 					new CursorDef("P00HS2", "SELECT [SisPagSep], [SisIntDis], [SisCodSis] FROM [CONSIS] WITH (NOLOCK) ORDER BY [SisCodSis] ",false, GxErrorMask.GX_NOMASK, false, this,prmP00HS2,100, GxCacheFrequency.OFF ,false,false )
 					,new CursorDef("P00HS3", "SELECT [TmpArcAlu], [TmpArcFec], [TmpArcNro], [TmpArcUsu] FROM [TTmpArhD] WITH (NOLOCK) ORDER BY [TmpArcNro], [TmpArcUsu] ",false, GxErrorMask.GX_NOMASK, false, this,prmP00HS3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P00HS4", "SELECT [AluCodAlu], [PerConPer] FROM [Alumno] WITH (NOLOCK) WHERE [AluCodAlu] = @AV10TmpArcAlu ORDER BY [AluCodAlu] ",false, GxErrorMask.GX_NOMASK, false, this,prmP00HS4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P00HS5", "SELECT [PerConPer], [CobValCob], [CobValAbo], [CobFcUlPa], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor] FROM [TCobros] WITH (NOLOCK) WHERE [PerConPer] = @AV9PerConPer ORDER BY [PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00HS5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P00HS6", "SELECT [PerConPer], [CobValCob], [CobValAbo], [CobFcUlPa], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor] FROM [TCobros] WITH (NOLOCK) WHERE [PerConPer] = @AV9PerConPer ORDER BY [PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00HS6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P00HS5", "SELECT [PerConPer], [CobValCob], [CobValAbo], [CobFcUlPa], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor], [CobFchVen] FROM [TCobros] WITH (NOLOCK) WHERE [PerConPer] = @AV9PerConPer ORDER BY [PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00HS5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P00HS6", "SELECT [PerConPer], [CobValCob], [CobValAbo], [CobFcUlPa], [SerEcoCon], [CobAnoCob], [CobMesCob], [CobNroCuo], [CobConCor], [CobFchVen] FROM [TCobros] WITH (NOLOCK) WHERE [PerConPer] = @AV9PerConPer ORDER BY [PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00HS6,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P00HS7", "INSERT INTO [TCobros]([PerConPer], [CobNroCuo], [CobMesCob], [CobAnoCob], [SerEcoCon], [CobConCor], [CobValCob], [CobValAbo], [CobFcUlPa], [CobFacNro], [CobFchVen], [CobFchGen], [CobUsuCod], [CobFecExp]) VALUES(@PerConPer, @CobNroCuo, @CobMesCob, @CobAnoCob, @SerEcoCon, @CobConCor, @CobValCob, @CobValAbo, @CobFcUlPa, @CobFacNro, @CobFchVen, @CobFchGen, @CobUsuCod, @CobFecExp)", GxErrorMask.GX_NOMASK,prmP00HS7)
 					,new CursorDef("P00HS8", "UPDATE [TCobros] SET [CobValCob]=[CobValCob] + @AV27intereses  WHERE [PerConPer] = @PerConPer and [CobNroCuo] = @CobNroCuo and [CobMesCob] = @CobMesCob and [CobAnoCob] = @CobAnoCob and [SerEcoCon] = @SerEcoCon and [CobConCor] = @CobConCor", GxErrorMask.GX_NOMASK,prmP00HS8)
 					,new CursorDef("P00HS9", "SELECT TOP 1 [FcCMesFcM], [FcCAnoFcM], [FcCCobUno], [FcCCobDos], [FcCCobTre], [FcCFchCau] FROM [TFcCierre] WITH (NOLOCK) WHERE [FcCAnoFcM] = @AV23ano and [FcCMesFcM] = @AV24mes ORDER BY [FcCAnoFcM], [FcCMesFcM] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00HS9,1, GxCacheFrequency.OFF ,true,true )
@@ -147,6 +147,8 @@ namespace GeneXus.Programs {
 						((short[]) buf[9])[0] = rslt.getShort(7);
 						((int[]) buf[10])[0] = rslt.getInt(8);
 						((int[]) buf[11])[0] = rslt.getInt(9);
+						((DateTime[]) buf[12])[0] = rslt.getGXDate(10);
+						((bool[]) buf[13])[0] = rslt.wasNull(10);
 						return;
 					case 7 :
 						((short[]) buf[0])[0] = rslt.getShort(1);
