@@ -241,6 +241,17 @@ public class Part405Tests
 	}
 
 	[Fact]
+	public void InterestCalculationProcedureChargesTheFixedChargeOnlyPastTheChargesDueDate()
+	{
+		WorkingList(2026, 3, null);
+		TestDb.Exec("UPDATE [SerEco] SET [SerIntDms] = 0");
+		TestDb.Exec("UPDATE [TmpPagos] SET [TpaFchVen] = '2026-03-10'");
+		TestDb.Exec("INSERT INTO [TmpPagos] ([TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco], [TpaSerCon], [TpaValCob], [TpaValAbo], [TpaFchVen]) VALUES ('CAJERO', 7, 2026, 3, 3, 10, 1, 100000, 0, '2026-04-10')");
+		new InterestCalculationProcedure().execute("CAJERO", 7, new DateTime(2026, 3, 20));
+		Assert.Equal("5000|20;-|-;0|20", Priced());
+	}
+
+	[Fact]
 	public void InterestCalculatorChargesTheFixedChargeAfterThisMonthsCut()
 	{
 		DateTime t = DateTime.Today;

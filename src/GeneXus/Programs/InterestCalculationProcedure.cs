@@ -56,6 +56,7 @@ namespace GeneXus.Programs {
         private DateTime AV45tfectra2;
         private DateTime AV8fecha;
         private DateTime A5131TpaFecUpa;
+        private DateTime A5134TpaFchVen;
         private DateTime AV16CobFcUlPa;
         private DateTime A2173FcCCobUno;
         private DateTime A2174FcCCobDos;
@@ -73,6 +74,7 @@ namespace GeneXus.Programs {
         private bool n5131TpaFecUpa;
         private bool n5129TpaValInt;
         private bool n5128TpaNroDia;
+        private bool n5134TpaFchVen;
         private bool returnInSub;
         private bool n2173FcCCobUno;
         private bool n2174FcCCobDos;
@@ -103,6 +105,8 @@ namespace GeneXus.Programs {
         private short[] P00IE2_A5122TpaMesCob ;
         private short[] P00IE2_A5121TpaAnoCob ;
         private int[] P00IE2_A6202TpaSerCon ;
+        private DateTime[] P00IE2_A5134TpaFchVen ;
+        private bool[] P00IE2_n5134TpaFchVen ;
         private short[] P00IE4_A2171FcCMesFcM ;
         private short[] P00IE4_A2170FcCAnoFcM ;
         private DateTime[] P00IE4_A2173FcCCobUno ;
@@ -236,6 +240,8 @@ namespace GeneXus.Programs {
                A5122TpaMesCob = P00IE2_A5122TpaMesCob[0];
                A5121TpaAnoCob = P00IE2_A5121TpaAnoCob[0];
                A6202TpaSerCon = P00IE2_A6202TpaSerCon[0];
+               A5134TpaFchVen = P00IE2_A5134TpaFchVen[0];
+               n5134TpaFchVen = P00IE2_n5134TpaFchVen[0];
                // The outstanding balance is the charged amount minus the amount paid.
                AV12SaldoCobro = (decimal)(A5126TpaValCob-A5127TpaValAbo);
                AV13serecocon = A5124TpaSerEco;
@@ -243,6 +249,7 @@ namespace GeneXus.Programs {
                AV15CobAnoCob = A5121TpaAnoCob;
                AV16CobFcUlPa = A5131TpaFecUpa;
                AV17CobNroCuo = A5123TpaNroCuo;
+               AV43CobFchVen = A5134TpaFchVen;
                // Records with a zero or negative balance skip the calculation. They still reach
                // the update below, which writes back the interest and day values they were read
                // with.
@@ -357,8 +364,8 @@ namespace GeneXus.Programs {
             // The time of day is dropped so the cut-off compares with calendar dates stored at
             // midnight.
             AV42fechacorte = DateTimeUtil.ResetTime( AV29FechaDft ) ;
-            // A service flagged with 1 charges the fixed amount. When SerIntDms is 1, the
-            // day-based result below replaces it.
+            // A service flagged with 1 charges the fixed amount on a charge past its due date.
+            // When SerIntDms is 1, the day-based result below replaces it.
             if ( ( AV23ConCarFij == 1 ) && ( AV42fechacorte > AV43CobFchVen ) )
             {
                AV24intereses = AV26CargoFijo;
@@ -521,6 +528,8 @@ namespace GeneXus.Programs {
             P00IE2_A5122TpaMesCob = new short[1] ;
             P00IE2_A5121TpaAnoCob = new short[1] ;
             P00IE2_A6202TpaSerCon = new int[1] ;
+            P00IE2_A5134TpaFchVen = new DateTime[] {DateTime.MinValue} ;
+            P00IE2_n5134TpaFchVen = new bool[] {false} ;
             A5119TpaUsuCod = "";
             A5131TpaFecUpa = (DateTime)(DateTime.MinValue);
             AV16CobFcUlPa = (DateTime)(DateTime.MinValue);
@@ -573,7 +582,7 @@ namespace GeneXus.Programs {
                new Object[][] {
                    new Object[] {
                   P00IE2_A5120TpaPerCon, P00IE2_A5119TpaUsuCod, P00IE2_A5127TpaValAbo, P00IE2_n5127TpaValAbo, P00IE2_A5126TpaValCob, P00IE2_n5126TpaValCob, P00IE2_A5131TpaFecUpa, P00IE2_n5131TpaFecUpa, P00IE2_A5129TpaValInt, P00IE2_n5129TpaValInt,
-                  P00IE2_A5128TpaNroDia, P00IE2_n5128TpaNroDia, P00IE2_A5124TpaSerEco, P00IE2_A5123TpaNroCuo, P00IE2_A5122TpaMesCob, P00IE2_A5121TpaAnoCob, P00IE2_A6202TpaSerCon
+                  P00IE2_A5128TpaNroDia, P00IE2_n5128TpaNroDia, P00IE2_A5124TpaSerEco, P00IE2_A5123TpaNroCuo, P00IE2_A5122TpaMesCob, P00IE2_A5121TpaAnoCob, P00IE2_A6202TpaSerCon, P00IE2_A5134TpaFchVen, P00IE2_n5134TpaFchVen
                   }
                   , new Object[] {
                   }

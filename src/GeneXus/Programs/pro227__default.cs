@@ -64,7 +64,7 @@ namespace GeneXus.Programs {
 				 new Object[] {"@AV13serecocon",SqlDbType.Int,6,0}
 				 } ;
 				 def = new CursorDef[] {
-					new CursorDef("P00IE2", "SELECT [TpaPerCon], [TpaUsuCod], [TpaValAbo], [TpaValCob], [TpaFecUpa], [TpaValInt], [TpaNroDia], [TpaSerEco], [TpaNroCuo], [TpaMesCob], [TpaAnoCob], [TpaSerCon] FROM [TmpPagos] WITH (UPDLOCK) WHERE [TpaUsuCod] = @AV18usucod and [TpaPerCon] = @AV19PerConPer ORDER BY [TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00IE2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P00IE2", "SELECT [TpaPerCon], [TpaUsuCod], [TpaValAbo], [TpaValCob], [TpaFecUpa], [TpaValInt], [TpaNroDia], [TpaSerEco], [TpaNroCuo], [TpaMesCob], [TpaAnoCob], [TpaSerCon], [TpaFchVen] FROM [TmpPagos] WITH (UPDLOCK) WHERE [TpaUsuCod] = @AV18usucod and [TpaPerCon] = @AV19PerConPer ORDER BY [TpaUsuCod], [TpaPerCon], [TpaAnoCob], [TpaMesCob], [TpaNroCuo], [TpaSerEco] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00IE2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P00IE3", "UPDATE [TmpPagos] SET [TpaValInt]=@TpaValInt, [TpaNroDia]=@TpaNroDia  WHERE [TpaUsuCod] = @TpaUsuCod AND [TpaPerCon] = @TpaPerCon AND [TpaAnoCob] = @TpaAnoCob AND [TpaMesCob] = @TpaMesCob AND [TpaNroCuo] = @TpaNroCuo AND [TpaSerEco] = @TpaSerEco AND [TpaSerCon] = @TpaSerCon", GxErrorMask.GX_NOMASK,prmP00IE3)
 					,new CursorDef("P00IE4", "SELECT [FcCMesFcM], [FcCAnoFcM], [FcCCobUno], [FcCCobDos], [FcCCobTre], [FcCFchCau] FROM [FcCoMe] WITH (NOLOCK) WHERE [FcCAnoFcM] = @AV11ano and [FcCMesFcM] = @AV10mes ORDER BY [FcCAnoFcM], [FcCMesFcM] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00IE4,1, GxCacheFrequency.OFF ,false,true )
 					,new CursorDef("P00IE5", "SELECT [FcCMesFcM], [FcCAnoFcM], [FcCFchCau] FROM [FcCoMe] WITH (NOLOCK) WHERE [FcCAnoFcM] = @AV15CobAnoCob and [FcCMesFcM] = @AV14CobMesCob ORDER BY [FcCAnoFcM], [FcCMesFcM] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00IE5,1, GxCacheFrequency.OFF ,false,true )
@@ -97,6 +97,8 @@ namespace GeneXus.Programs {
 						((short[]) buf[14])[0] = rslt.getShort(10);
 						((short[]) buf[15])[0] = rslt.getShort(11);
 						((int[]) buf[16])[0] = rslt.getInt(12);
+						((DateTime[]) buf[17])[0] = rslt.getGXDate(13);
+						((bool[]) buf[18])[0] = rslt.wasNull(13);
 						break;
 					case 2 :
 						((short[]) buf[0])[0] = rslt.getShort(1);
